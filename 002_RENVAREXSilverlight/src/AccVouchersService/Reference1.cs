@@ -1,0 +1,984 @@
+namespace RENVAREX.Silverlight.AccVouchersService {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccVouchersD", Namespace="http://schemas.datacontract.org/2004/07/HIT.Entities.ACC")]
+    public partial class AccVouchersD : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Nullable<decimal> Acc_IdField;
+        
+        private System.Nullable<decimal> Bl_IdField;
+        
+        private System.Nullable<decimal> Cls_IdField;
+        
+        private System.Nullable<decimal> Cost_Center_IdField;
+        
+        private string Creation_DateField;
+        
+        private System.Nullable<decimal> Cur_IdField;
+        
+        private System.Nullable<int> Enabled_FlagField;
+        
+        private System.Nullable<decimal> Inv_IdField;
+        
+        private System.Nullable<decimal> Lgs_Bl_IdField;
+        
+        private System.Nullable<double> Rate_AmountField;
+        
+        private System.Nullable<decimal> Vchr_IdField;
+        
+        private System.Nullable<int> Vchrd_Allow_Debit_Period_Chq_DaysField;
+        
+        private System.Nullable<double> Vchrd_CreditField;
+        
+        private string Vchrd_Credit_Debit_FlagField;
+        
+        private System.Nullable<double> Vchrd_Credit_SField;
+        
+        private System.Nullable<double> Vchrd_Credit_WField;
+        
+        private System.Nullable<int> Vchrd_Customs_Value_FlagField;
+        
+        private System.Nullable<double> Vchrd_DebitField;
+        
+        private System.Nullable<double> Vchrd_Debit_SField;
+        
+        private System.Nullable<double> Vchrd_Debit_WField;
+        
+        private System.Nullable<double> Vchrd_F_CreditField;
+        
+        private System.Nullable<double> Vchrd_F_DebitField;
+        
+        private System.Nullable<decimal> Vchrd_IdField;
+        
+        private string Vchrd_NoteField;
+        
+        private System.Nullable<int> Vchrd_Out_Of_CostField;
+        
+        private string Vchrd_Rcpt_NumField;
+        
+        private System.Nullable<int> Vchrd_SerialField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Acc_Id {
+            get {
+                return this.Acc_IdField;
+            }
+            set {
+                if ((this.Acc_IdField.Equals(value) != true)) {
+                    this.Acc_IdField = value;
+                    this.RaisePropertyChanged("Acc_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Bl_Id {
+            get {
+                return this.Bl_IdField;
+            }
+            set {
+                if ((this.Bl_IdField.Equals(value) != true)) {
+                    this.Bl_IdField = value;
+                    this.RaisePropertyChanged("Bl_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Cls_Id {
+            get {
+                return this.Cls_IdField;
+            }
+            set {
+                if ((this.Cls_IdField.Equals(value) != true)) {
+                    this.Cls_IdField = value;
+                    this.RaisePropertyChanged("Cls_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Cost_Center_Id {
+            get {
+                return this.Cost_Center_IdField;
+            }
+            set {
+                if ((this.Cost_Center_IdField.Equals(value) != true)) {
+                    this.Cost_Center_IdField = value;
+                    this.RaisePropertyChanged("Cost_Center_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Creation_Date {
+            get {
+                return this.Creation_DateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Creation_DateField, value) != true)) {
+                    this.Creation_DateField = value;
+                    this.RaisePropertyChanged("Creation_Date");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Cur_Id {
+            get {
+                return this.Cur_IdField;
+            }
+            set {
+                if ((this.Cur_IdField.Equals(value) != true)) {
+                    this.Cur_IdField = value;
+                    this.RaisePropertyChanged("Cur_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Enabled_Flag {
+            get {
+                return this.Enabled_FlagField;
+            }
+            set {
+                if ((this.Enabled_FlagField.Equals(value) != true)) {
+                    this.Enabled_FlagField = value;
+                    this.RaisePropertyChanged("Enabled_Flag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Inv_Id {
+            get {
+                return this.Inv_IdField;
+            }
+            set {
+                if ((this.Inv_IdField.Equals(value) != true)) {
+                    this.Inv_IdField = value;
+                    this.RaisePropertyChanged("Inv_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Lgs_Bl_Id {
+            get {
+                return this.Lgs_Bl_IdField;
+            }
+            set {
+                if ((this.Lgs_Bl_IdField.Equals(value) != true)) {
+                    this.Lgs_Bl_IdField = value;
+                    this.RaisePropertyChanged("Lgs_Bl_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Rate_Amount {
+            get {
+                return this.Rate_AmountField;
+            }
+            set {
+                if ((this.Rate_AmountField.Equals(value) != true)) {
+                    this.Rate_AmountField = value;
+                    this.RaisePropertyChanged("Rate_Amount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchr_Id {
+            get {
+                return this.Vchr_IdField;
+            }
+            set {
+                if ((this.Vchr_IdField.Equals(value) != true)) {
+                    this.Vchr_IdField = value;
+                    this.RaisePropertyChanged("Vchr_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Vchrd_Allow_Debit_Period_Chq_Days {
+            get {
+                return this.Vchrd_Allow_Debit_Period_Chq_DaysField;
+            }
+            set {
+                if ((this.Vchrd_Allow_Debit_Period_Chq_DaysField.Equals(value) != true)) {
+                    this.Vchrd_Allow_Debit_Period_Chq_DaysField = value;
+                    this.RaisePropertyChanged("Vchrd_Allow_Debit_Period_Chq_Days");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Credit {
+            get {
+                return this.Vchrd_CreditField;
+            }
+            set {
+                if ((this.Vchrd_CreditField.Equals(value) != true)) {
+                    this.Vchrd_CreditField = value;
+                    this.RaisePropertyChanged("Vchrd_Credit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vchrd_Credit_Debit_Flag {
+            get {
+                return this.Vchrd_Credit_Debit_FlagField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Vchrd_Credit_Debit_FlagField, value) != true)) {
+                    this.Vchrd_Credit_Debit_FlagField = value;
+                    this.RaisePropertyChanged("Vchrd_Credit_Debit_Flag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Credit_S {
+            get {
+                return this.Vchrd_Credit_SField;
+            }
+            set {
+                if ((this.Vchrd_Credit_SField.Equals(value) != true)) {
+                    this.Vchrd_Credit_SField = value;
+                    this.RaisePropertyChanged("Vchrd_Credit_S");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Credit_W {
+            get {
+                return this.Vchrd_Credit_WField;
+            }
+            set {
+                if ((this.Vchrd_Credit_WField.Equals(value) != true)) {
+                    this.Vchrd_Credit_WField = value;
+                    this.RaisePropertyChanged("Vchrd_Credit_W");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Vchrd_Customs_Value_Flag {
+            get {
+                return this.Vchrd_Customs_Value_FlagField;
+            }
+            set {
+                if ((this.Vchrd_Customs_Value_FlagField.Equals(value) != true)) {
+                    this.Vchrd_Customs_Value_FlagField = value;
+                    this.RaisePropertyChanged("Vchrd_Customs_Value_Flag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Debit {
+            get {
+                return this.Vchrd_DebitField;
+            }
+            set {
+                if ((this.Vchrd_DebitField.Equals(value) != true)) {
+                    this.Vchrd_DebitField = value;
+                    this.RaisePropertyChanged("Vchrd_Debit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Debit_S {
+            get {
+                return this.Vchrd_Debit_SField;
+            }
+            set {
+                if ((this.Vchrd_Debit_SField.Equals(value) != true)) {
+                    this.Vchrd_Debit_SField = value;
+                    this.RaisePropertyChanged("Vchrd_Debit_S");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_Debit_W {
+            get {
+                return this.Vchrd_Debit_WField;
+            }
+            set {
+                if ((this.Vchrd_Debit_WField.Equals(value) != true)) {
+                    this.Vchrd_Debit_WField = value;
+                    this.RaisePropertyChanged("Vchrd_Debit_W");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_F_Credit {
+            get {
+                return this.Vchrd_F_CreditField;
+            }
+            set {
+                if ((this.Vchrd_F_CreditField.Equals(value) != true)) {
+                    this.Vchrd_F_CreditField = value;
+                    this.RaisePropertyChanged("Vchrd_F_Credit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Vchrd_F_Debit {
+            get {
+                return this.Vchrd_F_DebitField;
+            }
+            set {
+                if ((this.Vchrd_F_DebitField.Equals(value) != true)) {
+                    this.Vchrd_F_DebitField = value;
+                    this.RaisePropertyChanged("Vchrd_F_Debit");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchrd_Id {
+            get {
+                return this.Vchrd_IdField;
+            }
+            set {
+                if ((this.Vchrd_IdField.Equals(value) != true)) {
+                    this.Vchrd_IdField = value;
+                    this.RaisePropertyChanged("Vchrd_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vchrd_Note {
+            get {
+                return this.Vchrd_NoteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Vchrd_NoteField, value) != true)) {
+                    this.Vchrd_NoteField = value;
+                    this.RaisePropertyChanged("Vchrd_Note");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Vchrd_Out_Of_Cost {
+            get {
+                return this.Vchrd_Out_Of_CostField;
+            }
+            set {
+                if ((this.Vchrd_Out_Of_CostField.Equals(value) != true)) {
+                    this.Vchrd_Out_Of_CostField = value;
+                    this.RaisePropertyChanged("Vchrd_Out_Of_Cost");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vchrd_Rcpt_Num {
+            get {
+                return this.Vchrd_Rcpt_NumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Vchrd_Rcpt_NumField, value) != true)) {
+                    this.Vchrd_Rcpt_NumField = value;
+                    this.RaisePropertyChanged("Vchrd_Rcpt_Num");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Vchrd_Serial {
+            get {
+                return this.Vchrd_SerialField;
+            }
+            set {
+                if ((this.Vchrd_SerialField.Equals(value) != true)) {
+                    this.Vchrd_SerialField = value;
+                    this.RaisePropertyChanged("Vchrd_Serial");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccCheques", Namespace="http://schemas.datacontract.org/2004/07/HIT.Entities.ACC")]
+    public partial class AccCheques : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Nullable<decimal> Bank_IdField;
+        
+        private System.Nullable<decimal> Bank_Sub_IdField;
+        
+        private System.Nullable<double> Chq_AmountField;
+        
+        private System.Nullable<decimal> Chq_Drawer_IdField;
+        
+        private string Chq_Due_DateField;
+        
+        private System.Nullable<decimal> Chq_IdField;
+        
+        private string Chq_Note_DrawerField;
+        
+        private string Chq_NumField;
+        
+        private System.Nullable<decimal> Chq_States_IdField;
+        
+        private string Chq_To_OrderField;
+        
+        private string Creation_DateField;
+        
+        private string Credit_Debit_FlagField;
+        
+        private System.Nullable<int> Enabled_FlagField;
+        
+        private System.Nullable<decimal> Vchr_IdField;
+        
+        private System.Nullable<decimal> Vchrd_IdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Bank_Id {
+            get {
+                return this.Bank_IdField;
+            }
+            set {
+                if ((this.Bank_IdField.Equals(value) != true)) {
+                    this.Bank_IdField = value;
+                    this.RaisePropertyChanged("Bank_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Bank_Sub_Id {
+            get {
+                return this.Bank_Sub_IdField;
+            }
+            set {
+                if ((this.Bank_Sub_IdField.Equals(value) != true)) {
+                    this.Bank_Sub_IdField = value;
+                    this.RaisePropertyChanged("Bank_Sub_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> Chq_Amount {
+            get {
+                return this.Chq_AmountField;
+            }
+            set {
+                if ((this.Chq_AmountField.Equals(value) != true)) {
+                    this.Chq_AmountField = value;
+                    this.RaisePropertyChanged("Chq_Amount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Chq_Drawer_Id {
+            get {
+                return this.Chq_Drawer_IdField;
+            }
+            set {
+                if ((this.Chq_Drawer_IdField.Equals(value) != true)) {
+                    this.Chq_Drawer_IdField = value;
+                    this.RaisePropertyChanged("Chq_Drawer_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Chq_Due_Date {
+            get {
+                return this.Chq_Due_DateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Chq_Due_DateField, value) != true)) {
+                    this.Chq_Due_DateField = value;
+                    this.RaisePropertyChanged("Chq_Due_Date");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Chq_Id {
+            get {
+                return this.Chq_IdField;
+            }
+            set {
+                if ((this.Chq_IdField.Equals(value) != true)) {
+                    this.Chq_IdField = value;
+                    this.RaisePropertyChanged("Chq_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Chq_Note_Drawer {
+            get {
+                return this.Chq_Note_DrawerField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Chq_Note_DrawerField, value) != true)) {
+                    this.Chq_Note_DrawerField = value;
+                    this.RaisePropertyChanged("Chq_Note_Drawer");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Chq_Num {
+            get {
+                return this.Chq_NumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Chq_NumField, value) != true)) {
+                    this.Chq_NumField = value;
+                    this.RaisePropertyChanged("Chq_Num");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Chq_States_Id {
+            get {
+                return this.Chq_States_IdField;
+            }
+            set {
+                if ((this.Chq_States_IdField.Equals(value) != true)) {
+                    this.Chq_States_IdField = value;
+                    this.RaisePropertyChanged("Chq_States_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Chq_To_Order {
+            get {
+                return this.Chq_To_OrderField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Chq_To_OrderField, value) != true)) {
+                    this.Chq_To_OrderField = value;
+                    this.RaisePropertyChanged("Chq_To_Order");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Creation_Date {
+            get {
+                return this.Creation_DateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Creation_DateField, value) != true)) {
+                    this.Creation_DateField = value;
+                    this.RaisePropertyChanged("Creation_Date");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Credit_Debit_Flag {
+            get {
+                return this.Credit_Debit_FlagField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Credit_Debit_FlagField, value) != true)) {
+                    this.Credit_Debit_FlagField = value;
+                    this.RaisePropertyChanged("Credit_Debit_Flag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> Enabled_Flag {
+            get {
+                return this.Enabled_FlagField;
+            }
+            set {
+                if ((this.Enabled_FlagField.Equals(value) != true)) {
+                    this.Enabled_FlagField = value;
+                    this.RaisePropertyChanged("Enabled_Flag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchr_Id {
+            get {
+                return this.Vchr_IdField;
+            }
+            set {
+                if ((this.Vchr_IdField.Equals(value) != true)) {
+                    this.Vchr_IdField = value;
+                    this.RaisePropertyChanged("Vchr_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchrd_Id {
+            get {
+                return this.Vchrd_IdField;
+            }
+            set {
+                if ((this.Vchrd_IdField.Equals(value) != true)) {
+                    this.Vchrd_IdField = value;
+                    this.RaisePropertyChanged("Vchrd_Id");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VoucherSaveReturn", Namespace="http://schemas.datacontract.org/2004/07/HIT.Database")]
+    public partial class VoucherSaveReturn : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Nullable<decimal> IdField;
+        
+        private System.Nullable<decimal> IdHField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> IdH {
+            get {
+                return this.IdHField;
+            }
+            set {
+                if ((this.IdHField.Equals(value) != true)) {
+                    this.IdHField = value;
+                    this.RaisePropertyChanged("IdH");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeletedEntityInfo", Namespace="http://schemas.datacontract.org/2004/07/HIT")]
+    public partial class DeletedEntityInfo : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private decimal ColumnDataField;
+        
+        private string ColumnNameField;
+        
+        private string EntityNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ColumnData {
+            get {
+                return this.ColumnDataField;
+            }
+            set {
+                if ((this.ColumnDataField.Equals(value) != true)) {
+                    this.ColumnDataField = value;
+                    this.RaisePropertyChanged("ColumnData");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ColumnName {
+            get {
+                return this.ColumnNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ColumnNameField, value) != true)) {
+                    this.ColumnNameField = value;
+                    this.RaisePropertyChanged("ColumnName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EntityName {
+            get {
+                return this.EntityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EntityNameField, value) != true)) {
+                    this.EntityNameField = value;
+                    this.RaisePropertyChanged("EntityName");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HAccVouchers", Namespace="http://schemas.datacontract.org/2004/07/HIT.Entities.ACC")]
+    public partial class HAccVouchers : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string H_Vchr_BodyField;
+        
+        private System.Nullable<decimal> H_Vchr_IdField;
+        
+        private string Host_UserField;
+        
+        private System.Nullable<decimal> Login_IdField;
+        
+        private string StatusField;
+        
+        private string User_DateField;
+        
+        private string User_NameField;
+        
+        private string User_TimeField;
+        
+        private System.Nullable<decimal> Vchr_IdField;
+        
+        private string Vchr_NumField;
+        
+        private System.Nullable<decimal> Vchr_Type_IdField;
+        
+        private System.Nullable<decimal> Year_IdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string H_Vchr_Body {
+            get {
+                return this.H_Vchr_BodyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.H_Vchr_BodyField, value) != true)) {
+                    this.H_Vchr_BodyField = value;
+                    this.RaisePropertyChanged("H_Vchr_Body");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> H_Vchr_Id {
+            get {
+                return this.H_Vchr_IdField;
+            }
+            set {
+                if ((this.H_Vchr_IdField.Equals(value) != true)) {
+                    this.H_Vchr_IdField = value;
+                    this.RaisePropertyChanged("H_Vchr_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Host_User {
+            get {
+                return this.Host_UserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Host_UserField, value) != true)) {
+                    this.Host_UserField = value;
+                    this.RaisePropertyChanged("Host_User");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Login_Id {
+            get {
+                return this.Login_IdField;
+            }
+            set {
+                if ((this.Login_IdField.Equals(value) != true)) {
+                    this.Login_IdField = value;
+                    this.RaisePropertyChanged("Login_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string User_Date {
+            get {
+                return this.User_DateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.User_DateField, value) != true)) {
+                    this.User_DateField = value;
+                    this.RaisePropertyChanged("User_Date");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string User_Name {
+            get {
+                return this.User_NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.User_NameField, value) != true)) {
+                    this.User_NameField = value;
+                    this.RaisePropertyChanged("User_Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string User_Time {
+            get {
+                return this.User_TimeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.User_TimeField, value) != true)) {
+                    this.User_TimeField = value;
+                    this.RaisePropertyChanged("User_Time");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchr_Id {
+            get {
+                return this.Vchr_IdField;
+            }
+            set {
+                if ((this.Vchr_IdField.Equals(value) != true)) {
+                    this.Vchr_IdField = value;
+                    this.RaisePropertyChanged("Vchr_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vchr_Num {
+            get {
+                return this.Vchr_NumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Vchr_NumField, value) != true)) {
+                    this.Vchr_NumField = value;
+                    this.RaisePropertyChanged("Vchr_Num");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Vchr_Type_Id {
+            get {
+                return this.Vchr_Type_IdField;
+            }
+            set {
+                if ((this.Vchr_Type_IdField.Equals(value) != true)) {
+                    this.Vchr_Type_IdField = value;
+                    this.RaisePropertyChanged("Vchr_Type_Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Year_Id {
+            get {
+                return this.Year_IdField;
+            }
+            set {
+                if ((this.Year_IdField.Equals(value) != true)) {
+                    this.Year_IdField = value;
+                    this.RaisePropertyChanged("Year_Id");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetPermissionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetPermissionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<GP> Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<GP>)(this.results[0]));
+            }
+        }
+    }
+}

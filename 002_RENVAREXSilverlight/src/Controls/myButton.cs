@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+
+namespace RENVAREX.Silverlight.Controls
+{
+    /// <summary>
+    /// Ignores Enter, so pressing it does not activate the button.
+    /// </summary>
+    public class myButton : Button
+    {
+        protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e)
+        {
+            if (e.Key != System.Windows.Input.Key.Enter) //stop enter key
+                base.OnKeyDown(e);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using System.Windows.Navigation;
+using RENVAREX.Silverlight.Web.Cos;
+using RENVAREX.Silverlight.Models.Cos;
+using System.Windows.Printing;
+using SilverFlow.Controls;
+
+namespace RENVAREX.Silverlight.Cos
+{
+    public partial class pgCosProjectRepFollowUp : Page 
+    {
+        /// <summary>
+        /// This is set by pgCOSProducedProjects right after the page is constructed; inside the
+        /// constructor it is still null.
+        /// </summary>
+        public FloatingWindowHost FloatingWinHst;
+        public pgCosProjectRepFollowUp()
+        {
+            InitializeComponent();
+       
+        }
+     
+
+
+
+        protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
+        {
+ 
+        }
+
+
+  
+    }
+}

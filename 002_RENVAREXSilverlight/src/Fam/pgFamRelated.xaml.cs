@@ -1,0 +1,138 @@
+namespace RENVAREX.Silverlight.Fam
+{
+    using System;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Ink;
+    using System.Windows.Media.Animation;
+    using System.Windows.Controls.Data;
+    using System.Collections.ObjectModel;
+    using RENVAREX.Silverlight.Utilities;
+    using FamFamilyServices;
+    using RENVAREX.Entities.OtherEntities;
+    using RENVAREX.Entities.FAM;
+    using RENVAREX.Silverlight.Controls;
+    using SilverFlow.Controls;
+    public partial class pgFamRelated : Page
+    {
+        SearchBasic _SrchBsic;
+        HITLaneguage _Lng;
+        String _ScreenPerm;
+        LangPermSetting _LangPermSetting;
+        public FloatingWindowHost FloatingWinHst;
+        ObservableCollection<FamRelates> _ListAllRelates;
+        Decimal? _Id;
+
+        public pgFamRelated()
+        {
+            InitializeComponent();
+
+            _ScreenPerm = "mnuFamRelated";
+            if (_Lng == HITLaneguage.Arabic)
+            {
+                this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
+            }
+            else if (_Lng == HITLaneguage.English)
+            {
+                this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+            }
+
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+
+            _LangPermSetting.AddDG(dg1, "");
+            _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
+            _LangPermSetting.GetPermAsync();
+
+
+            System.Threading.Thread.CurrentThread.CurrentCulture = (System.Globalization.CultureInfo)(System.Threading.Thread.CurrentThread.CurrentCulture.Clone());
+
+            this.LayoutRoot.Opacity = 0;
+
+            intit();
+
+        }
+        void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+
+            _LangPermSetting.FillLanuagesControls();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
+            this.LayoutRoot.Opacity = 1;
+        }
+        void intit()
+        {
+            LoadDg1();
+        }
+
+        async void LoadDg1()
+        {
+            ArgWhereOrderBy x = new ArgWhereOrderBy();
+            x.vWhere = "Relate_Id>0";
+
+            svcFamily xService = HitWcfFactory.CreateChannel<FamFamilyServices.svcFamilyClient, FamFamilyServices.svcFamily>();
+            _ListAllRelates = await System.Threading.Tasks.Task.Factory.FromAsync<ArgWhereOrderBy, ObservableCollection<FamRelates>>(xService.BeginListAllRelate, xService.EndListAllRelate, x, System.Threading.Tasks.TaskCreationOptions.None);
+            try
+            {
+                if (_ListAllRelates == null) {_ListAllRelates = new ObservableCollection<FamRelates>();}
+                dg1.ItemsSource = _ListAllRelates;
+            }
+            catch (Exception ex) { throw; }
+        }
+
+        private void btnAddRow_Click(object sender, RoutedEventArgs e)
+        {
+            if (ToolsShare.Nvl(sp1txtNameA.Text, "").Trim().Length == 0)
+            { MessageBoxPopUp.Show(HITMessages.DataError); return; }
+
+            FamFamilyServices.svcFamilyClient service = HitWcfFactory.Create<FamFamilyServices.svcFamilyClient>();
+            service.saveRelateCompleted += new EventHandler<FamFamilyServices.saveRelateCompletedEventArgs>(saveRelate_Completed);
+            FamRelates ent = new FamRelates();
+            //thE Values From Controls
+            ent.Relate_Name = sp1txtNameA.Text;
+            ent.Relate_Id = _Id;
+            service.saveRelateAsync(ent);
+        }
+        private void saveRelate_Completed(object sender, saveRelateCompletedEventArgs e)
+        {
+            ClearEntity();
+            LoadDg1();
+        }
+         private void btnCancelRow_Click(object sender, RoutedEventArgs e)
+        {
+            ClearEntity();
+         }
+        void ClearEntity()
+        {
+            _Id = null; 
+            sp1txtNameA.Text = ""; 
+            sp1txtId.Text = "";
+        }
+
+        private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBoxPopUp xMsg = new MessageBoxPopUp();
+            xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
+            xMsg.Closed += (s, ee) =>
+            {
+                if (xMsg.DialogResult == true)
+                {
+                    _Id = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Id, (decimal)0);
+                    FamFamilyServices.svcFamilyClient d = HitWcfFactory.Create<FamFamilyServices.svcFamilyClient>();
+                    d.deleteRelateCompleted += new EventHandler<FamFamilyServices.deleteRelateCompletedEventArgs>(deleteRelate_Completed);
+                    d.deleteRelateAsync(_Id);
+                }
+            };
+        }
+        private void deleteRelate_Completed(object sender, deleteRelateCompletedEventArgs e)
+        {
+            ClearEntity();
+            LoadDg1();
+        }
+        private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
+        {
+            _Id = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Id, (decimal)0);
+            sp1txtId.Text = _Id.ToString();
+            sp1txtNameA.Text = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Name, "");
+        }
+
+    }
+}

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using RENVAREX.Entities.PSD.Rpt;
+using RENVAREX.Entities.Library.BaseForm;
+using SilverFlow.Controls;
+using RENVAREX.UI.Lng.Silver;
+using System.Threading;
+using RENVAREX.Silverlight.Utilities;
+using System.Collections.ObjectModel;
+using RENVAREX.Silverlight.RefPrSpecialSettingService;
+
+
+namespace RENVAREX.Silverlight.Hr
+{
+    public partial class pgHrTimeAttendance : Page
+    {
+
+        #region _ Definition _
+        int rowIndex;
+        String _EmpNum = "";
+        RENVAREX.Entities.HR.HrEmployees _HrEmployee;
+
+        bool firstTimeMsg = true;
+        bool Is_Loaded = false;
+        bool firstTimeMsgAbsent = true;
+
+        List<RENVAREX.Entities.PR.PrCloseMonth> _ListAllCloseMonths;
+
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O> _ListWorkingDay, _ListWorkingDayDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>(), _ListWorkFromExcel, _ListOutOut = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>();
+        ObservableCollection<Dictionary<String, String>> _ListVactionBalance;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListHrVacationsOriginal;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListHrVacations = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>();
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListAbsenteezem = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListAbsenteezemDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacLates = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacLatesDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacHurrys = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacHurrysDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>();
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrShiftHolydaysSettingV> _ListShiftHolydaysSettingV;
+        ObservableCollection<RENVAREX.Entities.HR.HrShifts> _ListHrShift;
+        RENVAREX.Entities.HR.HrVacationWeek _VacationWeek;
+        ObservableCollection<RENVAREX.Entities.HR.HrHolyday> _ListHolydays;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmployees_O> _ListEmployees;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpShifts_O> _ListEmpShifts;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O> _ListBooksPunishsLate, _ListBooksPunishsAbsent, _ListBooksPunishsOldLate = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>(), _ListBooksPunishsOldAbsent = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>();
+        ObservableCollection<RENVAREX.Entities.Reference.GenCommons> _ListBookPunishTypes;
+        ObservableCollection<RENVAREX.Entities.PR.PrSalariesTransactions> _ListSalariesTransactions;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrTimeattendanceSummary_O> _ListHrTimeattendanceSummary = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrTimeattendanceSummary_O>();
+        int _Year;
+
+        Dictionary<String, String> _ListEmpWithoutShift, _ListExcelCells = new Dictionary<String, String>();
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListVactionsOmraHaj;
+        ObservableCollection<RENVAREX.Entities.Reference.ComboEntity> listCombos;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrLateSetting_O> _ListHrLateSettings;
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrAbsentSetting_O> _ListHrAbsentSettings;
+        RENVAREX.Entities.Setting.Companies _Companies;
+        HITLaneguage _Lng;
+        RENVAREX.Entities.Reference.GenCommons _GenCommons;
+        ObservableCollection<RENVAREX.Entities.HR.HrVacationWeekShift> _ListHrVacationWeekShift;
+        ObservableCollection<Dictionary<String, String>> _ListAttendance;
+        RENVAREX.Silverlight.Utilities.RefBool _TextChangedFlag = new RENVAREX.Silverlight.Utilities.RefBool(false);
+        string _ScreenPerm;
+        LangPermSetting _LangPermSetting;
+        RENVAREX.Entities.OtherEntities.HrWorkingDays_O _WorkingDay;
+        bool _FirstMonthYear = true;
+        private System.Windows.Controls.Primitives.ScrollBar _ScrollBar;
+        private TabInexOrder tabOrder = new TabInexOrder();
+        RENVAREX.Entities.PR.PrSpecialSetting _PrSpecialSetting;
+        public FloatingWindowHost FloatingWinHst;
+
+        #endregion definition variable
+
+        public pgHrTimeAttendance()
+        {
+
+            _Lng = CommonValues.Lng;
+            InitializeComponent();
+
+            _ScreenPerm = "mnuHRTimeAttendance";
+
+            if (_Lng == HITLaneguage.Arabic)
+            {
+                this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
+            }
+            else
+                if (_Lng == HITLaneguage.English)
+                {
+                    this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+                }
+
+            // The permission request is asynchronous. GetPerm_Completed runs later, after the
+            // constructor has returned, so nothing in the rest of the constructor can rely on
+            // permissions being loaded.
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting.AddDG(dg1);
+            _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
+            _LangPermSetting.GetPermAsync();
+
+            // The layout stays hidden until the permission and language setup from GetPermAsync
+            // finishes, so the user never sees controls they may not be allowed to use.
+            this.LayoutRoot.Opacity = 0;
+
+            // The current culture is cloned first because the culture object in place may be
+            // read-only; changing the number and date formats on a clone avoids an
+            // InvalidOperationException.
+            System.Threading.Thread.CurrentThread.CurrentCulture = (System.Globalization.CultureInfo)Thread.CurrentThread.CurrentCulture.Clone();
+
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalDigits = 3;
+            // Currency text on this thread uses three decimals and "/" as the decimal separator,
+            // so amounts show as 12/500.
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = "/";
+
+            // Short dates on this thread read as yyyy/MM/dd. The date pickers below use the Short
+            // format, so they show and parse dates in this pattern.
+            Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = "yyyy/MM/dd";
+            Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortTimePattern = "h:mm tt";
+
+            dtpFromDate.SelectedDateFormat = DatePickerFormat.Short;
+
+            // Each TextChangeFlag shares one RefBool, so an edit in any of these fields marks the
+            // whole screen as changed. Clearing _TextChangedFlag resets them all at once.
+            new TextChangeFlag(sp1txtFromTime1, _TextChangedFlag);
+            new TextChangeFlag(sp1txtToTime1, _TextChangedFlag);
+            new TextChangeFlag(sp1txtFromTime2, _TextChangedFlag);
+            new TextChangeFlag(sp1txtToTime2, _TextChangedFlag);
+            new TextChangeFlag(sp1txtEmpNum, _TextChangedFlag);
+            new TextChangeFlag(sp1txtEmpName, _TextChangedFlag);
+            new TextChangeFlag(sp1dtpWorkDate, _TextChangedFlag);
+            new TextChangeFlag(sp1dtpExitDate, _TextChangedFlag);
+            new TextChangeFlag(dtpFromDate, _TextChangedFlag);
+            new TextChangeFlag(dtpToDate, _TextChangedFlag);
+            new TextChangeFlag(sp1txtLateHours, _TextChangedFlag);
+            new TextChangeFlag(sp1txtHurryHours, _TextChangedFlag);
+            new TextChangeFlag(sp1txtWorkHoursCalc, _TextChangedFlag);
+
+            DateTime _dateTime;
+            var _Day = 1;
+            int _CurYear = ToolsShare.Nvl(DateTime.Today.Date.Year.ToString(), 0);
+            int _Month = ToolsShare.Nvl(DateTime.Today.Date.Month.ToString(), 0);
+            // Builds the first day of the current month as a yyyyMMdd number. For example year
+            // 2024, month 3 gives 202403 * 100 style text "202403" plus "01", parsed as
+            // 2024/03/01. InvariantCulture keeps the parse independent of the culture changed
+            // below.
+            _dateTime = DateTime.ParseExact(((_CurYear * 100 + _Month).ToString() + _Day.ToString("00")), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+
+            dtpFromDate.Text = _dateTime.ToString("yyyy/MM/dd");
+            dtpFromDate.DisplayDate = _dateTime.Date;
+            dtpFromDate.SelectedDate = _dateTime;
+            dtpToDate.Text = dtpFromDate.Text; dtpToDate.DisplayDate = dtpFromDate.DisplayDate; dtpToDate.SelectedDate = _dateTime;
+            // Month end of the start date: add one month, then step back one day. For example
+            // 2024/02/01 gives 2024/03/01, then 2024/02/29, so leap years and 30/31-day months
+            // come out right without a day table.
+            dtpToDate.SelectedDate = dtpToDate.SelectedDate.Value.AddMonths(1);
+            dtpToDate.SelectedDate = dtpToDate.SelectedDate.Value.AddDays(-1);
+            // The To box text is set from the From date, not from the end date chosen above; the
+            // picker's SelectedDate still holds the month end.
+            dtpToDate.Text = dtpFromDate.SelectedDate.Value.Date.ToString("yyyy/MM/dd");
+
+            for (int i = 1; i <= 12; i++)
+                cmbMonth.Items.Add(i.ToString());
+
+            // The year list covers seven years, from three before the current year to three after
+            // it.
+            for (int i = -3; i <= 3; i++)
+                cmbYear.Items.Add((DateTime.Today.Date.Year + i) + "");
+
+            // Selection is by string value because the month and year items were added as strings;
+            // an int here would match no item.
+            cmbYear.SelectedValue = DateTime.Today.Date.Year.ToString();
+            cmbMonth.SelectedValue = DateTime.Today.Date.Month.ToString();
+            rbOrderBy1.IsChecked = true;
+            chbDeleteFlag.IsChecked = true;
+            chbModifyFlag.IsChecked = true;
+            chbFilterOrder.IsChecked = true;
+
+            MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
+            // The busy indicator stays on from construction until a completion handler turns it
+            // off.
+            MybusyIndicator.IsBusy = true;
+        }
+
+        #region ComboEntity
+        /// <summary>
+        /// Get Combos
+        /// </summary>
+        private void GetComboes()
+        {
+
+            // service filter
+            ObservableCollection<RENVAREX.Entities.Reference.ComboEntityParameter> _ComboEntityParameterList = new ObservableCollection<RENVAREX.Entities.Reference.ComboEntityParameter>();
+            // Fills only the shift combo: HR_SHIFTS rows, with Shift_Id as the value and
+            // Shift_Name_A as the text.
+            _ComboEntityParameterList.Add(Tools.AddCombo("HR_SHIFTS", "Shift_Id", "Shift_Name_A"));
+
+            RENVAREX.Silverlight.RefFillComboEntityService.svcFillComboEntityClient svcCompanyClient = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.RefFillComboEntityService.svcFillComboEntityClient>();
+            // Both timeouts are thirty minutes so that a slow combo service call is not cut off by
+            // the binding's default timeout.
+            svcCompanyClient.Endpoint.Binding.SendTimeout = new TimeSpan(0, 30, 0);
+            svcCompanyClient.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 30, 0);
+            svcCompanyClient.FillComboEntityCompleted += new EventHandler<RENVAREX.Silverlight.RefFillComboEntityService.FillComboEntityCompletedEventArgs>(FillComboEntity_Completed);
+            svcCompanyClient.FillComboEntityAsync(_ComboEntityParameterList);
+        }
+
+        void FillComboEntity_Completed(object sender, RENVAREX.Silverlight.RefFillComboEntityService.FillComboEntityCompletedEventArgs e)
+        {
+            try
+            {
+                listCombos = e.Result;
+                Tools.PrepareCombo(sp1cmbShiftName, listCombos, "HR_SHIFTS");
+
+            }
+            catch
+            {
+                // The error is rethrown, but the finally block still runs LoadCompanyInfo first,
+                // so the loading chain goes on even when the combo fill fails.
+                throw;
+            }
+            finally
+            {
+                // The combo load is chained to the company info load, so company info is only
+                // requested after the shift list call has returned.
+                LoadCompanyInfo();
+            }
+        }
+        #endregion ComboEntity
+
+    }
+}

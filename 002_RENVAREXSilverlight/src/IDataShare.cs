@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.ServiceModel.Channels;
+namespace RENVAREX.Silverlight
+{
+    /// <summary>
+    /// Exposes the protected OnCreateBufferedCopy through a public method; being abstract, it needs
+    /// a concrete Message subclass before it can be used.
+    /// </summary>
+    public abstract class MyClass : Message
+    {
+        public MessageBuffer CreateBufferedCopy(int maxBufferSize)
+        {
+            return OnCreateBufferedCopy(maxBufferSize);
+        }
+    }
+    public class RENVAREXCommonDic
+    {
+        /// <summary>
+        /// Static and shared by every caller, with no locking, so all users see and change the same
+        /// entries.
+        /// </summary>
+        public static Dictionary<string, int> SpecialSetting = new Dictionary<string, int>();
+    }
+
+    public class DataGridAndType
+    {
+        public System.Windows.Controls.DataGrid DG { get; set; }
+        public string DGType { get; set; }
+        public DataGridAndType(System.Windows.Controls.DataGrid vDG, string vDGType = "")
+        {
+            DG = vDG;
+            DGType = vDGType;
+        }
+
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace RENVAREX.Silverlight.Inv
+{
+    public partial class pgRepInventory : Page
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Controls;
+
+namespace RENVAREX.Silverlight.LgsLgsService
+{
+    public partial class LgsExpenses
+    {
+       
+    }
+}

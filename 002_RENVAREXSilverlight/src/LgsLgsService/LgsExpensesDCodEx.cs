@@ -1,0 +1,10 @@
+using System.Windows.Controls;
+
+namespace RENVAREX.Silverlight.LgsLgsService
+{
+    public partial class LgsExpensesDCodEx
+    {
+       
+        
+    }
+}

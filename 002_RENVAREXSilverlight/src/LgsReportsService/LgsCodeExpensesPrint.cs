@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace RENVAREX.Silverlight.LgsReportsService
+{
+    public partial class LgsCodeExpenses
+    {
+       
+    }
+}

@@ -1,0 +1,136 @@
+namespace RENVAREX.Silverlight.RefInvItemsGroupsItmService {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ItemsGrp_Itm", Namespace="http://schemas.datacontract.org/2004/07/HIT.Database.OtherEntities")]
+    public partial class ItemsGrp_Itm : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Nullable<decimal> Itm_Grp_Itm_IdField;
+        
+        private string Itm_Grp_Itm_Name_AField;
+        
+        private string Itm_Grp_Itm_Name_EField;
+        
+        private string Itm_Grp_Itm_NumField;
+        
+        private System.Nullable<decimal> Itm_IdField;
+        
+        private string Itm_Name_AField;
+        
+        private string Itm_Name_EField;
+        
+        private string Itm_NumField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Itm_Grp_Itm_Id {
+            get {
+                return this.Itm_Grp_Itm_IdField;
+            }
+            set {
+                if ((this.Itm_Grp_Itm_IdField.Equals(value) != true)) {
+                    this.Itm_Grp_Itm_IdField = value;
+                    this.RaisePropertyChanged("Itm_Grp_Itm_Id");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Grp_Itm_Name_A {
+            get {
+                return this.Itm_Grp_Itm_Name_AField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_Grp_Itm_Name_AField, value) != true)) {
+                    this.Itm_Grp_Itm_Name_AField = value;
+                    this.RaisePropertyChanged("Itm_Grp_Itm_Name_A");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Grp_Itm_Name_E {
+            get {
+                return this.Itm_Grp_Itm_Name_EField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_Grp_Itm_Name_EField, value) != true)) {
+                    this.Itm_Grp_Itm_Name_EField = value;
+                    this.RaisePropertyChanged("Itm_Grp_Itm_Name_E");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Grp_Itm_Num {
+            get {
+                return this.Itm_Grp_Itm_NumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_Grp_Itm_NumField, value) != true)) {
+                    this.Itm_Grp_Itm_NumField = value;
+                    this.RaisePropertyChanged("Itm_Grp_Itm_Num");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Itm_Id {
+            get {
+                return this.Itm_IdField;
+            }
+            set {
+                if ((this.Itm_IdField.Equals(value) != true)) {
+                    this.Itm_IdField = value;
+                    this.RaisePropertyChanged("Itm_Id");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Name_A {
+            get {
+                return this.Itm_Name_AField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_Name_AField, value) != true)) {
+                    this.Itm_Name_AField = value;
+                    this.RaisePropertyChanged("Itm_Name_A");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Name_E {
+            get {
+                return this.Itm_Name_EField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_Name_EField, value) != true)) {
+                    this.Itm_Name_EField = value;
+                    this.RaisePropertyChanged("Itm_Name_E");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Itm_Num {
+            get {
+                return this.Itm_NumField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Itm_NumField, value) != true)) {
+                    this.Itm_NumField = value;
+                    this.RaisePropertyChanged("Itm_Num");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
