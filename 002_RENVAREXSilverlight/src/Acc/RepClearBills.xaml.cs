@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using System.Windows.Ink;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.AccClearCodesService;
 using RENVAREX.Entities.AccountEntities;

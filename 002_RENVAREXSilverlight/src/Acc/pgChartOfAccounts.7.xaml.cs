@@ -7,7 +7,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using System.Windows.Data;

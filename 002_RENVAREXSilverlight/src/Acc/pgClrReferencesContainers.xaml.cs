@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using System.Windows.Ink;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls.Primitives;

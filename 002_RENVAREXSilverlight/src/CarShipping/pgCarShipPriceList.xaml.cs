@@ -4,7 +4,6 @@ using System.Windows;
 using System.ServiceModel;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Data.Services.Client;
 using System.Windows.Media.Animation;
 using System.Windows.Navigation;

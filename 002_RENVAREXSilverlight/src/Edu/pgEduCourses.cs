@@ -9,7 +9,6 @@ namespace RENVAREX.Silverlight.Edu
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Documents;
-    using System.Windows.Ink;
     using System.Windows.Input;
     using System.Windows.Media.Animation;
     using System.Windows.Threading;

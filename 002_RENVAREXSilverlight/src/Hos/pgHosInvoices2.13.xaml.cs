@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Ink;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Resources;
 using RENVAREX.Silverlight.Controls;

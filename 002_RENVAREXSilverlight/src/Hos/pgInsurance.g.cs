@@ -21,7 +21,6 @@ namespace RENVAREX.Silverlight.Hos {
     using System.Windows.Controls.Input;
     using System.Windows.Controls.Navigation;
     using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
     using System.Windows.Interop;
     using System.Windows.Markup;
     using System.Windows.Media.Animation;

@@ -4,7 +4,6 @@ using System.Linq;
 using System;
 using System.Windows.Data;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Browser ;
 using System.ServiceModel;
 using RENVAREX.Silverlight.AppStart;

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;

@@ -10,7 +10,6 @@ namespace RENVAREX.Silverlight.Hr {
     using System.Windows.Controls;
     using System.Windows.Data;
     using System.Windows.Documents;
-    using System.Windows.Ink;
     using System.Windows.Input;
     using System.Windows.Media.Animation;
     

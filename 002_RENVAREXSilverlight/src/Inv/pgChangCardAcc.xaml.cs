@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Input.Manipulations;
 using System.Windows.Media.Animation;
 using System.ComponentModel;

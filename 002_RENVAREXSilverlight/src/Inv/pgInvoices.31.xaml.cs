@@ -3,7 +3,6 @@ using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using RENVAREX.Entities.Silver;

@@ -5,7 +5,6 @@ namespace RENVAREX.Silverlight.Inv
 	using System;
 	using System.Windows;
 	using System.Windows.Controls;
-	using System.Windows.Ink;
 	using System.Windows.Input;
 	using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;

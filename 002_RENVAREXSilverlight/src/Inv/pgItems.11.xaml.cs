@@ -15,7 +15,6 @@ using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Browser;
-using System.Windows.Ink;
 
 namespace RENVAREX.Silverlight.Inv
 {

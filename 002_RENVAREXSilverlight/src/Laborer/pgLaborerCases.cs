@@ -7,7 +7,6 @@ namespace RENVAREX.Silverlight.Laborer {
     using System.Windows.Controls;
     using System.Windows.Data;
     using System.Windows.Documents;
-    using System.Windows.Ink;
     using System.Windows.Media.Animation;
     using RENVAREX.Silverlight;
     using RENVAREX.Silverlight.Controls;

@@ -10,7 +10,6 @@ using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using System.Windows.Data;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Ink;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;

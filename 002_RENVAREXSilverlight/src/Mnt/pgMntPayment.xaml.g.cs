@@ -8,7 +8,6 @@ namespace RENVAREX.Silverlight.Mnt {
     using System.Windows.Automation.Provider;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
     using System.Windows.Markup;
     using System.Windows.Media.Animation;
     using System.Windows.Resources;

@@ -8,7 +8,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;

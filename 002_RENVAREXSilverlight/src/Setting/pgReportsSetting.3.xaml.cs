@@ -13,7 +13,6 @@ using System.ServiceModel;
 
 using System.Data.Services.Client;
 using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Controls.Navigation;
 using RENVAREX.Silverlight.RepSettingService;
 using RENVAREX.Entities.Setting;

@@ -9,7 +9,6 @@ namespace RENVAREX.Silverlight.Setting {
     using System.Windows.Browser;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
     using System.Windows.Markup;
     using System.Windows.Media.Animation;
     using System.Windows.Resources;

@@ -5,7 +5,6 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Documents;
-    using System.Windows.Ink;
     using System.Windows.Media.Animation;
     using Repeaters;
     using SilverFlow.Controls;
