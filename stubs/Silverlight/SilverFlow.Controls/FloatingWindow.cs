@@ -1,0 +1,68 @@
+// Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
+// Loaded); Close raises Closing (cancelable) then Closed and takes it off its host.
+using System;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace SilverFlow.Controls
+{
+    public class FloatingWindow : ContentControl
+    {
+        public static readonly DependencyProperty TitleProperty = DependencyProperty.Register("Title", typeof(object), typeof(FloatingWindow), new PropertyMetadata(null));
+        public static readonly DependencyProperty IconTextProperty = DependencyProperty.Register("IconText", typeof(string), typeof(FloatingWindow), new PropertyMetadata(null));
+
+        public object Title
+        {
+            get { return GetValue(TitleProperty); }
+            set { SetValue(TitleProperty, value); }
+        }
+
+        public string IconText
+        {
+            get { return (string)GetValue(IconTextProperty); }
+            set { SetValue(IconTextProperty, value); }
+        }
+
+        public FloatingWindowHost FloatingWindowHost { get; internal set; }
+
+        public Point Position { get; set; }
+
+        /// <summary>True between Show and Close.</summary>
+        public bool IsOpen { get; private set; }
+
+        public event EventHandler<CancelEventArgs> Closing;
+        public event EventHandler Closed;
+
+        public void Show()
+        {
+            if (FloatingWindowHost == null)
+            {
+                throw new InvalidOperationException("The FloatingWindow is not added to a FloatingWindowHost.");
+            }
+            if (IsOpen)
+            {
+                return;
+            }
+            IsOpen = true;
+            SetLive(true);
+        }
+
+        public void Close()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            if (Closing != null) Closing(this, e);
+            if (e.Cancel)
+            {
+                return;
+            }
+            IsOpen = false;
+            SetLive(false);
+            if (FloatingWindowHost != null)
+            {
+                FloatingWindowHost.Remove(this);
+            }
+            if (Closed != null) Closed(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for the Silverlight plug-in's start of an application: takes the page's source and initParams, creates
+// the App on the UI thread and raises Startup (what the hosting page and plug-in do, and no more).
+using System;
+using System.Collections.Generic;
+using System.Windows;
+
+namespace SilverlightStandIn
+{
+    public static class Plugin
+    {
+        internal static Uri Source;
+        internal static IDictionary<string, string> InitParams = new Dictionary<string, string>();
+
+        /// <summary>Creates the application on the UI thread with these plug-in values and raises its Startup.</summary>
+        public static Application Start(Func<Application> createApp, Uri source, IDictionary<string, string> initParams)
+        {
+            return UiThread.Run(() =>
+            {
+                Source = source;
+                InitParams = new Dictionary<string, string>(initParams);
+                Application app = createApp();
+                app.OnStartup(new StartupEventArgs(app.Host.InitParams));
+                return app;
+            });
+        }
+    }
+}

@@ -1,0 +1,50 @@
+// Stand-in for Silverlight 5's System.Windows.Controls.UIElementCollection: a panel's children; adding makes the panel their parent.
+using System.Collections.ObjectModel;
+
+namespace System.Windows.Controls
+{
+    public sealed class UIElementCollection : Collection<UIElement>
+    {
+        private readonly UIElement _Owner;
+
+        internal UIElementCollection(UIElement owner)
+        {
+            _Owner = owner;
+        }
+
+        protected override void InsertItem(int index, UIElement item)
+        {
+            if (item == null)
+            {
+                throw new ArgumentNullException("item");
+            }
+            _Owner.AddLogicalChild(item);
+            base.InsertItem(index, item);
+        }
+
+        protected override void SetItem(int index, UIElement item)
+        {
+            _Owner.RemoveLogicalChild(this[index]);
+            _Owner.AddLogicalChild(item);
+            base.SetItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            UIElement item = this[index];
+            base.RemoveItem(index);
+            _Owner.RemoveLogicalChild(item);
+        }
+
+        protected override void ClearItems()
+        {
+            UIElement[] items = new UIElement[Count];
+            CopyTo(items, 0);
+            base.ClearItems();
+            foreach (UIElement item in items)
+            {
+                _Owner.RemoveLogicalChild(item);
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Silverlight 5's System.Windows.Data.BindingExpressionBase.
+namespace System.Windows.Data
+{
+    public abstract class BindingExpressionBase : Expression
+    {
+    }
+}
