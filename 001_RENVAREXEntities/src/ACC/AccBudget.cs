@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX;
 
 namespace RENVAREX.Entities.ACC

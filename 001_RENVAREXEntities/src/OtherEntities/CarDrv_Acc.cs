@@ -2,7 +2,6 @@ using RENVAREX.BaseClasses;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ComponentModel.DataAnnotations;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BaseClasses;
 
 namespace RENVAREX.Entities.OtherEntities

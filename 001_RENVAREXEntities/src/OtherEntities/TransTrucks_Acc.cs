@@ -3,7 +3,6 @@ using RENVAREX.BaseClasses;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Entities.OtherEntities
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.AccClearCodesService;
 using RENVAREX.Entities.AccountEntities;

@@ -19,7 +19,6 @@ using RENVAREX.Silverlight.HelpService;
 using RENVAREX.Silverlight.OperationCtrlsService;
 using System.Security.Cryptography;
 using RENVAREX.Silverlight.HSecuritySvc;
-using System.Windows.Media.Animation;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgClearBills : Page

@@ -10,8 +10,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.UI.Lng.Silver;

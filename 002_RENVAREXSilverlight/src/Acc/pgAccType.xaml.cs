@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;

@@ -7,7 +7,6 @@ using System.Windows.Media.Imaging;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.BLL;
 using RENVAREX.Entities.BLL.Inv;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.Reference;
 using System.ServiceModel;

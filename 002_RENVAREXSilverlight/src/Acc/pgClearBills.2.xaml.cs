@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.ACC;

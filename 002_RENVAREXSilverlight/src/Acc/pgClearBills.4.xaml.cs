@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Browser;
 using System.ServiceModel;
 using System.Collections.ObjectModel;

@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Binding = System.Windows.Data.Binding;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using System.Collections.ObjectModel;
 using System.Windows.Browser;

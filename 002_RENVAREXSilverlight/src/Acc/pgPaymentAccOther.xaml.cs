@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccReceiptsService;

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
 using System.Data.Services.Client;

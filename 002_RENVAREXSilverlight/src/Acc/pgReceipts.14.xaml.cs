@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.IO;

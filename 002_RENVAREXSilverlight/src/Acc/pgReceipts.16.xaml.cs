@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.ACC;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;

@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.BillsSrv;
 using RENVAREX.Silverlight.CommonSrv;

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.LookupsService;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 
 
 using RENVAREX.Silverlight.ClientServiceAcc;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Browser;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.DtoModels;

@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.Acc
     using System.Windows; 
     using System.Windows.Controls; 
     using System.Windows.Controls.Primitives; 
-    using System.Windows.Media.Animation; 
     using System.ComponentModel.DataAnnotations;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.Silverlight.Controls.Filters.Operations;

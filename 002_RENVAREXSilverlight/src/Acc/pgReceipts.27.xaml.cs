@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Web.Models;
 using RENVAREX.Silverlight.ChooseService;
 using RENVAREX.Silverlight.CurrencyService;

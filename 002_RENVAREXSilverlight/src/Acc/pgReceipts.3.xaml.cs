@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Controls;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls.Primitives;

@@ -7,8 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Language;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Query;

@@ -6,8 +6,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Setting;

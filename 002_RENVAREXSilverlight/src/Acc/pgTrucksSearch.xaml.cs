@@ -8,8 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 namespace RENVAREX.Silverlight.Acc
 {

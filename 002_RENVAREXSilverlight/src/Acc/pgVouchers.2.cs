@@ -14,7 +14,6 @@ using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls.Primitives;
 using Microsoft.Threading.Tasks;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Net.Http;
 
 namespace RENVAREX.Silverlight.Acc

@@ -7,8 +7,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Navigation;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using RENVAREX.Silverlight.CommonService;
 using RENVAREX.Silverlight.Controls;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;

@@ -6,8 +6,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.STR;

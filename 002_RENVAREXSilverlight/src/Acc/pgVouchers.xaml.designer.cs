@@ -2,7 +2,6 @@ namespace RENVAREX.Silverlight.Acc {
     using System;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     
     
     public partial class pgVouchers : System.Windows.Controls.Page {

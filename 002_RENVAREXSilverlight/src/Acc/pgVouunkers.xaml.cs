@@ -2,7 +2,6 @@ using System;
 using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.UI.Lng.Windows.Silverlight;
 using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;

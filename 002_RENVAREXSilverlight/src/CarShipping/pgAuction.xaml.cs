@@ -6,7 +6,6 @@ using SilverFlow.Controls;
 using System.Windows.Controls;
 using RENVAREX.Entities.CarShipping;
 using RENVAREX.Entities.OtherEntities;
-using System.Windows.Media.Animation;
 using System.ComponentModel;
 
 

@@ -5,7 +5,6 @@ using SilverFlow.Controls;
 using System.Windows.Controls;
 using RENVAREX.Entities.CarShipping;
 using RENVAREX.Entities.OtherEntities;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using System.Windows.Browser;
 using RENVAREX.BasicEntities;

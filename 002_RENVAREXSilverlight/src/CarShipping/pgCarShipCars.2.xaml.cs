@@ -8,8 +8,6 @@ using System.ServiceModel.Channels;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.CarShipping;
 using RENVAREX.Entities.MainRecords;

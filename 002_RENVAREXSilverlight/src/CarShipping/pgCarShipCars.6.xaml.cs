@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using HIT.Silver.Reports;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Silver;

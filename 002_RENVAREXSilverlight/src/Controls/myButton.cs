@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Silverlight.Controls
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

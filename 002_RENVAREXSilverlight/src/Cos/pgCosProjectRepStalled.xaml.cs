@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Web.Cos;
 using RENVAREX.Silverlight.Models.Cos;

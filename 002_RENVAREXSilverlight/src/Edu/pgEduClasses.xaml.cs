@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Controls;

@@ -8,9 +8,7 @@ namespace RENVAREX.Silverlight.Edu
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Documents;
     using System.Windows.Input;
-    using System.Windows.Media.Animation;
     using System.Windows.Threading;
     using System.Windows.Controls.Data;
     using System.Collections.ObjectModel;

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Text;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Browser;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.FAM;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities;

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.EMP;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.Reference;

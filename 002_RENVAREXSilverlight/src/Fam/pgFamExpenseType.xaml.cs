@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 using RENVAREX.Entities.Reference;
 using RENVAREX.UI.Lng.Silver;

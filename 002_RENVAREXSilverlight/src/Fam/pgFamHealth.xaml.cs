@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.FamFamilyServices;
 using RENVAREX.Entities.FAM;

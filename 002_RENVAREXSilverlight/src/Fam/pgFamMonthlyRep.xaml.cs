@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Globalization;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Resources;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Gold;

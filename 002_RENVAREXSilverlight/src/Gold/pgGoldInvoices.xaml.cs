@@ -7,7 +7,6 @@ namespace RENVAREX.Silverlight.Gold
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
-    using System.Windows.Media.Animation;
     using RENVAREX.Entities.OtherEntities;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.Silverlight.Utilities;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Data;
 using RENVAREX.Entities;
 using RENVAREX.Entities.ACC;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Controls;

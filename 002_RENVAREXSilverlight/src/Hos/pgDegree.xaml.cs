@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.Controls.C1;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Security;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.ReportSrvRefrence;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.HosHospitalService4;

@@ -9,7 +9,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Security;
 using SilverFlow.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Key;
 using RENVAREX.Silverlight.ReportSrvRefrence;

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using System.Windows.Automation.Peers;
 using RENVAREX.Silverlight.Accountancy;

@@ -23,7 +23,6 @@ namespace RENVAREX.Silverlight.Hos {
     using System.Windows.Controls.Primitives;
     using System.Windows.Interop;
     using System.Windows.Markup;
-    using System.Windows.Media.Animation;
     using System.Windows.Resources;
     
     

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls; 
 using System.Windows.Data; 
 using System.Windows.Input; 
-using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.Hospital;

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Linq;
 using System;
 using System.Windows.Data;
-using System.Windows.Documents;
 using System.Windows.Browser ;
 using System.ServiceModel;
 using RENVAREX.Silverlight.AppStart;

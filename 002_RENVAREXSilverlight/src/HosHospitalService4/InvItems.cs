@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 namespace RENVAREX.Silverlight.HosHospitalService4 {
     using System.Diagnostics;
     

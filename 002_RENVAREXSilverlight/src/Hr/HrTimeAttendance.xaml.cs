@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.PR;

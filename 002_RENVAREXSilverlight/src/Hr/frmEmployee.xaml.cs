@@ -3,8 +3,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;
 using System.Windows.Media.Imaging;

@@ -3,7 +3,6 @@ using RENVAREX.Entities.Silver.Hr;
 using SilverFlow.Controls;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Browser;
 
 namespace RENVAREX.Silverlight.Hr

@@ -14,8 +14,6 @@ using System.Linq;
 using System.Net;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.IO;
 using System.Windows.Media.Imaging;
 using Microsoft.Win32;

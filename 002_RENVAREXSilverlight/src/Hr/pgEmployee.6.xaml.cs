@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Authentication;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.FilesService;

@@ -9,7 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.HR.CodeBehind;
 using RENVAREX.Entities.HR.Querys;

@@ -2,7 +2,6 @@ namespace RENVAREX.Silverlight.Hr
 {
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
 
     public partial class pgHHrEmployeesSearch : Page
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;

@@ -16,7 +16,6 @@ namespace RENVAREX.Silverlight.Hr
     using System.Windows.Automation;
     using System.Windows.Browser;
     using System.Windows.Controls;
-    using System.Windows.Documents;
     using RENVAREX.Entities.HR;
     using RENVAREX.Entities.OtherEntities;
     using RENVAREX.Entities.PR;

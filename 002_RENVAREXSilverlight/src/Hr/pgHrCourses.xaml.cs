@@ -2,7 +2,6 @@ using System;
 using SilverFlow.Controls;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
 using RENVAREX.Entities.HR;

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using System.Collections.Generic;
 using System.ComponentModel;

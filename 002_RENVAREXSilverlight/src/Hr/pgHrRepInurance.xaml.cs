@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Controls.Primitives;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;

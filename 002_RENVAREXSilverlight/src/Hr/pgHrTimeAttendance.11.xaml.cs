@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.HR;

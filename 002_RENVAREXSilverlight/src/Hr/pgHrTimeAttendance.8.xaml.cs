@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Application;
 using RENVAREX.Entities.Common;
 using RENVAREX.Entities.DTO.Common;

@@ -7,8 +7,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Classes;
 using RENVAREX.Silverlight.Utilities;

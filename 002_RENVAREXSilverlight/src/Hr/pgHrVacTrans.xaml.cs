@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.Hr
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Windows.Navigation;
     using RENVAREX.Entities.HR;
     using RENVAREX.Entities.Payroll;

@@ -5,7 +5,6 @@ namespace RENVAREX.Silverlight.Hr
     using System.Collections.Generic;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Windows.Navigation;
     using RENVAREX.Silverlight.Utilities;
     using System.Windows.Browser;

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Data;
 using System.Windows.Controls.Navigation;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;

@@ -9,9 +9,7 @@ namespace RENVAREX.Silverlight.Hr {
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Data;
-    using System.Windows.Documents;
     using System.Windows.Input;
-    using System.Windows.Media.Animation;
     
     
     public class pgVacationReport : System.Windows.Controls.Page {

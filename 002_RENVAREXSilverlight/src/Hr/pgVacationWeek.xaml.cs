@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;

@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.HrEmployeesService {
     using System.Windows;
     using System.Windows.Browser;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.ServiceModel;
     
     

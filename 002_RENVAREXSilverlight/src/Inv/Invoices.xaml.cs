@@ -4,7 +4,6 @@ using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.CommonService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Entities;

@@ -5,9 +5,7 @@ using System.ServiceModel.DomainServices.Client;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Input.Manipulations;
-using System.Windows.Media.Animation;
 using System.ComponentModel;
 
 using SilverFlow.Controls;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
 using System.Windows.Input;
 using RENVAREX.Silverlight.InvService;
 using RENVAREX.Silverlight.Utilities;

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccVoucherBrowserWindow;

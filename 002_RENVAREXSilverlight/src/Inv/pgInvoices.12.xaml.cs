@@ -6,7 +6,6 @@ using System.Linq;                       // for Take<T>() Extention method
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Windows.Browser;
 
 using System.ComponentModel;             // for INotifyPropertyChanged

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;

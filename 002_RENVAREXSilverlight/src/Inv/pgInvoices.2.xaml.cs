@@ -12,7 +12,6 @@ using System.Windows.Controls;
 using Microsoft.Windows.Controls.Primitives;
 using System.Windows.Data;
 using SilverFlow.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls.Navigation;
 using System.ComponentModel.DataAnnotations;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using System.Collections.ObjectModel;

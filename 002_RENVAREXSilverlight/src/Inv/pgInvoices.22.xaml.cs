@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Xml.Linq;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;

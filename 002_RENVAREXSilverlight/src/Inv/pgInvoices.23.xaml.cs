@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Help;
 using RENVAREX.Silverlight.Controls;

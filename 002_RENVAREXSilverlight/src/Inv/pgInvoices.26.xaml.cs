@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;

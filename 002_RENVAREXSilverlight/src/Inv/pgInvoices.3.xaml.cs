@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight;
 using RENVAREX.Entities.DB.BsSys;
 using RENVAREX.Entities.DB.Acc;

@@ -2,8 +2,6 @@ using System;
 using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using RENVAREX.Entities.Silver;
 using System.Collections.ObjectModel;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using Silverlight.Localization;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Markup;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Resources;
 using SilverFlow.Controls;

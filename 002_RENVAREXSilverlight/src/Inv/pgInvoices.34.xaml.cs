@@ -17,7 +17,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
-using System.Windows.Media.Animation;
 using System.Windows.Printing;
 using System.Windows.Resources;
 using System.Xml.Serialization;

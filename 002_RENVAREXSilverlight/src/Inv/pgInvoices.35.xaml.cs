@@ -5,7 +5,6 @@ using System.Windows.Data;
 using System.Windows.Controls.Primitives;
 using AccAtSrv;
 using System.Windows.Media.Imaging;
-using System.Windows.Media.Animation;
 using Microsoft.Runtime.CompilerServices;
 using System.ServiceModel;
 

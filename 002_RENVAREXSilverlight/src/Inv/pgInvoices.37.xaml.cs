@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using RENVAREX.Silverlight.InvInvoicesService;
 using System.Windows.Domain;
 using RENVAREX.Silverlight.uctlInvoice;
-using System.Windows.Media.Animation;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Lib;

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using System.Windows.Printing;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;

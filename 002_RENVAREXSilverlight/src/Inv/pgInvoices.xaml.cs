@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.SysAmnService;
 using RENVAREX.Silverlight.AgnAccService;

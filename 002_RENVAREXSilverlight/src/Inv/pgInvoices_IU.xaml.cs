@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.BasicEntities;
 using HIT.Controls.Silver;
 using RENVAREX.Entities;

@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.Inv
 	using System.Windows;
 	using System.Windows.Controls;
 	using System.Windows.Input;
-	using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     using System.Windows.Controls.Primitives;
     using System.ComponentModel.DataAnnotations;

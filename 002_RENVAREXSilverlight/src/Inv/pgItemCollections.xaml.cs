@@ -6,8 +6,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.InvItemCollectionsService;
 using RENVAREX.Entities.INV;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Reference.Silverlight.Views.RefGenImages;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using RENVAREX.Utilities;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.BasicsDS_Ser;

@@ -2,8 +2,6 @@
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Resources;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization.Json;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Printing;
 using System.Windows.Resources;
 using System.Windows.Navigation;

@@ -11,7 +11,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows.Input;
 using System.Linq.Expressions;
 using System.Windows.Browser;
-using System.Windows.Media.Animation;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;

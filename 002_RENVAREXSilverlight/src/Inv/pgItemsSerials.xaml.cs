@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.Controls;

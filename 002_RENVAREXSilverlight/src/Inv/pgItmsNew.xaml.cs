@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using Microsoft.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;

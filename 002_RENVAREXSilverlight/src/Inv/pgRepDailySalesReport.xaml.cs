@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Text;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.UI.Lng.Silver;

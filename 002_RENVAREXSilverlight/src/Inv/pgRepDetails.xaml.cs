@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Data;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel.DomainServices.Client;
 using SilverFlow.Controls;
 using RENVAREX.Entities.Silver.BasicData;

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using RENVAREX.Entities.Silver;
 using System.Windows.Media.Imaging;

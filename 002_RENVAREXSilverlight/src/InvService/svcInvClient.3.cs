@@ -2,7 +2,6 @@ namespace RENVAREX.Silverlight.InvService {
     using System;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     using System.ServiceModel;
     using System.Net.Http;

@@ -6,8 +6,6 @@ namespace RENVAREX.Silverlight.Laborer {
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Data;
-    using System.Windows.Documents;
-    using System.Windows.Media.Animation;
     using RENVAREX.Silverlight;
     using RENVAREX.Silverlight.Controls;
     using System.Collections.ObjectModel;

@@ -6,8 +6,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Reports;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls.Data.DataForm;

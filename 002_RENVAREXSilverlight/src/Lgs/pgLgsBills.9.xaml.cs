@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Services.Client;

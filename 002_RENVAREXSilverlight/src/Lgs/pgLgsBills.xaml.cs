@@ -6,8 +6,6 @@ using System.Net.Http.Headers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 
 using Newtonsoft.Json;
 using System.Windows.Browser;

@@ -4,7 +4,6 @@ using SilverFlow.Controls;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Documents;
 
 
 using RENVAREX.BasicEntities;
@@ -16,7 +15,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LgsLgsService;
 
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Silverlight.Lgs
 {

@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Silverlight.Lgs
 {

@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 
 using RENVAREX.Silverlight.Controls;

@@ -9,8 +9,6 @@ using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Lgs

@@ -4,7 +4,6 @@ namespace RENVAREX.Silverlight.Lgs
     using System.Collections.ObjectModel;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using RENVAREX.BasicEntities;
     using RENVAREX.Silverlight.LgsLgsService;
     using RENVAREX.Silverlight.Controls;

@@ -4,7 +4,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Controls;
 using System.Windows;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Lgs;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.Silverlight.WCFServices;
 using RENVAREX.Silverlight.Utilities;

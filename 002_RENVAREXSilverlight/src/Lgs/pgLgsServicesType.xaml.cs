@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.LgsLgsService;

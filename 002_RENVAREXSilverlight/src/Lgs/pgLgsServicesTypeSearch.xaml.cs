@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.LgsLgsService;

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.OtherEntities;

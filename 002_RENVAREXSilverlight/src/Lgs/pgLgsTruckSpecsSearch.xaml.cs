@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.BasicEntities;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Data;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Collections.Generic;

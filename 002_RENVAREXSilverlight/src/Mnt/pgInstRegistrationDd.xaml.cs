@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Linq;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Entities.OtherEntities;

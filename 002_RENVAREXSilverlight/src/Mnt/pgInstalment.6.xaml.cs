@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Threading.Tasks;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Entities.BasicEntities;
 using RENVAREX.Entities.Silver;

@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.MNT;

@@ -8,8 +8,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Access;
 using System.ServiceModel;

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.USR;

@@ -9,7 +9,6 @@ namespace RENVAREX.Silverlight.Mnt {
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using System.Windows.Markup;
-    using System.Windows.Media.Animation;
     using System.Windows.Resources;
     using RENVAREX.Silverlight.Utilities;
     

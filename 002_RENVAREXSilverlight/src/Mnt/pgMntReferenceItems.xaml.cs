@@ -6,8 +6,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.ComponentModel;
 using System.Windows.Interactivity;
 using System.Windows.Controls.Primitives;

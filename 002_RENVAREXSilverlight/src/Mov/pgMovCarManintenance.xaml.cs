@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Data;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using SilverFlow.Controls;
 using Newtonsoft.Json;

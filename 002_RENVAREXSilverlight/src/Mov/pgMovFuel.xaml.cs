@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using System.Xml.Serialization;
 using System.Windows.Data;

@@ -2,8 +2,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Utilities;
 
 using RENVAREX.Silverlight.Controls;

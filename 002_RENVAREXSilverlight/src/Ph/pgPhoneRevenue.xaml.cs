@@ -7,8 +7,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;

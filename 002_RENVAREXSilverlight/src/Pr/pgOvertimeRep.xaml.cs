@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using RENVAREX.Entities.Setting;

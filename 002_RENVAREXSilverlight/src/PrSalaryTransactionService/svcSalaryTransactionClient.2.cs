@@ -5,7 +5,6 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     using System.Diagnostics;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     using System.ServiceModel;
     using System.Net;

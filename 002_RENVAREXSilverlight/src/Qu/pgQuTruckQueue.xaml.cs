@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Messaging;
 using System.Windows.Navigation;
 using RENVAREX.Entities.OtherEntities;

@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.UI.Lng.Silver;

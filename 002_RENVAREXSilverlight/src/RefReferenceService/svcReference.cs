@@ -2,7 +2,6 @@ namespace RENVAREX.Silverlight.RefReferenceService {
     using System;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     
     

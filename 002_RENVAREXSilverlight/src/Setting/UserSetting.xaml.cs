@@ -3,7 +3,6 @@ using System;
 using System.Windows.Controls;
 using System.Windows.Controls.Navigation;
 using System.Windows;
-using System.Windows.Media.Animation;
 using System.Net.Http;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

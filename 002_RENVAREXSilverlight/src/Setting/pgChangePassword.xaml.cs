@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;

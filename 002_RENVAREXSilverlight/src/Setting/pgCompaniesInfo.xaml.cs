@@ -4,9 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.SettingCompanyInfoService;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Controls.Input;
 using RENVAREX.Silverlight.Controls.UIChilds;

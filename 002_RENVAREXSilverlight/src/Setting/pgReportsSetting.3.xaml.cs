@@ -6,13 +6,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Navigation;
 using RENVAREX.Entities.Silver;
 using System.ServiceModel;
 
 using System.Data.Services.Client;
-using System.Windows.Documents;
 using System.Windows.Controls.Navigation;
 using RENVAREX.Silverlight.RepSettingService;
 using RENVAREX.Entities.Setting;

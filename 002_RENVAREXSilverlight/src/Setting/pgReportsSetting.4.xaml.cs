@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.Generic;

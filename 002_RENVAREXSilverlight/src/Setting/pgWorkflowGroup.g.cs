@@ -10,7 +10,6 @@ namespace RENVAREX.Silverlight.Setting {
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using System.Windows.Markup;
-    using System.Windows.Media.Animation;
     using System.Windows.Resources;
     
     

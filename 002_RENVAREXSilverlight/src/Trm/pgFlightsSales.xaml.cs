@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.TtmFlightsSalesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Setting;

@@ -6,8 +6,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Data;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Controls;

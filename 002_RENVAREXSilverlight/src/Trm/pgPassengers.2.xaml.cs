@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;

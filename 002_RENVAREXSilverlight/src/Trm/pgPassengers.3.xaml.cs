@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Utilities;

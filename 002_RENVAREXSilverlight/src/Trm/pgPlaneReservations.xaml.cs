@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;

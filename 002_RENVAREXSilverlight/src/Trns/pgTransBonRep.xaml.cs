@@ -5,8 +5,6 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Text;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Controls;

@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.Trns
     using System.Windows;
     using System.Windows.Browser;
     using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Windows.Media.Imaging;
     using System.Collections.ObjectModel;
     using System.Windows.Controls.Primitives;

@@ -5,7 +5,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Windows.Messaging;
 using System.Windows.Printing;
 using System.ServiceModel;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;

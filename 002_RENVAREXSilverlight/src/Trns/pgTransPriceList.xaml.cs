@@ -13,8 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities.TRNS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.UI.Lng.Silver;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using RENVAREX.Silverlight.Security;
 using RENVAREX.Silverlight.Controls;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 using System.ServiceModel.DomainServices.Client;

@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.Wh
     using System.Collections.Generic;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Documents;
-    using System.Windows.Media.Animation;
     using RENVAREX.Entities.OtherEntities;
     using RENVAREX.Silverlight;
     using RENVAREX.Silverlight.Controls;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.RefBrandsService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Services;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.Reference;

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefCommonTypesService;
 

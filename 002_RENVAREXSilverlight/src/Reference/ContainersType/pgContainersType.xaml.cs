@@ -2,7 +2,6 @@ using System;
 using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;

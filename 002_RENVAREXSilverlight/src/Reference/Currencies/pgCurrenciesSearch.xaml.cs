@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;

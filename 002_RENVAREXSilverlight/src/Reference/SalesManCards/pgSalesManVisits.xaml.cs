@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
     using System.Collections.ObjectModel;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Documents;
-    using System.Windows.Media.Animation;
     using Repeaters;
     using SilverFlow.Controls;
     using System.Windows.Browser;

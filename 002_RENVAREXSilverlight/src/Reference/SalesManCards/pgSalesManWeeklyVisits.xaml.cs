@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
 using System.Windows.Input;
 
 using System.Windows.Controls.Primitives;

@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
 {
 	using System.Windows;
 	using System.Windows.Controls;
-	using System.Windows.Documents;
-	using System.Windows.Media.Animation;
 
 	using System;
 	using System.Collections.ObjectModel;

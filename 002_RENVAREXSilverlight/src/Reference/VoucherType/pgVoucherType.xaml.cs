@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight.RefVoucherTypesService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.RefVoucherTypesService;
 using RENVAREX.Silverlight.Utilities;

@@ -4,12 +4,10 @@ using System.Windows;
 
 using System.Windows.Controls;
 
-using System.Windows.Documents;
 
 
 
 
-using System.Windows.Media.Animation;
 
 
 

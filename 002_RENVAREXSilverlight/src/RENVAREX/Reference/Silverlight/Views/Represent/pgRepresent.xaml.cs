@@ -4,7 +4,6 @@ using SilverFlow.Controls;
 using SilverFlow.Controls.Primitives;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Silverlight;
 using RENVAREX.Entities.MasterSetup;
 using RENVAREX.Silverlight.Utilities;
