@@ -1,7 +1,4 @@
 using System.ComponentModel;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX;
 
 namespace RENVAREX.Entities.ACC

@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.ComponentModel;
 namespace RENVAREX.Entities.ACC
 {

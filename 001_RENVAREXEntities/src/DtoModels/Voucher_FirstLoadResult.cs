@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.MNT;
-using RENVAREX.Entities.Inv;
 using RENVAREX.Entities.Setting;
 
 namespace RENVAREX.Entities.DtoModels

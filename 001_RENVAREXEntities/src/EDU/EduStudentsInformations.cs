@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Windows;
 
 namespace RENVAREX.Entities.EDU
 {

@@ -9,7 +9,6 @@ namespace RENVAREX.Entities.EDU
     using System;
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;
-    using Altarex.SharedObjects;
     using System.ComponentModel;
 
     /// <summary>

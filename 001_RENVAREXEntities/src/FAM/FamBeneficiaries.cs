@@ -1,8 +1,5 @@
-using System.Windows;
 
-using RENVAREX.BaseConnector;
 using RENVAREX.BaseClasses;
-using RENVAREX.BaseUI;
 namespace RENVAREX.Entities.FAM
 {
     /// <summary>

@@ -1,11 +1,7 @@
-using System.Windows;
 
 namespace RENVAREX.Entities.HR
 {
-    using System.Windows;
-    using RENVAREX.BaseConnector;
     using RENVAREX.BaseClasses;
-    using RENVAREX.BaseUI;
     /// <summary>
     /// Auto-Generated Class for the table HrVacation.
     /// </summary>

@@ -1,9 +1,6 @@
 using System;
-using System.Windows;
 
-using RENVAREX.BaseConnector;
 using RENVAREX.BaseClasses;
-using RENVAREX.BaseUI;
 namespace RENVAREX.Entities.HR
 {
     /// <summary>

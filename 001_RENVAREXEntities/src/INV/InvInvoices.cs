@@ -2,6 +2,7 @@
 
 using System.Xml.Serialization;
 using RENVAREX.BaseClasses;
+using RENVAREX.Silverlight;
 
 #endregion
 

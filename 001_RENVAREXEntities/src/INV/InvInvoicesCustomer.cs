@@ -1,7 +1,6 @@
 namespace RENVAREX.Entities.INV {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using HIT.Model.Base;
     
     /// <summary>
     /// Bindable record for one customer sales invoice. Each setter changes its field and raises

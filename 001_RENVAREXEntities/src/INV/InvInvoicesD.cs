@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 using RENVAREX.Entities;
-using RENVAREX.Entities.STOR;
-using RENVAREX.Entities.CASHU;
 using RENVAREX.BaseClasses;
 
 

@@ -1,7 +1,6 @@
 namespace RENVAREX.Entities.INV {
 	using System;
 	using System.ComponentModel;
-	using HIT.SharedLogic;
 
 
 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using RENVAREX.Lib.SharedProject1;
 using RENVAREX.BaseClasses;
 
 namespace RENVAREX.Entities.INV

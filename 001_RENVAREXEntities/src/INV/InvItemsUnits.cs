@@ -2,8 +2,6 @@ using System;
 
 using Newtonsoft.Json;
 using System.ComponentModel;
-using RENVAREX.Lib.SharedProject1;
-using RENVAREX.Net.Http;
 
 namespace RENVAREX.Entities.INV
 {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using RENVAREX.Silverlight;
 namespace RENVAREX.Entities.INV
 {
 	/// <summary>

@@ -1,6 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ComponentModel;
 
 namespace RENVAREX.Entities.LGS

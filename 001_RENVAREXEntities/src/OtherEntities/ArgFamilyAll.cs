@@ -1,8 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BaseClasses;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.FAM;

@@ -1,5 +1,4 @@
 using RENVAREX.BaseClasses;
-using RENVAREX.BaseClasses.Interfaces;
 
 namespace RENVAREX.Entities.OtherEntities
 {

@@ -1,5 +1,4 @@
 using RENVAREX.BaseClasses;
-using RENVAREX.Entities.CarShippingActions;
 
 namespace RENVAREX.Entities.OtherEntities
 {

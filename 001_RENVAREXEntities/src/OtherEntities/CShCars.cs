@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using RENVAREX.BaseClasses;
-using RENVAREX.Entities.CarShippingActions;
 
 namespace RENVAREX.Entities.OtherEntities
 {

@@ -1,8 +1,5 @@
 using RENVAREX.BaseClasses;
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ComponentModel.DataAnnotations;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using CommonSB;
 using RENVAREX.BaseClasses;
+using RENVAREX.Silverlight;
 
 namespace RENVAREX.Entities.OtherEntities
 {

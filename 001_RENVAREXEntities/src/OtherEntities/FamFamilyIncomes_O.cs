@@ -7,12 +7,10 @@ namespace RENVAREX.Entities.OtherEntities
     using System.Xml.Serialization;
 
     using System.Net.Http;
-    using System.Windows.Controls;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
 
-    using RENVAREX.Service.LookupService;
     using RENVAREX.Entities.FAM;
     using RENVAREX.BaseClasses;
 

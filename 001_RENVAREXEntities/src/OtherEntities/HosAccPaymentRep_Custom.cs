@@ -1,5 +1,3 @@
-using System.Windows;
-using System.Windows.Threading;
 using RENVAREX.Entities.HR;
 using RENVAREX.BaseClasses;
 using RENVAREX.Entities.OtherEntities;

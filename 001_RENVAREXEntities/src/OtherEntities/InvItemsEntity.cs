@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using RENVAREX.BaseClasses;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.MainEntities;
 
 namespace RENVAREX.Entities.OtherEntities
 {

@@ -1,11 +1,4 @@
 using RENVAREX.BaseClasses;
-using RENVAREX.DBase.DBMngrRENVAREX;
-using RENVAREX.UniBase.ErrorMngr;
-using RENVAREX.UniBase.TranslationMngr;
-using RENVAREX.UniBase.TranslationMngr2;
-using RENVAREX.UniBase.Utilities;
-using RENVAREX.UniBase.Validation;
-using RENVAREX.UniBase.AppManager;
 
 namespace RENVAREX.Entities.OtherEntities
 {

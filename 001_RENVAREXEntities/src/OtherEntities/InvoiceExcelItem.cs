@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RENVAREX.BaseClasses;
-using RENVAREX.UniBase.Utilities;
 using RENVAREX.Entities;
 
 namespace RENVAREX.Entities.OtherEntities

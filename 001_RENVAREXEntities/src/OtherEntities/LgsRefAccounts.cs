@@ -1,14 +1,7 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
-using HIT.ViewModels.BaseClass;
 using RENVAREX.BaseClasses;
-using HIT.Core;
-using HIT.ViewModels.CommonClasses;
 using System.Collections.ObjectModel;
-using CommonClasses = RENVAREX.BaseClasses.CommonClasses;
 
 
 namespace RENVAREX.Entities.OtherEntities

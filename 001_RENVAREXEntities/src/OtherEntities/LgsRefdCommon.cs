@@ -1,12 +1,6 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
-using HIT.ViewModels.BaseClass;
 using RENVAREX.BaseClasses;
-using HIT.Core;
-using HIT.ViewModels.CommonClasses;
 
 
 namespace RENVAREX.Entities.OtherEntities

@@ -1,6 +1,7 @@
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
+using RENVAREX.Silverlight;
 using System.Collections.Generic;
 using System.Diagnostics;
 namespace RENVAREX.Entities.OtherEntities {
@@ -21,7 +22,7 @@ namespace RENVAREX.Entities.OtherEntities {
     /// Read only; picks NameA or NameE through ToolsShare.GetNameTrans by the base name "Name", so
     /// renaming those two properties breaks it.
     /// </summary>
-    public string Name { get { return ToolsShare.GetNameTrans(this, "Name", HITLaneguage.None); } }
+    public string Name { get { return ToolsShare.GetNameTrans(this, "Name", RENVAREXLaneguage.None); } }
     private Dictionary<string, string> _Other;
   public string EntityName { get { return _EntityName; } set { SetProperty(ref _EntityName, value); } }
   public string IdName { get { return _IdName; } set { SetProperty(ref _IdName, value); } }

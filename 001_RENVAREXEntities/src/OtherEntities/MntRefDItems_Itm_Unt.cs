@@ -1,7 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
 

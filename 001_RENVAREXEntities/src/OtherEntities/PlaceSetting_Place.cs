@@ -1,13 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
-using HIT.AttributesInfo ;
  
-using HIT.DataAnnotationsLibrary;
-using HIT.DataAnnotationsLibrary.Validators;
 using Newtonsoft.Json;
-using HIT.ModelsTables;
 
-using HIT.AttributesInfo.Reference;
 using RENVAREX.Entities.Reference;
 
 namespace RENVAREX.Entities.OtherEntities

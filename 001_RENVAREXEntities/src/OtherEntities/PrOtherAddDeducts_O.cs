@@ -1,4 +1,3 @@
-using System.Windows;
 using RENVAREX.Entities.PR;
 
 namespace RENVAREX.Entities.OtherEntities

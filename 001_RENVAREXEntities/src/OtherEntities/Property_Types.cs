@@ -1,7 +1,4 @@
 using RENVAREX.BaseClasses;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using RENVAREX.Entities;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -1,13 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
-using HIT.AttributesInfo ;
  
-using HIT.DataAnnotationsLibrary;
-using HIT.DataAnnotationsLibrary.Validators;
 using Newtonsoft.Json;
-using HIT.ModelsTables;
 
-using HIT.AttributesInfo.Shipping;
 using RENVAREX.Entities.Shipping;
 
 namespace RENVAREX.Entities.OtherEntities

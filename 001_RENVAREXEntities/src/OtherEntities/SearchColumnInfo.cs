@@ -1,6 +1,7 @@
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
+using RENVAREX.Silverlight;
 
 
 namespace RENVAREX.Entities.OtherEntities
@@ -13,8 +14,8 @@ namespace RENVAREX.Entities.OtherEntities
     {
         string _ColNameA;
         HitInputType _Type;
-        public string ColName { get { return ToolsShare.GetNameTrans(this, "ColName", HITLaneguage.None); } }
-        public string ColHeader { get { return ToolsShare.GetNameTrans(this, "ColHeader", HITLaneguage.None); } }
+        public string ColName { get { return ToolsShare.GetNameTrans(this, "ColName", RENVAREXLaneguage.None); } }
+        public string ColHeader { get { return ToolsShare.GetNameTrans(this, "ColHeader", RENVAREXLaneguage.None); } }
         public HitInputType Type { get { return _Type; } set { SetProperty(ref _Type, value); } }
         /// <summary>
         /// Any set while the stored value is still null makes the column searchable, and so does
@@ -72,7 +73,7 @@ namespace RENVAREX.Entities.OtherEntities
         /// </summary>
         public static bool IsSearchableAndNotNullOrEmpty(SearchColumnInfo srchCol)
         {
-            return srchCol.IsSerchable && !srchCol.SearchValue.IsNullOrEmptyHit();
+            return srchCol.IsSerchable && !srchCol.SearchValue.IsNullOrEmptyRenvarex();
         }
 
     }

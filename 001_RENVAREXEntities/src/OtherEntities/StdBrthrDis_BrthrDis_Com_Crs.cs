@@ -7,7 +7,6 @@ namespace RENVAREX.Entities.OtherEntities
     using System.Xml.Serialization;
 
     using System.Net.Http;
-    using System.Windows.Controls;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

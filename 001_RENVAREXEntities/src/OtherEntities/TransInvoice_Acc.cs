@@ -1,10 +1,6 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
-using HIT.Attributes;
 using RENVAREX.Entities.TRNS;
 
 

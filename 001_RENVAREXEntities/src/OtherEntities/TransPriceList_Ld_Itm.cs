@@ -1,9 +1,5 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
-using HIT.Attributes;
 
 
 namespace RENVAREX.Entities.OtherEntities

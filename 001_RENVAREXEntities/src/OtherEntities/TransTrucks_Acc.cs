@@ -1,9 +1,5 @@
-using HIT.Attributes;
 using RENVAREX.BaseClasses;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Entities.OtherEntities
 {

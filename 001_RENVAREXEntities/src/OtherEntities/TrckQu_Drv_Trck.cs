@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Model;
 using RENVAREX.BaseClasses;
 
 namespace  RENVAREX.Entities.OtherEntities

@@ -1,9 +1,6 @@
 using System;
 
 
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 
 namespace RENVAREX.Entities.OtherEntities

@@ -1,7 +1,4 @@
 using RENVAREX.BaseClasses;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 namespace RENVAREX.Entities.OtherEntities {
     /// <summary>

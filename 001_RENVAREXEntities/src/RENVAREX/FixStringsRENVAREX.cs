@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using RENVAREX.FixStrings;
+using RENVAREX.Silverlight;
 
 namespace RENVAREX
 {

@@ -1,4 +1,3 @@
-using SylerelCustomTranslation;
 
 namespace RENVAREX
 {

@@ -9,8 +9,8 @@ using System.Text;
 using System.Threading.Tasks;
 using RENVAREX.BasicEntities;
 using RENVAREX.FixStrings;
-using Microsoft.Threading.Tasks;
 using Newtonsoft.Json;
+using RENVAREX.Silverlight;
 
 namespace RENVAREX
 {
@@ -721,8 +721,8 @@ namespace RENVAREX
                 // An empty body adds the status code name first. The body itself is added in every
                 // failure case.
                 if (str.IsNullOrEmptyRenvarex())
-                    _response.AddError(RenvarexErrorNum.GeneralWithDescription, response.StatusCode.ToString());
-                _response.AddError(RenvarexErrorNum.GeneralWithDescription, str);
+                    _response.AddError(HitErrorNum.GeneralWithDescription, response.StatusCode.ToString());
+                _response.AddError(HitErrorNum.GeneralWithDescription, str);
             }
 
             // The status code is set on both branches so callers can check it.
@@ -761,13 +761,13 @@ namespace RENVAREX
             {
                 // For this int-based enum, GetHashCode is the numeric code, so this matches 403.
                 // The extra message comes before the general error.
-                if (response.StatusCode.GetHashCode() == 403) _response.AddError(RenvarexErrorNum.GeneralWithDescription, RENVAREXMessages.PleaseCheckUserNumAndJoSecretKey);
+                if (response.StatusCode.GetHashCode() == 403) _response.AddError(HitErrorNum.GeneralWithDescription, RENVAREXMessages.PleaseCheckUserNumAndJoSecretKey);
                 
                     // messageStr is the status line and headers. The raw body is kept separately
                     // in Other["Content"].
                     var messageStr = response.ToString();
                     response.ToJson();
-                    _response.AddError(RenvarexErrorNum.GeneralError, messageStr);
+                    _response.AddError(HitErrorNum.GeneralError, messageStr);
                     _response.Other = new Dictionary<string, string> { { $"HttpStatusCode", response.StatusCode.ToJson() }, { $"Content", str } };
             }
             _response.HttpStatusCode = response.StatusCode;
@@ -780,7 +780,7 @@ namespace RENVAREX
             var or = new OperationReVal<T>();
             // The whole inner-exception chain, with stack traces, goes into one error.
             var eStr = exception.ExceptionToString();
-            or.AddError(RenvarexErrorNum.GeneralError, eStr);
+            or.AddError(HitErrorNum.GeneralError, eStr);
             return or;
         }
         #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using RENVAREX.Entities.Settings;
 
 
 namespace RENVAREX.Entities.Reference

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
 using RENVAREX.BaseClasses;
 
 namespace RENVAREX.Entities.Reference

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Net.Http;
-using System.Windows;
 using Newtonsoft.Json;
 
 namespace RENVAREX.Entities.Reference

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using RENVAREX.Entities.SDK.Info;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using RENVAREX.Entities.SDK.Info;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

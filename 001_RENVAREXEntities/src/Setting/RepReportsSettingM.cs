@@ -1,7 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 
 using System.Linq.Expressions;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using RENVAREX.Entities.Model;
 
 namespace RENVAREX.Entities.Setting
 {

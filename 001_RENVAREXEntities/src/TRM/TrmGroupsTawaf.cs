@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using RENVAREX.ToolsShare;
 
 namespace RENVAREX.Entities.TRM
 {

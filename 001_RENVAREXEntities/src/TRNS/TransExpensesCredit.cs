@@ -98,7 +98,7 @@ namespace RENVAREX.Entities.TRNS
             // Null is stored as null but read back as 0, so a binding shows 0 for an empty credit
             // while the setter still compares against the raw null. Setting 0 over a null
             // therefore raises both events even though the getter returned 0 before and after.
-            get { return Tools.Share.Share.Nvl(_TrnsExpCCredit, 0d); }
+            get { return ToolsShare.Nvl(_TrnsExpCCredit, 0d); }
             set
             {
                 if (_TrnsExpCCredit != value)

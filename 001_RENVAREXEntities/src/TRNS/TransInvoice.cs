@@ -72,7 +72,7 @@ namespace RENVAREX.Entities.TRNS
         {
             // An empty invoice number reads as 0; a stored null and a stored 0 look the same to
             // callers.
-            get { return Tools.Share.Share.Nvl(_TrnsInvNum, 0); }
+            get { return ToolsShare.Nvl(_TrnsInvNum, 0); }
             set { SetProperty(ref _TrnsInvNum, value, "Trns_Inv_Num"); }
         }
 
@@ -80,7 +80,7 @@ namespace RENVAREX.Entities.TRNS
         {
             // An empty total reads as 0, so sums over invoices never meet a null, but a read value
             // cannot show whether a total was ever set.
-            get { return Tools.Share.Share.Nvl(_TrnsInvTotal, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvTotal, 0d); }
             set { SetProperty(ref _TrnsInvTotal, value, "Trns_Inv_Total"); }
         }
 

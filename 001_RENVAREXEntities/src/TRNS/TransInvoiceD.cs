@@ -133,7 +133,7 @@ namespace RENVAREX.Entities.TRNS
             // Most numeric amounts on this line read as 0 when empty. The setters compare against
             // the raw field, so writing 0 over null still counts as a change and raises both
             // events.
-            get { return Tools.Share.Share.Nvl(_TrnsInvDAmount, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDAmount, 0d); }
             set
             {
                 if (_TrnsInvDAmount != value)
@@ -177,7 +177,7 @@ namespace RENVAREX.Entities.TRNS
         {
             // Integer numbers read as 0 when unset, so 0 cannot be told apart from missing on
             // read.
-            get { return Tools.Share.Share.Nvl(_TrnsInvDBonNum, 0); }
+            get { return ToolsShare.Nvl(_TrnsInvDBonNum, 0); }
             set
             {
                 if (_TrnsInvDBonNum != value)
@@ -219,7 +219,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Delay
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDDelay, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDDelay, 0d); }
             set
             {
                 if (_TrnsInvDDelay != value)
@@ -252,7 +252,7 @@ namespace RENVAREX.Entities.TRNS
         /// </summary>
         public double? Trns_Inv_D_Ld_Wt
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDLdWt, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDLdWt, 0d); }
             set
             {
                 if (_TrnsInvDLdWt != value)
@@ -266,7 +266,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Less_Wt
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDLessWt, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDLessWt, 0d); }
             set
             {
                 if (_TrnsInvDLessWt != value)
@@ -280,7 +280,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Less_Wt_Max
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDLessWtMax, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDLessWtMax, 0d); }
             set
             {
                 if (_TrnsInvDLessWtMax != value)
@@ -294,7 +294,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Less_Wt_Total
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDLessWtTotal, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDLessWtTotal, 0d); }
             set
             {
                 if (_TrnsInvDLessWtTotal != value)
@@ -308,7 +308,7 @@ namespace RENVAREX.Entities.TRNS
 
         public int? Trns_Inv_D_Mnfst_Num
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDMnfstNum, 0); }
+            get { return ToolsShare.Nvl(_TrnsInvDMnfstNum, 0); }
             set
             {
                 if (_TrnsInvDMnfstNum != value)
@@ -336,7 +336,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Nuclear
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDNuclear, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDNuclear, 0d); }
             set
             {
                 if (_TrnsInvDNuclear != value)
@@ -350,7 +350,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Reroute
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDReroute, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDReroute, 0d); }
             set
             {
                 if (_TrnsInvDReroute != value)
@@ -364,7 +364,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Tip
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDTip, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDTip, 0d); }
             set
             {
                 if (_TrnsInvDTip != value)
@@ -382,7 +382,7 @@ namespace RENVAREX.Entities.TRNS
         /// </summary>
         public double? Trns_Inv_D_Total
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDTotal, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDTotal, 0d); }
             set
             {
                 if (_TrnsInvDTotal != value)
@@ -396,7 +396,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Unld_Wt
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDUnldWt, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDUnldWt, 0d); }
             set
             {
                 if (_TrnsInvDUnldWt != value)
@@ -410,7 +410,7 @@ namespace RENVAREX.Entities.TRNS
 
         public double? Trns_Inv_D_Wt_Bridg
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDWtBridg, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDWtBridg, 0d); }
             set
             {
                 if (_TrnsInvDWtBridg != value)
@@ -510,7 +510,7 @@ namespace RENVAREX.Entities.TRNS
         {
             // Truck leaks and other income follow the same rule as the other charges and read as 0
             // when empty.
-            get { return Tools.Share.Share.Nvl(_TrnsInvDTruckLeaks, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDTruckLeaks, 0d); }
             set
             {
                 if (_TrnsInvDTruckLeaks != value)
@@ -524,7 +524,7 @@ namespace RENVAREX.Entities.TRNS
         
         public double? Trns_Inv_D_Income_Others
         {
-            get { return Tools.Share.Share.Nvl(_TrnsInvDIncomeOthers, 0d); }
+            get { return ToolsShare.Nvl(_TrnsInvDIncomeOthers, 0d); }
             set
             {
                 if (_TrnsInvDIncomeOthers != value)

@@ -92,7 +92,7 @@ namespace RENVAREX.Entities.TRNS
         {
             // An empty item number reads as 0, so numbering or sorting by it puts unset items
             // together with real number 0.
-            get { return Tools.Share.Share.Nvl(_TrnsItmNum, 0); }
+            get { return ToolsShare.Nvl(_TrnsItmNum, 0); }
             set
             {
                 // The comparison uses the raw nullable field rather than the getter's 0, so

@@ -1,9 +1,6 @@
 using System;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using CALLEMEX.Saas.Tools;
 
 namespace RENVAREX.Entities.TRNS
 {

@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Xml.Serialization;
 using System.ComponentModel;
 

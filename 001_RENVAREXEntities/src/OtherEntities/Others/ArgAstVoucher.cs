@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
 

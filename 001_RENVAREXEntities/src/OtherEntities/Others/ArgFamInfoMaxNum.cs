@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
 

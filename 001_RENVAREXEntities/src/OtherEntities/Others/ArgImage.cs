@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using System.Collections.ObjectModel;
-using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
 using RENVAREX.Entities.Reference;

@@ -30,6 +30,7 @@ namespace RENVAREX.Silverlight
         /// The explicit values 1 and 2 leave 0, the default of an unset field, outside both
         /// languages.
         /// </summary>
+        None = 0,
         Arabic = 1,
         English = 2
     }
