@@ -2,7 +2,6 @@
 
 using System.Xml.Serialization;
 using RENVAREX.BaseClasses;
-using RENVAREX.Silverlight;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using RENVAREX.Silverlight;
 namespace RENVAREX.Entities.INV
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using RENVAREX.BaseClasses;
-using RENVAREX.Silverlight;
 
 namespace RENVAREX.Entities.OtherEntities
 {

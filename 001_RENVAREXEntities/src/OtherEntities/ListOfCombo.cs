@@ -1,7 +1,6 @@
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Silverlight;
 using System.Collections.Generic;
 using System.Diagnostics;
 namespace RENVAREX.Entities.OtherEntities {

@@ -38,6 +38,16 @@ namespace RENVAREX
         Arabic = 1,
         English = 2,
     }
+    public enum RENVAREXLaneguage
+    {
+        /// <summary>
+        /// The explicit values 1 and 2 leave 0, the default of an unset field, outside both
+        /// languages.
+        /// </summary>
+        None = 0,
+        Arabic = 1,
+        English = 2
+    }
 
     public enum HITLoginType
     {

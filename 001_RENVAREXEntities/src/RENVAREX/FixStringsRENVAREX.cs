@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using RENVAREX.FixStrings;
-using RENVAREX.Silverlight;
 
 namespace RENVAREX
 {

@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using RENVAREX.BasicEntities;
 using RENVAREX.FixStrings;
 using Newtonsoft.Json;
-using RENVAREX.Silverlight;
 
 namespace RENVAREX
 {
