@@ -1,7 +1,7 @@
 
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Each getter builds a new TransStruct on every read and hands it to SelectTrans with a

@@ -1,6 +1,6 @@
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         #region Properties
         /// <summary>

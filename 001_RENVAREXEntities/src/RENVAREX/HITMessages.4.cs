@@ -1,6 +1,6 @@
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Every property here builds a fresh TransStruct on each read and hands it to

@@ -1,6 +1,6 @@
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Every getter builds a new TransStruct on each read and passes it to SelectTrans with a
@@ -1293,5 +1293,12 @@ namespace RENVAREX
                 return TransStruct.SelectTrans(new TransStruct { Ar = "الكمية المدخلة({0}) اكبر من الكمية الحالية({1}).", En = "Enter quantity ({0}) greatest than current quantity ({1})." }, "RequiredQuantityGreaterThanInStore");
             }
         }
+    }
+
+    /// <summary>
+    /// HITMessages is the old name of RENVAREXMessages: every message is reached through either name.
+    /// </summary>
+    public class HITMessages : RENVAREXMessages
+    {
     }
 }

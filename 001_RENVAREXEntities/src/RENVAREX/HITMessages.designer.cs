@@ -3,7 +3,7 @@ using System.Resources;
 
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
 	   public static string UploadingProcess { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "جاري عملية الرفع", En = "Uploading in process" }, "UploadingProcess"); } }
 	   public static string EmptyInvoice { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "لا يمكن تخزين الفاتورة فارغة", En = "Cant save empty invoice" }, "EmptyInvoice"); } }

@@ -2,7 +2,7 @@ using System;
 
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         #region new Messages
         /// <summary>

@@ -1,7 +1,7 @@
 
 namespace RENVAREX
 {
-    public static partial class RENVAREXMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Each property builds a fresh TransStruct on every read and passes it with a string key

@@ -1,7 +1,7 @@
 
 namespace RENVAREX
 {
-    public static partial class RENVAREXMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Every property in this class follows one pattern: the getter builds a new TransStruct
@@ -279,6 +279,7 @@ namespace RENVAREX
         /// is shown.
         /// </summary>
         public static string btnGetData { get { return TransStruct.SelectTrans(new TransStruct { Ar = "Get Data base on the selected value in the combo", En = "Get Data base on the selected value in the combo" }, "btnGetData"); } }
+        public static string Filter { get { return TransStruct.SelectTrans(new TransStruct { Ar = "تصفية", En = "Filter" }, "Filter"); } }
 
     }
 }

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace RENVAREX
 {
-    public static partial class RENVAREXMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Backing value for Lng. It is only written by the Lng setter, and Load_dicError reads it
