@@ -704,7 +704,7 @@ namespace RENVAREX
         /// <typeparam name="T"></typeparam>
         /// <param name="response"></param>
         /// <returns></returns>
-        public static async Task<OperationReVal<T>> ReadOperationReValFromRequest<T>(HttpResponseMessage response)
+        public static async Task<OperationReVal<T>> ReadOperationReValFromRequest<T>(this HttpResponseMessage response)
         {
             OperationReVal<T> returnValue;
             string str = await response.Content.ReadAsStringAsync();
