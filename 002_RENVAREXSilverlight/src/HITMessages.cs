@@ -21,8 +21,8 @@ namespace RENVAREX.Silverlight
         {
             // The two checks are separate ifs, not else-if. This is harmless only because _Lng can
             // hold just one value at a time.
-            if (_Lng == HITLaneguage.Arabic) { Load_Dic_Arabic(); }
-            if (_Lng == HITLaneguage.English) { Load_Dic_English(); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { Load_Dic_Arabic(); }
+            if (_Lng == RENVAREXLaneguage.English) { Load_Dic_English(); }
         }
 
         /// <summary>
@@ -1534,7 +1534,7 @@ namespace RENVAREX.Silverlight
         /// </summary>
         public static void Load_ButtonDic()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 DicButton.Add("btnUpdatePercents", "تحديث النسب");
                 DicButton.Add("btnCreatVoucher", "انشاء قيد الرواتب");
@@ -1619,7 +1619,7 @@ namespace RENVAREX.Silverlight
 
             // This is a second plain if rather than else-if. Only one branch can match, because
             // _Lng holds a single value.
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 DicButton.Add("btnNew", "To new data");
                 DicButton.Add("btnCreatSalariesDoc", "Salary setting");
@@ -1709,7 +1709,7 @@ namespace RENVAREX.Silverlight
         /// </summary>
         public static void Load_dicError()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dicError.Add(-1, "المستخدم غير مخول لفعل العملية");
                 dicError.Add(-2, "هناك خطأ");
@@ -1731,7 +1731,7 @@ namespace RENVAREX.Silverlight
                 dicError.Add(-18, "لا يمكن تغيره لوجود حركات له");
             }
 
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dicError.Add(-1, "No permission");
                 dicError.Add(-2, "Error");
@@ -1767,7 +1767,7 @@ namespace RENVAREX.Silverlight
         /// Load_Dic, Load_ButtonDic or Load_dicError. That fits the "ChangeSetting" text, which
         /// asks the user to leave the system and log in again so that new settings take effect.
         /// </summary>
-        private static HITLaneguage _Lng = CommonValues.Lng;
+        private static RENVAREXLaneguage _Lng = CommonValues.Lng;
 
         /// <summary>
         /// Unlisted members take consecutive integer values starting at SaveingInProcess = 0.

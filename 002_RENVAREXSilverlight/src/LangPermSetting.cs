@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight
         {
             #region Var
 
-            private HITLaneguage _Lng;
+            private RENVAREXLaneguage _Lng;
             /// <summary>
             /// Static, so one cache serves every screen and instance in the application. Keys are
             /// the screen permission name followed by the sub name. Entries are removed only by
@@ -282,11 +282,11 @@ namespace RENVAREX.Silverlight
                                 DataGridColumn Col1 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridTextColumn;
                                 if (Col1 != null)
                                 {
-                                    if (this._Lng == HITLaneguage.Lng1)
+                                    if (this._Lng == RENVAREXLaneguage.Lng1)
                                     {
                                         Col1.Header = item.Lng_1;
                                     }
-                                    else if (this._Lng == HITLaneguage.Lng2)
+                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
                                     {
                                         Col1.Header = item.Lng_2;
                                     }
@@ -296,11 +296,11 @@ namespace RENVAREX.Silverlight
                                     DataGridTemplateColumn Col2 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridTemplateColumn;
                                     if (Col2 != null)
                                     {
-                                        if (this._Lng == HITLaneguage.Lng1)
+                                        if (this._Lng == RENVAREXLaneguage.Lng1)
                                         {
                                             Col2.Header = item.Lng_1;
                                         }
-                                        else if (this._Lng == HITLaneguage.Lng2)
+                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
                                         {
                                             Col2.Header = item.Lng_2;
                                         }
@@ -310,11 +310,11 @@ namespace RENVAREX.Silverlight
                                         DataGridCheckBoxColumn Col3 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridCheckBoxColumn;
                                         if (Col3 != null)
                                         {
-                                            if (this._Lng == HITLaneguage.Lng1)
+                                            if (this._Lng == RENVAREXLaneguage.Lng1)
                                             {
                                                 Col3.Header = item.Lng_1;
                                             }
-                                            else if (this._Lng == HITLaneguage.Lng2)
+                                            else if (this._Lng == RENVAREXLaneguage.Lng2)
                                             {
                                                 Col3.Header = item.Lng_2;
                                             }
@@ -332,12 +332,12 @@ namespace RENVAREX.Silverlight
                         Label Lbl = _Control as Label;
                         if (Lbl != null)
                         {
-                            if (this._Lng == HITLaneguage.Lng1)
+                            if (this._Lng == RENVAREXLaneguage.Lng1)
                             {
                                 Lbl.Content = item.Lng_1;
                                 continue;
                             }
-                            else if (this._Lng == HITLaneguage.Lng2)
+                            else if (this._Lng == RENVAREXLaneguage.Lng2)
                             {
                                 Lbl.Content = item.Lng_2;
                                 continue;
@@ -348,12 +348,12 @@ namespace RENVAREX.Silverlight
                             TabItem tabItem = _Control as TabItem;
                             if (tabItem != null)
                             {
-                                if (this._Lng == HITLaneguage.Lng1)
+                                if (this._Lng == RENVAREXLaneguage.Lng1)
                                 {
                                     tabItem.Header = item.Lng_1;
                                     continue;
                                 }
-                                else if (this._Lng == HITLaneguage.Lng2)
+                                else if (this._Lng == RENVAREXLaneguage.Lng2)
                                 {
                                     tabItem.Header = item.Lng_2;
                                     continue;
@@ -364,12 +364,12 @@ namespace RENVAREX.Silverlight
                                 CheckBox ckb = _Control as CheckBox;
                                 if (ckb != null)
                                 {
-                                    if (this._Lng == HITLaneguage.Lng1)
+                                    if (this._Lng == RENVAREXLaneguage.Lng1)
                                     {
                                         ckb.Content = item.Lng_1;
                                         continue;
                                     }
-                                    else if (this._Lng == HITLaneguage.Lng2)
+                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
                                     {
                                         ckb.Content = item.Lng_2;
                                         continue;
@@ -380,12 +380,12 @@ namespace RENVAREX.Silverlight
                                     RadioButton rb = _Control as RadioButton;
                                     if (rb != null)
                                     {
-                                        if (this._Lng == HITLaneguage.Lng1)
+                                        if (this._Lng == RENVAREXLaneguage.Lng1)
                                         {
                                             rb.Content = item.Lng_1;
                                             continue;
                                         }
-                                        else if (this._Lng == HITLaneguage.Lng2)
+                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
                                         {
                                             rb.Content = item.Lng_2;
                                             continue;
@@ -396,12 +396,12 @@ namespace RENVAREX.Silverlight
                                         HeaderedContentControl HaedCC = _Control as HeaderedContentControl;
                                         if (HaedCC != null)
                                         {
-                                            if (this._Lng == HITLaneguage.Lng1)
+                                            if (this._Lng == RENVAREXLaneguage.Lng1)
                                             {
                                                 HaedCC.Header = item.Lng_1;
                                                 continue;
                                             }
-                                            else if (this._Lng == HITLaneguage.Lng2)
+                                            else if (this._Lng == RENVAREXLaneguage.Lng2)
                                             {
                                                 HaedCC.Header = item.Lng_2;
                                                 continue;
@@ -419,13 +419,13 @@ namespace RENVAREX.Silverlight
                                             TextBlock txb = Tools.GetFrameworkElementFromName(_Control, "btl" + _Control.Name.Substring(3)) as TextBlock;
                                             if (txb != null)
                                             {
-                                                if (this._Lng == HITLaneguage.Lng1)
+                                                if (this._Lng == RENVAREXLaneguage.Lng1)
                                                 {
                                                     txb.Text = item.Lng_1;
 
                                                     continue;
                                                 }
-                                                else if (this._Lng == HITLaneguage.Lng2)
+                                                else if (this._Lng == RENVAREXLaneguage.Lng2)
                                                 {
                                                     txb.Text = item.Lng_2;
                                                     continue;
@@ -436,13 +436,13 @@ namespace RENVAREX.Silverlight
                                                 txb = Tools.GetFrameworkElementFromName(_Control, "txb" + _Control.Name.Substring(3)) as TextBlock;
                                                 if (txb != null)
                                                 {
-                                                    if (this._Lng == HITLaneguage.Lng1)
+                                                    if (this._Lng == RENVAREXLaneguage.Lng1)
                                                     {
                                                         txb.Text = item.Lng_1;
 
                                                         continue;
                                                     }
-                                                    else if (this._Lng == HITLaneguage.Lng2)
+                                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
                                                     {
                                                         txb.Text = item.Lng_2;
                                                         continue;
@@ -453,13 +453,13 @@ namespace RENVAREX.Silverlight
                                                     Button btn = _Control as Button;
                                                     if (btn != null)
                                                     {
-                                                        if (this._Lng == HITLaneguage.Lng1)
+                                                        if (this._Lng == RENVAREXLaneguage.Lng1)
                                                         {
                                                             btn.Content = item.Lng_1;
 
                                                             continue;
                                                         }
-                                                        else if (this._Lng == HITLaneguage.Lng2)
+                                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
                                                         {
                                                             btn.Content = item.Lng_2;
                                                             continue;
@@ -558,28 +558,28 @@ namespace RENVAREX.Silverlight
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                        if (_Lng == HITLaneguage.Lng2)
+                                        if (_Lng == RENVAREXLaneguage.Lng2)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("_E"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                        if (_Lng == HITLaneguage.Lng1)
+                                        if (_Lng == RENVAREXLaneguage.Lng1)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("A"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                        if (_Lng == HITLaneguage.Lng2)
+                                        if (_Lng == RENVAREXLaneguage.Lng2)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("E"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                        if (_Lng == HITLaneguage.Lng1)
+                                        if (_Lng == RENVAREXLaneguage.Lng1)
                                             break;
                                     }
                                     if (item.DGType.StartsWith("LARGE_DATE") && DGColName.Contains("_"))
@@ -629,28 +629,28 @@ namespace RENVAREX.Silverlight
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                            if (_Lng == HITLaneguage.Lng2)
+                                            if (_Lng == RENVAREXLaneguage.Lng2)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("_E"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                            if (_Lng == HITLaneguage.Lng1)
+                                            if (_Lng == RENVAREXLaneguage.Lng1)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("A"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                            if (_Lng == HITLaneguage.Lng2)
+                                            if (_Lng == RENVAREXLaneguage.Lng2)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("E"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                            if (_Lng == HITLaneguage.Lng1)
+                                            if (_Lng == RENVAREXLaneguage.Lng1)
                                                 break;
                                         }
                                     }
@@ -876,28 +876,28 @@ namespace RENVAREX.Silverlight
                                                     // break leaves the column loop of this grid, so
                                                     // later columns in it are not checked. For this
                                                     // language, the header panel stays as it is.
-                                                    if (_Lng == HITLaneguage.Lng2)
+                                                    if (_Lng == RENVAREXLaneguage.Lng2)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("_E"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                    if (_Lng == HITLaneguage.Lng1)
+                                                    if (_Lng == RENVAREXLaneguage.Lng1)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("A"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                    if (_Lng == HITLaneguage.Lng2)
+                                                    if (_Lng == RENVAREXLaneguage.Lng2)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("E"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                    if (_Lng == HITLaneguage.Lng1)
+                                                    if (_Lng == RENVAREXLaneguage.Lng1)
                                                         break;
                                                 }
                                             }
@@ -1007,28 +1007,28 @@ namespace RENVAREX.Silverlight
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                if (_Lng == HITLaneguage.Lng2)
+                                                if (_Lng == RENVAREXLaneguage.Lng2)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("_E"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                if (_Lng == HITLaneguage.Lng1)
+                                                if (_Lng == RENVAREXLaneguage.Lng1)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("A"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                if (_Lng == HITLaneguage.Lng2)
+                                                if (_Lng == RENVAREXLaneguage.Lng2)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("E"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                if (_Lng == HITLaneguage.Lng1)
+                                                if (_Lng == RENVAREXLaneguage.Lng1)
                                                     break;
                                             }
 

@@ -55,14 +55,14 @@ namespace RENVAREX.Silverlight
         /// not select its text again while the user types.
         /// </summary>
         int _FirstTime;
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
 
         public MessageBoxPopUp()
         {
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if(_Lng == HITLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.ENGLISH)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             txtInputValue.Visibility = Visibility.Collapsed;
@@ -75,9 +75,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double opacity)
         {
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Opacity = opacity;
@@ -86,9 +86,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double width, double height, double opacity)
         {
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Width = width;
@@ -235,9 +235,9 @@ namespace RENVAREX.Silverlight
             if (_okButton != null)
                 return;
             _okButton = new Button();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 _okButton.Content = "موافق";
-            if (_Lng == HITLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.ENGLISH)
                 _okButton.Content = "Ok";
             _okButton.Margin = new Thickness(2);
             _okButton.Click += (sender, args) =>
@@ -254,9 +254,9 @@ namespace RENVAREX.Silverlight
             if (_cancelButton != null)
                 return;
             _cancelButton = new Button();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 _cancelButton.Content = "إلغاء";
-            if (_Lng == HITLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.ENGLISH)
                 _cancelButton.Content = "Cancel";
             _cancelButton.Margin = new Thickness(2);
             _cancelButton.Click += (sender, args) =>
@@ -274,9 +274,9 @@ namespace RENVAREX.Silverlight
             if (_yesButton != null)
                 return;
             _yesButton = new Button();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 _yesButton.Content = "نعم";
-            if (_Lng == HITLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.ENGLISH)
                 _yesButton.Content = "Yes";
             _yesButton.Margin = new Thickness(2);
             _yesButton.Click += (sender, args) =>
@@ -291,9 +291,9 @@ namespace RENVAREX.Silverlight
             if (_noButton != null)
                 return;
             _noButton = new Button();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
                 _noButton.Content = "لا";
-            if (_Lng == HITLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.ENGLISH)
                 _noButton.Content = "No";
             _noButton.Margin = new Thickness(2);
             _noButton.Click += (sender, args) =>

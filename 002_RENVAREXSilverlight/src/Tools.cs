@@ -655,7 +655,7 @@ namespace RENVAREX.Silverlight
         /// <param name="vDG">Datagrid that used to Add The Columns To</param>
         /// <param name="vLstOfColumn">Contain All The Colums need to add to Datagrid</param>
         /// <param name="vSearchConverter">Contain The Convert that will bind to it</param>
-        public static void BindDataDictionaryToGrid(this DataGrid vDG, IEnumerable<SearchColumnInfo> vLstOfColumn, SearchConverter vSearchConverter, HITLaneguage vLng)
+        public static void BindDataDictionaryToGrid(this DataGrid vDG, IEnumerable<SearchColumnInfo> vLstOfColumn, SearchConverter vSearchConverter, RENVAREXLaneguage vLng)
         {
 
             foreach (var item in vLstOfColumn)
@@ -663,11 +663,11 @@ namespace RENVAREX.Silverlight
                 String vColEmp = string.Empty;
                 // The language chooses which of the column's names is used. Any language other
                 // than Arabic or English leaves the name empty.
-                if (vLng == HITLaneguage.Arabic)
+                if (vLng == RENVAREXLaneguage.Arabic)
                 {
                     vColEmp = item.ColNameA;
                 }
-                else if (vLng == HITLaneguage.English)
+                else if (vLng == RENVAREXLaneguage.English)
                 {
                     vColEmp = item.ColNameE;
                 }
@@ -687,7 +687,7 @@ namespace RENVAREX.Silverlight
                 // The column's Name is set to the chosen field name so that GetColFromColName and
                 // GetColIndexFromColName can find it later.
                 dgCol.SetValue(FrameworkElement.NameProperty, vColEmp);
-                if (vLng == HITLaneguage.Arabic)
+                if (vLng == RENVAREXLaneguage.Arabic)
                 {
                     dgCol.Header = item.ColHeaderA;
                     dgCol.Width = new DataGridLength(item.ColWidth.Nvl(0d));
@@ -698,7 +698,7 @@ namespace RENVAREX.Silverlight
                         dgCol.Visibility = Visibility.Collapsed;
                     }
                 }
-                else if (vLng == HITLaneguage.English)
+                else if (vLng == RENVAREXLaneguage.English)
                 {
                     dgCol.Header = item.ColHeaderE;
                     dgCol.Width = new DataGridLength(item.ColWidth.Nvl(0d));

@@ -79,12 +79,12 @@ namespace RENVAREX.MainMenu
                 // window is added and shown.
                 pg.FloatingWinHst = host;
                 host.Add(window1);
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     window1.Title = "القضايا";
                     window1.IconText = "القضايا";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     window1.Title = "Cases";
                     window1.IconText = "Cases";
@@ -430,11 +430,11 @@ namespace RENVAREX.MainMenu
                 // any other language.
                 host.Add(window1);
                 string strNa = "Window ";
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     strNa = "تفصيل";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     strNa = "Det";
                 }
@@ -492,11 +492,11 @@ namespace RENVAREX.MainMenu
             string xScreenName = "";
             if (ToolsShare.Nvl(e.UserState, "") == "DEBIT")
             {
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     strHdr = "دليل الحسابات الذمم المدينة";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     strHdr = "Chart of accounts Debit";
                 }
@@ -505,11 +505,11 @@ namespace RENVAREX.MainMenu
 
             if (ToolsShare.Nvl(e.UserState, "") == "CREDIT")
             {
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     strHdr = "دليل الحسابات الذمم الدائنة";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     strHdr = "Chart of accounts Credit";
                 }

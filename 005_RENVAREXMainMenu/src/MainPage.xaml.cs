@@ -35,7 +35,7 @@ namespace RENVAREX.MainMenu
 {
     public partial class MainPage : UserControl
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LogIn pg1;
         RENVAREX.Silverlight.Controls.FloatingWindow1 window1;
 
@@ -125,13 +125,13 @@ namespace RENVAREX.MainMenu
             // helpers below.
             if (e.Result == "1")
             {
-                _Lng = HITLaneguage.Arabic;
+                _Lng = RENVAREXLaneguage.Arabic;
                 RENVAREX.Silverlight.CommonValues.Lng = _Lng;
                 MybusyIndicator.BusyContent = "جاري التحميل";
             }
             else if (e.Result == "2")
             {
-                _Lng = HITLaneguage.English;
+                _Lng = RENVAREXLaneguage.English;
                 RENVAREX.Silverlight.CommonValues.Lng = _Lng;
                 MybusyIndicator.BusyContent = "Loading";
             }
@@ -373,8 +373,8 @@ namespace RENVAREX.MainMenu
                     // own.
                     AccWindow.FloatingWinHst = host; host.Add(f1);
                     string lbltxt = "";
-                    if (_Lng == HITLaneguage.Arabic) { lbltxt = "حسابات"; }
-                    else if (_Lng == HITLaneguage.English) { lbltxt = "Account"; }
+                    if (_Lng == RENVAREXLaneguage.Arabic) { lbltxt = "حسابات"; }
+                    else if (_Lng == RENVAREXLaneguage.English) { lbltxt = "Account"; }
                     f1.Title = lbltxt;
                     f1.IconText = lbltxt;
                     f1.Show();
@@ -399,11 +399,11 @@ namespace RENVAREX.MainMenu
             _Gp = e.Result;
 
             mnu.DataSource = MenuHelper.CreateHITMenu(_LngLst, _Gp);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 mnu.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 mnu.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

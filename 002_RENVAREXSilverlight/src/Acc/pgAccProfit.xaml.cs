@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Acc
     {
         public FloatingWindowHost FloatingWinHst;
         private string _ScreenPerm = "mnuAccProfit";
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         #region -- Constructors --
@@ -25,11 +25,11 @@ namespace RENVAREX.Silverlight.Acc
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Acc
 
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public FloatingWindowHost FloatingWinHst;
         public EventHandler OpenScreenFromMainProject;
         /// <summary>
@@ -117,7 +117,7 @@ namespace RENVAREX.Silverlight.Acc
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.HitArabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 // Only the name column for the current language is shown; the other stays bound
@@ -125,7 +125,7 @@ namespace RENVAREX.Silverlight.Acc
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.HitEnglish)
+            else if (_Lng == RENVAREXLaneguage.HitEnglish)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = Visibility.Collapsed;
@@ -373,7 +373,7 @@ namespace RENVAREX.Silverlight.Acc
             cmbComIdDays.ItemsSource = _LstComIdDays;
             cmbComIdDays.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.HitArabic)
             {
                 cmbSalesManIdGet.DisplayMemberPath = "NameA";
                 cmbComIdDaysGet.DisplayMemberPath = "NameA";
@@ -381,7 +381,7 @@ namespace RENVAREX.Silverlight.Acc
                 cmbSalesManId.DisplayMemberPath = "NameA";
                 cmbComIdDays.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.HitEnglish)
+            else if (_Lng == RENVAREXLaneguage.HitEnglish)
             {
                 cmbSalesManIdGet.DisplayMemberPath = "NameE";
                 cmbComIdDaysGet.DisplayMemberPath = "NameE";
@@ -515,7 +515,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 // ReValueDic keys are the search column names defined in SearchAcc.
                 _Sp1AccId = Tools.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
-                sp1txtAccNameA.Text = Tools.Nvl(frmSearch.ReValueDic[_Lng == HITLaneguage.HitArabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccNameA.Text = Tools.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.HitArabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 sp1txtAccPhone1.Text = Tools.Nvl(frmSearch.ReValueDic["ACC_PHONE1"], "");
                 sp1txtAccResponsibleName.Text = Tools.Nvl(frmSearch.ReValueDic["ACC_RESPONSIBLE_NAME"], "");
 
@@ -677,11 +677,11 @@ namespace RENVAREX.Silverlight.Acc
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
 
-            if (_Lng == HITLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.HitArabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.HitEnglish)
+            if (_Lng == RENVAREXLaneguage.HitEnglish)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -858,11 +858,11 @@ namespace RENVAREX.Silverlight.Acc
                 }
             };
 
-            if (_Lng == HITLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.HitArabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.HitEnglish)
+            if (_Lng == RENVAREXLaneguage.HitEnglish)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -45,9 +45,9 @@ namespace RENVAREX.Silverlight.Acc
             _ScreenPerm = "mnuAccType";
             _Lng = RENVAREX.Silverlight.Utilities.CommonValues.Lng;
             // For any other language, FlowDirection keeps its default.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -97,11 +97,11 @@ namespace RENVAREX.Silverlight.Acc
             this.cmbAccType.SelectedValuePath = "Id";
             // The shown name follows the user's language. Selection always uses Id, so the stored
             // value does not depend on language.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbAccType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbAccType.DisplayMemberPath = "NameE";
             }
@@ -111,7 +111,7 @@ namespace RENVAREX.Silverlight.Acc
         }
 
         LangPermSetting _LangPermSetting;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {

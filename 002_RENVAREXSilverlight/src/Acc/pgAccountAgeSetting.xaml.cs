@@ -24,17 +24,17 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private string _ScreenPerm = "mnuAccountAgeSetting";
         private LangPermSetting _LangPermSetting;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         #region pgAccountAgeSetting Init
         public pgAccountAgeSetting()
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -65,7 +65,7 @@ namespace RENVAREX.Silverlight.Acc
 
             int _Index;
 
-            HITLaneguage _Lng;
+            RENVAREXLaneguage _Lng;
 
             int _StartInput;
 
@@ -229,7 +229,7 @@ namespace RENVAREX.Silverlight.Acc
                     _Lng = _Lng = CommonValues.Lng;
                         _ScreenPerm = "mnuAccountsExpenses";
 
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameA1")].Visibility = System.Windows.Visibility.Visible;
@@ -237,7 +237,7 @@ namespace RENVAREX.Silverlight.Acc
                             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE1")].Visibility = System.Windows.Visibility.Collapsed;
                             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE2")].Visibility = System.Windows.Visibility.Collapsed;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameA1")].Visibility = System.Windows.Visibility.Collapsed;
@@ -368,12 +368,12 @@ namespace RENVAREX.Silverlight.Acc
                     this.cmbAccExpTypeId.ItemsSource = lstAccExpenseType;
                     this.cmbAccExpTypeId.SelectedValuePath = "Id";
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.cmbCurId.DisplayMemberPath = "NameA";
                         this.cmbAccExpTypeId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.cmbCurId.DisplayMemberPath = "NameE";
                         this.cmbAccExpTypeId.DisplayMemberPath = "NameE";
@@ -1668,9 +1668,9 @@ namespace RENVAREX.Silverlight.Acc
 
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Id1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Num1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                                if (_Lng == HITLaneguage.Arabic)
+                                if (_Lng == RENVAREXLaneguage.Arabic)
                                 { _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_A1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], ""); }
-                                if (_Lng == HITLaneguage.English)
+                                if (_Lng == RENVAREXLaneguage.English)
                                 { _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_E1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], ""); }
 
                                 // After the expense account comes the foreign amount cell, and
@@ -1686,9 +1686,9 @@ namespace RENVAREX.Silverlight.Acc
 
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Id2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Num2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                                if (_Lng == HITLaneguage.Arabic)
+                                if (_Lng == RENVAREXLaneguage.Arabic)
                                 { _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_A2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], ""); }
-                                if (_Lng == HITLaneguage.English)
+                                if (_Lng == RENVAREXLaneguage.English)
                                 { _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_E2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], ""); }
 
                                 focus = "dg1txtAccExpdNote";
@@ -1703,11 +1703,11 @@ namespace RENVAREX.Silverlight.Acc
                                     if (!_DicAccData["NUM"].ContainsKey(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero)))
                                     {
                                         _DicAccData["NUM"].Add(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero), ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], ""));
-                                        if (_Lng == HITLaneguage.Arabic)
+                                        if (_Lng == RENVAREXLaneguage.Arabic)
                                         {
                                             _DicAccData["NAME_A"].Add(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero), ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], ""));
                                         }
-                                        if (_Lng == HITLaneguage.English)
+                                        if (_Lng == RENVAREXLaneguage.English)
                                         {
                                             _DicAccData["NAME_E"].Add(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero), ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], ""));
                                         }
@@ -1728,9 +1728,9 @@ namespace RENVAREX.Silverlight.Acc
                                     {
                                         i.Acc_Id1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
                                         i.Acc_Num1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                                        if (_Lng == HITLaneguage.Arabic)
+                                        if (_Lng == RENVAREXLaneguage.Arabic)
                                         { i.Acc_Name_A1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], ""); }
-                                        if (_Lng == HITLaneguage.English)
+                                        if (_Lng == RENVAREXLaneguage.English)
                                         { i.Acc_Name_E1 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], ""); }
                                     }
 
@@ -1738,9 +1738,9 @@ namespace RENVAREX.Silverlight.Acc
                                     {
                                         i.Acc_Id2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
                                         i.Acc_Num2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                                        if (_Lng == HITLaneguage.Arabic)
+                                        if (_Lng == RENVAREXLaneguage.Arabic)
                                         { i.Acc_Name_A2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], ""); }
-                                        if (_Lng == HITLaneguage.English)
+                                        if (_Lng == RENVAREXLaneguage.English)
                                         { i.Acc_Name_E2 = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], ""); }
                                     }
                                 }
@@ -1753,14 +1753,14 @@ namespace RENVAREX.Silverlight.Acc
                             ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "NameA1".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "NameE1".ToUpper())
                             {
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Num1 = _AccNum;
-                                if (_Lng == HITLaneguage.Arabic)
+                                if (_Lng == RENVAREXLaneguage.Arabic)
                                 {
                                     // Restores the value saved in dg1_TextInputStart. For the
                                     // English name columns that value is the Arabic name, because
                                     // dg1_TextInputStart always saves the A name.
                                     _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_A1 = _AccName;
                                 }
-                                else if (_Lng == HITLaneguage.English)
+                                else if (_Lng == RENVAREXLaneguage.English)
                                 {
                                     _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_E1 = _AccName;
                                 }
@@ -1771,11 +1771,11 @@ namespace RENVAREX.Silverlight.Acc
                             ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "NameA2".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "NameE2".ToUpper())
                             {
                                 _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Num2 = _AccNum;
-                                if (_Lng == HITLaneguage.Arabic)
+                                if (_Lng == RENVAREXLaneguage.Arabic)
                                 {
                                     _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_A2 = _AccName;
                                 }
-                                else if (_Lng == HITLaneguage.English)
+                                else if (_Lng == RENVAREXLaneguage.English)
                                 {
                                     _obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_E2 = _AccName;
                                 }

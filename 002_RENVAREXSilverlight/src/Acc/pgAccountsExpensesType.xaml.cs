@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Acc
         public bool DialogResult { get { return _DialogResult; } }
         public EventHandler OpenScreenFromMainProject;
         private decimal? _AccExpTypeId = 0;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private TabInexOrder tabOrder = new TabInexOrder();
         #region Permissions
         LangPermSetting _LangPermSetting;
@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Acc
             _DialogResult = false;
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -178,11 +178,11 @@ namespace RENVAREX.Silverlight.Acc
 
             // Only the name in the user's own language is forced through validation, so the
             // other-language name may be saved empty.
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 txtAccExpTypeNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 txtAccExpTypeNameE.RaiseValidationError();
             }

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Acc
         LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         #endregion
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Search list of expense categories. Each text box is renamed to a search column name, so
@@ -38,12 +38,12 @@ namespace RENVAREX.Silverlight.Acc
             _Lng = CommonValues.Lng;
             InitializeComponent();
             this.txtNum.Name = "ACC_EXP_TYPE_NUM";
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 this.txtName.Name = "ACC_EXP_TYPE_NAME_A";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 this.txtName.Name = "ACC_EXP_TYPE_NAME_E";

@@ -41,7 +41,7 @@ namespace RENVAREX.Silverlight.Acc
         ToolsSearch toolsSearch = new ToolsSearch(1);
         private decimal? _H_Id;
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         List<ListOfCombo> _lstStorIds;
         List<ListOfCombo> _lstInputType;
         List<ListOfCombo> _lstVoucherTypes;
@@ -116,13 +116,13 @@ namespace RENVAREX.Silverlight.Acc
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
 
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -245,12 +245,12 @@ namespace RENVAREX.Silverlight.Acc
             cmbVchrType.ItemsSource = _lstVoucherTypes;
             cmbVchrType.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbCUR_NAME.DisplayMemberPath = "NameA";
                 cmbVchrType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbCUR_NAME.DisplayMemberPath = "NameE";
                 cmbVchrType.DisplayMemberPath = "NameE";
@@ -264,11 +264,11 @@ namespace RENVAREX.Silverlight.Acc
             // that type. The SelectedValue assignments below may trigger it again.
             cmbVchrType.SelectedIndex = 0;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameE");
             }
@@ -635,7 +635,7 @@ namespace RENVAREX.Silverlight.Acc
                     toolsSearch.FlagFirstTime = false;
 
 
-                    DataGridTextColumn DGCostCenterName = Tools.GetColFromColName(dg1,_Lng == HITLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E") as DataGridTextColumn;
+                    DataGridTextColumn DGCostCenterName = Tools.GetColFromColName(dg1,_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E") as DataGridTextColumn;
                     if (DGCostCenterName != null
                         &&
                         DGCostCenterName.Visibility == Visibility.Visible)
@@ -680,7 +680,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp1AccId = ToolsShare.Nvl(searchLargeDataUser.ReValueDic["ACC_ID"], 0.0M);
 
                 sp1txtACC_NUM.Text = ToolsShare.Nvl(searchLargeDataUser.ReValueDic["ACC_NUM"], "");
-                sp1txtACC_NAME.Text = ToolsShare.Nvl(searchLargeDataUser.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtACC_NAME.Text = ToolsShare.Nvl(searchLargeDataUser.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
 
             }
@@ -773,7 +773,7 @@ namespace RENVAREX.Silverlight.Acc
                 // same handler.
                 if (ToolsShare.Nvl(oneObj.UserState, "") == "CostCenter")
                 {
-                    sp1txtCOST_CENTER_NAME.Text = ToolsShare.Nvl(oneObj.ReValueDic[_Lng == HITLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCOST_CENTER_NAME.Text = ToolsShare.Nvl(oneObj.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId = ToolsShare.Nvl(oneObj.ReValueDic["COST_CENTER_ID"], 0.0M);
                     sp1txtCOST_CENTER_NUM.Text = ToolsShare.Nvl(oneObj.ReValueDic["COST_CENTER_NUM"], "");  
                 }
@@ -1001,21 +1001,21 @@ namespace RENVAREX.Silverlight.Acc
                 _OneVouchersDCheques.Acc_Id = ToolsShare.Nvl(_sp1AccId, 0.0M);
 
                 _OneVouchersDCheques.Acc_Num = ToolsShare.Nvl(sp1txtACC_NUM.Text, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneVouchersDCheques.Acc_Name_A = ToolsShare.Nvl(sp1txtACC_NAME.Text, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _OneVouchersDCheques.Acc_Name_E = ToolsShare.Nvl(sp1txtACC_NAME.Text, "");
                 }
                 _OneVouchersDCheques.Cost_Center_Id = ToolsShare.Nvl(_sp1CostCenterId, 0.0M);
                 _OneVouchersDCheques.Cost_Center_Num = ToolsShare.Nvl(sp1txtCOST_CENTER_NUM.Text, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneVouchersDCheques.Cost_Center_Name_A = ToolsShare.Nvl(sp1txtCOST_CENTER_NAME.Text, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _OneVouchersDCheques.Cost_Center_Name_E = ToolsShare.Nvl(sp1txtCOST_CENTER_NAME.Text, "");
                 }
@@ -1340,21 +1340,21 @@ namespace RENVAREX.Silverlight.Acc
             _sp1VchrdId = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["VCHRD_ID"], 0.0M);
             _sp1AccId = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ACC_ID"], 0.0M);
             sp1txtACC_NUM.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ACC_NUM"], "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtACC_NAME.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ACC_NAME_A"], "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtACC_NAME.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ACC_NAME_E"], "");
             }
 
             sp1txtCOST_CENTER_NUM.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["COST_CENTER_NUM"], "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtCOST_CENTER_NAME.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["COST_CENTER_NAME_A"], "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtCOST_CENTER_NAME.Text = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["COST_CENTER_NAME_E"], "");
             }

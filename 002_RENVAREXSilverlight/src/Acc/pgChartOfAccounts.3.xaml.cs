@@ -80,11 +80,11 @@ namespace RENVAREX.Silverlight.Acc
                         GetItemFromTag(_AccMainId.ToString());
 
                         TreeViewItem tmpItem = new TreeViewItem();
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             tmpItem.Header = txtAccNum.Text + "." + txtAccNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             tmpItem.Header = txtAccNum.Text + "." + txtAccNameE.Text;
                         }
@@ -455,11 +455,11 @@ namespace RENVAREX.Silverlight.Acc
             lstCities = e.Result.ToList();
             cmbCtyId.ItemsSource = lstCities;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCtyId.DisplayMemberPath = "Cty_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCtyId.DisplayMemberPath = "Cty_Name_E";
             }

@@ -185,11 +185,11 @@ namespace RENVAREX.Silverlight.Acc
                         {
                             _AccMainId = _AccId;
                         }
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtAccMainNameA.Text = txtAccNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtAccMainNameA.Text = txtAccNameE.Text;
                         }

@@ -48,7 +48,7 @@ namespace RENVAREX.Silverlight.Acc {
         private int _AccLevel;
         private string _AccOrderkey = "";
         private string _CreationDate = "";
-        private readonly HITLaneguage _Lng = CommonValues.Lng;
+        private readonly RENVAREXLaneguage _Lng = CommonValues.Lng;
         private int _FoundTreeItemFlag;
         private int _AddNewTreeItemFlag;
         private int _TreeViewItemMainItemCount;
@@ -271,7 +271,7 @@ namespace RENVAREX.Silverlight.Acc {
 
             // Sets the reading direction and shows only the property-grid columns for the active
             // language. A language other than ar or en leaves the XAML defaults in place.
-            if (_Lng == HITLaneguage.ar) {
+            if (_Lng == RENVAREXLaneguage.ar) {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
@@ -283,7 +283,7 @@ namespace RENVAREX.Silverlight.Acc {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtPrptyNameE")].Visibility =
                     Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.en) {
+            else if (_Lng == RENVAREXLaneguage.en) {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

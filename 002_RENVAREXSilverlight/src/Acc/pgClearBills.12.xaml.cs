@@ -32,14 +32,14 @@ namespace RENVAREX.Silverlight.Acc
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtBldFCost")].Visibility = Visibility.Collapsed;
             // Only the Arabic and English name columns are switched here. Any other language
             // leaves them as the grid defines them.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClrCodNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClrCodNameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClrCodNameA")].Visibility = Visibility.Collapsed;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")].Visibility = Visibility.Collapsed;

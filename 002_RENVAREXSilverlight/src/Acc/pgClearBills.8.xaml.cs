@@ -55,7 +55,7 @@ namespace RENVAREX.Silverlight.Acc
             dtpClrRefDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(e.Result[0].Clr_Ref_Date, ""));
             _AccId = ToolsShare.Nvl(e.Result[0].Acc_Id, 0M);
             txtAccNum.Text = ToolsShare.Nvl(e.Result[0].Acc_Num, "");
-            txtAccNameA.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, ""));
+            txtAccNameA.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, ""));
             txtClrRefDecNum.Text = ToolsShare.Nvl(e.Result[0].Clr_Ref_Dec_Num, "");
             txtClrRefDecType.Text = ToolsShare.Nvl(e.Result[0].Clr_Ref_Dec_Type, "");
             txtClrRefDecYear.Text = ToolsShare.Nvl(e.Result[0].Clr_Ref_Dec_Year, "");

@@ -90,7 +90,7 @@ namespace RENVAREX.Silverlight.Acc
         private int _FirstLoadFlag = 0;
         private int _IsLoaded = 0;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
 

@@ -58,7 +58,7 @@ namespace RENVAREX.Silverlight.Acc
         string _BlNum;
         decimal _AccId;
         decimal _BrnchId;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         public event EventHandler Closed;
 
@@ -82,11 +82,11 @@ namespace RENVAREX.Silverlight.Acc
 
             // Only the two known languages set FlowDirection; any other value keeps the layout's
             // default direction.
-            if (_Lng == HITLaneguage.العربية)
+            if (_Lng == RENVAREXLaneguage.العربية)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.الانكليزية)
+            else if (_Lng == RENVAREXLaneguage.الانكليزية)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -207,11 +207,11 @@ namespace RENVAREX.Silverlight.Acc
                 _FrmVouchers.FloatingWinHst = FloatingWinHst;
 
                 #region langauge
-                if (_Lng == HITLaneguage.العربية)
+                if (_Lng == RENVAREXLaneguage.العربية)
                 {
                     tempName = "المستندات المحاسبية";
                 }
-                else if (_Lng == HITLaneguage.الانكليزية)
+                else if (_Lng == RENVAREXLaneguage.الانكليزية)
                 {
                     tempName = "Account voucher";
                 }
@@ -250,11 +250,11 @@ namespace RENVAREX.Silverlight.Acc
 
                 string _Title = "";
                 #region langauge
-                if (_Lng == HITLaneguage.العربية)
+                if (_Lng == RENVAREXLaneguage.العربية)
                 {
                     _Title = "القبض";
                 }
-                else if (_Lng == HITLaneguage.الانكليزية)
+                else if (_Lng == RENVAREXLaneguage.الانكليزية)
                 {
                     _Title = "Receipt ";
                 }
@@ -365,11 +365,11 @@ namespace RENVAREX.Silverlight.Acc
 
             string _Title = "";
             #region langauge
-            if (_Lng == HITLaneguage.العربية)
+            if (_Lng == RENVAREXLaneguage.العربية)
             {
                 _Title = "صرف";
             }
-            else if (_Lng == HITLaneguage.الانكليزية)
+            else if (_Lng == RENVAREXLaneguage.الانكليزية)
             {
                 _Title = "Receipt ";
             }

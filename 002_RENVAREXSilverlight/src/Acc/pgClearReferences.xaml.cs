@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Acc
         Utilities.ConnectScrolls ScrollViewConnect2;
         string _sp2RowIndex;                        
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private bool _EnableBtnFields;        
         int _FirtTime;
         int _ChangeComboFlag;
@@ -225,11 +225,11 @@ namespace RENVAREX.Silverlight.Acc
             TextChangeFlag vTextChangeFlagtxtClrRefDecNum = new TextChangeFlag(txtClrRefDecNum, _TextChangedFlag);
 
             _ScreenPerm = screenType;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -390,11 +390,11 @@ namespace RENVAREX.Silverlight.Acc
             
             cmbCustId.ItemsSource = e.Result;
             cmbCustId.SelectedValuePath = "Cust_Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_E";
             }
@@ -459,7 +459,7 @@ namespace RENVAREX.Silverlight.Acc
             sp2cmbShipRefIdCntType.ItemsSource = _lstCntType;
             sp2cmbShipRefIdCntType.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbExportAndImport.DisplayMemberPath = "NameA";
                 cmbShipRefIdService.DisplayMemberPath = "NameA";
@@ -468,7 +468,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp2cmbShipRefIdCntSize.DisplayMemberPath = "NameA";
                 sp2cmbUnitId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbExportAndImport.DisplayMemberPath = "NameE";
                 cmbShipRefIdService.DisplayMemberPath = "NameE";
@@ -484,17 +484,17 @@ namespace RENVAREX.Silverlight.Acc
             sp2cmbShipRefIdCntSize.SelectedIndex = 0;
             sp2cmbUnitId.SelectedIndex = 0;
 
-            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterUnitId = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Unit_Id", "Id", _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterUnitId = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             vRowIDToNameConverterUnitId.ComboList = _lstUnitIds;
             dg2txtUnitId = Tools.GetColFromColName(dg2, "dg2txtUnitId") as DataGridTextColumn;
             dg2txtUnitId.Binding = new Binding() { Converter = vRowIDToNameConverterUnitId, Mode = BindingMode.OneWay };
 
-            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterShipRefIdCntType = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Type", "Id", _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterShipRefIdCntType = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Type", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             vRowIDToNameConverterShipRefIdCntType.ComboList = _lstCntType;
             dg2txtShipRefIdCntType = Tools.GetColFromColName(dg2, "dg2txtShipRefIdCntType") as DataGridTextColumn;
             dg2txtShipRefIdCntType.Binding = new Binding() { Converter = vRowIDToNameConverterShipRefIdCntType, Mode = BindingMode.OneWay };
 
-            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterShipRefIdCntSize = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Size", "Id", _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+            RowIDToNameConverter<ListOfCombo, GenGoodsDetails> vRowIDToNameConverterShipRefIdCntSize = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Size", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             vRowIDToNameConverterShipRefIdCntSize.ComboList = _lstCntSize;
             dg2txtShipRefIdCntSize = Tools.GetColFromColName(dg2, "dg2txtShipRefIdCntSize") as DataGridTextColumn;
             dg2txtShipRefIdCntSize.Binding = new Binding() { Converter = vRowIDToNameConverterShipRefIdCntSize, Mode = BindingMode.OneWay };
@@ -796,11 +796,11 @@ namespace RENVAREX.Silverlight.Acc
             if (txtClrRefNote.Text.Trim().Length == 0)
             {
                 string vRefNoDate = "";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vRefNoDate = string.Format(" رقم البيان {0}  رقم الاشارة {1} بناريخ {2}", Tools.Nvl(txtClrRefDecNum.Text, ""), Tools.Nvl(txtClrRefNum.Text, ""), Tools.Date_To_Char(Tools.Nvl(dtpClrRefDate.Text, "")));                    
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vRefNoDate = string.Format(" Declaration no {0}  References no {1} Date {2}", Tools.Nvl(txtClrRefDecNum.Text, ""), Tools.Nvl(txtClrRefNum.Text, ""), Tools.Date_To_Char(Tools.Nvl(dtpClrRefDate.Text, "")));                    
                 }
@@ -950,11 +950,11 @@ namespace RENVAREX.Silverlight.Acc
 
             messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -1407,14 +1407,14 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _AccId = Tools.Nvl(_winSearch.ReValueDic["ACC_ID"], 0m);
                     txtAccNum.Text = Tools.Nvl(_winSearch.ReValueDic["ACC_NUM"], "");
-                    txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");                    
+                    txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");                    
                     _ShipClnId = 0;
                 }
                 else if (Tools.Nvl(_winSearch.ReValueDic["ACC_TYPE"], "") == "CLIENT")
                 {
                     _ShipClnId = Tools.Nvl(_winSearch.ReValueDic["ACC_ID"], 0m);
                     txtAccNum.Text = Tools.Nvl(_winSearch.ReValueDic["ACC_NUM"], "");
-                    txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccId = 0;
                 }
             }
@@ -1441,7 +1441,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccId = Tools.Nvl(_winSearch.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = Tools.Nvl(_winSearch.ReValueDic["ACC_NUM"], "");
-                txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");                
+                txtAccNameA.Text = Tools.Nvl(_winSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");                
             }
             else
             {
@@ -1913,7 +1913,7 @@ namespace RENVAREX.Silverlight.Acc
         }
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 if (HITCommonDic.SpecialSetting["ActivateShipmentGoods"] == 1)
                 {
@@ -2005,7 +2005,7 @@ namespace RENVAREX.Silverlight.Acc
                 
                 lblFrmName.Content = "الاشارات";                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 if (HITCommonDic.SpecialSetting["ActivateShipmentGoods"] == 1)
                 {
@@ -2185,7 +2185,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccId = e.Result.Acc_Id;
                 txtAccNum.Text = Tools.Nvl(e.Result.Acc_Num, "");
-                txtAccNameA.Text = (_Lng == HITLaneguage.Arabic) ? Tools.Nvl(e.Result.Acc_Name_A, "") : Tools.Nvl(e.Result.Acc_Name_E, "");
+                txtAccNameA.Text = (_Lng == RENVAREXLaneguage.Arabic) ? Tools.Nvl(e.Result.Acc_Name_A, "") : Tools.Nvl(e.Result.Acc_Name_E, "");
                 _ShipClnId = 0;
             }
                         

@@ -43,7 +43,7 @@ namespace RENVAREX.Silverlight.Acc
         private string _sp1RowIndex;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         #region Closing event
 
@@ -114,11 +114,11 @@ namespace RENVAREX.Silverlight.Acc
             _sp1RowIndex = "";
 
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -412,7 +412,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 label1.Content = "عدد النتائج";
                 sp1lblClrRefCntrNum.Content = "رقم الحاوية";
@@ -426,7 +426,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dataGridTemplateDel")].Header = "حذف";
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClrRefCntrNum")].Header = "رقم الحاوية";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 label1.Content = "Results";
                 sp1lblClrRefCntrNum.Content = "Containers no";

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgEmpPercentDonor : Page
     {
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         private decimal _AccId;
@@ -74,9 +74,9 @@ namespace RENVAREX.Silverlight.Acc
             InitializeComponent();
 
             //***  Setting Language  ***
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -367,7 +367,7 @@ namespace RENVAREX.Silverlight.Acc
                 // IDictionary<string,object> - ReValueDic property
                 _AccId = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], 0M);
                 txtAccNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

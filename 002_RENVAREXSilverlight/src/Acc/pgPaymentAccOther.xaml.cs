@@ -68,7 +68,7 @@ namespace RENVAREX.Silverlight.Acc
 
         #region General Properties
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private ConnectScrolls _ScrollViewConnect;
 
@@ -157,9 +157,9 @@ namespace RENVAREX.Silverlight.Acc
             _BlNum = Nvl(vBlNum, "");
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, "mnuPaymentAccOther");
@@ -182,7 +182,7 @@ namespace RENVAREX.Silverlight.Acc
 
             sp1btnPrintChq.Visibility = Visibility.Collapsed;
             sp1btnPrintChq.Visibility = Visibility.Collapsed;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtAccNameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenterNameE")].Visibility = Visibility.Collapsed;
@@ -192,7 +192,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtChqDrawerNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtAccNameA")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenterNameA")].Visibility = Visibility.Collapsed;
@@ -408,7 +408,7 @@ namespace RENVAREX.Silverlight.Acc
             sp1cmbBankName.ItemsSource = _lstBanks;
             sp1cmbBankName.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
 
 
@@ -417,7 +417,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp1cmbChqStatesName.DisplayMemberPath = "NameA";
                 sp1cmbBankName.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
 
                 sp1cmbCurId.DisplayMemberPath = "NameE";
@@ -453,12 +453,12 @@ namespace RENVAREX.Silverlight.Acc
             // Grid columns show names, not ids. Each converter maps a row's id field to the list's
             // NameA or NameE by the current language.
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _CurIdConverter = null;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _CurIdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _CurIdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameE");
@@ -470,12 +470,12 @@ namespace RENVAREX.Silverlight.Acc
 
 
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _Chq_States_IdConverter = null;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _Chq_States_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _Chq_States_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameE");
@@ -486,12 +486,12 @@ namespace RENVAREX.Silverlight.Acc
             dg1txtChqStatesId.Binding = new Binding() { Converter = _Chq_States_IdConverter, Mode = BindingMode.OneWay };
 
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _Bank_IdConverter = null;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _Bank_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _Bank_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameE");
@@ -701,11 +701,11 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Vchr_Id = _VchrId;
             _oneVouchersD_Cheques.Acc_Id = Nvl(_sp1AccId, 0m);
             _oneVouchersD_Cheques.Acc_Num = Nvl(sp1txtAccNum.Text, "");
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _oneVouchersD_Cheques.Acc_Name_A = Nvl(sp1txtAccName.Text, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _oneVouchersD_Cheques.Acc_Name_E = Nvl(sp1txtAccName.Text, "");
             }
@@ -726,7 +726,7 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Cost_Center5_Num = Nvl(sp1txtCostCenter5Num.Text, "");
 
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _oneVouchersD_Cheques.Cost_Center_Name_A = Nvl(sp1txtCostCenterName.Text, "");
                 _oneVouchersD_Cheques.Cost_Center2_Name_A = Nvl(sp1txtCostCenter2Name.Text, "");
@@ -734,7 +734,7 @@ namespace RENVAREX.Silverlight.Acc
                 _oneVouchersD_Cheques.Cost_Center4_Name_A = Nvl(sp1txtCostCenter4Name.Text, "");
                 _oneVouchersD_Cheques.Cost_Center5_Name_A = Nvl(sp1txtCostCenter5Name.Text, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _oneVouchersD_Cheques.Cost_Center_Name_E = Nvl(sp1txtCostCenterName.Text, "");
                 _oneVouchersD_Cheques.Cost_Center2_Name_E = Nvl(sp1txtCostCenter2Name.Text, "");
@@ -758,11 +758,11 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Chq_Num = Nvl(sp1txtChqNum.Text, "");
             _oneVouchersD_Cheques.Chq_Drawer_Id = Nvl(_sp1ChqDrawerId, 0m);
             _oneVouchersD_Cheques.Chq_Drawer_Num = Nvl(sp1txtChqDrawerNum.Text, 0);
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 _oneVouchersD_Cheques.Chq_Drawer_Name_A = Nvl(sp1txtChqDrawerName.Text, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 _oneVouchersD_Cheques.Chq_Drawer_Name_E = Nvl(sp1txtChqDrawerName.Text, "");
             }
@@ -906,7 +906,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _sp1CostCenterId = Nvl(lstHlpCostCenters[0].Id, 0m);
                     sp1txtCostCenterNum.Text = Nvl(lstHlpCostCenters[0].Num, "");
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenterName.Text = Nvl(lstHlpCostCenters[0].NameA, "");
                     }
@@ -1051,7 +1051,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp1AccId = Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
                 sp1txtAccNum.Text = Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
 
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     sp1txtAccName.Text = Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
                 }
@@ -1197,7 +1197,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp1ChqDrawerId = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_ID"], 0m);
                 sp1txtChqDrawerNum.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NUM"], "");
 
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     sp1txtChqDrawerName.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_A"], "");
                 }
@@ -1245,11 +1245,11 @@ namespace RENVAREX.Silverlight.Acc
             _sp1VchrdId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Id, 0m);
             _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
             sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
@@ -1257,11 +1257,11 @@ namespace RENVAREX.Silverlight.Acc
             _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
             sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
@@ -1273,7 +1273,7 @@ namespace RENVAREX.Silverlight.Acc
             sp1txtCostCenter4Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Num, "");
             sp1txtCostCenter5Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Num, "");
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_A, "");
                 sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_A, "");
@@ -1281,7 +1281,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp1txtCostCenter4Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_A, "");
                 sp1txtCostCenter5Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_A, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_E, "");
                 sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_E, "");
@@ -1309,11 +1309,11 @@ namespace RENVAREX.Silverlight.Acc
             sp1txtChqNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Num, "");
             _sp1ChqDrawerId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Id, 0m);
             sp1txtChqDrawerNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Num, "");
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_A, "");
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_E, "");
             }
@@ -1927,7 +1927,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenterName.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1940,7 +1940,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenter2Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1953,7 +1953,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenter3Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1966,7 +1966,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenter4Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1979,7 +1979,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         sp1txtCostCenter5Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -2354,14 +2354,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter2NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2384,14 +2384,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter3NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2413,14 +2413,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter4NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2442,14 +2442,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter5NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility =
                         _VisibilityMultiCostCenters;

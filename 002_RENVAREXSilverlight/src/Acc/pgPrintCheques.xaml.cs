@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgPrintCheques : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuPrintChecks";
         public FloatingWindowHost FloatingWinHst;
@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Acc
             LayoutRoot.Opacity = 0;
             // Only Arabic and English set a direction; any other language keeps the default flow
             // direction.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -104,8 +104,8 @@ namespace RENVAREX.Silverlight.Acc
 
             dspcmbChqBenef.ItemsSource = _lstChqBenef;
             dspcmbChqBenef.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic) { dspcmbChqBenef.DisplayMemberPath = "NameA"; }
-            else if (_Lng == HITLaneguage.English) { dspcmbChqBenef.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { dspcmbChqBenef.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.English) { dspcmbChqBenef.DisplayMemberPath = "NameE"; }
             dspcmbChqBenef.SelectedIndex = 0;
 
 

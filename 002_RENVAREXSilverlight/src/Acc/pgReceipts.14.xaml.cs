@@ -101,11 +101,11 @@ namespace RENVAREX.Silverlight.Acc
                 txtAccNum.Text = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Num.Nvl("");
                 // Names are filled only for Arabic or English; under any other _Lng the name boxes
                 // keep their earlier text.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtAccName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A.Nvl("");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtAccName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E.Nvl("");
                 }
@@ -116,11 +116,11 @@ namespace RENVAREX.Silverlight.Acc
                 // Nvl(0) and then Nvl("") turn a missing day count into "0", not an empty box.
                 sp1txtVchrdAllowDebitPeriodChqDays.Text = _obsVouchersDCheques[dg1.SelectedIndex].Vchrd_Allow_Debit_Period_Chq_Days.Nvl(0).Nvl("");
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtAccName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A.Nvl("");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtAccName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E.Nvl("");
                 }
@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp1txtCostCenter3Num.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center3_Num.Nvl("");
                 sp1txtCostCenter4Num.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center4_Num.Nvl("");
                 sp1txtCostCenter5Num.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center5_Num.Nvl("");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtCostCenterName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center_Name_A.Nvl("");
                     sp1txtCostCenter2Name.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center2_Name_A.Nvl("");
@@ -138,7 +138,7 @@ namespace RENVAREX.Silverlight.Acc
                     sp1txtCostCenter4Name.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center4_Name_A.Nvl("");
                     sp1txtCostCenter5Name.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center5_Name_A.Nvl("");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtCostCenterName.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center_Name_E.Nvl("");
                     sp1txtCostCenter2Name.Text = _obsVouchersDCheques[dg1.SelectedIndex].Cost_Center2_Name_E.Nvl("");

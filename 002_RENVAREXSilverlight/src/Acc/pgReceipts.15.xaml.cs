@@ -37,22 +37,22 @@ namespace RENVAREX.Silverlight.Acc
                 this.txtAccNum.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Num, "");
                 // If the language is neither Arabic nor English, the name boxes keep whatever text
                 // they held before.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Name_E, "");
                 }
                 _sp2AccId = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Id, 0);
                 this.sp2txtAccNum.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Num, "");
                 this.sp2txtVchrdAllowDebitPeriodChqDays.Text = ToolsShare.Nvl(ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Vchrd_Allow_Debit_Period_Chq_Days, 0), "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.sp2txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.sp2txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Acc_Name_E, "");
                 }
@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Acc
                 this.sp2txtCostCenter3Num.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center3_Num, "");
                 this.sp2txtCostCenter4Num.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center4_Num, "");
                 this.sp2txtCostCenter5Num.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center5_Num, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.sp2txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center_Name_A, "");
                     this.sp2txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center2_Name_A, "");
@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Acc
                     this.sp2txtCostCenter4Name.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center4_Name_A, "");
                     this.sp2txtCostCenter5Name.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center5_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.sp2txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center_Name_E, "");
                     this.sp2txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Cost_Center2_Name_E, "");
@@ -102,11 +102,11 @@ namespace RENVAREX.Silverlight.Acc
 
                 _sp2ChqDrawerId = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Chq_Drawer_Id, 0);
                 this.sp2txtChqDrawerNum.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Chq_Drawer_Num, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.sp2txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Chq_Drawer_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.sp2txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersDCheques2[dg2.SelectedIndex].Chq_Drawer_Name_E, "");
                 }
@@ -339,7 +339,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // The completed label is driven only by Vchr_Saved_Flag equal to 1. A null flag counts
             // as not completed.
-            lblContSavedFlag.Content = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(vAccVchr.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل" :
+            lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vAccVchr.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل" :
                        ToolsShare.Nvl(vAccVchr.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted";
 
             MultipleAcc();

@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // Arabic shows only the "A" name columns and English only the "E" ones. Any other
             // language value leaves both sets of columns visible.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameE")].Visibility = Visibility.Collapsed;
@@ -122,7 +122,7 @@ namespace RENVAREX.Silverlight.Acc
                 this.dg3.Columns[Tools.GetColIndexFromColName(dg3, "dg3txtAccNameE")].Visibility = Visibility.Collapsed;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameA")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameA")].Visibility = Visibility.Collapsed;
@@ -356,11 +356,11 @@ namespace RENVAREX.Silverlight.Acc
             // loading finishes.
             this.LayoutRoot.Opacity = 0;
             //Addition spcial setting
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -201,7 +201,7 @@ namespace RENVAREX.Silverlight.Acc
                 // Of the two name columns, only one is set to VisHide, chosen by the screen
                 // language. The other is always collapsed. For any language other than English or
                 // Arabic, both name columns keep the hidden state from the reset pass.
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter2NameA")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter2NameE")].Visibility = Visibility.Collapsed;
@@ -209,7 +209,7 @@ namespace RENVAREX.Silverlight.Acc
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter2NameA")].Visibility = VisHide;
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter2NameE")].Visibility = Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.Arabic)
+                else if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter2NameE")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter2NameA")].Visibility = Visibility.Collapsed;
@@ -238,7 +238,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter3Num")].Visibility = VisHide;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnCostCenter3NameSearch")].Visibility = VisHide;
 
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter3NameA")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter3NameE")].Visibility = Visibility.Collapsed;
@@ -246,7 +246,7 @@ namespace RENVAREX.Silverlight.Acc
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter3NameA")].Visibility = VisHide;
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter3NameE")].Visibility = Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.Arabic)
+                else if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter3NameE")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter3NameA")].Visibility = Visibility.Collapsed;
@@ -275,7 +275,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4Num")].Visibility = VisHide;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnCostCenter4NameSearch")].Visibility = VisHide;
 
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameA")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameE")].Visibility = Visibility.Collapsed;
@@ -283,7 +283,7 @@ namespace RENVAREX.Silverlight.Acc
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4NameA")].Visibility = VisHide;
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4NameE")].Visibility = Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.Arabic)
+                else if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameE")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameA")].Visibility = Visibility.Collapsed;
@@ -312,7 +312,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5Num")].Visibility = VisHide;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnCostCenter5NameSearch")].Visibility = VisHide;
 
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameA")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameE")].Visibility = Visibility.Collapsed;
@@ -320,7 +320,7 @@ namespace RENVAREX.Silverlight.Acc
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5NameA")].Visibility = VisHide;
                     dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5NameE")].Visibility = Visibility.Collapsed;
                 }
-                else if (_Lng == HITLaneguage.Arabic)
+                else if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameE")].Visibility = VisHide;
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameA")].Visibility = Visibility.Collapsed;

@@ -161,7 +161,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // Display names follow the user's language; with any other language value
             // DisplayMemberPath is left unset.
-            if (_Lng == HITLaneguage.Arabic )
+            if (_Lng == RENVAREXLaneguage.Arabic )
             {
                 sp1cmbCurId.DisplayMemberPath = "NameA";
                 sp2cmbCurId.DisplayMemberPath = "NameA";
@@ -178,7 +178,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
               
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbCurId.DisplayMemberPath = "NameE";
                 sp2cmbCurId.DisplayMemberPath = "NameE";

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Acc
     {
         //Field 
         #region Field
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         BitmapImage _imgPrint;
         BitmapImage _imgExcel;
         BitmapImage _imgGetValue;
@@ -72,11 +72,11 @@ namespace RENVAREX.Silverlight.Acc
             MyToolTips();
             new TextChangeFlag(txtCostCenterNum,_TextChangedFlag);
             new TextChangeFlag(txtCostCenterName, _TextChangedFlag);
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -107,32 +107,32 @@ namespace RENVAREX.Silverlight.Acc
             _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             LayoutRoot.Opacity = 1;
             _LangPermSetting.GetLogPermSettingScreen("READ_ONLY");
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة حالي";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 lblBlncValuesEndPeriod.Content = "Current end period";
             }
             if (rdbInPeriod.IsChecked == true)
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     lblBlncValuesEndPeriod1.Content = "بضاعة اخر المدة افتتاحي";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     lblBlncValuesEndPeriod1.Content = "Begining end period";
                 }
             }
             if (rdbToDate.IsChecked == true)
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     lblBlncValuesEndPeriod.Content = "End period";
                 }
@@ -156,11 +156,11 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (rdbInPeriod.IsChecked == true)
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة حالي";                            
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     lblBlncValuesEndPeriod.Content = "Current end period";
                 }
@@ -183,11 +183,11 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (rdbToDate.IsChecked == true)
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     lblBlncValuesEndPeriod.Content = "End period";
                 }
@@ -221,7 +221,7 @@ namespace RENVAREX.Silverlight.Acc
             if (frm.DialogResult == true)
             {
                 txtAccBlncNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NUM"], "");
-                txtAccBlncNameA.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_E"], "");
+                txtAccBlncNameA.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_E"], "");
 
                 var client = HitWcfFactory.Create<AccAccBlncShtMapSettingService.svcAccBlncShtMapSettingClient>();
                 client.AccBlnceShtValuesFromAccBlncNumCompleted += AccBlnceShtValuesFromAccBlncNum_Completed;
@@ -685,7 +685,7 @@ namespace RENVAREX.Silverlight.Acc
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_ORDERKEY", ColNameE = "COST_CENTER_ORDERKEY", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_TYPE", ColNameE = "COST_CENTER_TYPE", ColHeaderA = "الاسم", ColHeaderE = "Name"
-                , ColWidth = 200, Tag = _Lng == HITLaneguage.A ? HITCommonDic.Udc_A["COST_CENTER_TYPE"] : HITCommonDic.Udc_E["COST_CENTER_TYPE"] });
+                , ColWidth = 200, Tag = _Lng == RENVAREXLaneguage.A ? HITCommonDic.Udc_A["COST_CENTER_TYPE"] : HITCommonDic.Udc_E["COST_CENTER_TYPE"] });
             //Floating
             
             SearchLargeData Search = null;
@@ -738,11 +738,11 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(frm.UserState, "").ToUpper() == "CostCenter".ToUpper())
                 {
                     txtCostCenterNum.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NUM"],"");
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         txtCostCenterName.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         txtCostCenterName.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
@@ -758,11 +758,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (ToolsShare.Nvl(frm.UserState, "").ToUpper() == "CostCenter".ToUpper())
                     {
                         txtCostCenterNum.Text = "";
-                        if (_Lng == HITLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.A)
                         {
                             txtCostCenterName.Text = "";
                         }
-                        else if (_Lng == HITLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.E)
                         {
                             txtCostCenterName.Text = "";
                         }

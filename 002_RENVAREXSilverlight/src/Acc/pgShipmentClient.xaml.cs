@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Acc
             get { return _FloatingWindowHosted; }
             set { _FloatingWindowHosted = value; }
         }
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         #region TabOrder
 
@@ -82,11 +82,11 @@ namespace RENVAREX.Silverlight.Acc
             InitializeComponent();
             // The label and input layout mirrors right to left for Arabic. Any other language
             // value leaves FlowDirection at its default.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -148,11 +148,11 @@ namespace RENVAREX.Silverlight.Acc
 
             this.cmbCountryId.ItemsSource = _lstCountry;
             this.cmbCountryId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbCountryId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbCountryId.DisplayMemberPath = "NameE";
             }
@@ -373,7 +373,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "العميل";
                 this.lblShipClnId.Content = "التسلسل";
@@ -391,7 +391,7 @@ namespace RENVAREX.Silverlight.Acc
                 btlDelete.Text = "حذف";
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Client";
                 this.lblShipClnId.Content = "sereal";

@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Acc
         #region Attributes
         private SearchBasic _SrchBsic;
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng; 
+        RENVAREXLaneguage _Lng; 
         private String _ScreenPerm = "mnuShipmentClientSearch";
         private LangPermSetting _LangPermSetting;
         private RENVAREX.Silverlight.Controls.FloatingWindow1 _FloatingWindowHosted;
@@ -31,11 +31,11 @@ namespace RENVAREX.Silverlight.Acc
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -89,12 +89,12 @@ namespace RENVAREX.Silverlight.Acc
             // The Name is overwritten at runtime with a column name, so the search helper knows
             // which column each box filters.
             this.dspColumn1ToSearch.Name = "SHIP_CLN_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // The name box searches whichever name column matches the current language.
                 this.dspColumn2ToSearch.Name = "SHIP_CLN_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dspColumn2ToSearch.Name = "SHIP_CLN_NAME_E";
             }
@@ -188,7 +188,7 @@ namespace RENVAREX.Silverlight.Acc
         }
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.lblFrmName.Content = "العميل المؤقت";
                 this.lblColumn1ToSearch.Content = "الرقم";
@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 btlAdd.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.lblFrmName.Content = "Temp Client";
                 this.lblColumn1ToSearch.Content = "No";

@@ -40,7 +40,7 @@ namespace RENVAREX.Silverlight.Acc
         }
         private SearchBasic _SrchBsic;
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuQuTrucksSearch";
 
@@ -51,11 +51,11 @@ namespace RENVAREX.Silverlight.Acc
 
 
             // Only the A and E languages set a direction; any other value keeps the XAML default.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -171,7 +171,7 @@ namespace RENVAREX.Silverlight.Acc
             // For each name column the grid has an A and an E variant. Exactly one of each pair is
             // shown, chosen by language. A language other than English or Arabic changes neither
             // set, so both keep their default visibility.
-            if (this._Lng == HITLaneguage.English)
+            if (this._Lng == RENVAREXLaneguage.English)
             {
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameA")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameA")].Visibility = Visibility.Collapsed;
@@ -189,7 +189,7 @@ namespace RENVAREX.Silverlight.Acc
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameE")].Visibility = Visibility.Visible;
 
             }
-            else if (this._Lng == HITLaneguage.Arabic)
+            else if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameE")].Visibility = Visibility.Collapsed;
@@ -214,11 +214,11 @@ namespace RENVAREX.Silverlight.Acc
             this._ScreenPerm = "mnuVouchers";
             // Layout direction follows the same language check, right-to-left for Arabic. The root
             // is made fully transparent here while the page is being built.
-            if (this._Lng == HITLaneguage.English)
+            if (this._Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
-            else if (this._Lng == HITLaneguage.Arabic)
+            else if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }

@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Acc
         private List<RENVAREX.Entities.OtherEntities.ListOfCombo> _lstCostCenters;
 
         // Application
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         // Common
         RefBool _TextChangedFlag = new RefBool(false);
@@ -180,11 +180,11 @@ namespace RENVAREX.Silverlight.Acc
             // success paths.
             MybusyIndicator.IsBusy = true;
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -240,12 +240,12 @@ namespace RENVAREX.Silverlight.Acc
             dspcmbOrderBy.ItemsSource = _lstOrderBy;
             dspcmbOrderBy.SelectedValuePath = "Id";
             
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 dspcmbVoucherTypes.DisplayMemberPath = "NameA";
                 dspcmbOrderBy.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 dspcmbVoucherTypes.DisplayMemberPath = "NameE";
                 dspcmbOrderBy.DisplayMemberPath = "NameE";
@@ -263,7 +263,7 @@ namespace RENVAREX.Silverlight.Acc
                 // the debit/credit panel.
                 dspckbDetailsOption.IsChecked = true;
 
-                lblFrmName.Content = _Lng == HITLaneguage.AR ? "مركز الكلفة" : "Cost center";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.AR ? "مركز الكلفة" : "Cost center";
             }
 
             MybusyIndicator.IsBusy = false;
@@ -667,11 +667,11 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "CostCenter".ToUpper())
                 {
                     dsptxtCostCenterNum.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NUM"], "");
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                     {
                         dsptxtCostCenterName.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.EN)
                     {
                         dsptxtCostCenterName.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
@@ -687,11 +687,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "CostCenter".ToUpper())
                     {
                         dsptxtCostCenterNum.Text = "";
-                        if (_Lng == HITLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.AR)
                         {
                             dsptxtCostCenterName.Text = "";
                         }
-                        else if (_Lng == HITLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.EN)
                         {
                             dsptxtCostCenterName.Text = "";
                         }
@@ -884,10 +884,10 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     txtAccNumTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     _AccIdFrom = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
                     _AccIdTo = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
@@ -897,7 +897,7 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     _AccIdTo = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
                     return;

@@ -139,7 +139,7 @@ namespace RENVAREX.Silverlight.Acc
                         {
                             _sp1CostCenterId = 0;
                             sp1txtCostCenterNum.Text = "0";
-                            sp1txtCostCenterName.Text = _Lng == HITLaneguage.Arabic ? "لا يوجد" : "None";
+                            sp1txtCostCenterName.Text = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                             // The extra cost centers 2 to 5 are touched only when
                             // ActivateMultiCostCenters = 1. Otherwise their fields keep their
                             // current values.
@@ -148,43 +148,43 @@ namespace RENVAREX.Silverlight.Acc
 
                                 _sp1CostCenterId2 = 0;
                                 sp1txtCostCenter2Num.Text = "0";
-                                sp1txtCostCenter2Name.Text = _Lng == HITLaneguage.Arabic ? "لا يوجد" : "None";
+                                sp1txtCostCenter2Name.Text = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
 
                                 _sp1CostCenterId3 = 0;
                                 sp1txtCostCenter3Num.Text = "0";
-                                sp1txtCostCenter3Name.Text = _Lng == HITLaneguage.Arabic ? "لا يوجد" : "None";
+                                sp1txtCostCenter3Name.Text = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
 
                                 _sp1CostCenterId4 = 0;
                                 sp1txtCostCenter4Num.Text = "0";
-                                sp1txtCostCenter4Name.Text = _Lng == HITLaneguage.Arabic ? "لا يوجد" : "None";
+                                sp1txtCostCenter4Name.Text = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
 
                                 _sp1CostCenterId5 = 0;
                                 sp1txtCostCenter5Num.Text = "0";
-                                sp1txtCostCenter5Name.Text = _Lng == HITLaneguage.Arabic ? "لا يوجد" : "None";
+                                sp1txtCostCenter5Name.Text = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                             }
                         }
                         else
                         {
                             _sp1CostCenterId = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Id, decimal.Zero);
                             sp1txtCostCenterNum.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Num, "");
-                            sp1txtCostCenterName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Name_E, "");
+                            sp1txtCostCenterName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Name_E, "");
                             if (HITCommonDic.SpecialSetting["ActivateMultiCostCenters"] == 1)
                             {
                                 _sp1CostCenterId2 = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Id2, decimal.Zero);
                                 sp1txtCostCenter2Num.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center2_Num, "");
-                                sp1txtCostCenter2Name.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center2_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center2_Name_E, "");
+                                sp1txtCostCenter2Name.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center2_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center2_Name_E, "");
 
                                 _sp1CostCenterId3 = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Id3, decimal.Zero);
                                 sp1txtCostCenter3Num.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center3_Num, "");
-                                sp1txtCostCenter3Name.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center3_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center3_Name_E, "");
+                                sp1txtCostCenter3Name.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center3_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center3_Name_E, "");
 
                                 _sp1CostCenterId4 = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Id4, decimal.Zero);
                                 sp1txtCostCenter4Num.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center4_Num, "");
-                                sp1txtCostCenter4Name.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center4_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center4_Name_E, "");
+                                sp1txtCostCenter4Name.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center4_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center4_Name_E, "");
 
                                 _sp1CostCenterId5 = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center_Id5, decimal.Zero);
                                 sp1txtCostCenter5Num.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center5_Num, "");
-                                sp1txtCostCenter5Name.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center5_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center5_Name_E, "");
+                                sp1txtCostCenter5Name.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center5_Name_A, "") : ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Cost_Center5_Name_E, "");
                             }
                             
                         }

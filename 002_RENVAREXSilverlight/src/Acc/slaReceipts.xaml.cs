@@ -220,7 +220,7 @@ namespace RENVAREX.Silverlight.Acc
         #endregion
 
         #region _lng
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         #endregion
 
         #region _TextChangedFlag

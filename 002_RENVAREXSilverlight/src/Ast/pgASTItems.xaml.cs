@@ -56,7 +56,7 @@ namespace RENVAREX.Silverlight.Ast
         private int _CanceledFlag = 0;
         FloatingWindow1 window;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         
         bool _EnableBtnFields;
         
@@ -108,14 +108,14 @@ namespace RENVAREX.Silverlight.Ast
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.tab1.FlowDirection = FlowDirection.RightToLeft;
                 
             }
 
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.tab1.FlowDirection = FlowDirection.LeftToRight;
@@ -486,9 +486,9 @@ namespace RENVAREX.Silverlight.Ast
                 if (var.Ast_Itm_Id == var.Ast_Itm_Main_Id)
                 {
                     _ti = new TreeViewItem();
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                         _ti.Header = var.Ast_Itm_Num + "." + var.Ast_Itm_Name_A;
-                    else if (_Lng == HITLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.EN)
                         _ti.Header = var.Ast_Itm_Num + "." + var.Ast_Itm_Name_E;
                     _ti.Tag = var.Ast_Itm_Id;
                     treeView1.Items.Add(_ti);
@@ -498,9 +498,9 @@ namespace RENVAREX.Silverlight.Ast
                 {
                     if (_ItmMainId1 == var.Ast_Itm_Main_Id)
                     {
-                        if (_Lng == HITLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.AR)
                             AddNode(var.Ast_Itm_Id, var.Ast_Itm_Num + "." + var.Ast_Itm_Name_A, _ti, e);
-                        else if (_Lng == HITLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.EN)
                             AddNode(var.Ast_Itm_Id, var.Ast_Itm_Num + "." + var.Ast_Itm_Name_E, _ti, e);
                     }
                 }
@@ -531,9 +531,9 @@ namespace RENVAREX.Silverlight.Ast
             {               
                 if (vBtt.Ast_Itm_Main_Id == vItmId)
                 {
-                    if (_Lng == HITLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.AR)
                         AddNode(vBtt.Ast_Itm_Id, vBtt.Ast_Itm_Num + "." + vBtt.Ast_Itm_Name_A, newChild, e);
-                    else if (_Lng == HITLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.EN)
                         AddNode(vBtt.Ast_Itm_Id, vBtt.Ast_Itm_Num + "." + vBtt.Ast_Itm_Name_E, newChild, e);
                 }
             }
@@ -981,9 +981,9 @@ namespace RENVAREX.Silverlight.Ast
                                 GetItemFromTag(_ItmMainId.ToString());
 
                                 TreeViewItem ti = new TreeViewItem();
-                                if (_Lng == HITLaneguage.AR)
+                                if (_Lng == RENVAREXLaneguage.AR)
                                     ti.Header = txtItmNum.Text + "." + txtItmNameA.Text;
-                                else if (_Lng == HITLaneguage.EN)
+                                else if (_Lng == RENVAREXLaneguage.EN)
                                     ti.Header = txtItmNum.Text + "." + txtItmNameE.Text;
                                 // The first item of a tree is its own main, so its main id becomes
                                 // the id it was just given.
@@ -1140,9 +1140,9 @@ namespace RENVAREX.Silverlight.Ast
                         {
                             _ItmMainId = _ItmId;
                         }
-                        if (_Lng == HITLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.AR)
                             txtItmMainNameA.Text = txtItmNameA.Text;
-                        else if (_Lng == HITLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.EN)
                             txtItmMainNameA.Text = txtItmNameE.Text;
                         if (txtItmNum.Text.Trim() == txtItmMainNum.Text.Trim())
                         {
@@ -1816,11 +1816,11 @@ namespace RENVAREX.Silverlight.Ast
                 // appending.
                 _RowIndex1 = ToolsShare.Nvl(dg1.SelectedIndex, -1);
                 RENVAREX.Entities.AST.AstItemsD vAstItemsD = (RENVAREX.Entities.AST.AstItemsD)dg1.SelectedItem;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     txbAddRow.Text = "Edit";
                 }

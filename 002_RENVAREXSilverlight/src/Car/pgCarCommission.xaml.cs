@@ -18,7 +18,7 @@ namespace RENVAREX.Silverlight.Car
 
         private Utilities.TabInexOrder tabOrder = new Utilities.TabInexOrder();
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public FloatingWindowHost FloatingWinHst;
         LangPermSetting _LangPermSetting; 
 
@@ -30,8 +30,8 @@ namespace RENVAREX.Silverlight.Car
 
             // _Lng is never assigned here, so its default value decides which branch runs, if
             // either.
-            if (_Lng == HITLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
 
 
             ///Language && Permission

@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Car
         RefBool _TextChangedFlag = new RefBool(false);
         TabInexOrder tabOrder = new TabInexOrder();
         private ConnectScrolls _ScrollViewConnect;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -127,13 +127,13 @@ namespace RENVAREX.Silverlight.Car
            
             //Localization
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCarDrvNameA")].Visibility = Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCarDrvNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCarDrvNameA")].Visibility = Visibility.Collapsed;
@@ -399,12 +399,12 @@ namespace RENVAREX.Silverlight.Car
             sp1cmbComIdType.SelectedValuePath = "Id";
             cmbCurId.ItemsSource = lstCur;
             cmbCurId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbComIdType.DisplayMemberPath = "NameA";
                 cmbCurId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbComIdType.DisplayMemberPath = "NameE";
                 cmbCurId.DisplayMemberPath = "NameE";
@@ -664,7 +664,7 @@ namespace RENVAREX.Silverlight.Car
             txtRateAmount.Text = ToolsShare.Nvl(_CarInv_Acc.Car_Inv_Rate_Amount, 1d).ToString();
             _AccId = ToolsShare.Nvl(_CarInv_Acc.Acc_Id, 0m);
             txtAccNum.Text = ToolsShare.Nvl(_CarInv_Acc.Acc_Num, "");
-            txtAccName.Text = (_Lng == HITLaneguage.Arabic) ? ToolsShare.Nvl(_CarInv_Acc.Acc_Name_A, "") : ToolsShare.Nvl(_CarInv_Acc.Acc_Name_E, "");
+            txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_CarInv_Acc.Acc_Name_A, "") : ToolsShare.Nvl(_CarInv_Acc.Acc_Name_E, "");
             dg1.ItemsSource = _obsCarInvd_Drv_Com;
             double dblTotal = 0;
             foreach (CarInvd_Drv_Com _CarInvd_Drv_Com in _obsCarInvd_Drv_Com)
@@ -751,7 +751,7 @@ namespace RENVAREX.Silverlight.Car
             {
                 _AccId = ToolsShare.Nvl(searchBasic.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(searchBasic.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(searchBasic.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(searchBasic.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {
@@ -819,7 +819,7 @@ namespace RENVAREX.Silverlight.Car
                 // When the search is cancelled, the driver id and name are cleared so they cannot
                 // disagree.
                 _CarDrvId = ToolsShare.Nvl(searchBasic.ReValueDic["CAR_DRV_ID"], 0m);
-                sp1txtCarDrvNameA.Text = ToolsShare.Nvl(searchBasic.ReValueDic[(_Lng == HITLaneguage.Arabic)? "CAR_DRV_NAME_A" : "CAR_DRV_NAME_E"], "");
+                sp1txtCarDrvNameA.Text = ToolsShare.Nvl(searchBasic.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic)? "CAR_DRV_NAME_A" : "CAR_DRV_NAME_E"], "");
             }
             else
             {

@@ -52,7 +52,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
 
         private CShAuction _CShAuction;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         #endregion
@@ -70,11 +70,11 @@ namespace RENVAREX.Silverlight.CarShipping
             _CarShipActnId = carShipActnId;
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -247,11 +247,11 @@ namespace RENVAREX.Silverlight.CarShipping
             // Only the name for the current language is forced to validate, so the other
             // language's name may be left empty when saving.
             Controls.Extensions.RaiseValidationError(txtCarShipActnNum);
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 Controls.Extensions.RaiseValidationError(txtCarShipActnNameA);
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 Controls.Extensions.RaiseValidationError(txtCarShipActnNameE);
             }
@@ -404,7 +404,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 txtAccNum.Text = ToolsShare.Nvl(instance.ReValueDic["ACC_NUM"], "");
                 // The name shown follows the user's language, although GetAuction_Completed always
                 // fills the Arabic name.
-                txtAccName.Text = ToolsShare.Nvl(instance.ReValueDic[_Lng == HITLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(instance.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

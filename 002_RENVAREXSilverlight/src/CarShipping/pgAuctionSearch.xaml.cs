@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.CarShipping
         Utilities.SearchBasic _SrchBsic;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private Utilities.RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         #region constructor and load and events
 
@@ -28,11 +28,11 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -56,11 +56,11 @@ namespace RENVAREX.Silverlight.CarShipping
             // The boxes are renamed to column names because the search filters on the column that
             // matches each box's Name; the name box follows the user's language.
             txtNum.Name = "CAR_SHIP_ACTN_NUM";
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 txtName.Name = "CAR_SHIP_ACTN_NAME_A";
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 txtName.Name = "CAR_SHIP_ACTN_NAME_E";
             }

@@ -194,9 +194,9 @@ namespace RENVAREX.Silverlight.CarShipping
             // id must be non-zero.
             if (this.txtCarShipCarNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_CShCarsOne.Car_Ship_Car_Id, (decimal)0) == 0)
             {
-                if (_Lng == HITLaneguage.elarabic)
+                if (_Lng == RENVAREXLaneguage.elarabic)
                     MessageBox.Show("لا يوجد شيئ للتعديل");
-                if (_Lng == HITLaneguage.english)
+                if (_Lng == RENVAREXLaneguage.english)
                     MessageBox.Show("There is nothing to edit");
 
                 return;

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.CarShipping
 {
     public partial class pgCarShipPriceList : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         TabInexOrder tabOrder = new TabInexOrder();
         /// <summary>
         /// One flag is shared by txtAccNum, txtAccName and txtAddPrice. A LostFocus handler acts
@@ -52,11 +52,11 @@ namespace RENVAREX.Silverlight.CarShipping
             dg1txtCarShipPrcTransferPrice.Binding.StringFormat = CommonValues.DigitFormat;
 
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -133,12 +133,12 @@ namespace RENVAREX.Silverlight.CarShipping
             cmbCountryId.SelectedValuePath = "Id";
             cmbCarShipPrcType.ItemsSource = list2;
             cmbCarShipPrcType.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCountryId.DisplayMemberPath = "NameA";
                 cmbCarShipPrcType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCountryId.DisplayMemberPath = "NameE";
                 cmbCarShipPrcType.DisplayMemberPath = "NameE";
@@ -458,7 +458,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 _AccId = Tools.Nvl(frmSearchOneColumn.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = Tools.Nvl(frmSearchOneColumn.ReValueDic["ACC_NUM"], "");
                 // The name column is chosen to match the screen language.
-                txtAccName.Text = Tools.Nvl(frmSearchOneColumn.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = Tools.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

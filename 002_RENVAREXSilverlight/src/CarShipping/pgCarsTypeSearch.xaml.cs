@@ -18,16 +18,16 @@ namespace RENVAREX.Silverlight.CarShipping
         private SearchBasic _SrchBsic;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private RowDic _OneDicStringObj;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public pgCarsTypeSearch()
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -52,11 +52,11 @@ namespace RENVAREX.Silverlight.CarShipping
             // matches boxes to columns by Name; these must equal the ColNameA/ColNameE values
             // listed above.
             this.txtNum.Name = "CAR_SHIP_CAR_TYPE_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtName.Name = "CAR_SHIP_CAR_TYPE_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtName.Name = "CAR_SHIP_CAR_TYPE_NAME_E";
             }

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.CarShipping
     {
         #region Defintion
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         Dictionary<string, string> _DicChangedDate;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuCarShipContainerExp";
@@ -129,7 +129,7 @@ namespace RENVAREX.Silverlight.CarShipping
             _Lng = CommonValues.Lng;
             // Only one of the Arabic or English account-name column pairs is shown. Any other
             // language value leaves the columns as XAML defines them.
-            if (_Lng == HITLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtAccNameExA")].Visibility = Visibility.Visible;
@@ -139,7 +139,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
             }
 
-            else if (_Lng == HITLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.english)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtAccNameExA")].Visibility = Visibility.Collapsed;
@@ -277,13 +277,13 @@ namespace RENVAREX.Silverlight.CarShipping
             cmbCountryId.SelectedValuePath = "Id";
             sp1cmbCurName.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.arabic)
             {
                 cmbCountryId.DisplayMemberPath = "NameA";
                 sp1cmbCurName.DisplayMemberPath = "NameA";
             }
 
-            else if (_Lng == HITLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.english)
             {
                 cmbCountryId.DisplayMemberPath = "NameE";
                 sp1cmbCurName.DisplayMemberPath = "NameE";

@@ -19,7 +19,7 @@ using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.CarShipping {
     public partial class pgRepCarShipping {
-        private readonly HITLaneguage _Lng;
+        private readonly RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         private SearchBasic _SrchBsic;
@@ -47,9 +47,9 @@ namespace RENVAREX.Silverlight.CarShipping {
             InitializeComponent();
 
 
-            if (_Lng == HITLaneguage.Arabic) {
+            if (_Lng == RENVAREXLaneguage.Arabic) {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            } else if (_Lng == HITLaneguage.English) {
+            } else if (_Lng == RENVAREXLaneguage.English) {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             } 
 
@@ -151,10 +151,10 @@ namespace RENVAREX.Silverlight.CarShipping {
             cmbCompletExpens.ItemsSource = lstCarComplet;
             cmbCompletExpens.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic) {
+            if (_Lng == RENVAREXLaneguage.Arabic) {
                 cmbState.DisplayMemberPath = "NameA";
                 cmbCompletExpens.DisplayMemberPath = "NameA";
-            } else if (_Lng == HITLaneguage.English) {
+            } else if (_Lng == RENVAREXLaneguage.English) {
                 cmbState.DisplayMemberPath = "NameE";
                 cmbCompletExpens.DisplayMemberPath = "NameE";
             } 
@@ -215,10 +215,10 @@ namespace RENVAREX.Silverlight.CarShipping {
             txtCarShipCarLot.Name = "CAR_SHIP_CAR_LOT";
             txtCarShipCarChassis.Name = "CAR_SHIP_CAR_CHASSIS";
             txtCarShipContExpContNum.Name = "CAR_SHIP_CONT_EXP_CONT_NUM";
-            if (_Lng == HITLaneguage.Arabic) {
+            if (_Lng == RENVAREXLaneguage.Arabic) {
                 txtAccName.Name = "ACC_NAME_A";
                 txtAccNameLocalAmount.Name = "ACC_NAME_A_LOCAL_AMOUNT";
-            } else if (_Lng == HITLaneguage.English) {
+            } else if (_Lng == RENVAREXLaneguage.English) {
                 txtAccName.Name = "ACC_NAME_E";
                 txtAccNameLocalAmount.Name = "ACC_NAME_E_LOCAL_AMOUNT";
             }

@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Controls
 
             // Back and Delete leave ChrInLan unchanged, so an edit does not get a letter inserted.
             if (e.Key !=Key.Back && e.Key !=Key.Delete)
-                ChrInLan = getCharInLan(e.PlatformKeyCode, HITLaneguage.English_US);
+                ChrInLan = getCharInLan(e.PlatformKeyCode, RENVAREXLaneguage.English_US);
            
         }
 
@@ -128,10 +128,10 @@ namespace RENVAREX.Silverlight.Controls
         /// The parameter is a platform key code, not a Unicode value. Unmapped keys return null,
         /// and TextChanged then leaves the text as it is.
         /// </summary>
-        private string getCharInLan(int unicode, HITLaneguage vLng)
+        private string getCharInLan(int unicode, RENVAREXLaneguage vLng)
         {
             string chr = null;
-            if (vLng == HITLaneguage.Arabic_EG)
+            if (vLng == RENVAREXLaneguage.Arabic_EG)
             {
                 switch (unicode)
                 {
@@ -202,7 +202,7 @@ namespace RENVAREX.Silverlight.Controls
                     default: chr = null; break;
                 }
             }
-            else if (vLng == HITLaneguage.English_US)
+            else if (vLng == RENVAREXLaneguage.English_US)
             {
                 // This returns upper case only. The caller lowers it as Shift and Caps Lock
                 // require.

@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Cos
         private ObservableCollection<ComboEntity> listCombos;
         private decimal? _CommitteeMemberId;
         private decimal? _EmpId;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private ObservableCollection<CosCommitteeMembers_O> _ListCosCommitteeMembers_O;
         public pgCOSCommitteeMembers()
         {

@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Edu
     {
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         public EventHandler OpenScreenFromMainProject;
@@ -59,10 +59,10 @@ namespace RENVAREX.Silverlight.Edu
             _ScreenPerm = "mnuClassesInformation";
 
             #region SetDirection
-            _Lng = HITLaneguage.Ar;
-            if (_Lng == HITLaneguage.Ar)
+            _Lng = RENVAREXLaneguage.Ar;
+            if (_Lng == RENVAREXLaneguage.Ar)
             {this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;}
-            else if (_Lng == HITLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.En)
             {this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;}
             #endregion
 

@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Edu
 {
     public partial class pgEduClassesAccTchr : Page
     {
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         RefBool _TextChangedFlag;
 
@@ -86,14 +86,14 @@ namespace RENVAREX.Silverlight.Edu
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
                 Tools.GetColFromColName(this.dg1, "dg1txtAccNum").Header = "رقم الحساب";
                 Tools.GetColFromColName(this.dg1, "dg1txtAccNameA").Visibility = Visibility.Visible;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
    
@@ -409,7 +409,7 @@ namespace RENVAREX.Silverlight.Edu
                 _AccId = ToolsShare.Nvl(vFrm.ReValueDic["ACC_ID"], 0);
 
                 sp1txtAccNum.Text = ToolsShare.Nvl(vFrm.ReValueDic["ACC_NUM"], "");
-                sp1txtAccName.Text = ToolsShare.Nvl(vFrm.ReValueDic[_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccName.Text = ToolsShare.Nvl(vFrm.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -426,11 +426,11 @@ namespace RENVAREX.Silverlight.Edu
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new System.EventHandler(messageBox_Closed);
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.EN)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

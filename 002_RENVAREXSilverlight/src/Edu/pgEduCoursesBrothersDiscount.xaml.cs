@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Edu
 {
     public partial class pgEduCoursesBrothersDiscount : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuEduCoursesBrothersDiscount";
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -41,11 +41,11 @@ namespace RENVAREX.Silverlight.Edu
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -222,7 +222,7 @@ namespace RENVAREX.Silverlight.Edu
                     // The course price is taken from a zero-width search column, so it is returned
                     // but never shown.
                     _CrsPrice = ToolsShare.Nvl(sch.ReValueDic["CRS_PRICE"], 0d);
-                    sp1txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == HITLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
+                    sp1txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
                 }
                 else { _CrsId = 0; sp1txtCrsNameA.Text = ""; }
             }
@@ -230,7 +230,7 @@ namespace RENVAREX.Silverlight.Edu
             {
                 if (sch.DialogResult == true)
                 {
-                    txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == HITLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
+                    txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
                     _CrsIdGet = ToolsShare.Nvl(sch.ReValueDic["CRS_ID"], 0m);
                 }
                 else { txtCrsNameA.Text = ""; _CrsIdGet = 0; }
@@ -338,8 +338,8 @@ namespace RENVAREX.Silverlight.Edu
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.L1) { messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
-            if (_Lng == HITLaneguage.L2) { messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
+            if (_Lng == RENVAREXLaneguage.L1) { messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
+            if (_Lng == RENVAREXLaneguage.L2) { messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
         }
 
         private void messageBox_Closed(object sender, EventArgs e)

@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Edu
 
         #region LNG
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         #endregion
@@ -54,9 +54,9 @@ namespace RENVAREX.Silverlight.Edu
 
             //Initialize language
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // Permissions
@@ -86,9 +86,9 @@ namespace RENVAREX.Silverlight.Edu
             lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "البرنامج", ColHeaderE = "Courses Name", ColWidth = dspColumn2ToSearch.Width });
             // The name box is renamed to the column of the current language so text typed into it
             // filters the matching name column.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "MAIN_CLS_NAME_A";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 dspColumn2ToSearch.Name = "MAIN_CLS_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(dspColumn2ToSearch);

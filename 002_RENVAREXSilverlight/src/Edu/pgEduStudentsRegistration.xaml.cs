@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Edu
         // General
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         // FloatingWindow
         RefBool _TextChangedFlag = new RefBool(false);
@@ -109,10 +109,10 @@ namespace RENVAREX.Silverlight.Edu
             // Langauge & Permissions----------------------
             // 1- Langauge & Permissions - Intial variables
             _ScreenPerm = "mnuEduStudentsRegistration";
-            _Lng = HITLaneguage.Arabic;
-            if (_Lng == HITLaneguage.Arabic)
+            _Lng = RENVAREXLaneguage.Arabic;
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // 2- Langauge & Permissions - Lang Globalization 

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Fam
         ObservableCollection<ComboEntity> listCombos;
         public FloatingWindowHost FloatingWinHst;
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         pgFAMDonor cw;
 
         public pgFAMFamilySearch()

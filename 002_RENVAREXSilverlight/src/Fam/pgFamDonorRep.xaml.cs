@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Fam
 
         #region global var
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         public FloatingWindowHost FloatingWinHst;
         private ObservableCollection<FamFamilies> _ListFamFamilies;
@@ -44,11 +44,11 @@ namespace RENVAREX.Silverlight.Fam
         {
             InitializeComponent();
 
-            _Lng = (HITLaneguage)(CommonValues.Laneguage);
+            _Lng = (RENVAREXLaneguage)(CommonValues.Laneguage);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFamFormulaSetting : Page
     {
         private  Utilities.SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
 

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFamHealth : Page
     {
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
         public FloatingWindowHost FloatingWinHst;
@@ -34,9 +34,9 @@ namespace RENVAREX.Silverlight.Fam
 
             _ScreenPerm = "mnuFamHealth";
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFamIncomeType : Page
     {
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = "";
         private LangPermSetting _LangPermSetting;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst = Tools.floatWindowObject;
@@ -31,9 +31,9 @@ namespace RENVAREX.Silverlight.Fam
             _ScreenPerm = "mnuFamIncomeType";
             // _Lng is never assigned before this check, so it still holds the enum's default; the
             // flow direction set here depends on that default alone.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Fam
 {
     public partial class pgFamMonthlyRep : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuFamMonthlyRep";
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -39,10 +39,10 @@ namespace RENVAREX.Silverlight.Fam
         public pgFamMonthlyRep()
         {
             InitializeComponent();
-            _Lng = HITLaneguage.Arabic;
-            if (_Lng == HITLaneguage.Arabic)
+            _Lng = RENVAREXLaneguage.Arabic;
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

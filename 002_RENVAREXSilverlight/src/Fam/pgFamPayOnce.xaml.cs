@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Fam
         string _FamKey;
         decimal? _DonorId;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         public FloatingWindowHost FloatingWinHst;
@@ -53,9 +53,9 @@ namespace RENVAREX.Silverlight.Fam
 
             //***Laneguage
             _Lng = Utilities.HitCont._HitLaneguage;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
@@ -530,7 +530,7 @@ namespace RENVAREX.Silverlight.Fam
             SearchBasic s = (sender as SearchBasic);
             if (s.DialogResult == true)
             {
-                txtFullName.Text = Tools.Nvl(s.ReValueDic[_Lng == HITLaneguage.A ? "FULL_NAME" : "FULL_NAME"],"");
+                txtFullName.Text = Tools.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "FULL_NAME" : "FULL_NAME"],"");
                 _FamRefId = Tools.Nvl(s.ReValueDic["FAM_REF_ID"], decimal.Zero); 
                 _Family_Id = Tools.Nvl(s.ReValueDic["FAM_ID"], decimal.Zero);
                 _FamKey = Tools.Nvl(s.ReValueDic["FAM_KEY"], "");

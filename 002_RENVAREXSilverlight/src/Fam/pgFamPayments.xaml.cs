@@ -18,7 +18,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFamPayments : Page
     {
         #region "Field AND Properties"
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = null;
         private LangPermSetting _LangPermSetting;
         private ChildWindow _ChildWindowHosted = null;
@@ -36,11 +36,11 @@ namespace RENVAREX.Silverlight.Fam
             InitializeComponent();
             #region "Screen Language And Permission"
             //-1- Language
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Fam
     {
         #region Variable
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private int _TypeId = 1;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
@@ -55,11 +55,11 @@ namespace RENVAREX.Silverlight.Fam
             _TypeId = vTypeId;
 
             _ScreenPerm = "mnuFamProgramd";
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

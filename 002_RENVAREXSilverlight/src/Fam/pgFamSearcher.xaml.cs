@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFamSearcher : Page
     {
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         String _ScreenPerm;
         LangPermSetting _LangPermSetting;
         public FloatingWindowHost FloatingWinHst;
@@ -27,11 +27,11 @@ namespace RENVAREX.Silverlight.Fam
             InitializeComponent();
 
             _ScreenPerm = "mnuFamSearcher";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

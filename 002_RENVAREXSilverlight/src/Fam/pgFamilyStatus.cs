@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Fam
 
         private RENVAREX.Silverlight.Utilities.SearchBasic _SrchBsic;
         #region Lng
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
 
@@ -93,12 +93,12 @@ namespace RENVAREX.Silverlight.Fam
                 lblFrmName.Content = " المرحلة الدراسية  ";
             }
             #region Lang
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 

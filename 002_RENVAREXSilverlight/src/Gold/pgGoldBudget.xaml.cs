@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Gold
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         static int GOLD = 1, CASH = 2;
 
@@ -48,9 +48,9 @@ namespace RENVAREX.Silverlight.Gold
 
             #region Frm Direction
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             #endregion

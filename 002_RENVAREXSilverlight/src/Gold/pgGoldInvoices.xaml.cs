@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Gold
 
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         ObservableCollection<ListOfCombo> _ListCombo = new ObservableCollection<ListOfCombo>();
 
         decimal _AccId;
@@ -245,10 +245,10 @@ namespace RENVAREX.Silverlight.Gold
 
             // The language is fixed to Arabic here, so the English branch below is never taken
             // until this assignment changes.
-            _Lng = (HITLaneguage.Arabic);
-            if (_Lng == HITLaneguage.Arabic)
+            _Lng = (RENVAREXLaneguage.Arabic);
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // Field visibility depends on the voucher type and must be set before LangPermSetting

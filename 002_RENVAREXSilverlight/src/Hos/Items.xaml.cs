@@ -756,11 +756,11 @@ namespace RENVAREX.Silverlight.Hos
             T2.Height = 550;
             // For any language other than Arabic or English the window title stays empty.
             string Title = "";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Title = "كرت المواد";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Title = "Items card ";
             }

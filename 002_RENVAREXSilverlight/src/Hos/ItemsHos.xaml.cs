@@ -85,7 +85,7 @@ namespace RENVAREX.Silverlight.Hos
   
 
       
-        if (_Lng == HITLaneguage.Arabic)
+        if (_Lng == RENVAREXLaneguage.Arabic)
         {
             this.cmbUnitId.DisplayMemberPath = "NameA";
             this.sp1cmbUnitId.DisplayMemberPath = "NameA";
@@ -95,7 +95,7 @@ namespace RENVAREX.Silverlight.Hos
             this.cmbBrndId.DisplayMemberPath = "NameA";
             this.cmbCountryId.DisplayMemberPath = "NameA";
         }
-        else if (_Lng == HITLaneguage.English)
+        else if (_Lng == RENVAREXLaneguage.English)
         {
             this.cmbUnitId.DisplayMemberPath = "NameE";
             this.sp1cmbUnitId.DisplayMemberPath = "NameE";
@@ -512,11 +512,11 @@ namespace RENVAREX.Silverlight.Hos
                 // For each root a new TreeViewItem is created, and ti is left pointing at it for
                 // the following children.
                 ti = new TreeViewItem();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ti.Header = item.Itm_Num  + "." + item.Itm_Name_A;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ti.Header = item.Itm_Num + "." + item.Itm_Name_E;
                 }
@@ -527,11 +527,11 @@ namespace RENVAREX.Silverlight.Hos
             }
             else if (_ItmMainIdLevel == item.Itm_Main_Id)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     AddNode(( item.Itm_Id), item.Itm_Num + "." + item.Itm_Name_A, ti, e);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     AddNode((item.Itm_Id), item.Itm_Num   + "." + item.Itm_Name_E, ti, e);
                 }
@@ -563,11 +563,11 @@ namespace RENVAREX.Silverlight.Hos
             if (_ItmMainId == _ItmId)
             {
                 //*اذا كان الاب الفرع على اب العنصر
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     AddNode(item.Itm_Id, item.Itm_Num + "." + item.Itm_Name_A, subItems, e);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     AddNode(item.Itm_Id, item.Itm_Num + "." + item.Itm_Name_E, subItems, e);
                 }

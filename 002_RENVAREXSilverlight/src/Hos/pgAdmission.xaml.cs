@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Hos
         TabInexOrder tabOrder = new TabInexOrder();
         private bool _IsWindowStillOpen;
         int _MybusyIndicatorCount = 0;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         ConnectScrolls _ScrollViewConnect;
@@ -134,11 +134,11 @@ namespace RENVAREX.Silverlight.Hos
             _PId = vPId;
             _ScreenPerm = "pgPatient";
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -618,13 +618,13 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         // The name column is read in the current interface language, while number
                         // and id are language neutral.
-                        sp1txtInsName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == HITLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
+                        sp1txtInsName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
                         sp1txtInsNum.Text = ToolsShare.Nvl(fSearch.ReValueDic["INS_NUM"], "");
                         _HosInsContract.Ins_Id = ToolsShare.Nvl(fSearch.ReValueDic["INS_ID"], decimal.Zero);
                     }
                     else
                     {
-                        sp1txtOnbehalfcomName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == HITLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
+                        sp1txtOnbehalfcomName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
                         sp1txtOnbehalfcomNum.Text = ToolsShare.Nvl(fSearch.ReValueDic["INS_NUM"], "");
                         _HosInsContract.Onbehalfcom_Id = ToolsShare.Nvl(fSearch.ReValueDic["INS_ID"], decimal.Zero);
                     }

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Hos
         private string _ScreenPerm = "mnuHosAdmission";
 
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         //-------------------------------------------------

@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Hos
         string _ScreenPerm = "pgBed";
         private HosBeds _HosBed = null;
         decimal _BedId;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         public event EventHandler SubmitClicked;
 

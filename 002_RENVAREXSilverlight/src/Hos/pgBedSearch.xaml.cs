@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Hos
         public FloatingWindowHost FloatingWinHst;
         string _ScreenPerm = "mnuBedSearch";
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         public pgBedSearch()
         {
@@ -66,11 +66,11 @@ namespace RENVAREX.Silverlight.Hos
                 IsSerchable = true,
             });
             this.txtBedNum.Name = "BED_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtBedName.Name = "BED_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtBedName.Name = "BED_NAME_E";
             }

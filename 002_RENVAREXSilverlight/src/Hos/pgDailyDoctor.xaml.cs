@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Hos
     {
         public FloatingWindowHost FloatingWinHst;
         ToolsSearch _ToolsSearch;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         decimal? _DrId = 0;
         /// <summary>
         /// Constructor for pgDailyDoctor. To get set my language and get the result
@@ -173,7 +173,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 _DrId = ToolsShare.Nvl(sb.ReValueDic["DR_ID"], 0);
                 txtDrName.Text = ToolsShare.Nvl(sb.ReValueDic[
-                    _Lng== HITLaneguage.Arabic? "DR_NAME_A" : "DR_NAME_E"], "");
+                    _Lng== RENVAREXLaneguage.Arabic? "DR_NAME_A" : "DR_NAME_E"], "");
             }
             else
             {

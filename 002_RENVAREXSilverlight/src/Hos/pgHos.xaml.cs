@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Hos
         private decimal _HosId;
         private string _ScreenPerm = "pgHos";
         private TabInexOrder tabOrder = new TabInexOrder();
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         #endregion
         public event EventHandler SubmitClicked;
@@ -86,9 +86,9 @@ namespace RENVAREX.Silverlight.Hos
             txtHosNum.SetValidation(CustomValidation1, ValidationType.Required);
             // Only the name box for the current language is validated; the other name is saved as
             // entered, empty allowed.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
                 txtHosNameA.SetValidation(CustomValidation1, ValidationType.ArabicText);
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
                 txtHosNameE.SetValidation(CustomValidation1, ValidationType.ArabicText);
         }//MyValidation
         #endregion
@@ -98,9 +98,9 @@ namespace RENVAREX.Silverlight.Hos
         {
             //validation
             this.txtHosNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
                 this.txtHosNameA.RaiseValidationError();
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
                 this.txtHosNameE.RaiseValidationError();
 
             // Saving stops while the summary still shows any error raised above.

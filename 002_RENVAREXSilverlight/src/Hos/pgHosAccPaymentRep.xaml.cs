@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Hos
         public FloatingWindowHost FloatingWinHst;
         private ObservableCollection<HosAccPaymentRep_Custom> _ObsHosAccPaymentRep_Custom;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         #endregion
         public pgHosAccPaymentRep()

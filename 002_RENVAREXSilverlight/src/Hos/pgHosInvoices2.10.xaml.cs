@@ -90,9 +90,9 @@ namespace RENVAREX.Silverlight.Hos {
                     string xpath = strb.ToString();
                     xpath = xpath.Split('?').Last();
                     Proxy.SentInvoiceByMailCompleted += new EventHandler<HosInvoices2Service.SentInvoiceByMailCompletedEventArgs>(SentInvoiceByMail_Completed);
-                    if (_Lng == HITLaneguage.Arabic) {
+                    if (_Lng == RENVAREXLaneguage.Arabic) {
                         Proxy.SentInvoiceByMailAsync(xpath, new string[] { Tools.Nvl(_OneInvoiceAcc.Acc_Name_A, ""), Tools.Nvl(_OneInvoiceAcc.Acc_Num, "") });
-                    } else if (_Lng == HITLaneguage.English) {
+                    } else if (_Lng == RENVAREXLaneguage.English) {
                         Proxy.SentInvoiceByMailAsync(xpath, new string[] { Tools.Nvl(_OneInvoiceAcc.Acc_Name_E, ""), Tools.Nvl(_OneInvoiceAcc.Acc_Num, "") });
                     }
                 } else {

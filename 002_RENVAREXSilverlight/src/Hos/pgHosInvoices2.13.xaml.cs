@@ -64,11 +64,11 @@ namespace RENVAREX.Silverlight.Hos
                 frm.ChildWindowHosted = childWindow;
                 // Any language other than Arabic or English leaves the title empty.
                 string Title = "";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     Title = "المستندات المحاسبية";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     Title = "Account voucher";
                 }

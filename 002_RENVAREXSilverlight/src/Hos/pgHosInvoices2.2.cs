@@ -427,12 +427,12 @@ namespace RENVAREX.Silverlight.Hos
 
             // Only the name for the current language is copied. Any other language leaves the
             // patient name field unchanged.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneNotRoundedInvoiceAcc.Acc_Name_A = vInvInvoiceAcc.Acc_Name_A;
                 txtPatientName.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_A, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneNotRoundedInvoiceAcc.Acc_Name_E = vInvInvoiceAcc.Acc_Name_E;
                 txtPatientName.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_E, "");

@@ -73,11 +73,11 @@ namespace RENVAREX.Silverlight.Hos
             _OneInvoicesDItems.Inv_Itm_Serial_Desc = "";
             // Only the name field for the current language is set. The other language name stays
             // null on a new row.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneInvoicesDItems.Itm_Name_A = sp1txtItmName.Text.Nvl("");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneInvoicesDItems.Itm_Name_E = sp1txtItmName.Text.Nvl("");
             }

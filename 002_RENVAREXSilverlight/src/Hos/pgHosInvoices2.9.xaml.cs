@@ -175,11 +175,11 @@ namespace RENVAREX.Silverlight.Hos
                 _InvdId = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Invd_Id, 0m);
                 _ItmId = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Id, 0m);
                 sp1txtItmNum.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Num, "");
-                if(_Lng == HITLaneguage.ar)
+                if(_Lng == RENVAREXLaneguage.ar)
                 {
                     sp1txtItmName.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Name_A, "");
                 }
-                else if(_Lng == HITLaneguage.en)
+                else if(_Lng == RENVAREXLaneguage.en)
                 {
                     sp1txtItmName.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Name_E, "");
                 }
@@ -260,11 +260,11 @@ namespace RENVAREX.Silverlight.Hos
                 _OneNotRoundedInvoicesDItems.Invd_Custome_Percent = _obsInvoicesDItems[dg1.SelectedIndex].Invd_Custome_Percent;
                 _OneNotRoundedInvoicesDItems.Invd_Custome_Value = _obsInvoicesDItems[dg1.SelectedIndex].Invd_Custome_Value; 
 
-                if(_Lng == HITLaneguage.ar)
+                if(_Lng == RENVAREXLaneguage.ar)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if(_Lng == HITLaneguage.en)
+                else if(_Lng == RENVAREXLaneguage.en)
                 {
                     txbAddRow.Text = "Edit";
                 }

@@ -245,7 +245,7 @@ namespace RENVAREX.Silverlight.Hos
 					_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 				}
 				sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-				if (_Lng == HITLaneguage.Ar)
+				if (_Lng == RENVAREXLaneguage.Ar)
 				{
 					_OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(search.ReValueDic["ITM_NAME_A"], "");
 					sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -297,12 +297,12 @@ namespace RENVAREX.Silverlight.Hos
 					_AccId = ToolsShare.Nvl(search.ReValueDic["ACC_ID"], decimal.Zero);
 					_OneNotRoundedInvoiceAcc.Acc_Num = ToolsShare.Nvl(search.ReValueDic["ACC_NUM"], "");
 					txtPatientNum.Text = _OneNotRoundedInvoiceAcc.Acc_Num;
-					if (_Lng == HITLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Ar)
 					{
 						_OneNotRoundedInvoiceAcc.Acc_Name_A = ToolsShare.Nvl(search.ReValueDic["ACC_NAME_A"], "");
 						txtPatientName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A;
 					}
-					else if (_Lng == HITLaneguage.En)
+					else if (_Lng == RENVAREXLaneguage.En)
 					{
 						_OneNotRoundedInvoiceAcc.Acc_Name_E = ToolsShare.Nvl(search.ReValueDic["ACC_NAME_E"], "");
 						txtPatientName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_E;
@@ -324,7 +324,7 @@ namespace RENVAREX.Silverlight.Hos
 						_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 					}
 					sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-					if (_Lng == HITLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Ar)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(search.ReValueDic["ITM_NAME_A"], "");
 						sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -369,11 +369,11 @@ namespace RENVAREX.Silverlight.Hos
 					_OneNotRoundedInvoicesDItems.Itm_Num = "";
 					_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 					sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-					if (_Lng == HITLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Ar)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = "";
 					}
-					else if (_Lng == HITLaneguage.En)
+					else if (_Lng == RENVAREXLaneguage.En)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = "";
 					}

@@ -41,7 +41,7 @@ namespace RENVAREX.Silverlight.Hos
         int? _InsFundFlag = null;
         bool _IsWindowStillOpen = true;
         int _MybusyIndicatorCount;
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         ConnectScrolls _ScrollViewConnect;
@@ -55,9 +55,9 @@ namespace RENVAREX.Silverlight.Hos
             InitializeComponent();
             _ScreenPerm = "pgInsPatient";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -231,13 +231,13 @@ namespace RENVAREX.Silverlight.Hos
             sp1cmbDegId.ItemsSource = _lstHosDegrees;
             sp1cmbDegId.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbComIdGender.DisplayMemberPath = "NameA";
                 cmbCountryIdNat.DisplayMemberPath = "NameA";
                 sp1cmbDegId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbComIdGender.DisplayMemberPath = "NameE";
                 cmbCountryIdNat.DisplayMemberPath = "NameE";
@@ -502,7 +502,7 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     _InsId = ctrl.ReValueDic[ "INS_ID"].Nvl( 0m);
                     _InsFundFlag = ctrl.ReValueDic[ "INS_FUND_FLAG"].Nvl(0);
-                    sp1txtInsName.Text = ctrl.ReValueDic[_Lng == HITLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"].Nvl("");
+                    sp1txtInsName.Text = ctrl.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"].Nvl("");
 
                     // Fund insurances get fixed contract values and the fields are locked so they
                     // cannot be changed before adding.
@@ -748,9 +748,9 @@ namespace RENVAREX.Silverlight.Hos
             _InsId = _obsInsPatientContract[intRowIndex].HosInsurances.Ins_Id;
             sp1txtInsPContNum.Text = _obsInsPatientContract[intRowIndex].Ins_P_Cont_Num.Nvl( "");
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtInsName.Text = _obsInsPatientContract[intRowIndex].HosInsurances.Ins_Name_A.Nvl( "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtInsName.Text = _obsInsPatientContract[intRowIndex].HosInsurances.Ins_Name_E.Nvl( "");
 
             sp1cmbDegId.SelectedValue = _obsInsPatientContract[intRowIndex].Deg_Id.Nvl( 0m);
@@ -861,18 +861,18 @@ namespace RENVAREX.Silverlight.Hos
             _HosInsPatientContract1.HosInsurances = new RENVAREX.Silverlight.HosHospitalService4.HosInsurances();
             // Only the name for the current language is filled, which is enough for the grid to
             // show the row without reloading.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _HosInsPatientContract1.HosInsurances.Ins_Name_A = sp1txtInsName.Text.Nvl( "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 _HosInsPatientContract1.HosInsurances.Ins_Name_E = sp1txtInsName.Text.Nvl( "");
 
             _HosInsPatientContract1.HosInsurances.Ins_Fund_Flag = _InsFundFlag.Nvl( 0);
             // The degree combo must have a selected item here; the cast reads its id and name.
             _HosInsPatientContract1.Deg_Id = ((ListOfCombo)sp1cmbDegId.SelectedItem).Id.Nvl( 0m);
             _HosInsPatientContract1.HosDegrees = new RENVAREX.Silverlight.HosHospitalService4.HosDegrees();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _HosInsPatientContract1.HosDegrees.Deg_Name_A = ((ListOfCombo)sp1cmbDegId.SelectedItem).NameA.Nvl( "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 _HosInsPatientContract1.HosDegrees.Deg_Name_E = ((ListOfCombo)sp1cmbDegId.SelectedItem).NameE.Nvl( "");
 
             _HosInsPatientContract1.Ins_P_Cont_Release_Date = Tools.Date_To_Char(sp1dtpInsPContReleaseDate.Text);

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Hos
         private const int _PInvmTypeHos = 1;
         private SearchBasic _SrchBsic;
         TabInexOrder tabOrder = new TabInexOrder();
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         SearchConverterDate _SearchConverterDate = new SearchConverterDate();
         private FloatingWindow1 window;
 
@@ -183,12 +183,12 @@ namespace RENVAREX.Silverlight.Hos
 
             pgInsPatient cw = new pgInsPatient(0);
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 cw.Title = "معلومات المريض";
             }
 
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 cw.Title = "Patient Info";
             }
@@ -211,12 +211,12 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     pgInsPatient cw = new pgInsPatient(ToolsShare.Nvl(SelectedRow["INS_P_ID"], 0));
 
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         cw.Title = "معلومات المريض";
                     }
 
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         cw.Title = "Patient Info";
                     }
@@ -550,11 +550,11 @@ namespace RENVAREX.Silverlight.Hos
 
                 if (txtInsPMotherName.Text.Trim().Length > 0)
                 {
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         Where += string.Format(" AND {0} like '{1}%'", "INS_P_MOTHER_NAME_A", txtInsPMotherName.Text.Trim().Replace("'", "''"));
                     }
-                    if (_Lng == HITLaneguage.E)
+                    if (_Lng == RENVAREXLaneguage.E)
                     {
                         Where += string.Format(" AND {0} like '{1}%'", "INS_P_MOTHER_NAME_E", txtInsPMotherName.Text.Trim().Replace("'", "''"));
                     }

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Hos
 
         public FloatingWindowHost FloatingWinHst;
         private SearchBasic _SrchBsic; 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = "mnuHosItemCollection";
         private LangPermSetting _LangPermSetting;
    

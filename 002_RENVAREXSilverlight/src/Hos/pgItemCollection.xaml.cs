@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Hos
 
 
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
      
@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Hos
         
         public pgItemCollection(decimal itmMainId,string _ItmNum,string _ItmName, int vItmType)
         {
-            _Lng = HITLaneguage.Arabic;
+            _Lng = RENVAREXLaneguage.Arabic;
             _ItmType = vItmType;
             _ItmMainId = itmMainId;
             itmNum = _ItmNum;
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Hos
             txtMainItemNum.Text = _ItmNum;
             txtMainItemName.Text = _ItmName;
             _ScreenPerm = "mnuHosItemCollection";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Hos
                     lstRes.Itm_Main_Id = _ItmMainId;
                     // The name key follows the window language; _Lng is set to Arabic in the
                     // constructor, so ITM_NAME_A is read.
-                    lstRes.Itm_Name_A = ToolsShare.Nvl(_SrchBsicpg.ReValueDic[_Lng == HITLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    lstRes.Itm_Name_A = ToolsShare.Nvl(_SrchBsicpg.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     lstRes.Unit_Id = ToolsShare.Nvl(_SrchBsicpg.ReValueDic["UNIT_ID"], 0m);
 
                     PopulateItem(lstRes);

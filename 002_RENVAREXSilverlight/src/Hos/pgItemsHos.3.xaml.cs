@@ -161,11 +161,11 @@ namespace RENVAREX.Silverlight.Hos
                 // that header is refreshed, in the current language.
                 if ((bool)rdbItmMainFlagM.IsChecked && _TreeViewItemCurrentItem !=null)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _TreeViewItemCurrentItem.Header = txtItmNum.Text + "." + txtItmNameA.Text;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _TreeViewItemCurrentItem.Header = txtItmNum.Text + "." + txtItmNameE.Text;
                     }
@@ -353,11 +353,11 @@ namespace RENVAREX.Silverlight.Hos
                         {
                             _ItmMainId = _ItmId;
                         }
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtItmMainNameA.Text = txtItmNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             // In English mode the English name is copied into the parent-name box
                             // as well, because this screen has only one parent-name box.

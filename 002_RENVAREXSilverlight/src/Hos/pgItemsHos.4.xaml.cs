@@ -240,11 +240,11 @@ namespace RENVAREX.Silverlight.Hos
             FieldsFormat();
             _ItmUnitId = decimal.Zero;
             _sp1RowIndex = "";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Add";
             }
@@ -336,11 +336,11 @@ namespace RENVAREX.Silverlight.Hos
                 sp1txtItmUnitPrice1.Text = ToolsShare.Nvl(_obsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Price1, 0).ToString(_Companies.Company_Digital_Format);
                 sp1txtItmUnitPrice2.Text = ToolsShare.Nvl(_obsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Price2, 0).ToString(_Companies.Company_Digital_Format);
                 sp1txtItmUnitPrice3.Text = ToolsShare.Nvl(_obsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Price3, 0).ToString(_Companies.Company_Digital_Format);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Edit";
                 }
@@ -550,11 +550,11 @@ namespace RENVAREX.Silverlight.Hos
             // clearFields3 returns the panel to add mode, and the caption below is switched back
             // to match.
             clearFields3();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow3.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow3.Text = "Add";
             }

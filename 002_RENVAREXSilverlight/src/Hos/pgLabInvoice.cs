@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Hos
     {
         public FloatingWindowHost FloatingWinHst;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         ConnectScrolls _ScrollViewConnect;
@@ -50,16 +50,16 @@ namespace RENVAREX.Silverlight.Hos
         #region Constructors
         public pgLabInvoice()
         {
-            _Lng = HITLaneguage.ar;
+            _Lng = RENVAREXLaneguage.ar;
 
             InitializeComponent();
 
             _ScreenPerm = "pgLabInvoice";
-            if (_Lng == HITLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.ar)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.en)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

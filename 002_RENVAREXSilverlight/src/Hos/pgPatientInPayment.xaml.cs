@@ -23,14 +23,14 @@ namespace RENVAREX.Silverlight.Hos
         private SearchBasic _SrchBsic;
         private string _ScreenPerm = "mnuHosPatientInPayment";
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
 
         public pgPatientInPayment()
         {
             InitializeComponent();
-            _Lng = HITLaneguage.A;
+            _Lng = RENVAREXLaneguage.A;
 
            
 
@@ -62,11 +62,11 @@ namespace RENVAREX.Silverlight.Hos
             txtAdmNum.Name = "PINVM_ADMISSION_NUM";
 
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 txtPName.Name = "P_NAME_A";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 txtPName.Name = "P_NAME_E";
             }

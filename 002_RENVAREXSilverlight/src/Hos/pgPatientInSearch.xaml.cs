@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private SearchBasic _SrchBsic;
         private string _ScreenPerm = "mnuHosPatientIn";
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private const int _PInvmType = 1;
         private decimal? _DrId;
@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Hos
             _DrId = vDrId;
 
             InitializeComponent();
-            _Lng = HITLaneguage.A;
+            _Lng = RENVAREXLaneguage.A;
 
 
 
@@ -57,11 +57,11 @@ namespace RENVAREX.Silverlight.Hos
             txtAdmNum.Name = "PINVM_ADMISSION_NUM";
 
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 txtPName.Name = "INS_P_NAME_A_FULL";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 txtPName.Name = "INS_P_NAME_E_FULL";
             }

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Hos
         private Boolean _IsAdminUser = false;
         private int _MybusyIndicatorCount = 0;
         private Boolean _FirstTimeClose = true;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private Utilities.TabInexOrder tabOrder = new Utilities.TabInexOrder();
 
         internal System.Windows.Controls.BusyIndicator MybusyIndicator;
@@ -131,11 +131,11 @@ namespace RENVAREX.Silverlight.Hos
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
             Int32 iMainId = 99;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtProcNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtProcNameE.RaiseValidationError();
             }

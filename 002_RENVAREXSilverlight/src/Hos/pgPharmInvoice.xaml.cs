@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Hos
         public event EventHandler SubmitClicked;
         #region Property
         public FloatingWindowHost FloatingWinHst;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private ConnectScrolls _ScrollViewConnect;
@@ -67,15 +67,15 @@ namespace RENVAREX.Silverlight.Hos
         {
             // The language is fixed here, before InitializeComponent, so the flow direction and
             // LangPermSetting below are built for it.
-            _Lng = HITLaneguage.Arabic;
+            _Lng = RENVAREXLaneguage.Arabic;
             InitializeComponent();
 
             _ScreenPerm = "pgPharmInvoice";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

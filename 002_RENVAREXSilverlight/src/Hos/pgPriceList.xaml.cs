@@ -48,7 +48,7 @@ namespace RENVAREX.Silverlight.Hos
 
          private RowDic _OneDicStringObj=null;
          private ToolsSearch _ToolsSearch;
-         HITLaneguage _Lng = CommonValues.Lng;
+         RENVAREXLaneguage _Lng = CommonValues.Lng;
         #endregion
          
          TabInexOrder tabOrder = new TabInexOrder();
@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Hos
 
             _LstId = ToolsShare.Nvl(vRowDic["LST_ID"], 0M);
             this.txtLstNum.Text = ToolsShare.Nvl(vRowDic["LST_NUM"], "");
-            this.txtLstName.Text = ToolsShare.Nvl(vRowDic[_Lng == HITLaneguage.Arabic ? "LST_NAME_A" : "LST_NAME_E"], "");
+            this.txtLstName.Text = ToolsShare.Nvl(vRowDic[_Lng == RENVAREXLaneguage.Arabic ? "LST_NAME_A" : "LST_NAME_E"], "");
 
             new TextChangeFlag(sp1txtProcNum, _TextChangedFlag);
             new TextChangeFlag(sp1txtProcNameA, _TextChangedFlag);
@@ -161,11 +161,11 @@ namespace RENVAREX.Silverlight.Hos
             _HosPriceLists.Proc_Id = ToolsShare.Nvl(_ProcId, 0M);
             _HosPriceLists.HosProcedures = new HosProcedures();
             _HosPriceLists.HosProcedures.Proc_Num = ToolsShare.Nvl(sp1txtProcNum.Text, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _HosPriceLists.HosProcedures.Proc_Name_A = ToolsShare.Nvl(sp1txtProcNameA.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _HosPriceLists.HosProcedures.Proc_Name_E = ToolsShare.Nvl(sp1txtProcNameA.Text, "");
             }
@@ -279,7 +279,7 @@ namespace RENVAREX.Silverlight.Hos
 
             _ProcId = ToolsShare.Nvl(_OneDicStringObj["PROC_ID"], 0M);
             sp1txtProcNum.Text = ToolsShare.Nvl(_OneDicStringObj["PROC_NUM"], "");
-            sp1txtProcNameA.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == HITLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
+            sp1txtProcNameA.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
             sp1txtPrcPrice.Text = ToolsShare.Nvl(_OneDicStringObj["PRC_PRICE"], 0.0).ToString(CommonValues.DigitFormat);
             sp1txtPrcPoint.Text = ToolsShare.Nvl(_OneDicStringObj["PRC_POINT"], "");
             sp1txtProcNum.IsEnabled = false;
@@ -378,7 +378,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 _ProcId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["PROC_ID"], 0M);
                 sp1txtProcNum.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["PROC_NUM"], "");
-                sp1txtProcNameA.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == HITLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
+                sp1txtProcNameA.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
             }
             else
             {
@@ -538,7 +538,7 @@ namespace RENVAREX.Silverlight.Hos
             }
             if (txtProcName.Text.Trim().Length > 0)
             {
-                strWhereInclude = strWhereInclude + " " + string.Format("AND {0} like '%{1}%' ", _Lng == HITLaneguage.Arabic ? "PROC_NAME_A " : "PROC_NAME_E ", txtProcName.Text.Replace("'", "''"));
+                strWhereInclude = strWhereInclude + " " + string.Format("AND {0} like '%{1}%' ", _Lng == RENVAREXLaneguage.Arabic ? "PROC_NAME_A " : "PROC_NAME_E ", txtProcName.Text.Replace("'", "''"));
             }
 
             strWhereInclude += " " + string.Format("AND (LST_ID = {0})", _LstId);

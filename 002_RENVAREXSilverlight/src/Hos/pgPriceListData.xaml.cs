@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private int _MybusyIndicatorCount = 0;
         private Boolean _IsAllChecked;
-        private HITLaneguage _Lng = HITLaneguage.Arabic;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
 
         public pgPriceListData(decimal? vLstId, decimal? vLstMDrId, string vPageMode)
         {
@@ -535,11 +535,11 @@ namespace RENVAREX.Silverlight.Hos
             }
 
             cmbProcId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbProcId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbProcId.DisplayMemberPath = "NameE";
             }

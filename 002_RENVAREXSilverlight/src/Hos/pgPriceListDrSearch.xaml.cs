@@ -39,7 +39,7 @@ namespace RENVAREX.Silverlight.Hos
 
         #region<General & Immediate Tools>
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         decimal drId;
         string _ScreenPerm = "mnuPriceListDrSearch";
 
@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Hos
             #endregion
 
             InitializeComponent();
-            _Lng = HITLaneguage.Arabic;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             #region<Search>
             _SrchBsic = new SearchBasic(dg1);
@@ -177,11 +177,11 @@ namespace RENVAREX.Silverlight.Hos
             // Each text box is named after the column it searches on. The name box follows the
             // language, so an Arabic screen searches DR_NAME_A.
             txtDrNum.Name = "DR_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtDrName.Name = "DR_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtDrName.Name = "DR_NAME_E";
             }

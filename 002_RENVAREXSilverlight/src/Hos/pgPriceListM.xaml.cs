@@ -13,7 +13,7 @@ namespace RENVAREX.Silverlight.Hos
         public event EventHandler SubmitClicked;
         public FloatingWindowHost FloatingWinHst;
         HosPriceListM _HosPriceListM;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private decimal? _LstId = 0;
         /// <summary>
         /// A null or zero id means a new list, so the next free number is fetched for display. Any

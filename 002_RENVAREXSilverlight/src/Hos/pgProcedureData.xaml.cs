@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Hos
     {
         #region Attributes
 
-        HITLaneguage _Lng = HITLaneguage.Arabic;
+        RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
 
         #endregion
 
@@ -97,11 +97,11 @@ namespace RENVAREX.Silverlight.Hos
             _lstHosProcedures.AddRange(record.Where(p => p.EntityName == "lstHosProcedures").ToList());
             this.cmbProcId.ItemsSource = _lstHosProcedures;
             cmbProcId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbProcId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.Englaish)
+            else if (_Lng == RENVAREXLaneguage.Englaish)
             {
                 cmbProcId.DisplayMemberPath = "NameE";
             }

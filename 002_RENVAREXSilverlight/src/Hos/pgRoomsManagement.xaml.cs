@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Hos
     public partial class pgRoomsManagement : Page
     {
         #region Local variables
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         /// <summary>
@@ -79,10 +79,10 @@ namespace RENVAREX.Silverlight.Hos
         public pgRoomsManagement()
         {
             // The language is fixed to Arabic here, so the layout is always right-to-left.
-            _Lng = HITLaneguage.Arabic; InitializeComponent();
+            _Lng = RENVAREXLaneguage.Arabic; InitializeComponent();
             _ScreenPerm = "pgRoomsManagement";
-            if (_Lng == HITLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");

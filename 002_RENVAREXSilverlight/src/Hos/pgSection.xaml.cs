@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Hos
         svcHospital4Client svcHos;
         HosSections section;
         decimal sctnId;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         int spltNum;
         public event EventHandler SubmitClicked;
         /// <summary>
@@ -144,14 +144,14 @@ namespace RENVAREX.Silverlight.Hos
                     // record and not to the one the dialog opened with.
                     sctnId = openedWindow.ReValueDic["SCTN_ID"].Nvl(decimal.Zero);
                     this.txtSctnNum.Text = openedWindow.ReValueDic["SCTN_NUM"].Nvl("");
-                    this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == HITLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
+                    this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
                 }
                 else
                     if (openedWindow.UserState.Nvl("").ToUpper() == "To".ToUpper())
                     {
                         // "To" only fills the number and name boxes. The id stays unchanged.
                         this.txtSctnNum.Text = openedWindow.ReValueDic["SCTN_NUM"].Nvl("");
-                        this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == HITLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
+                        this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
                     }
 
             }
@@ -218,7 +218,7 @@ namespace RENVAREX.Silverlight.Hos
     {
         public FloatingWindowHost FloatingWinHst;
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuHosSectionSearch";
         /// <summary>
@@ -231,7 +231,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // The language is fixed to Arabic here, so the name filter always uses the Arabic name
             // column.
-            _Lng = HITLaneguage.A;
+            _Lng = RENVAREXLaneguage.A;
 
             _SrchBsic = new SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<SrchSearchVirualService.SearchTableCompletedEventArgs>(SearchTable_Completed);
@@ -249,9 +249,9 @@ namespace RENVAREX.Silverlight.Hos
             // to the search list.
             this.txtSctnNum.Name = "SCTN_NUM";
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
                 this.txtSctnName.Name = "SCTN_NAME_A";
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
                 this.txtSctnName.Name = "SCTN_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(txtSctnNum);

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private RENVAREX.Silverlight.Utilities.SearchBasic _SrchBsic; 
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private  LangPermSetting _LangPermSetting;
 
 
@@ -36,7 +36,7 @@ namespace RENVAREX.Silverlight.Hos
         public pgSpecilistSearch()
         {
             InitializeComponent();
-            _Lng = HITLaneguage.Arabic;
+            _Lng = RENVAREXLaneguage.Arabic;
  
             _SrchBsic = new Utilities.SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<RENVAREX.Silverlight.SrchSearchVirualService.SearchTableCompletedEventArgs>(SearchTable_Completed);
@@ -55,11 +55,11 @@ namespace RENVAREX.Silverlight.Hos
             txtSpltNum.Name = "SPLT_NUM";
             // The name box targets the column for the current language; _Lng is fixed to Arabic
             // just above, so SPLT_NAME_A is always used here.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtSpltName.Name = "SPLT_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtSpltName.Name = "SPLT_NAME_E";
 

@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Hos
     public partial class pgXRayInvoice : Page
     {
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private Hit.Util.LangPermSetting _LangPermSetting;
         private String _ScreenPerm;
         private ConnectScrolls _ScrollViewConnect;
@@ -45,12 +45,12 @@ namespace RENVAREX.Silverlight.Hos
 
         public pgXRayInvoice()
         {
-            _Lng = HITLaneguage.AR;
+            _Lng = RENVAREXLaneguage.AR;
             InitializeComponent();
             _ScreenPerm = "pgXRayInvoice";
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             _LangPermSetting = new Hit.Util.LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");

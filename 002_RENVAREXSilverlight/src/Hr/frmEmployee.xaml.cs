@@ -601,7 +601,7 @@ namespace RENVAREX.Silverlight.Hr
                 txtBossNum.Text = ToolsShare.Nvl(frmChc.ReValueDic["EMP_NUM"], "");
                 // The name column read back depends on the UI language, which matches the column
                 // layout set in SearchBoss.
-                txtBossName.Text = ToolsShare.Nvl(frmChc.ReValueDic[_Lng == HITLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                txtBossName.Text = ToolsShare.Nvl(frmChc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 _BossId = ToolsShare.Nvl(frmChc.ReValueDic["EMP_ID"], 0m);
             }
             else

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Hr
         #region "Private properties"
         public FloatingWindowHost FloatingWinHst;
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
         private ObservableCollection<HrBranches> _ListBranches;
@@ -42,9 +42,9 @@ namespace RENVAREX.Silverlight.Hr
 
             //Screen Permession
             _ScreenPerm = "mnuHrBranches";
-            if (_Lng == HITLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Ar)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.En)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -64,7 +64,7 @@ namespace RENVAREX.Silverlight.Hr
         PrSpecialSetting _PrSpecialSetting;
         private ObservableCollection<ComboEntity> listCombos;
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Country id of the loaded section. It stays 0 until FindHrSectionsById_Completed runs,
@@ -78,7 +78,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             InitializeComponent();
 
-            _Lng = HITLaneguage.AR;
+            _Lng = RENVAREXLaneguage.AR;
 
             // ===================================================
             // putul decimal after comma.
@@ -293,7 +293,7 @@ namespace RENVAREX.Silverlight.Hr
         /// into a new window. The tick count makes every URL unique, so the browser does not serve
         /// an earlier report from its cache.
         /// </summary>
-        private void PrintReportBook(HITLaneguage vLang)
+        private void PrintReportBook(RENVAREXLaneguage vLang)
         {
             System.Windows.Browser.HtmlDocument doc = HtmlPage.Document;                        // Get the main document object model   
             System.Windows.Browser.HtmlElement bodyElement = doc.Body;                          // Get the HTML Body portion of the document   
@@ -483,7 +483,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(HITLaneguage.AR);        
+            PrintReportBook(RENVAREXLaneguage.AR);        
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_E_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(HITLaneguage.EN);        
+            PrintReportBook(RENVAREXLaneguage.EN);        
         }
 
         /// <summary>

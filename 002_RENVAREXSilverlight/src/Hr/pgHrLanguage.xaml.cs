@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Hr
         private int rowIndex = -1;
         private SearchBasic _SrchBsic;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
@@ -39,9 +39,9 @@ namespace RENVAREX.Silverlight.Hr
 
             _ScreenPerm = "mnuHrLanguages";
             // Only ar and en set a direction; any other language keeps the layout's default flow.
-            if (_Lng == HITLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.ar)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.en)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             //Control PermSetting

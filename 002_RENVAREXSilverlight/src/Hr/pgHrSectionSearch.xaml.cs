@@ -20,22 +20,22 @@ namespace RENVAREX.Silverlight.Hr
         string _ScreenPerm = "mnuHrSections";
         private Utilities.SearchBasic _SrchBsic;
         Utilities.TabInexOrder tabOrder = new Utilities.TabInexOrder();
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         public pgHrSectionSearch()
         {
             InitializeComponent();
 
-            _Lng = HITLaneguage.Arabic;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             _SrchBsic = new Utilities.SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<RENVAREX.Silverlight.SrchSearchVirualService.SearchTableCompletedEventArgs>(SearchTable_Completed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -65,12 +65,12 @@ namespace RENVAREX.Silverlight.Hr
             // SEC_NAME_A.
             txtColumn1ToSearch.Name = "SEC_ID";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtColumn2ToSearch.Name = "SEC_NAME_A";
             }
 
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 txtColumn2ToSearch.Name = "SEC_NAME_E";
             }

@@ -53,7 +53,7 @@ namespace RENVAREX.Silverlight.Hr
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrLateSetting_O> _ListHrLateSettings;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrAbsentSetting_O> _ListHrAbsentSettings;
         RENVAREX.Entities.Setting.Companies _Companies;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         RENVAREX.Entities.Reference.GenCommons _GenCommons;
         ObservableCollection<RENVAREX.Entities.HR.HrVacationWeekShift> _ListHrVacationWeekShift;
         ObservableCollection<Dictionary<String, String>> _ListAttendance;
@@ -77,12 +77,12 @@ namespace RENVAREX.Silverlight.Hr
 
             _ScreenPerm = "mnuHRTimeAttendance";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
             else
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 }

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private ObservableCollection<Dictionary<string, string>> _ListVacBalance;
         private ObservableCollection<HrVacClasses> _ListVacClasses;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
 
@@ -38,11 +38,11 @@ namespace RENVAREX.Silverlight.Hr
 
             this._ScreenPerm = "pgHrVacTrans";
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Hr
         private ObservableCollection<ComboEntityParameter> listCombos = new ObservableCollection<ComboEntityParameter>();
         private ObservableCollection<ComboEntity> listData = new ObservableCollection<ComboEntity>();
         private ObservableCollection<HrVacations_O> _HrVacations;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
 
@@ -51,9 +51,9 @@ namespace RENVAREX.Silverlight.Hr
 
 
             _ScreenPerm = "mnuHRLeavingHistory";
-            if (_Lng == HITLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.ar)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.en)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

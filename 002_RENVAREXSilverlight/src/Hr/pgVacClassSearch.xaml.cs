@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Hr
         public FloatingWindowHost FloatingWinHst;
         private SearchBasic _SrchBsic;
         private RowDic _OneDicStringObj;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Search page for leave classes. Rows with VAC_CLASS_ID up to 3 are built-in and are
@@ -54,11 +54,11 @@ namespace RENVAREX.Silverlight.Hr
             // The text box is renamed to the language-specific column before it is registered,
             // because the search uses the control's Name as the column to filter on. If the
             // language is neither Arabic nor English, the XAML name is kept.
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 txtName.Name = "VAC_CLASS_NAME_A";
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 txtName.Name = "VAC_CLASS_NAME_E";
             }

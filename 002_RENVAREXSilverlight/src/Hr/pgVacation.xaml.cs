@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Hr
         private bool FirstTime = true;
         ObservableCollection<ComboEntityParameter> list = new ObservableCollection<ComboEntityParameter>();
         private int rowIndex = -1;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
         DatePicker dateFrom;
@@ -91,11 +91,11 @@ namespace RENVAREX.Silverlight.Hr
                 _ScreenPerm = "mnuHRVacAnnual";
             }
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
               LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
               LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -1173,7 +1173,7 @@ namespace RENVAREX.Silverlight.Hr
                 sp1txtEmpNum.Text = ToolsShare.Nvl(sBasic.ReValueDic["EMP_NUM"], "");
                 // The name column read depends on the language, matching the ColNameA/ColNameE
                 // pair of the search column.
-                sp1txtEmpName.Text = ToolsShare.Nvl(sBasic.ReValueDic[_Lng == HITLaneguage.A ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                sp1txtEmpName.Text = ToolsShare.Nvl(sBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 FindEmpByNum();
                 _EmpNum = ToolsShare.Nvl(sp1txtEmpNum.Text, "");
             }

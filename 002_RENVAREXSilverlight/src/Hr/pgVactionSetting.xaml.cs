@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Hr
         private FloatingWindow1 _FloatingWindowHosted;
         public bool? DialogResult { get; set; }
         public bool CloseWhenCountZero { get; set; }
-        private HITLaneguage _Lng = CommonValues.Lng;
+        private RENVAREXLaneguage _Lng = CommonValues.Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
         private int  rowIndex = -1;
@@ -48,11 +48,11 @@ namespace RENVAREX.Silverlight.Hr
             
             _ScreenPerm = "mnuHrVacationSetting";
 
-            if (_Lng == HITLaneguage.A_AR)
+            if (_Lng == RENVAREXLaneguage.A_AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.B_US)
+            else if (_Lng == RENVAREXLaneguage.B_US)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

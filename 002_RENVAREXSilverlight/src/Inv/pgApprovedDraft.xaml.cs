@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Inv
     public partial class pgApprovedDraft
     {
         #region Members
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private LangPermSetting _LangPermSetting;
         public event EventHandler SubmitClicked;
@@ -62,11 +62,11 @@ namespace RENVAREX.Silverlight.Inv
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -153,12 +153,12 @@ namespace RENVAREX.Silverlight.Inv
             this.cmbUser.SelectedValuePath = "Num";
             this.cmbVoucherType.ItemsSource = list;
             this.cmbVoucherType.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbVoucherType.DisplayMemberPath = "NameA";
                 this.cmbUser.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbVoucherType.DisplayMemberPath = "NameE";
                 this.cmbUser.DisplayMemberPath = "NameE";

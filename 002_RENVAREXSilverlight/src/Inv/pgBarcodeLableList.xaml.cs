@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Inv
     public partial class pgBarcodeLableList : Page
     {
         private BarcodesToPrint _BarcodesToPrint;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
 
         public bool IsClosed = false;
@@ -119,7 +119,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
 
-        public pgBarcodeLableList(HITLaneguage lng, Dictionary<decimal, double> barcodesToPrint, decimal storId)
+        public pgBarcodeLableList(RENVAREXLaneguage lng, Dictionary<decimal, double> barcodesToPrint, decimal storId)
         {
             this._Lng = lng;
 
@@ -144,11 +144,11 @@ namespace RENVAREX.Silverlight.Inv
 
 
             _ScreenPerm = "mnuBarcodeLableList";
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -229,9 +229,9 @@ namespace RENVAREX.Silverlight.Inv
             sp1cmbItmUnit.ItemsSource = _lstUnitIds;
 
             sp1cmbItmUnit.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1cmbItmUnit.DisplayMemberPath = "NameA";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1cmbItmUnit.DisplayMemberPath = "NameE";
 
 
@@ -463,7 +463,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 itm = _BarcodesToPrint.LstBarcodeInfo[_SelectedIndex];
 
-                MessageBoxPopUp.Show(lstErrors + (_Lng == HITLaneguage.Arabic ? unit.NameA : unit.NameE));
+                MessageBoxPopUp.Show(lstErrors + (_Lng == RENVAREXLaneguage.Arabic ? unit.NameA : unit.NameE));
             }
             else
             {

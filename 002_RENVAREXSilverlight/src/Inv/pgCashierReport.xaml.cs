@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Inv
     {
         public FloatingWindowHost FloatingWinHst;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _Type;
         private RepDictionary _RepDictionary;
         private LangPermSetting _LangPermSetting;
@@ -58,11 +58,11 @@ namespace RENVAREX.Silverlight.Inv
 
             _FirstLoad = 0;
 
-            if (_Lng == HITLaneguage.Арабский)
+            if (_Lng == RENVAREXLaneguage.Арабский)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.Английский)
+            else if (_Lng == RENVAREXLaneguage.Английский)
             {
 
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _ScreenPerm = "mnuRepSalesManCashierReport";
 
-                lblFrmName.Content = _Lng == HITLaneguage.Арабский ? "تقرير كاش المندوب" : "Salesman cash report";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.Арабский ? "تقرير كاش المندوب" : "Salesman cash report";
 
                 btnDeleteNotRelated.Visibility = System.Windows.Visibility.Collapsed;
             }
@@ -187,12 +187,12 @@ namespace RENVAREX.Silverlight.Inv
             cmbStorId.SelectedValuePath = "Id";
             cmbSalesManId.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Арабский)
+            if (_Lng == RENVAREXLaneguage.Арабский)
             {
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.Английский)
+            else if (_Lng == RENVAREXLaneguage.Английский)
             {
                 cmbStorId.DisplayMemberPath = "NameE";
                 cmbSalesManId.DisplayMemberPath = "NameE";
@@ -278,7 +278,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                if (item["REPD_SET_COL_VISIABLE"].Nvl(0) == 1)
                {
-                   if (_Lng == HITLaneguage.Арабский)
+                   if (_Lng == RENVAREXLaneguage.Арабский)
                    {
                        AddColumn(eduClassConvrter,
                                                    item["REPD_SET_COL_IN_DB_A"].Nvl(""),

@@ -39,7 +39,7 @@ namespace RENVAREX.Silverlight.Inv
         private bool _EnableBtnFields;
 
         ///////////////
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         // Use to hold sb,and sbH and truck to sv
@@ -171,12 +171,12 @@ namespace RENVAREX.Silverlight.Inv
             dtpDropItmFromDate.Text = "";
             dtpDropItmToDate.Text = "";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Collapsed;
@@ -522,11 +522,11 @@ namespace RENVAREX.Silverlight.Inv
                     _InvDropItemsD_ItemsOne.Drop_Itm_Id = ToolsShare.Nvl(_InvDropItems.Drop_Itm_Id, decimal.Zero); 
                     _InvDropItemsD_ItemsOne.Itm_Id = ToolsShare.Nvl(_ItmId, decimal.Zero); 
                     _InvDropItemsD_ItemsOne.Itm_Num = ToolsShare.Nvl(sp1txtItmNum.Text, "");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _InvDropItemsD_ItemsOne.Itm_Name_A = ToolsShare.Nvl(sp1txtItmName.Text, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         
                         _InvDropItemsD_ItemsOne.Itm_Name_E = ToolsShare.Nvl(sp1txtItmName.Text, "");
@@ -542,11 +542,11 @@ namespace RENVAREX.Silverlight.Inv
                     _InvDropItemsD_ItemsOne.Drop_Itm_Id = ToolsShare.Nvl(_InvDropItems.Drop_Itm_Id, decimal.Zero);
                     _InvDropItemsD_ItemsOne.Itm_Id = ToolsShare.Nvl(_ItmId, decimal.Zero);
                     _InvDropItemsD_ItemsOne.Itm_Num = ToolsShare.Nvl(sp1txtItmNum.Text, "");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _InvDropItemsD_ItemsOne.Itm_Name_A = ToolsShare.Nvl(sp1txtItmName.Text, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         
                         _InvDropItemsD_ItemsOne.Itm_Name_E = ToolsShare.Nvl(sp1txtItmName.Text, "");
@@ -649,7 +649,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 // Only the name in the current UI language is edited. The other language's name is
                 // not carried over to the saved row.
-                sp1txtItmName.Text = ((_Lng == HITLaneguage.Arabic) ? ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Itm_Name_A, "") : ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Itm_Name_E, ""));
+                sp1txtItmName.Text = ((_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Itm_Name_A, "") : ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Itm_Name_E, ""));
                 
 
                 sp1txtDropItmDAmount.Text = ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Drop_Itm_D_Amount, 0.0).ToString(CommonValues.DigitFormat); 
@@ -996,7 +996,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _ItmId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ITM_ID"], decimal.Zero);
                     sp1txtItmNum.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     sp1txtItmName.Focus();
                     sp1txtItmName.SelectAll();
                 }      

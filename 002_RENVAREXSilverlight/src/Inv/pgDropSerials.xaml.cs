@@ -31,12 +31,12 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
             InitializeComponent();
             _InvDropSerials = new Entities.INV.InvDropSerials();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")]).Visibility = Visibility.Visible;
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")]).Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")]).Visibility = Visibility.Visible;
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")]).Visibility = Visibility.Collapsed;
@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Inv
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
 
         private RefBool _TextChangedFlag = new RefBool(false);
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private ConnectScrolls ScrollViewConnect;
@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Inv
             dtpDropSerialDate.Text = (Tools.Char_To_Date(vInvDropSerials_Accounts.Drop_Serial_Date)).Nvl("");
             _AccId = vInvDropSerials_Accounts.Acc_Id.Nvl(0m);
             txtAccNum.Text = vInvDropSerials_Accounts.Acc_Num.Nvl("");
-            txtAccName.Text = (_Lng == HITLaneguage.Arabic) ? vInvDropSerials_Accounts.Acc_Name_A.Nvl("") : vInvDropSerials_Accounts.Acc_Name_E.Nvl("");
+            txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? vInvDropSerials_Accounts.Acc_Name_A.Nvl("") : vInvDropSerials_Accounts.Acc_Name_E.Nvl("");
 
             dg1.ItemsSource = vInvDropSerialsD_Items;
 
@@ -539,9 +539,9 @@ namespace RENVAREX.Silverlight.Inv
                     _InvDropSerialsD_ItemsOne.Drop_Serial_Id = (_InvDropSerials_Accounts.Drop_Serial_Id).Nvl(0m);
                     _InvDropSerialsD_ItemsOne.Itm_Id = (_ItmId).Nvl(0m);
                     _InvDropSerialsD_ItemsOne.Itm_Num = (sp1txtItmNum.Text).Nvl("");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         _InvDropSerialsD_ItemsOne.Itm_Name_A = (sp1txtItmName.Text).Nvl("");
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         _InvDropSerialsD_ItemsOne.Itm_Name_E = (sp1txtItmName.Text).Nvl("");
                     _InvDropSerialsD_ItemsOne.Drop_Serial_D_Serial_Desc = (sp1txtDropSerialDSerialDesc.Text).Nvl("");
                 }
@@ -553,9 +553,9 @@ namespace RENVAREX.Silverlight.Inv
                     _InvDropSerialsD_ItemsOne.Drop_Serial_Id = (_InvDropSerials_Accounts.Drop_Serial_Id).Nvl(0m);
                     _InvDropSerialsD_ItemsOne.Itm_Id = (_ItmId).Nvl(0m);
                     _InvDropSerialsD_ItemsOne.Itm_Num = (sp1txtItmNum.Text).Nvl("");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         _InvDropSerialsD_ItemsOne.Itm_Name_A = (sp1txtItmName.Text).Nvl("");
-                    if (_Lng == HITLaneguage.English)
+                    if (_Lng == RENVAREXLaneguage.English)
                         _InvDropSerialsD_ItemsOne.Itm_Name_E = (sp1txtItmName.Text).Nvl("");
                     _InvDropSerialsD_ItemsOne.Drop_Serial_D_Serial_Desc = (sp1txtDropSerialDSerialDesc.Text).Nvl("");
                     // The slot is set to null and then to the new item so the collection raises a
@@ -964,7 +964,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _AccId = _frmSearchOneColumn.ReValueDic["ACC_ID"].Nvl(0m);
                     txtAccNum.Text = _frmSearchOneColumn.ReValueDic["ACC_NUM"].Nvl("");
-                    txtAccName.Text = ((_Lng == HITLaneguage.Arabic) ? _frmSearchOneColumn.ReValueDic["ACC_NAME_A"].Nvl("") : _frmSearchOneColumn.ReValueDic["ACC_NAME_E"].Nvl(""));
+                    txtAccName.Text = ((_Lng == RENVAREXLaneguage.Arabic) ? _frmSearchOneColumn.ReValueDic["ACC_NAME_A"].Nvl("") : _frmSearchOneColumn.ReValueDic["ACC_NAME_E"].Nvl(""));
                     txtAccName.Focus();
                     txtAccName.SelectAll();
                 }
@@ -1167,14 +1167,14 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 // Shows remaining quantity after this serial is taken: QTY 5 shows 4, QTY 0 shows
                 // 0, never negative.
-                this.lblItemDesc.Content = e.Result["ITM_NUM"].Nvl("") + "  " + ((_Lng == HITLaneguage.Arabic) ? e.Result["ITM_NAME_A"].Nvl("") :
+                this.lblItemDesc.Content = e.Result["ITM_NUM"].Nvl("") + "  " + ((_Lng == RENVAREXLaneguage.Arabic) ? e.Result["ITM_NAME_A"].Nvl("") :
                     e.Result["ITM_NAME_E"].Nvl("")) + "   الكمية المتبقية   " + (e.Result["QTY"].Nvl(0) - 1 >= 0 ? e.Result["QTY"].Nvl(0) - 1 : 0);
                 if (e.Result.Count > 0 && e.Result.ContainsKey("ITM_ID"))
                 {
                     _ItmId = e.Result["ITM_ID"].Nvl(0m);
                     sp1txtDropSerialDSerialDesc.Text = e.Result["INV_ITM_SERIAL_DESC"].Nvl("");
                     sp1txtItmNum.Text = e.Result["ITM_NUM"].Nvl("");
-                    sp1txtItmName.Text = (_Lng == HITLaneguage.Arabic) ?
+                    sp1txtItmName.Text = (_Lng == RENVAREXLaneguage.Arabic) ?
                         e.Result["ITM_NAME_A"].Nvl("") :
                         e.Result["ITM_NAME_E"].Nvl("");
                     // A found serial is added at once by running the same path as the Add Row

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Inv
     public partial class pgEditCloseAmount : Page
     {
         #region Attributes
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;        
         public bool? DialogResult;
         public FloatingWindowHost FloatingWinHst;
@@ -101,11 +101,11 @@ namespace RENVAREX.Silverlight.Inv
             //========================================
             _ObsUpdateInvPosCashBoxEntity = obsUpdateInvPosCashBoxEntity;
             //===================Call Customized Control=====================
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             } 

@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Inv
         public System.EventHandler OpenScreenFromMainProject;
         decimal? _InvEmpId = 0;
         InvEmployees _InvEmployees;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         TabInexOrder tabOrder = new TabInexOrder();
@@ -47,10 +47,10 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuInvEmployees";
             InitializeComponent();
-            if (_Lng == HITLaneguage.ArabicisMainLanguage
+            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage
               )
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -171,10 +171,10 @@ namespace RENVAREX.Silverlight.Inv
             // The number is always required. Only the name in the current main language is checked
             // here. The other name may stay empty.
             txtInvEmpNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.ArabicisMainLanguage
+            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage
               )
                 txtInvEmpNameA.RaiseValidationError();
-            else if (_Lng == HITLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
                 txtInvEmpNameE.RaiseValidationError();
 
             // Nothing is sent while any validation error is on display.

@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Inv
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -83,9 +83,9 @@ namespace RENVAREX.Silverlight.Inv
             // Each filter box's Name is set to the column it filters, with the name box following
             // the main language. This must happen before the boxes are added to the search list.
             txtNum.Name = "INV_EMP_NUM";
-            if (_Lng == HITLaneguage.ArabicisMainLanguage)
+            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage)
                 txtName.Name = "INV_EMP_NAME_A";
-            else if (_Lng == HITLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
                 txtName.Name = "INV_EMP_NAME_E";
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -39,7 +39,7 @@ namespace RENVAREX.Silverlight.Inv
         private FloatingWindow1 _FloatingWindowHosted;
         private ObservableCollection<DeletedEntityInfo> _ObsDeletedEntityInfo;
         private TabInexOrder tabOrder = new TabInexOrder();
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
 
@@ -72,11 +72,11 @@ namespace RENVAREX.Silverlight.Inv
 
             _ObsDeletedEntityInfo = new ObservableCollection<DeletedEntityInfo>();
             _DialogResult = false;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -137,11 +137,11 @@ namespace RENVAREX.Silverlight.Inv
             sp1cmbComIdDegree.ItemsSource = _LstDegree;
             sp1cmbComIdDegree.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbComIdDegree.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbComIdDegree.DisplayMemberPath = "NameE";
             }
@@ -149,7 +149,7 @@ namespace RENVAREX.Silverlight.Inv
             sp1cmbComIdDegree.SelectedIndex = 0;
             // The Degree column is bound to the whole row, and this converter turns Com_Id_Degree
             // into its name in the current language by looking it up in _LstDegree.
-            var vRTID = new RowIDToNameConverter<ListOfCombo, InvInsurancesD>("Com_Id_Degree", "Id", _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+            var vRTID = new RowIDToNameConverter<ListOfCombo, InvInsurancesD>("Com_Id_Degree", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             vRTID.ComboList = _LstDegree;
             dg1txtComIdDegree = Tools.GetColFromColName(dg1, "dg1txtComIdDegree") as DataGridTextColumn;
             dg1txtComIdDegree.Binding = new Binding() { Converter = vRTID, Mode = BindingMode.OneWay };
@@ -243,7 +243,7 @@ namespace RENVAREX.Silverlight.Inv
                 txtInsrncNameA.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Name_A, "");
                 txtInsrncNameE.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Name_E, "");
                 txtAccNum.Text = ToolsShare.Nvl(_InvInsurancesEntity.Acc_Num, "");
-                txtAccName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_A, "") : ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_A, "") : ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_E, "");
                 txtInsrncDisPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.Insrnc_Dis_Percent, 0).ToString(CommonValues.DigitFormat);
                 txtInsrncIncomeTaxPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.Insrnc_Income_Tax_Percent, 0).ToString(CommonValues.DigitFormat);
             }
@@ -283,9 +283,9 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only the name for the current UI language is checked as required at save time.
             txtInsrncNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { txtInsrncNameA.RaiseValidationError(); }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { txtInsrncNameE.RaiseValidationError(); }
 
             txtAccNum.RaiseValidationError();
@@ -595,7 +595,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _AccId = ToolsShare.Nvl<decimal>(vfrmSearchOne.ReValueDic["ACC_ID"], 0);
                 txtAccNum.Text = ToolsShare.Nvl<string>(vfrmSearchOne.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl<string>(vfrmSearchOne.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl<string>(vfrmSearchOne.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
 
 

@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Inv
                 this._FloatingWindowHosted = value;
             }
         }
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public bool DialogResult
         {
             get
@@ -81,7 +81,7 @@ namespace RENVAREX.Silverlight.Inv
          
             // Only the column set for the current language is shown, and the layout is mirrored
             // for Arabic.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 ((DataGridTextColumn)this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtUnitNameA")]).Visibility = Visibility.Visible;
@@ -97,7 +97,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 ((DataGridTextColumn)this.dg2.Columns[Tools.GetColIndexFromColName(this.dg2, "dg2txtItmNameA")]).Visibility = Visibility.Collapsed;
@@ -185,11 +185,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             this.cmbStore.ItemsSource = _LstStores;
             this.cmbStore.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 this.cmbStore.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 this.cmbStore.DisplayMemberPath = "NameE";
             }
@@ -320,14 +320,14 @@ namespace RENVAREX.Silverlight.Inv
                     this._ItmOrderkey = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ORDERKEY"], "");
 
                     this.txtItemMainNum.Text = Tools.Nvl(_SearchBasic.ReValueDic["ITM_NUM"], "");
-                    this.txtItemMainName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    this.txtItemMainName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 }
                 else if (Tools.Nvl(_SearchBasic.UserState, "") == "SP2")
                 {
                     this._sp2ItmId = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ID"], (decimal)0);
                     this.sp2txtItmNum.Text = Tools.Nvl(_SearchBasic.ReValueDic["ITM_NUM"], "");
                     this._sp2ItmOrderkey = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ORDERKEY"], "");
-                    this.sp2txtItmName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    this.sp2txtItmName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
                 }
             }

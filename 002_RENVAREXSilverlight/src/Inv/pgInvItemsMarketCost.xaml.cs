@@ -40,7 +40,7 @@ namespace RENVAREX.Silverlight.Inv
         decimal? _ItmIdMain = 0;
         int _StartInput = 0;
         
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
         LangPermSetting _LangPermSetting = null;
         string _ScreenPerm = "mnuInvItemsMarketCost";
         TabInexOrder tabOrder = new TabInexOrder();
@@ -55,13 +55,13 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only one name column is shown, the one matching the interface language. The other
             // stays in the grid but collapsed.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameA")].Visibility = Visibility.Collapsed;
@@ -298,13 +298,13 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _ItmId = ToolsShare.Nvl(openedChild.ReValueDic["ITM_ID"], 0m);
                     txtItmNum.Text = ToolsShare.Nvl(openedChild.ReValueDic["ITM_NUM"], "");
-                    txtItmName.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    txtItmName.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(openedChild.UserState, "").ToUpper() == "NUM_M" || ToolsShare.Nvl(openedChild.UserState, "").ToUpper() == "NAME_M")
                 {
                     _ItmIdMain = ToolsShare.Nvl(openedChild.ReValueDic["ITM_ID"], 0m);
                     txtItmNumMain.Text = ToolsShare.Nvl(openedChild.ReValueDic["ITM_NUM"], "");
-                    txtItmNameMain.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    txtItmNameMain.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     // Choosing a new main item clears the sub item, which may not belong to it.
                     _ItmId = 0;
                     txtItmNum.Text = "";

@@ -57,7 +57,7 @@ namespace RENVAREX.Silverlight.Inv
         FloatingWindow1 _FloatingWindowHosted;
         public FloatingWindowHost FloatingWinHst;
         TabInexOrder tabOrder = new TabInexOrder();
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         // Event handlers
@@ -94,13 +94,13 @@ namespace RENVAREX.Silverlight.Inv
             // Required to initialize variables
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Collapsed;
@@ -182,7 +182,7 @@ namespace RENVAREX.Silverlight.Inv
             // NameA or NameE to match the language of the name column left visible in the
             // constructor.
             RowIDToNameConverter< ListOfCombo,InvOfferSettingsDEntity> converter = new RowIDToNameConverter<ListOfCombo,InvOfferSettingsDEntity>("Unit_Id", "Id",
-                _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+                _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             converter.ComboList = _lstUnitIds;
             dg1txtUnitId.Binding = new Binding() { Converter = converter, Mode = BindingMode.OneWay };
 
@@ -352,7 +352,7 @@ namespace RENVAREX.Silverlight.Inv
                 sp1txtItmNum.Text = ToolsShare.Nvl(_FormSearch.ReValueDic["ITM_NUM"], "");
                 // The name is read from the column matching the current language, the same choice
                 // made for the grid's name columns.
-                sp1txtItmName.Text = ToolsShare.Nvl(_FormSearch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(_FormSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
 
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
@@ -435,11 +435,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 sp1cmbUnitId.ItemsSource = _ListOfAllItsUnt;
                 sp1cmbUnitId.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameA";                    
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameE";
                 }
@@ -513,18 +513,18 @@ namespace RENVAREX.Silverlight.Inv
             _sp1OfferDId = ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Offer_D_Id, 0M);
 
             sp1txtItmNum.Text = ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Itm_Num, "");
-            sp1txtItmName.Text = _Lng == HITLaneguage.Arabic ?
+            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ?
                 ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Itm_Name_A, "") :
                 ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Itm_Name_E, "");
 
             sp1txtInvdQuantity.Text = ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Offer_D_Quantity, "");
             sp1cmbUnitId.SelectedValue = ToolsShare.Nvl(_obsOfferD[dg1.SelectedIndex].Unit_Id, 0M);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Edit";
             }

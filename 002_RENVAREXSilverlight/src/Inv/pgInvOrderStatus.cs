@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Inv
     public partial class pgInvOrderStatus : Page
     {
         #region "General Variables"
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         private string _ScreenPerm = "mnuInvOrderStatus";
@@ -96,14 +96,14 @@ namespace RENVAREX.Silverlight.Inv
 
 
             #region "to display according to de language used"
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameA")].Visibility = System.Windows.Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameE")].Visibility = System.Windows.Visibility.Collapsed;
 
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameA")].Visibility = System.Windows.Visibility.Collapsed;
@@ -178,7 +178,7 @@ namespace RENVAREX.Silverlight.Inv
             this.sp1CmbOrdrComId.ItemsSource = lstInvOrderStatusCommon;
             this.sp1CmbOrdrComId.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.sp1CmbOrdrComId.DisplayMemberPath = "NameA";
             }
@@ -371,11 +371,11 @@ namespace RENVAREX.Silverlight.Inv
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
             //ایجاد پیام جستجو بر اساس زبان
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.EN)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Inv
         #region ================================================================= Define ======================================================================================
         private string _ScreenPerm = "mnuInvOrderStatus";
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private LangPermSetting _LangPermSetting;
 
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Inv
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             #region Languages
             // Any other language value leaves FlowDirection as the XAML default.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.Loutin)
+            else if (_Lng == RENVAREXLaneguage.Loutin)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Inv
     {
         private ObservableCollection<ComboEntity> listCombos = null;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private decimal? _AccId = null;
         private FloatingWindow1 _FloatingWindowHosted;
@@ -179,7 +179,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _AccId = ToolsShare.Nvl(s.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"], "");
-                txtAccNameA.Text = ToolsShare.Nvl(s.ReValueDic[_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccNameA.Text = ToolsShare.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Inv
         /// Read from CommonValues.Lng in the constructor; it decides text direction and which
         /// account-name column shows.
         /// </summary>
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         private LangPermSetting _LangPermSetting;
 
@@ -116,13 +116,13 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only Arabic or English switch direction and name column; any other language leaves
             // the XAML defaults, with both name columns visible.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 Tools.GetColFromColName(dg1, "dg1txtAccNameA").Visibility = Visibility.Visible;
                 Tools.GetColFromColName(dg1, "dg1txtAccNameE").Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 Tools.GetColFromColName(dg1, "dg1txtAccNameA").Visibility = Visibility.Collapsed;

@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private RowDic _OneDicStringObj;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
 
@@ -59,11 +59,11 @@ namespace RENVAREX.Silverlight.Inv
 
 
             _ScreenPerm = "mnuInvPosDiscountPercentSearch";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgInvoiceTotal : Page
     {
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         RefBool _TextChangedFlag = new RefBool(false);
         bool _EnableBtnFields;
@@ -58,7 +58,7 @@ namespace RENVAREX.Silverlight.Inv
             _CostCenterId = 0;
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
 
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
@@ -66,7 +66,7 @@ namespace RENVAREX.Silverlight.Inv
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = System.Windows.Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
 
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
@@ -145,11 +145,11 @@ namespace RENVAREX.Silverlight.Inv
                 txtCostCenterName.Visibility = Visibility.Visible;
                 txtCostCenterNum.Visibility = Visibility.Visible;
                 btnSearchCostCenterName.Visibility = Visibility.Visible; 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameA")].Visibility = System.Windows.Visibility.Visible;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenterNameE")].Visibility = System.Windows.Visibility.Visible;
                 }
@@ -300,7 +300,7 @@ namespace RENVAREX.Silverlight.Inv
             cmbAccSalesReturns.SelectedValuePath = "Id";
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 if (HITCommonDic.SpecialSetting["Active_Branch_Sub_Num_Inv"] == 1)
                     cmbBrnchId.DisplayMemberPath = "NameA";
@@ -311,7 +311,7 @@ namespace RENVAREX.Silverlight.Inv
                 cmbAccSalesReturns.DisplayMemberPath = "NameA";
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
 
                 if (HITCommonDic.SpecialSetting["Active_Branch_Sub_Num_Inv"] == 1)
@@ -919,7 +919,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(_SearchX.UserState, "") == "CostCenter")
                 {
 
-                    txtCostCenterName.Text = ToolsShare.Nvl(_SearchX.ReValueDic[_Lng == HITLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    txtCostCenterName.Text = ToolsShare.Nvl(_SearchX.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _CostCenterId = ToolsShare.Nvl(_SearchX.ReValueDic["COST_CENTER_ID"], 0m);
                     txtCostCenterNum.Text = ToolsShare.Nvl(_SearchX.ReValueDic["COST_CENTER_NUM"], "");
 

@@ -110,7 +110,7 @@ namespace RENVAREX.Silverlight.Inv
             if (xStrErrorMsg == "CONTINUE")
             {
                 // A missing saved flag counts as 0, which shows as uncompleted.
-                lblContSavedFlag.Content = (_Lng == HITLaneguage.Arabic ?
+                lblContSavedFlag.Content = (_Lng == RENVAREXLaneguage.Arabic ?
                                                           ((ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1) ? "مكتمل" : "غير مكتمل")
                                                         : ((ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1) ? "Compleated" : "Uncompleted"));
                 // ID is read without a ContainsKey check, so every result reaching this point must
@@ -263,7 +263,7 @@ namespace RENVAREX.Silverlight.Inv
                                         xStrQtyMsg = xStrQtyMsg
                                             + (_ObsInvoicesDItems.IndexOf(xItem) + 1) + "   "
                                             + xItem.Itm_Num + "   "
-                                            + (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(xItem.Itm_Name_A, "") : ToolsShare.Nvl(xItem.Itm_Name_E, ""))
+                                            + (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(xItem.Itm_Name_A, "") : ToolsShare.Nvl(xItem.Itm_Name_E, ""))
                                             + "\n (" + (ToolsShare.Nvl(xPair.Value, 0d) / ToolsShare.Nvl(xStrTmp[1], 0d)) + ")\n ";
                                     }
                                 }

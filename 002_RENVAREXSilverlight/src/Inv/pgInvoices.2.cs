@@ -184,7 +184,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     lblUsernameAndDate.Content = "";
                 }
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     // Completion status is shown in the UI language.
                     lblContSavedFlag.Content = ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل";
@@ -244,14 +244,14 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _AccIdHK = ToolsShare.Nvl(vInvInvoiceAcc.Acc_Id_Housekeeper, 0m);
                     txtAccNumHousekeeper.Text = ToolsShare.Nvl(vInvInvoiceAcc.Acc_Num_Housekeeper, "");
-                    txtAccNameHousekeeper.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_A_Housekeeper, "") : ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_E_Housekeeper, ""));
+                    txtAccNameHousekeeper.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_A_Housekeeper, "") : ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_E_Housekeeper, ""));
                 }
                 // Supplier fields are filled only for screen types whose code starts with 59.
                 if (ToolsShare.Nvl(_VchrTypeWindowScreen, "").StartsWith("59"))
                 {
                     _AccIdSupplier = ToolsShare.Nvl(vInvInvoiceAcc.Acc_Id_Supplier, 0m);
                     txtAccNumSupplier.Text = ToolsShare.Nvl(vInvInvoiceAcc.Acc_Num_Supplier, "");
-                    txtAccNameSupplier.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_A_Supplier, "") : ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_E_Supplier, ""));
+                    txtAccNameSupplier.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_A_Supplier, "") : ToolsShare.Nvl(vInvInvoiceAcc.Acc_Name_E_Supplier, ""));
                 }
                 if (vInvInvoiceAcc.Sales_Man_Id.HasValue)
                 {
@@ -259,7 +259,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 _CostCenterId = ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Id, 0m);
                 txtCostCenterNum.Text = ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Num, "");
-                txtCostCenterName.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Name_A, "") : ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Name_E, ""));
+                txtCostCenterName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Name_A, "") : ToolsShare.Nvl(vInvInvoiceAcc.Cost_Center_Name_E, ""));
                 cmbCurId.SelectedValue = ToolsShare.Nvl(vInvInvoiceAcc.Cur_Id, 0m);
                 cmbCurId2.SelectedValue = ToolsShare.Nvl(vInvInvoiceAcc.Cur_Id2, 0m);
                 _OneNotRoundedInvoiceAcc.Rate_Amount = vInvInvoiceAcc.Rate_Amount;
@@ -303,11 +303,11 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoiceAcc.Acc_Name_A = vInvInvoiceAcc.Acc_Name_A;
                 _OneNotRoundedInvoiceAcc.Acc_Name_E = vInvInvoiceAcc.Acc_Name_E;
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtAccName.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtAccName.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_E, "");
                 }

@@ -369,11 +369,11 @@ namespace RENVAREX.Silverlight.Inv
 
             sp1txtInvItmSerialDesc.Text = vInvoicesD_Items.Inv_Itm_Serial_Desc.Nvl("");
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtItmName.Text = vInvoicesD_Items.Itm_Name_A.Nvl("");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtItmName.Text = vInvoicesD_Items.Itm_Name_E.Nvl("");
             }
@@ -382,19 +382,19 @@ namespace RENVAREX.Silverlight.Inv
             // here, though its name is.
             sp1txtAccNumD2.Text = vInvoicesD_Items.Acc_Num_D.Nvl("");
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccNameD.Text = vInvoicesD_Items.Acc_Name_A_D.Nvl("");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccNameD.Text = vInvoicesD_Items.Acc_Name_E_D.Nvl("");
             }
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccNameD2.Text = vInvoicesD_Items.Acc_Name_A_D2.Nvl("");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccNameD2.Text = vInvoicesD_Items.Acc_Name_E_D2.Nvl("");
             }

@@ -532,7 +532,7 @@ namespace RENVAREX.Silverlight.Inv
             this.EnableFieldUpOnDetRowCount();
             // Adding lines marks the invoice as not complete until it is saved again.
             _OneInvoiceAcc.Inv_Saved_Flag = 0;
-            this.lblContSavedFlag.Content = (this._Lng == HITLaneguage.Arabic) ? (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
+            this.lblContSavedFlag.Content = (this._Lng == RENVAREXLaneguage.Arabic) ? (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
 
             // The counter is reset together with IsBusy so that later busy/idle bookkeeping starts
             // from zero.

@@ -65,14 +65,14 @@ namespace RENVAREX.Silverlight.Inv
                     // NameA or NameE on that null throws.
                     if (! (_VchrTypeWindowScreen == 84 || _VchrTypeWindowScreen == 63))
                     {
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
                         else
                         { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }
                     }
                     else
                     {
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
                         else
                         { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }
@@ -80,7 +80,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
                     else
                     { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }

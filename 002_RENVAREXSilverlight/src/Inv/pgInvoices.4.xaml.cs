@@ -99,7 +99,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (!_DicUsername.ContainsKey(ToolsShare.Nvl(obj.Num, 0m)))
                     {
                         _DicUsername.Add(ToolsShare.Nvl(obj.Num, 0m),
-                            (_Lng == HITLaneguage.Arabic ? (ToolsShare.Nvl(obj.NameA, "")) :
+                            (_Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(obj.NameA, "")) :
                                                                    ToolsShare.Nvl(obj.NameE, "")));
                     }
                 }
@@ -211,7 +211,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // The display language decides which name field every combo shows. A value other than
             // Arabic or English leaves DisplayMemberPath unset.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbInvDrivers.DisplayMemberPath = "NameA";
                 cmbCurId.DisplayMemberPath = "NameA";
@@ -244,7 +244,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbInvDrivers.DisplayMemberPath = "NameE";
                 cmbCurId.DisplayMemberPath = "NameE";
@@ -333,7 +333,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // Grid cells hold only Unit_Id. The converter looks the Id up in _lstUnitIds and shows
             // NameA or NameE. OneWay means the cell cannot write a name back into the Id.
-            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterUnit = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Unit_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterUnit = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Unit_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             rowIDToNameConverterUnit.ComboList = _lstUnitIds;
             dg1txtUnitId = Tools.GetColFromColName(dg1, "dg1txtUnitId") as DataGridTextColumn;
             dg1txtUnitId.Binding = new System.Windows.Data.Binding()
@@ -349,7 +349,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (_VchrTypeWindowScreen != 84)
                 {
-                    RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterStor = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Stor_Id_Details", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+                    RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterStor = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Stor_Id_Details", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
                     // This uses _lstSp1StorIds, which is filled only under the same store
                     // condition checked just above.
                     rowIDToNameConverterStor.ComboList = _lstSp1StorIds;
@@ -364,7 +364,7 @@ namespace RENVAREX.Silverlight.Inv
                     // screen type or as the original type.
                     if (_VchrTypeWindowScreen == 63 || _VchrTypeIdOriginal == 63)
                     {
-                        RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterStor2 = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Stor_Id_Details2", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+                        RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterStor2 = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Stor_Id_Details2", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
                         rowIDToNameConverterStor2.ComboList = _lstSp1StorIds2;
                         dg1txtStorIdDetails2 = Tools.GetColFromColName(dg1, "dg1txtStorIdDetails2") as DataGridTextColumn;
                         dg1txtStorIdDetails2.Binding = new System.Windows.Data.Binding()
@@ -417,7 +417,7 @@ namespace RENVAREX.Silverlight.Inv
             #region "dg1txtCmbInvdTaxIds"
 
             // Tax cells show the tax name for Tax_Id, looked up in _lstTaxIds.
-            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterTax = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Tax_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> rowIDToNameConverterTax = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Tax_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             rowIDToNameConverterTax.ComboList = _lstTaxIds;
             dg1txtTaxId = Tools.GetColFromColName(dg1, "dg1txtTaxId") as DataGridTextColumn;
             dg1txtTaxId.Binding = new System.Windows.Data.Binding()

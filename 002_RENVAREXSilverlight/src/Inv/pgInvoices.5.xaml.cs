@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Inv
                     cls.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                     switch (_Lng)
                     {
-                        case HITLaneguage.Arabic:
+                        case RENVAREXLaneguage.Arabic:
                             cls.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                             cls.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_E", ColNameE = "ACC_NAME_E", ColHeaderA = "Name", ColHeaderE = "Name", ColIsVisible = false });
                             break;
-                        case HITLaneguage.English:
+                        case RENVAREXLaneguage.English:
                             cls.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_E", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                             cls.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "الاسم", ColIsVisible = false });
                             break;
@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Inv
                         // Only the name column of the current interface language becomes
                         // searchable. Each language adds its own name column first and the other
                         // as a hidden column.
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             s = cls.Where(x => x.ColNameA == "ACC_NAME_A").SingleOrDefault();
                         }
@@ -159,7 +159,7 @@ namespace RENVAREX.Silverlight.Inv
                     else if (vType.ToUpper() == "NAME_HK".ToUpper())
                     {
                         SearchColumnInfo s = null;
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             s = cls.Where(x => x.ColNameA == "ACC_NAME_A").SingleOrDefault();
                         }
@@ -193,7 +193,7 @@ namespace RENVAREX.Silverlight.Inv
                     else if (vType.ToUpper() == "NAME_SPLR".ToUpper())
                     {
                         SearchColumnInfo s = null;
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             s = cls.Where(x => x.ColNameA == "ACC_NAME_A").SingleOrDefault();
                         }
@@ -348,7 +348,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (vType.ToUpper() == "Name".ToUpper())
                     {
                         SearchColumnInfo s = null;
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             s = cls.Where(x => x.ColNameA == "ITM_NAME_A").SingleOrDefault();
                         }

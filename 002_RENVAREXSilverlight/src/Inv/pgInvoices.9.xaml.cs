@@ -115,7 +115,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result[0].Itm_Num_Orginal.Nvl("");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                 sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result[0].Itm_Name_A.Nvl("");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -259,7 +259,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result[0].Itm_Num_Orginal.Nvl("");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                 sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result[0].Itm_Name_A.Nvl("");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -383,7 +383,7 @@ namespace RENVAREX.Silverlight.Inv
                     _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result["ITM_NUM_ORGINAL"].Nvl("");
                     sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                     sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result["ITM_NAME_A"].Nvl("");
                         sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;

@@ -35,9 +35,9 @@ namespace RENVAREX.Silverlight.Inv {
             _OneInvoiceAcc.Acc_Id_Supplier = ToolsShare.Nvl(_AccIdSupplier, decimal.Zero);
             _OneInvoiceAcc.Vchrd_Id_Receipt = ToolsShare.Nvl(_VchrdIdReceipt, decimal.Zero);
             _OneInvoiceAcc.Acc_Num = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Num, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _OneInvoiceAcc.Acc_Name_A_Housekeeper = ToolsShare.Nvl(txtAccNameHousekeeper.Text, "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 _OneInvoiceAcc.Acc_Name_E_Housekeeper = ToolsShare.Nvl(txtAccNameHousekeeper.Text, "");
             _OneInvoiceAcc.Acc_Name_A = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_A, "");
             _OneInvoiceAcc.Acc_Name_E = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Acc_Name_E, "");
@@ -79,9 +79,9 @@ namespace RENVAREX.Silverlight.Inv {
             {
                 if (ToolsShare.Nvl(txtInvNote.Text, "").Trim().Length == 0)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         _OneInvoiceAcc.Inv_Note = ToolsShare.Nvl(_lstVchrTypeIds.Where(p => p.Id == ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0)).SingleOrDefault().Other["Vchr_Type_Name_A"], "") + "  " + txtInvVchrNum.Text + " تاريخ " + Tools.Char_To_Date(ToolsShare.Date_To_Char(dtpInvVchrDate.Text)) + " ";
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         _OneInvoiceAcc.Inv_Note = ToolsShare.Nvl(_lstVchrTypeIds.Where(p => p.Id == ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0)).SingleOrDefault().Other["Vchr_Type_Name_E"], "") + "  " + txtInvVchrNum.Text + " Date " + Tools.Char_To_Date(ToolsShare.Date_To_Char(dtpInvVchrDate.Text)) + " ";
                     txtInvNote.Text = _OneInvoiceAcc.Inv_Note;
                 }

@@ -245,22 +245,22 @@ namespace RENVAREX.Silverlight.Inv
                 _OneInvoicesDItems.Itm_Num = ToolsShare.Nvl(sp1txtItmNum.Text, "");
                 _OneInvoicesDItems.Itm_Num_Orginal = ToolsShare.Nvl(sp1txtItmNumOrginal.Text, "");
                 _OneInvoicesDItems.Inv_Itm_Serial_Desc = ToolsShare.Nvl(sp1txtInvItmSerialDesc.Text, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     _OneInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(sp1txtItmName.Text, "");
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                     _OneInvoicesDItems.Itm_Name_E  = ToolsShare.Nvl(sp1txtItmName.Text, "");
 
                 _OneInvoicesDItems.Acc_Num_D = ToolsShare.Nvl(sp1txtAccNumD.Text, "");
                 _OneInvoicesDItems.Acc_Num_D2 = ToolsShare.Nvl(sp1txtAccNumD2.Text, "");
                 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 _OneInvoicesDItems.Acc_Name_A_D = ToolsShare.Nvl(sp1txtAccNameD.Text, "");
-                else if(_Lng == HITLaneguage.English)
+                else if(_Lng == RENVAREXLaneguage.English)
                 _OneInvoicesDItems.Acc_Name_E_D = ToolsShare.Nvl(sp1txtAccNameD.Text, "");
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 _OneInvoicesDItems.Acc_Name_A_D2 = ToolsShare.Nvl(sp1txtAccNameD2.Text, "");
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 _OneInvoicesDItems.Acc_Name_E_D2 = ToolsShare.Nvl(sp1txtAccNameD2.Text, "");
 
                 _OneInvoicesDItems.Com_Id_Item_Class = _ComIdItemClass;
@@ -653,7 +653,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     sp1txtItmNum.Text = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Num, "");
                     sp1txtItmNumOrginal.Text = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Num_Orginal, "");
-                    sp1txtItmName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Name_A, "") : ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Name_E, "");
+                    sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Name_A, "") : ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Itm_Name_E, "");
                     _DoNotCleanItmNumNameFlag = 1;
                     sp1cmbUnitId.SelectedValue = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Unit_Id, 0);
                 }

@@ -51,7 +51,7 @@ namespace RENVAREX.Silverlight.Inv
         TabInexOrder tabOrder = new TabInexOrder();
         List<ListOfCombo> _lstVoucherTypes;
         List<ListOfCombo> _lstOrderBy;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         decimal? _AccIdFrom;
         decimal? _AccIdTo;
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuInvoicesPrint";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -136,12 +136,12 @@ namespace RENVAREX.Silverlight.Inv
             cmbOrderBy.SelectedValuePath = "Id";
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbVoucherTypes.DisplayMemberPath = "NameA";
                 cmbOrderBy.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbVoucherTypes.DisplayMemberPath = "NameE";
                 cmbOrderBy.DisplayMemberPath = "NameE";
@@ -412,13 +412,13 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(sch.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = ToolsShare.Nvl(sch.ReValueDic["ACC_NUM"], "");
-                    txtAccNameFrom.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameFrom.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                     // Choosing the From account also copies it into the To fields and _AccIdTo, so
                     // a single selection gives a one-account range; the To row is collapsed in the
                     // constructor, so this is the only way it gets filled.
                     txtAccNumTo.Text = ToolsShare.Nvl(sch.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                     // A missing ACC_ID in the result becomes 0, not null, so the report then gets
                     // AccIdFrom=0 rather than an empty value.
@@ -429,7 +429,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(sch.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = ToolsShare.Nvl(sch.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(sch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                     _AccIdTo = ToolsShare.Nvl(sch.ReValueDic["ACC_ID"], (decimal)0);
                     return;

@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Inv
         ObservableCollection<Clctd_Itm_Unit_Stor> _obsClctdItm_UnitStor;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         ObservableCollection<ListOfCombo> _lstCombo;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
 
@@ -115,7 +115,7 @@ namespace RENVAREX.Silverlight.Inv
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInvStorRefIdA")].Visibility = Visibility.Collapsed;
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInvStorRefIdDamageA")].Visibility = Visibility.Collapsed;
             //-------         
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Visible;//
@@ -149,7 +149,7 @@ namespace RENVAREX.Silverlight.Inv
                     cmbStorIdDamage.Visibility = Visibility.Visible;
                 }
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Collapsed;//
@@ -334,7 +334,7 @@ namespace RENVAREX.Silverlight.Inv
             cmbVchrTypeId.SelectedValuePath = "Id";
 
 
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 sp1cmbStorId.DisplayMemberPath = "NameA";//
                 cmbStorIdDamage.DisplayMemberPath = "NameA";
@@ -348,7 +348,7 @@ namespace RENVAREX.Silverlight.Inv
                 sp1cmbInvStorRefIdDamage.DisplayMemberPath = "NameA";
                 cmbInvStorRefIdDamage.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 sp1cmbStorId.DisplayMemberPath = "NameE";//
                 cmbStorIdDamage.DisplayMemberPath = "NameE";
@@ -571,11 +571,11 @@ namespace RENVAREX.Silverlight.Inv
                 _ComboChangeFlage = 0;
                 sp1cmbUnitId.ItemsSource = tmpLst1;
                 sp1cmbUnitId.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.L1)
+                if (_Lng == RENVAREXLaneguage.L1)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.L2)
+                else if (_Lng == RENVAREXLaneguage.L2)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameE";
                 }
@@ -622,11 +622,11 @@ namespace RENVAREX.Silverlight.Inv
                 _ComboChangeFlage = 0;
                 sp1cmbUnitIdDamage.ItemsSource = tmpLst2;
                 sp1cmbUnitIdDamage.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.L1)
+                if (_Lng == RENVAREXLaneguage.L1)
                 {
                     sp1cmbUnitIdDamage.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.L2)
+                else if (_Lng == RENVAREXLaneguage.L2)
                 {
                     sp1cmbUnitIdDamage.DisplayMemberPath = "NameE";
                 }
@@ -1876,11 +1876,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     cmbUnitId.ItemsSource = tmpLst;
                     cmbUnitId.SelectedValuePath = "Id";
-                    if (_Lng == HITLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.L1)
                     {
                         cmbUnitId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == HITLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.L2)
                     {
                         cmbUnitId.DisplayMemberPath = "NameE";
                     }
@@ -1903,11 +1903,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     sp1cmbUnitId.ItemsSource = tmpLst;
                     sp1cmbUnitId.SelectedValuePath = "Id";
-                    if (_Lng == HITLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.L1)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == HITLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.L2)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameE";
                     }
@@ -1930,11 +1930,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     cmbUnitIdDamage.ItemsSource = tmpLst;
                     cmbUnitIdDamage.SelectedValuePath = "Id";
-                    if (_Lng == HITLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.L1)
                     {
                         cmbUnitIdDamage.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == HITLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.L2)
                     {
                         cmbUnitIdDamage.DisplayMemberPath = "NameE";
                     }
@@ -1957,11 +1957,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     sp1cmbUnitIdDamage.ItemsSource = tmpLst;
                     sp1cmbUnitIdDamage.SelectedValuePath = "Id";
-                    if (_Lng == HITLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.L1)
                     {
                         sp1cmbUnitIdDamage.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == HITLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.L2)
                     {
                         sp1cmbUnitIdDamage.DisplayMemberPath = "NameE";
                     }

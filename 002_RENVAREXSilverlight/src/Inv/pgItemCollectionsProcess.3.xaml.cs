@@ -415,7 +415,7 @@ namespace RENVAREX.Silverlight.Inv
                     this._ItmOutId = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
                     this.sp1txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
 
-                    if (this._Lng == HITLaneguage.Arabic)
+                    if (this._Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.sp1txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                     }
@@ -445,7 +445,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     this._ItmInId = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
                     this.sp2txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
-                    if (this._Lng == HITLaneguage.Arabic)
+                    if (this._Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.sp2txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                     }

@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Inv
         private bool _DeleteFlag;
 
         private RENVAREX.Silverlight.InvItemGroupsService.svcItemGroupsClient _svc = null;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Inv
             _svc = HitWcfFactory.Create<RENVAREX.Silverlight.InvItemGroupsService.svcItemGroupsClient>();
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -192,11 +192,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             else
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     System.Windows.MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     System.Windows.MessageBox.Show("Erroe in delete");
                 }         

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Inv
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private Utilities.SearchBasic _SrchBsic;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuItemGroupsSearch";
 
@@ -25,11 +25,11 @@ namespace RENVAREX.Silverlight.Inv
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -58,11 +58,11 @@ namespace RENVAREX.Silverlight.Inv
             dspColumn1ToSearch.Name = "ITM_GRP_NUM"; //Which Column For Default Sorting
             // The name column searched follows the UI language, so Arabic searches ITM_GRP_NAME_A
             // and English searches ITM_GRP_NAME_E.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 dspColumn2ToSearch.Name = "ITM_GRP_NAME_A";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 dspColumn2ToSearch.Name = "ITM_GRP_NAME_E";
             }

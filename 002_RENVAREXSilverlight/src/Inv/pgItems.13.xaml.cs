@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Inv
                 sp4txtAddItmNum.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Num, "");
                 // Only the name for the current language is shown; the adjective fields below load
                 // both languages regardless.
-                sp4txtAddItmName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Name_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Name_E, "");
+                sp4txtAddItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Name_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Name_E, "");
                 this._Sp4AddItmId = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Id, 0M);
                 sp4txtAddItmPrice.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Price, 0d).ToString(CommonValues.PriceDigitFormat);
                 sp4txtAddItmQuantity.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Quantity, 0d).ToString(CommonValues.QuantDigitFormat);
@@ -64,8 +64,8 @@ namespace RENVAREX.Silverlight.Inv
 
                 // The caption is changed only for Arabic or English; any other language leaves it
                 // unchanged.
-                if (_Lng == HITLaneguage.Arabic) { txbAddRow4.Text = "تعديل"; }
-                else if (_Lng == HITLaneguage.English) { txbAddRow4.Text = "Edit"; }
+                if (_Lng == RENVAREXLaneguage.Arabic) { txbAddRow4.Text = "تعديل"; }
+                else if (_Lng == RENVAREXLaneguage.English) { txbAddRow4.Text = "Edit"; }
 
                 sp4txtAddItmNum.Focus();
 

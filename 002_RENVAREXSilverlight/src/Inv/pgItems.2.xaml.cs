@@ -167,7 +167,7 @@ namespace RENVAREX.Silverlight.Inv
             #region " Languages "
             // The language decides flow direction and which of each Arabic/English name column
             // pair is shown. Only one name column of each pair is visible at a time.
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = FlowDirection.LeftToRight;
@@ -193,7 +193,7 @@ namespace RENVAREX.Silverlight.Inv
                                                                   System.Windows.Visibility.Visible;
 
             }
-            else if (_Lng == HITLaneguage.Arabic)
+            else if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = FlowDirection.RightToLeft;

@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only Arabic and English are handled, so for any other language the display paths are
             // left unchanged here.
-            if (_Lng == HITLaneguage.ArEG)
+            if (_Lng == RENVAREXLaneguage.ArEG)
             {
                 
                 cmbUnitId.DisplayMemberPath = "NameA";
@@ -173,7 +173,7 @@ namespace RENVAREX.Silverlight.Inv
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbVchrTypeIdPurchaseVia.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EnUS)
+            else if (_Lng == RENVAREXLaneguage.EnUS)
             {
                 
                 cmbUnitId.DisplayMemberPath = "NameE";

@@ -238,11 +238,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             sp5cmbUnitId.ItemsSource = LstOfCombo;
             sp5cmbUnitId.SelectedValuePath="Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp5cmbUnitId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp5cmbUnitId.DisplayMemberPath = "NameE";
             }

@@ -29,11 +29,11 @@ namespace RENVAREX.Silverlight.Inv
             dtpItmDate.Text = ToolsShare.Nvl(Tools.Char_To_Date(vItm.Creation_Date), "");
             // The description label follows the UI language. For any language other than Arabic or
             // English, the label keeps whatever it showed before.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblItemDesc.Content = txtItmNum.Text + "\n" + txtItmNameA.Text;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lblItemDesc.Content = txtItmNum.Text + "\n" + txtItmNameE.Text;
             }
@@ -88,7 +88,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (ToolsShare.Nvl(vReq.Id, 0) == ToolsShare.Nvl(_ItmGrpId, 0))
                 {
-                    txtItmGrpNameA.Text = (_Lng == HITLaneguage.Arabic) ? ToolsShare.Nvl(vReq.NameA, "") : ToolsShare.Nvl(vReq.NameE, "");
+                    txtItmGrpNameA.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(vReq.NameA, "") : ToolsShare.Nvl(vReq.NameE, "");
                 }
             }
 
@@ -253,13 +253,13 @@ namespace RENVAREX.Silverlight.Inv
                 _OldItmMainId = _ItmMainId;
 
                 txtItmMainNum.Text = ToolsShare.Nvl(vItm.Itm_Num, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     // Both languages write into txtItmMainNameA, so this one box holds either the
                     // Arabic or the English name.
                     txtItmMainNameA.Text = ToolsShare.Nvl(vItm.Itm_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtItmMainNameA.Text = ToolsShare.Nvl(vItm.Itm_Name_E, "");
                 }
@@ -276,11 +276,11 @@ namespace RENVAREX.Silverlight.Inv
                     _OldItmMainId = _ItmMainId;
 
                     txtItmMainNum.Text = ToolsShare.Nvl(vItm.Itm_Num, "");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtItmMainNameA.Text = ToolsShare.Nvl(vItm.Itm_Name_A, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtItmMainNameA.Text = ToolsShare.Nvl(vItm.Itm_Name_E, "");
                     }

@@ -293,8 +293,8 @@ namespace RENVAREX.Silverlight.Inv
             }
             sp5cmbUnitId.ItemsSource = lst2;
             sp5cmbUnitId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
-            else if (_Lng == HITLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
+            if (_Lng == RENVAREXLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
+            else if (_Lng == RENVAREXLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
             sp5cmbUnitId.SelectedValue = ((decimal)0);
 
             // The offer grid shows unit names through this converter, so it is rebuilt with the
@@ -366,8 +366,8 @@ namespace RENVAREX.Silverlight.Inv
             }
             sp5cmbUnitId.ItemsSource = lst2;
             sp5cmbUnitId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
-            else if (_Lng == HITLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
+            if (_Lng == RENVAREXLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
+            else if (_Lng == RENVAREXLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
             sp5cmbUnitId.SelectedValue = ((decimal)0);
 
             RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
@@ -470,8 +470,8 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 sp5cmbUnitId.ItemsSource = lst2;
                 sp5cmbUnitId.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
-                else if (_Lng == HITLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
+                if (_Lng == RENVAREXLaneguage.Arabic) sp5cmbUnitId.DisplayMemberPath = "NameA";
+                else if (_Lng == RENVAREXLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
                 sp5cmbUnitId.SelectedValue = ((decimal)0);
 
                 RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");

@@ -36,7 +36,7 @@ namespace RENVAREX.Silverlight.Inv
 
         public FloatingWindowHost FloatingWinHst;
         private ChildWindow1 _ChildWindow1;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         List<ListOfCombo> _lstVoucherTypes;
         List<ListOfCombo> _lstStorIds;
         List<ListOfCombo> _lstInputType;
@@ -67,11 +67,11 @@ namespace RENVAREX.Silverlight.Inv
             #region Lang
             //=====================Lang========================             
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -222,14 +222,14 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
 
             #region DisplayMemberPath/SelectedIndex
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 cmbInputType.DisplayMemberPath = "NameA";
                 sp1cmbStorIdDetails.DisplayMemberPath = "NameA";
                 cmbStorIdDetails.DisplayMemberPath = "NameA";
                 cmbVchrType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 cmbInputType.DisplayMemberPath = "NameE";
                 sp1cmbStorIdDetails.DisplayMemberPath = "NameE";
@@ -388,7 +388,7 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
             #region Validation
             if (HITCommonDic.SpecialSetting["Active_Barcode"] != 1) toolsSearch.asyncVirtualC.AddValidation("ITM_NUM", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["ITM_NUM"].ColHeaderA);
-            toolsSearch.asyncVirtualC.AddValidation(_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E", ValidationType.Required, _Lng == HITLaneguage.A ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
+            toolsSearch.asyncVirtualC.AddValidation(_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E", ValidationType.Required, _Lng == RENVAREXLaneguage.A ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
             toolsSearch.asyncVirtualC.AddValidation("STOR_NUM_DETAILS", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["STOR_NUM_DETAILS"].ColHeaderA);
             if (ToolsShare.Nvl(vActiveExpirationDate, 0) == 1)
             {
@@ -539,8 +539,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["INVD_ID"], "").Trim() == "#Deleted.")
                     {
-                        if (_Lng == HITLaneguage.A) { ((RowDic)dg1.SelectedItem)["ITM_NAME_A"] = "#Deleted."; return; }
-                        else if (_Lng == HITLaneguage.E) { ((RowDic)dg1.SelectedItem)["ITM_NAME_E"] = "#Deleted."; return; }
+                        if (_Lng == RENVAREXLaneguage.A) { ((RowDic)dg1.SelectedItem)["ITM_NAME_A"] = "#Deleted."; return; }
+                        else if (_Lng == RENVAREXLaneguage.E) { ((RowDic)dg1.SelectedItem)["ITM_NAME_E"] = "#Deleted."; return; }
                     }
                     _StartRowEdit = 1;
                     SearchItem(false, "NameDG");
@@ -578,8 +578,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["INVD_ID"], "").Trim() == "#Deleted.")
                     {
-                        if (_Lng == HITLaneguage.A) { ((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"] = "#Deleted."; return; }
-                        else if (_Lng == HITLaneguage.E) { ((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"] = "#Deleted."; return; }
+                        if (_Lng == RENVAREXLaneguage.A) { ((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"] = "#Deleted."; return; }
+                        else if (_Lng == RENVAREXLaneguage.E) { ((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"] = "#Deleted."; return; }
                     }
                     _StartRowEdit = 1;
                     SearchStoreNum(false, "Num");
@@ -677,11 +677,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = ToolsShare.Nvl(e.Result[0].Itm_Id, 0m);
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(e.Result[0].Itm_Num, "");
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                 }
@@ -790,7 +790,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (vType.ToUpper() == "NameDG".ToUpper())
                     {
                         vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Containing, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
-                        vSrchPrt.SearchValue = _Lng == HITLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_A"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_E"], "").Trim();
+                        vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_A"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_E"], "").Trim();
                         vSrchPrt.FocusedControlAfterClosed = dg1;
                     }
                     else if (vType.ToUpper() == "Name".ToUpper())
@@ -859,7 +859,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                     sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
 
                     sp1txtInvdQuantity.Focus();
@@ -872,7 +872,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                             sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ID=" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m));
                             return;
                         }
@@ -884,7 +884,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                             sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ORDERKEY like  '" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ORDERKEY"], "").Replace("'", "''") + "%' ");
                             return;
                         }
@@ -893,11 +893,11 @@ namespace RENVAREX.Silverlight.Inv
                    
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
 
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                     }
@@ -937,11 +937,11 @@ namespace RENVAREX.Silverlight.Inv
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = 0m;
                     
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = "";
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = "";
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = "";
                     }
@@ -967,7 +967,7 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NAME_A" + '@' + "الاسم", "STOR_NAME_E" + '@' + "Name", SearchMode.ExactWithOutPrmSign, "STOR_ID", vLstCustomButtons);
-                if (!vIsEmpty) vSrchPrt.SearchValue = _Lng == HITLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"], "").Trim();
+                if (!vIsEmpty) vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"], "").Trim();
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
@@ -995,7 +995,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                     sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
 
                     sp1txtInvdQuantity.Focus();
@@ -1011,7 +1011,7 @@ namespace RENVAREX.Silverlight.Inv
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_UNIT_BCD_BARCODE"], "");
                             else
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ID=" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m));
                             return;
                         }
@@ -1026,7 +1026,7 @@ namespace RENVAREX.Silverlight.Inv
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_UNIT_BCD_BARCODE"], "");
                             else
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ORDERKEY like  '" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ORDERKEY"], "").Replace("'", "''") + "%' ");
                             return;
                         }
@@ -1041,11 +1041,11 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
                     }
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                     }
@@ -1088,11 +1088,11 @@ namespace RENVAREX.Silverlight.Inv
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = 0m;
                     
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = "";
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = "";
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = "";
                     }
@@ -1108,11 +1108,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_ID_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_ID"], 0m);
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NUM_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NUM"], "");
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_A_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NAME_A"], "");
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_E_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NAME_E"], "");
                 }
@@ -1123,11 +1123,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_ID_DETAILS"] = 0m;
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NUM_DETAILS"] = "";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_A_DETAILS"] = "";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_E_DETAILS"] = "";
                 }
@@ -1147,7 +1147,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Inv_Id_Ref = ToolsShare.Nvl(e.Result["INV_ID_REF"], 0m);
                 _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(e.Result["ITM_ID"], 0m);
                 sp1txtItmNum.Text = ToolsShare.Nvl(e.Result["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(e.Result[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(e.Result[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 _OneNotRoundedInvoicesDItems.Invd_Begin_Cost = ToolsShare.Nvl(e.Result["INVD_BEGIN_COST"], 0d);
                 _OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(e.Result["INVD_QUANTITY"], 0d);
                 sp1cmbStorIdDetails.SelectedValue = ToolsShare.Nvl(e.Result["STOR_ID_DETAILS"], 0m);
@@ -1157,7 +1157,7 @@ namespace RENVAREX.Silverlight.Inv
                 Dictionary<string, object> vDic = e.UserState as Dictionary<string, object>;
                 _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vDic["ITM_ID"], 0m);
                 sp1txtItmNum.Text = ToolsShare.Nvl(vDic["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(vDic[_Lng == HITLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(vDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
                 sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
             }
@@ -1206,8 +1206,8 @@ namespace RENVAREX.Silverlight.Inv
             if (Tools.IsLoadingOrDeleted(toolsSearch.asyncVirtualC[dg1.SelectedIndex]) != 0) return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += messageBox_Closed;
-            if (_Lng == HITLaneguage.A) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == HITLaneguage.E) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.A) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.E) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
 
         }
         private void messageBox_Closed(object sender, EventArgs e)

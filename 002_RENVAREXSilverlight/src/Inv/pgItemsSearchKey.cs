@@ -55,7 +55,7 @@ namespace RENVAREX.Silverlight.Inv
         string _ItmKeyOrderkey = "";
 
         string _CreationDate = "";
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuItemsSearchKey ";
 
@@ -95,12 +95,12 @@ namespace RENVAREX.Silverlight.Inv
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = FlowDirection.LeftToRight;
@@ -223,11 +223,11 @@ namespace RENVAREX.Silverlight.Inv
                 ListInvItemsSearchKeyS.ListInvItemsSearchKeyCompleted += new EventHandler<InvItemsSearchKeyService.ListInvItemsSearchKeyCompletedEventArgs>(ListInvItemsSearchKey_Completed);
                 ListInvItemsSearchKeyS.ListInvItemsSearchKeyAsync(_ItmKeyMainIdScreen);
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("تمت عملية الفهرسة");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Index proccess is finishing");
                 }
@@ -429,11 +429,11 @@ namespace RENVAREX.Silverlight.Inv
                 if (itmKey.Itm_Key_Id == itmKey.Itm_Key_Main_Id)
                 {
                     tiRoot = new TreeViewItem();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         tiRoot.Header = itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_A;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         tiRoot.Header = itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_E;
                     }
@@ -443,11 +443,11 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else if (itmKeyMain == itmKey.Itm_Key_Main_Id)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddNode(itmKey.Itm_Key_Id, itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_A, tiRoot, e);
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AddNode(itmKey.Itm_Key_Id, itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_E, tiRoot, e);
                     }
@@ -473,11 +473,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (itmKey.Itm_Key_Main_Id == itmKeyId)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddNode(itmKey.Itm_Key_Id, itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_A, subTI, e);
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AddNode(itmKey.Itm_Key_Id, itmKey.Itm_Key_Num + "." + itmKey.Itm_Key_Name_E, subTI, e);
                     }
@@ -731,11 +731,11 @@ namespace RENVAREX.Silverlight.Inv
                 _OldItmKeyMainId = _ItmKeyMainId;
                 txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nz("");
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nz("");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nz("");
                 }
@@ -750,11 +750,11 @@ namespace RENVAREX.Silverlight.Inv
                     _OldItmKeyMainId = _ItmKeyMainId;
                     txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nz("");
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nz("");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nz("");
                     }
@@ -808,22 +808,22 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         if (_CurrentMainFlag == 1)
                         {
-                            if (_Lng == HITLaneguage.Arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 MessageBox.Show("... يجب تغير نوع المركز من رئيسي الى فرعي");
                             }
-                            else if (_Lng == HITLaneguage.English)
+                            else if (_Lng == RENVAREXLaneguage.English)
                             {
                                 MessageBox.Show("You must change the cost type from  main to sub account...");
                             }
                         }
                         if (_CurrentMainFlag == 2)
                         {
-                            if (_Lng == HITLaneguage.Arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 MessageBox.Show("... يجب تغير نوع المركز من فرعي الى رئيسي");
                             }
-                            else if (_Lng == HITLaneguage.English)
+                            else if (_Lng == RENVAREXLaneguage.English)
                             {
                                 MessageBox.Show("You must change the cost type from sub to main account...");
                             }
@@ -839,22 +839,22 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         if (_CurrentMainFlag == 1)
                         {
-                            if (_Lng == HITLaneguage.Arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 MessageBox.Show("... يجب تغير نوع المركز من رئيسي الى فرعي");
                             }
-                            else if (_Lng == HITLaneguage.English)
+                            else if (_Lng == RENVAREXLaneguage.English)
                             {
                                 MessageBox.Show("You must change the cost type from  main to sub account...");
                             }
                         }
                         if (_CurrentMainFlag == 2)
                         {
-                            if (_Lng == HITLaneguage.Arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 MessageBox.Show("... يجب تغير نوع المركز من فرعي الى رئيسي");
                             }
-                            else if (_Lng == HITLaneguage.English)
+                            else if (_Lng == RENVAREXLaneguage.English)
                             {
                                 MessageBox.Show("You must change the cost type from sub to main account...");
                             }
@@ -904,11 +904,11 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (_TreeViewItemCurrentItem != null)
                     {
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             _TreeViewItemCurrentItem.Header = txtItmKeyNum.Text + "." + txtItmKeyNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             _TreeViewItemCurrentItem.Header = txtItmKeyNum.Text + "." + txtItmKeyNameE.Text;
                         }
@@ -987,11 +987,11 @@ namespace RENVAREX.Silverlight.Inv
                         GetItemFromTag(_ItmKeyMainId.ToString());
 
                         TreeViewItem tiSub = new TreeViewItem();
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             tiSub.Header = txtItmKeyNum.Text + "." + txtItmKeyNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             tiSub.Header = txtItmKeyNum.Text + "." + txtItmKeyNameE.Text;
                         }
@@ -1142,11 +1142,11 @@ namespace RENVAREX.Silverlight.Inv
                         }
 
 
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtItmKeyMainNameA.Text = txtItmKeyNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtItmKeyMainNameA.Text = txtItmKeyNameE.Text;
                         }
@@ -1404,11 +1404,11 @@ namespace RENVAREX.Silverlight.Inv
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 messageBox.Closed += new EventHandler(messageBox_Closed);
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
                 }
@@ -1649,11 +1649,11 @@ namespace RENVAREX.Silverlight.Inv
             win1.Height = 550;
 
             string Header = "";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Header = "مراكز الكلف";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Header = "Cost centers ";
             }
@@ -1789,11 +1789,11 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (txtItmKeyNum.Text == txtItmKeyMainNum.Text)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmKeyMainNameA.Text = txtItmKeyNameA.Text;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtItmKeyMainNameA.Text = txtItmKeyNameE.Text;
                 }
@@ -1804,11 +1804,11 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (txtItmKeyNum.Text == txtItmKeyMainNum.Text)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmKeyMainNameA.Text = txtItmKeyNameA.Text;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtItmKeyMainNameA.Text = txtItmKeyNameE.Text;
                 }

@@ -111,7 +111,7 @@ namespace RENVAREX.Silverlight.Inv
                 var _lstOtherFilter = obsResult.Where(p => p.EntityName == TableNames.lstOtherFilter.ToString()).ToList();
                 cmbOtherFilter.ItemsSource = _lstOtherFilter;
                 cmbOtherFilter.SelectedValuePath = "Id";
-                lblOtherFilter.Content = _Lng == HITLaneguage.A ? "الحالة" : "State";
+                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.A ? "الحالة" : "State";
             }
             else if (_ScreenType == RepType.RepInventoryTotal.ToString())
             {
@@ -155,12 +155,12 @@ namespace RENVAREX.Silverlight.Inv
                 var _lstOtherFilter = obsResult.Where(p => p.EntityName == TableNames.lstOtherFilter.ToString()).ToList();
                 cmbOtherFilter.ItemsSource = _lstOtherFilter;
                 cmbOtherFilter.SelectedValuePath = "Id";
-                lblOtherFilter.Content = _Lng == HITLaneguage.A ? "الحالة" : "State";
+                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.A ? "الحالة" : "State";
             }
 
             // Display paths are set only for Arabic or English; any other language leaves the
             // combos with their default display.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 cmbUnitTypes.DisplayMemberPath = "NameA";
                 cmbOrderBy.DisplayMemberPath = "NameA";
@@ -174,7 +174,7 @@ namespace RENVAREX.Silverlight.Inv
                 cmbLevel.DisplayMemberPath = "NameA";
                 cmbDateOptions.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 cmbUnitTypes.DisplayMemberPath = "NameE";
                 cmbOrderBy.DisplayMemberPath = "NameE";
@@ -376,12 +376,12 @@ namespace RENVAREX.Silverlight.Inv
                     _StorNumTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NUM"], 0);
                     _StorIdFrom = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
                     _StorIdTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         txtStorNameFrom.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         txtStorNameFrom.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
@@ -391,11 +391,11 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _StorNumTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NUM"], 0);
                     _StorIdTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
                     }

@@ -161,11 +161,11 @@ namespace RENVAREX.Silverlight.Inv
                     QueryString.Add("StatementType"   , ToolsShare.Nvl(ToolsShare.Nvl(cmbStatementType.SelectedValue, 0), ""));
                     QueryString.Add("VoucherTypes", ToolsShare.Nvl(cmbVoucherTypes.SelectedValue, ""));
                     if (ToolsShare.Nvl(cmbVoucherTypes.SelectedValue, ((decimal)0)) > 0)
-                        QueryString.Add("VoucherTypesName", _Lng == HITLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameE, ""));
+                        QueryString.Add("VoucherTypesName", _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameE, ""));
                     QueryString.Add("VoucherTypesSub", ToolsShare.Nvl(cmbVoucherTypesSub.SelectedValue, ""));
                     QueryString.Add("SalesManId"      , ToolsShare.Nvl(cmbSalesManId.SelectedValue, ""));
                     if (ToolsShare.Nvl(cmbSalesManId.SelectedValue, ((decimal)0)) > 0)
-                        QueryString.Add("SalesManName", _Lng == HITLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameE, ""));
+                        QueryString.Add("SalesManName", _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameE, ""));
                     
                     QueryString.Add("InvDriversId"     , ToolsShare.Nvl(cmbInvDrivers.SelectedValue, ""));
                     QueryString.Add("CshBoxId"         , ToolsShare.Nvl(txtCshBoxId.Text, ""));
@@ -236,11 +236,11 @@ namespace RENVAREX.Silverlight.Inv
                 FloatingWinHst.Add(win1);
                 // "Window " is kept as the title for any language other than A or E.
                 string _Title = "Window ";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     _Title = "تفصيل";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     _Title = "Det";
                 }

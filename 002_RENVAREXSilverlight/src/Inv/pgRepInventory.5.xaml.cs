@@ -353,11 +353,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbOrderBy.ItemsSource = _lstOrderByAll;
                 cmbOrderBy.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameE";
                 }
@@ -367,11 +367,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbOrderBy.ItemsSource = _lstOrderBy;
                 cmbOrderBy.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameE";
                 }
@@ -440,11 +440,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbDateOptions.ItemsSource = vlstDateOptions;
                 cmbDateOptions.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     cmbDateOptions.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     cmbDateOptions.DisplayMemberPath = "NameE";
                 }
@@ -527,7 +527,7 @@ namespace RENVAREX.Silverlight.Inv
                 _AreaId = ToolsShare.Nvl(vDialog.ReValueDic["MY_AREA_ID"], decimal.Zero);
                 // The name column is picked to match the UI language, the same one the search
                 // column shows for that language.
-                txtAreaName.Text = ToolsShare.Nvl(vDialog.ReValueDic[_Lng == HITLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(vDialog.ReValueDic[_Lng == RENVAREXLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
             }
             else
             {

@@ -40,11 +40,11 @@ namespace RENVAREX.Silverlight.Inv
             // A null screen type gives the bare key "mnu" rather than throwing, because of the ??
             // fallback.
             _ScreenPerm = "mnu" + (vScreenType ?? "");
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.ENG)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -812,7 +812,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // This title is an inline literal instead of a localized message. Arabic text is
                 // used for AR and English for every other language.
-                lblFrmName.Content = _Lng == HITLaneguage.AR ? "التقرير الأجمالي" : "Inventory total";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.AR ? "التقرير الأجمالي" : "Inventory total";
 
                 lblVoucherTypes.Visibility =
                 lblVoucherTypesSub.Visibility =

@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Inv
         private System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private Utilities.RowDic _OneDicStringObj;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         #endregion
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Inv
             this.txtNum.Name = "INV_STOR_REF_NUM";
             // The name box is renamed to the column for the current language, so a search matches
             // the shown name; for any other language it keeps its XAML name.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtName.Name = "INV_STOR_REF_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtName.Name = "INV_STOR_REF_NAME_E";
             }

@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight.Inv
         #region MyDeclaration
         string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         public EventHandler OpenScreenFromMainProject;
 
@@ -34,11 +34,11 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
 
             // Only Arabic and English set a direction; other languages keep the XAML default.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -122,12 +122,12 @@ namespace RENVAREX.Silverlight.Inv
             cmbStorId2.ItemsSource = lstInvStores2;
             cmbStorId2.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbStorId1.DisplayMemberPath = "NameA";                
                 cmbStorId2.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbStorId1.DisplayMemberPath = "NameE";
                 cmbStorId2.DisplayMemberPath = "NameE";                

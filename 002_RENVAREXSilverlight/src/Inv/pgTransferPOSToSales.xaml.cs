@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Inv
     public partial class pgTransferPOSToSales : Page
     {
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         /// <summary>
         /// Set by the hosting window before permissions return; GetPerm_Completed sizes and centres
         /// it, so it must not be null by then.
@@ -37,11 +37,11 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuTransferPOS_ToSales";
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Laborer {
         private ObservableCollection<LbrCases> _obsLbrCases;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private List<ListOfCombo> _lstComIdCase;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private decimal _AccId;
@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Laborer {
             this._sp1RowIndex = "";
             this._TextChangedFlag = new RefBool(false);
             this._Lng = CommonValues.Lng;
-            if (this._Lng == HITLaneguage.Arabic) {
+            if (this._Lng == RENVAREXLaneguage.Arabic) {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 // Only one of each Arabic/English account-name column pair is visible, chosen by
                 // the current language.
@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Laborer {
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameE")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccName2A")].Visibility = Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccName2E")].Visibility = Visibility.Collapsed;
-            } else if (this._Lng == HITLaneguage.English) {
+            } else if (this._Lng == RENVAREXLaneguage.English) {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameE")].Visibility = Visibility.Visible;
@@ -266,10 +266,10 @@ namespace RENVAREX.Silverlight.Laborer {
             this.sp1cmbComIdCase.ItemsSource = lstComIdCaseSp1;
             this.cmbComIdCase.SelectedValuePath = "Id";
             this.sp1cmbComIdCase.SelectedValuePath = "Id";
-            if (this._Lng == HITLaneguage.Arabic) {
+            if (this._Lng == RENVAREXLaneguage.Arabic) {
                 this.cmbComIdCase.DisplayMemberPath = "NameA";
                 this.sp1cmbComIdCase.DisplayMemberPath = "NameA";
-            } else if (this._Lng == HITLaneguage.English) {
+            } else if (this._Lng == RENVAREXLaneguage.English) {
                 this.cmbComIdCase.DisplayMemberPath = "NameE";
                 this.sp1cmbComIdCase.DisplayMemberPath = "NameE";
             }
@@ -278,9 +278,9 @@ namespace RENVAREX.Silverlight.Laborer {
             this.sp1cmbComIdCase.SelectedIndex = 0;
             this.cmbComIdCase.SelectedIndex = 0;
             RowIDToNameConverter<ListOfCombo, LbrCases> dgConverter = null;
-            if (this._Lng == HITLaneguage.Arabic) {
+            if (this._Lng == RENVAREXLaneguage.Arabic) {
                 dgConverter = new RowIDToNameConverter<ListOfCombo, LbrCases>("Com_Id_Case", "Id", "NameA");
-            } else if (this._Lng == HITLaneguage.English) {
+            } else if (this._Lng == RENVAREXLaneguage.English) {
                 dgConverter = new RowIDToNameConverter<ListOfCombo, LbrCases>("Com_Id_Case", "Id", "NameE");
             }
             // The grid converter resolves Com_Id_Case to a display name through the filter list,
@@ -419,8 +419,8 @@ namespace RENVAREX.Silverlight.Laborer {
             this.sp1txtLbrAmount.Text = ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Lbr_Amount, 0.0d).ToString(CommonValues.DigitFormat);
             this.sp1txtAccNum.Text = ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Num, "");
             this.sp1txtAccNum2.Text = ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Num2, "");
-            this.sp1txtAccName.Text = (this._Lng == HITLaneguage.Arabic) ? ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_A, "") : ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_E, "");
-            this.sp1txtAccName2.Text = (this._Lng == HITLaneguage.Arabic) ? ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_A2, "") : ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_E2, "");
+            this.sp1txtAccName.Text = (this._Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_A, "") : ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_E, "");
+            this.sp1txtAccName2.Text = (this._Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_A2, "") : ToolsShare.Nvl(this._obsLbrCases[ToolsShare.Nvl(this._sp1RowIndex, 0)].Acc_Name_E2, "");
 
             this.txbAddRow.Text = HITMessages.Edit;
         }
@@ -657,15 +657,15 @@ namespace RENVAREX.Silverlight.Laborer {
                     this.txtAccNum.Text = ToolsShare.Nvl(sb.ReValueDic["ACC_NUM"], "");
                     // The name shown follows the current language, but the id and number are the
                     // same in both.
-                    this.txtAccNameA.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    this.txtAccNameA.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 } else if (ToolsShare.Nvl(sb.UserState,"").ToUpper() == "Sp1_Num".ToUpper() || ToolsShare.Nvl(sb.UserState,"").ToUpper() == "Sp1_Name".ToUpper()) {
                     this._sp1AccId = ToolsShare.Nvl(sb.ReValueDic["ACC_ID"], new decimal());
                     this.sp1txtAccNum.Text = ToolsShare.Nvl(sb.ReValueDic["ACC_NUM"], "");
-                    this.sp1txtAccName.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    this.sp1txtAccName.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 } else if (ToolsShare.Nvl(sb.UserState,"").ToUpper() == "Sp1_Num2".ToUpper() || ToolsShare.Nvl(sb.UserState,"").ToUpper() == "Sp1_Name2".ToUpper()) {
                     this._sp1AccId2 = ToolsShare.Nvl(sb.ReValueDic["ACC_ID"], new decimal());
                     this.sp1txtAccNum2.Text = ToolsShare.Nvl(sb.ReValueDic["ACC_NUM"], "");
-                    this.sp1txtAccName2.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    this.sp1txtAccName2.Text = ToolsShare.Nvl(sb.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             } else {
                 // Cancelling a search clears the id and both boxes for that account, so the boxes

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Law
 
         private RefBool _TextChangedFlag = new RefBool(false);
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private string _AccOrderkeyFrom = "";
         private string _AccOrderkeyTo = "";
@@ -110,12 +110,12 @@ namespace RENVAREX.Silverlight.Law
             cmbLawComIdByCont.ItemsSource = _lstByCont;
             cmbLawComIdByCont.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Ar)
             {
                 cmbLawComIdCaseState.DisplayMemberPath = "NameA";
                 cmbLawComIdByCont.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.En)
             {
                 cmbLawComIdCaseState.DisplayMemberPath = "NameE";
                 cmbLawComIdByCont.DisplayMemberPath = "NameE";
@@ -371,19 +371,19 @@ namespace RENVAREX.Silverlight.Law
                 if (ToolsShare.Nvl(searchControl.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == HITLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     // The order keys, not the displayed number or name, are what btnPrint sends;
                     // the text boxes are only for display.
                     _AccOrderkeyFrom = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
                     txtAccNumTo.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == HITLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccOrderkeyTo = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
 
                 }
                 else if (ToolsShare.Nvl(searchControl.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text =ToolsShare.Nvl( searchControl.ReValueDic[_Lng == HITLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text =ToolsShare.Nvl( searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccOrderkeyTo = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
 
                 }

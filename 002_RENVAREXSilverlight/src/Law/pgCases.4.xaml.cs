@@ -538,8 +538,8 @@ namespace RENVAREX.Silverlight.Law
 
             // Names are shown in Arabic or English to match _Lng. A missing name shows as empty
             // text.
-            sp3txtPrtName.Text = _Lng == HITLaneguage.Arabic ? _obsLawCaseParties[i].LawParties.Prt_Name_A.Nvl("") : _obsLawCaseParties[i].LawParties.Prt_Name_E.Nvl("");
-            sp3txtCasInvlvdName.Text = _Lng == HITLaneguage.Arabic ? _obsLawCaseParties[i].LawCaseInvolved.Cas_Invlvd_Name_A.Nvl("") : _obsLawCaseParties[i].LawCaseInvolved.Cas_Invlvd_Name_E.Nvl("");
+            sp3txtPrtName.Text = _Lng == RENVAREXLaneguage.Arabic ? _obsLawCaseParties[i].LawParties.Prt_Name_A.Nvl("") : _obsLawCaseParties[i].LawParties.Prt_Name_E.Nvl("");
+            sp3txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.Arabic ? _obsLawCaseParties[i].LawCaseInvolved.Cas_Invlvd_Name_A.Nvl("") : _obsLawCaseParties[i].LawCaseInvolved.Cas_Invlvd_Name_E.Nvl("");
 
             txbAddRow3.Text = HITMessages.Edit;
         }
@@ -740,7 +740,7 @@ namespace RENVAREX.Silverlight.Law
             _CasJdgId = _obsLawCaseJudge[i].Cas_Jdg_Id.Nvl(decimal.Zero);
             _JdgId = _obsLawCaseJudge[i].Jdg_Id.Nvl(decimal.Zero);
 
-            sp4txtJdgName.Text = _Lng == HITLaneguage.Arabic ? _obsLawCaseJudge[i].LawJudge.Jdg_Name_A.Nvl("") : _obsLawCaseJudge[i].LawJudge.Jdg_Name_E.Nvl("");
+            sp4txtJdgName.Text = _Lng == RENVAREXLaneguage.Arabic ? _obsLawCaseJudge[i].LawJudge.Jdg_Name_A.Nvl("") : _obsLawCaseJudge[i].LawJudge.Jdg_Name_E.Nvl("");
 
             txbAddRow4.Text = HITMessages.Edit;
         }

@@ -38,7 +38,7 @@ namespace RENVAREX.Silverlight.Law
     {
         #region Fields...
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         RefBool _TextChangedFlag = new RefBool(false);
         TabInexOrder tabOrder = new TabInexOrder();

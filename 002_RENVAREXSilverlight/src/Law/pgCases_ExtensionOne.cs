@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Law
                 txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"],"");
                 // The name is taken from the column that matches the current UI language. _Lng
                 // decides between the _A and _E columns.
-                txtAccName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
             }
             else
             {
@@ -163,7 +163,7 @@ namespace RENVAREX.Silverlight.Law
                 _AccId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_ID"],0M);
                 txtContNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CONT_NUM"],"");
                 txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"],"");
-                txtAccName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
             }
             else
             {
@@ -215,7 +215,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _PrtId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_ID"],0M);
-                sp3txtPrtName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_E"],"");
+                sp3txtPrtName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_E"],"");
             }
             else
             {
@@ -266,7 +266,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _JdgId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_ID"],0M);
-                sp4txtJdgName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
+                sp4txtJdgName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
             }
             else
             {
@@ -324,7 +324,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _CasJdgIdSttng = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_JDG_ID"],0M);
-                sp7txtJdgName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
+                sp7txtJdgName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
             }
             else
             {
@@ -383,12 +383,12 @@ namespace RENVAREX.Silverlight.Law
                 if (!_IsCasInvlvdIdSttng)
                 {
                     _CasInvlvdId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_ID"],0M);
-                    sp3txtCasInvlvdName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
+                    sp3txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
                 }
                 else
                 {
                     _CasInvlvdIdSttng = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_ID"],0M);
-                    sp7txtCasInvlvdName.Text = _Lng == HITLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
+                    sp7txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
                 }
             }
             else
@@ -575,7 +575,7 @@ namespace RENVAREX.Silverlight.Law
 
             // The label is updated locally to match the flag that was just reset, so the case is
             // not reloaded.
-            lblCaseSavedFlag.Content = _Lng == HITLaneguage.A ? "غير مكتمل" : "Uncompleted";
+            lblCaseSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? "غير مكتمل" : "Uncompleted";
 
             svcLawyersClient sv = HitWcfFactory.Create<svcLawyersClient>();
             if (ToolsShare.Nvl(e.UserState, "") == "ADDED" || ToolsShare.Nvl(e.UserState, "") == "DISC")

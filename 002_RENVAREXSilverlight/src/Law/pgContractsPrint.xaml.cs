@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Law
     public partial class pgContractsPrint : Page
     {
         public FloatingWindowHost FloatingWinHst;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// One flag is shared by all four account boxes, so an edit in any of them makes whichever
@@ -259,17 +259,17 @@ namespace RENVAREX.Silverlight.Law
                 if (vSender.UserState.Nvl("").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameFrom.Text = (vSender.ReValueDic[_Lng == HITLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameFrom.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyFrom = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
 
                     txtAccNumTo.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == HITLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyTo = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
                 }
                 else if (vSender.UserState.Nvl("").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == HITLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyTo = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
                 }
 

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Law
         decimal? _LawComIdCourtSite = null;
         decimal? _LawComIdCourtType = null;
         private int _MybusyIndicatorCount = 0;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         bool _FirstTime = true;
         public pgJudgesData(decimal? vLawComIdCourtSite, decimal? vLawComIdCourtType)
         {
@@ -86,11 +86,11 @@ namespace RENVAREX.Silverlight.Law
                 // The type list must be filled before a site is selected below, because selecting
                 // a site raises SelectionChanged, and that handler filters this list.
                 _lstLawComIdCourtType.AddRange(obs.Where(p => p.EntityName == "lstCourtType").ToList());
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     sp1cmbLawComIdCourtSite.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     sp1cmbLawComIdCourtSite.DisplayMemberPath = "NameE";
                 }
@@ -149,11 +149,11 @@ namespace RENVAREX.Silverlight.Law
 
             // Only the name field for the current language is validated. The other name may stay
             // empty.
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 sp1txtJdgNameA.SetValidation(cv, ValidationType.All);
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 sp1txtJdgNameE.SetValidation(cv, ValidationType.All);
             }
@@ -193,13 +193,13 @@ namespace RENVAREX.Silverlight.Law
 
             sp1cmbLawComIdCourtType.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 sp1cmbLawComIdCourtType.DisplayMemberPath = "NameA";
 
 
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 sp1cmbLawComIdCourtType.DisplayMemberPath = "NameE";
 
@@ -231,11 +231,11 @@ namespace RENVAREX.Silverlight.Law
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
             #region Validations
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 sp1txtJdgNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 sp1txtJdgNameE.RaiseValidationError();
             }

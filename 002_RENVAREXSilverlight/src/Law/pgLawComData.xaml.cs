@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Law
         private bool _FirstTimeClose = true;
 
         private int _RowIndex = -1;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         TabInexOrder tabOrder = new TabInexOrder();
 
@@ -162,9 +162,9 @@ namespace RENVAREX.Silverlight.Law
         {
             CustomValidation xValidation = new CustomValidation();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtLawComNameA.SetValidation(xValidation, ValidationType.Card);
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtLawComNameE.SetValidation(xValidation, ValidationType.Card);
 
         }
@@ -214,13 +214,13 @@ namespace RENVAREX.Silverlight.Law
                 sp1cmbLawComIdSub2.SelectedValuePath = "Id";
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbLawComIdSub1.DisplayMemberPath = "NameA";
                 if (_PageMode == "COURT_TYPE")
                     sp1cmbLawComIdSub2.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbLawComIdSub1.DisplayMemberPath = "NameE";
                 if (_PageMode == "COURT_TYPE")
@@ -284,11 +284,11 @@ namespace RENVAREX.Silverlight.Law
 
                 sp1cmbLawComIdSub2.SelectedValuePath = "Id";
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbLawComIdSub2.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbLawComIdSub2.DisplayMemberPath = "NameE";
 
@@ -338,9 +338,9 @@ namespace RENVAREX.Silverlight.Law
         /// </summary>
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtLawComNameA.RaiseValidationError();
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtLawComNameE.RaiseValidationError();
 
 

@@ -217,7 +217,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             //Arabic
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtLgsLdUnldNameA")].Visibility = System.Windows.Visibility.Visible;
@@ -232,7 +232,7 @@ namespace RENVAREX.Silverlight.Lgs
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2LgsLdUnldNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
                 //English
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtLgsLdUnldNameA")].Visibility = System.Windows.Visibility.Collapsed;

@@ -90,9 +90,9 @@ namespace RENVAREX.Silverlight.Lgs
         {
             if (txtLgsBlNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, 0m) == 0m)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MessageBox.Show("لا يوجد شيئ للتعديل");
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("There is nothing to edit");
                 return;
             }

@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Lgs
 {
     public partial class pgLgsExpensesAdd : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         decimal _VchrTypeId, _ClnId;
@@ -65,13 +65,13 @@ namespace RENVAREX.Silverlight.Lgs
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuLogsExpenses";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClnNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClnNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClnNameA")].Visibility = Visibility.Collapsed;
@@ -93,7 +93,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (ToolsShare.Nvl(vchrTypeId, 0m) == 169) //زبدة واجب النقليات
             {
                 dg1txtClnNum = Tools.GetColFromColName(dg1, "dg1txtClnNum") as DataGridTextColumn;
-                dg1txtClnNum.Header = _Lng == HITLaneguage.Arabic ? "رقم السائق" : "Driver no";
+                dg1txtClnNum.Header = _Lng == RENVAREXLaneguage.Arabic ? "رقم السائق" : "Driver no";
                 dg1txtClnNameA = Tools.GetColFromColName(dg1, "dg1txtClnNameA") as DataGridTextColumn;
                 dg1txtClnNameA.Header = "اسم السائق";
                 dg1txtClnNameE = Tools.GetColFromColName(dg1, "dg1txtClnNameE") as DataGridTextColumn;
@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (ToolsShare.Nvl(vchrTypeId, 0m) == 173) //زبدة واجب الشحن
             {
                 dg1txtClnNum = Tools.GetColFromColName(dg1, "dg1txtClnNum") as DataGridTextColumn;
-                dg1txtClnNum.Header = _Lng == HITLaneguage.Arabic ? "رقم العميل" : "Client no";
+                dg1txtClnNum.Header = _Lng == RENVAREXLaneguage.Arabic ? "رقم العميل" : "Client no";
                 dg1txtClnNameA = Tools.GetColFromColName(dg1, "dg1txtClnNameA") as DataGridTextColumn;
                 dg1txtClnNameA.Header = "اسم العميل";
                 dg1txtClnNameE = Tools.GetColFromColName(dg1, "dg1txtClnNameE") as DataGridTextColumn;

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
         }
         private ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> _ObsDeletedEntityInfo;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         RENVAREX.Silverlight.Utilities.TabInexOrder tabOrder = new RENVAREX.Silverlight.Utilities.TabInexOrder();
         #endregion
@@ -71,11 +71,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             _DialogResult = false;
 
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
-            else if (_Lng == HITLaneguage.Arabic)
+            else if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
@@ -257,11 +257,11 @@ namespace RENVAREX.Silverlight.Lgs
             Extensions.RaiseValidationError(this.txtLgsItmNum);
             // Only the name for the current UI language is forced through validation. The other
             // language's name may be left empty and is saved as "".
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Extensions.RaiseValidationError(this.txtLgsItmNameA);
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Extensions.RaiseValidationError(this.txtLgsItmNameE);
             }
@@ -379,11 +379,11 @@ namespace RENVAREX.Silverlight.Lgs
         {
             Extensions.RaiseValidationError(this.sp1txtLgsItmSubNum);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Extensions.RaiseValidationError(this.sp1txtLgsItmSubNameA);
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Extensions.RaiseValidationError(this.sp1txtLgsItmSubNameE);
             }

@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Lgs
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng; 
+        RENVAREXLaneguage _Lng; 
         
         /// <summary>
         /// Builds the search grid for the LGS ITEMS table, keyed on LGS_ITM_ID, with a number box
@@ -66,9 +66,9 @@ namespace RENVAREX.Silverlight.Lgs
             txtNum.Name = "LGS_ITM_NUM";
             // Only Arabic and English rename the name box; for any other language it keeps its
             // XAML name.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtName.Name = "LGS_ITM_NAME_A";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtName.Name = "LGS_ITM_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(txtNum);

@@ -51,7 +51,7 @@ namespace RENVAREX.Silverlight.Lgs
         #endregion " Properties " 
 
         LgsLoadingUnloading _LgsLoadingUnloading;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuLogsLoadingUnloading";
         TabInexOrder tabOrder = new TabInexOrder();
@@ -66,11 +66,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -150,11 +150,11 @@ namespace RENVAREX.Silverlight.Lgs
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
             txtLgsLdUnldNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtLgsLdUnldNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtLgsLdUnldNameE.RaiseValidationError();
             }

@@ -93,7 +93,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// Permission and screen-setting key for this screen, passed to LangPermSetting.
         /// </summary>
         private string _ScreenPerm = "mnuLogsLoadingUnloadingCodesAdd";
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private ObservableCollection<LgsLdUnldCodAccounts> _obsReVal = new ObservableCollection<LgsLdUnldCodAccounts>();
         private LangPermSetting _LangPermSetting;
         private DataGridColumn _dg1ckbSelectedColumn, _dg1txtLgsSrvTypeName;
@@ -129,11 +129,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             #region Change FlowDirection for all user interface elements of this screen (grid #LayoutRoot) - reverse order of controls, scrollbars, and text - depends on _Lng value
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -234,15 +234,15 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 // Dictionary.Add throws if two service types share an Id, and a null Id is stored
                 // as 0.
-                _DicSrvType.Add(ToolsShare.Nvl(item.Id, 0m), (_Lng == HITLaneguage.Arabic ? item.NameA : item.NameE));
+                _DicSrvType.Add(ToolsShare.Nvl(item.Id, 0m), (_Lng == RENVAREXLaneguage.Arabic ? item.NameA : item.NameE));
             }
             cmbLgsSrvTypeId.ItemsSource = _lstSrvType;
             cmbLgsSrvTypeId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbLgsSrvTypeId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbLgsSrvTypeId.DisplayMemberPath = "NameE";
             }
@@ -290,7 +290,7 @@ namespace RENVAREX.Silverlight.Lgs
             lstSrchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A_EX", ColNameE = "ACC_NAME_E_EX", ColHeaderA = "اسم ح المصروف", ColHeaderE = "Exp acc name", ColWidth = 150 });
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblName1.Content = "الخدمة";
                 lblName2.Content = "الوصف";
@@ -301,7 +301,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtName1.Name = "LGS_SRV_NAME_A";
                 txtName2.Name = "LGS_LD_UNLD_COD_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lblName1.Name = "Service";
                 lblName2.Name = "الوصف";
@@ -372,7 +372,7 @@ namespace RENVAREX.Silverlight.Lgs
             lstSrchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A_EX", ColNameE = "ACC_NAME_E_EX", ColHeaderA = "اسم ح المصروف", ColHeaderE = "Exp acc name", ColWidth = 150 });
             
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblName1.Content = "الخدمة";
                 lblName2.Content = "الوصف";
@@ -380,7 +380,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtName1.Name = "LGS_SRV_NAME_A";
                 txtName2.Name = "LGS_COD_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lblName1.Name = "Service";
                 lblName2.Name = "الوصف";
@@ -670,7 +670,7 @@ namespace RENVAREX.Silverlight.Lgs
                                 // In billing mode the row shows the service type that is currently
                                 // selected in the combo, and that type is stored in the new entry
                                 // by FillValItems.
-                                _SelectedRow["LgsSrvTypeName"] = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl((cmbLgsSrvTypeId.SelectedItem as RENVAREX.Entities.OtherEntities.ListOfCombo).NameA, "") : ToolsShare.Nvl((cmbLgsSrvTypeId.SelectedItem as RENVAREX.Entities.OtherEntities.ListOfCombo).NameE, ""));
+                                _SelectedRow["LgsSrvTypeName"] = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl((cmbLgsSrvTypeId.SelectedItem as RENVAREX.Entities.OtherEntities.ListOfCombo).NameA, "") : ToolsShare.Nvl((cmbLgsSrvTypeId.SelectedItem as RENVAREX.Entities.OtherEntities.ListOfCombo).NameE, ""));
                                 FillValItems("onebill", _SelectedRow);
                             }
                             else if (ToolsShare.Nvl(_Type, "").ToUpper() == "LD_UNLD".ToUpper())
@@ -704,7 +704,7 @@ namespace RENVAREX.Silverlight.Lgs
                     Lgs_Ld_Unld_Cod_Visible = ToolsShare.Nvl(value["LGS_LD_UNLD_COD_VISIBLE"], 0),
                     Lgs_Ld_Unld_Id = ToolsShare.Nvl(value["LGS_LD_UNLD_ID"], 0m),
                 };
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _lgs.Lgs_Ld_Unld_Name_A = ToolsShare.Nvl(value["LGS_LD_UNLD_NAME_A"], "");
                     _lgs.Lgs_Ld_Unld_Cod_Name_A = ToolsShare.Nvl(value["LGS_LD_UNLD_COD_NAME_A"], "");
@@ -741,7 +741,7 @@ namespace RENVAREX.Silverlight.Lgs
                     Lgs_Ld_Unld_Cod_Visible = ToolsShare.Nvl(value["LGS_COD_VISIBLE"], 0),
                     Lgs_Ld_Unld_Id = 0,
                 };
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _lgs.Lgs_Ld_Unld_Cod_Name_A = ToolsShare.Nvl(value["LGS_COD_NAME_A"], "");
 
@@ -792,7 +792,7 @@ namespace RENVAREX.Silverlight.Lgs
                             Lgs_Ld_Unld_Cod_Visible = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_COD_VISIBLE"], 0),
                             Lgs_Ld_Unld_Id = 0,
                         };
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             _lgs.Lgs_Ld_Unld_Cod_Name_A = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_COD_NAME_A"], "");
 
@@ -847,7 +847,7 @@ namespace RENVAREX.Silverlight.Lgs
                             Lgs_Ld_Unld_Cod_Visible = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_LD_UNLD_COD_VISIBLE"], 0),
                             Lgs_Ld_Unld_Id = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_LD_UNLD_ID"], 0m),
                         };
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             _lgs.Lgs_Ld_Unld_Name_A = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_LD_UNLD_NAME_A"], "");
                             _lgs.Lgs_Ld_Unld_Cod_Name_A = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[iCtr]["LGS_LD_UNLD_COD_NAME_A"], "");

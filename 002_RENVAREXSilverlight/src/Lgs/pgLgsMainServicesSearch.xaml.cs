@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Lgs
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
 
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         public pgLgsMainServicesSearch()
         {
@@ -76,11 +76,11 @@ namespace RENVAREX.Silverlight.Lgs
             // The text boxes are renamed to column names, which is how AddTextBoxToSearchLst maps
             // each filter box to its column; the name box follows the current language.
             txtNum.Name = "LGS_SRV_NUM";
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 txtName.Name = "LGS_SRV_NAME_A";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 txtName.Name = "LGS_SRV_NAME_E";
             }

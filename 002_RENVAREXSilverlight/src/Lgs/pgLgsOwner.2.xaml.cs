@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Lgs
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         #endregion pgLgsOwnerSearch_Declaration
 
@@ -59,9 +59,9 @@ namespace RENVAREX.Silverlight.Lgs
             // The search helper matches each text box to a column by its Name, so the name must
             // equal a column in SearchLst; the name box follows the current language.
             txtNum.Name = "LGS_OWNER_NUM".ToString();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtName.Name = "LGS_OWNER_NAME_A".ToString();
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtName.Name = "LGS_OWNER_NAME_E".ToString();
             #endregion Controls Actions
 
@@ -255,7 +255,7 @@ namespace RENVAREX.Silverlight.Lgs
       
 
         RENVAREX.Silverlight.Utilities.TabInexOrder tabOrder = new RENVAREX.Silverlight.Utilities.TabInexOrder();
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         #endregion Attributes
 
@@ -281,9 +281,9 @@ namespace RENVAREX.Silverlight.Lgs
             InitializeComponent();
 
             #region RighLeft_FlowDirection
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             #endregion RighLeft_FlowDirection
 
@@ -427,9 +427,9 @@ namespace RENVAREX.Silverlight.Lgs
             txtLgsPacNum.RaiseValidationError();
             // Only the name for the current language is checked for errors, so the other
             // language's name may be saved empty.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtLgsPacNameA.RaiseValidationError();
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtLgsPacNameE.RaiseValidationError();
             // The checks above write their errors to the summary; any displayed error stops the
             // save.

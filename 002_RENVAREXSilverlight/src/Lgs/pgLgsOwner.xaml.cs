@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Lgs
         Nullable<decimal> _LgsOwnerId = 0;
         LgsOwner _LgsOwner;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuLogsLgsOwner";
         LangPermSetting _LangPermSetting;
 
@@ -47,11 +47,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -191,11 +191,11 @@ namespace RENVAREX.Silverlight.Lgs
             // Only the name box for the current language is forced to validate, so the other
             // language's name may be left empty.
             txtLgsOwnerNum.RaiseValidationError();
-            if(_Lng==HITLaneguage.A)
+            if(_Lng==RENVAREXLaneguage.A)
             {
                  txtLgsOwnerNameA.RaiseValidationError(); 
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                   txtLgsOwnerNameE.RaiseValidationError(); 
             }

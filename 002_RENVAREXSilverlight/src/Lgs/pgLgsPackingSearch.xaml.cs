@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Lgs
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public pgLgsPackingSearch()
         {
             _Lng = CommonValues.Lng;
@@ -48,11 +48,11 @@ namespace RENVAREX.Silverlight.Lgs
             this.txtNum.Name = "LGS_PAC_NUM";
             // The name box filters only the column for the current language. Any language other
             // than AR or EN keeps the name set in the markup.
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.txtName.Name = "LGS_PAC_NAME_A";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.txtName.Name = "LGS_PAC_NAME_E";
             }

@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// A value of 0 or null means a new entry. Any other value is loaded from the service.
         /// </summary>
         decimal? _LgsPltSpsId = 0;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuLogsLgsPalletSpecs";
         LangPermSetting _LangPermSetting;
         public pgLgsPalletSpecs(decimal? lgsLdUnldId)
@@ -33,11 +33,11 @@ namespace RENVAREX.Silverlight.Lgs
             this._LgsPltSpsId = lgsLdUnldId;
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -142,11 +142,11 @@ namespace RENVAREX.Silverlight.Lgs
             // Only the number and the name for the current language are required. The other name
             // is checked only against its own field rule.
             txtLgsPltSpsNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 txtLgsPltSpsNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 txtLgsPltSpsNameE.RaiseValidationError();
             }

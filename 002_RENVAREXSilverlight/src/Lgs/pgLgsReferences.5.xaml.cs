@@ -312,9 +312,9 @@ namespace RENVAREX.Silverlight.Lgs
 			messageBox.Closed += new EventHandler(messageBox_Closed);
             // The prompt follows the current page language. For a language other than AR or EN, no
             // prompt is shown and the delete never starts.
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == HITLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.EN)
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
         }
 

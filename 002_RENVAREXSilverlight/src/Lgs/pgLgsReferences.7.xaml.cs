@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Lgs
         public FloatingWindow1 FloatingWindowHosted { get; set; }
 
         #region Declarations
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         ConnectScrolls ScrollViewConnect1;
         ConnectScrolls ScrollViewConnect2;
         ConnectScrolls ScrollViewConnect3;
@@ -407,7 +407,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsPacNum.Text = ToolsShare.Nvl(dlg.ReValueDic["LGS_PAC_NUM"], "");
                 // The name shown follows the page language: the Arabic column when _Lng is Arabic,
                 // otherwise the English one.
-                txtLgsPacName.Text = ToolsShare.Nvl(dlg.ReValueDic[_Lng == HITLaneguage.Arabic ? "LGS_PAC_NAME_A" : "LGS_PAC_NAME_E"], "");
+                txtLgsPacName.Text = ToolsShare.Nvl(dlg.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_PAC_NAME_A" : "LGS_PAC_NAME_E"], "");
             }
             else
             {

@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Lgs
         private decimal? _LgsTrnsId = 0;
         private LgsTransferType _LgsTransferType;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuLogsTransferType";
         public EventHandler OpenScreenFromMainProject;
@@ -63,11 +63,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             // Only Arabic and English change the flow direction. Any other language keeps the XAML
             // default.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -194,11 +194,11 @@ namespace RENVAREX.Silverlight.Lgs
                      
             // Only the name in the UI language is forced through validation before save. The other
             // name can be saved empty.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtLgsTrnsNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtLgsTrnsNameE.RaiseValidationError();
             }

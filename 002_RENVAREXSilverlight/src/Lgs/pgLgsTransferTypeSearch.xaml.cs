@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Lgs
         private SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private RowDic _OneDicStringObj;
-         private HITLaneguage _Lng;
+         private RENVAREXLaneguage _Lng;
         /// <summary>
         /// The search controls are wired before Page_Load. mySearchOneColumn needs the renamed text
         /// boxes and the column list already in place.
@@ -50,11 +50,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             // The name filter targets the Arabic or English column to match the UI language. Any
             // other language keeps the XAML name "txtName".
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                  txtName.Name = "LGS_TRNS_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "LGS_TRNS_NAME_E";
             }

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Lgs
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
 
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
         #endregion
 
 

@@ -38,7 +38,7 @@ namespace RENVAREX.Silverlight.Lgs
 
         RENVAREX.Entities.LGS.LgsTruckType _LgsTruckType;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         #endregion
 
@@ -54,11 +54,11 @@ namespace RENVAREX.Silverlight.Lgs
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -192,11 +192,11 @@ namespace RENVAREX.Silverlight.Lgs
         void btnSave_Click(object sender, RoutedEventArgs e)
         {
             Extensions.RaiseValidationError(txtLgsTrukTypeNum);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Extensions.RaiseValidationError(txtLgsTrukTypeNameA);
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Extensions.RaiseValidationError(txtLgsTrukTypeNameE);
             }

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Mnt
     public partial class pgInstReferenceSearch : Page
     {
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuInstReferenceSearch";
 
@@ -40,11 +40,11 @@ namespace RENVAREX.Silverlight.Mnt
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -78,11 +78,11 @@ namespace RENVAREX.Silverlight.Mnt
             cmbInstRefType.ItemsSource = lstTypCmb;
             cmbInstRefType.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbInstRefType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbInstRefType.DisplayMemberPath = "NameE";
             }
@@ -107,11 +107,11 @@ namespace RENVAREX.Silverlight.Mnt
             lstColHeader.Add(new SearchColumnInfo { ColNameA = "INST_REF_NAME_A", ColNameE = "INST_REF_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = dspColumn2ToSearch.Width });
 
             dspColumn1ToSearch.Name = "INST_REF_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "INST_REF_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "INST_REF_NAME_E";
             }
@@ -208,7 +208,7 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblFrmName.Content = "البطاقات";
                 lblColumn1ToSearch.Content = "الرقم";
@@ -216,7 +216,7 @@ namespace RENVAREX.Silverlight.Mnt
                 lblInstRefType.Content = "النوع";
                 btlAdd.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lblFrmName.Content = "cards";
                 lblColumn1ToSearch.Content = "No";

@@ -80,7 +80,7 @@ namespace RENVAREX.Silverlight.Mnt
                 return _DialogResult;
             }
         }
-        private HITLaneguage _Lng ;
+        private RENVAREXLaneguage _Lng ;
         #endregion Fields
         #region TabOrder
 
@@ -123,7 +123,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             _EditFlag = true;
 
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 //Visibility dg
@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Mnt
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInstRefNameESection")].Visibility = System.Windows.Visibility.Collapsed;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtInstRefNameEDiscount")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 //Visibility dg
@@ -202,7 +202,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             // Both branches read the A name, because a single text box holds the class name for
             // both languages.
-            txtInstCtgryName.Text = _Lng == HITLaneguage.L1 ? ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "") : ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "");
+            txtInstCtgryName.Text = _Lng == RENVAREXLaneguage.L1 ? ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "") : ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "");
 
             CmbInstRefIdSection.SelectedValue = ToolsShare.Nvl(_Regd.Inst_Ref_Id_Section, 0m);
             CmbComIdStabilizationState.SelectedValue = ToolsShare.Nvl(_Regd.Com_Id_Stabilization_State, 0m);
@@ -612,7 +612,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (searchResult.DialogResult == true)
             {
                 _Regd.Inst_Ctgry_Id = ToolsShare.Nvl(searchResult.ReValueDic["INST_CTGRY_ID"], 0m);
-                txtInstCtgryName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == HITLaneguage.L1 ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
+                txtInstCtgryName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.L1 ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
                 _Regd.Inst_Ctgry_Name_A = txtInstCtgryName.Text;
                 _Regd.Inst_Ctgry_Name_E = txtInstCtgryName.Text;
 
@@ -969,7 +969,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // A cancelled search clears the account, so the name box never shows a name that
                 // has no Id.
                 _AccId = ToolsShare.Nvl(searchResult.ReValueDic["ACC_ID"], 0m);
-                txtInstRegdName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == HITLaneguage.L1 ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtInstRegdName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.L1 ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -1013,12 +1013,12 @@ namespace RENVAREX.Silverlight.Mnt
             CmbComIdStabilizationState.SelectedValuePath = "Id";
 
 
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameA";
                 CmbComIdStabilizationState.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameE";
                 CmbComIdStabilizationState.DisplayMemberPath = "NameE";
@@ -1027,7 +1027,7 @@ namespace RENVAREX.Silverlight.Mnt
             // The statement-case column shows names looked up by Com_Id_Statement_Case in
             // _lstStatementCase, in the current language's name field.
             RowIDToNameConverter<ListOfCombo, InstRegistrationDdEntity> Conv = new RowIDToNameConverter<ListOfCombo, InstRegistrationDdEntity>(
-                                                                                    "Com_Id_Statement_Case", "Id", _Lng == HITLaneguage.L1 ? "NameA" : "NameE");
+                                                                                    "Com_Id_Statement_Case", "Id", _Lng == RENVAREXLaneguage.L1 ? "NameA" : "NameE");
             Conv.ComboList = _lstStatementCase;
 
             dg1txtComIdStatementCaseStatement = Tools.GetColFromColName(dg1, "dg1txtComIdStatementCaseStatement") as DataGridTextColumn;
@@ -1072,11 +1072,11 @@ namespace RENVAREX.Silverlight.Mnt
             CmbInstRefIdSection.ItemsSource = lstInstReferenceSections;
             CmbInstRefIdSection.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.L1)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.L2)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameE";
             }

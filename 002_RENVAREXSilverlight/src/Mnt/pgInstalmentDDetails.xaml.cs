@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Mnt
         ObservableCollection<InstReceipts> _ObsInstReceipts;
 
         LangPermSetting _LangPermSetting;
-        RENVAREX.UI.Lng.Silver.HITLaneguage _Lng;
+        RENVAREX.UI.Lng.Silver.RENVAREXLaneguage _Lng;
         public event EventHandler Closed;
         public bool IsClosed;
         private Control _FocusedControlAfterClosed;
@@ -74,11 +74,11 @@ namespace RENVAREX.Silverlight.Mnt
 
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
-            if (_Lng == UI.Lng.Silver.HITLaneguage.ARABIC)
+            if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.ARABIC)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == UI.Lng.Silver.HITLaneguage.ENGLISH)
+            else if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.ENGLISH)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

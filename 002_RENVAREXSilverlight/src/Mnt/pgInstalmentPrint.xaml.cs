@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Mnt
     {
         //1. Messages
         //***************
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         #region Menbers
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -65,9 +65,9 @@ namespace RENVAREX.Silverlight.Mnt
                 
                 cmbState.ItemsSource = siteStyle;
                 cmbState.SelectedValuePath = "Num";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     cmbState.DisplayMemberPath = "NameA";
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                     cmbState.DisplayMemberPath = "NameE";
                 cmbState.SelectedValue = "-1";
         }
@@ -311,7 +311,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (frm.DialogResult == true)
             {
                 _MyAreaOrderkey = ToolsShare.Nvl(frm.ReValueDic["MY_AREA_ORDERKEY"], "");
-                txtAreaName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == HITLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
            }
             else
             {
@@ -466,14 +466,14 @@ namespace RENVAREX.Silverlight.Mnt
                     // treats as "no account".
                     _AccId = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                    txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                 }
                 else if (ToolsShare.Nvl(frm.UserState, "").ToUpper() == "main".ToUpper())
                 {
                     _AccMainId = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccMainNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                    txtAccMainName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccMainName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                 }
             }

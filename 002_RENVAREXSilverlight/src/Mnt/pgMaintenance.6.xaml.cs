@@ -96,12 +96,12 @@ namespace RENVAREX.Silverlight.Mnt
 
             this.txtAccNum.Text = ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Num, "");
             // Names come in Arabic and English variants, chosen by the current screen language.
-            this.txtAccName.Text = (this._Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_E, ""));
+            this.txtAccName.Text = (this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_E, ""));
             this.txtAccAddress.Text = ToolsShare.Nvl(e.Result.Mnt_Acc_Address, "");
             this.txtAccPhone1.Text = ToolsShare.Nvl(e.Result.Mnt_Acc_Phone1, "");
             this.txtAccPhone2.Text = ToolsShare.Nvl(e.Result.Mnt_Acc_Phone2, "");
             this.txtAccPhone3.Text = ToolsShare.Nvl(e.Result.Mnt_Acc_Phone3, "");
-            this.txtAreaName.Text = (this._Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, ""));
+            this.txtAreaName.Text = (this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, ""));
 
             this.cmbSalesManId.SelectedValue = ToolsShare.Nvl(e.Result.Sales_Man_Id, 0m);
             this.txtMntNote.Text = ToolsShare.Nvl(this._MntMaintenance.Mnt_Note, "");

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Mnt
         private MntMaintenance_Custom _MntMaintenance_Custom;
         private decimal? _MntId,_AccIdMain;
         string _MyAreaOrderkey = null;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         RENVAREX.Silverlight.Utilities.TabInexOrder tabOrder = new RENVAREX.Silverlight.Utilities.TabInexOrder();//عملية ترتيب وتحريك الكائنات بالكيبورد
         public pgMaintenancePrint()
         {
@@ -124,11 +124,11 @@ namespace RENVAREX.Silverlight.Mnt
             obj.Num = 0; obj.Id = -1; obj.NameA = "الكل"; obj.NameE = "All";
             _lstSalesMan.Insert(0, obj);
             cmbSalesManId.ItemsSource = _lstSalesMan; cmbSalesManId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSalesManId.DisplayMemberPath = "NameE";
             }
@@ -361,7 +361,7 @@ namespace RENVAREX.Silverlight.Mnt
                 sp1txtAccNum.Text = ToolsShare.Nvl(obj.ReValueDic["ACC_NUM"], "");
                 // The name column read back matches the UI language, so the list shows Arabic or
                 // English names accordingly.
-                sp1txtAccName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == HITLaneguage.Arabic)? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic)? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 btnAddRow.Focus();//وضع المؤشر في زر معالجة السجل
             }
             else// إذا لم يتم اختيار أي سجل من البحث ، فيتم تفريغ الخانة
@@ -442,9 +442,9 @@ namespace RENVAREX.Silverlight.Mnt
             _MntId = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Mnt_Id, 0m);
             sp1txtMntNum.Text = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Mnt_Num, "");
             sp1txtAccNum.Text = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Invoice_Mnt.Acc_Num, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtAccName.Text = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Invoice_Mnt.Acc_Name_A, "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtAccName.Text = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Invoice_Mnt.Acc_Name_E, "");
             //--------------------------------------------
             txbAddRow.Text = HITMessages.Edit;
@@ -503,7 +503,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // Cancelling sets it back to null, which the print check treats as "no area
                 // chosen".
                 _MyAreaOrderkey = ToolsShare.Nvl(obj.ReValueDic["MY_AREA_ORDERKEY"], "");//MY_AREA_ORDERKEY 
-                txtAreaName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == HITLaneguage.Arabic)? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic)? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
                 //----------------------
             }
             else// إذا لم يتم اختيار أي سجل من البحث ، فيتم تفريغ الخانة
@@ -775,7 +775,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 // The picked main-account id is what the fetch sends in place of the default 0.
                 _AccIdMain = ToolsShare.Nvl(obj.ReValueDic["ACC_ID"], 0m);
-                txtAccountName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "ACC_NAME_A" : "ACC_NAME_E"],"");
+                txtAccountName.Text = ToolsShare.Nvl(obj.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "ACC_NAME_A" : "ACC_NAME_E"],"");
             }
             else// إذا لم يتم اختيار أي سجل من البحث ، فيتم تفريغ الخانة
             {

@@ -40,7 +40,7 @@ namespace RENVAREX.Silverlight.Mnt
 
         #region // Define Variables
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         ObservableCollection<decimal?> _ObsMntDIdsSalesManSave;
@@ -188,12 +188,12 @@ namespace RENVAREX.Silverlight.Mnt
             #endregion
 
             #region == SET DISPLAY
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 cmbVisitingSearch.DisplayMemberPath = "NameA";
                 cmbConfirmSearch.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 cmbVisitingSearch.DisplayMemberPath = "NameE";
                 cmbConfirmSearch.DisplayMemberPath = "NameE";
@@ -303,13 +303,13 @@ namespace RENVAREX.Silverlight.Mnt
 
 
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 cmbSalesManId.DisplayMemberPath = "NameA";
                 cmbSalesManIdSearch.DisplayMemberPath = "NameA";
                 cmbSortBy.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 cmbSalesManId.DisplayMemberPath = "NameE";
                 cmbSalesManIdSearch.DisplayMemberPath = "NameE";
@@ -1123,7 +1123,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MyAreaOrderkey = ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ORDERKEY"], "");
 
-                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == HITLaneguage.AR ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
 
             }
             else
@@ -1152,11 +1152,11 @@ namespace RENVAREX.Silverlight.Mnt
 
 
                 String vFormTitle = null;
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vFormTitle = "الصيانة";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vFormTitle = "Maintenance";
                 }
@@ -1619,7 +1619,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -1734,7 +1734,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             FloatingWindow1 frmBasicFloatingWindow = new FloatingWindow1();
 
-            Acc.pgRepStatementOfDetailAccounts myControl = new Acc.pgRepStatementOfDetailAccounts((decimal)ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_ID"], 0), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_NUM"], ""), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)][_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
+            Acc.pgRepStatementOfDetailAccounts myControl = new Acc.pgRepStatementOfDetailAccounts((decimal)ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_ID"], 0), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_NUM"], ""), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)][_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
             myControl.OpenScreenFromMainProject += OpenScreenFromMainProject;
             frmBasicFloatingWindow.rootGrid.Children.Add(myControl);
 
@@ -1745,12 +1745,12 @@ namespace RENVAREX.Silverlight.Mnt
             FloatingWinHst.Add(frmBasicFloatingWindow);
 
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 frmBasicFloatingWindow.Title = "الأقساط";
                 frmBasicFloatingWindow.IconText = "الأقساط";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 frmBasicFloatingWindow.Title = "Instalments";
                 frmBasicFloatingWindow.IconText = "Instalments";

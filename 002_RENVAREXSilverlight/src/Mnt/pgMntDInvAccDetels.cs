@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Mnt
         #region " Control Variables "
 
         // Global Defined Variables :
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         public bool? DialogResult = null;
         // Private Members :
@@ -118,14 +118,14 @@ namespace RENVAREX.Silverlight.Mnt
 
             #region "Language"
             // Translate Language
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtMntDInvAccTypeA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtMntDInvAccTypeE")].Visibility = Visibility.Collapsed;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtMntDInvAccTypeE")].Visibility = Visibility.Visible;
@@ -180,7 +180,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             cmbVchrTypeId.ItemsSource = _Lst;
             cmbVchrTypeId.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbVchrTypeId.DisplayMemberPath = "NameA";
             }
@@ -296,7 +296,7 @@ namespace RENVAREX.Silverlight.Mnt
             _MntMaintenanceDInvAccEntity.Mnt_D_Inv_Acc_Type = ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Type, Decimal.Zero);
             sp1txtMntDInvAccNum.Text = ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Num, "");
             sp1txtMntDInvAccNote.Text = ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Note, "");
-            sp1txtMntDInvAccType.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Type_A, "") : ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Type_E, "");
+            sp1txtMntDInvAccType.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Type_A, "") : ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Type_E, "");
             sp1dtpMntDInvAccDate.Text = Tools.Char_To_Date(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Date);
             sp1txtMntDInvAccTotal.Text = ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Mnt_D_Inv_Acc_Total, 0.0).ToString(CommonValues.DigitFormat);
 
@@ -555,7 +555,7 @@ namespace RENVAREX.Silverlight.Mnt
                 sp1dtpMntDInvAccDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(searchW.ReValueDic["INV_VCHR_DATE"], ""));
                 sp1txtMntDInvAccTotal.Text = ToolsShare.Nvl(searchW.ReValueDic["INV_TOTAL"], 0.0).ToString(CommonValues.DigitFormat);
                 _MntMaintenanceDInvAccEntity.Mnt_D_Inv_Acc_Type = ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, Decimal.Zero);
-                sp1txtMntDInvAccType.Text = _Lng == HITLaneguage.Arabic ?
+                sp1txtMntDInvAccType.Text = _Lng == RENVAREXLaneguage.Arabic ?
                     ((ListOfCombo)cmbVchrTypeId.SelectedItem).NameA
                     : ((ListOfCombo)cmbVchrTypeId.SelectedItem).NameE;
 
@@ -622,7 +622,7 @@ namespace RENVAREX.Silverlight.Mnt
                     sp1txtMntDInvAccNum.Text = ToolsShare.Nvl(searchW.ReValueDic["VCHR_NUM"], "");
                     sp1dtpMntDInvAccDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(searchW.ReValueDic["VCHR_DATE"], ""));
                     _MntMaintenanceDInvAccEntity.Mnt_D_Inv_Acc_Type = ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, Decimal.Zero);
-                    sp1txtMntDInvAccType.Text = _Lng == HITLaneguage.Arabic ?
+                    sp1txtMntDInvAccType.Text = _Lng == RENVAREXLaneguage.Arabic ?
                             ((ListOfCombo)cmbVchrTypeId.SelectedItem).NameA
                             : ((ListOfCombo)cmbVchrTypeId.SelectedItem).NameE;
 

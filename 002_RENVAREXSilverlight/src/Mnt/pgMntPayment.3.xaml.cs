@@ -184,8 +184,8 @@ namespace RENVAREX.Silverlight.Mnt
                 foreach (var item in txtAccFatherName.Text.Split(' '))
                 {
                     string safeItem = item.Replace("'", "''");
-                    StrWhere += " AND " + (_Lng == HITLaneguage.Arabic ? "ACC_NAME_A " : "ACC_NAME_E") + " LIKE " + "'%" + safeItem + "%' ";
-                    _StrBinding2 += " AND " + (_Lng == HITLaneguage.Arabic ? "ACC_NAME_A " : "ACC_NAME_E") + " LIKE " + "'%" + safeItem + "%' ";
+                    StrWhere += " AND " + (_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A " : "ACC_NAME_E") + " LIKE " + "'%" + safeItem + "%' ";
+                    _StrBinding2 += " AND " + (_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A " : "ACC_NAME_E") + " LIKE " + "'%" + safeItem + "%' ";
                 }
             }
             if (_FirstLoading)

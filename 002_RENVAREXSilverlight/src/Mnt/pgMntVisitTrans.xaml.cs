@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Mnt
         private int _pgExistsMode = 1;
 
         #region Global Variables
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         ObservableCollection<RENVAREX.Entities.MNT.MntMaintenanceMXc> _ListAllMXc;
         ObservableCollection<RENVAREX.Entities.MNT.MntMaintenanceMXc> _ListMXc;

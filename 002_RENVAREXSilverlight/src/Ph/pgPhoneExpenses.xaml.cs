@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Ph
 {
     public partial class pgPhoneExpenses : Page
     {
-        private HITLaneguage _Lng = CommonValues.Lng;
+        private RENVAREXLaneguage _Lng = CommonValues.Lng;
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
@@ -209,13 +209,13 @@ namespace RENVAREX.Silverlight.Ph
                 {
                     _PhLocIdFilter = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["PH_LOC_ID"], 0);
                     txtPhLocNum.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["PH_LOC_NUM"], "");
-                    txtPhLocName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == HITLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
+                    txtPhLocName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == RENVAREXLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
                 }
                 else
                 {
                     _PhLocId = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["PH_LOC_ID"], 0);
                     sp1txtPhLocNum.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["PH_LOC_NUM"], "");
-                    sp1txtPhLocName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == HITLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
+                    sp1txtPhLocName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == RENVAREXLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
                 }
             }
             else
@@ -318,21 +318,21 @@ namespace RENVAREX.Silverlight.Ph
             _OneDicStringObj["PH_CELL_EXP_DATE"] = ToolsShare.Nvl(_PhoneCellExpenses.Ph_Cell_Exp_Date, "");
 			
             _OneDicStringObj["PH_LOC_NUM"] = ToolsShare.Nvl(sp1txtPhLocNum.Text, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["PH_LOC_NAME_A"] = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["PH_LOC_NAME_E"] = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
 
             _OneDicStringObj["ITM_NUM"] = ToolsShare.Nvl(sp1txtItmNum.Text, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["ITM_NAME_A"] = ToolsShare.Nvl(sp1txtItmName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["ITM_NAME_E"] = ToolsShare.Nvl(sp1txtItmName.Text, "");
             }
@@ -509,7 +509,7 @@ namespace RENVAREX.Silverlight.Ph
             {
                 _ItmId = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["ITM_ID"], 0);
                 sp1txtItmNum.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == HITLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E")], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(frmSearchOneColumn1.ReValueDic[((_Lng == RENVAREXLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E")], "");
             }
             else
             {
@@ -591,10 +591,10 @@ namespace RENVAREX.Silverlight.Ph
             _ItmId = ToolsShare.Nvl(_OneDicStringObj["ITM_ID"], 0);
 
             sp1txtPhLocNum.Text = ToolsShare.Nvl(_OneDicStringObj["PH_LOC_NUM"], "");
-            sp1txtPhLocName.Text = ToolsShare.Nvl(_OneDicStringObj[((_Lng == HITLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
+            sp1txtPhLocName.Text = ToolsShare.Nvl(_OneDicStringObj[((_Lng == RENVAREXLaneguage.Arabic) ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E")], "");
 
             sp1txtItmNum.Text = ToolsShare.Nvl(_OneDicStringObj["ITM_NUM"], "");
-            sp1txtItmName.Text = ToolsShare.Nvl(_OneDicStringObj[((_Lng == HITLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E")], "");
+            sp1txtItmName.Text = ToolsShare.Nvl(_OneDicStringObj[((_Lng == RENVAREXLaneguage.Arabic) ? "ITM_NAME_A" : "ITM_NAME_E")], "");
 
             sp1txtPhCellExpQty.Text = ToolsShare.Nvl(_OneDicStringObj["PH_CELL_EXP_QTY"], "");
             sp1txtPhCellExpPrice.Text = ToolsShare.Nvl(_OneDicStringObj["PH_CELL_EXP_PRICE"], 0.0).ToString(CommonValues.DigitFormat);

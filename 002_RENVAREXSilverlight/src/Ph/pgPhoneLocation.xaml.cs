@@ -40,7 +40,7 @@ namespace RENVAREX.Silverlight.Ph
         //-------------------------------------------------------------------
         decimal? _AccId;
         //-------------------------------------------------------------------
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         //*******************************************************************
         Utilities.TabInexOrder tabOrder = new Utilities.TabInexOrder();
         //*******************************************************************
@@ -194,7 +194,7 @@ namespace RENVAREX.Silverlight.Ph
                 // from the column for the current language.
                 _AccId = ToolsShare.Nvl(win.ReValueDic["ACC_ID"], 0M);
                 sp1txtAccNum.Text = ToolsShare.Nvl(win.ReValueDic["ACC_NUM"], "");
-                sp1txtAccName.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccName.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {
@@ -226,20 +226,20 @@ namespace RENVAREX.Silverlight.Ph
             _PhoneLocation_Acc.Ph_Loc_Num = ToolsShare.Nvl(sp1txtPhLocNum.Text, 0);
             // Only the name for the current language is set. The other language's name stays unset
             // on the new object.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _PhoneLocation_Acc.Ph_Loc_Name_A = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _PhoneLocation_Acc.Ph_Loc_Name_E = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
             _PhoneLocation_Acc.Acc_Num = ToolsShare.Nvl(sp1txtAccNum.Text, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _PhoneLocation_Acc.Acc_Name_A = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _PhoneLocation_Acc.Acc_Name_E = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
@@ -252,11 +252,11 @@ namespace RENVAREX.Silverlight.Ph
             newEn.Ph_Loc_Id = ToolsShare.Nvl(_PhLocId, 0M);
             newEn.Acc_Id = ToolsShare.Nvl(_AccId, 0M);
             newEn.Ph_Loc_Num = ToolsShare.Nvl(sp1txtPhLocNum.Text, 0);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 newEn.Ph_Loc_Name_A = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 newEn.Ph_Loc_Name_E = ToolsShare.Nvl(sp1txtPhLocName.Text, "");
             }
@@ -381,7 +381,7 @@ namespace RENVAREX.Silverlight.Ph
             _AccId = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Acc_Id, 0M);
             //--------------------------------------------------
             sp1txtPhLocNum.Text = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Ph_Loc_Num, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtPhLocName.Text = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Ph_Loc_Name_A, "");
             }
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Ph
                 sp1txtPhLocName.Text = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Ph_Loc_Name_E, "");
             }
             sp1txtAccNum.Text = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Acc_Num, "");
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccName.Text = ToolsShare.Nvl(_obsPhoneLocation_Acc[_RowIndex].Acc_Name_A, "");
             }
@@ -413,7 +413,7 @@ namespace RENVAREX.Silverlight.Ph
         {
             _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             //****************************************************************
-            pgPhoneRoutes myPg = new pgPhoneRoutes(ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Id, 0M), _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_A, "") : ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_E, ""));
+            pgPhoneRoutes myPg = new pgPhoneRoutes(ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Id, 0M), _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_A, "") : ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_E, ""));
             //---------------------------------------------------------------------
             _ChildWindow1.Width = 525;
             _ChildWindow1.Height = 470;

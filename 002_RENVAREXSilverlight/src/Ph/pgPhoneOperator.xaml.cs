@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Ph
     public partial class pgPhoneOperator : Page
     {
         #region Member Variables
-        readonly HITLaneguage _Lng;
+        readonly RENVAREXLaneguage _Lng;
         readonly RefBool _TextChangedFlag = new RefBool(false);
         readonly TabInexOrder tabOrder = new TabInexOrder();
 
@@ -269,13 +269,13 @@ namespace RENVAREX.Silverlight.Ph
                 {
                     _AccIdFilter = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_ID"], 0m);
                     txtAccNum.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_NUM"], "");
-                    txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == HITLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else
                 {
                     _AccId = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_ID"], 0m);
                     sp1txtAccNum.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == HITLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else
@@ -363,11 +363,11 @@ namespace RENVAREX.Silverlight.Ph
             _OneDicStringObj["ACC_ID"] = ToolsShare.Nvl(_PhoneOperatorCustomers.Acc_Id, 0m);
             _OneDicStringObj["PH_OPR_CUST_EXCEL_DESC"] = ToolsShare.Nvl(_PhoneOperatorCustomers.Ph_Opr_Cust_Excel_Desc, "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(sp1txtAccNum.Text, "");
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 _OneDicStringObj["ACC_NAME_A"] = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 _OneDicStringObj["ACC_NAME_E"] = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
@@ -553,7 +553,7 @@ namespace RENVAREX.Silverlight.Ph
             _PhOprCustId = ToolsShare.Nvl(_OneDicStringObj["PH_OPR_CUST_ID"], 0m);
             _AccId = ToolsShare.Nvl(_OneDicStringObj["ACC_ID"], 0m);
             sp1txtAccNum.Text = ToolsShare.Nvl(_OneDicStringObj["ACC_NUM"], "");
-            sp1txtAccName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == HITLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+            sp1txtAccName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             sp1txtPhOprCustExcelDesc.Text = ToolsShare.Nvl(_OneDicStringObj["PH_OPR_CUST_EXCEL_DESC"], "");
             
             txbAddRow.Text = HITMessages.Edit;

@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Ph
     public partial class pgPhoneRevOnOprRep : Page
     {
         #region Properties
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
 
@@ -206,7 +206,7 @@ namespace RENVAREX.Silverlight.Ph
 
                  txtPhLocNum.Text = ToolsShare.Nvl(Src.ReValueDic["PH_LOC_NUM"], "");
                  // The name column follows the current UI language.
-                 txtPhLocName.Text = ToolsShare.Nvl(Src.ReValueDic[_Lng == HITLaneguage.A ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E"], "");
+                 txtPhLocName.Text = ToolsShare.Nvl(Src.ReValueDic[_Lng == RENVAREXLaneguage.A ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E"], "");
             }
             else
             {

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Ph
     {
 	    #region Variables
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
 
         private OpenFileDialog _OpenFileDialog = new OpenFileDialog();
@@ -179,7 +179,7 @@ namespace RENVAREX.Silverlight.Ph
             {
                 _AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], (decimal)0);
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
                 }

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Ph
     public partial class pgPhoneRevenueGet : Page
     {
         #region Properties
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         RENVAREX.Silverlight.Controls.FloatingWindow1 _FloatingWindowHosted;
         public Control _FocusedControlAfterClosed;

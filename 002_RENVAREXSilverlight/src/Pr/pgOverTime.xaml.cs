@@ -33,12 +33,12 @@ namespace RENVAREX.Silverlight.Pr
 
             _ScreenPerm = "mnuHROverTime";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -136,7 +136,7 @@ namespace RENVAREX.Silverlight.Pr
         private decimal _VacTypeId = 6; //عمل اضافي
         private HrVacations_O _HrVacation;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private string _ScreenPerm; //Screen Name
         private LangPermSetting _LangPermSetting;
@@ -1481,7 +1481,7 @@ namespace RENVAREX.Silverlight.Pr
             {
                 _EmpId = ToolsShare.Nvl(wConn.ReValueDic["EMP_ID"], decimal.Zero);
                 sp1txtEmpNum.Text = ToolsShare.Nvl(wConn.ReValueDic["EMP_NUM"], "");
-                sp1txtEmpName.Text = ToolsShare.Nvl(wConn.ReValueDic[((_Lng == HITLaneguage.Arabic) ? "EMP_NAME_A_FULL" : "EMP_NAME_E")], ""); ;
+                sp1txtEmpName.Text = ToolsShare.Nvl(wConn.ReValueDic[((_Lng == RENVAREXLaneguage.Arabic) ? "EMP_NAME_A_FULL" : "EMP_NAME_E")], ""); ;
                 EmpNum = ToolsShare.Nvl(sp1txtEmpNum.Text, 0);
             }
             else

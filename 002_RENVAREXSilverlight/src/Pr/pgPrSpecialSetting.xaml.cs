@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Pr
     public partial class pgPrSpecialSetting : Page
     {
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
 
         private LangPermSetting _LangPermSetting;
@@ -38,11 +38,11 @@ namespace RENVAREX.Silverlight.Pr
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuPrSpecialSetting";
 
-            if (_Lng == HITLaneguage.RightToLeft)
+            if (_Lng == RENVAREXLaneguage.RightToLeft)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.LeftToRight)
+            else if (_Lng == RENVAREXLaneguage.LeftToRight)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

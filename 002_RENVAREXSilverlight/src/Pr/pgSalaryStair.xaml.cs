@@ -70,8 +70,8 @@ namespace RENVAREX.Silverlight.Pr
                         select p).ToList();
             sp1cmbStairClass.ItemsSource = lstClass;
             sp1cmbStairClass.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic) sp1cmbStairClass.DisplayMemberPath = "NameA";
-            if (_Lng == HITLaneguage.English) sp1cmbStairClass.DisplayMemberPath = "NameE"; ;
+            if (_Lng == RENVAREXLaneguage.Arabic) sp1cmbStairClass.DisplayMemberPath = "NameA";
+            if (_Lng == RENVAREXLaneguage.English) sp1cmbStairClass.DisplayMemberPath = "NameE"; ;
             #endregion
             #region "lstDegree
             lstDegree = (from p in ds
@@ -79,8 +79,8 @@ namespace RENVAREX.Silverlight.Pr
                          select p).ToList();
             sp1cmbStairDegree.ItemsSource = lstDegree;
             sp1cmbStairDegree.SelectedValuePath = "Id";
-             if (_Lng == HITLaneguage.Arabic) sp1cmbStairDegree.DisplayMemberPath = "NameA";
-             if (_Lng == HITLaneguage.English) sp1cmbStairDegree.DisplayMemberPath = "NameE";
+             if (_Lng == RENVAREXLaneguage.Arabic) sp1cmbStairDegree.DisplayMemberPath = "NameA";
+             if (_Lng == RENVAREXLaneguage.English) sp1cmbStairDegree.DisplayMemberPath = "NameE";
             #endregion
             #region "lstYear
             lstYear = (from p in ds
@@ -88,8 +88,8 @@ namespace RENVAREX.Silverlight.Pr
                        select p).ToList();
             sp1cmbStairYear.ItemsSource = lstYear;
             sp1cmbStairYear.SelectedValuePath = "Id";
-           if (_Lng == HITLaneguage.Arabic) sp1cmbStairYear.DisplayMemberPath = "NameA";
-           if (_Lng == HITLaneguage.English) sp1cmbStairYear.DisplayMemberPath = "NameE";
+           if (_Lng == RENVAREXLaneguage.Arabic) sp1cmbStairYear.DisplayMemberPath = "NameA";
+           if (_Lng == RENVAREXLaneguage.English) sp1cmbStairYear.DisplayMemberPath = "NameE";
             #endregion
             #region "lstSalary
             lstSalary = (from p in ds
@@ -103,24 +103,24 @@ namespace RENVAREX.Silverlight.Pr
             #endregion
             #region "dg SalaryStair
             //VALUE SOURCE IS Combo List
-            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sClass = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Class_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sClass = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Class_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             sClass.ComboList = lstClass;
             // The field filled by x:Name is assigned again from a lookup by column name before its
             // Binding is replaced.
             dg1StairClass = Tools.GetColFromColName(dg1, "dg1StairClass") as DataGridTextColumn;
             dg1StairClass.Binding = new Binding { Converter = sClass, Mode = BindingMode.OneWay };
 
-            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sDegree = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Degree_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sDegree = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Degree_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             sDegree.ComboList = lstDegree;
             dg1StairDegree = Tools.GetColFromColName(dg1, "dg1StairDegree") as DataGridTextColumn;
             dg1StairDegree.Binding = new Binding { Converter = sDegree, Mode = BindingMode.OneWay }; ;
 
-            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sYear = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Year_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, PrSalaryStair> sYear = new RowIDToNameConverter<ListOfCombo, PrSalaryStair>("Stair_Year_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             sYear.ComboList = lstYear;
             dg1StairYear = Tools.GetColFromColName(dg1, "dg1StairYear") as DataGridTextColumn;
             dg1StairYear.Binding = new Binding { Converter = sYear, Mode = BindingMode.OneWay };
 
-            RowIDToNameConverter<ListOfCombo, PrSalaryStairD> sSalary = new RowIDToNameConverter<ListOfCombo, PrSalaryStairD>("Salary_Code_Id", "Id", (_Lng == HITLaneguage.Arabic ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, PrSalaryStairD> sSalary = new RowIDToNameConverter<ListOfCombo, PrSalaryStairD>("Salary_Code_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             sSalary.ComboList = lstSalary;
             dg2SalaryCodeId = Tools.GetColFromColName(dg2, "dg2SalaryCodeId") as DataGridTextColumn;
             dg2SalaryCodeId.Binding = new Binding { Converter = sSalary, Mode = BindingMode.OneWay };
@@ -197,7 +197,7 @@ namespace RENVAREX.Silverlight.Pr
         #endregion
 
         #region Constructor
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         /// <summary>
         /// rowIndex -1 means the top editor adds a new scale entry. A value of 0 or more means the
         /// editor updates that index of prSalaryStairs. rowIndex2 follows the same rule for the
@@ -227,8 +227,8 @@ namespace RENVAREX.Silverlight.Pr
 
             InitializeComponent();
             _ScreenPerm = "mnuPRSalaryStair";
-            if (_Lng == HITLaneguage.Arabic) LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            if (_Lng == HITLaneguage.English) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+            if (_Lng == RENVAREXLaneguage.Arabic) LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
+            if (_Lng == RENVAREXLaneguage.English) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
             _LangPermSetting.AddDG(dg2, "");

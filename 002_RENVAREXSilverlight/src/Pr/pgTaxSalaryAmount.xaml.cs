@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Pr
         private Companies _Companies;
         private string _SearchValue;
         ObservableCollection<PrTaxSalaryAmount> _ListTaxSalaryAmounts;
-        HITLaneguage _Lng; //لجلب لغة الصفحة حسب تعريف المستخدم
+        RENVAREXLaneguage _Lng; //لجلب لغة الصفحة حسب تعريف المستخدم
         //اسم الصلاحيه الخاص بالشاشه
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Pr
         private Companies _Companies;
         private string _SearchValue;
         ObservableCollection<PrTaxSetting> prTaxSettings;
-        HITLaneguage _Lng; //لجلب لغة الصفحة حسب تعريف المستخدم
+        RENVAREXLaneguage _Lng; //لجلب لغة الصفحة حسب تعريف المستخدم
         //اسم الصلاحيه الخاص بالشاشه
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
@@ -127,12 +127,12 @@ namespace RENVAREX.Silverlight.Pr
             //تحديد اللغة من العربية إلى الإنجليزية والعكس
 
    
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

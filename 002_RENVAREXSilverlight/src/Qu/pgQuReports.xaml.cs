@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Qu
         #region Define Variables ...
 
         ObservableCollection<ListOfCombo> _LstCombo = new ObservableCollection<ListOfCombo>();
-        HITLaneguage _Lng = HITLaneguage.ARABIC;
+        RENVAREXLaneguage _Lng = RENVAREXLaneguage.ARABIC;
         private TabInexOrder tabOrder = new TabInexOrder();
         #endregion
 

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Qu
         private int _SaveFlag;
 
         private LangPermSetting _LangPermSetting;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         TrckReq_TrckQu_Clr_Com _TrckReq_TrckQu_Clr_Com = new TrckReq_TrckQu_Clr_Com();
 

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Qu
         private System.Windows.Media.Imaging.BitmapImage _imgPrint;
         private System.Windows.Media.Imaging.BitmapImage _imgExcel;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private RENVAREX.Silverlight.Controls.FloatingWindow1 _FloatingWindowHosted;
         string _ScreenPerm;
@@ -88,11 +88,11 @@ namespace RENVAREX.Silverlight.Qu
             MyToolTips();
             TabOrder();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -126,7 +126,7 @@ namespace RENVAREX.Silverlight.Qu
 
             cmbTrckQuRepType.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbTrckQuRepType.DisplayMemberPath = "NameA";
             }

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Qu
         private SearchBasic _SrchBsic;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = "mnuTicBusSearch";
       
         public pgTicBusSearch()
@@ -52,7 +52,7 @@ namespace RENVAREX.Silverlight.Qu
             // Each text box's Name must match the column it filters, because the search builds its
             // conditions from these names. The company column follows the user's language.
             txtNum.Name = "TIC_BUS_NUM";
-            if (_Lng ==  HITLaneguage.Arabic)
+            if (_Lng ==  RENVAREXLaneguage.Arabic)
                 txtName.Name = "CMP_NAME_A";
             else
                 txtName.Name = "CMP_NAME_E";

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Qu
         private ObservableCollection<Companies_Acc> _ObsCompanies_Acc;
         decimal _SpAccId1 = 0, _SpAccId2 = 0;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         #endregion
 
         #region ControlsVariables
@@ -78,9 +78,9 @@ namespace RENVAREX.Silverlight.Qu
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            if (_Lng == HITLaneguage.عربي)
+            if (_Lng == RENVAREXLaneguage.عربي)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // Set Screen Labguage and Permission            

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Qu
         private BitmapImage _imgExcel;
         public FloatingWindowHost FloatingWinHst;
         ObservableCollection<ListOfCombo> _LstCombo = new ObservableCollection<ListOfCombo>();
-        HITLaneguage _Lng = HITLaneguage.Arabic;
+        RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         private List<ListOfCombo> _LstRounds;
 
         public pgTicReports()

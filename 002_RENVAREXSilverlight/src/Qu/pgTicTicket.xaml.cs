@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Qu
         private ObservableCollection<ListOfCombo> _LstCombo;
         private List<ListOfCombo> _LstAccCash;
         private List<ListOfCombo> _LstRounds;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private LangPermSetting _LangPermSetting;
         private String _ScreenPerm = "mnuTicTicket";
@@ -45,9 +45,9 @@ namespace RENVAREX.Silverlight.Qu
             _ScreenPerm = "mnuTicTicket";
 
             // Set FlowDirection of content by language
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // Set Languages for each control

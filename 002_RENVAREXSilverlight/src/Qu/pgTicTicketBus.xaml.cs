@@ -55,7 +55,7 @@ namespace RENVAREX.Silverlight.Qu
         BitmapImage _imgChairGoldenTriangle;
         BitmapImage _imgChairOn;
         List<ListOfCombo> _LstComPriceTypeUnchecked; // The List of price type
-        HITLaneguage _Lng; // Language
+        RENVAREXLaneguage _Lng; // Language
         decimal _RndPrcId;
         double _RndPrcPrice;
         int _TicTrvlEndFlag;
@@ -126,11 +126,11 @@ namespace RENVAREX.Silverlight.Qu
 
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuTicTicketBus";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -327,11 +327,11 @@ namespace RENVAREX.Silverlight.Qu
 
             RowIDToNameConverter<ListOfCombo, TicketEntity> cvt = null;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cvt = new RowIDToNameConverter<ListOfCombo, TicketEntity>("Com_Id_Prc_Type", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cvt = new RowIDToNameConverter<ListOfCombo, TicketEntity>("Com_Id_Prc_Type", "Id", "NameE");
             }
@@ -344,11 +344,11 @@ namespace RENVAREX.Silverlight.Qu
                 Mode = System.Windows.Data.BindingMode.OneWay
             };
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cvt = new RowIDToNameConverter<ListOfCombo, TicketEntity>("Com_Id_Prc_Type", "Id", "NameA");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cvt = new RowIDToNameConverter<ListOfCombo, TicketEntity>("Com_Id_Prc_Type", "Id", "NameE");
             }

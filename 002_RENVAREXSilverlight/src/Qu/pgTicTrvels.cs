@@ -38,7 +38,7 @@ namespace RENVAREX.Silverlight.Qu
         }
 
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = "mnuTicTrvels";
         private LangPermSetting _LangPermSetting;
 
@@ -49,7 +49,7 @@ namespace RENVAREX.Silverlight.Qu
             _dg1RowIndexDate = "";
             _ObsTicTrvelsEntity = new ObservableCollection<TicTrvelsEntity>();
             _ObsDeletedEntityInfo = new ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo>();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;                
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCmpNameA")].Visibility = Visibility.Visible;
@@ -57,7 +57,7 @@ namespace RENVAREX.Silverlight.Qu
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCmpNameE")].Visibility = Visibility.Collapsed;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtRndNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCmpNameA")].Visibility = Visibility.Collapsed;

@@ -352,14 +352,14 @@ namespace RENVAREX
 
 
         public static void BindDataDictionaryToGrid(this DataGrid vDG, IEnumerable<SearchColumnInfo> vLstOfColumn
-             , SearchConverter vSearchConverter, HITLaneguage vLng)
+             , SearchConverter vSearchConverter, RENVAREXLaneguage vLng)
         {
             foreach (var item in vLstOfColumn)
             {
                 string vBindingName = string.Empty;
-                if (vLng == HITLaneguage.Arabic)
+                if (vLng == RENVAREXLaneguage.Arabic)
                     vBindingName = item.ColNameA;
-                else if (vLng == HITLaneguage.English)
+                else if (vLng == RENVAREXLaneguage.English)
                     vBindingName = item.ColNameE;
 
                 DataGridTextColumn vNewCol = new DataGridTextColumn()
@@ -379,7 +379,7 @@ namespace RENVAREX
                 vNewCol.SetValue(FrameworkElement.NameProperty, vBindingName);
 
 
-                if (vLng == HITLaneguage.Arabic)
+                if (vLng == RENVAREXLaneguage.Arabic)
                 {
                     vNewCol.Header = item.ColHeaderA;
                     vNewCol.Width = new DataGridLength(ToolsShare.Nvl(item.ColWidth, 0d));
@@ -387,7 +387,7 @@ namespace RENVAREX
                     if (ToolsShare.Nvl(item.ColWidth, 0d) == 0)
                         vNewCol.Visibility = Visibility.Collapsed;
                 }
-                else if (vLng == HITLaneguage.English)
+                else if (vLng == RENVAREXLaneguage.English)
                 {
                     vNewCol.Header = item.ColHeaderE;
                     vNewCol.Width = new DataGridLength(ToolsShare.Nvl(item.ColWidth, 0d));

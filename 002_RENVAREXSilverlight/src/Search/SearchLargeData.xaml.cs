@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Search
         private string _SearchTable;
         private string _SearchCase;
         private string _IDColumnName;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         public SearchBasic _SrchBsic;
@@ -306,14 +306,14 @@ namespace RENVAREX.Silverlight.Search
             {
                 string[] ColumnInfoArr = null;
                 SearchColumnInfo oSearchColumnInfo = null;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ColumnInfoArr = vColumnToSearchA.Split('@');
                     // The match is on ColNameA, so the Arabic column string must name a column
                     // that exists in vColSrchInfo.
                     oSearchColumnInfo = vColSrchInfo.Where(s => s.ColNameA == ColumnInfoArr[0]).First();
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ColumnInfoArr = vColumnToSearchE.Split('@');
                     oSearchColumnInfo = vColSrchInfo.Where(s => s.ColNameE == ColumnInfoArr[0]).First();
@@ -322,13 +322,13 @@ namespace RENVAREX.Silverlight.Search
                 StackPanel SpnV = CreateControl(oSearchColumnInfo);
 
                 sp1.Children.Add(SpnV);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     // This registers the control a second time, after CreateControl has already
                     // registered it. The extra call uses false as its last argument.
                     _SrchBsic.AddControlToSearchLst(Tools.GetControlFromName(SpnV, oSearchColumnInfo.ColNameA), oSearchColumnInfo.SearchMode, false);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _SrchBsic.AddControlToSearchLst(Tools.GetControlFromName(SpnV, oSearchColumnInfo.ColNameE), oSearchColumnInfo.SearchMode, false);
                 }
@@ -449,7 +449,7 @@ namespace RENVAREX.Silverlight.Search
             StackPanel Spn = new StackPanel();
             Label lbl = new Label();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Spn.Orientation = Orientation.Vertical;
                 Spn.Name = string.Format("sp1sp{0}", vSearchColumnInfo.ColNameA);
@@ -458,7 +458,7 @@ namespace RENVAREX.Silverlight.Search
                 lbl.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 lbl.HorizontalAlignment = HorizontalAlignment.Center;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Spn.Orientation = Orientation.Vertical;
                 Spn.Name = string.Format("sp1sp{0}", vSearchColumnInfo.ColNameE);
@@ -469,11 +469,11 @@ namespace RENVAREX.Silverlight.Search
             }
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lbl.Content = vSearchColumnInfo.ColHeaderA;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lbl.Content = vSearchColumnInfo.ColHeaderE;
             }
@@ -495,11 +495,11 @@ namespace RENVAREX.Silverlight.Search
                 }
                 else
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         tbx.Name = string.Format("{0}", vSearchColumnInfo.ColNameA);
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         tbx.Name = string.Format("{0}", vSearchColumnInfo.ColNameE);
                     }
@@ -530,11 +530,11 @@ namespace RENVAREX.Silverlight.Search
             else if (vSearchColumnInfo.SearchMode == SearchMode.Time)
             {
                 TimePicker tp = new TimePicker();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     tp.Name = string.Format("{0}", vSearchColumnInfo.ColNameA);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     tp.Name = string.Format("{0}", vSearchColumnInfo.ColNameE);
                 }
@@ -558,24 +558,24 @@ namespace RENVAREX.Silverlight.Search
             }
             else if (vSearchColumnInfo.SearchMode == SearchMode.Date)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lbl.Content = string.Format("{0} {1}", vSearchColumnInfo.ColHeaderA, " من/الى ");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lbl.Content = string.Format("{0} {1}", vSearchColumnInfo.ColHeaderE, " From/To ");
                 }
 
                 RENVAREX.Silverlight.Controls.myDatePicker dp1 = new RENVAREX.Silverlight.Controls.myDatePicker();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     // The "_From$" and "_To$" suffixes mark the two ends of a date range. Only the
                     // "From" picker can receive the focused flag or become the first control.
                     dp1.Name = string.Format("{0}_From$", vSearchColumnInfo.ColNameA);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dp1.Name = string.Format("{0}_From$", vSearchColumnInfo.ColNameE);
                 }
@@ -595,11 +595,11 @@ namespace RENVAREX.Silverlight.Search
                     _FirstControl = dp1;
                 }
                 RENVAREX.Silverlight.Controls.myDatePicker dp2 = new RENVAREX.Silverlight.Controls.myDatePicker();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dp2.Name = string.Format("{0}_To$", vSearchColumnInfo.ColNameA);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dp2.Name = string.Format("{0}_To$", vSearchColumnInfo.ColNameE);
                 }
@@ -612,11 +612,11 @@ namespace RENVAREX.Silverlight.Search
             {
 
                 CheckBox cb = new CheckBox();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cb.Name = string.Format("{0}", vSearchColumnInfo.ColNameA);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cb.Name = string.Format("{0}", vSearchColumnInfo.ColNameE);
                 }
@@ -728,11 +728,11 @@ namespace RENVAREX.Silverlight.Search
                     // and stored. It is made from the table, the case and the ID column.
                     _ScreenPerm = _SearchTable + "#" + _SearchCase + "#" + _IDColumnName + "#LARGE_DATE";
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                     }

@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Search
         public event EventHandler Closed;
 
         private FloatingWindow1 _FloatingWindowHosted;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm;
         private LangPermSetting _LangPermSetting;
         private ObservableCollection<StatementOfMainAccountsInquiry> _Obs = new ObservableCollection<StatementOfMainAccountsInquiry>();
@@ -70,12 +70,12 @@ namespace RENVAREX.Silverlight.Search
             // The permission key and the language are fixed here, so the layout is always
             // right-to-left; the En branch is never taken as the code stands.
             _ScreenPerm = "mnuEduClasses";
-            _Lng = HITLaneguage.Ar;
-            if (_Lng == HITLaneguage.Ar)
+            _Lng = RENVAREXLaneguage.Ar;
+            if (_Lng == RENVAREXLaneguage.Ar)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.En)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

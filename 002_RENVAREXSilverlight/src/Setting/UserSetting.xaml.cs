@@ -161,7 +161,7 @@ namespace RENVAREX.Silverlight.Setting
             // The window is registered in FloatingWinHst before the title is set and before it is
             // shown.
             FloatingWinHst.Add(SalesManSearchWin);
-            SalesManSearchWin.Title = _Lng == HITLaneguage.Arabic ? "شاشة البحث" : "Search Window";
+            SalesManSearchWin.Title = _Lng == RENVAREXLaneguage.Arabic ? "شاشة البحث" : "Search Window";
             ctlLargeDataSearch.Closed += new EventHandler(frmSearchSalesMan_Closed);
             ctlLargeDataSearch.ShowAndCloseIfOneRowFound();
 
@@ -183,7 +183,7 @@ namespace RENVAREX.Silverlight.Setting
                     sp6txtSalesManNum.Text = ToolsShare.Nvl(Sender.ReValueDic["SALES_MAN_NUM"], "");
                     // The name key follows the current language, so the box shows the Arabic or
                     // the English name.
-                    sp6txtSalesManName.Text = ToolsShare.Nvl(Sender.ReValueDic[_Lng == HITLaneguage.Arabic ? "SALES_MAN_NAME_A" : "SALES_MAN_NAME_E"], "");
+                    sp6txtSalesManName.Text = ToolsShare.Nvl(Sender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SALES_MAN_NAME_A" : "SALES_MAN_NAME_E"], "");
                 }//End if //End if 
             }
             else
@@ -505,7 +505,7 @@ namespace RENVAREX.Silverlight.Setting
             Search.Height = 400;
 
             FloatingWinHst.Add(Search);
-            Search.Title = _Lng == HITLaneguage.Arabic ? "شاشة البحث" : "Search Window";
+            Search.Title = _Lng == RENVAREXLaneguage.Arabic ? "شاشة البحث" : "Search Window";
             ctlLargeDataSearch.Closed += new EventHandler(frmSearchStor_Closed);
             ctlLargeDataSearch.ShowAndCloseIfOneRowFound();
 
@@ -523,7 +523,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     _sp7StorId = ToolsShare.Nvl(Sender.ReValueDic["STOR_ID"], 0);
                     sp7txtStorNum.Text = ToolsShare.Nvl(Sender.ReValueDic["STOR_NUM"], "");
-                    sp7txtStorName.Text = ToolsShare.Nvl(Sender.ReValueDic[_Lng == HITLaneguage.Arabic ? "STOR_NAME_A" : "STOR_NAME_E"], "");
+                    sp7txtStorName.Text = ToolsShare.Nvl(Sender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "STOR_NAME_A" : "STOR_NAME_E"], "");
                 }//End if //End if 
             }
             else

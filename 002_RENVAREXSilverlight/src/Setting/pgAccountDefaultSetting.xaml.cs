@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Setting
     {
         #region DefineVariables
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// These lists hold the combo items split by EntityName from a single FillComboes result.
@@ -39,11 +39,11 @@ namespace RENVAREX.Silverlight.Setting
             LayoutRoot.Opacity = 0;
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -90,12 +90,12 @@ namespace RENVAREX.Silverlight.Setting
             cmbSectorClassification.ItemsSource = _lstSectorClassification;
             cmbSectorClassification.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSectorCategory.DisplayMemberPath = "NameA";
                 cmbSectorClassification.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSectorCategory.DisplayMemberPath = "NameE";
                 cmbSectorClassification.DisplayMemberPath = "NameE";

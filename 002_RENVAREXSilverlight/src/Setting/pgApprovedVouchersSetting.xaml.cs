@@ -407,11 +407,11 @@ namespace RENVAREX.Silverlight.Setting
 
             if (frm1.DialogResult == true)
             {
-                if (_Lng == HITLaneguage.ArabicLne)
+                if (_Lng == RENVAREXLaneguage.ArabicLne)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frm1.ReValueDic["ACC_NAME_A"], "");
                 }
-                else if (_Lng == HITLaneguage.EnglishLng)
+                else if (_Lng == RENVAREXLaneguage.EnglishLng)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frm1.ReValueDic["ACC_NAME_E"], "");
 
@@ -546,7 +546,7 @@ namespace RENVAREX.Silverlight.Setting
         #endregion
         #region Declare
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         #endregion
         #region Declare Variables

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Setting
         private string _userName;
         private string _ResetToken;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private int _PasswordStrength;
         public pgChangePassword(string mode, string userName)
         {
@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Setting
             _userName = userName;
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Ar)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.Eng)
+            else if (_Lng == RENVAREXLaneguage.Eng)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -136,10 +136,10 @@ namespace RENVAREX.Silverlight.Setting
 
             MessageBoxPopUp MsgBox = new MessageBoxPopUp();
 
-            if (_Lng == HITLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Ar)
                 MsgBox.Show("تنبية", "تمت عملية تغير كلمة المرور بنجاح", Buttons.Ok);
 
-            if (_Lng == HITLaneguage.Eng)
+            if (_Lng == RENVAREXLaneguage.Eng)
                 MsgBox.Show("Alert", "Change Password Done", Buttons.Ok);
         }
 
@@ -156,10 +156,10 @@ namespace RENVAREX.Silverlight.Setting
             if (oVal.Val == true)
             {
                 MsgBox = new MessageBoxPopUp();
-                if (_Lng == HITLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Ar)
                     MsgBox.Show("تنبية", "تمت عملية تغير كلمة المرور بنجاح", Buttons.Ok);
 
-                if (_Lng == HITLaneguage.Eng)
+                if (_Lng == RENVAREXLaneguage.Eng)
                     MsgBox.Show("Alert", "Change Password Done", Buttons.Ok);
 
                 txtOldPassword.Password = "";
@@ -169,10 +169,10 @@ namespace RENVAREX.Silverlight.Setting
             else
             {
                 MsgBox = new MessageBoxPopUp();
-                if (_Lng == HITLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Ar)
                     MsgBox.Show("تنبية", "خطا في كلمة المرور القديمة", Buttons.Ok);
 
-                if (_Lng == HITLaneguage.Eng)
+                if (_Lng == RENVAREXLaneguage.Eng)
                     MsgBox.Show("Alert", "Error in Old Password", Buttons.Ok);
             }
         }

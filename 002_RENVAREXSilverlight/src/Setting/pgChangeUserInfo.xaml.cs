@@ -36,7 +36,7 @@ namespace RENVAREX.Silverlight.Setting
         private List<ListOfCombo> lstCommonUserQuestions;
         private LangPermSetting _LangPermSetting;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         #region Constructor
         
@@ -46,9 +46,9 @@ namespace RENVAREX.Silverlight.Setting
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.enARABIC)
+            if (_Lng == RENVAREXLaneguage.enARABIC)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.enENGLISH)
+            else if (_Lng == RENVAREXLaneguage.enENGLISH)
             { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             // Settings are looked up under the _ScreenPerm key and applied to controls under
@@ -257,8 +257,8 @@ namespace RENVAREX.Silverlight.Setting
             // DisplayMemberPath is also used by cmbQuestion_SelectionChanged, through reflection,
             // to copy the shown text into txtQuestion. It must therefore name a real property of
             // ListOfCombo.
-            if (_Lng == HITLaneguage.enARABIC) { cmbQuestion.DisplayMemberPath = "NameA"; }
-            else if (_Lng == HITLaneguage.enENGLISH) { cmbQuestion.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.enARABIC) { cmbQuestion.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.enENGLISH) { cmbQuestion.DisplayMemberPath = "NameE"; }
 
             _MybusyIndicator--;
             if (_MybusyIndicator == 0)

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Setting
     {
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         private List<ListOfCombo> lstCountries;
         private OpenFileDialog _OpenFileDialog = new OpenFileDialog();
@@ -53,12 +53,12 @@ namespace RENVAREX.Silverlight.Setting
 
             _ScreenPerm = "mnuCompaniesInfo";
             //اتجاه الضفحه
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // Arabic lays the page out right to left, and English left to right.
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -71,11 +71,11 @@ namespace RENVAREX.Silverlight.Setting
             // GetPerm_Completed then sets the opacity back to 1.
             LayoutRoot.Opacity = 0;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Title = "الشركات";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Title = "Companies";
             }
@@ -119,11 +119,11 @@ namespace RENVAREX.Silverlight.Setting
 
 
                 cmbCountryId.SelectedValuePath = "Id";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbCountryId.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbCountryId.DisplayMemberPath = "NameE";
                 }

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Setting
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private decimal _YearIdFrom, _YearIdTo;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenMode;
         private Dictionary<decimal, string> _DicYear;
         private ObservableCollection<LogGroupsCom> logGroupsCom;
@@ -83,11 +83,11 @@ namespace RENVAREX.Silverlight.Setting
             _ScreenPerm = "mnuGroups";
             //...............................................
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -200,8 +200,8 @@ namespace RENVAREX.Silverlight.Setting
             // it. The id text is parsed, so "1" and "1.0" are both blocked.
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 1)
             {
-                if (_Lng == HITLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن تعديل مجموعة 1", Buttons.Ok);
-                else if (_Lng == HITLaneguage.English) mssgBox.Show("Alert", "Can not edit group 1", Buttons.Ok);
+                if (_Lng == RENVAREXLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن تعديل مجموعة 1", Buttons.Ok);
+                else if (_Lng == RENVAREXLaneguage.English) mssgBox.Show("Alert", "Can not edit group 1", Buttons.Ok);
                 return;
             }
             //Enable Important Buttons
@@ -242,12 +242,12 @@ namespace RENVAREX.Silverlight.Setting
                 logGroupCom.Log_Group_Com_Id = ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero);
                 // Both name columns get the same text whatever the language, so the group reads
                 // the same in Arabic and English.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     logGroupCom.Log_Group_Com_Name_A = txtLogGroupName.Text;
                     logGroupCom.Log_Group_Com_Name_E = txtLogGroupName.Text;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     logGroupCom.Log_Group_Com_Name_E = txtLogGroupName.Text;
                     logGroupCom.Log_Group_Com_Name_A = txtLogGroupName.Text;
@@ -303,8 +303,8 @@ namespace RENVAREX.Silverlight.Setting
 
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 1)
             {
-                if (_Lng == HITLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن حذف مجموعة 1", Buttons.Ok);
-                else if (_Lng == HITLaneguage.English) mssgBox.Show("Alert", "Can not delete group 1", Buttons.Ok);
+                if (_Lng == RENVAREXLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن حذف مجموعة 1", Buttons.Ok);
+                else if (_Lng == RENVAREXLaneguage.English) mssgBox.Show("Alert", "Can not delete group 1", Buttons.Ok);
                 return;
             }
 
@@ -312,8 +312,8 @@ namespace RENVAREX.Silverlight.Setting
             // The handler is attached before Show, so the answer is caught however quickly the box
             // closes.
             messageBox.Closed += new System.EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.Arabic) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == HITLaneguage.English) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.Arabic) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.English) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
         }
 
         void messageBox_Closed(object sender, System.EventArgs e)
@@ -426,7 +426,7 @@ namespace RENVAREX.Silverlight.Setting
                     txtLogGroupId.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic["LOG_GROUP_COM_ID"], "");
                     // The name shown follows the current language. Save later writes this same
                     // text into both name columns.
-                    txtLogGroupName.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic[_Lng == HITLaneguage.Arabic ? "LOG_GROUP_COM_NAME_A" : "LOG_GROUP_COM_NAME_E"], "");
+                    txtLogGroupName.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LOG_GROUP_COM_NAME_A" : "LOG_GROUP_COM_NAME_E"], "");
                     _YearIdFrom = ToolsShare.Nvl(frmSearchLargeData.ReValueDic["YEAR_ID_FROM"], decimal.Zero);
                     _YearIdTo = ToolsShare.Nvl(frmSearchLargeData.ReValueDic["YEAR_ID_TO"], decimal.Zero);
                     // A year id of zero, or one missing from _DicYear, leaves the box empty while
@@ -445,7 +445,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     #region .... Hit ....
                     txtLogGroupId.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic["LOG_GROUP_HIT_ID"], "");
-                    txtLogGroupName.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic[_Lng == HITLaneguage.Arabic ? "LOG_GROUP_HIT_NAME_A" : "LOG_GROUP_HIT_NAME_E"], "");
+                    txtLogGroupName.Text = ToolsShare.Nvl(frmSearchLargeData.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LOG_GROUP_HIT_NAME_A" : "LOG_GROUP_HIT_NAME_E"], "");
                     #endregion
                 }
             }
@@ -478,15 +478,15 @@ namespace RENVAREX.Silverlight.Setting
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 0)
             {
                 MessageBoxPopUp mssgBox = new MessageBoxPopUp();
-                if (_Lng == HITLaneguage.Arabic) mssgBox.Show("Alert", "يجب اختيار مجموعة", Buttons.Ok);
-                else if (_Lng == HITLaneguage.English) mssgBox.Show("Alert", "Select group", Buttons.Ok);
+                if (_Lng == RENVAREXLaneguage.Arabic) mssgBox.Show("Alert", "يجب اختيار مجموعة", Buttons.Ok);
+                else if (_Lng == RENVAREXLaneguage.English) mssgBox.Show("Alert", "Select group", Buttons.Ok);
                 return;
             }
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 1)
             {
                 MessageBoxPopUp mssgBox = new MessageBoxPopUp();
-                if (_Lng == HITLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن تعديل صلاحيات لمجموعة 1", Buttons.Ok);
-                else if (_Lng == HITLaneguage.English) mssgBox.Show("Alert", "Can not edit permission to group 1", Buttons.Ok);
+                if (_Lng == RENVAREXLaneguage.Arabic) mssgBox.Show("Alert", "لا يمكن تعديل صلاحيات لمجموعة 1", Buttons.Ok);
+                else if (_Lng == RENVAREXLaneguage.English) mssgBox.Show("Alert", "Can not edit permission to group 1", Buttons.Ok);
                 return;
             }
             //...........................
@@ -500,8 +500,8 @@ namespace RENVAREX.Silverlight.Setting
             childWindow.Width = 500;
             childWindow.Height = 600;
             string vTitle = "Window ";
-            if (_Lng == HITLaneguage.Arabic) vTitle = "الصلاحيات";
-            else if (_Lng == HITLaneguage.English) vTitle = "Permission";
+            if (_Lng == RENVAREXLaneguage.Arabic) vTitle = "الصلاحيات";
+            else if (_Lng == RENVAREXLaneguage.English) vTitle = "Permission";
             childWindow.Title = vTitle;
             childWindow.Show();
         }
@@ -512,8 +512,8 @@ namespace RENVAREX.Silverlight.Setting
                 return;
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 1)
             {
-                if (_Lng == HITLaneguage.Arabic) MessageBoxPopUp.Show("لا يمكن تعديل مجموعة 1");
-                else if (_Lng == HITLaneguage.English) MessageBoxPopUp.Show("Can not edit group 1");
+                if (_Lng == RENVAREXLaneguage.Arabic) MessageBoxPopUp.Show("لا يمكن تعديل مجموعة 1");
+                else if (_Lng == RENVAREXLaneguage.English) MessageBoxPopUp.Show("Can not edit group 1");
                 return;
             }
             FloatingWindow1 floatWindow = new FloatingWindow1();
@@ -534,8 +534,8 @@ namespace RENVAREX.Silverlight.Setting
                 return;
             if (ToolsShare.Nvl(txtLogGroupId.Text, decimal.Zero) == 1)
             {
-                if (_Lng == HITLaneguage.Arabic) MessageBoxPopUp.Show("لا يمكن تعديل مجموعة 1");
-                else if (_Lng == HITLaneguage.English) MessageBoxPopUp.Show("Can not edit group 1");
+                if (_Lng == RENVAREXLaneguage.Arabic) MessageBoxPopUp.Show("لا يمكن تعديل مجموعة 1");
+                else if (_Lng == RENVAREXLaneguage.English) MessageBoxPopUp.Show("Can not edit group 1");
                 return;
             }
             FloatingWindow1 floatWindow = new FloatingWindow1();

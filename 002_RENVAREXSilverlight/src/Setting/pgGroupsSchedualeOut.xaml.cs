@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Setting
         /// deleted, and it is read again when the async save or delete returns.
         /// </summary>
         private int _RowIndex = -1;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private TabInexOrder tabOrder = new TabInexOrder();
 
 

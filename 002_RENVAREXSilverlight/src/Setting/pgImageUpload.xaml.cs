@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Setting
         int _DefultWidth;
         int _DefultHeight;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         int _MybusyIndicatorCount;
 
@@ -55,9 +55,9 @@ namespace RENVAREX.Silverlight.Setting
             cmbRepImgReference.ItemsSource = lstRepImgReference;
             cmbRepImgReference.SelectedValuePath = "IdName";
             cmbRepImgReference.SelectedValue = vRepReportsImages.Rep_Img_Reference;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
                 cmbRepImgReference.DisplayMemberPath = "NameA";
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
                 cmbRepImgReference.DisplayMemberPath = "NameE";
             _RepReportsImagesOld = vRepReportsImages;
             _RepReportsImages = vRepReportsImages;

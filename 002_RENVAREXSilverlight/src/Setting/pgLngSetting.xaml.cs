@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Setting
         public System.EventHandler OpenScreenFromMainProject;
         string _ScreenPerm = "";
         LangPermSetting _LangPermSetting;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public pgLngSetting()
         {
             InitializeComponent();
@@ -29,11 +29,11 @@ namespace RENVAREX.Silverlight.Setting
             _Lng = CommonValues.Lng;
             // Flow direction follows the current language. Any other language value leaves the
             // layout's default direction in place.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -71,11 +71,11 @@ namespace RENVAREX.Silverlight.Setting
             // Both items carry the same text in NameA and NameE, so each language name shows in
             // its own script whatever the interface language is.
             this.cmbLng.DisplayMemberPath = "NameA";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbLng.SelectedIndex = 0;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbLng.SelectedIndex = 1;
             }

@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Setting
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         Control _FocusedControlAfterClosed;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         /// <summary>
         /// A single dialog instance is kept so that OKButton_Click can upload the file picked
         /// earlier in btnOpenFile_Click.
@@ -190,7 +190,7 @@ namespace RENVAREX.Silverlight.Setting
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbUnitTypes.DisplayMemberPath = "NameA";
 
@@ -199,7 +199,7 @@ namespace RENVAREX.Silverlight.Setting
                 txbCancel.Text = "إلغاء";
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbUnitTypes.DisplayMemberPath = "NameE";
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Setting
         public FloatingWindowHost FloatingWinHst;
 
         ObservableCollection<ReportNameDetail> _ObsReportNameDetail;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         /// <summary>
         /// Shows the name column for the current language, then loads all report names
         /// asynchronously.
@@ -39,13 +39,13 @@ namespace RENVAREX.Silverlight.Setting
             _Lng = CommonValues.Lng;
             InitializeComponent();
             
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameE")].Visibility = Visibility.Collapsed;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameA")].Visibility = Visibility.Collapsed;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameE")].Visibility = Visibility.Visible;

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Setting
 {
     public partial class pgReportsSetting : Page
     {
-        private HITLaneguage _lng = CommonValues.Lng;
+        private RENVAREXLaneguage _lng = CommonValues.Lng;
 
         private DataGridColumn _dg1ckbSelectedColumn;
 
@@ -59,7 +59,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            if (_lng == HITLaneguage.Arabic)
+            if (_lng == RENVAREXLaneguage.Arabic)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameE")].Visibility = Visibility.Collapsed;
@@ -72,7 +72,7 @@ namespace RENVAREX.Silverlight.Setting
                 dgdImges.Columns[Tools.GetColIndexFromColName(dgdImges, "dg1txtNameA")].Visibility = Visibility.Visible;
                 dgdImges.Columns[Tools.GetColIndexFromColName(dgdImges, "dg1txtNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_lng == HITLaneguage.English)
+            else if (_lng == RENVAREXLaneguage.English)
             {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameA")].Visibility = Visibility.Collapsed;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtNameE")].Visibility = Visibility.Visible;

@@ -36,7 +36,7 @@ namespace RENVAREX.Silverlight.Setting
         /// Created with the page instance, so this field and the next are non-null before any
         /// constructor body runs.
         /// </summary>
-        HITLaneguage _Lng = new HITLaneguage();
+        RENVAREXLaneguage _Lng = new RENVAREXLaneguage();
 
         LangPermSetting _LangPermSetting  = new LangPermSetting();
         private string _ScreenPerm;

@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Setting
         #endregion
 
         #region Languages
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         #endregion
 
         #region Perm
@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Setting
 
             #region Specification Template
             // format text in datagrid arabic or english
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 dg3.Columns[Tools.GetColIndexFromColName(dg3, "dg3txtAccNameA")].Visibility = Visibility.Visible;
@@ -206,7 +206,7 @@ namespace RENVAREX.Silverlight.Setting
                 dg10.Columns[Tools.GetColIndexFromColName(dg10, "dg10txtSetApprSupervisorDefFieldDescriptionE")].Visibility = Visibility.Collapsed;
             }
 
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Setting
     public partial class pgWorkflowDetails : Page
     {
         ConnectScrolls ScrollViewConnect;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
 
@@ -148,11 +148,11 @@ namespace RENVAREX.Silverlight.Setting
 
             _ScreenPerm = "pgWorkflowDetails";
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -200,11 +200,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             cmbWfTableInfoId.ItemsSource = e.Result;
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbWfTableInfoId.DisplayMemberPath = "Wf_Table_Info_Type_Name_A";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 cmbWfTableInfoId.DisplayMemberPath = "Wf_Table_Info_Type_Name_E";
             }
@@ -215,11 +215,11 @@ namespace RENVAREX.Silverlight.Setting
 
             txtWfdNum.Text = ToolsShare.Nvl(_WfWorkflowsD.Wfd_Num, "");
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txtWfdName.Text = ToolsShare.Nvl(_WfWorkflowsD.Wfd_Name_A, "");
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txtWfdName.Text = ToolsShare.Nvl(_WfWorkflowsD.Wfd_Name_E, "");
             }
@@ -333,11 +333,11 @@ namespace RENVAREX.Silverlight.Setting
             // the same text to both names.
             sp1txtLogUserName.Text = ToolsShare.Nvl(_WorkflowUsers[RowIndex].Log_User_Name_A, "");
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "تعديل";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Edit";
             }
@@ -350,11 +350,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             MessageBoxPopUp messageBoxD1 = new MessageBoxPopUp();
             messageBoxD1.Closed += new EventHandler(messageBoxD1_Closed);
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBoxD1.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (this._Lng == HITLaneguage.English)
+            if (this._Lng == RENVAREXLaneguage.English)
             {
                 messageBoxD1.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -418,13 +418,13 @@ namespace RENVAREX.Silverlight.Setting
 
             _WfObjectId = ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Id, decimal.Zero);
             sp2txtWfObjectPkValueNum.Text = ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Num, "");
-            sp2txtWfObjectPkValueName.Text = this._Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_A, "") : ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_E, "");
+            sp2txtWfObjectPkValueName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_A, "") : ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_E, "");
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow2.Text = "تعديل";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow2.Text = "Edit";
             }
@@ -437,11 +437,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             MessageBoxPopUp messageBoxD2 = new MessageBoxPopUp();
             messageBoxD2.Closed += new EventHandler(messageBoxD2_Closed);
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBoxD2.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (this._Lng == HITLaneguage.English)
+            if (this._Lng == RENVAREXLaneguage.English)
             {
                 messageBoxD2.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -491,11 +491,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             validationSummary.Errors.Clear();
             Tools.ClearStackPanelFields(sp1);
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "اضافة";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Add";
             }
@@ -504,11 +504,11 @@ namespace RENVAREX.Silverlight.Setting
         private void btnCancelRow2_Click(object sender, RoutedEventArgs e)
         {
             Tools.ClearStackPanelFields(sp2);
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow2.Text = "اضافة";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow2.Text = "Add";
             }
@@ -847,7 +847,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     _WfObjectPkId = vFormSearchOneColumn.ReValue;
                     sp2txtWfObjectPkValueNum.Text = ToolsShare.Nvl(vFormSearchOneColumn.ReValueDic["ACC_NUM"], "");
-                    sp2txtWfObjectPkValueName.Text = ToolsShare.Nvl(vFormSearchOneColumn.ReValueDic[this._Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp2txtWfObjectPkValueName.Text = ToolsShare.Nvl(vFormSearchOneColumn.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else
                 {
@@ -971,11 +971,11 @@ namespace RENVAREX.Silverlight.Setting
                 _sp1RowIndex = "";
                 Tools.ClearStackPanelFields(sp1);
 
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "اضافة";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Add";
                 }
@@ -1079,11 +1079,11 @@ namespace RENVAREX.Silverlight.Setting
                 _sp2RowIndex = "";
                 Tools.ClearStackPanelFields(sp2);
 
-                if (this._Lng == HITLaneguage.Arabic)
+                if (this._Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow2.Text = "اضافة";
                 }
-                else if (this._Lng == HITLaneguage.English)
+                else if (this._Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow2.Text = "Add";
                 }

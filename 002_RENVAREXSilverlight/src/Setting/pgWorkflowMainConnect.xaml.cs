@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Setting
         ObservableCollection<WfMains> _WfMains;
 
         decimal _VchrTypeId = 0;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         /// <summary>
@@ -45,11 +45,11 @@ namespace RENVAREX.Silverlight.Setting
             InitializeComponent();
             _ScreenPerm = "mnuWorkflowMainConnect";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -96,11 +96,11 @@ namespace RENVAREX.Silverlight.Setting
             _WfMains = e.Result;
             sp1cmbWfMainId.ItemsSource = _WfMains;
             sp1cmbWfMainId.SelectedValuePath = "Wf_Main_Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbWfMainId.DisplayMemberPath = "Wf_Main_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbWfMainId.DisplayMemberPath = "Wf_Main_Name_E";
             }

@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Setting
 {
     public partial class pgYearAndDateUpdate : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         /// <summary>
         /// Permissions and language texts are looked up under this screen key.
@@ -68,11 +68,11 @@ namespace RENVAREX.Silverlight.Setting
             _InvVchrId = invVchrId.Nvl(0m);
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

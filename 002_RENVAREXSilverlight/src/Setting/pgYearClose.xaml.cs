@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Setting
     {
         private RENVAREX.Silverlight.Utilities.ConnectScrolls _ScrollViewConnect;
         public event EventHandler SubmitClicked;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private ObservableCollection<RENVAREX.Entities.Setting.GenYears> _obsGenYears;
@@ -49,8 +49,8 @@ namespace RENVAREX.Silverlight.Setting
             MybusyIndicator.IsBusy = true;
 
             _ScreenPerm = "mnuYearClose";
-            if (_Lng == HITLaneguage.Ar) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.En) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Ar) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.En) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             // The grid is registered before GetPermAsync so that the language and permission pass
             // also covers its columns.
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

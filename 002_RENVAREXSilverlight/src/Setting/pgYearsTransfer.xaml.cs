@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Setting
 
         private AccBalanceShtMapValues _AccBalanceShtMapValues;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private decimal _YearIdFrom;
@@ -45,9 +45,9 @@ namespace RENVAREX.Silverlight.Setting
             _imgSave = new System.Windows.Media.Imaging.BitmapImage(new Uri("/HIT.Silverlight;component/Images/Save.png", UriKind.Relative));
 
             _ScreenPerm = "mnuYearsTransfer";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // The year lookup waits until the permission reply arrives, because it is started from
@@ -450,7 +450,7 @@ namespace RENVAREX.Silverlight.Setting
                 txtAccBlncNum.Text = ToolsShare.Nvl(_CurrentSearch.ReValueDic["ACC_BLNC_NUM"], "");
                 // The name shown follows the UI language: the Arabic name for Arabic, otherwise
                 // the foreign name.
-                txtAccBlncNameA.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_CurrentSearch.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(_CurrentSearch.ReValueDic["ACC_BLNC_NAME_E"], "");
+                txtAccBlncNameA.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_CurrentSearch.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(_CurrentSearch.ReValueDic["ACC_BLNC_NAME_E"], "");
                 svcAccBlncShtMapSettingClient Svc = HitWcfFactory.Create<svcAccBlncShtMapSettingClient>();
                 Svc.AccBlnceShtValuesFromAccBlncNumCompleted += new EventHandler<AccBlnceShtValuesFromAccBlncNumCompletedEventArgs>(AccBlnceShtValuesFromAccBlncNum_Completed);
                 // Picking an account also loads its stored closing stock values, so the value box

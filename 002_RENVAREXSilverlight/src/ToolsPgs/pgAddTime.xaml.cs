@@ -14,7 +14,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
 {
     public partial class pgAddTime : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         RefBool _TextChangedFlag;
         public bool? DialogResult = null;
@@ -42,12 +42,12 @@ namespace RENVAREX.Silverlight.ToolsPgs
         {
             this.InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 Title = "اضافة وقت";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 Title = "Add time";

@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         /// Text and layout direction follow the current language; only Arabic and English are
         /// handled, and any other value leaves the title and direction unchanged.
         /// </summary>
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         RefBool _TextChangedFlag;
         public bool? DialogResult = null;
@@ -62,12 +62,12 @@ namespace RENVAREX.Silverlight.ToolsPgs
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.Title = "من تارخ إلى تاريخ";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.Title = "From date to date";

@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         /// This page lets the user edit free text; the result is read from ReVal after Closed
         /// fires.
         /// </summary>
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         public bool? DialogResult = null;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;

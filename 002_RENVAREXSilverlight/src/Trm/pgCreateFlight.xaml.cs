@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Trm
 
         private int _StartFlag;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         ToolsSearch toolsSearch = new ToolsSearch();
         decimal vPlaneFlightRootId;
@@ -127,11 +127,11 @@ namespace RENVAREX.Silverlight.Trm
             InitializeComponent();
 
             //Set Language For Screen
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -580,11 +580,11 @@ namespace RENVAREX.Silverlight.Trm
 
             if (e.Result > 0)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     System.Windows.MessageBox.Show("هذه الرحلة او جزء منها مباع");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     System.Windows.MessageBox.Show("This part of flight or all is sold");
                 }
@@ -767,13 +767,13 @@ namespace RENVAREX.Silverlight.Trm
                 RowDicOne["PLANE_FLIGHT_ROOT_SEATS_NUM"] = null;
                 RowDicOne["SEATS_NUM_SOLD_SUM"] = null;
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     RowDicOne["AIR_LINE_NAME_A"] = null;
                     RowDicOne["AIR_PORT_NAME_A_FROM"] = null;
                     RowDicOne["AIR_PORT_NAME_A_TO"] = null;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     RowDicOne["AIR_LINE_NAME_A"] = null;
                     RowDicOne["AIR_PORT_NAME_E_FROM"] = null;
@@ -797,13 +797,13 @@ namespace RENVAREX.Silverlight.Trm
                 RowDicOne["AIR_PORT_ID_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_ID_TO"];
                 RowDicOne["PLANE_FLIGHT_ROOT_SEATS_NUM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["PLANE_FLIGHT_ROOT_SEATS_NUM"];
                 RowDicOne["SEATS_NUM_SOLD_SUM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["SEATS_NUM_SOLD_SUM"];
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     RowDicOne["AIR_LINE_NAME_A"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_A"];
                     RowDicOne["AIR_PORT_NAME_A_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_FROM"];
                     RowDicOne["AIR_PORT_NAME_A_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_TO"];
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     RowDicOne["AIR_LINE_NAME_E"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_E"];
                     RowDicOne["AIR_PORT_NAME_E_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_E_FROM"];

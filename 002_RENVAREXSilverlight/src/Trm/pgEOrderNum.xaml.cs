@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Trm
     public partial class pgEOrderNum : Page
     {
         public FloatingWindowHost FloatingWinHst;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         string _ScreenPerm = "pgEOrderNum";
         private LangPermSetting _LangPermSetting;
         private List<Decimal> _PsgIds;
@@ -49,11 +49,11 @@ namespace RENVAREX.Silverlight.Trm
 
             #region Define work flow direction for current langeage
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Trm
         RENVAREX.Silverlight.RefHotelsService.svcHotelsClient svcHotel = HitWcfFactory.Create<RENVAREX.Silverlight.RefHotelsService.svcHotelsClient>();
         RENVAREX.Silverlight.RefCitiesService.svcCitiesClient svcCity = HitWcfFactory.Create<RENVAREX.Silverlight.RefCitiesService.svcCitiesClient>();
         ObservableCollection<TrmHotelReservationPeriods> TrmHotelReservationPeriod;
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
 
         // For Entity validation runtime
         string vErorrMessageState = "";
@@ -106,9 +106,9 @@ namespace RENVAREX.Silverlight.Trm
             InitializeComponent();
 
             #region Setting related lenguages and permissions
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -327,9 +327,9 @@ namespace RENVAREX.Silverlight.Trm
         {
             MessageBoxPopUp msgSave = new MessageBoxPopUp();
             msgSave.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 msgSave.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
                 msgSave.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
         }
         void messageBox_Closed(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Trm
         private Dictionary<decimal, List<GenCities>> DicCities = new Dictionary<decimal, List<GenCities>>();
         private Dictionary<decimal, List<TrmHotels>> DicHotels = new Dictionary<decimal, List<TrmHotels>>();
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private int _FisrtFocusControlFlag;
 
         private pgHotelReservationPeriods cw;
@@ -87,13 +87,13 @@ namespace RENVAREX.Silverlight.Trm
                 cmbHotelId.SelectedValuePath = "Hotel_Id";
 
                 // For a language other than Arabic or English, no display member is set.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbCountryId.DisplayMemberPath = "NameA";
                     cmbCtyId.DisplayMemberPath = "Cty_Name_A";
                     cmbHotelId.DisplayMemberPath = "Hotel_Name_A";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbCountryId.DisplayMemberPath = "NameE";
                     cmbCtyId.DisplayMemberPath = "Cty_Name_E";

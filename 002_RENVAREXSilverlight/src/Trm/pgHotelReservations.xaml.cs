@@ -73,7 +73,7 @@ namespace RENVAREX.Silverlight.Trm
         #region FixedRegion
         #region لوحة التحكم في اللغات
         /// متغير يحتوي على اللغة الحالية المستعملة
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         /// متغير يقوم بعمل كافة ما يتعلق باللغة
         LangPermSetting _LangPermSetting;
@@ -169,11 +169,11 @@ namespace RENVAREX.Silverlight.Trm
             InitializeComponent();
 
             /// تحديد إتجاه  الواجهة
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -281,7 +281,7 @@ namespace RENVAREX.Silverlight.Trm
             sp1cmbHotelRoomId.SelectedValuePath = "Id";
             sp1cmbHotelViewId.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCurId.DisplayMemberPath = "NameA";
                 cmbCountryId.DisplayMemberPath = "NameA";
@@ -291,7 +291,7 @@ namespace RENVAREX.Silverlight.Trm
                 sp1cmbHotelRoomId.DisplayMemberPath = "NameA";
                 sp1cmbHotelViewId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCurId.DisplayMemberPath = "NameE";
                 cmbCountryId.DisplayMemberPath = "NameE";

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Trm
 
 
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         ConnectScrolls ScrollViewConnect;
         pgHotelsSalesConverter ConVerHotelsSales;
@@ -327,9 +327,9 @@ namespace RENVAREX.Silverlight.Trm
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -423,7 +423,7 @@ namespace RENVAREX.Silverlight.Trm
 
             #endregion
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbComIdDebitType.DisplayMemberPath = "NameA";
                 sp1cmbComIdMeal.DisplayMemberPath="NameA";
@@ -437,7 +437,7 @@ namespace RENVAREX.Silverlight.Trm
                 dspcmbCtyId.DisplayMemberPath = "Cty_Name_A";
                 dspcmbHotelId.DisplayMemberPath = "Hotel_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbComIdDebitType.DisplayMemberPath = "NameE";
                 sp1cmbComIdMeal.DisplayMemberPath = "NameE";
@@ -969,9 +969,9 @@ namespace RENVAREX.Silverlight.Trm
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
 
         }
@@ -1345,7 +1345,7 @@ namespace RENVAREX.Silverlight.Trm
                     tmpRowDic["HOTEL_SALE_PRICE_TOTAL"] = null;
                     tmpRowDic["HOTEL_SALE_COST_TOTAL"] = null;
                     
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         tmpRowDic["COM_DEBIT_TYPEL_NAME_A"] = null;
                         tmpRowDic["ACC_NAME_A"] = null;
@@ -1357,7 +1357,7 @@ namespace RENVAREX.Silverlight.Trm
                         tmpRowDic["HOTEL_ROOM_NAME_A"] = null;
                         tmpRowDic["HOTEL_VIEW_NAME_A"] = null;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         tmpRowDic["COM_DEBIT_TYPEL_NAME_E"] = null;
                         tmpRowDic["ACC_NAME_E"] = null;
@@ -1392,7 +1392,7 @@ namespace RENVAREX.Silverlight.Trm
                     tmpRowDic["HOTEL_SALE_COST_TOTAL"] = ToolsShare.Nvl(sp1txtHotelSaleCostTotal.Text, (double)0);
                     
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         tmpRowDic["COM_DEBIT_TYPEL_NAME_A"] = sp1cmbComIdDebitType.SelectedItem == null ? "" : ((ListOfCombo)sp1cmbComIdDebitType.SelectedItem).NameA;
                         tmpRowDic["HOTEL_SALES_DEBIT_NAME_A"] = ToolsShare.Nvl(sp1txtHotelSalesDebitNameA.Text, "");
@@ -1403,7 +1403,7 @@ namespace RENVAREX.Silverlight.Trm
                         tmpRowDic["HOTEL_ROOM_NAME_A"] = sp1cmbHotelRoomId.SelectedItem == null ? "" : ((ListOfCombo)sp1cmbHotelRoomId.SelectedItem).NameA;
                         tmpRowDic["HOTEL_VIEW_NAME_A"] = sp1cmbHotelViewId.SelectedItem == null ? "" : ((ListOfCombo)sp1cmbHotelViewId.SelectedItem).NameA;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         tmpRowDic["COM_DEBIT_TYPEL_NAME_E"] = sp1cmbComIdDebitType.SelectedItem == null ? "" : ((ListOfCombo)sp1cmbComIdDebitType.SelectedItem).NameE;
                         tmpRowDic["HOTEL_SALES_DEBIT_NAME_E"] = ToolsShare.Nvl(sp1txtHotelSalesDebitNameA.Text, "");
@@ -1485,11 +1485,11 @@ namespace RENVAREX.Silverlight.Trm
 
             _AvgSalePrice = ToolsShare.Nvl(this.toolsSearch.asyncVirtualC[_sp1RowIndex]["HOTEL_SALE_PRICE"], (double)0);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtHotelSalesDebitNameA.Text = ToolsShare.Nvl(this.toolsSearch.asyncVirtualC[_sp1RowIndex]["HOTEL_SALES_DEBIT_NAME_A"], "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtHotelSalesDebitNameE.Text = ToolsShare.Nvl(this.toolsSearch.asyncVirtualC[_sp1RowIndex]["HOTEL_SALES_DEBIT_NAME_E"], "");
             }
@@ -1621,11 +1621,11 @@ namespace RENVAREX.Silverlight.Trm
                 if (frmChild.ReValueDic.ContainsKey("ACC_ID"))
                 {
                     _sp1AccId = ToolsShare.Nvl(frmChild.ReValueDic["ACC_ID"], (decimal)0);
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtHotelSalesDebitNameA.Text = ToolsShare.Nvl(frmChild.ReValueDic["ACC_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtHotelSalesDebitNameE.Text = ToolsShare.Nvl(frmChild.ReValueDic["ACC_NAME_E"], "");
                     }
@@ -1634,11 +1634,11 @@ namespace RENVAREX.Silverlight.Trm
                 {
                     _sp1SourceId = ToolsShare.Nvl(frmChild.ReValueDic["SOURCE_ID"], (decimal)0);
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtHotelSalesDebitNameA.Text = ToolsShare.Nvl(frmChild.ReValueDic["SOURCE_NAME_A"], "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtHotelSalesDebitNameE.Text = ToolsShare.Nvl(frmChild.ReValueDic["SOURCE_NAME_E"], "");
                     }

@@ -115,14 +115,14 @@ namespace RENVAREX.Silverlight.Trm
                 txtPsgSubGroupNum.Text = e.Result[0].Psg_Id.Nvl("");
                 // Only Arabic and English fill the name. For any other language the display keeps
                 // its previous text.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     // Joins the four name parts with single spaces. A missing part leaves a
                     // doubled space rather than being skipped.
                     dspFullPassengerName.Text = string.Format("{0} {1} {2} {3}", e.Result[0].Psg_Name1_A,
                              e.Result[0].Psg_Name2_A, e.Result[0].Psg_Name3_A, e.Result[0].Psg_Name4_A);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dspFullPassengerName.Text = string.Format("{0} {1} {2} {3}", e.Result[0].Psg_Name1_E,
                              e.Result[0].Psg_Name2_E, e.Result[0].Psg_Name3_E, e.Result[0].Psg_Name4_E);
@@ -154,12 +154,12 @@ namespace RENVAREX.Silverlight.Trm
                 // not the id.
                 _PsgUnmarriageableId = e.Result[0].Psg_Id.Nvl(0m);
                 txtPsgUnmarriageableNum.Text = e.Result[0].Psg_Num.Nvl("");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dspPsgUnmarriageableName.Text = string.Format("{0} {1} {2} {3}", e.Result[0].Psg_Name1_A,
                              e.Result[0].Psg_Name2_A, e.Result[0].Psg_Name3_A, e.Result[0].Psg_Name4_A);
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dspPsgUnmarriageableName.Text = string.Format("{0} {1} {2} {3}", e.Result[0].Psg_Name1_E,
                              e.Result[0].Psg_Name2_E, e.Result[0].Psg_Name3_E, e.Result[0].Psg_Name4_E);

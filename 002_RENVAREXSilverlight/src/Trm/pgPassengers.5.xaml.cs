@@ -69,14 +69,14 @@ namespace RENVAREX.Silverlight.Trm
 
                     // Only the name fields of the current interface language are written, so a row
                     // keeps whatever names it already had in the other language.
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         eTrmPassengerAttaches.Psg_Attach_Name1_A = ToolsShare.Nvl(sp1txtPsgAttachName1.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name2_A = ToolsShare.Nvl(sp1txtPsgAttachName2.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name3_A = ToolsShare.Nvl(sp1txtPsgAttachName3.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name4_A = ToolsShare.Nvl(sp1txtPsgAttachName4.Text, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
 
                         eTrmPassengerAttaches.Psg_Attach_Name1_E = ToolsShare.Nvl(sp1txtPsgAttachName1.Text, "");
@@ -123,14 +123,14 @@ namespace RENVAREX.Silverlight.Trm
 
                     eTrmPassengerAttaches.Psg_Id = ToolsShare.Nvl(sp1txtPsgId.Text, decimal.Zero);
 
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         eTrmPassengerAttaches.Psg_Attach_Name1_A = ToolsShare.Nvl(sp1txtPsgAttachName1.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name2_A = ToolsShare.Nvl(sp1txtPsgAttachName2.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name3_A = ToolsShare.Nvl(sp1txtPsgAttachName3.Text, "");
                         eTrmPassengerAttaches.Psg_Attach_Name4_A = ToolsShare.Nvl(sp1txtPsgAttachName4.Text, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
 
                         eTrmPassengerAttaches.Psg_Attach_Name1_E = ToolsShare.Nvl(sp1txtPsgAttachName1.Text, "");
@@ -234,7 +234,7 @@ namespace RENVAREX.Silverlight.Trm
 
             // Names are read back in the current interface language, matching how they were
             // written in btnAddRow_Click.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtPsgAttachName1.Text = ToolsShare.Nvl(_ObsTrmPassengersAttach[rowInd].Psg_Attach_Name1_A, "");
                 sp1txtPsgAttachName2.Text = ToolsShare.Nvl(_ObsTrmPassengersAttach[rowInd].Psg_Attach_Name2_A, "");

@@ -50,7 +50,7 @@ namespace RENVAREX.Silverlight.Trm
         int _FirstTime;
         int _FirstTimeDatepicker;
         Control MyControl;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         bool _EnableBtnFields;
         /// <summary>
@@ -101,9 +101,9 @@ namespace RENVAREX.Silverlight.Trm
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Ar)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.En)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -267,9 +267,9 @@ namespace RENVAREX.Silverlight.Trm
             // days; the popup is only a warning and does not block entry.
             if (e.Result > 0)
             {
-                if (_Lng == HITLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Ar)
                     msg.Show("Alert", "هذا الجواز مدخل مسبقا خلال 40 اليوم الفائت ", Buttons.Ok);
-                else if (_Lng == HITLaneguage.En)
+                else if (_Lng == RENVAREXLaneguage.En)
                     msg.Show("Alert", "This passport is entered before 40 days ago", Buttons.Ok);
             }
 

@@ -40,7 +40,7 @@ namespace RENVAREX.Silverlight.Trm
         /// <summary>
         /// 1 for Arabic, 2 for English
         /// </summary>
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private bool _FirstTime;
         private string _ScreenMod;
@@ -238,11 +238,11 @@ namespace RENVAREX.Silverlight.Trm
             _FirstTime = false;
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -288,11 +288,11 @@ namespace RENVAREX.Silverlight.Trm
                 sp1.Visibility = Visibility.Visible;
                 btnOk.Visibility = Visibility.Visible;
                 btnCancel.Visibility = Visibility.Visible;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblFrmName.Content = "بحث";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblFrmName.Content = "Search";
                 }
@@ -323,11 +323,11 @@ namespace RENVAREX.Silverlight.Trm
                 sp1.Visibility = Visibility.Collapsed;
                 btnOk.Visibility = Visibility.Collapsed;
                 btnCancel.Visibility = Visibility.Collapsed;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblFrmName.Content = "التقارير";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblFrmName.Content = "Report";
                 }
@@ -538,7 +538,7 @@ namespace RENVAREX.Silverlight.Trm
             cmbFilterTo.ItemsSource = lstFilterTo;
             cmbFilterTo.SelectedValuePath = "Id";
             //-----
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSourceId.DisplayMemberPath = "NameA";
                 cmbComIdTransportation.DisplayMemberPath = "NameA";
@@ -549,7 +549,7 @@ namespace RENVAREX.Silverlight.Trm
                 cmbExportType.DisplayMemberPath = "NameA";
                 cmbSourceAttachId.DisplayMemberPath = "Source_Attach_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSourceId.DisplayMemberPath = "NameE";
                 cmbComIdTransportation.DisplayMemberPath = "NameE";
@@ -651,11 +651,11 @@ namespace RENVAREX.Silverlight.Trm
                 int itr;
                 for (itr = 0; itr <= numItems - 1; itr++)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                     strWhere = strWhere + string.Format(" AND {0} like '%{1}%'", "FULL_NAME_A", SqlText(IdArray[itr].Trim()));
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                     strWhere = strWhere + string.Format(" AND {0} like '%{1}%'", "FULL_NAME_E", SqlText(IdArray[itr].Trim()));
                     }
@@ -669,11 +669,11 @@ namespace RENVAREX.Silverlight.Trm
                 int itr;
                 for (itr = 0; itr <= numItems - 1; itr++)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                     strWhere = strWhere + string.Format(" AND {0} like '%{1}%'", "PSG_UNMARRIAGEABLE_FULL_NAME_A", SqlText(IdArray[itr].Trim()));
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                     strWhere = strWhere + string.Format(" AND {0} like '%{1}%'", "PSG_UNMARRIAGEABLE_FULL_NAME_E", SqlText(IdArray[itr].Trim()));
                     }                    
@@ -1305,11 +1305,11 @@ namespace RENVAREX.Silverlight.Trm
                     floatWind.Height = 560;
                     newFrm.FloatingWinHst = FloatingWinHst;
                     FloatingWinHst.Add(floatWind);
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         floatWind.Title = "سحب موافقات E";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         floatWind.Title = "Account voucher";
                     }
@@ -1492,11 +1492,11 @@ namespace RENVAREX.Silverlight.Trm
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من التثبيت", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure confirm",Buttons.YesNoCancel);
             }
@@ -1707,11 +1707,11 @@ namespace RENVAREX.Silverlight.Trm
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBoxVisa_Closed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من التثبيت رقم التأشيرة", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure confirm visa No.", Buttons.YesNoCancel);
             }

@@ -98,7 +98,7 @@ namespace RENVAREX.Silverlight.Trm
 
         private string _ScreenPerm = "mnuPlaneFlightsRootsEdit";
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
 
@@ -156,11 +156,11 @@ namespace RENVAREX.Silverlight.Trm
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -744,14 +744,14 @@ namespace RENVAREX.Silverlight.Trm
 
 
 
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                     {
                         AccountAfterSaveDic["AIR_LINE_NAME_A"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_A"];
                         AccountAfterSaveDic["AIR_PORT_NAME_A_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_FROM"];
                         AccountAfterSaveDic["AIR_PORT_NAME_A_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_TO"];
 
                     }
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                     {
                         AccountAfterSaveDic["AIR_LINE_NAME_E"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_E"];
                         AccountAfterSaveDic["AIR_PORT_NAME_E_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_E_FROM"];
@@ -892,12 +892,12 @@ namespace RENVAREX.Silverlight.Trm
 
             MessageBoxPopUp MsgBox = new MessageBoxPopUp();
             MsgBox.Closed += messageBox_Closed;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
 
                 MsgBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.E)
+            if (_Lng == RENVAREXLaneguage.E)
             {
                 MsgBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Trm
 
         public event EventHandler Closed;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         decimal SetupId = decimal.Zero;
@@ -110,11 +110,11 @@ namespace RENVAREX.Silverlight.Trm
             // and the display member paths of the combos.
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -167,14 +167,14 @@ namespace RENVAREX.Silverlight.Trm
 
             // Each combo shows the name in the current language. Any other language leaves
             // DisplayMemberPath unset.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbComIdToursType.DisplayMemberPath = "NameA";
                 
                 cmbComIdInternetWebKsa.DisplayMemberPath = "NameA";
                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbComIdToursType.DisplayMemberPath = "NameE";
                 cmbComIdInternetWebKsa.DisplayMemberPath = "NameE";
@@ -214,14 +214,14 @@ namespace RENVAREX.Silverlight.Trm
 
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_A";
                 
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_A";
                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_E";
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_E";

@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Trm
         List<TrmEmbassies> lstEmbsId;
 
         public FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         ObservableCollection<decimal> _lstPsgIds;
@@ -43,11 +43,11 @@ namespace RENVAREX.Silverlight.Trm
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabian)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -123,12 +123,12 @@ namespace RENVAREX.Silverlight.Trm
 
                 cmbCountryId.SelectedValuePath = "Country_Id";
                 cmbEmbsId.SelectedValuePath = "Embs_Id";
-                if (_Lng == HITLaneguage.Arabian)
+                if (_Lng == RENVAREXLaneguage.Arabian)
                 {
                     cmbCountryId.DisplayMemberPath = "Country_Name_A";
                     cmbEmbsId.DisplayMemberPath = "Embs_Name_A";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbCountryId.DisplayMemberPath = "Country_Name_E";
                     cmbEmbsId.DisplayMemberPath = "Embs_Name_E";
@@ -162,12 +162,12 @@ namespace RENVAREX.Silverlight.Trm
             lstAgentIdKsa = e.Result.Where(res => res.Com_Id_Agent == 84).ToList();
             cmbAgentIdKsa.ItemsSource = lstAgentIdKsa;
             cmbAgentIdKsa.SelectedValuePath = "Agent_Id";
-            if (_Lng == HITLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabian)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_A";
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_E";
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_E";

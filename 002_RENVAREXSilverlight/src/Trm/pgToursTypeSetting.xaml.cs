@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Trm
         List<ListOfCombo> lstComIdToursType;
 
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm = "pgToursTypeSetting";
         string _ScreenName;
@@ -83,11 +83,11 @@ namespace RENVAREX.Silverlight.Trm
             _ScreenName = vScreenName.Nvl("");
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -135,11 +135,11 @@ namespace RENVAREX.Silverlight.Trm
             lstComIdToursType = Entites.Where(p => p.EntityName == "lstComIdToursType").ToList();
             this.cmbComIdToursType.ItemsSource = lstComIdToursType;
             this.cmbComIdToursType.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.cmbComIdToursType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.cmbComIdToursType.DisplayMemberPath = "NameE";
             }
@@ -185,11 +185,11 @@ namespace RENVAREX.Silverlight.Trm
                 // The window is added to the host before Show, and the page gets the same host so
                 // it can open further windows of its own.
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vOchildWindow.Title = "المسافرون";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vOchildWindow.Title = "Passengers";
                 }
@@ -206,11 +206,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 600;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vOchildWindow.Title = "التقارير";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vOchildWindow.Title = "Reports";
                 }
@@ -227,11 +227,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 400;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vOchildWindow.Title = "تحميل الصور";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vOchildWindow.Title = "Image Loading";
                 }
@@ -250,11 +250,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 480;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vOchildWindow.Title = "جلب ملف";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vOchildWindow.Title = "Get file";
                 }
@@ -271,11 +271,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 480;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
                 {
                     vOchildWindow.Title = "سحب موافقة";
                 }
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
                 {
                     vOchildWindow.Title = "Approvl Import";
                 }

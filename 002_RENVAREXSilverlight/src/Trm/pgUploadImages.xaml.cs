@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Trm
         /// </summary>
         double OverAllProgress;
         decimal _ToursType;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         /// <summary>
         /// Keys run 1..n in the order files were accepted. UploadingNext walks these keys so that
@@ -39,12 +39,12 @@ namespace RENVAREX.Silverlight.Trm
             _Lng = CommonValues.Lng;
             _ToursType = vToursType;
             this.InitializeComponent();
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 

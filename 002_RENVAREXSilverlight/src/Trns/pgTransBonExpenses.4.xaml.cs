@@ -143,25 +143,25 @@ namespace RENVAREX.Silverlight.Trns
 
             // Names are filled only for Arabic or English; for any other language value the name
             // box keeps whatever text it held before.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Ld_Unld_Name_A_From, "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Ld_Unld_Name_E_From, "");
 
 
             sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Ld_Unld_Num_To, "");
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Ld_Unld_Name_A_To, "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Ld_Unld_Name_E_To, "");
 
 
             sp1txtTrnsItmNum.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Itm_Num, "");
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Itm_Name_A, "");
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransBonExpensesD_LdUnld_Itm[i].Trns_Itm_Name_E, "");
 
             // { Main )  

@@ -191,13 +191,13 @@ namespace RENVAREX.Silverlight.Trns
 
             // Only Arabic and English set DisplayMemberPath; any other language leaves the combos
             // without one.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbComIdTrnsExpType.DisplayMemberPath = "NameA";
                 cmbAccIdCach.DisplayMemberPath = "NameA";
                 sp1cmbTrnsBonTypeId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbComIdTrnsExpType.DisplayMemberPath = "NameE";
                 cmbAccIdCach.DisplayMemberPath = "NameE";

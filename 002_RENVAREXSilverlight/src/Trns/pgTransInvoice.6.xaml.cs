@@ -317,31 +317,31 @@ namespace RENVAREX.Silverlight.Trns
                     _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Num_From = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Num_From, 0);
                     // Only the name in the current language is filled. The other language's name
                     // stays unset on these rows.
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_A_From = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_From, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_E_From = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_From, "");
                     }
                     _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Ld_Unld_Id_To = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.TransBonExpensesD.Trns_Ld_Unld_Id_To, new decimal(0));
                     _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Num_To = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Num_To, 0);
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_A_To = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_To, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_E_To = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_To, "");
                     }
                     _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Itm_Id = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.TransBonExpensesD.Trns_Itm_Id, new decimal(0));
                     _TransInvoiceD_LdUnld_Itm.Trns_Itm_Num = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Itm_Num, 0);
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Itm_Name_A = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_A, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _TransInvoiceD_LdUnld_Itm.Trns_Itm_Name_E = ToolsShare.Nvl(_TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_E, "");
                     }

@@ -43,31 +43,31 @@ namespace RENVAREX.Silverlight.Trns
             _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Num_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNumFrom.Text , 0);
             // Only the name column for the current language is filled; the other language's name
             // is left unset on the new row.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_A_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_E_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
             }
 
             _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Num_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNumTo.Text , 0);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_A_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Ld_Unld_Name_E_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
             }
 
             _TransInvoiceD_LdUnld_Itm.Trns_Itm_Num = ToolsShare.Nvl(sp1txtTrnsItmNum.Text , 0);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Itm_Name_A = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _TransInvoiceD_LdUnld_Itm.Trns_Itm_Name_E = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
             }
@@ -559,13 +559,13 @@ namespace RENVAREX.Silverlight.Trns
                 {
                     _TrnsLdUnldIdFrom = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic["TRNS_LD_UNLD_ID"], decimal.Zero);
                     sp1txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic["TRNS_LD_UNLD_NUM"], "");
-                    sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic[_Lng == HITLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
                 else
                 {
                     _TrnsLdUnldIdTo = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic["TRNS_LD_UNLD_ID"], decimal.Zero);
                     sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic["TRNS_LD_UNLD_NUM"], "");
-                    sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic[_Lng == HITLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
             }
             else

@@ -66,7 +66,7 @@ namespace RENVAREX.Silverlight.Trns
         string _ScreenPerm = "pgTransPriceList";
 
         //Save language instance to avoid retype
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         //save menu permissions to avoid retype
         LangPermSetting _LangPermSetting;
@@ -141,33 +141,33 @@ namespace RENVAREX.Silverlight.Trns
 
                 _TrnsLdUnLdIdFrom = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Id_From, 0m);
                 txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Num_From, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Name_A_From, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Name_E_From, "");
                 }
 
                 _TrnsLdUnLdIdTo = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Id_To, 0m);
                 txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Num_To, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Name_A_To, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Ld_Unld_Name_E_To, "");
                 }
 
                 _TrnsItmId = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Itm_Id, 0m);
                 txtTrnsItmNum.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Itm_Num, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtTrnsItmName.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Itm_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtTrnsItmName.Text = ToolsShare.Nvl(_TransPriceList_Ld_Itm.Trns_Itm_Name_E, "");
                 }
@@ -360,13 +360,13 @@ namespace RENVAREX.Silverlight.Trns
                 {
                     _TrnsLdUnLdIdFrom = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_LD_UNLD_ID"], 0m);
                     txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_LD_UNLD_NUM"], "");
-                    txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
                 else
                 {
                     _TrnsLdUnLdIdTo = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_LD_UNLD_ID"], 0m);
                     txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_LD_UNLD_NUM"], "");
-                    txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
             }
             else
@@ -487,7 +487,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _TrnsItmId = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_ITM_ID"], 0m);
                 txtTrnsItmNum.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic["TRNS_ITM_NUM"], "");
-                txtTrnsItmName.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
+                txtTrnsItmName.Text = ToolsShare.Nvl(frmSearchEmirates.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
             }
             else
             {

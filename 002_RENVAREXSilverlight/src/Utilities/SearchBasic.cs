@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Utilities
         public object UserState { get; set; }
         public Nullable<bool> DialogResult { get; set; }
         Control _FocusedControlAfterClosed = null;
-        HITLaneguage _Lng = null;
+        RENVAREXLaneguage _Lng = null;
         string _SearchWhereOtherCondition = "";
 
         decimal _ReValue;

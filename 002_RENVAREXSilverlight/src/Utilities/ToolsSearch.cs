@@ -18,7 +18,7 @@ namespace RENVAREX.Silverlight.Utilities
     public class ToolsSearch
     {
         #region private Variable
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         private Dictionary<string, RENVAREX.Entities.OtherEntities.SearchColumnInfo> _ColumnNameInDataGridInfoDic = new Dictionary<string, RENVAREX.Entities.OtherEntities.SearchColumnInfo>();
         SearchConverter _SearchConverter = new SearchConverter();
         SearchConverterDate _SearchConverterDate;
@@ -62,7 +62,7 @@ namespace RENVAREX.Silverlight.Utilities
             SqlStatment = "";
             asyncVirtualC._WhereStatmen = "";
             _ColumnNameInDataGridInfoDic.Clear();
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -73,7 +73,7 @@ namespace RENVAREX.Silverlight.Utilities
                     _ColumnNameInDataGridInfoDic.Add(item.ColNameA, item);
                 }
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -162,14 +162,14 @@ namespace RENVAREX.Silverlight.Utilities
                     tmpConverter = _SearchConverterTime;
                 }
                 theColoumn.Binding.Converter = tmpConverter;
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderA;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0));
 
                     if (ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0) == 0) { theColoumn.Visibility = Visibility.Collapsed; }
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderE;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0)); ;
@@ -250,11 +250,11 @@ namespace RENVAREX.Silverlight.Utilities
         {
             foreach (var itemProperty in IEnumDataList)
             {
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameA));
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameE));
                 }

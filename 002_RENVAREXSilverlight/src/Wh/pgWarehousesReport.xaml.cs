@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Wh
         private List<ListOfCombo> _LstStoresD;
 
         public FloatingWindowHost FloatingWinHst;
-        private HITLaneguage _Lng ;
+        private RENVAREXLaneguage _Lng ;
         private ObservableCollection<ListOfCombo> _LstCombo = new ObservableCollection<ListOfCombo>();
 
         decimal _AccId;
@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Wh
             new TextChangeFlag(txtAccNameA, _TextChangedFlag);
 
             // The language is fixed to Arabic here rather than read from a shared setting.
-            _Lng = HITLaneguage.ARABIC;
+            _Lng = RENVAREXLaneguage.ARABIC;
 
 
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;

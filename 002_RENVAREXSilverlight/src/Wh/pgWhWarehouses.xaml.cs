@@ -49,7 +49,7 @@ namespace RENVAREX.Silverlight.Wh
         private Int32 _MessagesFlag;
         private Int32 _WhTonFlagOld;
         private Int32 _WhTonFlag;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private LangPermSetting _LangPermSetting;
         #endregion
@@ -167,11 +167,11 @@ namespace RENVAREX.Silverlight.Wh
             VchrType(Tools.Nvl(_VcherTypeId));
             EnableFields(false);
             //Changing Direction To RTL for Arabic, LTR for English
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -18,7 +18,7 @@ namespace RENVAREX.MainMenu.Views
     {
         #region Variables
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuStatementOfDetailAccountsQuery";
 
         RENVAREX.Silverlight.LangPermSetting _LangPermSetting;
@@ -62,14 +62,14 @@ namespace RENVAREX.MainMenu.Views
             #region Language
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameA")].Visibility = System.Windows.Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -542,11 +542,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "فاتورة تخليص";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Cleare Inv";
                 }
@@ -567,11 +567,11 @@ namespace RENVAREX.MainMenu.Views
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
                 string _Head = "";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "المصاريف";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Expenses";
                 }
@@ -659,11 +659,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _inv.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "فاتورة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Invoices";
                 }
@@ -689,11 +689,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "المستندات المحاسبية";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Account voucher";
                 }

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
 {
     public partial class pgAccountsGuides : Page
     {
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         String _ScreenPerm;
 
@@ -148,7 +148,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             sp1txtAccGuideType.Visibility = Visibility.Collapsed;
             Tools.GetColFromColName(dg1, "dg1txtAccGuideType").Visibility = Visibility.Collapsed;
 
-            if(_Lng == HITLaneguage.Arabic)
+            if(_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 Tools.GetColFromColName(dg1, "dg1txtAccNameA").Visibility = Visibility.Visible;
@@ -157,7 +157,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
                 Tools.GetColFromColName(dg1, "dg1txtAccId2Percent").Header = (Object)"النسبة";
                 Tools.GetColFromColName(dg1, "dg1txtAccGuideType").Header = (Object)"النوع";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 Tools.GetColFromColName(dg1, "dg1txtAccNameE").Visibility = Visibility.Visible;
@@ -233,11 +233,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
         {
             cmbSymName.ItemsSource = e.Result;
 
-            if (_Lng == HITLaneguage.Arabic) 
+            if (_Lng == RENVAREXLaneguage.Arabic) 
             {
                 cmbSymName.DisplayMemberPath = "Sym_Name_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSymName.DisplayMemberPath = "Sym_Name_E";
             }
@@ -296,11 +296,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             if (ToolsShare.Nvl(cmbSymName.SelectedValue, 0) == 100149)//Depriciation
             {
                 tmpVisibility = Visibility.Visible;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     Tools.GetColFromColName(dg1, "dg1txtAccName2A").Visibility = Visibility.Visible;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     Tools.GetColFromColName(dg1, "dg1txtAccName2E").Visibility = Visibility.Visible;
                 }
@@ -380,11 +380,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
                 ClearField();
                 Tools.ClearStackPanelFields(sp1);
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -545,11 +545,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new System.EventHandler(messageBox_Closed);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == HITLaneguage.English)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -623,20 +623,20 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             _AccGuideId = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Guide_Id, 0M);
             _AccId = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Id, 0M);
             sp1txtAccNum.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Num, "");
-            sp1txtAccName.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_A, "") : ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_E, ""));
+            sp1txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_A, "") : ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_E, ""));
             _AccId2 = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Id2, 0M);
             sp1txtAccNum2.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Num2, "");
-            sp1txtAccName2.Text = (_Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_A, "") : ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_E, ""));
+            sp1txtAccName2.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_A, "") : ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_E, ""));
             sp1txtAccId2Percent.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Id2_Percent, 0M).ToString(CommonValues.DigitFormat);
             sp1txtAccGuideType.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Guide_Type, 0).ToString();
             sp1txtAccGuideNameA.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Guide_Name_A, "");
             sp1txtAccGuideNameE.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Guide_Name_E, "");
             sp1txtAccGuideSerial.Text = ToolsShare.Nvl(_AccountsGuidesAccount[dg1.SelectedIndex].Acc_Guide_Serial, 0).ToString();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow.Text = "Edit";
             }
@@ -697,11 +697,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
                     }
                     else if (ToolsShare.Nvl(e.UserState, "") == "Name")
                     {
-                        sp1txtAccName.Text = (_Lng == HITLaneguage.Arabic ? _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_A : _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_E);
+                        sp1txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_A : _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name_E);
                     }
                     else if (ToolsShare.Nvl(e.UserState, "") == "Name2")
                     {
-                        sp1txtAccName2.Text = (_Lng == HITLaneguage.Arabic ? _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_A : _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_E);
+                        sp1txtAccName2.Text = (_Lng == RENVAREXLaneguage.Arabic ? _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_A : _AccountsGuidesAccount[dg1.SelectedIndex].Acc_Name2_E);
                     }
                     return;
                 }
@@ -870,13 +870,13 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
                 {
                     _AccId = ToolsShare.Nvl(tmp.ReValueDic["ACC_ID"], 0M);
                     sp1txtAccNum.Text = ToolsShare.Nvl(tmp.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName.Text = ToolsShare.Nvl(tmp.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(tmp.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if (tmp.UserState.ToString().ToUpper() == "Num2".ToUpper() || tmp.UserState.ToString().ToUpper() == "Name2".ToUpper())
                 {
                     _AccId2 = ToolsShare.Nvl(tmp.ReValueDic["ACC_ID"], 0M);
                     sp1txtAccNum2.Text = ToolsShare.Nvl(tmp.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName2.Text = ToolsShare.Nvl(tmp.ReValueDic[_Lng == HITLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName2.Text = ToolsShare.Nvl(tmp.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else
@@ -921,11 +921,11 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
 
             Tools.ClearStackPanelFields(sp1);
             ClearField();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow.Text = "Add";
             }

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
 
         #region Variables
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         public event EventHandler SubmitClicked;
         public FloatingWindowHost FloatingWinHst;
@@ -84,11 +84,11 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             _Lng = CommonValues.Lng;
             InitializeComponent();
             MyValidation();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -114,11 +114,11 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             }
 
             //Parent Window Title
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "بطاقة القيمة اضافية ";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "InvAddAmnt Card";
 
@@ -253,12 +253,12 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
 
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

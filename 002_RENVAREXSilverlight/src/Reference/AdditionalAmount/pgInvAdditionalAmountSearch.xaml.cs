@@ -38,7 +38,7 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             get { return _SrchBsic.FloatingWindowHosted; }
             set { _SrchBsic.FloatingWindowHosted = value; }
         }
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         #endregion
@@ -52,11 +52,11 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             //Indispensable condition for multilanguage facility
             // in child window
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -88,11 +88,11 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             // Each search box's Name is the column it filters; the name box targets the Arabic or
             // English name column according to the current language.
             this.dspColumn1ToSearch.Name = "INV_ADD_AMNT_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.dspColumn2ToSearch.Name = "INV_ADD_AMNT_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dspColumn2ToSearch.Name = "INV_ADD_AMNT_NAME_E";
             }

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Reference.AirLines
             private bool _DeleteFlag;
             private int _FisrtFocusControlFlag;
             private svcAirLinesClient svcAirLines;
-            private HITLaneguage _Lng;
+            private RENVAREXLaneguage _Lng;
             private LangPermSetting _LangPermSetting;
             private string _ScreenPerm = "mnuAirLines";
 
@@ -46,9 +46,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                 InitializeComponent();
 
 
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
                 #region Security
@@ -75,9 +75,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                     svcAirLines.GetRowOfAirLineAsync(vAirLineId);
                 }
                 TabOrder();
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                     Title = "الخطوط الجوية";
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                     Title = "Air lines";
             }
             private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -198,9 +198,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                 }
                 else
                 {
-                    if (_Lng == HITLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.A)
                         MessageBox.Show("خطأ بالحذف");
-                    else if (_Lng == HITLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.E)
                         MessageBox.Show("Erroe in delete");
                 }
 

@@ -14,7 +14,7 @@ namespace RENVAREX.Silverlight.Reference.AirLines
     {
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuAirLinesSearch";
         public pgAirLinesSearch()
@@ -25,11 +25,11 @@ namespace RENVAREX.Silverlight.Reference.AirLines
             // Page_Load starts the first search, so the first result is not missed.
             this._SrchBsic = new SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<SearchTableCompletedEventArgs>(SearchTable_Completed);
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -50,13 +50,13 @@ namespace RENVAREX.Silverlight.Reference.AirLines
             // Each search box's Name must equal the column it filters, because the search list
             // reads the column from the control name.
             this.dspColumn1ToSearch.Name = "AIR_LINE_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // Only the name column for the user's language is searched; the other language's
                 // name column is left out.
                 this.dspColumn2ToSearch.Name = "AIR_LINE_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dspColumn2ToSearch.Name = "AIR_LINE_NAME_E";
             }

@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
 		#endregion
 
             private Utilities.SearchBasic _SrchBsic;
-            private HITLaneguage _Lng;
+            private RENVAREXLaneguage _Lng;
             private LangPermSetting _LangPermSetting;
             #endregion //MyVariables
 
@@ -52,14 +52,14 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
                 // The text box names must match result column names. The name box targets the
                 // Arabic or English name column to follow the user's language.
                 dspColumn1ToSearch.Name = "AIR_PORT_NUM";
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                     dspColumn2ToSearch.Name = "AIR_PORT_NAME_A";
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                     dspColumn2ToSearch.Name = "AIR_PORT_NAME_E";
 
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
 

@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Reference.Areas
 
         private Decimal _CtyId;
         
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private LangPermSetting _LangPermSetting;
         private String _ScreenPerm = "mnuAreas";
@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Reference.Areas
 
             // Set Page Direction.
                         
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -76,11 +76,11 @@ namespace RENVAREX.Silverlight.Reference.Areas
 
             // The title is set here by language. If FillLanuagesControls also sets it, that
             // translation wins, because it runs later when permissions arrive.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "المدن";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Cities";
             }
@@ -197,11 +197,11 @@ namespace RENVAREX.Silverlight.Reference.Areas
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
     {
         private decimal? _Acc_Id;
         private bool _DeleteFlag = false;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         /// <summary>
         /// One flag object is shared by both account boxes. A change in either box starts a lookup
@@ -82,14 +82,14 @@ namespace RENVAREX.Silverlight.Reference.Banks
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // Arabic lays the form out right to left. Any language other than Arabic or
                 // English keeps the XAML default.
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -122,11 +122,11 @@ namespace RENVAREX.Silverlight.Reference.Banks
                 }
                 // The titles are set in code for this mode. A language that is neither Arabic nor
                 // English keeps the XAML title.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     Title = "فروع البنك";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     Title = "Banks Sub";
                 }
@@ -172,11 +172,11 @@ namespace RENVAREX.Silverlight.Reference.Banks
                     //Call service
                     svcBank.GetRowOfBankAsync(vBankId);
                 }
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     Title = "البنوك";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     Title = "Banks";
                 }
@@ -274,11 +274,11 @@ namespace RENVAREX.Silverlight.Reference.Banks
             {
                 // The error text is shown only for Arabic or English; any other language setting
                 // shows nothing.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -398,7 +398,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
             this.txtAccNum.Text = ToolsShare.Nvl(e.Result[0].Acc_Num, "");
             // The account name loaded from the record follows the same language rule as the search
             // result.
-            this.txtAccName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, "");
+            this.txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, "");
             this.txtBankNameA.Text = ToolsShare.Nvl(e.Result[0].Bank_Name_A, "");
             this.txtBankNameE.Text = ToolsShare.Nvl(e.Result[0].Bank_Name_E, "");
             this.txtBankAddress.Text = ToolsShare.Nvl(e.Result[0].Bank_Address, "");
@@ -474,11 +474,11 @@ namespace RENVAREX.Silverlight.Reference.Banks
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -674,7 +674,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
             {
                 // The displayed account name follows the UI language; the Arabic column is used
                 // only when the language is Arabic.
-                this.txtAccName.Text = _Lng == HITLaneguage.Arabic ? ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_NAME_A"], "") : ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_NAME_E"], "");
+                this.txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_NAME_A"], "") : ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_NAME_E"], "");
                 this._Acc_Id = ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_ID"], 0m);
                 this.txtAccNum.Text = ToolsShare.Nvl(frmSearchLargeDataAcc.ReValueDic["ACC_NUM"], "");
             }

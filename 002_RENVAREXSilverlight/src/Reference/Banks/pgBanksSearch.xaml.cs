@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private String _Type;
         private LangPermSetting _LangPermSetting;
         private String _ScreenPerm = "mnuBanksSearch";
@@ -55,12 +55,12 @@ namespace RENVAREX.Silverlight.Reference.Banks
                 this.dspColumn1ToSearch.Name = "BANK_SUB_NUM";
                 // The name box filters the column in the user's language. A language other than
                 // Arabic or English leaves the box name and flow direction as they were.
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dspColumn2ToSearch.Name = "BANK_SUB_NAME_A";
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dspColumn2ToSearch.Name = "BANK_SUB_NAME_E";
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
@@ -81,12 +81,12 @@ namespace RENVAREX.Silverlight.Reference.Banks
                 colFilter.Add(new SearchColumnInfo() { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = dspColumn1ToSearch.Width });
                 colFilter.Add(new SearchColumnInfo() { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = dspColumn2ToSearch.Width });
                 this.dspColumn1ToSearch.Name = "BANK_NUM";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dspColumn2ToSearch.Name = "BANK_NAME_A";
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dspColumn2ToSearch.Name = "BANK_NAME_E";
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;

@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
         /// </summary>
         private GenChequesDrawers _GenChequesDrawersOne; decimal _ChqDrawerId = -1;
         private int _RowIndex;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuChequesDrawers";LangPermSetting _LangPermSetting;
 
         TabInexOrder tabOrder = new TabInexOrder();
@@ -96,7 +96,7 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
         public pgChequesDrawers()
         {
             this._Lng = CommonValues.Lng;
-            InitializeComponent(); if (_Lng == HITLaneguage.ARABIC) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; } else if (this._Lng == HITLaneguage.ENGLISH) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            InitializeComponent(); if (_Lng == RENVAREXLaneguage.ARABIC) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; } else if (this._Lng == RENVAREXLaneguage.ENGLISH) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             this._LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(this.dg1, "");
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
@@ -181,9 +181,9 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
                     this._lstChequesDrawers[this._RowIndex] = this._GenChequesDrawersOne;
                 }
                 this.ClearField();
-                if (_Lng == HITLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.ARABIC)
                     this.btlAddRow.Text = "اضافة";
-                else if (_Lng == HITLaneguage.ENGLISH) this.btlAddRow.Text = "Add";
+                else if (_Lng == RENVAREXLaneguage.ENGLISH) this.btlAddRow.Text = "Add";
                 this.dg1.ItemsSource = this._lstChequesDrawers;
             }
             else
@@ -198,8 +198,8 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
             if (this._lstChequesDrawers != null && this._lstChequesDrawers.Count > 0 && ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Id, 0m) == 0) return;
             MessageBoxPopUp vMessageBox = new MessageBoxPopUp();
             vMessageBox.Closed += new EventHandler(messageBox_Closed);
-            if (this._Lng == HITLaneguage.ARABIC) { vMessageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
-            if (this._Lng == HITLaneguage.ENGLISH) { vMessageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
+            if (this._Lng == RENVAREXLaneguage.ARABIC) { vMessageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
+            if (this._Lng == RENVAREXLaneguage.ENGLISH) { vMessageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
         }
         private void messageBox_Closed(object sender, EventArgs e)
         {
@@ -250,7 +250,7 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
             this.sp1txtChqDrawerNum.Text = ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Num,"");
             this.sp1txtChqDrawerNameA.Text =ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Name_A,"");
             this.sp1txtChqDrawerNameE.Text=ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Name_E,"");
-            if (this._Lng == HITLaneguage.ARABIC) { this.btlAddRow.Text = "تعديل"; } else if (this._Lng == HITLaneguage.ENGLISH) { btlAddRow.Text = "Edit"; }
+            if (this._Lng == RENVAREXLaneguage.ARABIC) { this.btlAddRow.Text = "تعديل"; } else if (this._Lng == RENVAREXLaneguage.ENGLISH) { btlAddRow.Text = "Edit"; }
 
             this.sp1txtChqDrawerNum.Focus();
         }

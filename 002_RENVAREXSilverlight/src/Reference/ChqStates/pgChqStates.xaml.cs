@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
 
         RENVAREX.Silverlight.RefChequeStatesService.svcChequeStatesClient svcChqStates;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         
         public pgChqStates(decimal vChqStatesId)
         {
@@ -51,11 +51,11 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
                 svcChqStates.GetRowOfChequeStatesAsync(vChqStatesId);
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "حالة الشيك";                
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Cheque States";
             }
@@ -152,11 +152,11 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -13,7 +13,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private RENVAREX.Silverlight.Utilities.SearchBasic _SrchBsic;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         public pgChqStatesSearch()
         {
@@ -31,9 +31,9 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
 
 
             dspColumn1ToSearch.Name = "CHQ_STATES_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "CHQ_STATES_NAME_A";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 dspColumn2ToSearch.Name = "CHQ_STATES_NAME_E";
           
 

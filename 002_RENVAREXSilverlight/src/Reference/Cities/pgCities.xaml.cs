@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
         private decimal _CountryId;
 
         private string _ScreenPerm = "mnuCities";
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
 
         //هي التي تخزن العناصر لتقوم بترتيبها
@@ -70,11 +70,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
         
             InitializeComponent();
             
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -100,11 +100,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
                 MybusyIndicator.IsBusy = true;
             }
 
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 Title = "المدن";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 Title = "Cities";
             }
@@ -246,11 +246,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
             {
                 // The message is shown only for Arabic or English; any other language shows
                 // nothing.
-                if (_Lng == HITLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.A)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.E)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -13,7 +13,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
     {
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private RENVAREX.Silverlight.Utilities.SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuCitiesSearch";
 
@@ -23,9 +23,9 @@ namespace RENVAREX.Silverlight.Reference.Cities
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -67,10 +67,10 @@ namespace RENVAREX.Silverlight.Reference.Cities
         private void ListEnabledCountries_Completed(object sender, RENVAREX.Silverlight.RefCountriesService.ListEnabledCountriesCompletedEventArgs e)
         {
             cmbCountryId.ItemsSource = e.Result;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbCountryId.DisplayMemberPath = "Country_Name_A";
             else
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                     cmbCountryId.DisplayMemberPath = "Country_Name_E";
             cmbCountryId.SelectedValuePath = "Country_Id";
             cmbCountryId.SelectedIndex = 0;
@@ -82,9 +82,9 @@ namespace RENVAREX.Silverlight.Reference.Cities
             visibleLst.Add(new SearchColumnInfo { ColNameA = "CTY_NAME_A", ColNameE = "CTY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = dspColumn2ToSearch.Width});
 
             dspColumn1ToSearch.Name = "CTY_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "CTY_NAME_A";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 dspColumn2ToSearch.Name = "CTY_NAME_E";
 
            

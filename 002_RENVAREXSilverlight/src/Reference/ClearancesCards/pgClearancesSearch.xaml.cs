@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         private string _ScreenPerm = "mnuQuClearancesSearch";
 
         private SearchBasic _SrchBsic;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private pgClearances cw;
         #endregion
@@ -39,11 +39,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -73,13 +73,13 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
             // Each search box's Name must match a result column, because the search uses the box
             // name as the column to filter.
             dspColumn1ToSearch.Name = "CLR_NUM";
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 // The name filter follows the UI language, so Arabic users search CLR_NAME_A and
                 // English users search CLR_NAME_E.
                 dspColumn2ToSearch.Name = "CLR_NAME_A";
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 dspColumn2ToSearch.Name = "CLR_NAME_E";
             }

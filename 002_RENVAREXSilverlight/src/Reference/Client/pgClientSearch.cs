@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Reference.Client
 
         private string _ScreenPerm = "mnuClientSearch";
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _Type;
         private LangPermSetting _LangPermSetting;
         /// <summary>
@@ -47,9 +47,9 @@ namespace RENVAREX.Silverlight.Reference.Client
 
             _Type = type;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -101,11 +101,11 @@ namespace RENVAREX.Silverlight.Reference.Client
             dspColumn1ToSearch.Name = "CLN_NUM";
             // The second search box filters on the name column of the current language; for any
             // language other than Arabic or English its Name stays as set in the markup.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "CLN_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "CLN_NAME_E";
             }

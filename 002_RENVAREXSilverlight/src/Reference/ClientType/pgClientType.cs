@@ -38,7 +38,7 @@ namespace RENVAREX.Silverlight.Reference.ClientType
 
         private decimal? _ClnTypeId;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private string _ScreenPerm = "mnuClientType";
         private LangPermSetting _LangPermSetting;
         /// <summary>
@@ -50,9 +50,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -106,9 +106,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
             cmbComIdClient.ItemsSource = filteredFItem;
             cmbComIdClient.SelectedValuePath = "Id";
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { cmbComIdClient.DisplayMemberPath = "NameA"; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { cmbComIdClient.DisplayMemberPath = "NameE"; }
 
             // Preselects the first company; in edit mode the loaded record overwrites this
@@ -230,9 +230,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
             // name field is only checked by its own validation rules.
             txtClnTypeNum.RaiseValidationError();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { txtClnTypeNameA.RaiseValidationError(); }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { txtClnTypeNameE.RaiseValidationError(); }
 
             // Any error shown in the summary stops the save.

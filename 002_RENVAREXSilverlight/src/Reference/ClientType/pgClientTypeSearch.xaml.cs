@@ -33,18 +33,18 @@ namespace RENVAREX.Silverlight.Reference.ClientType
         }
         public FloatingWindowHost FloatingWinHst;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuClientTypeSearch";
         LangPermSetting _LangPermSetting;
         public pgClientTypeSearch()
         {
             InitializeComponent();
 
-            _Lng = (HITLaneguage)CommonValues.Lng;
+            _Lng = (RENVAREXLaneguage)CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -73,9 +73,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
             // The text box names must match result column names, because SearchBasic uses each
             // box's name as the column it filters on.
             dspColumn1ToSearch.Name = "CLN_TYPE_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "CLN_TYPE_NAME_A";
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 dspColumn2ToSearch.Name = "CLN_TYPE_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(dspColumn1ToSearch);

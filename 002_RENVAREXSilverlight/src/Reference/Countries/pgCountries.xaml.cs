@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Reference.Countries
             /// in the constructor, so every async call made here comes back to them.
             /// </summary>
             private svcCountriesClient svcCountry = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<svcCountriesClient>();
-            private HITLaneguage _Lng = CommonValues.Lng;
+            private RENVAREXLaneguage _Lng = CommonValues.Lng;
             private LangPermSetting _LangPermSetting;
             private string _ScreenPerm = "mnuCountries";
             RENVAREX.Silverlight.Utilities.TabInexOrder tabOrder = new RENVAREX.Silverlight.Utilities.TabInexOrder();
@@ -69,11 +69,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
         {
             
             InitializeComponent();
-            if (_Lng == HITLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.LngA)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.LngE)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -103,11 +103,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             svcCountry.GetRowOfCountriesAsync(vCountryId);
         }
 
-        if (_Lng == HITLaneguage.LngA)
+        if (_Lng == RENVAREXLaneguage.LngA)
         {
             this.Title = "البلدان";
         }
-        else if (_Lng == HITLaneguage.LngE)
+        else if (_Lng == RENVAREXLaneguage.LngE)
         {
             this.Title = "Countries";
         }
@@ -248,11 +248,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             }
             else
             {
-                if (_Lng == HITLaneguage.LngA)
+                if (_Lng == RENVAREXLaneguage.LngA)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.LngE)
+                else if (_Lng == RENVAREXLaneguage.LngE)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

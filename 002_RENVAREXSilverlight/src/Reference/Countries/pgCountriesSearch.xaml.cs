@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Reference.Countries
             /// Runs the grid search, paging and binding for dg1 through the shared search helper.
             /// </summary>
             private SearchBasic _SrchBsic;
-            private HITLaneguage _Lng = CommonValues.Lng;
+            private RENVAREXLaneguage _Lng = CommonValues.Lng;
             LangPermSetting _LangPermSetting;
             private string _ScreenPerm = "mnuCountriesSearch";
         #endregion
@@ -36,11 +36,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.LngA)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.LngE)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -91,11 +91,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             // The search boxes are matched to columns by Name, so the name box searches the name
             // column of the current language.
             dspColumn1ToSearch.Name = "COUNTRY_NUM";
-            if (_Lng == HITLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.LngA)
             {
                 dspColumn2ToSearch.Name = "COUNTRY_NAME_A";
             }
-            else if (_Lng == HITLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.LngE)
             {
                 dspColumn2ToSearch.Name = "COUNTRY_NAME_E";
             }

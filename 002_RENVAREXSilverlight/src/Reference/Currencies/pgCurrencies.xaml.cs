@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         RENVAREX.Silverlight.RefCurrenciesService.svcCurrenciesClient svcCurrency = HitWcfFactory.Create<RENVAREX.Silverlight.RefCurrenciesService.svcCurrenciesClient>();
 
         public event EventHandler SubmitClicked;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         /// <summary>
         /// Permission key for this screen, passed to LangPermSetting.
         /// </summary>
@@ -53,11 +53,11 @@ namespace RENVAREX.Silverlight.Reference.Currencies
 
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -80,11 +80,11 @@ namespace RENVAREX.Silverlight.Reference.Currencies
                 MybusyIndicator.IsBusy = true;
                 svcCurrency.GetRowOfCurrenciesAsync(vCurId);
             }
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "العملات";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Currencies";
             }
@@ -198,11 +198,11 @@ namespace RENVAREX.Silverlight.Reference.Currencies
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

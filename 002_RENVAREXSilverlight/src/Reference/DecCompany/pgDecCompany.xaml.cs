@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         /// </summary>
         int _RowIndex2 = -1;
         
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         #endregion
 
         #region Add custome event(s) to Save - Cancel in Close ..
@@ -100,9 +100,9 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             _Lng = CommonValues.Lng;
             InitializeComponent();
             //-------------------------
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             //-------------------------
 
@@ -331,11 +331,11 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         {
             txtDecNum.RaiseValidationError();
             // Both language branches validate the same field.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtDecName.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtDecName.RaiseValidationError();
             }
@@ -429,11 +429,11 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             validationSummary.Errors.Clear();
 
             sp1txtDecSalesManNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtDecSalesManNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtDecSalesManNameE.RaiseValidationError();
             }
@@ -897,11 +897,11 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             validationSummary.Errors.Clear();
 
             sp2txtDecDlgtNum.RaiseValidationError();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp2txtDecDlgtNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp2txtDecDlgtNameE.RaiseValidationError();
             }

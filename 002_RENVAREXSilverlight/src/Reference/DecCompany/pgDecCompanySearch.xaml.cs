@@ -39,16 +39,16 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         /// from the grid; -1 means nothing is pending.
         /// </summary>
         int _RowIndex;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public pgDecCompanySearch()
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -71,14 +71,14 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             // The search matches each text box to a column by its Name, so these must equal the
             // ColNameA values above.
             txtNum.Name = "DEC_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // Both languages use the same column name because DEC_NAME is the column name for
                 // both.
                 txtName.Name = "DEC_NAME";
                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "DEC_NAME";
                 

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Reference.Department
             get { return _FloatingWindowHosted; }
         }
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         /// <summary>
         /// Sets the tab order to follow the order the controls are added; the count starts at 1 and
         /// drops by one at the end so it matches the number of controls added.
@@ -58,11 +58,11 @@ namespace RENVAREX.Silverlight.Reference.Department
         {
             this._Lng = CommonValues.Lng;
             InitializeComponent();
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -85,11 +85,11 @@ namespace RENVAREX.Silverlight.Reference.Department
                 ws.GetDepartmentAsync(departId);
             }
 
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "الاقسام";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Department";
             }

@@ -29,7 +29,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
         /// Null or 0 means a new colour; a positive id means editing that record.
         /// </summary>
         private decimal? _ItmClrId = 0;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         private string _ScreenPerm = "mnuInvItemsColors";
@@ -41,11 +41,11 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
             InitializeComponent();
 
             #region
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -169,11 +169,11 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
             // language's name may stay empty.
             txtItmClrNum.RaiseValidationError();
             //....................
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtItmClrNameA.RaiseValidationError();
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtItmClrNameE.RaiseValidationError();
             }

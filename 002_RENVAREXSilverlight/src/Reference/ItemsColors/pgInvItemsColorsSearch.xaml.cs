@@ -23,7 +23,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Search-and-list screen for item colours; add, edit and delete open pgInvItemsColors in a
@@ -54,11 +54,11 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
             txtNum.Name = "ITM_CLR_NUM";
             // Only Arabic and English set the name box; any other language leaves it with its XAML
             // name, which matches no search column.
-            if (this._Lng == HITLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "ITM_CLR_NAME_A";
             }
-            else if (this._Lng == HITLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "ITM_CLR_NAME_E";
             }

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
         SearchBasic _SrchBsic;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         private string _ScreenPerm = "mnuItemsGroupsItmSearch";
         public pgItemsGroupsItmSearch()
@@ -50,9 +50,9 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
             // The search text boxes are renamed to the column names they filter on, so the name
             // must match a column listed above; the name box follows the interface language.
             txtNum.Name = "ITM_GRP_ITM_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { txtName.Name = "ITM_GRP_ITM_NAME_A"; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { txtName.Name = "ITM_GRP_ITM_NAME_E"; }
 
             _SrchBsic.AddTextBoxToSearchLst(txtNum);

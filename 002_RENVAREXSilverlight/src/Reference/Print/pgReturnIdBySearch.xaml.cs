@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Reference.Print
 {
     public partial class pgReturnIdBySearch : Page
     {
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         public event EventHandler Closed;
         private ObservableCollection<ReturnIdEntity> _obsReVal;
@@ -63,8 +63,8 @@ namespace RENVAREX.Silverlight.Reference.Print
             _sp1Id = 0;
             _sp1OrderKey = "";
             _Lng = CommonValues.Lng;
-            #region if (_Lng == HITLaneguage.Arabic) 1
-            if (_Lng == HITLaneguage.Arabic)
+            #region if (_Lng == RENVAREXLaneguage.Arabic) 1
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 #region LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;2
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
@@ -77,8 +77,8 @@ namespace RENVAREX.Silverlight.Reference.Print
                 #endregion
             }
             #endregion
-            #region else if (_Lng == HITLaneguage.English) 5
-            else if (_Lng == HITLaneguage.English)
+            #region else if (_Lng == RENVAREXLaneguage.English) 5
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 #region LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;6
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
@@ -197,18 +197,18 @@ namespace RENVAREX.Silverlight.Reference.Print
             #region sp1cmbType.ItemsSource = _lstStoresSetting; 35
             sp1cmbType.ItemsSource = _lstStoresSetting;
             sp1cmbType.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbType.DisplayMemberPath = "NameE";
             }
             sp1cmbType.SelectedIndex = 0;
             #endregion
             #region RowIDToNameConverter<ListOfCombo, ReturnIdEntity> converter = new RowIDToNameConverter... 36
-            var converter = new RowIDToNameConverter<ListOfCombo, RENVAREX.Silverlight.Models.ReturnIdEntity>("Type", "Id", _Lng == HITLaneguage.Arabic ? "NameA" : "NameE");
+            var converter = new RowIDToNameConverter<ListOfCombo, RENVAREX.Silverlight.Models.ReturnIdEntity>("Type", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
 
             converter.ComboList = _lstStoresSetting;
 
@@ -530,7 +530,7 @@ namespace RENVAREX.Silverlight.Reference.Print
                 _sp1OrderKey = ToolsShare.Nvl(f.ReValueDic["COST_CENTER_ORDERKEY"], "");
                 #endregion
                 #region sp1txtName.Text = ToolsShare.Nvl(f.ReValueDic["COST_CENTER_NAME_..." 85
-                sp1txtName.Text = ToolsShare.Nvl(f.ReValueDic[_Lng == HITLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                sp1txtName.Text = ToolsShare.Nvl(f.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                 #endregion
                 #region sp1txtNum.Text = ToolsShare.Nvl(f.ReValueDic["COST_CENTER_NUM"], ""); 86
                 sp1txtNum.Text = ToolsShare.Nvl(f.ReValueDic["COST_CENTER_NUM"], "");

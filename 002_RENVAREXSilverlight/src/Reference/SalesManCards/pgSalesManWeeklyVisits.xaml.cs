@@ -43,7 +43,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
         private bool FirstTime = true;
         private bool FirstTimeSalesMan = true;
         /// Lenguage
-        private HITLaneguage _Lng = HITLaneguage.Arabic;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
 
         /// <summary>
         /// One flag is shared by all four text boxes. It is set on a text change and cleared by
@@ -595,7 +595,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
                 _SalesManId = ToolsShare.Nvl(objSearchBasic.ReValueDic["SALES_MAN_ID"], 0);
                 txtSalesManNum.Text = ToolsShare.Nvl(objSearchBasic.ReValueDic["SALES_MAN_NUM"], "");
                 // The name shown follows _Lng, which is Arabic unless it is changed.
-                txtSalesManName.Text = ToolsShare.Nvl(objSearchBasic.ReValueDic[(_Lng == HITLaneguage.Arabic) ? "SALES_MAN_NAME_A" : "SALES_MAN_NAME_E"], "");
+                txtSalesManName.Text = ToolsShare.Nvl(objSearchBasic.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "SALES_MAN_NAME_A" : "SALES_MAN_NAME_E"], "");
             }
             else
             {

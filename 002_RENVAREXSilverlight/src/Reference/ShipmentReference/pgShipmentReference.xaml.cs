@@ -34,7 +34,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
             get { return _FloatingWindowHosted; }
             set { _FloatingWindowHosted = value; }
         }
-        HITLaneguage _Lng = CommonValues.Lng;
+        RENVAREXLaneguage _Lng = CommonValues.Lng;
         #endregion
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
             #region Permissions
 
             //Set Form Direction
-          if (_Lng == HITLaneguage.Arabic)
+          if (_Lng == RENVAREXLaneguage.Arabic)
           {
               LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
           }
-          else if (_Lng == HITLaneguage.English)
+          else if (_Lng == RENVAREXLaneguage.English)
           {
               LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
           }
@@ -80,8 +80,8 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
             }
 
             //Set Screen Title
-            if (_Lng == HITLaneguage.Arabic) { this.Title = "الاقسام"; }
-            else if (_Lng == HITLaneguage.English) { this.Title = "Department"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { this.Title = "الاقسام"; }
+            else if (_Lng == RENVAREXLaneguage.English) { this.Title = "Department"; }
             //
             LanguageTranslation();
             TabOrder();
@@ -134,11 +134,11 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
             List<RENVAREX.Entities.OtherEntities.ListOfCombo> lstCombo = e.Result.Where(p => p.EntityName == "lstShipRefType").ToList();
             cmbShipRefType.ItemsSource = lstCombo;
             cmbShipRefType.SelectedValuePath = "Id";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbShipRefType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbShipRefType.DisplayMemberPath = "NameE";
             }
@@ -409,7 +409,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
         /// </summary>
         private void LanguageTranslation()
         {
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "البطاقات";
                 lblShipRefId.Content = "التسلسل";
@@ -423,7 +423,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
                 this.btlCancel.Text = "الغاء";
                 this.btlDelete.Text = "حذف";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Cards";
                 lblShipRefId.Content = "serial ";

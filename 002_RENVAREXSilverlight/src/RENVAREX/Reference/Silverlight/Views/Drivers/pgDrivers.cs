@@ -15,7 +15,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         bool _DeleteFlag = false;
         Utilities.TabInexOrder tabOrder = new Utilities.TabInexOrder();
         svcDriversClient svcDriver;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         public event EventHandler SubmitClicked;
@@ -29,11 +29,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             svcDriver = Utilities.HitWcfFactory.Create<svcDriversClient>();
             _Lng= CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -55,9 +55,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
                svcDriver.GetRowOfDriversAsync(vDriverId);
             }
             #region Page Title 
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             { this.Title = "السائقين"; }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             { this.Title = "Drivers"; }
             #endregion Page Title
             txtDriverNum.Focus();
@@ -180,12 +180,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             }
             else
             {
-                if (_Lng == HITLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.ARABIC)
                 {
                     MessageBox.Show("خطأ بالحذف");
 
                 }
-                else if (_Lng == HITLaneguage.ENGLISH)
+                else if (_Lng == RENVAREXLaneguage.ENGLISH)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -21,7 +21,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         string _ScreenPerm = "mnuDriversSearch";
         public FloatingWindowHost FloatingWinHst;
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         pgDrivers cw;
 
@@ -34,11 +34,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -74,12 +74,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             this.dspColumn1ToSearch.Name = "DRIVER_NUM";
             
             // The name filter searches the name column of the current language.
-            if (_Lng == HITLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.ARABIC)
             {
                 this.dspColumn2ToSearch.Name = "DRIVER_NAME_A";
                 
             }
-            else if (_Lng == HITLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.ENGLISH)
             {
                 this.dspColumn2ToSearch.Name = "DRIVER_NAME_E";
             }

@@ -121,7 +121,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         TabInexOrder tabOrder = new TabInexOrder();
 
@@ -176,11 +176,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
             // Arabic lays the page out right to left, and English lays it out left to right.
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
 
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
 
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -546,7 +546,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             // The account name shown follows the UI language: the Arabic name for AR, otherwise
             // the English name.
-            txtAccName.Text = _Lng == HITLaneguage.AR ? e.Result[0].Acc_Name_A.Nvl("") : e.Result[0].Acc_Name_E.Nvl("");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.AR ? e.Result[0].Acc_Name_A.Nvl("") : e.Result[0].Acc_Name_E.Nvl("");
 
 
 
@@ -1363,11 +1363,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             {
 
-                if (_Lng == HITLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.AR)
 
                     MessageBox.Show("خطأ بالحذف");
 
-                else if (_Lng == HITLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.EN)
 
                     MessageBox.Show("Erroe in delete");
 
@@ -1956,11 +1956,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             string sTitle = "";
 
-            if (_Lng == HITLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.AR)
 
                 sTitle = @"القبض";
 
-            else if (_Lng == HITLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.EN)
 
                 sTitle = @"Receipt ";
 
@@ -2231,7 +2231,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
                 txtAccNum.Text = s.ReValueDic["ACC_NUM"].Nvl("");
 
-                txtAccName.Text = s.ReValueDic[_Lng == HITLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                txtAccName.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
 
             }
 

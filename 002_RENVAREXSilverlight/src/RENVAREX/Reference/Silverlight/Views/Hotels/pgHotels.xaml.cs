@@ -40,7 +40,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         List<GenCities> lstCities;
         string _ScreenPerm = "mnuHotels";
         private TabInexOrder tabOrder = new TabInexOrder();
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         public event EventHandler SubmitClicked;
         private LangPermSetting _LangPermSetting;
         #endregion
@@ -54,14 +54,14 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;               
                 this.btlAddRow.Text = "اضافة";
                 this.btlAddRow2.Text = "اضافة";
                 
             }
-            else if (_Lng == HITLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.Latin)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;                
                 this.btlAddRow.Text = "Add";
@@ -95,11 +95,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 this.cmbHotelStar.Items.Add(i);
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "الفنادق";
             }
-            else if (_Lng == HITLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.Latin)
             {
                 this.Title = "Hotels";
             }
@@ -319,11 +319,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.Latin)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -442,11 +442,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 if (item.Com_Id == ToolsShare.Nvl(sp1cmbComIdHotelRoom.SelectedValue, 0))
                 {
                     ClearField1();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.btlAddRow.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.Latin)
                     {
                         this.btlAddRow.Text = "Add";
                     }
@@ -465,11 +465,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 tmp.Hotel_Room_Rooms_Enum = ToolsShare.Nvl(sp1txtHotelRoomRoomsEnum.Text, 0);                
                 TrmHotelRoom.Add(tmp);
                 ClearField1();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.Latin)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -499,11 +499,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 sp1txtRowIndex.Text = "";
                 TrmHotelRoom[index] = tmp;
                 ClearField1();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.Latin)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -525,11 +525,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 if (item.Com_Id == ToolsShare.Nvl(sp2cmbComIdHotelView.SelectedValue, 0m))
                 {
                     ClearField2();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.btlAddRow2.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.Latin)
                     {
                         this.btlAddRow2.Text = "Add";
                     }
@@ -547,11 +547,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 tmp.Com_Id = ToolsShare.Nvl(sp2cmbComIdHotelView.SelectedValue, 0m);                
                 TrmHotelView.Add(tmp);
                 ClearField2();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.Latin)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -578,11 +578,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 sp2txtRowIndex.Text = "";
                 TrmHotelView[index] = tmp;
                 ClearField2();
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.Latin)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -625,11 +625,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             this.sp1txtHotelId.Text = ToolsShare.Nvl(TrmHotelRoom[dg1.SelectedIndex].Hotel_Id, 0m).ToString();
             this.sp1cmbComIdHotelRoom.SelectedValue = ToolsShare.Nvl(TrmHotelRoom[dg1.SelectedIndex].Com_Id, 0m);
             this.sp1txtHotelRoomRoomsEnum.Text = TrmHotelRoom[dg1.SelectedIndex].Hotel_Room_Rooms_Enum.ToString();            
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.Latin)
             {
                 this.btlAddRow.Text = "Edit";
             }
@@ -641,11 +641,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             this.sp2txtHotelViewId.Text = ToolsShare.Nvl(TrmHotelView[dg2.SelectedIndex].Hotel_View_Id, 0m).ToString();
             this.sp2txtHotelId.Text = ToolsShare.Nvl(TrmHotelView[dg2.SelectedIndex].Hotel_Id, 0m).ToString();
             this.sp2cmbComIdHotelView.SelectedValue = ToolsShare.Nvl(TrmHotelView[dg2.SelectedIndex].Com_Id, 0m);            
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.btlAddRow2.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.Latin)
             {
                 this.btlAddRow2.Text = "Edit";
             }

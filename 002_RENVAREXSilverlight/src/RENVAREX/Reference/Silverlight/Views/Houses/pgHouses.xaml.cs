@@ -73,7 +73,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
         #region ----------------------- Common Values Variables -----------
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private LangPermSetting _LangPermSetting = null;
         
@@ -147,13 +147,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 btlAddRow.Text = "اضافة";
                 btlAddRow2.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 btlAddRow.Text = "Add";
@@ -192,11 +192,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 cmbHouseStar.Items.Add(i);
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "المساكن";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Houses";
             }
@@ -407,11 +407,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -538,11 +538,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp1cmbComIdHouseRoom.SelectedValue, 0))
                 {
                     ClearField1();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         btlAddRow.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         btlAddRow.Text = "Add";
                     }
@@ -566,11 +566,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseRoom.Add(_RecordToAdd);
                 ClearField1();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow.Text = "Add";
                 }
@@ -606,11 +606,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseRoom[rowIndex] = _RecordToAdd;
                 ClearField1();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow.Text = "Add";
                 }
@@ -624,11 +624,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp2cmbComIdHouseView.SelectedValue, 0))
                 {
                     ClearField2();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         btlAddRow2.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         btlAddRow2.Text = "Add";
                     }
@@ -651,11 +651,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseView.Add(_RecordToAdd);
                 ClearField2();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow2.Text = "Add";
                 }
@@ -688,11 +688,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseView[rowIndex] = _RecordToAdd;
                 ClearField2();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow2.Text = "Add";
                 }
@@ -730,11 +730,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             this.sp1cmbComIdHouseRoom.SelectedValue = ToolsShare.Nvl(TrmHouseRoom[dg1.SelectedIndex].Com_Id, (decimal)0);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 btlAddRow.Text = "Edit";
             }
@@ -750,11 +750,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             this.sp2cmbComIdHouseView.SelectedValue = ToolsShare.Nvl(TrmHouseView[dg2.SelectedIndex].Com_Id, (decimal)0);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow2.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 btlAddRow2.Text = "Edit";
             }

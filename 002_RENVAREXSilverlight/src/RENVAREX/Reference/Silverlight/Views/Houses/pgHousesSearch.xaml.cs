@@ -29,7 +29,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
         pgHouses cw;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuHousesSearch";
       
@@ -41,11 +41,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             InitializeComponent();
 
             // Any language other than Arabic or English keeps the XAML default flow direction.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

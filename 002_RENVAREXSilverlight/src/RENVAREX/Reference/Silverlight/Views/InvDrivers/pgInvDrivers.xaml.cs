@@ -36,7 +36,7 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
 
         svcInvDriversClient svcDriver;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         RENVAREX.Silverlight.LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuInvDrivers";
         TabInexOrder tabOrder = new TabInexOrder();
@@ -54,11 +54,11 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -91,9 +91,9 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
                 svcDriver.GetMaxDriversNumAsync();
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.Title = "السائقين"; }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.Title = "Drivers"; }
 
             TabOrder();
@@ -260,9 +260,9 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             }
             else
             {
-                if(_Lng == HITLaneguage.Arabic)
+                if(_Lng == RENVAREXLaneguage.Arabic)
                 {MessageBox.Show("خطأ بالحذف");}
-                else if(_Lng == HITLaneguage.English)
+                else if(_Lng == RENVAREXLaneguage.English)
                 {MessageBox.Show("Erroe in delete");}
             }
         }

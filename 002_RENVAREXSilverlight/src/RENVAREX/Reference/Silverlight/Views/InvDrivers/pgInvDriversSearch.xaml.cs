@@ -27,7 +27,7 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
         /// Loads and binds search results into dg1, filtered by the two search boxes.
         /// </summary>
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         RENVAREX.Silverlight.LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuInvDriversSearch";
         public pgInvDriversSearch()
@@ -35,11 +35,11 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -65,9 +65,9 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             // box to the column it filters. The name box follows the language, so it searches the
             // Arabic or English name.
             this.dspColumn1ToSearch.Name = "INV_DRIVER_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {this.dspColumn2ToSearch.Name = "INV_DRIVER_NAME_A";}
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {this.dspColumn2ToSearch.Name = "INV_DRIVER_NAME_E";}
             
             // The text boxes are registered after they are renamed, so they are added under their

@@ -21,7 +21,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
         GenMachine _GenMachine;
         int _ReceiptsEditFlag = 0;
         RENVAREX.Silverlight.Controls.ChildWindow1 _ChildWindow1;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         public event EventHandler SubmitClicked;
@@ -233,8 +233,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic) { MessageBox.Show(@"خطأ بالحذف"); }
-                else if (_Lng == HITLaneguage.English) { MessageBox.Show(@"Erroe in delete"); }
+                if (_Lng == RENVAREXLaneguage.Arabic) { MessageBox.Show(@"خطأ بالحذف"); }
+                else if (_Lng == RENVAREXLaneguage.English) { MessageBox.Show(@"Erroe in delete"); }
             }
         }
 

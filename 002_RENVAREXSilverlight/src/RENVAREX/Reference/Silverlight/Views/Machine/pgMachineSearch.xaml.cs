@@ -24,7 +24,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
         public FloatingWindowHost FloatingWinHst;
 
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         pgMachine cw;
         public pgMachineSearch()
@@ -34,11 +34,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             _Lng = RENVAREX.Silverlight.CommonValues.Lng;
             // Arabic lays the page out right to left; any other language keeps the default
             // direction.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -70,11 +70,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             // Filter boxes are renamed to the column they filter, so the search helper matches
             // each box to its column by name; the name box follows the current language.
             dspColumn1ToSearch.Name = "MCHN_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "MCHN_NAME_A";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "MCHN_NAME_E";
             }

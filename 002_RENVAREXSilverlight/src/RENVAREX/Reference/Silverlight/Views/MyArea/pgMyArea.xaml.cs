@@ -56,7 +56,7 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
         string _CreationDate;
         System.Windows.Threading.DispatcherTimer myDispatcherTimer;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
         string _ScreenPerm;
         int _FoundTreeItemFlag;
@@ -154,12 +154,12 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = FlowDirection.LeftToRight;
@@ -271,11 +271,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                 vSvc.ListGenMyAreaCompleted += new EventHandler<ListGenMyAreaCompletedEventArgs>(ListGenMyArea_Completed);
                 vSvc.ListGenMyAreaAsync(_MyAreaMainIdScreen);
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("تمت عملية الفهرسة");
                 }
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Index proccess is finishing");
                 }
@@ -457,11 +457,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                 if (h.My_Area_Id == h.My_Area_Main_Id)
                 {
                     vTreeViewItem = new System.Windows.Controls.TreeViewItem();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         vTreeViewItem.Header = h.My_Area_Num + "." + h.My_Area_Name_A;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         vTreeViewItem.Header = h.My_Area_Num + "." + h.My_Area_Name_E;
                     }
@@ -472,11 +472,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
 
                 else if (vMyAreaMainId == h.My_Area_Main_Id)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddNode(h.My_Area_Id, h.My_Area_Num + "." + h.My_Area_Name_A, vTreeViewItem, e);
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AddNode(h.My_Area_Id, h.My_Area_Num + "." + h.My_Area_Name_E, vTreeViewItem, e);
                     }
@@ -506,11 +506,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             {
                 if (h.My_Area_Main_Id == vMyAreaId)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddNode(h.My_Area_Id, h.My_Area_Num + "." + h.My_Area_Name_A, chilNode, e);
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AddNode(h.My_Area_Id, h.My_Area_Num + "." + h.My_Area_Name_E, chilNode, e);
                     }
@@ -539,11 +539,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
 
 
                         System.Windows.Controls.TreeViewItem vTreeViewItem = new System.Windows.Controls.TreeViewItem();
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             vTreeViewItem.Header = txtMyAreaNum.Text + "." + txtMyAreaNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             vTreeViewItem.Header = txtMyAreaNum.Text + "." + txtMyAreaNameE.Text;
                         }
@@ -876,11 +876,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                 _MyAreaMainId = ToolsShare.Nvl(vMyArea.My_Area_Id, 0);
                 _OldMyAreaMainId = _MyAreaMainId;
                 txtMyAreaMainNum.Text = ToolsShare.Nvl(vMyArea.My_Area_Num, "");
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtMyAreaMainNameA.Text = ToolsShare.Nvl(vMyArea.My_Area_Name_A, "");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtMyAreaMainNameA.Text = ToolsShare.Nvl(vMyArea.My_Area_Name_E, "");
                 }
@@ -897,11 +897,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                     _MyAreaMainId = ToolsShare.Nvl(vMyArea.My_Area_Id, 0);
                     _OldMyAreaMainId = _MyAreaMainId;
                     txtMyAreaMainNum.Text = ToolsShare.Nvl(vMyArea.My_Area_Num, "");
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtMyAreaMainNameA.Text = ToolsShare.Nvl(vMyArea.My_Area_Name_A, "");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtMyAreaMainNameA.Text = ToolsShare.Nvl(vMyArea.My_Area_Name_E, "");
                     }
@@ -948,23 +948,23 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             {
                 if (_CurrentMainFlag == 1)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBox.Show("... يجب تغير نوع المنطقة من رئيسي الى فرعي");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBox.Show("You must change the cost type from  main to sub account...");
                     }
                 }
                 if (_CurrentMainFlag == 2)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBox.Show("... يجب تغير نوع المنطقة من فرعي الى رئيسي");
                          return;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBox.Show("You must change the cost type from sub to main account...");
                     }
@@ -976,23 +976,23 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             {
                 if (_CurrentMainFlag == 1)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBox.Show("... يجب تغير نوع المنطقة من رئيسي الى فرعي");
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBox.Show("You must change the cost type from  main to sub account...");
                     }
                 }
                 if (_CurrentMainFlag == 2)
                 {
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBox.Show("... يجب تغير نوع المنطقة من فرعي الى رئيسي");
                         return;
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBox.Show("You must change the cost type from sub to main account...");
                     }
@@ -1038,11 +1038,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
 
                     if (_TreeViewItemCurrentItem != null)
                     {
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             _TreeViewItemCurrentItem.Header = txtMyAreaNum.Text + "." + txtMyAreaNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             _TreeViewItemCurrentItem.Header = txtMyAreaNum.Text + "." + txtMyAreaNameE.Text;
                         }
@@ -1189,11 +1189,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                             _MyAreaMainId = _MyAreaId;
                         }
 
-                        if (_Lng == HITLaneguage.Arabic)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtMyAreaMainNameA.Text = txtMyAreaNameA.Text;
                         }
-                        else if (_Lng == HITLaneguage.English)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtMyAreaMainNameA.Text = txtMyAreaNameE.Text;
                         }
@@ -1438,11 +1438,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                 MessageBoxPopUp vMessage = new MessageBoxPopUp();
                 vMessage.Closed += new EventHandler(messageBox_Closed);
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vMessage.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
                 }
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     vMessage.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
                     return;
@@ -1632,11 +1632,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             vChildWindow.Width = 990;
             vChildWindow.Height = 550;
             string title = "";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 title = "المناطق";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 title = "My area";
             
@@ -1699,11 +1699,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             // language.
             if (txtMyAreaNum.Text == txtMyAreaMainNum.Text)
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtMyAreaMainNameA.Text = txtMyAreaNameA.Text;
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtMyAreaMainNameA.Text = txtMyAreaNameE.Text;
                 }
@@ -1716,12 +1716,12 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
             {
 
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtMyAreaMainNameA.Text = txtMyAreaNameA.Text;
 
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtMyAreaMainNameA.Text = txtMyAreaNameE.Text;
                 }

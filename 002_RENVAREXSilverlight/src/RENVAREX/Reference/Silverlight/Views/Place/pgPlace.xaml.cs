@@ -17,7 +17,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
         private Entities.Reference.Place _Place;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         /// <summary>
         /// An id of 0 or null means the dialog adds a new place. Any other value loads that place
         /// for editing.
@@ -35,9 +35,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             _Lng = RENVAREX.Silverlight.CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // Only the edit case loads a record. GetRowOfPlace_Completed turns the busy indicator
@@ -123,13 +123,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             // neither name.
             txtPlaceNum.RaiseValidationError();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtPlaceName.RaiseValidationError();
             }
             else
             {
-                if (_Lng == HITLaneguage.English)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtPlaceEName.RaiseValidationError();
                 }

@@ -25,17 +25,17 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> _obsDeletedEntitiesInfo;
         RowDic _OneDicStringObj;
         int _RowIndex;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public pgPlaceSearch()
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -53,11 +53,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             obSeachColInfo.Add(new SearchColumnInfo() { ColNameA = "PLACE_NAME", ColNameE = "PLACE_E_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = this.txtName.Width });
             //-----------------------------------------------Search-----------------------------------------------
             txtNum.Name = "PLACE_NUM";
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "PLACE_NAME";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "PLACE_E_NAME";
 

@@ -41,7 +41,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
         public FloatingWindowHost FloatingWinHst;
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Counts outstanding startup requests. Each request adds one and each successful
@@ -144,14 +144,14 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
             // The display column follows the session language. Any other language value leaves
             // DisplayMemberPath unset.
-            if (_Lng == HITLaneguage.NameA)
+            if (_Lng == RENVAREXLaneguage.NameA)
             {
                 sp1cmbPlaceSttngCntTypeCode.DisplayMemberPath = "NameA";
                 sp1cmbPlaceSttngCntSizeCode.DisplayMemberPath = "NameA";
                 cmbPlaceIdDefult.DisplayMemberPath = "NameA";
                 sp1cmbPlaceId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == HITLaneguage.NameE)
+            else if (_Lng == RENVAREXLaneguage.NameE)
             {
                 sp1cmbPlaceSttngCntTypeCode.DisplayMemberPath = "NameE";
                 sp1cmbPlaceSttngCntSizeCode.DisplayMemberPath = "NameE";

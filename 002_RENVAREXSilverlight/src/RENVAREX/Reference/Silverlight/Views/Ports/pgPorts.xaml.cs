@@ -19,7 +19,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
         private Entities.Reference.Ports _Ports;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         /// <summary>
         /// An id of 0 or null means the dialog adds a new port. Any other value means it edits that
         /// port.
@@ -42,9 +42,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
 

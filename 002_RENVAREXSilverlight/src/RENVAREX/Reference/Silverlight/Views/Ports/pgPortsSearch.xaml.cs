@@ -21,7 +21,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
         
         private RowDic _OneDicStringObj;
         private Int32 _RowIndex;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
 
         public pgPortsSearch()
@@ -31,9 +31,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
             InitializeComponent();
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _obsDeletedEntitiesInfo = new ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo>();
@@ -62,11 +62,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
             this.txtNum2.Name = "PRT_CODE_2";
 
             // Both languages use the same name column, so both branches set the same name.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtName.Name = "PRT_NAME";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtName.Name = "PRT_NAME";
             }

@@ -45,7 +45,7 @@ namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
         private decimal? _Id;
         private string _AppName;
         private string _AppSubName;
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         private decimal _TotalImgSizes;
@@ -57,11 +57,11 @@ namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
             _Lng = CommonValues.Lng;
 
             LayoutRoot.Opacity = 0;
-            if (_Lng == HITLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.A)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.E)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
