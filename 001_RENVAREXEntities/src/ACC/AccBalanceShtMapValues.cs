@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX;
 
 namespace RENVAREX.Entities.ACC

@@ -1,6 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.BaseClasses;
 namespace RENVAREX.Entities.INV
 {

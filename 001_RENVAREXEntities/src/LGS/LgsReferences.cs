@@ -1,5 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
 using System.ComponentModel;
 
 namespace RENVAREX.Entities.LGS

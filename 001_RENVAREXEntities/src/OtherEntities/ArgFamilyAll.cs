@@ -1,7 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.BaseClasses;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.FAM;

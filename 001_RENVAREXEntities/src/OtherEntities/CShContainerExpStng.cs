@@ -1,7 +1,5 @@
 using RENVAREX.BaseClasses;
 using System;
-using System.Windows;
-using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using CommonSB;
 using RENVAREX.BaseClasses;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -1,11 +1,6 @@
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
-using HIT.ViewModels.BaseClass;
 using RENVAREX.BaseClasses;
-using HIT.Core;
-using HIT.ViewModels.CommonClasses;
 
 
 namespace RENVAREX.Entities.OtherEntities

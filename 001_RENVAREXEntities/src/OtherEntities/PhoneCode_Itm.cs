@@ -1,6 +1,4 @@
 using RENVAREX.BaseClasses;
-using System.Windows;
-using System.Windows.Controls;
 namespace RENVAREX.Entities.OtherEntities
 {
     /// <summary>

@@ -1,6 +1,4 @@
 using RENVAREX.BaseClasses;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.Entities;
 
 namespace RENVAREX.Entities.OtherEntities

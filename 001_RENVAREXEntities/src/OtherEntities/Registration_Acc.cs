@@ -1,6 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.BaseClasses;
 using Newtonsoft.Json;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Text;
-using System.Windows;
-using System.Windows.Controls;
 using RENVAREX.BaseClasses;
 
 namespace RENVAREX.Entities.OtherEntities

@@ -1,8 +1,5 @@
-using System.Windows;
-using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BaseClasses;
-using HIT.Attributes;
 
 
 namespace RENVAREX.Entities.OtherEntities

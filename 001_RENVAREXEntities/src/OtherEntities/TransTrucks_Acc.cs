@@ -1,8 +1,5 @@
-using HIT.Attributes;
 using RENVAREX.BaseClasses;
 using System.ComponentModel.DataAnnotations;
-using System.Windows;
-using System.Windows.Controls;
 
 namespace RENVAREX.Entities.OtherEntities
 {

@@ -1,8 +1,6 @@
 using System;
 
 
-using System.Windows;
-using System.Windows.Controls;
 
 
 namespace RENVAREX.Entities.OtherEntities

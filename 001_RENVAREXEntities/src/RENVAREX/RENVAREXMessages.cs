@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows;
 
 namespace RENVAREX
 {
-    public static partial class RENVAREXMessages
+    public partial class RENVAREXMessages
     {
         /// <summary>
         /// Backing value for Lng. It is only written by the Lng setter, and Load_dicError reads it

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Windows;
-using System.Windows.Controls;
 
 namespace RENVAREX.Entities.Reference
 {

@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Controls;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using CALLEMEX.Saas.Tools;
 
 namespace RENVAREX.Entities.TRM
 {

@@ -218,7 +218,7 @@ namespace RENVAREX.Silverlight.Acc
         #endregion
 
         #region _lng
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         #endregion
 
         #region _TextChangedFlag

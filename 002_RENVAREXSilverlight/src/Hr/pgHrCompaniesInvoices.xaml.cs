@@ -63,7 +63,7 @@ namespace RENVAREX.Silverlight.Hr
         PrSpecialSetting _PrSpecialSetting;
         private ObservableCollection<ComboEntity> listCombos;
         SearchBasic _SrchBsic;
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
         /// <summary>
         /// Country id of the loaded section. It stays 0 until FindHrSectionsById_Completed runs,
@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             InitializeComponent();
 
-            _Lng = HITLaneguage.AR;
+            _Lng = RENVAREXLaneguage.AR;
 
             // ===================================================
             // putul decimal after comma.
@@ -292,7 +292,7 @@ namespace RENVAREX.Silverlight.Hr
         /// into a new window. The tick count makes every URL unique, so the browser does not serve
         /// an earlier report from its cache.
         /// </summary>
-        private void PrintReportBook(HITLaneguage vLang)
+        private void PrintReportBook(RENVAREXLaneguage vLang)
         {
             System.Windows.Browser.HtmlDocument doc = HtmlPage.Document;                        // Get the main document object model   
             System.Windows.Browser.HtmlElement bodyElement = doc.Body;                          // Get the HTML Body portion of the document   
@@ -482,7 +482,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(HITLaneguage.AR);        
+            PrintReportBook(RENVAREXLaneguage.AR);        
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_E_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(HITLaneguage.EN);        
+            PrintReportBook(RENVAREXLaneguage.EN);        
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result[0].Itm_Num_Orginal.Nvl("");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                 sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result[0].Itm_Name_A.Nvl("");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result[0].Itm_Num_Orginal.Nvl("");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                 sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result[0].Itm_Name_A.Nvl("");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Inv
                     _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = e.Result["ITM_NUM_ORGINAL"].Nvl("");
                     sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                     sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_A = e.Result["ITM_NAME_A"].Nvl("");
                         sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Trm
 
         public event EventHandler Closed;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         LangPermSetting _LangPermSetting;
 
         decimal SetupId = decimal.Zero;
@@ -108,11 +108,11 @@ namespace RENVAREX.Silverlight.Trm
             // and the display member paths of the combos.
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -165,14 +165,14 @@ namespace RENVAREX.Silverlight.Trm
 
             // Each combo shows the name in the current language. Any other language leaves
             // DisplayMemberPath unset.
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbComIdToursType.DisplayMemberPath = "NameA";
                 
                 cmbComIdInternetWebKsa.DisplayMemberPath = "NameA";
                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbComIdToursType.DisplayMemberPath = "NameE";
                 cmbComIdInternetWebKsa.DisplayMemberPath = "NameE";
@@ -212,14 +212,14 @@ namespace RENVAREX.Silverlight.Trm
 
 
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_A";
                 
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_A";
                 
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_E";
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_E";

@@ -17,7 +17,7 @@ namespace RENVAREX.MainMenu.Views
     {
         #region Variables
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         string _ScreenPerm = "mnuStatementOfDetailAccountsQuery";
 
         RENVAREX.Silverlight.LangPermSetting _LangPermSetting;
@@ -61,14 +61,14 @@ namespace RENVAREX.MainMenu.Views
             #region Language
             _Lng = CommonValues.Lng;
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameA")].Visibility = System.Windows.Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -541,11 +541,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "فاتورة تخليص";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Cleare Inv";
                 }
@@ -566,11 +566,11 @@ namespace RENVAREX.MainMenu.Views
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
                 string _Head = "";
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "المصاريف";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Expenses";
                 }
@@ -658,11 +658,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _inv.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "فاتورة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Invoices";
                 }
@@ -688,11 +688,11 @@ namespace RENVAREX.MainMenu.Views
                 string _Head = "";
                 _frm.FloatingWinHst = this.FloatingWinHst;
                 FloatingWinHst.Add(_Flw);
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Head = "المستندات المحاسبية";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Head = "Account voucher";
                 }

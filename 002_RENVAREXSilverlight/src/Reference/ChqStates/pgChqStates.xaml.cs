@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
 
         RENVAREX.Silverlight.RefChequeStatesService.svcChequeStatesClient svcChqStates;
 
-        HITLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         
         public pgChqStates(decimal vChqStatesId)
         {
@@ -50,11 +50,11 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
                 svcChqStates.GetRowOfChequeStatesAsync(vChqStatesId);
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "حالة الشيك";                
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Cheque States";
             }
@@ -151,11 +151,11 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -71,7 +71,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
         #region ----------------------- Common Values Variables -----------
 
-        private HITLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
 
         private LangPermSetting _LangPermSetting = null;
         
@@ -145,13 +145,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             InitializeComponent();
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 btlAddRow.Text = "اضافة";
                 btlAddRow2.Text = "اضافة";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 btlAddRow.Text = "Add";
@@ -190,11 +190,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 cmbHouseStar.Items.Add(i);
             }
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "المساكن";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Houses";
             }
@@ -405,11 +405,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             }
             else
             {
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -536,11 +536,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp1cmbComIdHouseRoom.SelectedValue, 0))
                 {
                     ClearField1();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         btlAddRow.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         btlAddRow.Text = "Add";
                     }
@@ -564,11 +564,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseRoom.Add(_RecordToAdd);
                 ClearField1();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow.Text = "Add";
                 }
@@ -604,11 +604,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseRoom[rowIndex] = _RecordToAdd;
                 ClearField1();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow.Text = "Add";
                 }
@@ -622,11 +622,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp2cmbComIdHouseView.SelectedValue, 0))
                 {
                     ClearField2();
-                    if (_Lng == HITLaneguage.Arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         btlAddRow2.Text = "اضافة";
                     }
-                    else if (_Lng == HITLaneguage.English)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         btlAddRow2.Text = "Add";
                     }
@@ -649,11 +649,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseView.Add(_RecordToAdd);
                 ClearField2();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow2.Text = "Add";
                 }
@@ -686,11 +686,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 TrmHouseView[rowIndex] = _RecordToAdd;
                 ClearField2();
 
-                if (_Lng == HITLaneguage.Arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == HITLaneguage.English)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     btlAddRow2.Text = "Add";
                 }
@@ -728,11 +728,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             this.sp1cmbComIdHouseRoom.SelectedValue = ToolsShare.Nvl(TrmHouseRoom[dg1.SelectedIndex].Com_Id, (decimal)0);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 btlAddRow.Text = "Edit";
             }
@@ -748,11 +748,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             this.sp2cmbComIdHouseView.SelectedValue = ToolsShare.Nvl(TrmHouseView[dg2.SelectedIndex].Com_Id, (decimal)0);
 
-            if (_Lng == HITLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 btlAddRow2.Text = "تعديل";
             }
-            else if (_Lng == HITLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 btlAddRow2.Text = "Edit";
             }
