@@ -1,5 +1,3 @@
-using RENVAREX.BLL;
-using RENVAREX.AppService;
 using System.Windows;
 namespace RENVAREX.UI.Lng
 {

@@ -1,6 +1,4 @@
 using System;
-using RENVAREX.BLL;
-using RENVAREX.AppService;
 using System.Windows;
 namespace RENVAREX.UI.Lng
 {
