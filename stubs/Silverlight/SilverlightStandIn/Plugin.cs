@@ -11,17 +11,20 @@ namespace SilverlightStandIn
         internal static Uri Source;
         internal static IDictionary<string, string> InitParams = new Dictionary<string, string>();
 
-        /// <summary>Creates the application on the UI thread with these plug-in values and raises its Startup.</summary>
+        /// <summary>
+        /// Creates the application on the UI thread with these plug-in values, then raises its Startup there (an
+        /// exception from Startup goes to Application.UnhandledException, as in the plug-in).
+        /// </summary>
         public static Application Start(Func<Application> createApp, Uri source, IDictionary<string, string> initParams)
         {
-            return UiThread.Run(() =>
+            Application app = UiThread.Run(() =>
             {
                 Source = source;
                 InitParams = new Dictionary<string, string>(initParams);
-                Application app = createApp();
-                app.OnStartup(new StartupEventArgs(app.Host.InitParams));
-                return app;
+                return createApp();
             });
+            UiThread.Post(delegate { app.OnStartup(new StartupEventArgs(app.Host.InitParams)); }, null);
+            return app;
         }
     }
 }
