@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Media;
-using System.Windows.Resources;
 
 namespace RENVAREX.MenuControls
 {
@@ -675,7 +674,7 @@ namespace RENVAREX.MenuControls
             var sb = new StringBuilder();
             sb.Append("<ItemsPanelTemplate");
             sb.Append(" xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\"");
-            sb.Append(" xmlns:controls=\"clr-namespace:HIT.MenuControls;assembly=HIT.MenuControls\">");
+            sb.Append(" xmlns:controls=\"clr-namespace:RENVAREX.MenuControls;assembly=RENVAREX.MenuControls\">");
             sb.Append("    <VirtualizingStackPanel Orientation=\"" + xamlOrientation + "\"");
             sb.Append(" Background=\"{Binding " + itemsPanelBrush + "}\">");
             sb.Append("        <controls:BindingHelper.Binding>");

@@ -79,6 +79,17 @@ namespace SilverlightStandIn
             }
         }
 
+        /// <summary>Builds the objects a XAML text describes (XamlReader.Load); it may hook no events.</summary>
+        public static object Load(string xaml)
+        {
+            XDocument doc = XDocument.Parse(xaml);
+            Context ctx = new Context { Names = new Dictionary<string, object>() };
+            object built = Create(doc.Root, ctx);
+            FrameworkElement fe = built as FrameworkElement;
+            if (fe != null && fe._NameScope == null) fe._NameScope = ctx.Names;
+            return built;
+        }
+
         private static Assembly FindAssembly(string name)
         {
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
@@ -454,6 +465,10 @@ namespace SilverlightStandIn
 
         private static void HookEvent(object target, EventInfo info, string handlerName, Context ctx)
         {
+            if (ctx.Root == null)
+            {
+                throw new XamlParseException("Loose XAML cannot hook the " + info.Name + " event.");
+            }
             MethodInfo method = null;
             for (Type t = ctx.Root.GetType(); t != null && method == null; t = t.BaseType)
             {

@@ -22,6 +22,9 @@ namespace System.Windows.Controls
             set { SetValue(ContentTemplateProperty, value); }
         }
 
+        /// <summary>The element built from ContentTemplate for non-element content (an item container's look).</summary>
+        internal UIElement _TemplateChild;
+
         internal override IEnumerable<UIElement> LogicalChildren
         {
             get
@@ -30,6 +33,10 @@ namespace System.Windows.Controls
                 if (content != null)
                 {
                     yield return content;
+                }
+                else if (_TemplateChild != null)
+                {
+                    yield return _TemplateChild;
                 }
             }
         }

@@ -14,12 +14,40 @@ namespace System.Windows.Controls
         public static readonly DependencyProperty DisplayMemberPathProperty = DependencyProperty.Register("DisplayMemberPath", typeof(string), typeof(ItemsControl), new PropertyMetadata(""));
         public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null));
 
+        public static readonly DependencyProperty ItemContainerStyleProperty = DependencyProperty.Register("ItemContainerStyle", typeof(Style), typeof(ItemsControl), new PropertyMetadata(null));
+        public static readonly DependencyProperty ItemsPanelProperty = DependencyProperty.Register("ItemsPanel", typeof(ItemsPanelTemplate), typeof(ItemsControl), new PropertyMetadata(null));
+
         private readonly ItemCollection _Items = new ItemCollection();
+        private readonly ItemContainerGenerator _Generator;
         private readonly List<UIElement> _ElementItems = new List<UIElement>();
 
         public ItemsControl()
         {
             _Items.CollectionChanged += Items_CollectionChanged;
+            _Generator = new ItemContainerGenerator(this);
+        }
+
+        public ItemContainerGenerator ItemContainerGenerator
+        {
+            get { return _Generator; }
+        }
+
+        public Style ItemContainerStyle
+        {
+            get { return (Style)GetValue(ItemContainerStyleProperty); }
+            set { SetValue(ItemContainerStyleProperty, value); }
+        }
+
+        public ItemsPanelTemplate ItemsPanel
+        {
+            get { return (ItemsPanelTemplate)GetValue(ItemsPanelProperty); }
+            set { SetValue(ItemsPanelProperty, value); }
+        }
+
+        /// <summary>The element that holds one item on screen (a ListBox's is a ListBoxItem).</summary>
+        internal virtual ContentControl CreateContainer()
+        {
+            return new ContentControl();
         }
 
         public ItemCollection Items
@@ -56,6 +84,7 @@ namespace System.Windows.Controls
 
         private void Items_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            _Generator.Forget();
             foreach (UIElement element in _ElementItems.ToArray())
             {
                 if (!_Items.Contains(element))

@@ -24,6 +24,11 @@ namespace System.Windows.Controls
             }
         }
 
+        internal override ContentControl CreateContainer()
+        {
+            return new ListBoxItem();
+        }
+
         public void ScrollIntoView(object item)
         {
         }

@@ -23,6 +23,10 @@ namespace System.Windows
 
         public object GetValue(DependencyProperty dp)
         {
+            if (dp.Computed != null)
+            {
+                return dp.Computed(this);
+            }
             object value;
             if (_Values.TryGetValue(dp, out value))
             {

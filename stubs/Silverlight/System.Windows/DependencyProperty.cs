@@ -29,6 +29,8 @@ namespace System.Windows
         internal bool IsAttached { get; private set; }
         /// <summary>The value flows down the element tree where no local value is set (DataContext, FlowDirection).</summary>
         internal bool Inherits { get; set; }
+        /// <summary>A read-only value worked out on each read (ActualWidth, ActualHeight).</summary>
+        internal Func<DependencyObject, object> Computed { get; set; }
 
         public PropertyMetadata GetMetadata(Type forType)
         {

@@ -3,6 +3,7 @@
 // name scope, and bindings.
 using System.Collections.Generic;
 using System.Windows.Data;
+using System.Windows.Markup;
 
 namespace System.Windows
 {
@@ -20,6 +21,9 @@ namespace System.Windows
         public static readonly DependencyProperty MarginProperty = DependencyProperty.Register("Margin", typeof(Thickness), typeof(FrameworkElement), new PropertyMetadata(new Thickness()));
         public static readonly DependencyProperty HorizontalAlignmentProperty = DependencyProperty.Register("HorizontalAlignment", typeof(HorizontalAlignment), typeof(FrameworkElement), new PropertyMetadata(HorizontalAlignment.Stretch));
         public static readonly DependencyProperty VerticalAlignmentProperty = DependencyProperty.Register("VerticalAlignment", typeof(VerticalAlignment), typeof(FrameworkElement), new PropertyMetadata(VerticalAlignment.Stretch));
+        public static readonly DependencyProperty ActualWidthProperty = Computed(DependencyProperty.Register("ActualWidth", typeof(double), typeof(FrameworkElement), new PropertyMetadata(0.0)), d => ((FrameworkElement)d).ActualWidth);
+        public static readonly DependencyProperty ActualHeightProperty = Computed(DependencyProperty.Register("ActualHeight", typeof(double), typeof(FrameworkElement), new PropertyMetadata(0.0)), d => ((FrameworkElement)d).ActualHeight);
+        public static readonly DependencyProperty LanguageProperty = Inherited(DependencyProperty.Register("Language", typeof(XmlLanguage), typeof(FrameworkElement), new PropertyMetadata(XmlLanguage.GetLanguage("en-US"))));
         public static readonly DependencyProperty StyleProperty = DependencyProperty.Register("Style", typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, OnStyleChanged));
 
         private ResourceDictionary _Resources;
@@ -31,6 +35,18 @@ namespace System.Windows
         {
             dp.Inherits = true;
             return dp;
+        }
+
+        private static DependencyProperty Computed(DependencyProperty dp, Func<DependencyObject, object> value)
+        {
+            dp.Computed = value;
+            return dp;
+        }
+
+        public XmlLanguage Language
+        {
+            get { return (XmlLanguage)GetValue(LanguageProperty); }
+            set { SetValue(LanguageProperty, value); }
         }
 
         public string Name
