@@ -1,0 +1,98 @@
+// Stand-in for the ERP server that RENVAREX talks to: the WCF services, the captcha handler, the
+// sign-in post and the HTTP API routes, answered plainly on 127.0.0.1. It computes no business
+// results and keeps no state.
+using System;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Server
+{
+    public sealed class ErpServer : IDisposable
+    {
+        /// <summary>
+        /// The day count LoadCompany reports as CompanyEndDate: expired unless a test, in its own
+        /// process, sets another value. Nothing else sets it.
+        /// </summary>
+        internal static int CompanyEndDate = -15;
+
+        /// <summary>
+        /// The GetLngSet answer ("1" Arabic, "2" English) a test may set; null keeps the data file's value.
+        /// </summary>
+        internal static string Language;
+
+        private readonly WebApplication _App;
+
+        /// <summary>
+        /// http://127.0.0.1:port/ of the running server.
+        /// </summary>
+        public Uri BaseAddress { get; private set; }
+
+        private ErpServer(WebApplication app, Uri baseAddress)
+        {
+            _App = app;
+            BaseAddress = baseAddress;
+        }
+
+        /// <summary>
+        /// Starts the server on 127.0.0.1:port (0 = any free port) and returns once it listens.
+        /// </summary>
+        public static ErpServer Start(int port)
+        {
+            WebApplicationBuilder builder = WebApplication.CreateEmptyBuilder(new WebApplicationOptions());
+            builder.WebHost.UseKestrelCore().ConfigureKestrel(o => o.Listen(IPAddress.Loopback, port));
+            WebApplication app = builder.Build();
+            app.Run(Answer);
+            app.StartAsync().GetAwaiter().GetResult();
+            string address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            return new ErpServer(app, new Uri(address.TrimEnd('/') + "/"));
+        }
+
+        public void Dispose()
+        {
+            _App.StopAsync().GetAwaiter().GetResult();
+            ((IDisposable)_App).Dispose();
+        }
+
+        private static async Task Answer(HttpContext context)
+        {
+            string path = context.Request.Path.Value ?? "";
+            int api = path.IndexOf("/Api/", StringComparison.OrdinalIgnoreCase);
+            if (path.EndsWith(".svc", StringComparison.OrdinalIgnoreCase) && HttpMethods.IsPost(context.Request.Method))
+            {
+                await SoapService.Answer(context);
+            }
+            else if (path.EndsWith("/Services/Setting/svcImageCaptcha.ashx", StringComparison.OrdinalIgnoreCase))
+            {
+                context.Response.ContentType = "image/png";
+                await context.Response.Body.WriteAsync(CaptchaImage.Png());
+            }
+            else if (api >= 0)
+            {
+                await Write(context, "application/json", ApiRoutes.Answer(path.Substring(api + "/Api/".Length)));
+            }
+            else if (path.EndsWith("/Home/Reconnect", StringComparison.OrdinalIgnoreCase))
+            {
+                // The sign-in form post (LogIn): taken and answered with an empty JSON object.
+                await Write(context, "application/json", "{}");
+            }
+            else
+            {
+                context.Response.StatusCode = StatusCodes.Status404NotFound;
+            }
+        }
+
+        internal static Task Write(HttpContext context, string contentType, string text)
+        {
+            context.Response.ContentType = contentType + "; charset=utf-8";
+            return context.Response.Body.WriteAsync(Encoding.UTF8.GetBytes(text)).AsTask();
+        }
+    }
+}

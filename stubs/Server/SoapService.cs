@@ -1,0 +1,213 @@
+// Stand-in for the ERP server's WCF services (the .svc endpoints): answers every operation of every
+// [ServiceContract] in RENVAREX.Silverlight, matched by its SOAP action, with a SOAP 1.1 reply of the
+// operation's result type, read from data/<contract>/<operation>.json where one exists, else the
+// empty value of that type. LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml;
+using System.Xml.Serialization;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
+
+namespace Server
+{
+    internal static class SoapService
+    {
+        private static readonly MessageEncoder _Encoder =
+            new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
+
+        private static readonly Lazy<Dictionary<string, Operation>> _Operations = new Lazy<Dictionary<string, Operation>>(LoadOperations);
+
+        private sealed class Operation
+        {
+            public string Contract;
+            public OperationDescription Description;
+            public bool XmlSerializerFormat;
+        }
+
+        /// <summary>
+        /// Every operation of every service contract in RENVAREX.Silverlight, by request action.
+        /// </summary>
+        private static Dictionary<string, Operation> LoadOperations()
+        {
+            Dictionary<string, Operation> operations = new Dictionary<string, Operation>();
+            Type[] types;
+            try
+            {
+                types = Assembly.Load("RENVAREX.Silverlight").GetTypes();
+            }
+            catch (ReflectionTypeLoadException ex)
+            {
+                types = ex.Types.Where(t => t != null).ToArray();
+            }
+            foreach (Type type in types.Where(t => t.IsInterface && t.IsDefined(typeof(ServiceContractAttribute), false)))
+            {
+                ContractDescription contract;
+                try
+                {
+                    contract = ContractDescription.GetContract(type);
+                }
+                catch (InvalidOperationException)
+                {
+                    // A contract WCF cannot describe cannot be called by its client either.
+                    continue;
+                }
+                foreach (OperationDescription operation in contract.Operations)
+                {
+                    string action = operation.Messages[0].Action;
+                    if (!operations.ContainsKey(action))
+                    {
+                        operations.Add(action, new Operation
+                        {
+                            Contract = contract.Name,
+                            Description = operation,
+                            XmlSerializerFormat = type.IsDefined(typeof(XmlSerializerFormatAttribute), false)
+                        });
+                    }
+                }
+            }
+            return operations;
+        }
+
+        internal static async Task Answer(HttpContext context)
+        {
+            string action = ((string)context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+            Operation operation;
+            Message reply;
+            if (!_Operations.Value.TryGetValue(action, out operation))
+            {
+                context.Response.StatusCode = StatusCodes.Status500InternalServerError;
+                reply = Message.CreateMessage(MessageVersion.Soap11, null,
+                    new FaultBody("No operation of the stand-in server has the action '" + action + "'."));
+            }
+            else if (operation.Description.IsOneWay)
+            {
+                context.Response.StatusCode = StatusCodes.Status202Accepted;
+                return;
+            }
+            else
+            {
+                MessageDescription description = operation.Description.Messages[1];
+                // SOAP 1.1 without WS-Addressing carries no Action header in the reply.
+                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description));
+            }
+            MemoryStream body = new MemoryStream();
+            _Encoder.WriteMessage(reply, body);
+            context.Response.ContentType = _Encoder.ContentType;
+            await context.Response.Body.WriteAsync(body.ToArray());
+        }
+
+        /// <summary>
+        /// The reply wrapper element holding the result and any out parameters.
+        /// </summary>
+        private sealed class ReplyBody : BodyWriter
+        {
+            private readonly Operation _Operation;
+            private readonly MessageDescription _Description;
+
+            public ReplyBody(Operation operation, MessageDescription description) : base(true)
+            {
+                _Operation = operation;
+                _Description = description;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                MessageBodyDescription body = _Description.Body;
+                writer.WriteStartElement(body.WrapperName, body.WrapperNamespace);
+                if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
+                {
+                    WritePart(writer, body.ReturnValue, Result(_Operation, body.ReturnValue.Type));
+                }
+                foreach (MessagePartDescription part in body.Parts)
+                {
+                    WritePart(writer, part, EmptyValue(part.Type));
+                }
+                writer.WriteEndElement();
+            }
+
+            private void WritePart(XmlDictionaryWriter writer, MessagePartDescription part, object value)
+            {
+                if (_Operation.XmlSerializerFormat)
+                {
+                    new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = part.Namespace }).Serialize(writer, value);
+                }
+                else
+                {
+                    new DataContractSerializer(part.Type, part.Name, part.Namespace, _Operation.Description.KnownTypes).WriteObject(writer, value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A SOAP 1.1 client fault with its reason.
+        /// </summary>
+        private sealed class FaultBody : BodyWriter
+        {
+            private readonly string _Reason;
+
+            public FaultBody(string reason) : base(true)
+            {
+                _Reason = reason;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+            {
+                writer.WriteStartElement("s", "Fault", "http://schemas.xmlsoap.org/soap/envelope/");
+                writer.WriteElementString("faultcode", "", "s:Client");
+                writer.WriteElementString("faultstring", "", _Reason);
+                writer.WriteEndElement();
+            }
+        }
+
+        /// <summary>
+        /// The operation's result: its data file where one exists, else the empty value of the type.
+        /// </summary>
+        private static object Result(Operation operation, Type type)
+        {
+            string name = operation.Description.Name;
+            if (operation.Contract == "svcUsers" && name == "GetLngSet" && ErpServer.Language != null)
+            {
+                return ErpServer.Language;
+            }
+            string json = DataFiles.Read(operation.Contract + "/" + name + ".json");
+            object result = json == null ? EmptyValue(type) : JsonConvert.DeserializeObject(json, type);
+            if (operation.Contract == "svcUserCompanies" && name == "LoadCompany")
+            {
+                // The subscription is expired whatever the data says; only a test sets the days left.
+                ((Dictionary<string, string>)result)["CompanyEndDate"] = ErpServer.CompanyEndDate.ToString();
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Empty string or collection, a new object, 0.
+        /// </summary>
+        private static object EmptyValue(Type type)
+        {
+            if (type == typeof(string)) return "";
+            if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            if (type.IsValueType) return Activator.CreateInstance(type);
+            if (type.IsAbstract || type.IsInterface || type.GetConstructor(Type.EmptyTypes) == null) return null;
+            try
+            {
+                return Activator.CreateInstance(type);
+            }
+            catch (TargetInvocationException)
+            {
+                // A type whose constructor needs the running application is answered as null.
+                return null;
+            }
+        }
+    }
+}
