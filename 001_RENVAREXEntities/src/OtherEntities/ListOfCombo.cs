@@ -21,7 +21,7 @@ namespace RENVAREX.Entities.OtherEntities {
     /// Read only; picks NameA or NameE through ToolsShare.GetNameTrans by the base name "Name", so
     /// renaming those two properties breaks it.
     /// </summary>
-    public string Name { get { return ToolsShare.GetNameTrans(this, "Name", HITLaneguage.None); } }
+    public string Name { get { return ToolsShare.GetNameTrans(this, "Name", RENVAREXLaneguage.None); } }
     private Dictionary<string, string> _Other;
   public string EntityName { get { return _EntityName; } set { SetProperty(ref _EntityName, value); } }
   public string IdName { get { return _IdName; } set { SetProperty(ref _IdName, value); } }

@@ -1,9 +1,8 @@
 using System;
-using System.Windows.Controls;
 
 namespace RENVAREX
 {
-    public static partial class HITMessages
+    public partial class RENVAREXMessages
     {
         #region new Messages
         /// <summary>

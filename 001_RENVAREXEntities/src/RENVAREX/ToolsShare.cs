@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading.Tasks;
 using RENVAREX.BasicEntities;
 using RENVAREX.FixStrings;
-using Microsoft.Threading.Tasks;
 using Newtonsoft.Json;
 
 namespace RENVAREX
@@ -705,7 +704,7 @@ namespace RENVAREX
         /// <typeparam name="T"></typeparam>
         /// <param name="response"></param>
         /// <returns></returns>
-        public static async Task<OperationReVal<T>> ReadOperationReValFromRequest<T>(HttpResponseMessage response)
+        public static async Task<OperationReVal<T>> ReadOperationReValFromRequest<T>(this HttpResponseMessage response)
         {
             OperationReVal<T> returnValue;
             string str = await response.Content.ReadAsStringAsync();
@@ -721,8 +720,8 @@ namespace RENVAREX
                 // An empty body adds the status code name first. The body itself is added in every
                 // failure case.
                 if (str.IsNullOrEmptyRenvarex())
-                    _response.AddError(RenvarexErrorNum.GeneralWithDescription, response.StatusCode.ToString());
-                _response.AddError(RenvarexErrorNum.GeneralWithDescription, str);
+                    _response.AddError(HitErrorNum.GeneralWithDescription, response.StatusCode.ToString());
+                _response.AddError(HitErrorNum.GeneralWithDescription, str);
             }
 
             // The status code is set on both branches so callers can check it.
@@ -761,13 +760,13 @@ namespace RENVAREX
             {
                 // For this int-based enum, GetHashCode is the numeric code, so this matches 403.
                 // The extra message comes before the general error.
-                if (response.StatusCode.GetHashCode() == 403) _response.AddError(RenvarexErrorNum.GeneralWithDescription, RENVAREXMessages.PleaseCheckUserNumAndJoSecretKey);
+                if (response.StatusCode.GetHashCode() == 403) _response.AddError(HitErrorNum.GeneralWithDescription, RENVAREXMessages.PleaseCheckUserNumAndJoSecretKey);
                 
                     // messageStr is the status line and headers. The raw body is kept separately
                     // in Other["Content"].
                     var messageStr = response.ToString();
                     response.ToJson();
-                    _response.AddError(RenvarexErrorNum.GeneralError, messageStr);
+                    _response.AddError(HitErrorNum.GeneralError, messageStr);
                     _response.Other = new Dictionary<string, string> { { $"HttpStatusCode", response.StatusCode.ToJson() }, { $"Content", str } };
             }
             _response.HttpStatusCode = response.StatusCode;
@@ -780,7 +779,7 @@ namespace RENVAREX
             var or = new OperationReVal<T>();
             // The whole inner-exception chain, with stack traces, goes into one error.
             var eStr = exception.ExceptionToString();
-            or.AddError(RenvarexErrorNum.GeneralError, eStr);
+            or.AddError(HitErrorNum.GeneralError, eStr);
             return or;
         }
         #endregion
