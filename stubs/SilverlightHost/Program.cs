@@ -2,8 +2,11 @@
 // page's values (the .xap source and the initParams) from its arguments, creates the application's entry type on
 // the UI thread, raises Startup, runs until the application is idle and prints its screen as text.
 //
+// Without --source it starts the ERP server stand-in (stubs/Server) on a free loopback port and serves the .xap
+// from there, as the hosting page would.
+//
 //   SilverlightHost [--source URL] [--entry TYPE] [--timeout SECONDS] [key=value ...]
-//   e.g. --source http://127.0.0.1:PORT/RENVAREX/ClientBin/RENVAREX.MainMenu.xap un=admin cm=1 yr=1 AppFolder=/RENVAREX WcfToken=
+//   e.g. SilverlightHost un=admin cm=1 yr=1 AppFolder=/RENVAREX WcfToken=
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -16,7 +19,7 @@ namespace SilverlightHost
     {
         public static int Main(string[] args)
         {
-            Uri source = new Uri("http://127.0.0.1/RENVAREX/ClientBin/RENVAREX.MainMenu.xap");
+            Uri source = null;
             string entry = "RENVAREX.MainMenu.App, RENVAREX.MainMenu";
             TimeSpan timeout = TimeSpan.FromSeconds(60);
             Dictionary<string, string> initParams = new Dictionary<string, string>();
@@ -39,9 +42,6 @@ namespace SilverlightHost
                 }
             }
 
-            // The server stand-in (stubs/Server) is started here, on a loopback port that --source then points at,
-            // once it is in the build.
-
             // The plug-in finds the application's entry type by name (the .xap manifest's EntryPointType).
             Type appType = Type.GetType(entry, false);
             if (appType == null || !typeof(Application).IsAssignableFrom(appType))
@@ -49,6 +49,13 @@ namespace SilverlightHost
                 Console.Error.WriteLine("No application type " + entry + ".");
                 return 3;
             }
+            Server.ErpServer server = null;
+            if (source == null)
+            {
+                server = Server.ErpServer.Start(0);
+                source = new Uri(server.BaseAddress, "RENVAREX/ClientBin/RENVAREX.MainMenu.xap");
+            }
+
             try
             {
                 Plugin.Start(() => (Application)Activator.CreateInstance(appType), source, initParams);
@@ -67,6 +74,13 @@ namespace SilverlightHost
                 Console.Write(TreeText.Screen());
                 Console.Error.WriteLine(shown);
                 return 1;
+            }
+            finally
+            {
+                if (server != null)
+                {
+                    server.Dispose();
+                }
             }
         }
     }
