@@ -16,8 +16,8 @@ namespace SilverlightStandIn
             return Read(source, path, out found, null);
         }
 
-        /// <summary>Reads the path; found is false when a step is missing or null before the end. Objects along the way that notify changes are added to listen.</summary>
-        public static object Read(object source, string path, out bool found, List<INotifyPropertyChanged> listen)
+        /// <summary>Reads the path; found is false when a step is missing or null before the end. Objects along the way that tell of changes (INotifyPropertyChanged, DependencyObject) are added to listen.</summary>
+        public static object Read(object source, string path, out bool found, List<object> listen)
         {
             found = source != null;
             object current = source;
@@ -28,10 +28,9 @@ namespace SilverlightStandIn
                     found = false;
                     return null;
                 }
-                INotifyPropertyChanged notify = current as INotifyPropertyChanged;
-                if (listen != null && notify != null && !listen.Contains(notify))
+                if (listen != null && (current is INotifyPropertyChanged || current is System.Windows.DependencyObject) && !listen.Contains(current))
                 {
-                    listen.Add(notify);
+                    listen.Add(current);
                 }
                 bool ok;
                 current = Get(current, step, out ok);

@@ -71,7 +71,8 @@ namespace SilverlightStandIn
             }
             try
             {
-                Build(component, doc.Root, ctx);
+                // The root element names the component's base type (UserControl, ChildWindow...): its content property applies.
+                Build(component, doc.Root, ctx, ResolveType(doc.Root.Name, doc.Root));
             }
             catch (XamlParseException ex)
             {
@@ -141,12 +142,12 @@ namespace SilverlightStandIn
             {
                 throw new XamlParseException(type.FullName + " has no parameterless constructor.", ex);
             }
-            Build(instance, element, ctx);
+            Build(instance, element, ctx, type);
             return instance;
         }
 
         /// <summary>Applies the element's name, children, attributes and (last) events to the object.</summary>
-        private static void Build(object target, XElement element, Context ctx)
+        private static void Build(object target, XElement element, Context ctx, Type elementType)
         {
             foreach (XAttribute a in element.Attributes())
             {
@@ -197,7 +198,7 @@ namespace SilverlightStandIn
                 }
                 if (content.Count > 0)
                 {
-                    AddContent(target, content, element, ctx);
+                    AddContent(target, elementType, content, element, ctx);
                 }
 
                 List<XAttribute> events = new List<XAttribute>();
@@ -332,14 +333,14 @@ namespace SilverlightStandIn
             throw new XamlParseException("No property " + member + " on " + owner.FullName + ".");
         }
 
-        private static void AddContent(object target, List<object> content, XElement element, Context ctx)
+        private static void AddContent(object target, Type elementType, List<object> content, XElement element, Context ctx)
         {
             if (target is IList || target is IDictionary || target is ResourceDictionary)
             {
                 AddAll(target, content, element);
                 return;
             }
-            string contentName = ContentPropertyName(target.GetType());
+            string contentName = ContentPropertyName(elementType);
             PropertyInfo property = contentName == null ? null : FindProperty(target.GetType(), contentName);
             if (property == null)
             {

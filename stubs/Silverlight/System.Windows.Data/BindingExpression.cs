@@ -12,7 +12,7 @@ namespace System.Windows.Data
     {
         private readonly FrameworkElement _Target;
         private readonly DependencyProperty _Property;
-        private readonly List<INotifyPropertyChanged> _Listening = new List<INotifyPropertyChanged>();
+        private readonly List<object> _Listening = new List<object>();
         private bool _Updating;
         private bool _Done;
 
@@ -87,17 +87,19 @@ namespace System.Windows.Data
             {
                 return;
             }
-            foreach (INotifyPropertyChanged n in _Listening)
+            foreach (object n in _Listening)
             {
-                n.PropertyChanged -= Source_PropertyChanged;
+                if (n is INotifyPropertyChanged) ((INotifyPropertyChanged)n).PropertyChanged -= Source_PropertyChanged;
+                if (n is DependencyObject) ((DependencyObject)n).AnyValueChanged -= Source_ValueChanged;
             }
             _Listening.Clear();
             object source = Source();
             bool found;
             object value = PathValue.Read(source, Path, out found, _Listening);
-            foreach (INotifyPropertyChanged n in _Listening)
+            foreach (object n in _Listening)
             {
-                n.PropertyChanged += Source_PropertyChanged;
+                if (n is INotifyPropertyChanged) ((INotifyPropertyChanged)n).PropertyChanged += Source_PropertyChanged;
+                if (n is DependencyObject) ((DependencyObject)n).AnyValueChanged += Source_ValueChanged;
             }
             if (!found)
             {
@@ -164,6 +166,14 @@ namespace System.Windows.Data
             finally
             {
                 _Updating = false;
+            }
+        }
+
+        private void Source_ValueChanged(DependencyProperty property)
+        {
+            if (!_Updating)
+            {
+                Refresh();
             }
         }
 

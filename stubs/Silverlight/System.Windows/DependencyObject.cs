@@ -94,6 +94,10 @@ namespace System.Windows
             }
             DependencyPropertyChangedEventArgs e = new DependencyPropertyChangedEventArgs(dp, oldValue, newValue);
             OnValueChanged(e);
+            if (AnyValueChanged != null)
+            {
+                AnyValueChanged(dp);
+            }
             if (dp.Metadata.PropertyChangedCallback != null)
             {
                 dp.Metadata.PropertyChangedCallback(this, e);
@@ -115,6 +119,9 @@ namespace System.Windows
             }
             Changed(dp, oldValue, newValue);
         }
+
+        /// <summary>Raised for every change of an effective value (bindings reading this object listen to it).</summary>
+        internal event Action<DependencyProperty> AnyValueChanged;
 
         /// <summary>Called for every change of an effective value, before the property's own callback.</summary>
         internal virtual void OnValueChanged(DependencyPropertyChangedEventArgs e)

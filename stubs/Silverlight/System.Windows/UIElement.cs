@@ -104,6 +104,11 @@ namespace System.Windows
             }
         }
 
+        internal void RaiseMouseEnter(MouseEventArgs e)
+        {
+            if (MouseEnter != null) MouseEnter(this, e);
+        }
+
         internal virtual void OnGotFocus(RoutedEventArgs e)
         {
         }

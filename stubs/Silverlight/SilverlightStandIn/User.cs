@@ -1,0 +1,86 @@
+// Stand-in for the person at the screen: the mouse and keyboard acts a test makes on the element tree, each raising
+// the events Silverlight raises for it (on the UI thread).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+
+namespace SilverlightStandIn
+{
+    public static class User
+    {
+        /// <summary>Clicks a button (an enabled one raises Click and runs its Command).</summary>
+        public static void Click(ButtonBase button)
+        {
+            UiThread.Run(() => button.PerformClick());
+        }
+
+        /// <summary>Moves the mouse onto the element: MouseEnter on it and each ancestor, outermost first.</summary>
+        public static void MoveOnto(UIElement element)
+        {
+            UiThread.Run(() =>
+            {
+                List<UIElement> path = new List<UIElement>();
+                for (UIElement e = element; e != null; e = e._LogicalParent) path.Insert(0, e);
+                foreach (UIElement e in path)
+                {
+                    e.RaiseMouseEnter(new MouseEventArgs(element));
+                }
+            });
+        }
+
+        /// <summary>Presses the left mouse button on the element (bubbling MouseLeftButtonDown, then Up).</summary>
+        public static void Press(UIElement element)
+        {
+            UiThread.Run(() =>
+            {
+                element.RaiseMouseLeftButtonDown(new MouseButtonEventArgs(element, 1));
+                element.RaiseMouseLeftButtonUp(new MouseButtonEventArgs(element, 1));
+            });
+        }
+
+        /// <summary>Types into a text box: it takes the focus and its text becomes the given text.</summary>
+        public static void Type(TextBox box, string text)
+        {
+            UiThread.Run(() =>
+            {
+                box.Focus();
+                box.Text = text;
+            });
+        }
+
+        /// <summary>Presses a key on the element (KeyDown then KeyUp, bubbling).</summary>
+        public static void Key(UIElement element, Key key)
+        {
+            UiThread.Run(() =>
+            {
+                element.RaiseKeyDown(new KeyEventArgs(key, element));
+                element.RaiseKeyUp(new KeyEventArgs(key, element));
+            });
+        }
+
+        /// <summary>The elements below the root (itself included) of the type that match, in tree order.</summary>
+        public static IList<T> FindAll<T>(UIElement root, Func<T, bool> match = null) where T : UIElement
+        {
+            return UiThread.Run(() =>
+            {
+                List<T> found = new List<T>();
+                Collect(root, match, found);
+                return (IList<T>)found;
+            });
+        }
+
+        private static void Collect<T>(UIElement element, Func<T, bool> match, List<T> found) where T : UIElement
+        {
+            T t = element as T;
+            if (t != null && (match == null || match(t))) found.Add(t);
+            foreach (UIElement child in element.LogicalChildren.ToArray())
+            {
+                Collect(child, match, found);
+            }
+        }
+    }
+}
