@@ -69,12 +69,23 @@ namespace XamlCompiler
 
             bool hasFindName = HasMember(cls, "FindName");
             var fields = new List<KeyValuePair<string, string>>();
+            var assignOnly = new List<KeyValuePair<string, string>>();
             var seen = new HashSet<string>();
             foreach (XElement element in NamedElements(root))
             {
                 string name = (string)element.Attribute(XName.Get("Name", XamlNs)) ?? (string)element.Attribute("Name");
-                if (string.IsNullOrEmpty(name) || !SyntaxFacts.IsValidIdentifier(name) || !seen.Add(name) || HasMember(cls, name))
+                if (string.IsNullOrEmpty(name) || !SyntaxFacts.IsValidIdentifier(name) || !seen.Add(name))
                 {
+                    continue;
+                }
+                if (HasMember(cls, name))
+                {
+                    // A field the class declares itself for a named element is still filled from the XAML.
+                    IFieldSymbol own = cls.GetMembers(name).OfType<IFieldSymbol>().FirstOrDefault();
+                    if (own != null && !own.IsStatic && !own.IsReadOnly)
+                    {
+                        assignOnly.Add(new KeyValuePair<string, string>(name, own.Type.ToDisplayString(SymbolDisplayFormat.FullyQualifiedFormat)));
+                    }
                     continue;
                 }
                 fields.Add(new KeyValuePair<string, string>(name, ResolveType(element.Name, compilation)));
@@ -117,6 +128,10 @@ namespace XamlCompiler
                 foreach (var field in fields)
                 {
                     sb.AppendLine("            this." + field.Key + " = ((global::" + field.Value + ")(this.FindName(\"" + field.Key + "\")));");
+                }
+                foreach (var field in assignOnly)
+                {
+                    sb.AppendLine("            this." + field.Key + " = ((" + field.Value + ")(this.FindName(\"" + field.Key + "\")));");
                 }
             }
             sb.AppendLine("        }");
