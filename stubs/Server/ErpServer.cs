@@ -28,6 +28,11 @@ namespace Server
         /// </summary>
         internal static string Language;
 
+        /// <summary>
+        /// The GetPermissionValueMenu answer a test may set ("NO" opens the screen); null keeps the data file's value.
+        /// </summary>
+        internal static string PermissionValueMenu;
+
         private readonly WebApplication _App;
 
         /// <summary>

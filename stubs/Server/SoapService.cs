@@ -179,6 +179,10 @@ namespace Server
             {
                 return ErpServer.Language;
             }
+            if (operation.Contract == "svcPermissionSetting" && name == "GetPermissionValueMenu" && ErpServer.PermissionValueMenu != null)
+            {
+                return ErpServer.PermissionValueMenu;
+            }
             string json = DataFiles.Read(operation.Contract + "/" + name + ".json");
             object result = json == null ? EmptyValue(type) : JsonConvert.DeserializeObject(json, type);
             if (operation.Contract == "svcUserCompanies" && name == "LoadCompany")
