@@ -59,9 +59,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp()
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             txtInputValue.Visibility = Visibility.Collapsed;
@@ -74,9 +74,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double opacity)
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Opacity = opacity;
@@ -85,9 +85,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double width, double height, double opacity)
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Width = width;
@@ -234,9 +234,9 @@ namespace RENVAREX.Silverlight
             if (_okButton != null)
                 return;
             _okButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _okButton.Content = "موافق";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _okButton.Content = "Ok";
             _okButton.Margin = new Thickness(2);
             _okButton.Click += (sender, args) =>
@@ -253,9 +253,9 @@ namespace RENVAREX.Silverlight
             if (_cancelButton != null)
                 return;
             _cancelButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _cancelButton.Content = "إلغاء";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _cancelButton.Content = "Cancel";
             _cancelButton.Margin = new Thickness(2);
             _cancelButton.Click += (sender, args) =>
@@ -273,9 +273,9 @@ namespace RENVAREX.Silverlight
             if (_yesButton != null)
                 return;
             _yesButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _yesButton.Content = "نعم";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _yesButton.Content = "Yes";
             _yesButton.Margin = new Thickness(2);
             _yesButton.Click += (sender, args) =>
@@ -290,9 +290,9 @@ namespace RENVAREX.Silverlight
             if (_noButton != null)
                 return;
             _noButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _noButton.Content = "لا";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _noButton.Content = "No";
             _noButton.Margin = new Thickness(2);
             _noButton.Click += (sender, args) =>

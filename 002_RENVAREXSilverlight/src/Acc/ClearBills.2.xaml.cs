@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Acc
             // The Arabic and English blocks are meant to cover the same controls, so a control
             // added to one needs a matching line in the other. Otherwise it keeps the previous
             // language's caption after a switch.
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblClrRefPaymentTerm.Content = ("شروط الدفع");
                 lblClrRefValidity.Content = ("صلاحية العقد");
@@ -200,7 +200,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg3.Columns[Tools.GetColIndexFromColName(dg3, "dg3txtVslSchdLeftDate")].Header = ("تاريخ المغادرة");
                 dg3.Columns[Tools.GetColIndexFromColName(dg3, "dg3txtVslSchdArrivedDate")].Header = ("تاريخ الوصول");
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 // This block mirrors the Arabic one, but its order differs in places. The currency
                 // checkbox, for example, is set near the buttons here. Match controls between the

@@ -113,11 +113,11 @@ namespace RENVAREX.Silverlight.Acc
 
 
             #region Layout direction
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -1048,7 +1048,7 @@ namespace RENVAREX.Silverlight.Acc
                 // in or picked.
                 _EmpId = _ObsAccFamPaymentsEntityAll[0].Emp_Id.Nvl(0.0m);
                 txtEmpNum.Text = _ObsAccFamPaymentsEntityAll[0].Emp_Num.Nvl("");
-                txtEmpName.Text = _Lng == RENVAREXLaneguage.A ? _ObsAccFamPaymentsEntityAll[0].Emp_Name_A.Nvl("") : _ObsAccFamPaymentsEntityAll[0].Emp_Name_E.Nvl("");
+                txtEmpName.Text = _Lng == RENVAREXLaneguage.Arabic ? _ObsAccFamPaymentsEntityAll[0].Emp_Name_A.Nvl("") : _ObsAccFamPaymentsEntityAll[0].Emp_Name_E.Nvl("");
                 txtDonorName.Text = _ObsAccFamPaymentsEntityAll[0].Donor_Name.Nvl("");
 
 

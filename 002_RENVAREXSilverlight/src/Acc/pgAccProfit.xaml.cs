@@ -24,11 +24,11 @@ namespace RENVAREX.Silverlight.Acc
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

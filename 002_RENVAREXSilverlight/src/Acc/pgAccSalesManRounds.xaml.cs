@@ -115,7 +115,7 @@ namespace RENVAREX.Silverlight.Acc
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 // Only the name column for the current language is shown; the other stays bound
@@ -123,7 +123,7 @@ namespace RENVAREX.Silverlight.Acc
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.HitEnglish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = Visibility.Collapsed;
@@ -371,7 +371,7 @@ namespace RENVAREX.Silverlight.Acc
             cmbComIdDays.ItemsSource = _LstComIdDays;
             cmbComIdDays.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSalesManIdGet.DisplayMemberPath = "NameA";
                 cmbComIdDaysGet.DisplayMemberPath = "NameA";
@@ -379,7 +379,7 @@ namespace RENVAREX.Silverlight.Acc
                 cmbSalesManId.DisplayMemberPath = "NameA";
                 cmbComIdDays.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.HitEnglish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSalesManIdGet.DisplayMemberPath = "NameE";
                 cmbComIdDaysGet.DisplayMemberPath = "NameE";
@@ -513,7 +513,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 // ReValueDic keys are the search column names defined in SearchAcc.
                 _Sp1AccId = Tools.Nvl(frmSearch.ReValueDic["ACC_ID"], decimal.Zero);
-                sp1txtAccNameA.Text = Tools.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.HitArabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccNameA.Text = Tools.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 sp1txtAccPhone1.Text = Tools.Nvl(frmSearch.ReValueDic["ACC_PHONE1"], "");
                 sp1txtAccResponsibleName.Text = Tools.Nvl(frmSearch.ReValueDic["ACC_RESPONSIBLE_NAME"], "");
 
@@ -675,11 +675,11 @@ namespace RENVAREX.Silverlight.Acc
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
 
-            if (_Lng == RENVAREXLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.HitEnglish)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -856,11 +856,11 @@ namespace RENVAREX.Silverlight.Acc
                 }
             };
 
-            if (_Lng == RENVAREXLaneguage.HitArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.HitEnglish)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

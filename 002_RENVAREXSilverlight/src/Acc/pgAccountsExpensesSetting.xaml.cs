@@ -63,7 +63,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // Only the name boxes and grid columns of the current language are shown and enabled.
             // Any other language value leaves all of them as declared in XAML.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 sp1txtAccNameA1.IsEnabled = true;
@@ -81,7 +81,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE2")].Visibility = Visibility.Collapsed;
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 sp1txtAccNameE1.IsEnabled = true;
@@ -168,11 +168,11 @@ namespace RENVAREX.Silverlight.Acc
             {
                 cmbAccExpTypeId.ItemsSource = filtered;
                 cmbAccExpTypeId.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbAccExpTypeId.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbAccExpTypeId.DisplayMemberPath = "NameE";
                 }
@@ -312,13 +312,13 @@ namespace RENVAREX.Silverlight.Acc
                 Acc_Num2 = ToolsShare.Nvl(sp1txtAccNum2.Text, "")
             };
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _AccExpStng_AccOne.Acc_Name_A1 = ToolsShare.Nvl(sp1txtAccNameA1.Text, "");
                 _AccExpStng_AccOne.Acc_Name_A2 = ToolsShare.Nvl(sp1txtAccNameA2.Text, "");
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _AccExpStng_AccOne.Acc_Name_E1 = ToolsShare.Nvl(sp1txtAccNameE1.Text, "");
                 _AccExpStng_AccOne.Acc_Name_E2 = ToolsShare.Nvl(sp1txtAccNameE2.Text, "");
@@ -468,24 +468,24 @@ namespace RENVAREX.Silverlight.Acc
 
             //=======الحساب الرئيسي
             sp1txtAccNum1.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Num1, "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccNameA1.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Name_A1, "");
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccNameE1.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Name_E1, "");
             }
 
             //============= الحساب الفرعي 
             sp1txtAccNum2.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Num2, "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccNameA2.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Name_A2, "");
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccNameE2.Text = ToolsShare.Nvl(_obsAccExpStng_Acc[dg1.SelectedIndex].Acc_Name_E2, "");
             }
@@ -557,12 +557,12 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     if (vExpOrIn.ToUpper() == "ACC1".ToUpper())
                     {
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             frmSearch.SearchValue = sp1txtAccNameA1.Text.Trim();
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameA1;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             frmSearch.SearchValue = sp1txtAccNameE1.Text.Trim();
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameE1;
@@ -570,12 +570,12 @@ namespace RENVAREX.Silverlight.Acc
                     }
                     if (vExpOrIn.ToUpper() == "ACC2".ToUpper())
                     {
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             frmSearch.SearchValue = sp1txtAccNameA2.Text.Trim();
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameA2;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             frmSearch.SearchValue = sp1txtAccNameE2.Text.Trim();
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameE2;
@@ -613,11 +613,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (vExpOrIn.ToUpper() == "ACC1".ToUpper())
                     {
                         frmSearch.SearchValue = sp1txtAccNum1.Text.Trim();
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameA1;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameE1;
                         }
@@ -625,11 +625,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (vExpOrIn.ToUpper() == "ACC2".ToUpper())
                     {
                         frmSearch.SearchValue = sp1txtAccNum2.Text.Trim();
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameA2;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             frmSearch.FocusedControlAfterClosed = sp1txtAccNameE2;
                         }
@@ -666,11 +666,11 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _AccId1 = ToolsShare.Nvl(Sb.ReValueDic["ACC_ID"], 0m);
                     sp1txtAccNum1.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NUM"], "");
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtAccNameA1.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtAccNameE1.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NAME_E"], "");
                     }
@@ -679,11 +679,11 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _AccId2 = ToolsShare.Nvl(Sb.ReValueDic["ACC_ID"], 0m);
                     sp1txtAccNum2.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NUM"], "");
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtAccNameA2.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtAccNameE2.Text = ToolsShare.Nvl(Sb.ReValueDic["ACC_NAME_E"], "");
                     }

@@ -41,11 +41,11 @@ namespace RENVAREX.Silverlight.Acc
             _DialogResult = false;
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -177,11 +177,11 @@ namespace RENVAREX.Silverlight.Acc
 
             // Only the name in the user's own language is forced through validation, so the
             // other-language name may be saved empty.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtAccExpTypeNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtAccExpTypeNameE.RaiseValidationError();
             }

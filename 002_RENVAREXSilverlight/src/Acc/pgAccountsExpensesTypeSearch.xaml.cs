@@ -36,12 +36,12 @@ namespace RENVAREX.Silverlight.Acc
             _Lng = CommonValues.Lng;
             InitializeComponent();
             this.txtNum.Name = "ACC_EXP_TYPE_NUM";
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 this.txtName.Name = "ACC_EXP_TYPE_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 this.txtName.Name = "ACC_EXP_TYPE_NAME_E";

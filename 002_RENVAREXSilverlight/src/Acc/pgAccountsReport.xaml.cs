@@ -66,8 +66,8 @@ namespace RENVAREX.Silverlight.Acc
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.ar) { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.en) { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             // Toggling to true then false makes the Checked and Unchecked handlers both run, so
             // the form opens in single-account mode with the "To" row collapsed and both account
@@ -275,17 +275,17 @@ namespace RENVAREX.Silverlight.Acc
                         // AccIdFrom = AccIdTo = 15.
                         _AccIdFrom = ToolsShare.Nvl(vSearch.ReValueDic["ACC_ID"], (decimal)0);
                         dsptxtAccNumFrom.Text = ToolsShare.Nvl(vSearch.ReValueDic["ACC_NUM"], "");
-                        dsptxtAccNameFrom.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                        dsptxtAccNameFrom.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                         _AccIdTo = ToolsShare.Nvl(vSearch.ReValueDic["ACC_ID"], (decimal)0);
                         dsptxtAccNumTo.Text = ToolsShare.Nvl(vSearch.ReValueDic["ACC_NUM"], "");
-                        dsptxtAccNameTo.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                        dsptxtAccNameTo.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     }
                     else if (ToolsShare.Nvl(vSearch.UserState, "") == "To")
                     {
                         _AccIdTo = ToolsShare.Nvl(vSearch.ReValueDic["ACC_ID"], (decimal)0);
                         dsptxtAccNumTo.Text = ToolsShare.Nvl(vSearch.ReValueDic["ACC_NUM"], "");
-                        dsptxtAccNameTo.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                        dsptxtAccNameTo.Text = ToolsShare.Nvl(vSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     }
                 }
                 else if (!isEspeciallyMark)

@@ -66,7 +66,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
@@ -1075,7 +1075,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp2ItmId = ToolsShare.Nvl(frm.ReValueDic["ITM_ID"], Decimal.Zero);
                 sp2txtItmNum.Text = ToolsShare.Nvl(frm.ReValueDic["ITM_NUM"], "");
                 // Unlike the account search, the item name follows the screen language.
-                sp2txtItmName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabian ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp2txtItmName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
                 // A newly picked item has no saved unit, so zero makes the first unit entry
                 // selected.
@@ -1237,7 +1237,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             sp2cmbUnitId.ItemsSource = _lstUnitIds;
             sp2cmbUnitId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp2cmbUnitId.DisplayMemberPath = "NameA";
             }
@@ -1250,7 +1250,7 @@ namespace RENVAREX.Silverlight.Acc
             // up in the "Id" field of _lstUnitIds, in the current language.
             RowIDToNameConverter<ListOfCombo, AccBudget_Items> Cvt7 = new RowIDToNameConverter<ListOfCombo, AccBudget_Items>("Unit_Id"
                                                                                 , "Id"
-                                                                                , _Lng == RENVAREXLaneguage.Arabian ? "NameA" : "NameE");
+                                                                                , _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             Cvt7.ComboList = _lstUnitIds;
             dg2txtUnitId = Tools.GetColFromColName(dg2, "dg2txtUnitId") as DataGridTextColumn;
             // This binding replaces the XAML binding on Unit_Id. It is OneWay because the grid is
@@ -1328,7 +1328,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 sp2cmbUnitId.ItemsSource = lstUnit;
                 sp2cmbUnitId.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.Arabian)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp2cmbUnitId.DisplayMemberPath = "NameA";
                 }

@@ -271,7 +271,7 @@ namespace RENVAREX.Silverlight.Acc {
 
             // Sets the reading direction and shows only the property-grid columns for the active
             // language. A language other than ar or en leaves the XAML defaults in place.
-            if (_Lng == RENVAREXLaneguage.ar) {
+            if (_Lng == RENVAREXLaneguage.Arabic) {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
@@ -283,7 +283,7 @@ namespace RENVAREX.Silverlight.Acc {
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtPrptyNameE")].Visibility =
                     Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.en) {
+            else if (_Lng == RENVAREXLaneguage.English) {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

@@ -155,11 +155,11 @@ namespace RENVAREX.Silverlight.Acc
 
             _dg1ckbSelectedColumn = Tools.GetColFromColName(dg1, "dg1ckbSelectedColumn");
 
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -357,12 +357,12 @@ namespace RENVAREX.Silverlight.Acc
             String colNameRes = string.Empty;
             String colHeaderRes = string.Empty;
 
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 colNameRes = searchColumnInfo.ColNameA;
                 colHeaderRes = searchColumnInfo.ColHeaderA;
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 colNameRes = searchColumnInfo.ColNameE;
                 colHeaderRes = searchColumnInfo.ColHeaderE;
@@ -477,7 +477,7 @@ namespace RENVAREX.Silverlight.Acc
             dspcmbAllOrLastChequesStatus.ItemsSource = lstAllOrLastChequesStatus;
             dspcmbAllOrLastChequesStatus.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbAccCash.DisplayMemberPath = "NameA";
                 dspcmbChequeStatesTo.DisplayMemberPath = "NameA";
@@ -489,7 +489,7 @@ namespace RENVAREX.Silverlight.Acc
                 dspcmbAllOrLastChequesStatus.DisplayMemberPath = "NameA";
                 dspcmbChqOrder.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbAccCash.DisplayMemberPath = "NameE";
                 dspcmbChequeStatesTo.DisplayMemberPath = "NameE";
@@ -594,7 +594,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 if (dsptxtAccName.Text.Trim().Length > 0)
                 {
-                    if (_Lng == RENVAREXLaneguage.ARB)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         string[] xArr = dsptxtAccName.Text.Split(' ');
                         for (int J = 0; J <= xArr.Length - 1; J++)
@@ -605,7 +605,7 @@ namespace RENVAREX.Silverlight.Acc
                             }
                         }
                     }
-                    else if (_Lng == RENVAREXLaneguage.ENG)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         string[] xArr = dsptxtAccName.Text.Split(' ');
                         for (int J = 0; J <= xArr.Length - 1; J++)
@@ -1182,11 +1182,11 @@ namespace RENVAREX.Silverlight.Acc
                 _pgVouchers.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(_FloatingWindowVouchers);
 
-                if (_Lng == RENVAREXLaneguage.ARB)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     xTitle = "المستندات المحاسبية";
                 }
-                else if (_Lng == RENVAREXLaneguage.ENG)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     xTitle = "Account voucher";
                 }
@@ -1468,7 +1468,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 _AccId = (decimal)ToolsShare.Nvl(xSender.ReValueDic["ACC_ID"], 0);
                 txtAccNum.Text = ToolsShare.Nvl(xSender.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(xSender.ReValueDic[(_Lng == RENVAREXLaneguage.ARB ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                txtAccName.Text = ToolsShare.Nvl(xSender.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                 #endregion
             }

@@ -318,7 +318,7 @@ namespace RENVAREX.Silverlight.Acc
             txtAccNum.Text = ToolsShare.Nvl(e.Result[0].Acc_Num, "");
             // The account name follows the interface language: Arabic name when the language is A,
             // English name otherwise.
-            txtAccNameA.Text = _Lng == RENVAREXLaneguage.A
+            txtAccNameA.Text = _Lng == RENVAREXLaneguage.Arabic
                                    ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "")
                                    : ToolsShare.Nvl(e.Result[0].Acc_Name_E, "");
             txtClrRefDecNum.Text = ToolsShare.Nvl(e.Result[0].Clr_Ref_Dec_Num, "");
@@ -531,7 +531,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 txtAccNum.Text = ToolsShare.Nvl(frmLstSearch.ReValueDic["ACC_NUM"], "");
                 // The name key follows the interface language, as in the reference load.
-                txtAccNameA.Text = ToolsShare.Nvl(frmLstSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccNameA.Text = ToolsShare.Nvl(frmLstSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
                 if (RENVAREXCommonDic.SpecialSetting["GetCompanyPecentDisfromFirstToSecondRowClear"] == 1)
                     _AccCompanyPercent = ToolsShare.Nvl(frmLstSearch.ReValueDic["ACC_COMPANY_PERCENT"], 0.0);

@@ -72,9 +72,9 @@ namespace RENVAREX.Silverlight.Acc
             }
             #endregion
             cmbCustId.ItemsSource = e.Result;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbCustId.DisplayMemberPath = @"Cust_Name_A";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 cmbCustId.DisplayMemberPath = @"Cust_Name_E";
             cmbCustId.SelectedValuePath = "Cust_Id";
             // _changCmbValue is set to 1 only while the first center is selected, so
@@ -273,7 +273,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // For any language other than Arabic or English, no DisplayMemberPath is set on these
             // pickers.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbBrnchId.DisplayMemberPath = "NameA";
                 cmbAccIdCashAccount.DisplayMemberPath = "NameA";
@@ -285,7 +285,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp2cmbShipRefIdCntSize.DisplayMemberPath = "NameA";
                 sp2cmbUnitId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbBrnchId.DisplayMemberPath = "NameE";
                 cmbAccIdCashAccount.DisplayMemberPath = "NameE";
@@ -316,7 +316,7 @@ namespace RENVAREX.Silverlight.Acc
                 cmbExportAndImport.SelectedIndex = 0;
 
             //******************dg sub grid ***********************
-            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> UnitConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.ARABIC ? "NameA" : "NameE");//<=== Version 20150623      
+            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> UnitConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");//<=== Version 20150623      
             // The grid shows names for stored ids by looking them up in the same lists the
             // sub-grid pickers use. For example, a row whose Unit_Id matches an item's Id displays
             // that item's NameA or NameE.
@@ -326,12 +326,12 @@ namespace RENVAREX.Silverlight.Acc
             // the column only displays the name and never writes back.
             dg2txtUnitId.Binding = new Binding() { Converter = UnitConv, Mode = BindingMode.OneWay };//<=== Version 20150623      
 
-            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> TypeConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Type", "Id", _Lng == RENVAREXLaneguage.ARABIC ? "NameA" : "NameE");//<=== Version 20150623      
+            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> TypeConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Type", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");//<=== Version 20150623      
             TypeConv.ComboList = _lstCntType;
             dg2txtShipRefIdCntType = Tools.GetColFromColName(dg2, "dg2txtShipRefIdCntType") as DataGridTextColumn;
             dg2txtShipRefIdCntType.Binding = new Binding() { Converter = TypeConv, Mode = BindingMode.OneWay };//<=== Version 20150623      
 
-            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> SizeConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Size", "Id", _Lng == RENVAREXLaneguage.ARABIC ? "NameA" : "NameE");//<=== Version 20150623      
+            RowIDToNameConverter<RENVAREX.Entities.OtherEntities.ListOfCombo, RENVAREX.Entities.Reference.GenGoodsDetails> SizeConv = new RowIDToNameConverter<ListOfCombo, GenGoodsDetails>("Ship_Ref_Id_Cnt_Size", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");//<=== Version 20150623      
             SizeConv.ComboList = _lstCntSize;
             dg2txtShipRefIdCntSize = Tools.GetColFromColName(dg2, "dg2txtShipRefIdCntSize") as DataGridTextColumn;
             dg2txtShipRefIdCntSize.Binding = new Binding() { Converter = SizeConv, Mode = BindingMode.OneWay };//<=== Version 20150623      

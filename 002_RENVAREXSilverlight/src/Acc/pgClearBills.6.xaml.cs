@@ -142,11 +142,11 @@ namespace RENVAREX.Silverlight.Acc
             MsgDeleteRecord.Closed += new System.EventHandler(this.messageBox_Closed_All);
             // Only Arabic and English get a confirmation prompt. Any other language shows nothing,
             // so the delete never runs.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 MsgDeleteRecord.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 MsgDeleteRecord.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -282,7 +282,7 @@ namespace RENVAREX.Silverlight.Acc
                 // The name searched for follows the UI language, matching which name column the
                 // result is written back to.
                 if (!vIsEmpty)
-                    frmSearchOneColumn.SearchValue = _Lng == RENVAREXLaneguage.A
+                    frmSearchOneColumn.SearchValue = _Lng == RENVAREXLaneguage.Arabic
                                                          ? _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_A_Ex_Credit
                                                          : _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_E_Ex_Credit;
                 frmSearchOneColumn.FocusedControlAfterClosed = dg1;
@@ -341,7 +341,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Id_Ex_Credit = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_ID"], (decimal) 0);
                 _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Num_Ex_Credit = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NUM"], "");
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_A_Ex_Credit = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_A"], "");
                 else
                     _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_E_Ex_Credit = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
@@ -351,7 +351,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Id_Ex_Credit = (decimal) 0;
                 _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Num_Ex_Credit = "";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_A_Ex_Credit = "";
                 else
                     _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Name_E_Ex_Credit = "";
@@ -359,7 +359,7 @@ namespace RENVAREX.Silverlight.Acc
             // Returns to the name column for the current language and reopens editing, so keyboard
             // entry can continue.
             dg1.ScrollIntoView(_obsClrBillDAccounts,
-                               _Lng == RENVAREXLaneguage.A
+                               _Lng == RENVAREXLaneguage.Arabic
                                    ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")]
                                    : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
             dg1.Focus();

@@ -138,7 +138,7 @@ namespace RENVAREX.Silverlight.Acc
             // page, so the branch above must run before this line.
             _ScreenPerm = "mnuClrClearCodes";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1,"dg1txtAccNameAEx")].Visibility = Visibility.Visible;
@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[Tools.GetColIndexFromColName(dg1,"dg1txtClrCodNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1,"dg1txtClrCodNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.INGLIZE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAEx")].Visibility = Visibility.Collapsed;
@@ -224,11 +224,11 @@ namespace RENVAREX.Silverlight.Acc
             }
 
             cmbCustId.ItemsSource = e.Result;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_A";
             }
-            else if (_Lng == RENVAREXLaneguage.INGLIZE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_E";
             } 
@@ -319,11 +319,11 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 ClearField();
                 Tools.ClearStackPanelFields(sp1);
-                if (_Lng == RENVAREXLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.INGLIZE)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Add";
                 } 
@@ -438,11 +438,11 @@ namespace RENVAREX.Silverlight.Acc
             validationSummary.Errors.Clear();
             Tools.ClearStackPanelFields(sp1);
             ClearField();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "اضافة";
             }
-            else if (_Lng == RENVAREXLaneguage.INGLIZE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Add";
             } 
@@ -460,11 +460,11 @@ namespace RENVAREX.Silverlight.Acc
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.INGLIZE)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -535,16 +535,16 @@ namespace RENVAREX.Silverlight.Acc
             _AccId = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Id, 0m);
             _AccIdEx = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Id_Ex, 0m);
             sp1txtClrCodSerial.Text = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Clr_Cod_Serial, "");
-            sp1txtClrCodName.Text = _Lng == RENVAREXLaneguage.ARABIC ?
+            sp1txtClrCodName.Text = _Lng == RENVAREXLaneguage.Arabic ?
                 ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Clr_Cod_Name_A, "") :
                                 ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Clr_Cod_Name_E, "");
             sp1txtAccNum.Text = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Num, "");
-            sp1txtAccName.Text = _Lng == RENVAREXLaneguage.ARABIC ?
+            sp1txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ?
                 ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Name_A, "") :
                                 ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Name_E, "");
             sp1txtClrRepName.Text = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Clr_Rep_Name, "");
             sp1txtAccNumEx.Text = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Num_Ex, "");
-            sp1txtAccNameEx.Text = _Lng == RENVAREXLaneguage.ARABIC ? 
+            sp1txtAccNameEx.Text = _Lng == RENVAREXLaneguage.Arabic ? 
                  ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Name_A_Ex, "") : 
                                  ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Acc_Name_E_Ex, "");
             sp1txtClrRepNameEx.Text = ToolsShare.Nvl(_obsClrCodAccounts[dg1.SelectedIndex].Clr_Rep_Name_Ex, "");
@@ -557,11 +557,11 @@ namespace RENVAREX.Silverlight.Acc
             {
                 sp1ckbClrCodVisible.IsChecked = false;
             }
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.INGLIZE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Edit";
             } 
@@ -687,13 +687,13 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _AccId = ToolsShare.Nvl(win.ReValueDic["ACC_ID"], 0);
                     sp1txtAccNum.Text = ToolsShare.Nvl(win.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(win.UserState, "").ToUpper() == ("Exp".ToUpper()))
                 {
                     _AccIdEx = ToolsShare.Nvl(win.ReValueDic["ACC_ID"], 0);
                     sp1txtAccNumEx.Text = ToolsShare.Nvl(win.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccNameEx.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccNameEx.Text = ToolsShare.Nvl(win.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else
@@ -763,7 +763,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void LanguageTranslation()
         {
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // The setting ActivateShipmentGoods equal to 1 switches the titles from customs
                 // clearance to shipment. The key must exist in SpecialSetting, or the lookup
@@ -803,7 +803,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtClrRepNameEx")].Header = "في التقرير";
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ckbClrCodVisible")].Header = "ظهور";
             }
-            else if (_Lng == RENVAREXLaneguage.INGLIZE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 var includeShipment = RENVAREXCommonDic.SpecialSetting["ActivateShipmentGoods"] == 1;
                 if (includeShipment)

@@ -82,11 +82,11 @@ namespace RENVAREX.Silverlight.Acc
 
             // Only the two known languages set FlowDirection; any other value keeps the layout's
             // default direction.
-            if (_Lng == RENVAREXLaneguage.العربية)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.الانكليزية)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -207,11 +207,11 @@ namespace RENVAREX.Silverlight.Acc
                 _FrmVouchers.FloatingWinHst = FloatingWinHst;
 
                 #region langauge
-                if (_Lng == RENVAREXLaneguage.العربية)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     tempName = "المستندات المحاسبية";
                 }
-                else if (_Lng == RENVAREXLaneguage.الانكليزية)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     tempName = "Account voucher";
                 }
@@ -250,11 +250,11 @@ namespace RENVAREX.Silverlight.Acc
 
                 string _Title = "";
                 #region langauge
-                if (_Lng == RENVAREXLaneguage.العربية)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Title = "القبض";
                 }
-                else if (_Lng == RENVAREXLaneguage.الانكليزية)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Title = "Receipt ";
                 }
@@ -365,11 +365,11 @@ namespace RENVAREX.Silverlight.Acc
 
             string _Title = "";
             #region langauge
-            if (_Lng == RENVAREXLaneguage.العربية)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _Title = "صرف";
             }
-            else if (_Lng == RENVAREXLaneguage.الانكليزية)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _Title = "Receipt ";
             }

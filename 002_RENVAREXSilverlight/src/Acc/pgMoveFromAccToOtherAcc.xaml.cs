@@ -55,9 +55,9 @@ namespace RENVAREX.Silverlight.Acc
             // The layout stays invisible until permissions and language labels have arrived in
             // GetPerm_Completed.
             LayoutRoot.Opacity = 0;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // The screen permission key must match "mnuMoveFromAccToOtherAcc" for the permission
@@ -239,14 +239,14 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(frmS.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     dsptxtAccNumFrom.Text = ToolsShare.Nvl(frmS.ReValueDic["ACC_NUM"], "");
-                    dsptxtAccNameFrom.Text = ToolsShare.Nvl(frmS.ReValueDic[(_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    dsptxtAccNameFrom.Text = ToolsShare.Nvl(frmS.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                     // A missing ACC_ID becomes 0, which btnSave_Click treats as "not chosen".
                     _AccIdFrom = ToolsShare.Nvl(frmS.ReValueDic["ACC_ID"], (decimal)0);
                 }
                 else if (ToolsShare.Nvl(frmS.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     dsptxtAccNumTo.Text = ToolsShare.Nvl(frmS.ReValueDic["ACC_NUM"], "");
-                    dsptxtAccNameTo.Text = ToolsShare.Nvl(frmS.ReValueDic[(_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    dsptxtAccNameTo.Text = ToolsShare.Nvl(frmS.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                     _AccIdTo = ToolsShare.Nvl(frmS.ReValueDic["ACC_ID"], (decimal)0);
                 }
             }

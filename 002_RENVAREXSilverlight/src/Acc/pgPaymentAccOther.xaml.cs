@@ -155,9 +155,9 @@ namespace RENVAREX.Silverlight.Acc
             _BlNum = Nvl(vBlNum, "");
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, "mnuPaymentAccOther");
@@ -180,7 +180,7 @@ namespace RENVAREX.Silverlight.Acc
 
             sp1btnPrintChq.Visibility = Visibility.Collapsed;
             sp1btnPrintChq.Visibility = Visibility.Collapsed;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtAccNameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenterNameE")].Visibility = Visibility.Collapsed;
@@ -190,7 +190,7 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtChqDrawerNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtAccNameA")].Visibility = Visibility.Collapsed;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenterNameA")].Visibility = Visibility.Collapsed;
@@ -406,7 +406,7 @@ namespace RENVAREX.Silverlight.Acc
             sp1cmbBankName.ItemsSource = _lstBanks;
             sp1cmbBankName.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
 
 
@@ -415,7 +415,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp1cmbChqStatesName.DisplayMemberPath = "NameA";
                 sp1cmbBankName.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
 
                 sp1cmbCurId.DisplayMemberPath = "NameE";
@@ -451,12 +451,12 @@ namespace RENVAREX.Silverlight.Acc
             // Grid columns show names, not ids. Each converter maps a row's id field to the list's
             // NameA or NameE by the current language.
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _CurIdConverter = null;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _CurIdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _CurIdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameE");
@@ -468,12 +468,12 @@ namespace RENVAREX.Silverlight.Acc
 
 
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _Chq_States_IdConverter = null;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _Chq_States_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _Chq_States_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameE");
@@ -484,12 +484,12 @@ namespace RENVAREX.Silverlight.Acc
             dg1txtChqStatesId.Binding = new Binding() { Converter = _Chq_States_IdConverter, Mode = BindingMode.OneWay };
 
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> _Bank_IdConverter = null;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _Bank_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _Bank_IdConverter =
                     new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameE");
@@ -699,11 +699,11 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Vchr_Id = _VchrId;
             _oneVouchersD_Cheques.Acc_Id = Nvl(_sp1AccId, 0m);
             _oneVouchersD_Cheques.Acc_Num = Nvl(sp1txtAccNum.Text, "");
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _oneVouchersD_Cheques.Acc_Name_A = Nvl(sp1txtAccName.Text, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _oneVouchersD_Cheques.Acc_Name_E = Nvl(sp1txtAccName.Text, "");
             }
@@ -724,7 +724,7 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Cost_Center5_Num = Nvl(sp1txtCostCenter5Num.Text, "");
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _oneVouchersD_Cheques.Cost_Center_Name_A = Nvl(sp1txtCostCenterName.Text, "");
                 _oneVouchersD_Cheques.Cost_Center2_Name_A = Nvl(sp1txtCostCenter2Name.Text, "");
@@ -732,7 +732,7 @@ namespace RENVAREX.Silverlight.Acc
                 _oneVouchersD_Cheques.Cost_Center4_Name_A = Nvl(sp1txtCostCenter4Name.Text, "");
                 _oneVouchersD_Cheques.Cost_Center5_Name_A = Nvl(sp1txtCostCenter5Name.Text, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _oneVouchersD_Cheques.Cost_Center_Name_E = Nvl(sp1txtCostCenterName.Text, "");
                 _oneVouchersD_Cheques.Cost_Center2_Name_E = Nvl(sp1txtCostCenter2Name.Text, "");
@@ -756,11 +756,11 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Chq_Num = Nvl(sp1txtChqNum.Text, "");
             _oneVouchersD_Cheques.Chq_Drawer_Id = Nvl(_sp1ChqDrawerId, 0m);
             _oneVouchersD_Cheques.Chq_Drawer_Num = Nvl(sp1txtChqDrawerNum.Text, 0);
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _oneVouchersD_Cheques.Chq_Drawer_Name_A = Nvl(sp1txtChqDrawerName.Text, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _oneVouchersD_Cheques.Chq_Drawer_Name_E = Nvl(sp1txtChqDrawerName.Text, "");
             }
@@ -904,7 +904,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     _sp1CostCenterId = Nvl(lstHlpCostCenters[0].Id, 0m);
                     sp1txtCostCenterNum.Text = Nvl(lstHlpCostCenters[0].Num, "");
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenterName.Text = Nvl(lstHlpCostCenters[0].NameA, "");
                     }
@@ -1049,7 +1049,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp1AccId = Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
                 sp1txtAccNum.Text = Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
 
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtAccName.Text = Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
                 }
@@ -1195,7 +1195,7 @@ namespace RENVAREX.Silverlight.Acc
                 _sp1ChqDrawerId = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_ID"], 0m);
                 sp1txtChqDrawerNum.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NUM"], "");
 
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtChqDrawerName.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_A"], "");
                 }
@@ -1243,11 +1243,11 @@ namespace RENVAREX.Silverlight.Acc
             _sp1VchrdId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Id, 0m);
             _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
             sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
@@ -1255,11 +1255,11 @@ namespace RENVAREX.Silverlight.Acc
             _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
             sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
@@ -1271,7 +1271,7 @@ namespace RENVAREX.Silverlight.Acc
             sp1txtCostCenter4Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Num, "");
             sp1txtCostCenter5Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Num, "");
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_A, "");
                 sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_A, "");
@@ -1279,7 +1279,7 @@ namespace RENVAREX.Silverlight.Acc
                 sp1txtCostCenter4Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_A, "");
                 sp1txtCostCenter5Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_A, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_E, "");
                 sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_E, "");
@@ -1307,11 +1307,11 @@ namespace RENVAREX.Silverlight.Acc
             sp1txtChqNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Num, "");
             _sp1ChqDrawerId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Id, 0m);
             sp1txtChqDrawerNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Num, "");
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_A, "");
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_E, "");
             }
@@ -1925,7 +1925,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenterName.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1938,7 +1938,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenter2Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1951,7 +1951,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenter3Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1964,7 +1964,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenter4Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -1977,7 +1977,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1txtCostCenter5Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
@@ -2352,14 +2352,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter2NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter2NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2382,14 +2382,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter3NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter3NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2411,14 +2411,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter4NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter4NameE")].Visibility =
                         _VisibilityMultiCostCenters;
@@ -2440,14 +2440,14 @@ namespace RENVAREX.Silverlight.Acc
                 dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5Num")].Visibility = _VisibilityMultiCostCenters;
                 dg1.Columns[dg1.GetColIndexFromColName("dg1btnCostCenter5NameSearch")].Visibility =
                     _VisibilityMultiCostCenters;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameA")].Visibility =
                         _VisibilityMultiCostCenters;
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility =
                         Visibility.Collapsed;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     dg1.Columns[dg1.GetColIndexFromColName("dg1txtCostCenter5NameE")].Visibility =
                         _VisibilityMultiCostCenters;

@@ -136,7 +136,7 @@ namespace RENVAREX.Silverlight.Acc
 
             if (e.Result > 0)
             {
-                lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Ar ? ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل" : ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted";
+                lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل" : ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted";
                 _ChangeVchrNum = 0;
 
                 RENVAREX.Silverlight.AccReceiptsService.svcReceiptsClient svcb = HitWcfFactory.Create<RENVAREX.Silverlight.AccReceiptsService.svcReceiptsClient>();

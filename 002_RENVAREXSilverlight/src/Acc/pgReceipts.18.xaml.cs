@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.Acc
                     // shows the _E name. This is the opposite of the pairing the search columns
                     // use (COST_CENTER_NAME_E under the "Name" header), so keep any change in step
                     // with how _Lng is set.
-                    sp2txtCostCenterName.Text = _Lng == RENVAREXLaneguage.EngLtr
+                    sp2txtCostCenterName.Text = _Lng == RENVAREXLaneguage.English
                                                     ? _obsVouchersDCheques2[
                                                         _obsVouchersDCheques2.Count - 1].Cost_Center_Name_A.NvlTo0("")
                                                     : _obsVouchersDCheques2[
@@ -198,22 +198,22 @@ namespace RENVAREX.Silverlight.Acc
 
                         _sp2CostCenterId2 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id2.NvlTo0();
                         sp2txtCostCenter2Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Num.NvlTo0("");
-                        sp2txtCostCenter2Name.Text = _Lng == RENVAREXLaneguage.EngLtr
+                        sp2txtCostCenter2Name.Text = _Lng == RENVAREXLaneguage.English
                                                         ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_A.NvlTo0("")
                                                         : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_E.NvlTo0("");
                         _sp2CostCenterId3 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id3.NvlTo0();
                         sp2txtCostCenter3Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Num.NvlTo0("");
-                        sp2txtCostCenter3Name.Text = _Lng == RENVAREXLaneguage.EngLtr
+                        sp2txtCostCenter3Name.Text = _Lng == RENVAREXLaneguage.English
                                                         ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_A.NvlTo0("")
                                                         : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_E.NvlTo0("");
                         _sp2CostCenterId4 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id4.NvlTo0();
                         sp2txtCostCenter4Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Num.NvlTo0("");
-                        sp2txtCostCenter4Name.Text = _Lng == RENVAREXLaneguage.EngLtr
+                        sp2txtCostCenter4Name.Text = _Lng == RENVAREXLaneguage.English
                                                         ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_A.NvlTo0("")
                                                         : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_E.NvlTo0("");
                         _sp2CostCenterId5 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id5.NvlTo0();
                         sp2txtCostCenter5Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Num.NvlTo0("");
-                        sp2txtCostCenter5Name.Text = _Lng == RENVAREXLaneguage.EngLtr
+                        sp2txtCostCenter5Name.Text = _Lng == RENVAREXLaneguage.English
                                                         ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_A.NvlTo0("")
                                                         : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_E.NvlTo0("");
                     }

@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp1txt
                     if (ToolsShare.Nvl(reFrm.UserState, "") == "sp1txt")
                     {
-                        sp1txtCostCenterName.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenterName.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp1CostCenterId = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp1txtCostCenterNum.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
 
@@ -67,7 +67,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp1txt2
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp1txt2")
                     {
-                        sp1txtCostCenter2Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter2Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp1CostCenterId2 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp1txtCostCenter2Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -75,7 +75,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp1txt3
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp1txt3")
                     {
-                        sp1txtCostCenter3Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter3Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp1CostCenterId3 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp1txtCostCenter3Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -83,7 +83,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp1txt4
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp1txt4")
                     {
-                        sp1txtCostCenter4Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter4Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp1CostCenterId4 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp1txtCostCenter4Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -91,7 +91,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp1txt5
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp1txt5")
                     {
-                        sp1txtCostCenter5Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter5Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp1CostCenterId5 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp1txtCostCenter5Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -104,7 +104,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp2txt
                     if (ToolsShare.Nvl(reFrm.UserState, "") == "sp2txt")
                     {
-                        sp2txtCostCenterName.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp2txtCostCenterName.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp2CostCenterId = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp2txtCostCenterNum.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
 
@@ -129,7 +129,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp2txt2
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp2txt2")
                     {
-                        sp2txtCostCenter2Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp2txtCostCenter2Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp2CostCenterId2 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp2txtCostCenter2Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -137,7 +137,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp2txt3
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp2txt3")
                     {
-                        sp2txtCostCenter3Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp2txtCostCenter3Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp2CostCenterId3 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp2txtCostCenter3Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -145,7 +145,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp2txt4
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp2txt4")
                     {
-                        sp2txtCostCenter4Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp2txtCostCenter4Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp2CostCenterId4 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp2txtCostCenter4Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }
@@ -153,7 +153,7 @@ namespace RENVAREX.Silverlight.Acc
                     #region sp2txt5
                     else if (ToolsShare.Nvl(reFrm.UserState, "") == "sp2txt5")
                     {
-                        sp2txtCostCenter5Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                        sp2txtCostCenter5Name.Text = ToolsShare.Nvl(reFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                         _sp2CostCenterId5 = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_ID"], 0m);
                         sp2txtCostCenter5Num.Text = ToolsShare.Nvl(reFrm.ReValueDic["COST_CENTER_NUM"], "");
                     }

@@ -309,7 +309,7 @@ namespace RENVAREX.Silverlight.Acc
             // The saved flag is reset to 0 here whatever SaveM sent, and the label is refreshed to
             // match it.
             _OneAccVoucher.Vchr_Saved_Flag = 0;
-            lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arainc ? (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
+            lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
 
             #region if
             // UserState is the value SaveM passed through, always in upper case. It decides the

@@ -70,11 +70,11 @@ namespace RENVAREX.Silverlight.Acc
             MyToolTips();
             new TextChangeFlag(txtCostCenterNum,_TextChangedFlag);
             new TextChangeFlag(txtCostCenterName, _TextChangedFlag);
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -105,32 +105,32 @@ namespace RENVAREX.Silverlight.Acc
             _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             LayoutRoot.Opacity = 1;
             _LangPermSetting.GetLogPermSettingScreen("READ_ONLY");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة حالي";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 lblBlncValuesEndPeriod.Content = "Current end period";
             }
             if (rdbInPeriod.IsChecked == true)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblBlncValuesEndPeriod1.Content = "بضاعة اخر المدة افتتاحي";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblBlncValuesEndPeriod1.Content = "Begining end period";
                 }
             }
             if (rdbToDate.IsChecked == true)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblBlncValuesEndPeriod.Content = "End period";
                 }
@@ -154,11 +154,11 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (rdbInPeriod.IsChecked == true)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة حالي";                            
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblBlncValuesEndPeriod.Content = "Current end period";
                 }
@@ -181,11 +181,11 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (rdbToDate.IsChecked == true)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblBlncValuesEndPeriod.Content = "بضاعة اخر المدة";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblBlncValuesEndPeriod.Content = "End period";
                 }
@@ -219,7 +219,7 @@ namespace RENVAREX.Silverlight.Acc
             if (frm.DialogResult == true)
             {
                 txtAccBlncNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NUM"], "");
-                txtAccBlncNameA.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_E"], "");
+                txtAccBlncNameA.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_A"], "") : ToolsShare.Nvl(frm.ReValueDic["ACC_BLNC_NAME_E"], "");
 
                 var client = HitWcfFactory.Create<AccAccBlncShtMapSettingService.svcAccBlncShtMapSettingClient>();
                 client.AccBlnceShtValuesFromAccBlncNumCompleted += AccBlnceShtValuesFromAccBlncNum_Completed;
@@ -683,7 +683,7 @@ namespace RENVAREX.Silverlight.Acc
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_ORDERKEY", ColNameE = "COST_CENTER_ORDERKEY", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_TYPE", ColNameE = "COST_CENTER_TYPE", ColHeaderA = "الاسم", ColHeaderE = "Name"
-                , ColWidth = 200, Tag = _Lng == RENVAREXLaneguage.A ? HITCommonDic.Udc_A["COST_CENTER_TYPE"] : HITCommonDic.Udc_E["COST_CENTER_TYPE"] });
+                , ColWidth = 200, Tag = _Lng == RENVAREXLaneguage.Arabic ? HITCommonDic.Udc_A["COST_CENTER_TYPE"] : HITCommonDic.Udc_E["COST_CENTER_TYPE"] });
             //Floating
             
             SearchLargeData Search = null;
@@ -736,11 +736,11 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(frm.UserState, "").ToUpper() == "CostCenter".ToUpper())
                 {
                     txtCostCenterNum.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NUM"],"");
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtCostCenterName.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtCostCenterName.Text = ToolsShare.Nvl(frm.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
@@ -756,11 +756,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (ToolsShare.Nvl(frm.UserState, "").ToUpper() == "CostCenter".ToUpper())
                     {
                         txtCostCenterNum.Text = "";
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtCostCenterName.Text = "";
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtCostCenterName.Text = "";
                         }

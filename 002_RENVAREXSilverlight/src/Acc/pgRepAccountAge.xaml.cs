@@ -33,8 +33,8 @@ namespace RENVAREX.Silverlight.Acc
             // The layout stays hidden until GetPerm_Completed has applied language labels and
             // permissions, so raw captions never flash on screen.
             LayoutRoot.Opacity = 0;
-            if (_Lng == RENVAREXLaneguage.A) { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.E) { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
@@ -82,8 +82,8 @@ namespace RENVAREX.Silverlight.Acc
 
             cmbSalesManId.ItemsSource = _lstSalesManIds;
             cmbSalesManId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A) { cmbSalesManId.DisplayMemberPath = "NameA"; }
-            else if (_Lng == RENVAREXLaneguage.E) { cmbSalesManId.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { cmbSalesManId.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.English) { cmbSalesManId.DisplayMemberPath = "NameE"; }
             // -1 is the id that stands for no salesman filter; btnPrint_Click sends it as empty.
             cmbSalesManId.SelectedValue = (decimal)-1;
 
@@ -194,7 +194,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccOrderkey = _SearchBasic.ReValueDic["ACC_ORDERKEY"].Nvl("");
                 txtAccNum.Text = _SearchBasic.ReValueDic["ACC_NUM"].Nvl("");
-                txtAccName.Text = _SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                txtAccName.Text = _SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
             }
             else
             {
@@ -328,7 +328,7 @@ namespace RENVAREX.Silverlight.Acc
                 // Area id is nullable: null means no area, and the report then gets an empty
                 // MyAreaId.
                 _AreaId = _SearchBasic.ReValueDic["MY_AREA_ID"].Nvl(0M);
-                txtAreaName.Text = _SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"].Nvl("");
+                txtAreaName.Text = _SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"].Nvl("");
             }
             else
             {

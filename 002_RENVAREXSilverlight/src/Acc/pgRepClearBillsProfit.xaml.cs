@@ -56,7 +56,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _RepName = "RepClearBillsAll";
             }
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 // The order of these items matters. The selected index is sent as OrderBy, where 0
@@ -91,7 +91,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
             }
 
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dspcmbOrderBy.Items.Add("Voucher Date");
@@ -166,11 +166,11 @@ namespace RENVAREX.Silverlight.Acc
             #endregion
 
             cmbCustId.ItemsSource = e.Result;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCustId.DisplayMemberPath = "Cust_Name_E";
             }
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Acc
                 txtAccNum.Text = ToolsShare.Nvl(tmpChildWindow.ReValueDic["ACC_NUM"], "");
                 // The name box shows the name in the current language, even though it is named for
                 // the Arabic column.
-                txtAccNameA.Text = ToolsShare.Nvl(tmpChildWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccNameA.Text = ToolsShare.Nvl(tmpChildWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {
@@ -444,7 +444,7 @@ namespace RENVAREX.Silverlight.Acc
         private void LanguageTranslation()
         {
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 if (Convert.ToInt16(RENVAREXCommonDic.SpecialSetting["ActivateShipmentGoods"]) == 1)
                 {
@@ -463,7 +463,7 @@ namespace RENVAREX.Silverlight.Acc
                 btlPrint.Text = "طباعة";
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 if (Convert.ToInt16(RENVAREXCommonDic.SpecialSetting["ActivateShipmentGoods"]) == 1)
                 {

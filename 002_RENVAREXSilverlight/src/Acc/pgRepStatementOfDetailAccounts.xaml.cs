@@ -186,11 +186,11 @@ namespace RENVAREX.Silverlight.Acc
 
             #region SETTING RENVAREX LANGUAGE
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.Acc
             #endregion
             #region Fill Combo box
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspcmbOrderBy.Items.Add("تاريخ المستند");
                 dspcmbOrderBy.Items.Add("نوع المستند");
@@ -244,7 +244,7 @@ namespace RENVAREX.Silverlight.Acc
                 dspcmbTransaction.Items.Add("مدين");
                 dspcmbTransaction.Items.Add("دائن");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspcmbOrderBy.Items.Add("Voucher Date");
                 dspcmbOrderBy.Items.Add("Voucher Type");
@@ -360,11 +360,11 @@ namespace RENVAREX.Silverlight.Acc
             _lstSalesManIds = obs.Where(p => p.EntityName == "lstSalesManIds").ToList();
             cmbSalesManId.ItemsSource = _lstSalesManIds;
             cmbSalesManId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSalesManId.DisplayMemberPath = "NameE";
             }
@@ -409,11 +409,11 @@ namespace RENVAREX.Silverlight.Acc
 
             dspcmbCurrency.ItemsSource = lstCurrencies;
             dspcmbCurrency.SelectedValuePath = "Cur_Id";
-            if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.A)
+            if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.Arabic)
             {
                 dspcmbCurrency.DisplayMemberPath = "Cur_Name_A";
             }
-            else if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.English)
             {
                 dspcmbCurrency.DisplayMemberPath = "Cur_Name_E";
             }
@@ -1076,9 +1076,9 @@ namespace RENVAREX.Silverlight.Acc
                 if (((string)s.UserState).Nvl("").ToUpper() == "From".ToUpper())
                 {
                     dsptxtAccNumFrom.Text = s.ReValueDic["ACC_NUM"].Nvl("");
-                    dsptxtAccNameFrom.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                    dsptxtAccNameFrom.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
                     dsptxtAccNumTo.Text = s.ReValueDic["ACC_NUM"].Nvl("");
-                    dsptxtAccNameTo.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                    dsptxtAccNameTo.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
 
                     // Only the From search updates _AccIdFrom. A To pick leaves the id of the From
                     // account in place.
@@ -1091,17 +1091,17 @@ namespace RENVAREX.Silverlight.Acc
                 else if (((string)s.UserState).Nvl("").ToUpper() == "To".ToUpper())
                 {
                     dsptxtAccNumTo.Text = s.ReValueDic["ACC_NUM"].Nvl("");
-                    dsptxtAccNameTo.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                    dsptxtAccNameTo.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
                 }
 
                 else if (((string)s.UserState).Nvl("").ToUpper() == "CostCenter".ToUpper())
                 {
                     dsptxtCostCenterNum.Text = s.ReValueDic["COST_CENTER_NUM"].Nvl("");
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         dsptxtCostCenterName.Text = s.ReValueDic["COST_CENTER_NAME_A"].Nvl("");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         dsptxtCostCenterName.Text = s.ReValueDic["COST_CENTER_NAME_E"].Nvl("");
                     }
@@ -1143,11 +1143,11 @@ namespace RENVAREX.Silverlight.Acc
                     else if (((string)s.UserState).Nvl("").ToUpper() == "CostCenter".ToUpper())
                     {
                         dsptxtCostCenterNum.Text = "";
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             dsptxtCostCenterName.Text = "";
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             dsptxtCostCenterName.Text = "";
                         }

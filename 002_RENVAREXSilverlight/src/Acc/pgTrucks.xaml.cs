@@ -112,11 +112,11 @@ namespace RENVAREX.Silverlight.Acc
            
 
             #region language
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -308,7 +308,7 @@ namespace RENVAREX.Silverlight.Acc
             try
             {
                 txtAccNum.Text = e.Result[0].Acc_Num;
-                txtAccName.Text = _Lng == RENVAREXLaneguage.ARABIC ? e.Result[0].Acc_Name_A : e.Result[0].Acc_Name_E;
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? e.Result[0].Acc_Name_A : e.Result[0].Acc_Name_E;
 
             }
             catch
@@ -372,7 +372,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccId = ToolsShare.Nvl(e.Result[0].Acc_Id, 0m);
                 txtAccNum.Text = ToolsShare.Nvl(e.Result[0].Acc_Num, "");
-                txtAccName.Text = _Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, "");
             }
             cmbComIdTruckType.SelectedValue = ToolsShare.Nvl(e.Result[0].Com_Id_Truck_Type, 0m);
 
@@ -895,11 +895,11 @@ namespace RENVAREX.Silverlight.Acc
                 DialogResult = true;
                 FloatingWindowHosted.Close();
             }
-            else if (_Lng == RENVAREXLaneguage.ARABIC)
+            else if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 MessageBox.Show("خطأ بالحذف");
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 MessageBox.Show("Erroe in delete");
             }
@@ -1333,11 +1333,11 @@ namespace RENVAREX.Silverlight.Acc
             frmReceipts.FloatingWinHst = FloatingWinHst;
             FloatingWinHst.Add(cw);
             string strTitle = "";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 strTitle = "القبض";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 strTitle = "Receipt ";
             }
@@ -1500,7 +1500,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccId = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

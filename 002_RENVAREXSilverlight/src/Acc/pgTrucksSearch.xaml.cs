@@ -49,11 +49,11 @@ namespace RENVAREX.Silverlight.Acc
 
 
             // Only the A and E languages set a direction; any other value keeps the XAML default.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

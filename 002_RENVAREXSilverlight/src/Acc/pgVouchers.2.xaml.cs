@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Acc
             }
 
             //Reset combos default value and display path
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbCurId.DisplayMemberPath = "NameA";
                 sp1cmbChqStatesName.DisplayMemberPath = "NameA";
@@ -345,7 +345,7 @@ namespace RENVAREX.Silverlight.Acc
                     cmbBrnchId.DisplayMemberPath = "NameA";
                 }
             }
-            else if (_Lng == RENVAREXLaneguage.L)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbCurId.DisplayMemberPath = "NameE";
                 sp1cmbChqStatesName.DisplayMemberPath = "NameE";
@@ -372,11 +372,11 @@ namespace RENVAREX.Silverlight.Acc
             // The converter is only created for languages A and L. For any other value it stays
             // null, and the ComboList assignment below would throw.
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> onATddsColumndg1txtCurId = null;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 onATddsColumndg1txtCurId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.L)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 onATddsColumndg1txtCurId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Cur_Id", "Id", "NameE");
             }
@@ -392,11 +392,11 @@ namespace RENVAREX.Silverlight.Acc
                 Mode = System.Windows.Data.BindingMode.OneWay
             };
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> onATddsColumndg1txtChqStatesId = null;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 onATddsColumndg1txtChqStatesId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.L)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 onATddsColumndg1txtChqStatesId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Chq_States_Id", "Id", "NameE");
             }
@@ -409,12 +409,12 @@ namespace RENVAREX.Silverlight.Acc
             };
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> onATddsColumndg1txtBankId = null;
             RowIDToNameConverter<ListOfCombo, VouchersD_Cheques> onATddsColumndg1txtBankSubId = null;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 onATddsColumndg1txtBankId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameA");
                 onATddsColumndg1txtBankSubId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Sub_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.L)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 onATddsColumndg1txtBankId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Id", "Id", "NameE");
                 onATddsColumndg1txtBankSubId = new RowIDToNameConverter<ListOfCombo, VouchersD_Cheques>("Bank_Sub_Id", "Id", "NameE");

@@ -195,8 +195,8 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     // Only the drawer-name column that matches the current language is toggled.
                     // The other language's column is left as it is.
-                    if (_Lng == RENVAREXLaneguage.A) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameA")].Visibility = Visibility.Visible; }
-                    if (_Lng == RENVAREXLaneguage.E) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameE")].Visibility = Visibility.Visible; }
+                    if (_Lng == RENVAREXLaneguage.Arabic) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameA")].Visibility = Visibility.Visible; }
+                    if (_Lng == RENVAREXLaneguage.English) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameE")].Visibility = Visibility.Visible; }
                     sp1spChqDrawerName.Visibility = Visibility.Visible;
                     sp1txtChqDrawerName.Visibility = Visibility.Visible;
                 }
@@ -255,8 +255,8 @@ namespace RENVAREX.Silverlight.Acc
                 sp1txtChqDrawerNum.Visibility = Visibility.Collapsed;
 
 
-                if (_Lng == RENVAREXLaneguage.A) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameA")].Visibility = Visibility.Collapsed; }
-                if (_Lng == RENVAREXLaneguage.E) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameE")].Visibility = Visibility.Collapsed; }
+                if (_Lng == RENVAREXLaneguage.Arabic) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameA")].Visibility = Visibility.Collapsed; }
+                if (_Lng == RENVAREXLaneguage.English) { dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtChqDrawerNameE")].Visibility = Visibility.Collapsed; }
                 sp1spChqDrawerName.Visibility = Visibility.Collapsed;
                 sp1txtChqDrawerName.Visibility = Visibility.Collapsed;
 
@@ -367,8 +367,8 @@ namespace RENVAREX.Silverlight.Acc
             childwindow.Height = 500;
 
             string lblTitle = "";
-            if (_Lng == RENVAREXLaneguage.A) { lblTitle = "بحث"; }
-            if (_Lng == RENVAREXLaneguage.E) { lblTitle = "Search"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { lblTitle = "بحث"; }
+            if (_Lng == RENVAREXLaneguage.English) { lblTitle = "Search"; }
             childwindow.Title = lblTitle;
             _pgVoucherSearch.Closed += new EventHandler(frmgVoucherSearch_Closed);
             // Closing the host window is forwarded to the search page. The page's own Closed event

@@ -65,12 +65,12 @@ namespace RENVAREX.Silverlight.Acc
 
                 // Names are loaded only for Arabic or English. In any other language these name
                 // boxes keep whatever they held before.
-                if (_Lng == RENVAREXLaneguage.arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A, "");
 
                 }
-                else if(_Lng == RENVAREXLaneguage.english)
+                else if(_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E, "");
                 
@@ -84,7 +84,7 @@ namespace RENVAREX.Silverlight.Acc
                sp1txtCostCenter5Num.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Cost_Center5_Num, "");
 
 
-               if (_Lng == RENVAREXLaneguage.arabic)
+               if (_Lng == RENVAREXLaneguage.Arabic)
                {
                    sp1txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Cost_Center_Name_A, "");
                    sp1txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Cost_Center2_Name_A, "");
@@ -94,7 +94,7 @@ namespace RENVAREX.Silverlight.Acc
 
 
                }
-               else if (_Lng == RENVAREXLaneguage.english)
+               else if (_Lng == RENVAREXLaneguage.English)
                {
                     sp1txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Cost_Center_Name_E, "");
                     sp1txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Cost_Center2_Name_E, "");
@@ -135,12 +135,12 @@ namespace RENVAREX.Silverlight.Acc
 
                 _sp1ChqDrawerId = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Chq_Drawer_Id, Convert.ToDecimal("0.0"));
                 sp1txtChqDrawerNum.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Chq_Drawer_Num, "");
-                if (_Lng == RENVAREXLaneguage.arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Chq_Drawer_Name_A, "");
 
                 }
-                else if (_Lng == RENVAREXLaneguage.english)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersDCheques[dg1.SelectedIndex].Chq_Drawer_Name_E, "");
 
@@ -354,7 +354,7 @@ namespace RENVAREX.Silverlight.Acc
                 _OneAccVoucher.Vchr_Saved_Flag = 0;
                 // The label is rebuilt from the flag just set, so after this point it always shows
                 // the incomplete text.
-                lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.arabic ? (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
+                lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
                 if (ToolsShare.Nvl(e.UserState, "") == "ADD_ROW")
                 {
                     SaveD(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m), 0);

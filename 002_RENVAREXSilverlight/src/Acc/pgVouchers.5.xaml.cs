@@ -207,11 +207,11 @@ namespace RENVAREX.Silverlight.Acc
                 _VouchersDChequesOne.Vchrd_Allow_Debit_Period_Chq_Days = ToolsShare.Nvl(sp1txtVchrdAllowDebitPeriodChqDays.Text, 0);
                 // Only the name field for the current language is set. The other language's name
                 // stays unset on this row.
-                if (_Lng == RENVAREXLaneguage.ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _VouchersDChequesOne.Acc_Name_A = ToolsShare.Nvl(sp1txtAccName.Text, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.en)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _VouchersDChequesOne.Acc_Name_E = ToolsShare.Nvl(sp1txtAccName.Text, "");
                 }
@@ -225,7 +225,7 @@ namespace RENVAREX.Silverlight.Acc
                 _VouchersDChequesOne.Cost_Center3_Num = ToolsShare.Nvl(sp1txtCostCenter3Num.Text, "");
                 _VouchersDChequesOne.Cost_Center4_Num = ToolsShare.Nvl(sp1txtCostCenter4Num.Text, "");
                 _VouchersDChequesOne.Cost_Center5_Num = ToolsShare.Nvl(sp1txtCostCenter5Num.Text, "");
-                if (_Lng == RENVAREXLaneguage.ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _VouchersDChequesOne.Cost_Center_Name_A = ToolsShare.Nvl(sp1txtCostCenterName.Text, "");
                     _VouchersDChequesOne.Cost_Center2_Name_A = ToolsShare.Nvl(sp1txtCostCenter2Name.Text, "");
@@ -233,7 +233,7 @@ namespace RENVAREX.Silverlight.Acc
                     _VouchersDChequesOne.Cost_Center4_Name_A = ToolsShare.Nvl(sp1txtCostCenter4Name.Text, "");
                     _VouchersDChequesOne.Cost_Center5_Name_A = ToolsShare.Nvl(sp1txtCostCenter5Name.Text, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.en)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _VouchersDChequesOne.Cost_Center_Name_E = ToolsShare.Nvl(sp1txtCostCenterName.Text, "");
                     _VouchersDChequesOne.Cost_Center2_Name_E = ToolsShare.Nvl(sp1txtCostCenter2Name.Text, "");
@@ -254,7 +254,7 @@ namespace RENVAREX.Silverlight.Acc
                 // the due date in the current language.
                 if (ToolsShare.Nvl(sp1txtVchrdNote.Text, "").Trim().Length == 0 && ToolsShare.Nvl(sp1txtChqNum.Text, "").Trim().Length > 0  && ckbVchrChequeFlag.IsChecked == true)
                 {
-                    _VouchersDChequesOne.Vchrd_Note = ToolsShare.Nvl(sp1txtAccName.Text, "") + (_Lng == RENVAREXLaneguage.ar ? "  رقم الشيك  " : "  cheque no  ") + ToolsShare.Nvl(sp1txtChqNum.Text, "") + (_Lng == RENVAREXLaneguage.ar ? "  تاريخ  " : "  date  ") + Tools.Char_To_Date(ToolsShare.Date_To_Char(ToolsShare.Nvl(sp1dtpChqDueDate.Text, "")));
+                    _VouchersDChequesOne.Vchrd_Note = ToolsShare.Nvl(sp1txtAccName.Text, "") + (_Lng == RENVAREXLaneguage.Arabic ? "  رقم الشيك  " : "  cheque no  ") + ToolsShare.Nvl(sp1txtChqNum.Text, "") + (_Lng == RENVAREXLaneguage.Arabic ? "  تاريخ  " : "  date  ") + Tools.Char_To_Date(ToolsShare.Date_To_Char(ToolsShare.Nvl(sp1dtpChqDueDate.Text, "")));
                 }
                 else
                 {
@@ -265,11 +265,11 @@ namespace RENVAREX.Silverlight.Acc
                 _VouchersDChequesOne.Chq_Num = ToolsShare.Nvl(sp1txtChqNum.Text, "");
                 _VouchersDChequesOne.Chq_Drawer_Id = _sp1ChqDrawerId;
                 _VouchersDChequesOne.Chq_Drawer_Num = ToolsShare.Nvl(sp1txtChqDrawerNum.Text, 0);
-                if (_Lng == RENVAREXLaneguage.ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _VouchersDChequesOne.Chq_Drawer_Name_A = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.en)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _VouchersDChequesOne.Chq_Drawer_Name_E = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
                 }

@@ -47,31 +47,31 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (curTxtBox == 1)
                 {
-                    sp1txtCostCenterName.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenterName.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_ID"], decimal.Zero);
                     sp1txtCostCenterNum.Text = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (curTxtBox == 2)
                 {
-                    sp1txtCostCenter2Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenter2Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId2 = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_ID"], decimal.Zero);
                     sp1txtCostCenter2Num.Text = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (curTxtBox == 3)
                 {
-                    sp1txtCostCenter3Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenter3Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId3 = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_ID"], decimal.Zero);
                     sp1txtCostCenter3Num.Text = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (curTxtBox == 4)
                 {
-                    sp1txtCostCenter4Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenter4Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId4 = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_ID"], decimal.Zero);
                     sp1txtCostCenter4Num.Text = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (curTxtBox == 5)
                 {
-                    sp1txtCostCenter5Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenter5Name.Text = ToolsShare.Nvl(fSarch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _sp1CostCenterId5 = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_ID"], decimal.Zero);
                     sp1txtCostCenter5Num.Text = ToolsShare.Nvl(fSarch.ReValueDic["COST_CENTER_NUM"], "");
                 }

@@ -517,7 +517,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 _sp1ChqDrawerId = Tools.Nvl(_search.ReValueDic["CHQ_DRAWER_ID"], 0);
                 sp1txtChqDrawerNum.Text = Tools.Nvl(_search.ReValueDic["CHQ_DRAWER_NUM"], "").ToString();
-                sp1txtChqDrawerName.Text = Tools.Nvl(_search.ReValueDic[_Lng == RENVAREXLaneguage.ARB ? "CHQ_DRAWER_NAME_A" : "CHQ_DRAWER_NAME_E"], "").ToString();
+                sp1txtChqDrawerName.Text = Tools.Nvl(_search.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CHQ_DRAWER_NAME_A" : "CHQ_DRAWER_NAME_E"], "").ToString();
 
             }
             else

@@ -178,11 +178,11 @@ namespace RENVAREX.Silverlight.Acc
             // success paths.
             MybusyIndicator.IsBusy = true;
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -238,12 +238,12 @@ namespace RENVAREX.Silverlight.Acc
             dspcmbOrderBy.ItemsSource = _lstOrderBy;
             dspcmbOrderBy.SelectedValuePath = "Id";
             
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspcmbVoucherTypes.DisplayMemberPath = "NameA";
                 dspcmbOrderBy.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspcmbVoucherTypes.DisplayMemberPath = "NameE";
                 dspcmbOrderBy.DisplayMemberPath = "NameE";
@@ -261,7 +261,7 @@ namespace RENVAREX.Silverlight.Acc
                 // the debit/credit panel.
                 dspckbDetailsOption.IsChecked = true;
 
-                lblFrmName.Content = _Lng == RENVAREXLaneguage.AR ? "مركز الكلفة" : "Cost center";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.Arabic ? "مركز الكلفة" : "Cost center";
             }
 
             MybusyIndicator.IsBusy = false;
@@ -665,11 +665,11 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "CostCenter".ToUpper())
                 {
                     dsptxtCostCenterNum.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NUM"], "");
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         dsptxtCostCenterName.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         dsptxtCostCenterName.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
@@ -685,11 +685,11 @@ namespace RENVAREX.Silverlight.Acc
                     if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "CostCenter".ToUpper())
                     {
                         dsptxtCostCenterNum.Text = "";
-                        if (_Lng == RENVAREXLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             dsptxtCostCenterName.Text = "";
                         }
-                        else if (_Lng == RENVAREXLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             dsptxtCostCenterName.Text = "";
                         }
@@ -882,10 +882,10 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameFrom.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     txtAccNumTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     _AccIdFrom = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
                     _AccIdTo = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
@@ -895,7 +895,7 @@ namespace RENVAREX.Silverlight.Acc
                 if (ToolsShare.Nvl(vControlLngrg.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(vControlLngrg.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
 
                     _AccIdTo = ToolsShare.Nvl(vControlLngrg.ReValueDic["ACC_ID"], 0m);
                     return;

@@ -106,14 +106,14 @@ namespace RENVAREX.Silverlight.Ast
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.tab1.FlowDirection = FlowDirection.RightToLeft;
                 
             }
 
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.tab1.FlowDirection = FlowDirection.LeftToRight;
@@ -484,9 +484,9 @@ namespace RENVAREX.Silverlight.Ast
                 if (var.Ast_Itm_Id == var.Ast_Itm_Main_Id)
                 {
                     _ti = new TreeViewItem();
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         _ti.Header = var.Ast_Itm_Num + "." + var.Ast_Itm_Name_A;
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         _ti.Header = var.Ast_Itm_Num + "." + var.Ast_Itm_Name_E;
                     _ti.Tag = var.Ast_Itm_Id;
                     treeView1.Items.Add(_ti);
@@ -496,9 +496,9 @@ namespace RENVAREX.Silverlight.Ast
                 {
                     if (_ItmMainId1 == var.Ast_Itm_Main_Id)
                     {
-                        if (_Lng == RENVAREXLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                             AddNode(var.Ast_Itm_Id, var.Ast_Itm_Num + "." + var.Ast_Itm_Name_A, _ti, e);
-                        else if (_Lng == RENVAREXLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.English)
                             AddNode(var.Ast_Itm_Id, var.Ast_Itm_Num + "." + var.Ast_Itm_Name_E, _ti, e);
                     }
                 }
@@ -529,9 +529,9 @@ namespace RENVAREX.Silverlight.Ast
             {               
                 if (vBtt.Ast_Itm_Main_Id == vItmId)
                 {
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         AddNode(vBtt.Ast_Itm_Id, vBtt.Ast_Itm_Num + "." + vBtt.Ast_Itm_Name_A, newChild, e);
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         AddNode(vBtt.Ast_Itm_Id, vBtt.Ast_Itm_Num + "." + vBtt.Ast_Itm_Name_E, newChild, e);
                 }
             }
@@ -979,9 +979,9 @@ namespace RENVAREX.Silverlight.Ast
                                 GetItemFromTag(_ItmMainId.ToString());
 
                                 TreeViewItem ti = new TreeViewItem();
-                                if (_Lng == RENVAREXLaneguage.AR)
+                                if (_Lng == RENVAREXLaneguage.Arabic)
                                     ti.Header = txtItmNum.Text + "." + txtItmNameA.Text;
-                                else if (_Lng == RENVAREXLaneguage.EN)
+                                else if (_Lng == RENVAREXLaneguage.English)
                                     ti.Header = txtItmNum.Text + "." + txtItmNameE.Text;
                                 // The first item of a tree is its own main, so its main id becomes
                                 // the id it was just given.
@@ -1138,9 +1138,9 @@ namespace RENVAREX.Silverlight.Ast
                         {
                             _ItmMainId = _ItmId;
                         }
-                        if (_Lng == RENVAREXLaneguage.AR)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                             txtItmMainNameA.Text = txtItmNameA.Text;
-                        else if (_Lng == RENVAREXLaneguage.EN)
+                        else if (_Lng == RENVAREXLaneguage.English)
                             txtItmMainNameA.Text = txtItmNameE.Text;
                         if (txtItmNum.Text.Trim() == txtItmMainNum.Text.Trim())
                         {
@@ -1814,11 +1814,11 @@ namespace RENVAREX.Silverlight.Ast
                 // appending.
                 _RowIndex1 = ToolsShare.Nvl(dg1.SelectedIndex, -1);
                 RENVAREX.Entities.AST.AstItemsD vAstItemsD = (RENVAREX.Entities.AST.AstItemsD)dg1.SelectedItem;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Edit";
                 }

@@ -102,11 +102,11 @@ namespace RENVAREX.Silverlight.Ast
             // Only the name field for the current language is forced through validation; the other
             // name may stay empty.
             this.txtAstPlaceNum.RaiseValidationError();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtAstPlaceNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtAstPlaceNameE.RaiseValidationError();
             }

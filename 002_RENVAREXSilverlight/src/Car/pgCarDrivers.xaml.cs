@@ -126,7 +126,7 @@ namespace RENVAREX.Silverlight.Car
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Acc_Num, "");
                 // The account name follows the UI language; the English driver name box is not
                 // filled here.
-                txtAccName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, ""));
+                txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, ""));
             }
 
             MybusyIndicator.IsBusy = false;
@@ -157,8 +157,8 @@ namespace RENVAREX.Silverlight.Car
             txtAccName.RaiseValidationError();
             // Only the name box for the current language is checked, so the other language's name
             // may stay empty.
-            if (_Lng == RENVAREXLaneguage.A) { txtCarDrvNameA.RaiseValidationError(); }
-            else if (_Lng == RENVAREXLaneguage.E) { txtCarDrvNameE.RaiseValidationError(); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { txtCarDrvNameA.RaiseValidationError(); }
+            else if (_Lng == RENVAREXLaneguage.English) { txtCarDrvNameE.RaiseValidationError(); }
 
             // Nothing is sent while any validation error is shown.
             if (validationSummary.HasDisplayedErrors) { return; }

@@ -77,8 +77,8 @@ namespace RENVAREX.Silverlight.Car
             // box to know which column it filters.
             txtNum.Name = "CAR_DRV_NUM";
             // The name filter targets the column for the current UI language.
-            if (_Lng == RENVAREXLaneguage.A) { txtName.Name = "CAR_DRV_NAME_A"; }
-            else if (_Lng == RENVAREXLaneguage.E) { txtName.Name = "CAR_DRV_NAME_E"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { txtName.Name = "CAR_DRV_NAME_A"; }
+            else if (_Lng == RENVAREXLaneguage.English) { txtName.Name = "CAR_DRV_NAME_E"; }
 
             _SrchBsic.AddTextBoxToSearchLst(txtNum);
             _SrchBsic.AddTextBoxToSearchLst(txtName);

@@ -69,11 +69,11 @@ namespace RENVAREX.Silverlight.CarShipping
             _CarShipActnId = carShipActnId;
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -246,11 +246,11 @@ namespace RENVAREX.Silverlight.CarShipping
             // Only the name for the current language is forced to validate, so the other
             // language's name may be left empty when saving.
             Controls.Extensions.RaiseValidationError(txtCarShipActnNum);
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Controls.Extensions.RaiseValidationError(txtCarShipActnNameA);
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Controls.Extensions.RaiseValidationError(txtCarShipActnNameE);
             }
@@ -403,7 +403,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 txtAccNum.Text = ToolsShare.Nvl(instance.ReValueDic["ACC_NUM"], "");
                 // The name shown follows the user's language, although GetAuction_Completed always
                 // fills the Arabic name.
-                txtAccName.Text = ToolsShare.Nvl(instance.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(instance.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

@@ -27,11 +27,11 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -55,11 +55,11 @@ namespace RENVAREX.Silverlight.CarShipping
             // The boxes are renamed to column names because the search filters on the column that
             // matches each box's Name; the name box follows the user's language.
             txtNum.Name = "CAR_SHIP_ACTN_NUM";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "CAR_SHIP_ACTN_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "CAR_SHIP_ACTN_NAME_E";
             }

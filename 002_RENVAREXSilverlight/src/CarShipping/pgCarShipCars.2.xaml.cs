@@ -192,9 +192,9 @@ namespace RENVAREX.Silverlight.CarShipping
             // id must be non-zero.
             if (this.txtCarShipCarNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_CShCarsOne.Car_Ship_Car_Id, (decimal)0) == 0)
             {
-                if (_Lng == RENVAREXLaneguage.elarabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MessageBox.Show("لا يوجد شيئ للتعديل");
-                if (_Lng == RENVAREXLaneguage.english)
+                if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("There is nothing to edit");
 
                 return;

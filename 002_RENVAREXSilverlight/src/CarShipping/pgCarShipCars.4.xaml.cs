@@ -317,8 +317,8 @@ namespace RENVAREX.Silverlight.CarShipping
             }
             dtpCarShipCarCarBayDate.Text = Tools.Char_To_Date(cShCars.Car_Ship_Car_Car_Bay_Date);
             //----
-            txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(cShCars.Acc_Name_A, "") : ToolsShare.Nvl(cShCars.Acc_Name_E, "");
-            txtAccNameLocalAmount.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(cShCars.Acc_Name_A_Local_Amount, "") : ToolsShare.Nvl(cShCars.Acc_Name_E_Local_Amount, "");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(cShCars.Acc_Name_A, "") : ToolsShare.Nvl(cShCars.Acc_Name_E, "");
+            txtAccNameLocalAmount.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(cShCars.Acc_Name_A_Local_Amount, "") : ToolsShare.Nvl(cShCars.Acc_Name_E_Local_Amount, "");
             txtAccNum.Text = ToolsShare.Nvl(cShCars.Acc_Num, "");
             txtAccNumLocalAmount.Text = ToolsShare.Nvl(cShCars.Acc_Num_Local_Amount, "");
             txtCarShipCarTransferPrice.Text = ToolsShare.Nvl(cShCars.Car_Ship_Car_Transfer_Price, 0d).ToString(CommonValues.DigitFormat);

@@ -111,7 +111,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
             // Only Arabic and English are handled. Any other language leaves flow direction and
             // account-name column visibility as set in XAML.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameExA")].Visibility = System.Windows.Visibility.Visible;
@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameE")].Visibility = System.Windows.Visibility.Collapsed;
 
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameExA")].Visibility = System.Windows.Visibility.Collapsed;
@@ -308,13 +308,13 @@ namespace RENVAREX.Silverlight.CarShipping
             sp1cmbCurName.SelectedValuePath = "Id";
             cmbCountryId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbCurName.DisplayMemberPath = "NameA";
                 cmbCountryId.DisplayMemberPath = "NameA";
                 cmbCarShipPrcType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbCurName.DisplayMemberPath = "NameE";
                 cmbCountryId.DisplayMemberPath = "NameE";

@@ -60,7 +60,7 @@ namespace RENVAREX.Silverlight.CarShipping
             cmbCountryId.SelectedValue = ToolsShare.Nvl(cShContainerExp.Country_Id, 0m);
             // The account name shown follows the session language. Any language other than Arabic
             // gets the English name.
-            txtAccName.Text = _Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(cShContainerExp.Acc_Name_A, "") : ToolsShare.Nvl(cShContainerExp.Acc_Name_E, "");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(cShContainerExp.Acc_Name_A, "") : ToolsShare.Nvl(cShContainerExp.Acc_Name_E, "");
             txtAccNum.Text = ToolsShare.Nvl(cShContainerExp.Acc_Num, "");
             txtCarShipContExpNum.Text = ToolsShare.Nvl(cShContainerExp.Car_Ship_Cont_Exp_Num, "");
             txtCarShipContExpContNum.Text = ToolsShare.Nvl(cShContainerExp.Car_Ship_Cont_Exp_Cont_Num, "");
@@ -125,10 +125,10 @@ namespace RENVAREX.Silverlight.CarShipping
             // been saved cannot enter edit mode.
             if (txtCarShipContExpNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_CShContainerExpOne.Car_Ship_Cont_Exp_Id, 0m) == 0)
             {
-                if (_Lng == RENVAREXLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MessageBox.Show("لا يوجد شيئ للتعديل");
 
-                if (_Lng == RENVAREXLaneguage.ENGLISH)
+                if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("There is nothing to edit");
 
                 return;

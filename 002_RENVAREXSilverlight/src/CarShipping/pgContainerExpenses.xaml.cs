@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.CarShipping
             _Lng = CommonValues.Lng;
             // Only one of the Arabic or English account-name column pairs is shown. Any other
             // language value leaves the columns as XAML defines them.
-            if (_Lng == RENVAREXLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtAccNameExA")].Visibility = Visibility.Visible;
@@ -137,7 +137,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
             }
 
-            else if (_Lng == RENVAREXLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtAccNameExA")].Visibility = Visibility.Collapsed;
@@ -275,13 +275,13 @@ namespace RENVAREX.Silverlight.CarShipping
             cmbCountryId.SelectedValuePath = "Id";
             sp1cmbCurName.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCountryId.DisplayMemberPath = "NameA";
                 sp1cmbCurName.DisplayMemberPath = "NameA";
             }
 
-            else if (_Lng == RENVAREXLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCountryId.DisplayMemberPath = "NameE";
                 sp1cmbCurName.DisplayMemberPath = "NameE";

@@ -57,10 +57,10 @@ namespace RENVAREX.Silverlight.Edu
             _ScreenPerm = "mnuClassesInformation";
 
             #region SetDirection
-            _Lng = RENVAREXLaneguage.Ar;
-            if (_Lng == RENVAREXLaneguage.Ar)
+            _Lng = RENVAREXLaneguage.Arabic;
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;}
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;}
             #endregion
 

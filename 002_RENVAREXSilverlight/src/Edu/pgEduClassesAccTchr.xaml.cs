@@ -84,14 +84,14 @@ namespace RENVAREX.Silverlight.Edu
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
                 Tools.GetColFromColName(this.dg1, "dg1txtAccNum").Header = "رقم الحساب";
                 Tools.GetColFromColName(this.dg1, "dg1txtAccNameA").Visibility = Visibility.Visible;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
    
@@ -407,7 +407,7 @@ namespace RENVAREX.Silverlight.Edu
                 _AccId = ToolsShare.Nvl(vFrm.ReValueDic["ACC_ID"], 0);
 
                 sp1txtAccNum.Text = ToolsShare.Nvl(vFrm.ReValueDic["ACC_NUM"], "");
-                sp1txtAccName.Text = ToolsShare.Nvl(vFrm.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccName.Text = ToolsShare.Nvl(vFrm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -424,11 +424,11 @@ namespace RENVAREX.Silverlight.Edu
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new System.EventHandler(messageBox_Closed);
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

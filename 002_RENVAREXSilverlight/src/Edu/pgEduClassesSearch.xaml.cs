@@ -70,11 +70,11 @@ namespace RENVAREX.Silverlight.Edu
             _SvcEduClasses.FillComboesAsync();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -111,11 +111,11 @@ namespace RENVAREX.Silverlight.Edu
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "COM_NAME_A", ColHeaderA = "حال المستوى", ColHeaderE = "Class State", ColWidth = 100 });
 
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn1ToSearch.Name = "MAIN_CLS_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn1ToSearch.Name = "MAIN_CLS_NAME_E";
             }

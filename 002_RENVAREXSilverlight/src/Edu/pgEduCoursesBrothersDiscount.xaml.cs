@@ -39,11 +39,11 @@ namespace RENVAREX.Silverlight.Edu
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -220,7 +220,7 @@ namespace RENVAREX.Silverlight.Edu
                     // The course price is taken from a zero-width search column, so it is returned
                     // but never shown.
                     _CrsPrice = ToolsShare.Nvl(sch.ReValueDic["CRS_PRICE"], 0d);
-                    sp1txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
+                    sp1txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "CRS_NAME_A" : "CRS_NAME_E")], "");
                 }
                 else { _CrsId = 0; sp1txtCrsNameA.Text = ""; }
             }
@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.Edu
             {
                 if (sch.DialogResult == true)
                 {
-                    txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.L1 ? "CRS_NAME_A" : "CRS_NAME_E")], "");
+                    txtCrsNameA.Text = ToolsShare.Nvl(sch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "CRS_NAME_A" : "CRS_NAME_E")], "");
                     _CrsIdGet = ToolsShare.Nvl(sch.ReValueDic["CRS_ID"], 0m);
                 }
                 else { txtCrsNameA.Text = ""; _CrsIdGet = 0; }
@@ -336,8 +336,8 @@ namespace RENVAREX.Silverlight.Edu
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == RENVAREXLaneguage.L1) { messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
-            if (_Lng == RENVAREXLaneguage.L2) { messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
+            if (_Lng == RENVAREXLaneguage.English) { messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
         }
 
         private void messageBox_Closed(object sender, EventArgs e)

@@ -44,10 +44,10 @@ namespace RENVAREX.Silverlight.Edu
             InitializeComponent();
             switch (_Lng)
             {
-                case RENVAREXLaneguage.A:
+                case RENVAREXLaneguage.Arabic:
                     LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.E:
+                case RENVAREXLaneguage.English:
                     LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                     break;
             }

@@ -43,10 +43,10 @@ namespace RENVAREX.Silverlight.Edu
             _Lng = CommonValues.Lng;
             switch (_Lng)
             {
-                case RENVAREXLaneguage.A:
+                case RENVAREXLaneguage.Arabic:
                     LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.E:
+                case RENVAREXLaneguage.English:
                     LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                     break;
             }
@@ -91,11 +91,11 @@ namespace RENVAREX.Silverlight.Edu
             // names given above.
             dspColumn1ToSearch.Name = "EXTRA_FEES_NUM";
             // The name box searches whichever name column matches the current language.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "EXTRA_FEES_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "EXTRA_FEES_NAME_E";
             }

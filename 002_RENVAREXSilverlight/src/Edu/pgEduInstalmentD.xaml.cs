@@ -288,7 +288,7 @@ namespace RENVAREX.Silverlight.Edu
             {
                 _AccId = frmSearch1.ReValueDic["ACC_ID"].Nvl(0m);
                 txtAccNum.Text = frmSearch1.ReValueDic["ACC_NUM"].Nvl("");
-                txtAccNameA.Text = frmSearch1.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                txtAccNameA.Text = frmSearch1.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
             }
             else { txtAccNum.Text = ""; txtAccNameA.Text = ""; _AccId = 0; }
             Binding(true);

@@ -41,9 +41,9 @@ namespace RENVAREX.Silverlight.Edu
             _Lng = CommonValues.Lng;
             // A gives right-to-left layout and E left-to-right; any other value keeps the XAML
             // default.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
@@ -65,9 +65,9 @@ namespace RENVAREX.Silverlight.Edu
             // The text box names must match the column names, because the search reads each box's
             // Name as the column to filter.
             dspColumn1ToSearch.Name = "TCHR_NUM";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { dspColumn2ToSearch.Name = "TCHR_NAME_A"; }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             { dspColumn2ToSearch.Name = "TCHR_NAME_E"; }
             _SrchBsic.AddTextBoxToSearchLst(dspColumn1ToSearch);
             _SrchBsic.AddTextBoxToSearchLst(dspColumn2ToSearch);

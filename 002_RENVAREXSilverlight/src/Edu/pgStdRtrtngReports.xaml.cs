@@ -69,13 +69,13 @@ namespace RENVAREX.Silverlight.Edu
             #region Language and Languge Permissions
 
             _ScreenPerm = "mnuEduClasses";
-            _Lng = RENVAREXLaneguage.Ar;
+            _Lng = RENVAREXLaneguage.Arabic;
 
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -39,7 +39,7 @@ namespace RENVAREX.Silverlight.Fam
                     txtManagerNum.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["EMP_NUM"], "");
                     // The name column follows the UI language: the full Arabic name for Ar, the
                     // English name otherwise.
-                    txtManagerName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                    txtManagerName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 }
                 else if (
                     _FieldSearchName.Equals("txtCommitteeName") ||
@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Fam
                 {
                     _Committee_Care_Id = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["EMP_ID"], 0m);
                     txtCommitteeNum.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["EMP_NUM"], "");
-                    txtCommitteeName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                    txtCommitteeName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 }
                 else if (
                     _FieldSearchName.Equals("txtAdminBoardName") ||
@@ -55,7 +55,7 @@ namespace RENVAREX.Silverlight.Fam
                 {
                     _Admin_Board_Id = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["EMP_ID"], 0m);
                     txtAdminBoardNum.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["EMP_NUM"], "");
-                    txtAdminBoardName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                    txtAdminBoardName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 }
             }
             else

@@ -52,10 +52,10 @@ namespace RENVAREX.Silverlight.Fam
             // XAML.
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                     break;
             }

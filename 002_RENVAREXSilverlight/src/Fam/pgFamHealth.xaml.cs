@@ -33,9 +33,9 @@ namespace RENVAREX.Silverlight.Fam
 
             _ScreenPerm = "mnuFamHealth";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

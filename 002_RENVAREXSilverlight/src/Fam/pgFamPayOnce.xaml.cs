@@ -51,9 +51,9 @@ namespace RENVAREX.Silverlight.Fam
 
             //***Laneguage
             _Lng = Utilities.HitCont._HitLaneguage;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
@@ -528,7 +528,7 @@ namespace RENVAREX.Silverlight.Fam
             SearchBasic s = (sender as SearchBasic);
             if (s.DialogResult == true)
             {
-                txtFullName.Text = Tools.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "FULL_NAME" : "FULL_NAME"],"");
+                txtFullName.Text = Tools.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "FULL_NAME" : "FULL_NAME"],"");
                 _FamRefId = Tools.Nvl(s.ReValueDic["FAM_REF_ID"], decimal.Zero); 
                 _Family_Id = Tools.Nvl(s.ReValueDic["FAM_ID"], decimal.Zero);
                 _FamKey = Tools.Nvl(s.ReValueDic["FAM_KEY"], "");

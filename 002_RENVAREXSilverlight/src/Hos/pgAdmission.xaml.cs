@@ -132,11 +132,11 @@ namespace RENVAREX.Silverlight.Hos
             _PId = vPId;
             _ScreenPerm = "pgPatient";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -616,13 +616,13 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         // The name column is read in the current interface language, while number
                         // and id are language neutral.
-                        sp1txtInsName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
+                        sp1txtInsName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
                         sp1txtInsNum.Text = ToolsShare.Nvl(fSearch.ReValueDic["INS_NUM"], "");
                         _HosInsContract.Ins_Id = ToolsShare.Nvl(fSearch.ReValueDic["INS_ID"], decimal.Zero);
                     }
                     else
                     {
-                        sp1txtOnbehalfcomName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
+                        sp1txtOnbehalfcomName.Text = ToolsShare.Nvl(fSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
                         sp1txtOnbehalfcomNum.Text = ToolsShare.Nvl(fSearch.ReValueDic["INS_NUM"], "");
                         _HosInsContract.Onbehalfcom_Id = ToolsShare.Nvl(fSearch.ReValueDic["INS_ID"], decimal.Zero);
                     }

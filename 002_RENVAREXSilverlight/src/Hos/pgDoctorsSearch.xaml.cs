@@ -46,8 +46,8 @@ namespace RENVAREX.Silverlight.Hos
             // Each search box is renamed to the column it filters, so the helper can map typed
             // text to a column; the name box follows the language, DR_NAME_A or DR_NAME_E.
             txtDrNum.Name = "DR_NUM";
-            if (_Lng == RENVAREXLaneguage.A) txtDrName.Name = "DR_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.E) txtDrName.Name = "DR_NAME_E";
+            if (_Lng == RENVAREXLaneguage.Arabic) txtDrName.Name = "DR_NAME_A";
+            else if (_Lng == RENVAREXLaneguage.English) txtDrName.Name = "DR_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(txtDrNum);
             _SrchBsic.AddTextBoxToSearchLst(txtDrName);
@@ -80,11 +80,11 @@ namespace RENVAREX.Silverlight.Hos
             pgDoctor _pgDoctor = new pgDoctor((decimal)0, true);
             _ChildWindow1.Width = 740;
             _ChildWindow1.Height = 580;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _ChildWindow1.Title = " معلومات الطبيب";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _ChildWindow1.Title = "Doctor Information";
             }
@@ -113,11 +113,11 @@ namespace RENVAREX.Silverlight.Hos
                 pgDoctor _pgDoctor = new pgDoctor(ToolsShare.Nvl(RowItem["DR_ID"], (decimal)0), true);
                 _ChildWindow1.Width = 740;
                 _ChildWindow1.Height = 580;
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _ChildWindow1.Title = " معلومات الطبيب";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _ChildWindow1.Title = "Doctor Information";
                 }

@@ -86,9 +86,9 @@ namespace RENVAREX.Silverlight.Hos
             txtHosNum.SetValidation(CustomValidation1, ValidationType.Required);
             // Only the name box for the current language is validated; the other name is saved as
             // entered, empty allowed.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtHosNameA.SetValidation(CustomValidation1, ValidationType.ArabicText);
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtHosNameE.SetValidation(CustomValidation1, ValidationType.ArabicText);
         }//MyValidation
         #endregion
@@ -98,9 +98,9 @@ namespace RENVAREX.Silverlight.Hos
         {
             //validation
             this.txtHosNum.RaiseValidationError();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.txtHosNameA.RaiseValidationError();
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.txtHosNameE.RaiseValidationError();
 
             // Saving stops while the summary still shows any error raised above.

@@ -66,7 +66,7 @@ namespace RENVAREX.Silverlight.Hos
 
                 txtPatientNum.Text = ToolsShare.Nvl(_OneInvoiceAcc.Acc_Num, "");
                 // The name is shown in the page language, and both names are kept on the entity.
-                txtPatientName.Text = _Lng == RENVAREXLaneguage.A
+                txtPatientName.Text = _Lng == RENVAREXLaneguage.Arabic
                     ? ToolsShare.Nvl(_OneInvoiceAcc.Acc_Name_A, "")
                     : ToolsShare.Nvl(_OneInvoiceAcc.Acc_Name_E, "");
             }
@@ -123,11 +123,11 @@ namespace RENVAREX.Silverlight.Hos
             _InvdId = ToolsShare.Nvl(vInvoicesD_Items.Invd_Id, 0m);
             _ItmId = ToolsShare.Nvl(vInvoicesD_Items.Itm_Id, 0m);
             sp1txtItmNum.Text = ToolsShare.Nvl(vInvoicesD_Items.Itm_Num, "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtItmName.Text = ToolsShare.Nvl(vInvoicesD_Items.Itm_Name_A, "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtItmName.Text = ToolsShare.Nvl(vInvoicesD_Items.Itm_Name_E, "");
             }
@@ -317,7 +317,7 @@ namespace RENVAREX.Silverlight.Hos
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = ToolsShare.Nvl(e.Result[0].Itm_Num_Orginal, "");
 
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;

@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // Display names follow the current language. For any other _Lng value,
             // DisplayMemberPath is left as it was set in XAML.
-            if (_Lng == RENVAREXLaneguage.A) {
+            if (_Lng == RENVAREXLaneguage.Arabic) {
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbStorId2.DisplayMemberPath = "NameA";
                 cmbComIdInvPriceOption.DisplayMemberPath = "NameA";
@@ -138,7 +138,7 @@ namespace RENVAREX.Silverlight.Hos
                 sp1cmbTaxId.DisplayMemberPath = "NameA";
                 sp1cmbUnitId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E) {
+            else if (_Lng == RENVAREXLaneguage.English) {
                 cmbStorId.DisplayMemberPath = "NameE";
                 cmbStorId2.DisplayMemberPath = "NameE";
                 cmbComIdInvPriceOption.DisplayMemberPath = "NameE";

@@ -198,7 +198,7 @@ namespace RENVAREX.Silverlight.Hos
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = ToolsShare.Nvl(e.Result[0].Itm_Num_Orginal, "");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -260,7 +260,7 @@ namespace RENVAREX.Silverlight.Hos
                 _OneNotRoundedInvoicesDItems.Itm_Num_Orginal = ToolsShare.Nvl(e.Result[0].Itm_Num_Orginal, "");
                 sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                     sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;

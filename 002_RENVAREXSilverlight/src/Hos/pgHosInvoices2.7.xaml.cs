@@ -263,7 +263,7 @@ namespace RENVAREX.Silverlight.Hos
                                 cItemExpensesRow = _obsInvoicesDItems[ToolsShare.Nvl(xStrTmp[0], 0)];
                                 if (cItemExpensesRow != null && _dicCurrentQtyOnLostFocusBonusQuantity[ToolsShare.Nvl(xStrTmp[0], 0) + "#" + cItemExpensesRow.Itm_Id + "#" + cItemExpensesRow.Invd_Id_Ref] != ToolsShare.Nvl(cItem.Value, 0d))
                                 {
-                                    AlertDetails += _obsInvoicesDItems.IndexOf(cItemExpensesRow) + 1 + "   " + cItemExpensesRow.Itm_Num + "   " + (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(cItemExpensesRow.Itm_Name_A, "") : ToolsShare.Nvl(cItemExpensesRow.Itm_Name_E, "")) + "\n "
+                                    AlertDetails += _obsInvoicesDItems.IndexOf(cItemExpensesRow) + 1 + "   " + cItemExpensesRow.Itm_Num + "   " + (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(cItemExpensesRow.Itm_Name_A, "") : ToolsShare.Nvl(cItemExpensesRow.Itm_Name_E, "")) + "\n "
                                           + "(" + (ToolsShare.Nvl(cItem.Value, 0d) / ToolsShare.Nvl(xStrTmp[1], 0d)) + ")" + "\n ";
                                 }
                                 // This is set for every QTY key, even ones that were not reported.

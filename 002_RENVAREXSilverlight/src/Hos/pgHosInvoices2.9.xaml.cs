@@ -174,11 +174,11 @@ namespace RENVAREX.Silverlight.Hos
                 _InvdId = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Invd_Id, 0m);
                 _ItmId = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Id, 0m);
                 sp1txtItmNum.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Num, "");
-                if(_Lng == RENVAREXLaneguage.ar)
+                if(_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtItmName.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Name_A, "");
                 }
-                else if(_Lng == RENVAREXLaneguage.en)
+                else if(_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtItmName.Text = Tools.Nvl(_obsInvoicesDItems[dg1.SelectedIndex].Itm_Name_E, "");
                 }
@@ -259,11 +259,11 @@ namespace RENVAREX.Silverlight.Hos
                 _OneNotRoundedInvoicesDItems.Invd_Custome_Percent = _obsInvoicesDItems[dg1.SelectedIndex].Invd_Custome_Percent;
                 _OneNotRoundedInvoicesDItems.Invd_Custome_Value = _obsInvoicesDItems[dg1.SelectedIndex].Invd_Custome_Value; 
 
-                if(_Lng == RENVAREXLaneguage.ar)
+                if(_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if(_Lng == RENVAREXLaneguage.en)
+                else if(_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Edit";
                 }

@@ -243,7 +243,7 @@ namespace RENVAREX.Silverlight.Hos
 					_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 				}
 				sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-				if (_Lng == RENVAREXLaneguage.Ar)
+				if (_Lng == RENVAREXLaneguage.Arabic)
 				{
 					_OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(search.ReValueDic["ITM_NAME_A"], "");
 					sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -295,12 +295,12 @@ namespace RENVAREX.Silverlight.Hos
 					_AccId = ToolsShare.Nvl(search.ReValueDic["ACC_ID"], decimal.Zero);
 					_OneNotRoundedInvoiceAcc.Acc_Num = ToolsShare.Nvl(search.ReValueDic["ACC_NUM"], "");
 					txtPatientNum.Text = _OneNotRoundedInvoiceAcc.Acc_Num;
-					if (_Lng == RENVAREXLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Arabic)
 					{
 						_OneNotRoundedInvoiceAcc.Acc_Name_A = ToolsShare.Nvl(search.ReValueDic["ACC_NAME_A"], "");
 						txtPatientName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A;
 					}
-					else if (_Lng == RENVAREXLaneguage.En)
+					else if (_Lng == RENVAREXLaneguage.English)
 					{
 						_OneNotRoundedInvoiceAcc.Acc_Name_E = ToolsShare.Nvl(search.ReValueDic["ACC_NAME_E"], "");
 						txtPatientName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_E;
@@ -322,7 +322,7 @@ namespace RENVAREX.Silverlight.Hos
 						_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 					}
 					sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-					if (_Lng == RENVAREXLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Arabic)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(search.ReValueDic["ITM_NAME_A"], "");
 						sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -367,11 +367,11 @@ namespace RENVAREX.Silverlight.Hos
 					_OneNotRoundedInvoicesDItems.Itm_Num = "";
 					_OneNotRoundedInvoicesDItems.Itm_Num_Orginal = "";
 					sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
-					if (_Lng == RENVAREXLaneguage.Ar)
+					if (_Lng == RENVAREXLaneguage.Arabic)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = "";
 					}
-					else if (_Lng == RENVAREXLaneguage.En)
+					else if (_Lng == RENVAREXLaneguage.English)
 					{
 						_OneNotRoundedInvoicesDItems.Itm_Name_A = "";
 					}

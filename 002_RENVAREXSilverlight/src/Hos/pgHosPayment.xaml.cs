@@ -86,11 +86,11 @@ namespace RENVAREX.Silverlight.Hos
 
             _ScreenPerm = "mnuHos" + _PageMode;
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -371,11 +371,11 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _InsId = ToolsShare.Nvl(ch.ReValueDic["INS_ID"], 0m);
-                txtInsNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "INS_NAME_A" : "INS_NAME_E"], "");
+                txtInsNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
 
                 if (_PageMode != "HosDrPay")
                 {
-                    sp5lblInsName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "INS_NAME_A" : "INS_NAME_E"], "");
+                    sp5lblInsName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
                 }
             }
             else
@@ -405,7 +405,7 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _InsId_StackPanel = ToolsShare.Nvl(ch.ReValueDic["INS_ID"], 0m);
-                sp6txtInsName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "INS_NAME_A" : "INS_NAME_E"], "");
+                sp6txtInsName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
             }
             else
             {
@@ -460,11 +460,11 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _HosId = ToolsShare.Nvl(ch.ReValueDic["HOS_ID"], 0m);
-                txtHosNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "HOS_NAME_A" : "HOS_NAME_E"], "");
+                txtHosNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "HOS_NAME_A" : "HOS_NAME_E"], "");
 
                 if (_PageMode == "HosDrPay")
                 {
-                    sp5lblHosName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "HOS_NAME_A" : "HOS_NAME_E"], "");
+                    sp5lblHosName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "HOS_NAME_A" : "HOS_NAME_E"], "");
                 }
             }
             else
@@ -496,7 +496,7 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _HosId_StackPanel = ToolsShare.Nvl(ch.ReValueDic["HOS_ID"], 0m);
-                sp6txtHosName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "HOS_NAME_A" : "HOS_NAME_E"], "");
+                sp6txtHosName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "HOS_NAME_A" : "HOS_NAME_E"], "");
             }
             else
             {
@@ -540,9 +540,9 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _DrId = ToolsShare.Nvl(ch.ReValueDic["DR_ID"], 0m);
-                txtDrNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "DR_NAME_A" : "DR_NAME_E"], "");
+                txtDrNameSearch.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "DR_NAME_A" : "DR_NAME_E"], "");
 
-                sp5lblDrName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "DR_NAME_A" : "DR_NAME_E"], "");
+                sp5lblDrName.Content = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "DR_NAME_A" : "DR_NAME_E"], "");
             }
             else
             {
@@ -594,7 +594,7 @@ namespace RENVAREX.Silverlight.Hos
             if (ch.DialogResult == true)
             {
                 _BankId = ToolsShare.Nvl(ch.ReValueDic["BANK_ID"], 0m);
-                sp3txtBankName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "BANK_NAME_A" : "BANK_NAME_E"], "");
+                sp3txtBankName.Text = ToolsShare.Nvl(ch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A" : "BANK_NAME_E"], "");
             }
             else
             {
@@ -853,7 +853,7 @@ namespace RENVAREX.Silverlight.Hos
                 switch (ToolsShare.Nvl(e.UserState, ""))
                 {
                     case "SaveM":
-                        lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.AR ? "مكتمل" : "completed";
+                        lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "مكتمل" : "completed";
                         EnableFields(false);
                         MybusyIndicator.IsBusy = false;
                         break;
@@ -901,7 +901,7 @@ namespace RENVAREX.Silverlight.Hos
             sp3txtPayMChequNum.Text = "";
             sp3txtPayMAmount.Text = 0.ToString(CommonValues.DigitFormat);
             sp3dtpPayMCollectionDate.SelectedDate = DateTime.Today;
-            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.AR ? "غير مكتمل" : "Uncompleted";
+            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
 
             ClearStackPanelFeilds();
 
@@ -1102,18 +1102,18 @@ namespace RENVAREX.Silverlight.Hos
             if (_PageMode != "HosDrPay")
             {
                 _InsId = ToolsShare.Nvl(_HosPaymentMain.Ins_Id, 0m);
-                sp5lblInsName.Content = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_E, "");
-                txtInsNameSearch.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_E, "");
+                sp5lblInsName.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_E, "");
+                txtInsNameSearch.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosInsurances.Ins_Name_E, "");
             }
             if (_PageMode == "HosDrPay")
             {
                 _HosId = ToolsShare.Nvl(_HosPaymentMain.Hos_Id, 0m);
-                sp5lblHosName.Content = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_E, "");
-                txtHosNameSearch.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_E, "");
+                sp5lblHosName.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_E, "");
+                txtHosNameSearch.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosHospitals.Hos_Name_E, "");
             }
             _DrId = ToolsShare.Nvl(_HosPaymentMain.Dr_Id, 0m);
-            sp5lblDrName.Content = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_E, "");                                                                       
-            txtDrNameSearch.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_E, "");
+            sp5lblDrName.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_E, "");                                                                       
+            txtDrNameSearch.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.HosDoctors.Dr_Name_E, "");
 
             sp4txtPayMNum.Text = ToolsShare.Nvl(_HosPaymentMain.Pay_M_Num, "");
             sp4dtpPayMDate.Text = Tools.Char_To_Date(_HosPaymentMain.Pay_M_Date);
@@ -1123,12 +1123,12 @@ namespace RENVAREX.Silverlight.Hos
 
             if (_PageMode != "InsHosPay")
             {
-                sp3txtBankName.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_HosPaymentMain.GenBanks.Bank_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.GenBanks.Bank_Name_E, "");                                                                                          
+                sp3txtBankName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_HosPaymentMain.GenBanks.Bank_Name_A, "") : ToolsShare.Nvl(_HosPaymentMain.GenBanks.Bank_Name_E, "");                                                                                          
                 sp3txtPayMChequNum.Text = ToolsShare.Nvl(_HosPaymentMain.Pay_M_Chequ_Num, "");
                 sp3txtPayMAmount.Text = ToolsShare.Nvl(_HosPaymentMain.Pay_M_Amount, 0.0).ToString(CommonValues.DigitFormat);
                 sp3dtpPayMCollectionDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(_HosPaymentMain.Pay_M_Collection_Date, ""));
             }
-            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.AR ? (ToolsShare.Nvl(_HosPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_HosPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
+            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(_HosPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل") : (ToolsShare.Nvl(_HosPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
 
 
             _CancelWithNoRows = 0;
@@ -1461,7 +1461,7 @@ namespace RENVAREX.Silverlight.Hos
                 return;
             }
 
-            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.AR ? "غير مكتمل" : "Uncompleted";
+            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
 
             svcHospital4Client serviceObj = RenvarexWcfFactory.Create<svcHospital4Client>();
             if (ToolsShare.Nvl(e.UserState, "") == "D")
@@ -1666,11 +1666,11 @@ namespace RENVAREX.Silverlight.Hos
             }
             if (txtInsPNameFull.Text.Trim().Length > 0)
             {
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vSqlStatement += string.Format(" AND ({0} like '%{1}%' ) ", "INS_P_NAME_A_FULL", txtInsPNameFull.Text.Replace("'", "''"));
                 }
-                if (_Lng == RENVAREXLaneguage.EN)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     vSqlStatement += string.Format(" AND ({0} like '%{1}%' )", "INS_P_NAME_E_FULL", txtInsPNameFull.Text.Replace("'", "''"));
                 }
@@ -2204,11 +2204,11 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     _HosPmInvoices.Hos_Id = ToolsShare.Nvl(_HosId_StackPanel, 0m);
                     _HosPmInvoices.HosHospitals = new HosHospitals();
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _HosPmInvoices.HosHospitals.Hos_Name_A = ToolsShare.Nvl(sp6txtHosName.Text, "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _HosPmInvoices.HosHospitals.Hos_Name_E = ToolsShare.Nvl(sp6txtHosName.Text, "");
                     }
@@ -2217,11 +2217,11 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     _HosPmInvoices.Hos_Id = ToolsShare.Nvl(_HosId, 0m);
                     _HosPmInvoices.HosHospitals = new HosHospitals();
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _HosPmInvoices.HosHospitals.Hos_Name_A = ToolsShare.Nvl(txtHosNameSearch.Text, "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _HosPmInvoices.HosHospitals.Hos_Name_E = ToolsShare.Nvl(txtHosNameSearch.Text, "");
                     }
@@ -2229,11 +2229,11 @@ namespace RENVAREX.Silverlight.Hos
 
                     _HosPmInvoices.Ins_Id = ToolsShare.Nvl(_InsId_StackPanel, 0m);
                     _HosPmInvoices.HosInsurances = new HosInsurances();
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _HosPmInvoices.HosInsurances.Ins_Name_A = ToolsShare.Nvl(sp6txtInsName.Text, "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _HosPmInvoices.HosInsurances.Ins_Name_E = ToolsShare.Nvl(sp6txtInsName.Text, "");
                     }
@@ -2242,11 +2242,11 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     _HosPmInvoices.Ins_Id = ToolsShare.Nvl(_InsId, 0m);
                     _HosPmInvoices.HosInsurances = new HosInsurances();
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _HosPmInvoices.HosInsurances.Ins_Name_A = ToolsShare.Nvl(txtInsNameSearch.Text, "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _HosPmInvoices.HosInsurances.Ins_Name_E = ToolsShare.Nvl(txtInsNameSearch.Text, "");
                     }
@@ -2256,11 +2256,11 @@ namespace RENVAREX.Silverlight.Hos
 
                 _HosPmInvoices.Ins_P_Cont_Num = ToolsShare.Nvl(sp6txtInsPContNum.Text, "");
                 _HosPmInvoices.Ins_P_Nat_Num = ToolsShare.Nvl(sp6txtInsPNatNum.Text, "");
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _HosPmInvoices.Ins_P_Name_A_Full = ToolsShare.Nvl(sp6txtInsPNameFull.Text, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _HosPmInvoices.Ins_P_Name_E_Full = ToolsShare.Nvl(sp6txtInsPNameFull.Text, "");
                 }

@@ -181,12 +181,12 @@ namespace RENVAREX.Silverlight.Hos
 
             pgInsPatient cw = new pgInsPatient(0);
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cw.Title = "معلومات المريض";
             }
 
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cw.Title = "Patient Info";
             }
@@ -209,12 +209,12 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     pgInsPatient cw = new pgInsPatient(ToolsShare.Nvl(SelectedRow["INS_P_ID"], 0));
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         cw.Title = "معلومات المريض";
                     }
 
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         cw.Title = "Patient Info";
                     }
@@ -548,11 +548,11 @@ namespace RENVAREX.Silverlight.Hos
 
                 if (txtInsPMotherName.Text.Trim().Length > 0)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         Where += string.Format(" AND {0} like '{1}%'", "INS_P_MOTHER_NAME_A", txtInsPMotherName.Text.Trim().Replace("'", "''"));
                     }
-                    if (_Lng == RENVAREXLaneguage.E)
+                    if (_Lng == RENVAREXLaneguage.English)
                     {
                         Where += string.Format(" AND {0} like '{1}%'", "INS_P_MOTHER_NAME_E", txtInsPMotherName.Text.Trim().Replace("'", "''"));
                     }

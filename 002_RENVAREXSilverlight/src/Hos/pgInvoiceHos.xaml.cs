@@ -73,7 +73,7 @@ namespace RENVAREX.Silverlight.Hos
             _DrId = vDrId;
             _PInvMId = vPInvMId;
             _InsPId = vInsPId;
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             InitializeComponent();
 
@@ -296,14 +296,14 @@ namespace RENVAREX.Silverlight.Hos
             _lstComboHosRooms.AddRange(vAll.Where(p => p.EntityName == "lstHosRooms").ToList());
             cmbRomId.ItemsSource = _lstComboHosRooms;
             cmbRomId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbComIdInsuranceCash.DisplayMemberPath = "NameA";
                 sp1cmbComIdInsurance.DisplayMemberPath = "NameA";
                 cmbDegId.DisplayMemberPath = "NameA";
                 cmbRomId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbComIdInsuranceCash.DisplayMemberPath = "NameE";
                 sp1cmbComIdInsurance.DisplayMemberPath = "NameE";
@@ -389,12 +389,12 @@ namespace RENVAREX.Silverlight.Hos
             RENVAREX.Silverlight.HosHospitalService4.HosInsPatient vIP = vInsPatient;
 
             txtInsPNatNum.Text = ToolsShare.Nvl(vIP.Ins_P_Nat_Num, "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtInsPNameFull.Text = ToolsShare.Nvl(vIP.Ins_P_Name_A_1, "") + " " + ToolsShare.Nvl(vIP.Ins_P_Name_A_2, "") + " " +
                   ToolsShare.Nvl(vIP.Ins_P_Name_A_3, "") + " " + ToolsShare.Nvl(vIP.Ins_P_Name_A_4, "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtInsPNameFull.Text = ToolsShare.Nvl(vIP.Ins_P_Name_E_1, "") + " " + ToolsShare.Nvl(vIP.Ins_P_Name_E_2, "") + " " +
                   ToolsShare.Nvl(vIP.Ins_P_Name_E_3, "") + " " + ToolsShare.Nvl(vIP.Ins_P_Name_E_4, "");
@@ -450,11 +450,11 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         _InsPContId = e.Result.Ins_P_Cont_Id;
                         txtInsPContNum.Text = ToolsShare.Nvl(e.Result.Ins_P_Cont_Num, "");
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtInsName.Text = ToolsShare.Nvl(e.Result.HosInsurances.Ins_Name_A, "");
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtInsName.Text = ToolsShare.Nvl(e.Result.HosInsurances.Ins_Name_E, "");
                         }
@@ -479,11 +479,11 @@ namespace RENVAREX.Silverlight.Hos
                         // payment, and the price-list values cleared through the zero insurance
                         // id.
                         txtInsPContNum.Text = "0";
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtInsName.Text = "لا يوجد";
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtInsName.Text = "None";
                         }
@@ -608,7 +608,7 @@ namespace RENVAREX.Silverlight.Hos
                 // is refreshed first.
                 _ProcId = ToolsShare.Nvl(chWindow.ReValueDic["PROC_ID"], 0m);
                 sp1txtProcNum.Text = ToolsShare.Nvl(chWindow.ReValueDic["PROC_NUM"], "");
-                sp1txtProcName.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "PROC_NAME_A" : "PROC_NAME_E"], "");
+                sp1txtProcName.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
 
                 GetNewestLstMDrsDateAndPointPriceByInsId(_InsId);
 
@@ -1252,7 +1252,7 @@ namespace RENVAREX.Silverlight.Hos
                 _InsPContId = ToolsShare.Nvl(chWindow.ReValueDic["INS_P_CONT_ID"], 0m);
                 _InsPContEndDate = ToolsShare.Nvl(chWindow.ReValueDic["INS_P_CONT_END_DATE"], "0");
                 txtInsPContNum.Text = ToolsShare.Nvl(chWindow.ReValueDic["INS_P_CONT_NUM"], "");
-                txtInsName.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "INS_NAME_A" : "INS_NAME_E"], "");
+                txtInsName.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INS_NAME_A" : "INS_NAME_E"], "");
                 txtInsPContCarryingHos.Text = ToolsShare.Nvl(chWindow.ReValueDic["INS_P_CONT_CARRYING_HOS"], "");
                 _InsId = ToolsShare.Nvl(chWindow.ReValueDic["INS_ID"], 0m);
                 GetNewestLstMDrsDateAndPointPriceByInsId(_InsId);
@@ -1302,7 +1302,7 @@ namespace RENVAREX.Silverlight.Hos
             if (chWindow.DialogResult == true)
             {
                 _HosId = ToolsShare.Nvl(chWindow.ReValueDic["HOS_ID"], 0m);
-                txtHosNameA.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "HOS_NAME_A" : "HOS_NAME_E"], "");
+                txtHosNameA.Text = ToolsShare.Nvl(chWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "HOS_NAME_A" : "HOS_NAME_E"], "");
 
                 // If the degree list is empty, rooms are cleared and the hospital filter is
                 // skipped.

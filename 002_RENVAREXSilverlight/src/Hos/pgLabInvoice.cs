@@ -48,16 +48,16 @@ namespace RENVAREX.Silverlight.Hos
         #region Constructors
         public pgLabInvoice()
         {
-            _Lng = RENVAREXLaneguage.ar;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             InitializeComponent();
 
             _ScreenPerm = "pgLabInvoice";
-            if (_Lng == RENVAREXLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

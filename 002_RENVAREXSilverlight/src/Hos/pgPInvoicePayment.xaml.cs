@@ -43,7 +43,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             InitializeComponent();
 
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
             
             _SrchBsic = new SearchBasic(dg1);
 
@@ -73,11 +73,11 @@ namespace RENVAREX.Silverlight.Hos
             txtPinvNum.Name = "PINVM_NUM";
             // The name column follows the language, so the P_NAME_A and P_NAME_E filters and grid
             // columns stay paired.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtPName.Name = "P_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtPName.Name = "P_NAME_E";
             }

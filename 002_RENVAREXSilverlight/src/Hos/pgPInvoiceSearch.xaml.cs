@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             InitializeComponent();
 
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             _SrchBsic = new SearchBasic(dg1);
 
@@ -71,11 +71,11 @@ namespace RENVAREX.Silverlight.Hos
             txtPinvNum.Name = "PINVM_NUM";
             // The name filter follows the display language, so it searches the same full-name
             // column that the grid shows.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtPName.Name = "INS_P_NAME_A_FULL";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtPName.Name = "INS_P_NAME_E_FULL";
             }

@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Hos
         public pgPatientInPayment()
         {
             InitializeComponent();
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
            
 
@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Hos
             txtAdmNum.Name = "PINVM_ADMISSION_NUM";
 
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtPName.Name = "P_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtPName.Name = "P_NAME_E";
             }

@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Hos
             _DrId = vDrId;
 
             InitializeComponent();
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
 
 
@@ -55,11 +55,11 @@ namespace RENVAREX.Silverlight.Hos
             txtAdmNum.Name = "PINVM_ADMISSION_NUM";
 
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtPName.Name = "INS_P_NAME_A_FULL";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtPName.Name = "INS_P_NAME_E_FULL";
             }

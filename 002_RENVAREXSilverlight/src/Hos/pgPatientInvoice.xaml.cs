@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Hos
         /// Only AR and EN are checked in the constructor; any other value leaves LayoutRoot at its
         /// XAML flow direction.
         /// </summary>
-        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.AR;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         #endregion
         #region ScreenSetting
         private LangPermSetting _LangPermSetting;
@@ -60,12 +60,12 @@ namespace RENVAREX.Silverlight.Hos
             // screen's permissions and saved settings.
             _ScreenPerm = "pgRoomsManagement";
             #region Language
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
 
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Hos
         private SearchBasic _SrchBsic;
         #endregion
         #region Language
-        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.AR;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         #endregion
         #region ScreenSetting
         private LangPermSetting _LangPermSetting;
@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // This sets the language again after the field initializer, and it must happen before
             // the text box names below are chosen.
-            _Lng = RENVAREXLaneguage.AR;
+            _Lng = RENVAREXLaneguage.Arabic;
             _SrchBsic = new SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<RENVAREX.Silverlight.SrchSearchVirualService.SearchTableCompletedEventArgs>(SearchTable_Completed);
 
@@ -53,9 +53,9 @@ namespace RENVAREX.Silverlight.Hos
             // column when AddTextBoxToSearchLst registers it; in Arabic the name box filters
             // P_NAME_A.
             txtPNum.Name = "P_NUM";
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtPName.Name = "P_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtPName.Name = "P_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(txtPNum);

@@ -76,11 +76,11 @@ namespace RENVAREX.Silverlight.Hos
             _ScreenPerm = "pgPriceListDr";
             //######################### LanguageSetting #####################
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -363,7 +363,7 @@ namespace RENVAREX.Silverlight.Hos
                 _ProcMainId = Tools.Nvl(sndr.ReValueDic["PROC_MAIN_ID"], 0m);
                 _ProcId = Tools.Nvl(sndr.ReValueDic["PROC_ID"], 0m);
                 sp1txtProcNum.Text = Tools.Nvl(sndr.ReValueDic["PROC_NUM"], "");
-                sp1txtProcName.Text = Tools.Nvl(sndr.ReValueDic[_Lng == RENVAREXLaneguage.A ? "PROC_NAME_A" : "PROC_NAME_E"], "");
+                sp1txtProcName.Text = Tools.Nvl(sndr.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "PROC_NAME_A" : "PROC_NAME_E"], "");
                 sp1txtPrcDrPrice.Text = Tools.Nvl(sndr.ReValueDic["PRC_PRICE"], 0.0).ToString(CommonValues.DigitFormat);
                 sp1txtPrcDrPoint.Text = Tools.Nvl(sndr.ReValueDic["PRC_POINT"], "");
 
@@ -494,9 +494,9 @@ namespace RENVAREX.Silverlight.Hos
             _PriceListDr.Proc_Id = Tools.Nvl(_ProcId, 0m);
             _PriceListDr.HosProcedures = new HosProcedures();
             _PriceListDr.HosProcedures.Proc_Num = Tools.Nvl(sp1txtProcNum.Text, "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _PriceListDr.HosProcedures.Proc_Name_A = Tools.Nvl(sp1txtProcName.Text, "");
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 _PriceListDr.HosProcedures.Proc_Name_E = Tools.Nvl(sp1txtProcName.Text, "");
 
             _PriceListDr.HosProcedures.Proc_Main_Id = _ProcMainId;

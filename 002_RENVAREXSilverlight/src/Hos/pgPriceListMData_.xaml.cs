@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight.Hos
 		/// Display language starts as ar until changed elsewhere; code that reads _Lng before then
 		/// gets ar.
 		/// </summary>
-		private RENVAREXLaneguage _Lng = RENVAREXLaneguage.ar;
+		private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
 		private LangPermSetting _LangPermSetting;
 
 		/// <summary>

@@ -101,7 +101,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 cmbProcId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.Englaish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbProcId.DisplayMemberPath = "NameE";
             }

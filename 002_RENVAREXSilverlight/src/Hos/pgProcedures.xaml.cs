@@ -154,12 +154,12 @@ namespace RENVAREX.Silverlight.Hos{
 
 
             #region
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 tabControl1.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 tabControl1.FlowDirection = FlowDirection.LeftToRight;
@@ -459,11 +459,11 @@ namespace RENVAREX.Silverlight.Hos{
                 if (l_Proc.Proc_Id == l_Proc.Proc_Main_Id)
                 {
                     l_MainItemRes = new TreeViewItem();
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         l_MainItemRes.Header = l_Proc.Proc_Num + "." + l_Proc.Proc_Name_A;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         l_MainItemRes.Header = l_Proc.Proc_Num + "." + l_Proc.Proc_Name_E;
                     }
@@ -477,11 +477,11 @@ namespace RENVAREX.Silverlight.Hos{
                     // AddNode already placed them under their own parent.
                     if (l_MainProcIDRes == l_Proc.Proc_Main_Id)
                     {
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             AddNode(l_Proc.Proc_Id, l_Proc.Proc_Num + "." + l_Proc.Proc_Name_A, l_MainItemRes, e);
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             AddNode(l_Proc.Proc_Id, l_Proc.Proc_Num + "." + l_Proc.Proc_Name_E, l_MainItemRes, e);
                         }
@@ -507,11 +507,11 @@ namespace RENVAREX.Silverlight.Hos{
             {
                 if (l_Proc.Proc_Main_Id == vProcId)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddNode(l_Proc.Proc_Id, l_Proc.Proc_Num + "." + l_Proc.Proc_Name_A, item, e);
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AddNode(l_Proc.Proc_Id, l_Proc.Proc_Num + "." + l_Proc.Proc_Name_E, item, e);
                     }
@@ -540,11 +540,11 @@ namespace RENVAREX.Silverlight.Hos{
                         _FoundTreeItemFlag = 0;
                         GetItemFromTag(_ProcMainId.ToString());
                         TreeViewItem item = new TreeViewItem();
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             item.Header = txtProcNum.Text + "." + txtProcNameA.Text;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             item.Header = txtProcNum.Text + "." + txtProcNameE.Text;
                         }
@@ -898,11 +898,11 @@ namespace RENVAREX.Silverlight.Hos{
 
                 txtProcMainNum.Text = vProc.Proc_Num.Nvl("");
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtProcMainNameA.Text = vProc.Proc_Name_A.Nvl("");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtProcMainNameA.Text = vProc.Proc_Name_E.Nvl("");
                 }
@@ -919,11 +919,11 @@ namespace RENVAREX.Silverlight.Hos{
                     _OldProcMainId = _ProcMainId;
 
                     txtProcMainNum.Text = vProc.Proc_Num.Nvl("");
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtProcMainNameA.Text = vProc.Proc_Name_A.Nvl("");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtProcMainNameA.Text = vProc.Proc_Name_E.Nvl("");
                     }
@@ -966,22 +966,22 @@ namespace RENVAREX.Silverlight.Hos{
             {
                 if (_CurrentMainFlag == 1)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBoxPopUp.Show("... يجب تغير نوع المركز من رئيسي الى فرعي");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBoxPopUp.Show("You must change the cost type from  main to sub account...");
                     }
                 }
                 if (_CurrentMainFlag == 2)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBoxPopUp.Show("... يجب تغير نوع المركز من فرعي الى رئيسي");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBoxPopUp.Show("You must change the cost type from sub to main account...");
                     }
@@ -993,22 +993,22 @@ namespace RENVAREX.Silverlight.Hos{
             {
                 if (_CurrentMainFlag == 1)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBoxPopUp.Show("... يجب تغير نوع المركز من رئيسي الى فرعي");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBoxPopUp.Show("You must change the cost type from  main to sub account...");
                     }
                 }
                 if (_CurrentMainFlag == 2)
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         MessageBoxPopUp.Show("... يجب تغير نوع المركز من فرعي الى رئيسي");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         MessageBoxPopUp.Show("You must change the cost type from sub to main account...");
                     }
@@ -1048,11 +1048,11 @@ namespace RENVAREX.Silverlight.Hos{
                 {
                     if (_TreeViewItemCurrentItem != null)
                     {
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             _TreeViewItemCurrentItem.Header = txtProcNum.Text + "." + txtProcNameA.Text;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             _TreeViewItemCurrentItem.Header = txtProcNum.Text + "." + txtProcNameE.Text;
                         }
@@ -1201,11 +1201,11 @@ namespace RENVAREX.Silverlight.Hos{
                         {
                             _ProcMainId = _ProcId;
                         }
-                        if (_Lng == RENVAREXLaneguage.A)
+                        if (_Lng == RENVAREXLaneguage.Arabic)
                         {
                             txtProcMainNameA.Text = txtProcNameA.Text;
                         }
-                        else if (_Lng == RENVAREXLaneguage.E)
+                        else if (_Lng == RENVAREXLaneguage.English)
                         {
                             txtProcMainNameA.Text = txtProcNameE.Text;
                         }
@@ -1294,7 +1294,7 @@ namespace RENVAREX.Silverlight.Hos{
         }
         private void Page_Loaded(object sender, RoutedEventArgs e)
         {
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
         }
         private void btnSearch_Click(object sender, RoutedEventArgs e)
         {
@@ -1417,9 +1417,9 @@ namespace RENVAREX.Silverlight.Hos{
             {
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 messageBox.Closed += new EventHandler(messageBox_Closed);
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-                if (_Lng == RENVAREXLaneguage.E)
+                if (_Lng == RENVAREXLaneguage.English)
                     messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
             else
@@ -1588,11 +1588,11 @@ namespace RENVAREX.Silverlight.Hos{
             win.Width = 990;
             win.Height = 550;
             string titleWindow = "";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 titleWindow = "مراكز الكلف";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 titleWindow = "Cost centers ";
             }

@@ -213,12 +213,12 @@ namespace RENVAREX.Silverlight.Hos
 
             _OneDicStringObj["RMNC_ID"] = _HosRemittanceDoctor.Rmnc_Id.Nvl(0m);
             _OneDicStringObj["RMNC_DATE"] = Tools.Char_To_Date(_HosRemittanceDoctor.Rmnc_Date);
-            _OneDicStringObj[_Lng == RENVAREXLaneguage.A ? "DR_NAME_A" : "DR_NAME_E"] = this.sp1txtDrName.Text.Nvl("");
+            _OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "DR_NAME_A" : "DR_NAME_E"] = this.sp1txtDrName.Text.Nvl("");
             _OneDicStringObj["RMNC_AMOUNT"] = this._HosRemittanceDoctor.Rmnc_Amount.Nvl(0d);
-            _OneDicStringObj[_Lng == RENVAREXLaneguage.A ? "BANK_NAME_A" : "BANK_NAME_E"] = this.sp1txtBankName.Text.Nvl("");
+            _OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A" : "BANK_NAME_E"] = this.sp1txtBankName.Text.Nvl("");
             _OneDicStringObj["RMNC_CHEQUE_NUM"] = this._HosRemittanceDoctor.Rmnc_Cheque_Num.Nvl(0);
             _OneDicStringObj["RMNC_CHEQUE_COLLECTION_DATE"] = Tools.Char_To_Date(this._HosRemittanceDoctor.Rmnc_Cheque_Collection_Date);
-            _OneDicStringObj[_Lng == RENVAREXLaneguage.A ? "BANK_NAME_A_CHEQUE" : "BANK_NAME_E_CHEQUE"] = this.sp1txtBankNameCheque.Text.Nvl("");
+            _OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A_CHEQUE" : "BANK_NAME_E_CHEQUE"] = this.sp1txtBankNameCheque.Text.Nvl("");
 
             this._ToolsSearch.asyncVirtualC.Add(_OneDicStringObj);
             this._ToolsSearch.asyncVirtualC.FireCollectionReset();
@@ -316,12 +316,12 @@ namespace RENVAREX.Silverlight.Hos
                 if (_WhichTxtDr == "Search")
                 {
                     _DrIdSearch = frmSrch.ReValueDic["DR_ID"].Nvl(0m);
-                    txtDrName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "DR_NAME_A" : "DR_NAME_E"].Nvl("");
+                    txtDrName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "DR_NAME_A" : "DR_NAME_E"].Nvl("");
                 }
                 else
                 {
                     _DrId = frmSrch.ReValueDic["DR_ID"].Nvl(0m);
-                    sp1txtDrName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "DR_NAME_A" : "DR_NAME_E"].Nvl("");
+                    sp1txtDrName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "DR_NAME_A" : "DR_NAME_E"].Nvl("");
                 }
             }
             else
@@ -414,12 +414,12 @@ namespace RENVAREX.Silverlight.Hos
                 if (_WhichTxtBank == "Cheque")
                 {
                     _BankIdCheque = frmSrch.ReValueDic["BANK_ID"].Nvl(0m);
-                    sp1txtBankNameCheque.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "BANK_NAME_A" : "BANK_NAME_E"].Nvl("");
+                    sp1txtBankNameCheque.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A" : "BANK_NAME_E"].Nvl("");
                 }
                 else
                 {
                     _BankId = frmSrch.ReValueDic["BANK_ID"].Nvl(0m);
-                    sp1txtBankName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "BANK_NAME_A" : "BANK_NAME_E"].Nvl("");
+                    sp1txtBankName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A" : "BANK_NAME_E"].Nvl("");
                 }
             }
             else

@@ -72,8 +72,8 @@ namespace RENVAREX.Silverlight.Hos
                 txtRomNum.Text = ToolsShare.Nvl(_Room.Rom_Num, "");
                 // Reads the name from the related hospital and degree objects, which must come
                 // back with the room. Only the current language's name is shown.
-                txtHosName.Text = _Lng == RENVAREXLaneguage.ARABIC? _Room.HosHospitals.Hos_Name_A : _Room.HosHospitals.Hos_Name_E;
-                txtDegName.Text = _Lng == RENVAREXLaneguage.ARABIC ? _Room.HosDegrees.Deg_Name_A : _Room.HosDegrees.Deg_Name_E;
+                txtHosName.Text = _Lng == RENVAREXLaneguage.Arabic? _Room.HosHospitals.Hos_Name_A : _Room.HosHospitals.Hos_Name_E;
+                txtDegName.Text = _Lng == RENVAREXLaneguage.Arabic ? _Room.HosDegrees.Deg_Name_A : _Room.HosDegrees.Deg_Name_E;
                 txtRomNameA.Text = ToolsShare.Nvl(_Room.Rom_Name_A, "");
                 txtRomNameE.Text = ToolsShare.Nvl(_Room.Rom_Name_E, "");
             }
@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Hos
                 // The id is kept for Save; the text box only shows the name in the current
                 // language.
                 _HosId = ToolsShare.Nvl(NW.ReValueDic["HOS_ID"], 0m);
-                txtHosName.Text = ToolsShare.Nvl(NW.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "HOS_NAME_A" : "HOS_NAME_E"], "");
+                txtHosName.Text = ToolsShare.Nvl(NW.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "HOS_NAME_A" : "HOS_NAME_E"], "");
             }
         }
         private void frmSearchOneColumn_ClosedDegree(object sender, EventArgs e)
@@ -143,7 +143,7 @@ namespace RENVAREX.Silverlight.Hos
             if (NW.DialogResult == true)
             {
                 _DegId = ToolsShare.Nvl(NW.ReValueDic["DEG_ID"], 0m);
-                txtDegName.Text = ToolsShare.Nvl(NW.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "DEG_NAME_A" : "DEG_NAME_E"], "");
+                txtDegName.Text = ToolsShare.Nvl(NW.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "DEG_NAME_A" : "DEG_NAME_E"], "");
             }
         }
 

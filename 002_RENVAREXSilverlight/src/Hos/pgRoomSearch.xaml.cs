@@ -48,13 +48,13 @@ namespace RENVAREX.Silverlight.Hos
             // number column is shared.
             txtRomNum.Name = "ROM_NUM";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtRomName.Name = "ROM_NAME_A";
                 txtHosName.Name = "HOS_NAME_A";
                 txtDegName.Name = "DEG_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtRomName.Name = "ROM_NAME_E";
                 txtHosName.Name = "HOS_NAME_E";

@@ -144,14 +144,14 @@ namespace RENVAREX.Silverlight.Hos
                     // record and not to the one the dialog opened with.
                     sctnId = openedWindow.ReValueDic["SCTN_ID"].Nvl(decimal.Zero);
                     this.txtSctnNum.Text = openedWindow.ReValueDic["SCTN_NUM"].Nvl("");
-                    this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
+                    this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
                 }
                 else
                     if (openedWindow.UserState.Nvl("").ToUpper() == "To".ToUpper())
                     {
                         // "To" only fills the number and name boxes. The id stays unchanged.
                         this.txtSctnNum.Text = openedWindow.ReValueDic["SCTN_NUM"].Nvl("");
-                        this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
+                        this.txtSctnNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SCTN_NAME_A" : "SCTN_NAME_E"].Nvl("");
                     }
 
             }
@@ -231,7 +231,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // The language is fixed to Arabic here, so the name filter always uses the Arabic name
             // column.
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             _SrchBsic = new SearchBasic(dg1);
             _SrchBsic.toolsSearch.svcSearchObj.SearchTableCompleted += new EventHandler<SrchSearchVirualService.SearchTableCompletedEventArgs>(SearchTable_Completed);
@@ -249,9 +249,9 @@ namespace RENVAREX.Silverlight.Hos
             // to the search list.
             this.txtSctnNum.Name = "SCTN_NUM";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.txtSctnName.Name = "SCTN_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.txtSctnName.Name = "SCTN_NAME_E";
 
             _SrchBsic.AddTextBoxToSearchLst(txtSctnNum);

@@ -123,14 +123,14 @@ namespace RENVAREX.Silverlight.Hos
                     // specialty.
                     spltId = openedWindow.ReValueDic["SPLT_ID"].Nvl(decimal.Zero);
                     this.txtSpltNum.Text = openedWindow.ReValueDic["SPLT_NUM"].Nvl("");
-                    this.txtSpltNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SPLT_NAME_A" : "SPLT_NAME_E"].Nvl("");
+                    this.txtSpltNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SPLT_NAME_A" : "SPLT_NAME_E"].Nvl("");
                 }
                 else
                     if (openedWindow.UserState.Nvl("").ToUpper() == "To".ToUpper())
                     {
                         // "To" fills only the number and name boxes and keeps the id.
                         this.txtSpltNum.Text = openedWindow.ReValueDic["SPLT_NUM"].Nvl("");
-                        this.txtSpltNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "SPLT_NAME_A" : "SPLT_NAME_E"].Nvl("");
+                        this.txtSpltNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SPLT_NAME_A" : "SPLT_NAME_E"].Nvl("");
                     }
 
             }

@@ -43,12 +43,12 @@ namespace RENVAREX.Silverlight.Hos
 
         public pgXRayInvoice()
         {
-            _Lng = RENVAREXLaneguage.AR;
+            _Lng = RENVAREXLaneguage.Arabic;
             InitializeComponent();
             _ScreenPerm = "pgXRayInvoice";
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             _LangPermSetting = new Hit.Util.LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");

@@ -96,9 +96,9 @@ namespace RENVAREX.Silverlight.Hr
 
             _ScreenPerm = "pgEmployee";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // Permissions are fetched asynchronously, and GetPerm_Completed finishes the language

@@ -52,7 +52,7 @@ namespace RENVAREX.Silverlight.Hr
             _ScreenPerm = "mnuHistory";
             _TableName = vTableName;
 
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
             _SrchBsic1 = new SearchBasic(dg1);
             _SrchBsic1.toolsSearch.svcSearchObj.SearchTableCompleted += SearchTable1_Completed;
 
@@ -65,11 +65,11 @@ namespace RENVAREX.Silverlight.Hr
             _SrchBsic4 = new SearchBasic(dg4);
             _SrchBsic4.toolsSearch.svcSearchObj.SearchTableCompleted += SearchTable4_Completed;
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -230,11 +230,11 @@ namespace RENVAREX.Silverlight.Hr
                     cmbVoucherType.ItemsSource = lst;
                     cmbVoucherType.SelectedValuePath = "Num";
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         cmbVoucherType.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         cmbVoucherType.DisplayMemberPath = "NameE";
                     }

@@ -42,9 +42,9 @@ namespace RENVAREX.Silverlight.Hr
 
             //Screen Permession
             _ScreenPerm = "mnuHrBranches";
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             InitializeComponent();
 
-            _Lng = RENVAREXLaneguage.AR;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             // ===================================================
             // putul decimal after comma.
@@ -482,7 +482,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(RENVAREXLaneguage.AR);        
+            PrintReportBook(RENVAREXLaneguage.Arabic);        
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnInvoiceBook_E_Click(object sender, RoutedEventArgs e)
         {
-            PrintReportBook(RENVAREXLaneguage.EN);        
+            PrintReportBook(RENVAREXLaneguage.English);        
         }
 
         /// <summary>

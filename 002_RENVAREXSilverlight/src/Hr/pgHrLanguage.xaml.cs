@@ -38,9 +38,9 @@ namespace RENVAREX.Silverlight.Hr
 
             _ScreenPerm = "mnuHrLanguages";
             // Only ar and en set a direction; any other language keeps the layout's default flow.
-            if (_Lng == RENVAREXLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             //Control PermSetting

@@ -325,7 +325,7 @@ namespace RENVAREX.Silverlight.Hr
             // This may start an asynchronous save of the column settings. The export below is
             // built and submitted at once, without waiting for that save to finish.
             TestIfColZero();
-            if (chkEExcel.IsChecked == true) { PrintPDFReport(1, RENVAREXLaneguage.E); } else { PrintPDFReport(1, RENVAREXLaneguage.A); }
+            if (chkEExcel.IsChecked == true) { PrintPDFReport(1, RENVAREXLaneguage.English); } else { PrintPDFReport(1, RENVAREXLaneguage.Arabic); }
         }
 
         private void TestIfColZero()
@@ -468,7 +468,7 @@ namespace RENVAREX.Silverlight.Hr
             // Same order as the Excel button: column defaults are filled first, then the PDF
             // request is sent.
             TestIfColZero();
-            if (chkEPDF.IsChecked == true) { PrintPDFReport(0, RENVAREXLaneguage.E); } else { PrintPDFReport(0, RENVAREXLaneguage.A); }
+            if (chkEPDF.IsChecked == true) { PrintPDFReport(0, RENVAREXLaneguage.English); } else { PrintPDFReport(0, RENVAREXLaneguage.Arabic); }
         }
 
         private void PrintPDFReport(int mode, RENVAREXLaneguage vLang)

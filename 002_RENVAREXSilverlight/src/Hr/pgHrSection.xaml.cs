@@ -39,9 +39,9 @@ namespace RENVAREX.Silverlight.Hr
             this.InitializeComponent();
             _ScreenPerm = "mnuHrSections";
 
-            if (_Lng == RENVAREXLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
@@ -308,9 +308,9 @@ namespace RENVAREX.Silverlight.Hr
             if (_SrchBsic == null) return;
             if (_SrchBsic.DialogResult == true)
             {
-                if (_Lng == RENVAREXLaneguage.arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 { txtAccName.Text = ToolsShare.Nvl(_SrchBsic.ReValueDic["ACC_NAME_A"], ""); }
-                else if (_Lng == RENVAREXLaneguage.english)
+                else if (_Lng == RENVAREXLaneguage.English)
                 { txtAccName.Text = ToolsShare.Nvl(_SrchBsic.ReValueDic["ACC_NAME_E"], ""); }
 
                 // The id and number are taken from the chosen row whatever the UI language. Only
@@ -337,9 +337,9 @@ namespace RENVAREX.Silverlight.Hr
             // values.
             if (e.Result.Count > 0)
             {
-                if (_Lng == RENVAREXLaneguage.arabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 { txtAccName.Text = e.Result[0].Acc_Name_A; }
-                else if (_Lng == RENVAREXLaneguage.english)
+                else if (_Lng == RENVAREXLaneguage.English)
                 { txtAccName.Text = e.Result[0].Acc_Name_E; }
 
                 _AccId = ToolsShare.Nvl(e.Result[0].Acc_Id, 0m);

@@ -204,7 +204,7 @@ namespace RENVAREX.Silverlight.Hr
                 sp1txtEmpNum.Text = w.ReValueDic["EMP_NUM"].Nvl("");
                 // The name is read from the Arabic or English column to match the current
                 // language, which are the two name columns defined in SearchEmp.
-                sp1txtEmpName.Text = w.ReValueDic[_Lng == RENVAREXLaneguage.A ? "EMP_NAME_A_FULL" : "EMP_NAME_E"].Nvl("");
+                sp1txtEmpName.Text = w.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"].Nvl("");
             }
             else
             {

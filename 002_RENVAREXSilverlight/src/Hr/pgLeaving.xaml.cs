@@ -68,11 +68,11 @@ public partial class pgLeaving : System.Windows.Controls.Page {
         _Lng = CommonValues.Lng;
         this.InitializeComponent();
         this._ScreenPerm = "mnuHRVacPersonalLeaving";
-        if ((_Lng == RENVAREXLaneguage.enuArabic)) {
+        if ((_Lng == RENVAREXLaneguage.Arabic)) {
             this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
         }
         else {
-            if ((_Lng == RENVAREXLaneguage.enuEnglish)) {
+            if ((_Lng == RENVAREXLaneguage.English)) {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
         }
@@ -823,7 +823,7 @@ public partial class pgLeaving : System.Windows.Controls.Page {
         if (frmSrch.DialogResult == true) {
             this._EmpId = ToolsShare.Nvl(frmSrch.ReValueDic["EMP_ID"], 0);
             this.sp1txtEmpNum.Text = ToolsShare.Nvl(frmSrch.ReValueDic["EMP_NUM"], "");
-            this.sp1txtEmpName.Text = ToolsShare.Nvl((_Lng == RENVAREXLaneguage.enuArabic ? frmSrch.ReValueDic["EMP_NAME_A_FULL"] : frmSrch.ReValueDic["EMP_NAME_E"]), "");
+            this.sp1txtEmpName.Text = ToolsShare.Nvl((_Lng == RENVAREXLaneguage.Arabic ? frmSrch.ReValueDic["EMP_NAME_A_FULL"] : frmSrch.ReValueDic["EMP_NAME_E"]), "");
             // EmpNum is set to the new number first, so the next LostFocus of the number box does
             // not look the employee up a second time.
             this.EmpNum = ToolsShare.Nvl(this.sp1txtEmpNum.Text, "");

@@ -50,9 +50,9 @@ namespace RENVAREX.Silverlight.Hr
 
 
             _ScreenPerm = "mnuHRLeavingHistory";
-            if (_Lng == RENVAREXLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -56,11 +56,11 @@ namespace RENVAREX.Silverlight.Hr
             _ScreenPerm = "mnuHRShifts";
             // Arabic lays the page out right to left and English left to right. Any other value
             // keeps the layout set in the page markup.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -52,11 +52,11 @@ namespace RENVAREX.Silverlight.Hr
             // The text box is renamed to the language-specific column before it is registered,
             // because the search uses the control's Name as the column to filter on. If the
             // language is neither Arabic nor English, the XAML name is kept.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "VAC_CLASS_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "VAC_CLASS_NAME_E";
             }

@@ -89,11 +89,11 @@ namespace RENVAREX.Silverlight.Hr
                 _ScreenPerm = "mnuHRVacAnnual";
             }
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
               LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
               LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -1171,7 +1171,7 @@ namespace RENVAREX.Silverlight.Hr
                 sp1txtEmpNum.Text = ToolsShare.Nvl(sBasic.ReValueDic["EMP_NUM"], "");
                 // The name column read depends on the language, matching the ColNameA/ColNameE
                 // pair of the search column.
-                sp1txtEmpName.Text = ToolsShare.Nvl(sBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                sp1txtEmpName.Text = ToolsShare.Nvl(sBasic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 FindEmpByNum();
                 _EmpNum = ToolsShare.Nvl(sp1txtEmpNum.Text, "");
             }

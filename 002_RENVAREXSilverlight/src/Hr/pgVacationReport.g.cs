@@ -140,11 +140,11 @@ namespace RENVAREX.Silverlight.Hr {
             this.InitializeComponent();
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuHRVactionReport";
-            if ((_Lng == RENVAREXLaneguage.A)) {
+            if ((_Lng == RENVAREXLaneguage.Arabic)) {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
             else {
-                if ((_Lng == RENVAREXLaneguage.E)) {
+                if ((_Lng == RENVAREXLaneguage.English)) {
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 }
             }
@@ -629,7 +629,7 @@ namespace RENVAREX.Silverlight.Hr {
             if (et.DialogResult == true) {
                 _EmpId = ToolsShare.Nvl(et.ReValueDic["EMP_ID"], 0m);
                 this.sp1txtEmpNum.Text = ToolsShare.Nvl(et.ReValueDic["EMP_NUM"], "");
-                this.sp1txtEmpName.Text = ToolsShare.Nvl(et.ReValueDic[_Lng == RENVAREXLaneguage.A ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                this.sp1txtEmpName.Text = ToolsShare.Nvl(et.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
             }
             else {
                 _EmpId = default(decimal);

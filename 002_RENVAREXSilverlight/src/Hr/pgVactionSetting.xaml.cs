@@ -47,11 +47,11 @@ namespace RENVAREX.Silverlight.Hr
             
             _ScreenPerm = "mnuHrVacationSetting";
 
-            if (_Lng == RENVAREXLaneguage.A_AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.B_US)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -84,7 +84,7 @@ namespace RENVAREX.Silverlight.Inv
 
                     // Only the name in the current UI language is copied into the row, and the
                     // other language's name is left untouched.
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_A = ToolsShare.Nvl(frmItemsSearch.ReValueDic["ITM_NAME_A"], "");
                         sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_A;
@@ -172,11 +172,11 @@ namespace RENVAREX.Silverlight.Inv
                     _OneNotRoundedInvoiceAcc.Acc_Name_E =
                         ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtAccName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtAccName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_E;
                     }
@@ -212,13 +212,13 @@ namespace RENVAREX.Silverlight.Inv
                         ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NUM"], "");
                     sp1txtAccNumD.Text = _OneNotRoundedInvoicesDItems.Acc_Num_D;
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Acc_Name_A_D =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_A"], "");
                         sp1txtAccNameD.Text = _OneNotRoundedInvoicesDItems.Acc_Name_A_D;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _OneNotRoundedInvoicesDItems.Acc_Name_E_D =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
@@ -235,13 +235,13 @@ namespace RENVAREX.Silverlight.Inv
                         ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NUM"], "");
                     sp1txtAccNumD2.Text = _OneNotRoundedInvoicesDItems.Acc_Num_D2;
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Acc_Name_A_D2 =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_A"], "");
                         sp1txtAccNameD2.Text = _OneNotRoundedInvoicesDItems.Acc_Name_A_D2;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _OneNotRoundedInvoicesDItems.Acc_Name_E_D2 =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
@@ -258,13 +258,13 @@ namespace RENVAREX.Silverlight.Inv
                         ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NUM"], "");
                     txtAccNumHousekeeper.Text = _OneNotRoundedInvoiceAcc.Acc_Num_Housekeeper;
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoiceAcc.Acc_Name_A_Housekeeper =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_A"], "");
                         txtAccNameHousekeeper.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A_Housekeeper;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _OneNotRoundedInvoiceAcc.Acc_Name_E_Housekeeper =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
@@ -318,13 +318,13 @@ namespace RENVAREX.Silverlight.Inv
                     txtAccNumSupplier.Text = _OneNotRoundedInvoiceAcc.Acc_Num_Supplier;
 
                     
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoiceAcc.Acc_Name_A_Supplier =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_A"], "");
                         txtAccNameSupplier.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A_Supplier;
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _OneNotRoundedInvoiceAcc.Acc_Name_E_Supplier =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_NAME_E"], "");
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Inv
                     sp1txtItmNum.Text = _OneNotRoundedInvoicesDItems.Itm_Num;
                     sp1txtItmNumOrginal.Text = _OneNotRoundedInvoicesDItems.Itm_Num_Orginal;
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_A =
                             ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ITM_NAME_A"], "");
@@ -585,11 +585,11 @@ namespace RENVAREX.Silverlight.Inv
 
                     // Only the name in the current language is cleared in the row, while the name
                     // box itself is always emptied.
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_A = "";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         _OneNotRoundedInvoicesDItems.Itm_Name_E = "";
                     }
@@ -598,11 +598,11 @@ namespace RENVAREX.Silverlight.Inv
                     // selects the first entry, because an earlier item may have narrowed the list.
                     sp1cmbUnitId.ItemsSource = _lstUnitIds;
                     sp1cmbUnitId.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameE";
                     }

@@ -78,7 +78,7 @@ namespace RENVAREX.Silverlight.Inv
             // reset to zero after the voucher window closes.
             _CostCenterId = 0;
             #region Language
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
@@ -86,7 +86,7 @@ namespace RENVAREX.Silverlight.Inv
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = System.Windows.Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtAccNameA")].Visibility = System.Windows.Visibility.Collapsed;
@@ -190,12 +190,12 @@ namespace RENVAREX.Silverlight.Inv
             cmbReceipt.SelectedValuePath = "Id";
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbPayment.DisplayMemberPath = "NameA";
                 cmbReceipt.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbPayment.DisplayMemberPath = "NameE";
                 cmbReceipt.DisplayMemberPath = "NameE";
@@ -391,8 +391,8 @@ namespace RENVAREX.Silverlight.Inv
                 WindowHosted.Width = 800;
                 WindowHosted.Height = 500;
                 XPage.ChildWindowHosted = WindowHosted; String title = "";
-                if (this._Lng == RENVAREXLaneguage.AR) { title = "المستندات المحاسبية"; }
-                else if (this._Lng == RENVAREXLaneguage.EN) { title = "Account voucher"; }
+                if (this._Lng == RENVAREXLaneguage.Arabic) { title = "المستندات المحاسبية"; }
+                else if (this._Lng == RENVAREXLaneguage.English) { title = "Account voucher"; }
                 WindowHosted.Title = title;
                 WindowHosted.Show();
                 // Only the local references are cleared; the open window stays reachable through
@@ -496,7 +496,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // The name is taken from the Arabic or English column based on the current
                     // language; any language other than AR reads the English column.
-                    this.txtCostCenterName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    this.txtCostCenterName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     this._CostCenterId = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_ID"], 0);
 
 

@@ -57,11 +57,11 @@ namespace RENVAREX.Silverlight.Inv
 
             _FirstLoad = 0;
 
-            if (_Lng == RENVAREXLaneguage.Арабский)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.Английский)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
 
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _ScreenPerm = "mnuRepSalesManCashierReport";
 
-                lblFrmName.Content = _Lng == RENVAREXLaneguage.Арабский ? "تقرير كاش المندوب" : "Salesman cash report";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.Arabic ? "تقرير كاش المندوب" : "Salesman cash report";
 
                 btnDeleteNotRelated.Visibility = System.Windows.Visibility.Collapsed;
             }
@@ -186,12 +186,12 @@ namespace RENVAREX.Silverlight.Inv
             cmbStorId.SelectedValuePath = "Id";
             cmbSalesManId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.Арабский)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.Английский)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbStorId.DisplayMemberPath = "NameE";
                 cmbSalesManId.DisplayMemberPath = "NameE";
@@ -277,7 +277,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                if (item["REPD_SET_COL_VISIABLE"].Nvl(0) == 1)
                {
-                   if (_Lng == RENVAREXLaneguage.Арабский)
+                   if (_Lng == RENVAREXLaneguage.Arabic)
                    {
                        AddColumn(eduClassConvrter,
                                                    item["REPD_SET_COL_IN_DB_A"].Nvl(""),

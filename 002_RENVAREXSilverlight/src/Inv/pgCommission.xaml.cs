@@ -47,12 +47,12 @@ namespace RENVAREX.Silverlight.Inv
 
             // _Lng is never assigned here, so it holds the enum's default value; that value
             // decides whether either branch runs.
-            if (this._Lng == RENVAREXLaneguage.ARABIC)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
             }
-            else if (this._Lng == RENVAREXLaneguage.ENGLISH)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

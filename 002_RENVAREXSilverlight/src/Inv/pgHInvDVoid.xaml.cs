@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             InitializeComponent();
 
-            _Lng = RENVAREXLaneguage.A;
+            _Lng = RENVAREXLaneguage.Arabic;
 
             TextChangeFlag txtChFlag1 = new TextChangeFlag(txtFromNum, _TextChangedFlag);
             TextChangeFlag txtChFlag2 = new TextChangeFlag(txtToNum, _TextChangedFlag);
@@ -138,13 +138,13 @@ namespace RENVAREX.Silverlight.Inv
                         }
                     }
                     cmbVoucherType.ItemsSource = _lstVchrTypeIds;
-                    if (_Lng == RENVAREXLaneguage.A) cmbVoucherType.DisplayMemberPath = "NameA";
-                    else if (_Lng == RENVAREXLaneguage.E) cmbVoucherType.DisplayMemberPath = "NameE";
+                    if (_Lng == RENVAREXLaneguage.Arabic) cmbVoucherType.DisplayMemberPath = "NameA";
+                    else if (_Lng == RENVAREXLaneguage.English) cmbVoucherType.DisplayMemberPath = "NameE";
                     cmbVoucherType.SelectedValuePath = "Id";
 
                     cmbYear.ItemsSource = _lstYears;
-                    if (_Lng == RENVAREXLaneguage.A) cmbYear.DisplayMemberPath = "NameA";
-                    else if (_Lng == RENVAREXLaneguage.E) cmbYear.DisplayMemberPath = "NameE";
+                    if (_Lng == RENVAREXLaneguage.Arabic) cmbYear.DisplayMemberPath = "NameA";
+                    else if (_Lng == RENVAREXLaneguage.English) cmbYear.DisplayMemberPath = "NameE";
                     cmbYear.SelectedValuePath = "Id";
 
                     cmbVoucherType.SelectedIndex = 0;
@@ -249,7 +249,7 @@ namespace RENVAREX.Silverlight.Inv
 
         void converterDg1()
         {
-            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> ColEid = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Unit_Id", "Id", (_Lng == RENVAREXLaneguage.A ? "NameA" : "NameE"));
+            RowIDToNameConverter<ListOfCombo, InvoicesD_Items> ColEid = new RowIDToNameConverter<ListOfCombo, InvoicesD_Items>("Unit_Id", "Id", (_Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE"));
             ColEid.ComboList = _lstUnitIds;
             this.dg1txtUnitId = Tools.GetColFromColName(dg1, "dg1txtUnitId") as DataGridTextColumn;
             this.dg1txtUnitId.Binding = new System.Windows.Data.Binding()

@@ -46,10 +46,10 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuInvEmployees";
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage
+            if (_Lng == RENVAREXLaneguage.Arabic
               )
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -170,10 +170,10 @@ namespace RENVAREX.Silverlight.Inv
             // The number is always required. Only the name in the current main language is checked
             // here. The other name may stay empty.
             txtInvEmpNum.RaiseValidationError();
-            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage
+            if (_Lng == RENVAREXLaneguage.Arabic
               )
                 txtInvEmpNameA.RaiseValidationError();
-            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtInvEmpNameE.RaiseValidationError();
 
             // Nothing is sent while any validation error is on display.

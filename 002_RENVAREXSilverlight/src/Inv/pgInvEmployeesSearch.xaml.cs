@@ -81,9 +81,9 @@ namespace RENVAREX.Silverlight.Inv
             // Each filter box's Name is set to the column it filters, with the name box following
             // the main language. This must happen before the boxes are added to the search list.
             txtNum.Name = "INV_EMP_NUM";
-            if (_Lng == RENVAREXLaneguage.ArabicisMainLanguage)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtName.Name = "INV_EMP_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.EnglishisMainLanguage)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtName.Name = "INV_EMP_NAME_E";
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -79,7 +79,7 @@ namespace RENVAREX.Silverlight.Inv
          
             // Only the column set for the current language is shown, and the layout is mirrored
             // for Arabic.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 ((DataGridTextColumn)this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtUnitNameA")]).Visibility = Visibility.Visible;
@@ -95,7 +95,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 ((DataGridTextColumn)this.dg2.Columns[Tools.GetColIndexFromColName(this.dg2, "dg2txtItmNameA")]).Visibility = Visibility.Collapsed;
@@ -183,11 +183,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             this.cmbStore.ItemsSource = _LstStores;
             this.cmbStore.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbStore.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbStore.DisplayMemberPath = "NameE";
             }
@@ -318,14 +318,14 @@ namespace RENVAREX.Silverlight.Inv
                     this._ItmOrderkey = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ORDERKEY"], "");
 
                     this.txtItemMainNum.Text = Tools.Nvl(_SearchBasic.ReValueDic["ITM_NUM"], "");
-                    this.txtItemMainName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    this.txtItemMainName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 }
                 else if (Tools.Nvl(_SearchBasic.UserState, "") == "SP2")
                 {
                     this._sp2ItmId = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ID"], (decimal)0);
                     this.sp2txtItmNum.Text = Tools.Nvl(_SearchBasic.ReValueDic["ITM_NUM"], "");
                     this._sp2ItmOrderkey = Tools.Nvl(_SearchBasic.ReValueDic["ITM_ORDERKEY"], "");
-                    this.sp2txtItmName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    this.sp2txtItmName.Text = Tools.Nvl(_SearchBasic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
                 }
             }

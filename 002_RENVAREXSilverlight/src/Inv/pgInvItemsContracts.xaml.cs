@@ -95,8 +95,8 @@ namespace RENVAREX.Silverlight.Inv
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
 
             // --------------------------------------------------------
-            if (_Lng == RENVAREXLaneguage.A) { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.E) { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             // --------------------------------------------------------
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -1260,7 +1260,7 @@ namespace RENVAREX.Silverlight.Inv
                 sp1txtItmNum.Text = ToolsShare.Nvl(frmSearchItmOneColumn.ReValueDic["ITM_NUM"], "");
                 // The name is taken in the UI language. Rows built this way therefore store an
                 // English name in Itm_Name_A when _Lng is not A.
-                sp1txtItmNameA.Text = ToolsShare.Nvl(frmSearchItmOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmNameA.Text = ToolsShare.Nvl(frmSearchItmOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
             }
             else
             {

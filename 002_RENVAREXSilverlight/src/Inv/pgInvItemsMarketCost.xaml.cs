@@ -53,13 +53,13 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only one name column is shown, the one matching the interface language. The other
             // stays in the grid but collapsed.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1ItmNameA")].Visibility = Visibility.Collapsed;
@@ -296,13 +296,13 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _ItmId = ToolsShare.Nvl(openedChild.ReValueDic["ITM_ID"], 0m);
                     txtItmNum.Text = ToolsShare.Nvl(openedChild.ReValueDic["ITM_NUM"], "");
-                    txtItmName.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    txtItmName.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(openedChild.UserState, "").ToUpper() == "NUM_M" || ToolsShare.Nvl(openedChild.UserState, "").ToUpper() == "NAME_M")
                 {
                     _ItmIdMain = ToolsShare.Nvl(openedChild.ReValueDic["ITM_ID"], 0m);
                     txtItmNumMain.Text = ToolsShare.Nvl(openedChild.ReValueDic["ITM_NUM"], "");
-                    txtItmNameMain.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    txtItmNameMain.Text = ToolsShare.Nvl(openedChild.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     // Choosing a new main item clears the sub item, which may not belong to it.
                     _ItmId = 0;
                     txtItmNum.Text = "";

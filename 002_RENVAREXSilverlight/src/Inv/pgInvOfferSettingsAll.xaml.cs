@@ -71,7 +71,7 @@ namespace RENVAREX.Silverlight.Inv
 
             #region Langauges and screen Settings
             #region "Labels Permission"
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 // Only the name column in the current language is shown; the other stays
@@ -79,7 +79,7 @@ namespace RENVAREX.Silverlight.Inv
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Collapsed;
@@ -173,8 +173,8 @@ namespace RENVAREX.Silverlight.Inv
 
             cmbStore.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A) { cmbStore.DisplayMemberPath = "NameA"; }
-            else if (_Lng == RENVAREXLaneguage.E) { cmbStore.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { cmbStore.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.English) { cmbStore.DisplayMemberPath = "NameE"; }
             // The first store is picked by default so a store is always chosen.
             cmbStore.SelectedIndex = 0;
 
@@ -285,7 +285,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _sp2ItmId = Tools.Nvl(searchMainItmOneColumn.ReValueDic["ITM_ID"], decimal.Zero);
                     sp1txtItmNum.Text = Tools.Nvl(searchMainItmOneColumn.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = Tools.Nvl(searchMainItmOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = Tools.Nvl(searchMainItmOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 }
             }
             else
@@ -728,8 +728,8 @@ namespace RENVAREX.Silverlight.Inv
             // Only an offer loaded from the server, with a non-zero id, can be edited.
             if (Tools.Nvl(_InvOfferSettingsAllEntity.Offer_All_Id, decimal.Zero) == decimal.Zero)
             {
-                if (_Lng == RENVAREXLaneguage.A) { MessageBox.Show("لا يوجد شيئ للتعديل"); }
-                if (_Lng == RENVAREXLaneguage.E) { MessageBox.Show("There is nothing to edit"); }
+                if (_Lng == RENVAREXLaneguage.Arabic) { MessageBox.Show("لا يوجد شيئ للتعديل"); }
+                if (_Lng == RENVAREXLaneguage.English) { MessageBox.Show("There is nothing to edit"); }
                 return;
             }
             _OldOfferAllId = Tools.Nvl(_InvOfferSettingsAllEntity.Offer_All_Id, decimal.Zero);

@@ -95,14 +95,14 @@ namespace RENVAREX.Silverlight.Inv
 
 
             #region "to display according to de language used"
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameA")].Visibility = System.Windows.Visibility.Visible;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameE")].Visibility = System.Windows.Visibility.Collapsed;
 
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.dg1.Columns[Tools.GetColIndexFromColName(this.dg1, "dg1txtOrdrComNameA")].Visibility = System.Windows.Visibility.Collapsed;
@@ -177,7 +177,7 @@ namespace RENVAREX.Silverlight.Inv
             this.sp1CmbOrdrComId.ItemsSource = lstInvOrderStatusCommon;
             this.sp1CmbOrdrComId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.sp1CmbOrdrComId.DisplayMemberPath = "NameA";
             }
@@ -370,11 +370,11 @@ namespace RENVAREX.Silverlight.Inv
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
             //ایجاد پیام جستجو بر اساس زبان
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

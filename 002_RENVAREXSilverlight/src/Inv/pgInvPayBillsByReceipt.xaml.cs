@@ -179,7 +179,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _AccId = ToolsShare.Nvl(s.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"], "");
-                txtAccNameA.Text = ToolsShare.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccNameA.Text = ToolsShare.Nvl(s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

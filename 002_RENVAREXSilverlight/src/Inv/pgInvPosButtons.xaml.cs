@@ -60,9 +60,9 @@ namespace RENVAREX.Silverlight.Inv
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.RtlDirection)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.LtrDirection)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
 
@@ -136,12 +136,12 @@ namespace RENVAREX.Silverlight.Inv
 
             cmbStorId.ItemsSource = _LstStores;
             cmbStorId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.RtlDirection)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbStorId.DisplayMemberPath = "NameA";
                 sp1cmbStorId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.LtrDirection)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbStorId.DisplayMemberPath = "NameE";
                 sp1cmbStorId.DisplayMemberPath = "NameE";
@@ -152,11 +152,11 @@ namespace RENVAREX.Silverlight.Inv
             sp1cmbStorId.SelectedValue = (decimal)(-1);
 
             RowIDToNameConverter<ListOfCombo, InvPosButtons> column2Converter = null;
-            if (_Lng == RENVAREXLaneguage.RtlDirection)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 column2Converter = new RowIDToNameConverter<ListOfCombo, InvPosButtons>("Stor_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.LtrDirection)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 column2Converter = new RowIDToNameConverter<ListOfCombo, InvPosButtons>("Stor_Id", "Id", "NameE");
             }
@@ -282,11 +282,11 @@ namespace RENVAREX.Silverlight.Inv
             MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
             messageBox.Closed += new EventHandler(messageBox_Closed);
 
-            if (_Lng == RENVAREXLaneguage.RtlDirection)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.LtrDirection)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }
@@ -391,9 +391,9 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only the name box for the current display language is required, together with the
             // serial. The other name box may stay empty even though it has a validator.
-            if (_Lng == RENVAREXLaneguage.RtlDirection)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 Extensions.RaiseValidationError(sp1txtPosBttnNameA);
-            else if (_Lng == RENVAREXLaneguage.LtrDirection)
+            else if (_Lng == RENVAREXLaneguage.English)
                 Extensions.RaiseValidationError(sp1txtPosBttnNameE);
 
 

@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -73,11 +73,11 @@ namespace RENVAREX.Silverlight.Inv
             mysearc.Add(new SearchColumnInfo() { ColNameA = "INV_TOTAL_AFTER_DISCOUNT", ColNameE = "INV_TOTAL_AFTER_DISCOUNT", ColHeaderA = "قيمة الفاتورة", ColHeaderE = "Inv Total", ColWidth = 100
                 , ColFormat = CommonValues.DigitFormat });
             dspColumn1ToSearch.Name = "INV_VCHR_NUM";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "ACC_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "ACC_NAME_E";
             }
@@ -162,7 +162,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 FloatingWindow1 cw = new FloatingWindow1();
                 pgInvOrderStatus frm = new pgInvOrderStatus(ToolsShare.Nvl(rd["INV_ID"], 0M), ToolsShare.Nvl(rd["INV_VCHR_NUM"], "")
-                    , ToolsShare.Nvl(rd["ACC_NUM"], ""), ToolsShare.Nvl(rd[_Lng== RENVAREXLaneguage.ARABIC?"ACC_NAME_A":"ACC_NAME_E"], ""));
+                    , ToolsShare.Nvl(rd["ACC_NUM"], ""), ToolsShare.Nvl(rd[_Lng== RENVAREXLaneguage.Arabic?"ACC_NAME_A":"ACC_NAME_E"], ""));
 
                 cw.Closed += new EventHandler(cw_SubmitClicked);
                 cw.rootGrid.Children.Add(frm);

@@ -338,7 +338,7 @@ namespace RENVAREX.Silverlight.Inv
             // The local flag is set to 0 only after the server call succeeded, so the label below
             // always reads as uncompleted until the next step finishes.
             _OneInvoiceAcc.Inv_Saved_Flag = 0;
-            lblContSavedFlag.Content = ((_Lng == RENVAREXLaneguage.ARABIC)
+            lblContSavedFlag.Content = ((_Lng == RENVAREXLaneguage.Arabic)
                 ? ((ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1) ? "مكتمل" : "غير مكتمل")
                 : ((ToolsShare.Nvl(_OneInvoiceAcc.Inv_Saved_Flag, 0) == 1) ? "Compleated" : "Uncompleted"));
 

@@ -79,30 +79,30 @@ namespace RENVAREX.Silverlight.Inv
 
                 // Only Arabic and English are handled. Under any other language the name field
                 // keeps its previous text.
-                if (_Lng == RENVAREXLaneguage.LngArabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtItmName.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Itm_Name_A), "");
                 }
-                else if (_Lng == RENVAREXLaneguage.LngEnglish)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtItmName.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Itm_Name_E), "");
                 }
                 sp1txtAccNumD.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Num_D), "");
                 sp1txtAccNumD2.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Num_D2), "");
 
-                if (_Lng == RENVAREXLaneguage.LngArabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtAccNameD.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Name_A_D), "");
                 }
-                else if (_Lng == RENVAREXLaneguage.LngEnglish)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtAccNameD.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Name_E_D), "");
                 }
-                if (_Lng == RENVAREXLaneguage.LngArabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1txtAccNameD2.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Name_A_D2), "");
                 }
-                else if (_Lng == RENVAREXLaneguage.LngEnglish)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1txtAccNameD2.Text = ToolsShare.Nvl((_ObsInvoicesDItems[dg1.SelectedIndex].Acc_Name_E_D2), "");
                 }
@@ -243,11 +243,11 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Invd_Custome_Value = _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Custome_Value;
                 // The add button caption switches to edit mode, so the next add action is treated
                 // as an update of this row.
-                if (_Lng == RENVAREXLaneguage.LngArabic)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "تعديل";
                 }
-                else if (_Lng == RENVAREXLaneguage.LngEnglish)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Edit";
                 }

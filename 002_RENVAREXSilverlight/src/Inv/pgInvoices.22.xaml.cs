@@ -63,8 +63,8 @@ namespace RENVAREX.Silverlight.Inv
                 childWindow.Height = 500;
                 ctrlBarcodeLableList1.ChildWindowHosted = childWindow;
                 string cLngTitle = "";
-                if (_Lng == RENVAREXLaneguage.AR) { cLngTitle = "تجهيز الباركود"; }
-                else if (_Lng == RENVAREXLaneguage.EN) { cLngTitle = "Barcode prepare"; }
+                if (_Lng == RENVAREXLaneguage.Arabic) { cLngTitle = "تجهيز الباركود"; }
+                else if (_Lng == RENVAREXLaneguage.English) { cLngTitle = "Barcode prepare"; }
                 childWindow.Title = cLngTitle;
                 childWindow.Show();
                 #endregion
@@ -123,8 +123,8 @@ namespace RENVAREX.Silverlight.Inv
                     // The account name and number are passed as UserState. SentByMail_Completed
                     // reads them back to build the not-sent message, so their order must stay name
                     // then number.
-                    if (_Lng == RENVAREXLaneguage.AR) { reSentByMail.SentByMailAsync(vstrReportLink, dicPara, new string[] { _OneInvoiceAcc.Acc_Name_A.Nvl(""), _OneInvoiceAcc.Acc_Num.Nvl("") }); }
-                    else if (_Lng == RENVAREXLaneguage.EN) { reSentByMail.SentByMailAsync(vstrReportLink, dicPara, new string[] { _OneInvoiceAcc.Acc_Name_E.Nvl(""), _OneInvoiceAcc.Acc_Num.Nvl("") }); }
+                    if (_Lng == RENVAREXLaneguage.Arabic) { reSentByMail.SentByMailAsync(vstrReportLink, dicPara, new string[] { _OneInvoiceAcc.Acc_Name_A.Nvl(""), _OneInvoiceAcc.Acc_Num.Nvl("") }); }
+                    else if (_Lng == RENVAREXLaneguage.English) { reSentByMail.SentByMailAsync(vstrReportLink, dicPara, new string[] { _OneInvoiceAcc.Acc_Name_E.Nvl(""), _OneInvoiceAcc.Acc_Num.Nvl("") }); }
 
                     // E-mailing replaces opening the report in the browser, so no form is posted
                     // on this path.

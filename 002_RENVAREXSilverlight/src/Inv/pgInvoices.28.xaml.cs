@@ -64,11 +64,11 @@ namespace RENVAREX.Silverlight.Inv
                     this.txtAccNum.Text = _OneNotRoundedInvoiceAcc.Acc_Num;
                     // The displayed name follows the UI language. For any language other than AR
                     // or EN, the name box keeps its previous text.
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.txtAccName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_A;
                     }
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.txtAccName.Text = _OneNotRoundedInvoiceAcc.Acc_Name_E;
                     }

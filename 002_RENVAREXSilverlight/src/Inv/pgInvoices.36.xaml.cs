@@ -296,9 +296,9 @@ namespace RENVAREX.Silverlight.Inv
 
             string Ttattle = "";
             // Languages other than the two listed leave the title empty.
-            if (_Lng == RENVAREXLaneguage.AR_SY)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 Ttattle = "المستندات المحاسبية";
-            else if (_Lng == RENVAREXLaneguage.EN_US)
+            else if (_Lng == RENVAREXLaneguage.English)
                 Ttattle = "Account voucher";
 
             frmV.Title = Ttattle;
@@ -343,9 +343,9 @@ namespace RENVAREX.Silverlight.Inv
             pgVouchers.ChildWindowHosted = frmV;
 
             string Ttattle = "";
-            if (_Lng == RENVAREXLaneguage.AR_SY)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 Ttattle = "المستندات المحاسبية";
-            else if (_Lng == RENVAREXLaneguage.EN_US)
+            else if (_Lng == RENVAREXLaneguage.English)
                 Ttattle = "Account voucher";
 
             frmV.Title = Ttattle;

@@ -299,13 +299,13 @@ namespace RENVAREX.Silverlight.Inv
                         string msgStr = "";
                         if (ToolsShare.Nvl(oInvoicesD_Items.Itm_Discount_Percent, 0d) > 0 && ToolsShare.Nvl(oInvoicesD_Items.Invd_Discount_Percent_Sub, 0d) > ToolsShare.Nvl(oInvoicesD_Items.Itm_Discount_Percent, 0d))
                         {
-                            msgStr = msgStr + RENVAREXMessages.DiscountPercentBiggerThanMaxDiscountPercent + "\n" + (_Lng == RENVAREXLaneguage.ARB ? oInvoicesD_Items.Itm_Name_A : oInvoicesD_Items.Itm_Name_E) + "\n" + ToolsShare.Nvl(oInvoicesD_Items.Itm_Discount_Percent, "");
+                            msgStr = msgStr + RENVAREXMessages.DiscountPercentBiggerThanMaxDiscountPercent + "\n" + (_Lng == RENVAREXLaneguage.Arabic ? oInvoicesD_Items.Itm_Name_A : oInvoicesD_Items.Itm_Name_E) + "\n" + ToolsShare.Nvl(oInvoicesD_Items.Itm_Discount_Percent, "");
                         }
                         if (ToolsShare.Nvl(oInvoicesD_Items.Itm_Unit_Price4, 0d) > 0 && ToolsShare.Nvl(oInvoicesD_Items.Invd_Price_All, 0d) < ToolsShare.Nvl(oInvoicesD_Items.Itm_Unit_Price4, 0d))
                         {
                             if (ToolsShare.Nvl(msgStr, "") != "")
                                 msgStr = msgStr + "\n";
-                            msgStr = msgStr + string.Format(RENVAREXMessages.SalePriceLessThanMinSalePrice + "\n" + (_Lng == RENVAREXLaneguage.ARB ? oInvoicesD_Items.Itm_Name_A : oInvoicesD_Items.Itm_Name_E), ToolsShare.Nvl(oInvoicesD_Items.Itm_Unit_Price4, ""));
+                            msgStr = msgStr + string.Format(RENVAREXMessages.SalePriceLessThanMinSalePrice + "\n" + (_Lng == RENVAREXLaneguage.Arabic ? oInvoicesD_Items.Itm_Name_A : oInvoicesD_Items.Itm_Name_E), ToolsShare.Nvl(oInvoicesD_Items.Itm_Unit_Price4, ""));
                         }
 
                         // Only the first offending line opens a popup while one is already open;

@@ -113,7 +113,7 @@ namespace RENVAREX.Silverlight.Inv
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInvStorRefIdA")].Visibility = Visibility.Collapsed;
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInvStorRefIdDamageA")].Visibility = Visibility.Collapsed;
             //-------         
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Visible;//
@@ -147,7 +147,7 @@ namespace RENVAREX.Silverlight.Inv
                     cmbStorIdDamage.Visibility = Visibility.Visible;
                 }
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")].Visibility = Visibility.Collapsed;//
@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Inv
             cmbVchrTypeId.SelectedValuePath = "Id";
 
 
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbStorId.DisplayMemberPath = "NameA";//
                 cmbStorIdDamage.DisplayMemberPath = "NameA";
@@ -346,7 +346,7 @@ namespace RENVAREX.Silverlight.Inv
                 sp1cmbInvStorRefIdDamage.DisplayMemberPath = "NameA";
                 cmbInvStorRefIdDamage.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbStorId.DisplayMemberPath = "NameE";//
                 cmbStorIdDamage.DisplayMemberPath = "NameE";
@@ -569,11 +569,11 @@ namespace RENVAREX.Silverlight.Inv
                 _ComboChangeFlage = 0;
                 sp1cmbUnitId.ItemsSource = tmpLst1;
                 sp1cmbUnitId.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.L1)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.L2)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameE";
                 }
@@ -620,11 +620,11 @@ namespace RENVAREX.Silverlight.Inv
                 _ComboChangeFlage = 0;
                 sp1cmbUnitIdDamage.ItemsSource = tmpLst2;
                 sp1cmbUnitIdDamage.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.L1)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbUnitIdDamage.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.L2)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbUnitIdDamage.DisplayMemberPath = "NameE";
                 }
@@ -1874,11 +1874,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     cmbUnitId.ItemsSource = tmpLst;
                     cmbUnitId.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         cmbUnitId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         cmbUnitId.DisplayMemberPath = "NameE";
                     }
@@ -1901,11 +1901,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     sp1cmbUnitId.ItemsSource = tmpLst;
                     sp1cmbUnitId.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1cmbUnitId.DisplayMemberPath = "NameE";
                     }
@@ -1928,11 +1928,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     cmbUnitIdDamage.ItemsSource = tmpLst;
                     cmbUnitIdDamage.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         cmbUnitIdDamage.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         cmbUnitIdDamage.DisplayMemberPath = "NameE";
                     }
@@ -1955,11 +1955,11 @@ namespace RENVAREX.Silverlight.Inv
                     _ComboChangeFlage = 0;
                     sp1cmbUnitIdDamage.ItemsSource = tmpLst;
                     sp1cmbUnitIdDamage.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.L1)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         sp1cmbUnitIdDamage.DisplayMemberPath = "NameA";
                     }
-                    else if (_Lng == RENVAREXLaneguage.L2)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1cmbUnitIdDamage.DisplayMemberPath = "NameE";
                     }

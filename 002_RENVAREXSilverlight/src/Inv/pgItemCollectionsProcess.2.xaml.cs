@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Inv
             // The grids hold Arabic and English copies of the name columns, and only the set for
             // the current language is shown. A language other than A or E leaves the XAML defaults
             // and the flow direction as they are.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
@@ -86,7 +86,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 #endregion
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -312,7 +312,7 @@ namespace RENVAREX.Silverlight.Inv
             sp2cmbUnitId.ItemsSource = _lstUnits;
             sp2cmbUnitId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp4cmbInvEmpId.DisplayMemberPath = "NameA";
 
@@ -411,8 +411,8 @@ namespace RENVAREX.Silverlight.Inv
             // null, and the next assignment would throw.
             RowIDToNameConverter<ListOfCombo, InvClctPrcEmployee> converter = null;
 
-            if (_Lng == RENVAREXLaneguage.A) converter = new RowIDToNameConverter<ListOfCombo, InvClctPrcEmployee>("Inv_Emp_Id", "Id", "NameA");
-            else if (_Lng == RENVAREXLaneguage.E) converter = new RowIDToNameConverter<ListOfCombo, InvClctPrcEmployee>("Inv_Emp_Id", "Id", "NameE");
+            if (_Lng == RENVAREXLaneguage.Arabic) converter = new RowIDToNameConverter<ListOfCombo, InvClctPrcEmployee>("Inv_Emp_Id", "Id", "NameA");
+            else if (_Lng == RENVAREXLaneguage.English) converter = new RowIDToNameConverter<ListOfCombo, InvClctPrcEmployee>("Inv_Emp_Id", "Id", "NameE");
 
             // The converter shares the employee list instance, so dg4 rows turn Inv_Emp_Id into a
             // name from the same entries shown in sp4cmbInvEmpId.
@@ -434,7 +434,7 @@ namespace RENVAREX.Silverlight.Inv
                 // Ids are normalised with Nvl(…, 0M), so a null Id is keyed as 0. Duplicate Ids
                 // keep their first entry.
                 if (!_DicRefStore.ContainsKey(ToolsShare.Nvl(_ListOfCombo.Id, 0M))) _DicRefStore.Add(ToolsShare.Nvl(_ListOfCombo.Id, 0M), new Dictionary<decimal, decimal>());
-                if (!_DicStoreName.ContainsKey(ToolsShare.Nvl(_ListOfCombo.Id, 0M))) _DicStoreName.Add(ToolsShare.Nvl(_ListOfCombo.Id, 0M), _Lng == RENVAREXLaneguage.A ? _ListOfCombo.NameA : _ListOfCombo.NameE);
+                if (!_DicStoreName.ContainsKey(ToolsShare.Nvl(_ListOfCombo.Id, 0M))) _DicStoreName.Add(ToolsShare.Nvl(_ListOfCombo.Id, 0M), _Lng == RENVAREXLaneguage.Arabic ? _ListOfCombo.NameA : _ListOfCombo.NameE);
             }
 
             // Builds main store -> (reference Id -> sub store). A relation whose main store is not

@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Inv
             _svc = HitWcfFactory.Create<RENVAREX.Silverlight.InvItemGroupsService.svcItemGroupsClient>();
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -192,11 +192,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     System.Windows.MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     System.Windows.MessageBox.Show("Erroe in delete");
                 }         

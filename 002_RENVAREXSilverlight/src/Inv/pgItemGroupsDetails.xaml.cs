@@ -41,10 +41,10 @@ namespace RENVAREX.Silverlight.Inv
             _ItmGrpId = ToolsShare.Nvl(itmGrpId, (decimal)0);
             _ObsInvItems = new ObservableCollection<InvItems>();
             _DicItmId = new Dictionary<decimal, decimal>();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             else
-                if (_Lng == RENVAREXLaneguage.E)
+                if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             // Required to initialize browser frame Permission
             _ScreenPerm = "mnuItemGroupsDetails";
@@ -177,7 +177,7 @@ namespace RENVAREX.Silverlight.Inv
                 _InvItmsRow.Itm_Num = ToolsShare.Nvl(_anasearchLargeData.ReValueDic["ITM_NUM"], "");
                 // Only the name for the current language is filled; the other name column stays
                 // empty for added rows.
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _InvItmsRow.Itm_Name_A = ToolsShare.Nvl(_anasearchLargeData.ReValueDic["ITM_NAME_A"], "");
                 }

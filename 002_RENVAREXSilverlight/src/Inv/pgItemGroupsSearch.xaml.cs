@@ -25,11 +25,11 @@ namespace RENVAREX.Silverlight.Inv
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -58,11 +58,11 @@ namespace RENVAREX.Silverlight.Inv
             dspColumn1ToSearch.Name = "ITM_GRP_NUM"; //Which Column For Default Sorting
             // The name column searched follows the UI language, so Arabic searches ITM_GRP_NAME_A
             // and English searches ITM_GRP_NAME_E.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "ITM_GRP_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "ITM_GRP_NAME_E";
             }

@@ -62,9 +62,9 @@ namespace RENVAREX.Silverlight.Inv
 
 
                 // Only AR and EN have captions. Any other language keeps the previous caption.
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     txbAddRow.Text = "تعديل";
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                     txbAddRow.Text = "Edit";
 
                 sp1txtItmUnitBarcode.Focus();
@@ -362,9 +362,9 @@ namespace RENVAREX.Silverlight.Inv
             // Clearing resets the ids and the row index, which puts the editor back in add mode.
             clearFields3();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txbAddRow3.Text = "اضافة";
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txbAddRow3.Text = "Add";
             #endregion
 
@@ -457,22 +457,22 @@ namespace RENVAREX.Silverlight.Inv
                 sp3cmbVchrTypeId.SelectedValue = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Vchr_Type_Id, decimal.Zero);
                 _AccId = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Id, decimal.Zero);
                 sp3txtAccNum.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Num, "");
-                sp3txtAccName.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_E, "");
+                sp3txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_E, "");
                 _AccIdExport = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Id_Export, decimal.Zero);
                 sp3txtAccNumExport.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Num_Export, "");
-                sp3txtAccNameExport.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_E, "");
+                sp3txtAccNameExport.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_A, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_E, "");
                 sp3txtItmAccRefAmount.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Itm_Acc_Ref_Amount, (double)0).ToString(CommonValues.DigitFormat);
                 _AccId2 = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Id_2, decimal.Zero);
                 sp3txtAccNum2.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Num_2, "");
-                sp3txtAccName2.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_A_2, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_E_2, "");
+                sp3txtAccName2.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_A_2, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_E_2, "");
                 _AccIdExport2 = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Id_Export_2, decimal.Zero);
                 sp3txtAccNumExport2.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Num_Export_2, "");
-                sp3txtAccNameExport2.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_A_2, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_E_2, "");
+                sp3txtAccNameExport2.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_A_2, "") : ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex].Acc_Name_Export_E_2, "");
 
 
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     txbAddRow3.Text = "تعديل";
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                     txbAddRow3.Text = "Edit";
 
                 sp3txtAccNum.Focus();
@@ -492,12 +492,12 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (txtItmMainNum.Text.Trim().Length == 0 || txtItmNum.Text == txtItmMainNum.Text)
             {
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmMainNameA.Text = txtItmNameA.Text;
                     txtItmMainNum.Text = txtItmNum.Text;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtItmMainNameA.Text = txtItmNameE.Text;
                     txtItmMainNum.Text = txtItmNum.Text;
@@ -507,11 +507,11 @@ namespace RENVAREX.Silverlight.Inv
             // the next focus loss skips it.
             if (_TextChangedFlag.Value == true)
             {
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     lblItemDesc.Content = txtItmNum.Text + '\n' + txtItmNameA.Text;
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     lblItemDesc.Content = txtItmNum.Text + '\n' + txtItmNameE.Text;
                 }

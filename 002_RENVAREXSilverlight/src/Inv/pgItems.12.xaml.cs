@@ -59,7 +59,7 @@ namespace RENVAREX.Silverlight.Inv
             InvAdditional_Items InvAddItems = new InvAdditional_Items();
             InvAddItems.Itm_Id = ToolsShare.Nvl(_Sp4ItmId, 0M);
             InvAddItems.Add_Itm_Num = ToolsShare.Nvl(sp4txtAddItmNum.Text, "");
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 InvAddItems.Add_Itm_Name_A = ToolsShare.Nvl(sp4txtAddItmName.Text, "");
             }
@@ -99,9 +99,9 @@ namespace RENVAREX.Silverlight.Inv
             }
 
             // An add or edit always ends by setting the button caption back to Add.
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.txbAddRow4.Text = "اضافة";
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.txbAddRow4.Text = "Add";
 
             // Rebind the grid so it shows the current collection after the add or edit.
@@ -468,12 +468,12 @@ namespace RENVAREX.Silverlight.Inv
                 };
 
                 // Only one of the two prompts is shown, picked by the current language.
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     messageBox.Show("تحذير", "هل انت متأكد من الحذف", RENVAREX.BasicEntities.Buttons.YesNoCancel);
                 }
 
-                if (_Lng == RENVAREXLaneguage.En)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     messageBox.Show("Alert", "Are you sure from delete", RENVAREX.BasicEntities.Buttons.YesNoCancel);
                 }

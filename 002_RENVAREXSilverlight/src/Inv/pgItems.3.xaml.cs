@@ -144,7 +144,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // Only Arabic and English are handled, so for any other language the display paths are
             // left unchanged here.
-            if (_Lng == RENVAREXLaneguage.ArEG)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 
                 cmbUnitId.DisplayMemberPath = "NameA";
@@ -171,7 +171,7 @@ namespace RENVAREX.Silverlight.Inv
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbVchrTypeIdPurchaseVia.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EnUS)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 
                 cmbUnitId.DisplayMemberPath = "NameE";

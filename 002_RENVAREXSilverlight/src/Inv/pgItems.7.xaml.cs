@@ -218,11 +218,11 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (_TreeViewItemCurrentItem != null)
                     {
-                        if (this._Lng == RENVAREXLaneguage.AC)
+                        if (this._Lng == RENVAREXLaneguage.Arabic)
                         {
                             _TreeViewItemCurrentItem.Header = txtItmNum.Text + "." + txtItmNameA.Text;
                         }
-                        else if (this._Lng == RENVAREXLaneguage.EC)
+                        else if (this._Lng == RENVAREXLaneguage.English)
                         {
                             _TreeViewItemCurrentItem.Header = txtItmNum.Text + "." + txtItmNameE.Text;
                         }

@@ -66,11 +66,11 @@ namespace RENVAREX.Silverlight.Inv
             #region Lang
             //=====================Lang========================             
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -221,14 +221,14 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
 
             #region DisplayMemberPath/SelectedIndex
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbInputType.DisplayMemberPath = "NameA";
                 sp1cmbStorIdDetails.DisplayMemberPath = "NameA";
                 cmbStorIdDetails.DisplayMemberPath = "NameA";
                 cmbVchrType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbInputType.DisplayMemberPath = "NameE";
                 sp1cmbStorIdDetails.DisplayMemberPath = "NameE";
@@ -387,7 +387,7 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
             #region Validation
             if (HITCommonDic.SpecialSetting["Active_Barcode"] != 1) toolsSearch.asyncVirtualC.AddValidation("ITM_NUM", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["ITM_NUM"].ColHeaderA);
-            toolsSearch.asyncVirtualC.AddValidation(_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E", ValidationType.Required, _Lng == RENVAREXLaneguage.A ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
+            toolsSearch.asyncVirtualC.AddValidation(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E", ValidationType.Required, _Lng == RENVAREXLaneguage.Arabic ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
             toolsSearch.asyncVirtualC.AddValidation("STOR_NUM_DETAILS", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["STOR_NUM_DETAILS"].ColHeaderA);
             if (ToolsShare.Nvl(vActiveExpirationDate, 0) == 1)
             {
@@ -538,8 +538,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["INVD_ID"], "").Trim() == "#Deleted.")
                     {
-                        if (_Lng == RENVAREXLaneguage.A) { ((RowDic)dg1.SelectedItem)["ITM_NAME_A"] = "#Deleted."; return; }
-                        else if (_Lng == RENVAREXLaneguage.E) { ((RowDic)dg1.SelectedItem)["ITM_NAME_E"] = "#Deleted."; return; }
+                        if (_Lng == RENVAREXLaneguage.Arabic) { ((RowDic)dg1.SelectedItem)["ITM_NAME_A"] = "#Deleted."; return; }
+                        else if (_Lng == RENVAREXLaneguage.English) { ((RowDic)dg1.SelectedItem)["ITM_NAME_E"] = "#Deleted."; return; }
                     }
                     _StartRowEdit = 1;
                     SearchItem(false, "NameDG");
@@ -577,8 +577,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["INVD_ID"], "").Trim() == "#Deleted.")
                     {
-                        if (_Lng == RENVAREXLaneguage.A) { ((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"] = "#Deleted."; return; }
-                        else if (_Lng == RENVAREXLaneguage.E) { ((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"] = "#Deleted."; return; }
+                        if (_Lng == RENVAREXLaneguage.Arabic) { ((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"] = "#Deleted."; return; }
+                        else if (_Lng == RENVAREXLaneguage.English) { ((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"] = "#Deleted."; return; }
                     }
                     _StartRowEdit = 1;
                     SearchStoreNum(false, "Num");
@@ -676,11 +676,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = ToolsShare.Nvl(e.Result[0].Itm_Id, 0m);
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(e.Result[0].Itm_Num, "");
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(e.Result[0].Itm_Name_A, "");
                 }
@@ -789,7 +789,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (vType.ToUpper() == "NameDG".ToUpper())
                     {
                         vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Containing, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
-                        vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_A"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_E"], "").Trim();
+                        vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_A"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_E"], "").Trim();
                         vSrchPrt.FocusedControlAfterClosed = dg1;
                     }
                     else if (vType.ToUpper() == "Name".ToUpper())
@@ -858,7 +858,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                     sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
 
                     sp1txtInvdQuantity.Focus();
@@ -871,7 +871,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                             sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ID=" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m));
                             return;
                         }
@@ -883,7 +883,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                             sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ORDERKEY like  '" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ORDERKEY"], "").Replace("'", "''") + "%' ");
                             return;
                         }
@@ -892,11 +892,11 @@ namespace RENVAREX.Silverlight.Inv
                    
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                     }
@@ -936,11 +936,11 @@ namespace RENVAREX.Silverlight.Inv
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = 0m;
                     
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = "";
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = "";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = "";
                     }
@@ -966,7 +966,7 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NAME_A" + '@' + "الاسم", "STOR_NAME_E" + '@' + "Name", SearchMode.ExactWithOutPrmSign, "STOR_ID", vLstCustomButtons);
-                if (!vIsEmpty) vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"], "").Trim();
+                if (!vIsEmpty) vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"], "").Trim();
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
@@ -994,7 +994,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m);
                     sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    sp1txtItmName.Text = ToolsShare.Nvl(vSrcChild.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
 
                     sp1txtInvdQuantity.Focus();
@@ -1010,7 +1010,7 @@ namespace RENVAREX.Silverlight.Inv
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_UNIT_BCD_BARCODE"], "");
                             else
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ID=" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ID"], 0m));
                             return;
                         }
@@ -1025,7 +1025,7 @@ namespace RENVAREX.Silverlight.Inv
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_UNIT_BCD_BARCODE"], "");
                             else
                                 sp1txtItmNum.Text = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
-                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
+                            sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "") : ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                             Binding(" AND ITM_ORDERKEY like  '" + ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_ORDERKEY"], "").Replace("'", "''") + "%' ");
                             return;
                         }
@@ -1040,11 +1040,11 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NUM"], "");
                     }
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = ToolsShare.Nvl(vSrcChild.ReValueDic["ITM_NAME_E"], "");
                     }
@@ -1087,11 +1087,11 @@ namespace RENVAREX.Silverlight.Inv
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_ID"] = 0m;
                     
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NUM"] = "";
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_A"] = "";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         toolsSearch.asyncVirtualC[_CurrentRowIndex]["ITM_NAME_E"] = "";
                     }
@@ -1107,11 +1107,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_ID_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_ID"], 0m);
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NUM_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NUM"], "");
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_A_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NAME_A"], "");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_E_DETAILS"] = ToolsShare.Nvl(vSrcChild.ReValueDic["STOR_NAME_E"], "");
                 }
@@ -1122,11 +1122,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_ID_DETAILS"] = 0m;
                 toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NUM_DETAILS"] = "";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_A_DETAILS"] = "";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     toolsSearch.asyncVirtualC[_CurrentRowIndex]["STOR_NAME_E_DETAILS"] = "";
                 }
@@ -1146,7 +1146,7 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Inv_Id_Ref = ToolsShare.Nvl(e.Result["INV_ID_REF"], 0m);
                 _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(e.Result["ITM_ID"], 0m);
                 sp1txtItmNum.Text = ToolsShare.Nvl(e.Result["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(e.Result[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(e.Result[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                 _OneNotRoundedInvoicesDItems.Invd_Begin_Cost = ToolsShare.Nvl(e.Result["INVD_BEGIN_COST"], 0d);
                 _OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(e.Result["INVD_QUANTITY"], 0d);
                 sp1cmbStorIdDetails.SelectedValue = ToolsShare.Nvl(e.Result["STOR_ID_DETAILS"], 0m);
@@ -1156,7 +1156,7 @@ namespace RENVAREX.Silverlight.Inv
                 Dictionary<string, object> vDic = e.UserState as Dictionary<string, object>;
                 _OneNotRoundedInvoicesDItems.Itm_Id = ToolsShare.Nvl(vDic["ITM_ID"], 0m);
                 sp1txtItmNum.Text = ToolsShare.Nvl(vDic["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(vDic[_Lng == RENVAREXLaneguage.A ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(vDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
 
                 sp1cmbStorIdDetails.SelectedValue = cmbStorIdDetails.SelectedValue;
             }
@@ -1205,8 +1205,8 @@ namespace RENVAREX.Silverlight.Inv
             if (Tools.IsLoadingOrDeleted(toolsSearch.asyncVirtualC[dg1.SelectedIndex]) != 0) return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += messageBox_Closed;
-            if (_Lng == RENVAREXLaneguage.A) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == RENVAREXLaneguage.E) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.Arabic) messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.English) messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
 
         }
         private void messageBox_Closed(object sender, EventArgs e)

@@ -198,11 +198,11 @@ namespace RENVAREX.Silverlight.Inv
                 PrintBarcodesPage.ChildWindowHosted = childWindow;
 
                 string s = "";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     s = "تجهيز الباركود";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     s = "Barcode prepare";
                 }
@@ -383,11 +383,11 @@ namespace RENVAREX.Silverlight.Inv
                         _InvItemsEntity.ObsInvItemsOfferUnits_Units.RemoveAt(dg8.SelectedIndex);
                     }
                 };
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
                 }
-                if (_Lng == RENVAREXLaneguage.E)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
                 }
@@ -519,7 +519,7 @@ namespace RENVAREX.Silverlight.Inv
                 return;
             }
             // The displayed name follows the UI language, but the id saved is the same either way.
-            this.txtItmGrpNameA.Text = _Lng == RENVAREXLaneguage.A ? (ToolsShare.Nvl(searchControl.ReValueDic["ITM_GRP_NAME_A"], "")) : (ToolsShare.Nvl(searchControl.ReValueDic["ITM_GRP_NAME_E"], ""));
+            this.txtItmGrpNameA.Text = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(searchControl.ReValueDic["ITM_GRP_NAME_A"], "")) : (ToolsShare.Nvl(searchControl.ReValueDic["ITM_GRP_NAME_E"], ""));
             _ItmGrpId = ToolsShare.Nvl(searchControl.ReValueDic["ITM_GRP_ID"], 0);
             MybusyIndicator.IsBusy = false;
 

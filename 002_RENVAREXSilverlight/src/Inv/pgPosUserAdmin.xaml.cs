@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Inv
             _ScreenPerm = "mnuPosUserAdmin";
             #region ### dir, language, showPerm ###
 
-            if (_Lng == RENVAREXLaneguage.H)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -46,11 +46,11 @@ namespace RENVAREX.Silverlight.Inv
 
             _ScreenPerm = "mnuRepDetails";
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.enlgish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -101,7 +101,7 @@ namespace RENVAREX.Silverlight.Inv
                         // dictionary without it throws KeyNotFoundException here.
                         if (_DicData["RepName"] == "RepItemMovement")
                         {
-                            if (_Lng == RENVAREXLaneguage.arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 // The item summary is taken from row 0 alone, so the report is
                                 // expected to hold rows for a single item, as when opened from
@@ -125,7 +125,7 @@ namespace RENVAREX.Silverlight.Inv
                             // the line breaks are always added, so missing filters leave blank
                             // lines rather than shifting later ones up.
                             string txtData = "";
-                            if (_Lng == RENVAREXLaneguage.arabic)
+                            if (_Lng == RENVAREXLaneguage.Arabic)
                             {
                                 if (_DicData.ContainsKey("ItmIdFromName")) { txtData = txtData + string.Format("من مادة:{0}   ", ToolsShare.Nvl(_DicData["ItmIdFromName"], "")); }
                                 if (_DicData.ContainsKey("ItmIdToName")) { txtData = txtData + string.Format("إلى مادة:{0}", ToolsShare.Nvl(_DicData["ItmIdToName"], "")); }
@@ -181,7 +181,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (ToolsShare.Nvl(Row["REPD_SET_COL_VISIABLE"], 0) == 1)
                 {
-                    if (_Lng == RENVAREXLaneguage.arabic)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AddColumn(EduClassConvrter, ToolsShare.Nvl(Row["REPD_SET_COL_IN_DB_A"], ""), ToolsShare.Nvl(Row["REPD_SET_DISPLAY_NAME_A"], "")
                             , ToolsShare.Nvl(Row["REPD_SET_COL_WIDTH"], 0d));
@@ -340,10 +340,10 @@ namespace RENVAREX.Silverlight.Inv
                     dic1.Add("StorIdTo", ToolsShare.Nvl(_RepDictionary.DicData[row]["STOR_ID"], ""));
                 }
                 else { return; }
-                if (_RepDictionary.DicData[row].ContainsKey(_Lng == RENVAREXLaneguage.arabic ? "ITM_NAME_A" : "ITM_NAME_E"))
+                if (_RepDictionary.DicData[row].ContainsKey(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"))
                 {
-                    dic1.Add("ItmIdFromName", ToolsShare.Nvl(_RepDictionary.DicData[row][_Lng == RENVAREXLaneguage.arabic ? "ITM_NAME_A" : "ITM_NAME_E"], ""));
-                    dic1.Add("ItmIdToName", ToolsShare.Nvl(_RepDictionary.DicData[row][_Lng == RENVAREXLaneguage.arabic ? "ITM_NAME_A" : "ITM_NAME_E"], ""));
+                    dic1.Add("ItmIdFromName", ToolsShare.Nvl(_RepDictionary.DicData[row][_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], ""));
+                    dic1.Add("ItmIdToName", ToolsShare.Nvl(_RepDictionary.DicData[row][_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], ""));
                 }
                 // The year bounds come from the current session's values, not from this page's
                 // filters.
@@ -355,13 +355,13 @@ namespace RENVAREX.Silverlight.Inv
                 dic1.Add("InvdExpDate", "");
                 if (RENVAREXCommonDic.SpecialSetting["Active_Expiration_Date"] == 1) { dic1.Add("ActiveExpDate", "1"); }
                 else { dic1.Add("ActiveExpDate", "0"); }
-                if (_RepDictionary.DicData[row].ContainsKey(_Lng == RENVAREXLaneguage.arabic ? "STOR_NAME_A_DETAILS" : "STOR_NAME_E_DETAILS"))
+                if (_RepDictionary.DicData[row].ContainsKey(_Lng == RENVAREXLaneguage.Arabic ? "STOR_NAME_A_DETAILS" : "STOR_NAME_E_DETAILS"))
                 {
                     // The key check uses the current language's column, but the Arabic column is
                     // read first. An English-language row lacking STOR_NAME_A_DETAILS would throw
                     // here.
                     string StorName = ToolsShare.Nvl(_RepDictionary.DicData[row]["STOR_NAME_A_DETAILS"], "");
-                    if (_Lng == RENVAREXLaneguage.enlgish) { StorName = ToolsShare.Nvl(_RepDictionary.DicData[row]["STOR_NAME_E_DETAILS"], ""); }
+                    if (_Lng == RENVAREXLaneguage.English) { StorName = ToolsShare.Nvl(_RepDictionary.DicData[row]["STOR_NAME_E_DETAILS"], ""); }
                     dic1.Add("StorFromName", ToolsShare.Nvl(StorName, ""));
                     dic1.Add("StorToName", ToolsShare.Nvl(StorName, ""));
                 }
@@ -380,8 +380,8 @@ namespace RENVAREX.Silverlight.Inv
                 HostedPage.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(MyChildWindow);
                 string Title = "Window ";
-                if (_Lng == RENVAREXLaneguage.arabic) { Title = "تفصيل"; }
-                else if (_Lng == RENVAREXLaneguage.enlgish) { Title = "Det"; }
+                if (_Lng == RENVAREXLaneguage.Arabic) { Title = "تفصيل"; }
+                else if (_Lng == RENVAREXLaneguage.English) { Title = "Det"; }
                 MyChildWindow.Title = Title;
                 MyChildWindow.IconText = Title;
                 MyChildWindow.Show();
@@ -477,8 +477,8 @@ namespace RENVAREX.Silverlight.Inv
                 pageToOpen.FloatingWindowHosted = MyChildWindow;
                 pageToOpen.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(MyChildWindow);
-                if (_Lng == RENVAREXLaneguage.arabic) { Title = "فاتورة"; }
-                else if (_Lng == RENVAREXLaneguage.enlgish) { Title = "Invoices"; }
+                if (_Lng == RENVAREXLaneguage.Arabic) { Title = "فاتورة"; }
+                else if (_Lng == RENVAREXLaneguage.English) { Title = "Invoices"; }
                 MyChildWindow.Title = Title;
                 MyChildWindow.IconText = Title;
                 MyChildWindow.Show();

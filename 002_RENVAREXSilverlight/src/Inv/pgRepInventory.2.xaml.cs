@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Inv
                 var _lstOtherFilter = obsResult.Where(p => p.EntityName == TableNames.lstOtherFilter.ToString()).ToList();
                 cmbOtherFilter.ItemsSource = _lstOtherFilter;
                 cmbOtherFilter.SelectedValuePath = "Id";
-                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.A ? "الحالة" : "State";
+                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.Arabic ? "الحالة" : "State";
             }
             else if (_ScreenType == RepType.RepInventoryTotal.ToString())
             {
@@ -153,12 +153,12 @@ namespace RENVAREX.Silverlight.Inv
                 var _lstOtherFilter = obsResult.Where(p => p.EntityName == TableNames.lstOtherFilter.ToString()).ToList();
                 cmbOtherFilter.ItemsSource = _lstOtherFilter;
                 cmbOtherFilter.SelectedValuePath = "Id";
-                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.A ? "الحالة" : "State";
+                lblOtherFilter.Content = _Lng == RENVAREXLaneguage.Arabic ? "الحالة" : "State";
             }
 
             // Display paths are set only for Arabic or English; any other language leaves the
             // combos with their default display.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbUnitTypes.DisplayMemberPath = "NameA";
                 cmbOrderBy.DisplayMemberPath = "NameA";
@@ -172,7 +172,7 @@ namespace RENVAREX.Silverlight.Inv
                 cmbLevel.DisplayMemberPath = "NameA";
                 cmbDateOptions.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbUnitTypes.DisplayMemberPath = "NameE";
                 cmbOrderBy.DisplayMemberPath = "NameE";
@@ -374,12 +374,12 @@ namespace RENVAREX.Silverlight.Inv
                     _StorNumTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NUM"], 0);
                     _StorIdFrom = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
                     _StorIdTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtStorNameFrom.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtStorNameFrom.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
@@ -389,11 +389,11 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _StorNumTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NUM"], 0);
                     _StorIdTo = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_ID"], 0M);
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         txtStorNameTo.Text = ToolsShare.Nvl(ucSeachBasic.ReValueDic["STOR_NAME_E"], "");
                     }

@@ -160,11 +160,11 @@ namespace RENVAREX.Silverlight.Inv
                     QueryString.Add("StatementType"   , ToolsShare.Nvl(ToolsShare.Nvl(cmbStatementType.SelectedValue, 0), ""));
                     QueryString.Add("VoucherTypes", ToolsShare.Nvl(cmbVoucherTypes.SelectedValue, ""));
                     if (ToolsShare.Nvl(cmbVoucherTypes.SelectedValue, ((decimal)0)) > 0)
-                        QueryString.Add("VoucherTypesName", _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameE, ""));
+                        QueryString.Add("VoucherTypesName", _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbVoucherTypes.SelectedItem).NameE, ""));
                     QueryString.Add("VoucherTypesSub", ToolsShare.Nvl(cmbVoucherTypesSub.SelectedValue, ""));
                     QueryString.Add("SalesManId"      , ToolsShare.Nvl(cmbSalesManId.SelectedValue, ""));
                     if (ToolsShare.Nvl(cmbSalesManId.SelectedValue, ((decimal)0)) > 0)
-                        QueryString.Add("SalesManName", _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameE, ""));
+                        QueryString.Add("SalesManName", _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameA, "") : ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).NameE, ""));
                     
                     QueryString.Add("InvDriversId"     , ToolsShare.Nvl(cmbInvDrivers.SelectedValue, ""));
                     QueryString.Add("CshBoxId"         , ToolsShare.Nvl(txtCshBoxId.Text, ""));
@@ -235,11 +235,11 @@ namespace RENVAREX.Silverlight.Inv
                 FloatingWinHst.Add(win1);
                 // "Window " is kept as the title for any language other than A or E.
                 string _Title = "Window ";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     _Title = "تفصيل";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     _Title = "Det";
                 }

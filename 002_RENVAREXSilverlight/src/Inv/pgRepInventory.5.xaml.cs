@@ -351,11 +351,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbOrderBy.ItemsSource = _lstOrderByAll;
                 cmbOrderBy.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameE";
                 }
@@ -365,11 +365,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbOrderBy.ItemsSource = _lstOrderBy;
                 cmbOrderBy.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbOrderBy.DisplayMemberPath = "NameE";
                 }
@@ -438,11 +438,11 @@ namespace RENVAREX.Silverlight.Inv
             {
                 cmbDateOptions.ItemsSource = vlstDateOptions;
                 cmbDateOptions.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbDateOptions.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     cmbDateOptions.DisplayMemberPath = "NameE";
                 }
@@ -525,7 +525,7 @@ namespace RENVAREX.Silverlight.Inv
                 _AreaId = ToolsShare.Nvl(vDialog.ReValueDic["MY_AREA_ID"], decimal.Zero);
                 // The name column is picked to match the UI language, the same one the search
                 // column shows for that language.
-                txtAreaName.Text = ToolsShare.Nvl(vDialog.ReValueDic[_Lng == RENVAREXLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(vDialog.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
             }
             else
             {

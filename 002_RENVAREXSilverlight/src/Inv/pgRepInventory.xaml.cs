@@ -38,11 +38,11 @@ namespace RENVAREX.Silverlight.Inv
             // A null screen type gives the bare key "mnu" rather than throwing, because of the ??
             // fallback.
             _ScreenPerm = "mnu" + (vScreenType ?? "");
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -810,7 +810,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // This title is an inline literal instead of a localized message. Arabic text is
                 // used for AR and English for every other language.
-                lblFrmName.Content = _Lng == RENVAREXLaneguage.AR ? "التقرير الأجمالي" : "Inventory total";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.Arabic ? "التقرير الأجمالي" : "Inventory total";
 
                 lblVoucherTypes.Visibility =
                 lblVoucherTypesSub.Visibility =

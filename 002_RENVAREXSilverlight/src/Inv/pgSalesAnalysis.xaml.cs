@@ -46,9 +46,9 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuSalesAnalysis";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             //SoftLanguage
@@ -187,7 +187,7 @@ namespace RENVAREX.Silverlight.Inv
             cmbSalesManId.SelectedValuePath = "Id";
 
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbUnitTypes.DisplayMemberPath = "NameA";
                 this.cmbComIdRepType.DisplayMemberPath = "NameA";
@@ -195,7 +195,7 @@ namespace RENVAREX.Silverlight.Inv
                 this.cmbVchrTypeId.DisplayMemberPath = "NameA";
                 this.cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbUnitTypes.DisplayMemberPath = "NameE";
                 this.cmbComIdRepType.DisplayMemberPath = "NameE";
@@ -357,7 +357,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _AccOrderkeyFrom = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_ORDERKEY"], "").ToString();
                     txtAccNumFrom.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_NUM"], "").ToString();
-                    txtAccNameFrom.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
+                    txtAccNameFrom.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
 
                     // The to-account is filled from the from-account only when no to-account is
                     // chosen yet, so an existing upper bound is kept.
@@ -365,7 +365,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         _AccOrderkeyTo = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_ORDERKEY"], "").ToString();
                         txtAccNumTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_NUM"], "").ToString();
-                        txtAccNameTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
+                        txtAccNameTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
                     }
 
                 }
@@ -373,7 +373,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _AccOrderkeyTo = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_ORDERKEY"], "").ToString();
                     txtAccNumTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ACC_NUM"], "").ToString();
-                    txtAccNameTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
+                    txtAccNameTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "").ToString();
                 }
             }
             else
@@ -592,10 +592,10 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(_FrmSearch.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtFromItemNum.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_NUM"], "").ToString();
-                    txtFromItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtFromItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
 
                     txtToItemNum.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_NUM"], "").ToString(); ;
-                    txtToItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtToItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
 
                     _ItemOrderkeyFrom = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_ORDERKEY"], "").ToString();
                     _ItemOrderkeyTo = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_ORDERKEY"], "").ToString();
@@ -604,15 +604,15 @@ namespace RENVAREX.Silverlight.Inv
                 else if (ToolsShare.Nvl(_FrmSearch.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtToItemNum.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_NUM"], "").ToString();
-                    txtToItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtToItemName.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
 
                     _ItemOrderkeyTo = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_ORDERKEY"], "").ToString();
 
                 }
                 else if (ToolsShare.Nvl(_FrmSearch.UserState, "").ToUpper() == "MainFrom".ToUpper())
                 {
-                    txtItmNameMainFrom.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
-                    txtItmNameMainTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtItmNameMainFrom.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtItmNameMainTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
 
                     _ItemMaimLevelFrom = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_LEVEL"], "").ToString();
                     _ItemMaimOrderkeyFrom = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_ORDERKEY"], "").ToString();
@@ -620,7 +620,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else if (ToolsShare.Nvl(_FrmSearch.UserState, "").ToUpper() == "MainTo".ToUpper())
                 {
-                    txtItmNameMainTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
+                    txtItmNameMainTo.Text = ToolsShare.Nvl(_FrmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "").ToString();
                     _ItemMaimOrderkeyTo = ToolsShare.Nvl(_FrmSearch.ReValueDic["ITM_ORDERKEY"], "").ToString();
                 }
             }

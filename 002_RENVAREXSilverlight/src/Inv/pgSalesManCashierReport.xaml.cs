@@ -44,11 +44,11 @@ namespace RENVAREX.Silverlight.Inv
             _DicCloseVisa = new Dictionary<decimal, double>();
             _DicCloseMaster = new Dictionary<decimal, double>();
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -62,7 +62,7 @@ namespace RENVAREX.Silverlight.Inv
             else if (_Type.ToUpper() == "SALESMAN".ToUpper())
             {
                 _ScreenPerm = "mnuRepSalesManCashierReport";
-                lblFrmName.Content = _Lng == RENVAREXLaneguage.ARABIC ? "تقرير كاش المندوب" : "Salesman cash report";
+                lblFrmName.Content = _Lng == RENVAREXLaneguage.Arabic ? "تقرير كاش المندوب" : "Salesman cash report";
                 btnDeleteNotRelated.Visibility = System.Windows.Visibility.Collapsed;
             }
 
@@ -241,12 +241,12 @@ namespace RENVAREX.Silverlight.Inv
 
             cmbStorId.SelectedValuePath = "Id";
             cmbSalesManId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbStorId.DisplayMemberPath = "NameA";
                 cmbSalesManId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbStorId.DisplayMemberPath = "NameE";
                 cmbSalesManId.DisplayMemberPath = "NameE";
@@ -505,70 +505,70 @@ namespace RENVAREX.Silverlight.Inv
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount1").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount1").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount1").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT2":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount2").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount2").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount2").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT3":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount3").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount3").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount3").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT4":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount4").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount4").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount4").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT5":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount5").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount5").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount5").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT6":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount6").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount6").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount6").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT7":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount7").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount7").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount7").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT8":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount8").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount8").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount8").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT9":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount9").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount9").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount9").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                     case "INV_OTHER_AMOUNT10":
                         if (_Type.ToUpper() == "POS".ToUpper())
                         {
                             Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount10").Visibility = vis;
-                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount10").Header = _Lng == RENVAREXLaneguage.ARABIC ? "لا يوجد" : "None";
+                            Tools.GetColFromColName(dg1, "dg1txtInvOtherAmount10").Header = _Lng == RENVAREXLaneguage.Arabic ? "لا يوجد" : "None";
                         }
                         break;
                 }

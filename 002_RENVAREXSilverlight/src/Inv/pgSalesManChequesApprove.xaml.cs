@@ -49,9 +49,9 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
             _ScreenPerm = "mnuSalesManChequesApprove";
             // Side Language
-            if (_Lng == RENVAREXLaneguage.Left)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.Right)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
@@ -118,9 +118,9 @@ namespace RENVAREX.Silverlight.Inv
 
             sp1cbmSalesManId.ItemsSource = _lstSalesManIds;
             sp1cbmSalesManId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.Left)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { sp1cbmSalesManId.DisplayMemberPath = "NameA"; }
-            else if (_Lng == RENVAREXLaneguage.Right)
+            else if (_Lng == RENVAREXLaneguage.English)
             { sp1cbmSalesManId.DisplayMemberPath = "NameE"; }
 
             sp1cbmSalesManId.SelectedIndex = 0;
@@ -202,9 +202,9 @@ namespace RENVAREX.Silverlight.Inv
             _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Num.Nvl();
             _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Date.Nvl();
             _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Date.Nvl();
-            if (_Lng == RENVAREXLaneguage.Left)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { _OneDicStringObj["SALES_MAN_NAME_A"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameA.Nvl(); }
-            else if (_Lng == RENVAREXLaneguage.Right)
+            else if (_Lng == RENVAREXLaneguage.English)
             { _OneDicStringObj["SALES_MAN_NAME_E"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameE.Nvl(); }
 
             if (_RowIndex == -1)

@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuRepSalesManIncome";
 
-            if (_Lng == RENVAREXLaneguage.NL)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.OL)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -145,13 +145,13 @@ namespace RENVAREX.Silverlight.Inv
             // Print type is keyed by Num, not Id, and gets no "All" row. The rest of the screen
             // compares its SelectedValue against 1 and against 4 and up.
             cmbPrintType.SelectedValuePath = "Num";
-            if (_Lng == RENVAREXLaneguage.NL)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbVchrTypeId.DisplayMemberPath = "NameA";
                 cmbSalesManId.DisplayMemberPath = "NameA";
                 cmbPrintType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.OL)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbVchrTypeId.DisplayMemberPath = "NameE";
                 cmbSalesManId.DisplayMemberPath = "NameE";
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _ItemOrderkeyFrom = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_ORDERKEY"], "");
                     txtFromItemNum.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_NUM"], "");
-                    txtFromItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.NL ? "ITM_NAME_A" : "ITM_NAME_E")], "");
+                    txtFromItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "");
 
                     // Picking a "From" item also fills "To" when no "To" key is set yet, which
                     // gives a one-item range by default. Picking "To" never changes "From".
@@ -398,14 +398,14 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         _ItemOrderkeyTo = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_ORDERKEY"], "");
                         txtToItemNum.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_NUM"], "");
-                        txtToItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.NL ? "ITM_NAME_A" : "ITM_NAME_E")], "");
+                        txtToItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "");
                     }
                 }
                 else if (_FromOrTo.ToUpper() == "To".ToUpper())
                 {
                     _ItemOrderkeyTo = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_ORDERKEY"], "");
                     txtToItemNum.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic["ITM_NUM"], "");
-                    txtToItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.NL ? "ITM_NAME_A" : "ITM_NAME_E")], "");
+                    txtToItemName.Text = ToolsShare.Nvl(ChildWindow1Local.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E")], "");
 
                 }
             }

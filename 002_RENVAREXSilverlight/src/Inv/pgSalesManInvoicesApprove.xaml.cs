@@ -91,13 +91,13 @@ namespace RENVAREX.Silverlight.Inv
             sp1cbmVchrTypeId.ItemsSource = _lstVchrTypeIds;
             sp1cbmVchrTypeId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 //Show Arabic values...
                 sp1cbmSalesManId.DisplayMemberPath = "NameA";
                 sp1cbmVchrTypeId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 //Show English values...
                 sp1cbmSalesManId.DisplayMemberPath = "NameE";
@@ -190,22 +190,22 @@ namespace RENVAREX.Silverlight.Inv
             _OneDicStringObj["SALES_MAN_INV_APRV_DATE"] = ToolsShare.Nvl(_InvSalesManInvoicesApprove.Sales_Man_Inv_Aprv_Date, "");
 
             #region Check LaneGuage For Sales Man ComboBox ...
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["SALES_MAN_NAME_A"] = ToolsShare.Nvl((sp1cbmSalesManId.SelectedItem as ListOfCombo).NameA, "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["SALES_MAN_NAME_E"] = ToolsShare.Nvl((sp1cbmSalesManId.SelectedItem as ListOfCombo).NameE, "");
             }
             #endregion Check LaneGuage For Sales Man ComboBox.
 
             #region Check LaneGuage For vouchers Type ComboBox ...
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["VCHR_TYPE_SUB_NAME_A"] = ToolsShare.Nvl((sp1cbmVchrTypeId.SelectedItem as ListOfCombo).NameA, "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["VCHR_TYPE_SUB_NAME_E"] = ToolsShare.Nvl((sp1cbmVchrTypeId.SelectedItem as ListOfCombo).NameE, "");
             }

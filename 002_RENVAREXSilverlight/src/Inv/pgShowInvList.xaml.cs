@@ -107,7 +107,7 @@ namespace RENVAREX.Silverlight.Inv
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameA")].Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtVchrTypeNameA")].Visibility = Visibility.Collapsed;

@@ -50,7 +50,7 @@ namespace RENVAREX.Silverlight.Inv
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -187,7 +187,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 txtInvStorRefNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtInvStorRefNameE.RaiseValidationError();
             }

@@ -45,9 +45,9 @@ namespace RENVAREX.Silverlight.Inv
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _ScreenPerm = "mnuSuplierTarget";
@@ -238,7 +238,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
 
-                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 Binding();
             }
             else
@@ -297,9 +297,9 @@ namespace RENVAREX.Silverlight.Inv
             _OneDicStringObj["INV_SPLR_AMOUNT"] = ToolsShare.Nvl(_InvSuplierTarget.Inv_Splr_Amount, 0.00).ToString(CommonValues.DigitFormat);
 
             _OneDicStringObj["ITM_NUM"] = ToolsShare.Nvl(sp1txtItmNum.Text, "");
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _OneDicStringObj["ITM_NAME_A"] = ToolsShare.Nvl(sp1txtItmName.Text, "");
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 _OneDicStringObj["ITM_NAME_E"] = ToolsShare.Nvl(sp1txtItmName.Text, "");
 
 
@@ -459,7 +459,7 @@ namespace RENVAREX.Silverlight.Inv
                 _ItmId = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0);
 
                 sp1txtItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
-                sp1txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                sp1txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
             }
             else
             {
@@ -541,7 +541,7 @@ namespace RENVAREX.Silverlight.Inv
             _ItmId = ToolsShare.Nvl(_OneDicStringObj["ITM_ID"], 0);
 
             sp1txtItmNum.Text = ToolsShare.Nvl(_OneDicStringObj["ITM_NUM"], "");
-            sp1txtItmName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.ARABIC ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+            sp1txtItmName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
             sp1txtInvSplrAmount.Text = ToolsShare.Nvl(_OneDicStringObj["INV_SPLR_AMOUNT"], 0.00).ToString(CommonValues.DigitFormat);
 
             txbAddRow.Text = RENVAREXMessages.Edit;

@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Inv
             InitializeComponent();
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuTransferPOS_ToSales";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 

@@ -215,9 +215,9 @@ namespace RENVAREX.Silverlight.Law
             cmbAccIdCash.SelectedValuePath = "Id";
             // DisplayMemberPath is set only for languages A and E. For any other value it is left
             // unset.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbAccIdCash.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbAccIdCash.DisplayMemberPath = "NameE";
             if (cmbAccIdCash.Items.Count != 0)
                 cmbAccIdCash.SelectedIndex = 0;
@@ -424,7 +424,7 @@ namespace RENVAREX.Silverlight.Law
                 _CaseId = ToolsShare.Nvl(frmSchSender.ReValueDic["CASE_ID"], 0);
                 txtAccNum.Text = ToolsShare.Nvl(frmSchSender.ReValueDic["ACC_NUM"], "");
                 // The agent name is read from the column that matches the current language.
-                txtAccName.Text = ToolsShare.Nvl(frmSchSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frmSchSender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 txtCaseNum.Text = ToolsShare.Nvl(frmSchSender.ReValueDic["CASE_NUM"], "");
                 txtCaseYear.Text = ToolsShare.Nvl(frmSchSender.ReValueDic["CASE_YEAR"], "");
                 txtCaseMyNum.Text = ToolsShare.Nvl(frmSchSender.ReValueDic["CASE_MY_NUM"], "");
@@ -853,7 +853,7 @@ namespace RENVAREX.Silverlight.Law
 
 
             txtAccNum.Text = ToolsShare.Nvl(_LawCaseExpenses.LawCases.AccAccounts.Acc_Num, "");
-            txtAccName.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(_LawCaseExpenses.LawCases.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawCaseExpenses.LawCases.AccAccounts.Acc_Name_E, "");
+            txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_LawCaseExpenses.LawCases.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawCaseExpenses.LawCases.AccAccounts.Acc_Name_E, "");
             txtCaseNum.Text = ToolsShare.Nvl(_LawCaseExpenses.LawCases.Case_Num, "");
             txtCaseYear.Text = ToolsShare.Nvl(_LawCaseExpenses.LawCases.Case_Year, "");
             txtCaseMyNum.Text = ToolsShare.Nvl(_LawCaseExpenses.LawCases.Case_My_Num, "");

@@ -108,12 +108,12 @@ namespace RENVAREX.Silverlight.Law
             cmbLawComIdByCont.ItemsSource = _lstByCont;
             cmbLawComIdByCont.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbLawComIdCaseState.DisplayMemberPath = "NameA";
                 cmbLawComIdByCont.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbLawComIdCaseState.DisplayMemberPath = "NameE";
                 cmbLawComIdByCont.DisplayMemberPath = "NameE";
@@ -369,19 +369,19 @@ namespace RENVAREX.Silverlight.Law
                 if (ToolsShare.Nvl(searchControl.UserState, "").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameFrom.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     // The order keys, not the displayed number or name, are what btnPrint sends;
                     // the text boxes are only for display.
                     _AccOrderkeyFrom = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
                     txtAccNumTo.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text = ToolsShare.Nvl(searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccOrderkeyTo = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
 
                 }
                 else if (ToolsShare.Nvl(searchControl.UserState, "").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = ToolsShare.Nvl(searchControl.ReValueDic["ACC_NUM"], "");
-                    txtAccNameTo.Text =ToolsShare.Nvl( searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameTo.Text =ToolsShare.Nvl( searchControl.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccOrderkeyTo = ToolsShare.Nvl(searchControl.ReValueDic["ACC_ORDERKEY"], "");
 
                 }

@@ -343,9 +343,9 @@ namespace RENVAREX.Silverlight.Law
             _ContId = ToolsShare.Nvl(_LawCases.Cont_Id, 0m);
 
             txtAccNum.Text = ToolsShare.Nvl(_LawCases.AccAccounts.Acc_Num, "");
-            // The account name shown follows the current language: the A name for RENVAREXLaneguage.A,
+            // The account name shown follows the current language: the A name for RENVAREXLaneguage.Arabic,
             // otherwise the E name.
-            txtAccName.Text =  (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(_LawCases.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawCases.AccAccounts.Acc_Name_E, "");
+            txtAccName.Text =  (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_LawCases.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawCases.AccAccounts.Acc_Name_E, "");
             cmbLawComIdCourtSite.SelectedValue = ToolsShare.Nvl(_LawCases.Law_Com_Id_Court_Site, 0m);
             cmbLawComIdCourtType.SelectedValue = ToolsShare.Nvl(_LawCases.Law_Com_Id_Court_Type, 0m);
 
@@ -363,7 +363,7 @@ namespace RENVAREX.Silverlight.Law
             ckbCaseIsByContractFlag.IsChecked = ToolsShare.Nvl(_LawCases.Case_Is_By_Contract_Flag, 0) == 1;
             // Only a saved flag of exactly 1 reads as complete. Null or any other value shows as
             // uncompleted.
-            lblCaseSavedFlag.Content = (_Lng == RENVAREXLaneguage.A) ? ((ToolsShare.Nvl(_LawCases.Case_Saved_Flag, 0) == 1) ? "مكتمل" : "غير مكتمل") : ((ToolsShare.Nvl(_LawCases.Case_Saved_Flag, 0) == 1) ? "Compleated" : "Uncompleted");
+            lblCaseSavedFlag.Content = (_Lng == RENVAREXLaneguage.Arabic) ? ((ToolsShare.Nvl(_LawCases.Case_Saved_Flag, 0) == 1) ? "مكتمل" : "غير مكتمل") : ((ToolsShare.Nvl(_LawCases.Case_Saved_Flag, 0) == 1) ? "Compleated" : "Uncompleted");
 
             // A successfully loaded case always returns Save to its normal save role and resets
             // the cancel mode.

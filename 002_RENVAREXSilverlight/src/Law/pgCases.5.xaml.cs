@@ -257,8 +257,8 @@ namespace RENVAREX.Silverlight.Law
             sp7txtCasSttngAlarmDays.Text = _obsLawCaseSitting[rowIndex].Cas_Sttng_Alarm_Days.Nvl("");
             sp7txtCasSttngReason.Text = _obsLawCaseSitting[rowIndex].Cas_Sttng_Reason.Nvl("");
             // Names are shown in Arabic or English according to the page language.
-            sp7txtCasInvlvdName.Text = (_Lng == RENVAREXLaneguage.AR ? _obsLawCaseSitting[rowIndex].LawCaseInvolved.Cas_Invlvd_Name_A.Nvl("") : _obsLawCaseSitting[rowIndex].LawCaseInvolved.Cas_Invlvd_Name_E.Nvl(""));
-            sp7txtJdgName.Text = (_Lng == RENVAREXLaneguage.AR ? _obsLawCaseSitting[rowIndex].LawCaseJudge.LawJudge.Jdg_Name_A.Nvl("") : _obsLawCaseSitting[rowIndex].LawCaseJudge.LawJudge.Jdg_Name_E.Nvl(""));
+            sp7txtCasInvlvdName.Text = (_Lng == RENVAREXLaneguage.Arabic ? _obsLawCaseSitting[rowIndex].LawCaseInvolved.Cas_Invlvd_Name_A.Nvl("") : _obsLawCaseSitting[rowIndex].LawCaseInvolved.Cas_Invlvd_Name_E.Nvl(""));
+            sp7txtJdgName.Text = (_Lng == RENVAREXLaneguage.Arabic ? _obsLawCaseSitting[rowIndex].LawCaseJudge.LawJudge.Jdg_Name_A.Nvl("") : _obsLawCaseSitting[rowIndex].LawCaseJudge.LawJudge.Jdg_Name_E.Nvl(""));
 
             txbAddRow7.Text = RENVAREXMessages.Edit;
         }
@@ -488,9 +488,9 @@ namespace RENVAREX.Silverlight.Law
                     _lstComboCortSite = ToListOfCombo(lawcoms, _lstComboCortSite, "lstLawCommons", new string[] { "Law_Com_Type_Id", "Law_Com_Id_Sub_1", "Law_Com_Id_Sub_2", "Law_Com_Value" });
                     cmbLawComIdCourtSite.ItemsSource = _lstComboCortSite;
                     cmbLawComIdCourtSite.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         cmbLawComIdCourtSite.DisplayMemberPath = "NameA";
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         cmbLawComIdCourtSite.DisplayMemberPath = "NameE";
                     if (cmbLawComIdCourtSite.Items.Count > 0)
                         cmbLawComIdCourtSite.SelectedIndex = 0;
@@ -506,9 +506,9 @@ namespace RENVAREX.Silverlight.Law
                     _lstComboCaseType = ToListOfCombo(lawcoms, _lstComboCaseType, "lstLawCommons", new string[] { "Law_Com_Type_Id", "Law_Com_Id_Sub_1", "Law_Com_Id_Sub_2", "Law_Com_Value" });
                     cmbLawComIdCaseType.ItemsSource = _lstComboCaseType;
                     cmbLawComIdCaseType.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         cmbLawComIdCaseType.DisplayMemberPath = "NameA";
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         cmbLawComIdCaseType.DisplayMemberPath = "NameE";
                     if (cmbLawComIdCaseType.Items.Count > 0)
                         cmbLawComIdCaseType.SelectedIndex = 0;
@@ -518,9 +518,9 @@ namespace RENVAREX.Silverlight.Law
                     _lstComboCaseState = ToListOfCombo(lawcoms, _lstComboCaseState, "lstLawCommons", new string[] { "Law_Com_Type_Id", "Law_Com_Id_Sub_1", "Law_Com_Id_Sub_2", "Law_Com_Value" });
                     cmbLawComIdCaseState.ItemsSource = _lstComboCaseState;
                     cmbLawComIdCaseState.SelectedValuePath = "Id";
-                    if (_Lng == RENVAREXLaneguage.AR)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         cmbLawComIdCaseState.DisplayMemberPath = "NameA";
-                    else if (_Lng == RENVAREXLaneguage.EN)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         cmbLawComIdCaseState.DisplayMemberPath = "NameE";
                     if (cmbLawComIdCaseState.Items.Count > 0)
                         cmbLawComIdCaseState.SelectedIndex = 0;

@@ -100,7 +100,7 @@ namespace RENVAREX.Silverlight.Law
                 txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"],"");
                 // The name is taken from the column that matches the current UI language. _Lng
                 // decides between the _A and _E columns.
-                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
             }
             else
             {
@@ -161,7 +161,7 @@ namespace RENVAREX.Silverlight.Law
                 _AccId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_ID"],0M);
                 txtContNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CONT_NUM"],"");
                 txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"],"");
-                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NAME_E"],"");
             }
             else
             {
@@ -213,7 +213,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _PrtId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_ID"],0M);
-                sp3txtPrtName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_E"],"");
+                sp3txtPrtName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["PRT_NAME_E"],"");
             }
             else
             {
@@ -264,7 +264,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _JdgId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_ID"],0M);
-                sp4txtJdgName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
+                sp4txtJdgName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
             }
             else
             {
@@ -322,7 +322,7 @@ namespace RENVAREX.Silverlight.Law
             if (vfrmSearchOneColumn.DialogResult == true)
             {
                 _CasJdgIdSttng = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_JDG_ID"],0M);
-                sp7txtJdgName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
+                sp7txtJdgName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["JDG_NAME_E"],"");
             }
             else
             {
@@ -381,12 +381,12 @@ namespace RENVAREX.Silverlight.Law
                 if (!_IsCasInvlvdIdSttng)
                 {
                     _CasInvlvdId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_ID"],0M);
-                    sp3txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
+                    sp3txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
                 }
                 else
                 {
                     _CasInvlvdIdSttng = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_ID"],0M);
-                    sp7txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
+                    sp7txtCasInvlvdName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_A"],"") : ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["CAS_INVLVD_NAME_E"],"");
                 }
             }
             else
@@ -573,7 +573,7 @@ namespace RENVAREX.Silverlight.Law
 
             // The label is updated locally to match the flag that was just reset, so the case is
             // not reloaded.
-            lblCaseSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? "غير مكتمل" : "Uncompleted";
+            lblCaseSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
 
             svcLawyersClient sv = HitWcfFactory.Create<svcLawyersClient>();
             if (ToolsShare.Nvl(e.UserState, "") == "ADDED" || ToolsShare.Nvl(e.UserState, "") == "DISC")

@@ -257,17 +257,17 @@ namespace RENVAREX.Silverlight.Law
                 if (vSender.UserState.Nvl("").ToUpper() == "From".ToUpper())
                 {
                     txtAccNumFrom.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameFrom.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameFrom.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyFrom = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
 
                     txtAccNumTo.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyTo = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
                 }
                 else if (vSender.UserState.Nvl("").ToUpper() == "To".ToUpper())
                 {
                     txtAccNumTo.Text = (vSender.ReValueDic["ACC_NUM"]).Nvl("");
-                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
+                    txtAccNameTo.Text = (vSender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"]).Nvl("");
                     _AccOrderkeyTo = (vSender.ReValueDic["ACC_ORDERKEY"]).Nvl("");
                 }
 

@@ -147,9 +147,9 @@ namespace RENVAREX.Silverlight.Law
             // ckbPayMByChequFlag_Unchecked, which swap the list.
             cmbAccIdCash.ItemsSource = _lstAccCheque;
             cmbAccIdCash.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbAccIdCash.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbAccIdCash.DisplayMemberPath = "NameE";
             // An empty lookup leaves the combo with no selection. SaveM checks Items.Count for
             // this case before it casts SelectedItem.
@@ -541,7 +541,7 @@ namespace RENVAREX.Silverlight.Law
             dtpPayMDate.Text = Tools.Char_To_Date(_LawPaymentMain.Pay_M_Date);
             // Account and bank names are shown in the user's interface language. AccAccounts and
             // GenBanks come from the loaded entity.
-            txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Name_E, "");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Name_A, "") : ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Name_E, "");
             txtAccNum.Text = ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Num, "");
 
             // An Acc_Id_Cash of zero means none was stored, so the combo keeps its current
@@ -557,7 +557,7 @@ namespace RENVAREX.Silverlight.Law
             if (ToolsShare.Nvl(_LawPaymentMain.Pay_M_By_Chequ_Flag, 0) == 1)
             {
                 ckbPayMByChequFlag.IsChecked = true;
-                txtBankName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LawPaymentMain.GenBanks.Bank_Name_A, "") : ToolsShare.Nvl(_LawPaymentMain.GenBanks.Bank_Name_E, "");
+                txtBankName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LawPaymentMain.GenBanks.Bank_Name_A, "") : ToolsShare.Nvl(_LawPaymentMain.GenBanks.Bank_Name_E, "");
                 dtpPayMChequCollectingDate.Text = Tools.Char_To_Date(_LawPaymentMain.Pay_M_Chequ_Collecting_Date);
                 txtPayMChequNum.Text = ToolsShare.Nvl(_LawPaymentMain.Pay_M_Chequ_Num, "");
                 txtPayMStamps.Text = ToolsShare.Nvl(_LawPaymentMain.Pay_M_Stamps, 0d).ToString(CommonValues.DigitFormat);
@@ -568,7 +568,7 @@ namespace RENVAREX.Silverlight.Law
             }
             // The status label follows Pay_M_Saved_Flag: 1 means complete, and any other value,
             // including null, means incomplete.
-            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل")
+            lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل")
                                          : (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
             lock (this)
             {
@@ -602,9 +602,9 @@ namespace RENVAREX.Silverlight.Law
                 txtPayMChequNum.Visibility = Visibility.Visible;
                 cmbAccIdCash.ItemsSource = _lstAccCheque;
                 cmbAccIdCash.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     cmbAccIdCash.DisplayMemberPath = "NameA";
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     cmbAccIdCash.DisplayMemberPath = "NameE";
                 if (cmbAccIdCash.Items.Count != 0)
                 {
@@ -614,7 +614,7 @@ namespace RENVAREX.Silverlight.Law
                 // is saved again.
                 if (ToolsShare.Nvl(_LawPaymentMain.Pay_M_By_Chequ_Flag, 0) != 1)
                 {
-                    lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? "غير مكتمل" : "Uncompleted";
+                    lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
                 }
             }
         }
@@ -641,9 +641,9 @@ namespace RENVAREX.Silverlight.Law
             txtPayMStamps.Text = 0.ToString(CommonValues.DigitFormat);
             cmbAccIdCash.ItemsSource = _lstAccCash;
             cmbAccIdCash.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbAccIdCash.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbAccIdCash.DisplayMemberPath = "NameE";
             if (cmbAccIdCash.Items.Count != 0)
             {
@@ -653,7 +653,7 @@ namespace RENVAREX.Silverlight.Law
             // it is saved again.
             if (ToolsShare.Nvl(_LawPaymentMain.Pay_M_By_Chequ_Flag, 0) == 1)
             {
-                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? "غير مكتمل" : "Uncompleted";
+                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
             }
 
         }
@@ -718,7 +718,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 _AccId = ToolsShare.Nvl(w.ReValueDic["ACC_ID"], 0);
                 txtAccNum.Text = ToolsShare.Nvl(w.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(w.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(w.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {
@@ -766,7 +766,7 @@ namespace RENVAREX.Silverlight.Law
             if (w.DialogResult == true)
             {
                 _BankId = ToolsShare.Nvl(w.ReValueDic["BANK_ID"], 0);
-                txtBankName.Text = ToolsShare.Nvl(w.ReValueDic[_Lng == RENVAREXLaneguage.A ? "BANK_NAME_A" : "BANK_NAME_E"], "");
+                txtBankName.Text = ToolsShare.Nvl(w.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "BANK_NAME_A" : "BANK_NAME_E"], "");
             }
             else
             {
@@ -775,7 +775,7 @@ namespace RENVAREX.Silverlight.Law
             }
             if (_BankId != ToolsShare.Nvl(_LawPaymentMain.Bank_Id, 0))
             {
-                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? "غير مكتمل" : "Uncompleted";
+                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
             }
         }
         #endregion
@@ -883,7 +883,7 @@ namespace RENVAREX.Silverlight.Law
                 _PayMId = ToolsShare.Nvl(e.Result, 0m);
                 EnabledFields(false);
                 MybusyIndicator.IsBusy = false;
-                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.A ? (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل")
+                lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل")
                                             : (ToolsShare.Nvl(_LawPaymentMain.Pay_M_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted");
             }
         }

@@ -105,11 +105,11 @@ namespace RENVAREX.Silverlight.Law
             _lstLawComIdInvlvdType.AddRange(_colListOfCombo.Where(p => p.EntityName == "lstInvlvdType").ToList());
             sp1cmbLawComIdInvlvdType.ItemsSource = _lstLawComIdInvlvdType;
             sp1cmbLawComIdInvlvdType.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbLawComIdInvlvdType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbLawComIdInvlvdType.DisplayMemberPath = "NameE";
             }
@@ -130,8 +130,8 @@ namespace RENVAREX.Silverlight.Law
             var _CustomValidation = new CustomValidation();
             // Only the name field for the current language gets text validation, so the other name
             // may be left empty.
-            if (_Lng == RENVAREXLaneguage.A) { sp1txtCasInvlvdNameA.SetValidation(_CustomValidation, ValidationType.Text); }
-            else if (_Lng == RENVAREXLaneguage.E) { sp1txtCasInvlvdNameE.SetValidation(_CustomValidation, ValidationType.Text); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtCasInvlvdNameA.SetValidation(_CustomValidation, ValidationType.Text); }
+            else if (_Lng == RENVAREXLaneguage.English) { sp1txtCasInvlvdNameE.SetValidation(_CustomValidation, ValidationType.Text); }
 
             sp1txtCasInvlvdMobile.SetValidation(_CustomValidation, ValidationType.OnlyNumber);
         }
@@ -146,8 +146,8 @@ namespace RENVAREX.Silverlight.Law
         {
             // Validation is raised here explicitly, and saving stops while the summary shows any
             // error.
-            if (_Lng == RENVAREXLaneguage.A) { sp1txtCasInvlvdNameA.RaiseValidationError(); }
-            else if(_Lng == RENVAREXLaneguage.E) { sp1txtCasInvlvdNameE.RaiseValidationError(); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtCasInvlvdNameA.RaiseValidationError(); }
+            else if(_Lng == RENVAREXLaneguage.English) { sp1txtCasInvlvdNameE.RaiseValidationError(); }
             sp1txtCasInvlvdMobile.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) { return; }
 

@@ -84,11 +84,11 @@ namespace RENVAREX.Silverlight.Law
                 // The type list must be filled before a site is selected below, because selecting
                 // a site raises SelectionChanged, and that handler filters this list.
                 _lstLawComIdCourtType.AddRange(obs.Where(p => p.EntityName == "lstCourtType").ToList());
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbLawComIdCourtSite.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbLawComIdCourtSite.DisplayMemberPath = "NameE";
                 }
@@ -147,11 +147,11 @@ namespace RENVAREX.Silverlight.Law
 
             // Only the name field for the current language is validated. The other name may stay
             // empty.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtJdgNameA.SetValidation(cv, ValidationType.All);
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtJdgNameE.SetValidation(cv, ValidationType.All);
             }
@@ -191,13 +191,13 @@ namespace RENVAREX.Silverlight.Law
 
             sp1cmbLawComIdCourtType.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbLawComIdCourtType.DisplayMemberPath = "NameA";
 
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbLawComIdCourtType.DisplayMemberPath = "NameE";
 
@@ -229,11 +229,11 @@ namespace RENVAREX.Silverlight.Law
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
             #region Validations
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1txtJdgNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1txtJdgNameE.RaiseValidationError();
             }

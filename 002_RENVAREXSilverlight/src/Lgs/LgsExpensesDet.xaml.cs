@@ -105,12 +105,12 @@ namespace RENVAREX.Silverlight.Lgs
             _ScreenPerm = "mnuLogsLgsExpensesDet" ;
 
             //FlowDirection Direction
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -257,11 +257,11 @@ namespace RENVAREX.Silverlight.Lgs
                 this.FloatingWinHst.Add(CW1);
 
                 string ss = "";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ss = "القبض";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ss = "Receipt ";
                 }
@@ -304,11 +304,11 @@ namespace RENVAREX.Silverlight.Lgs
 
                 CW.FloatingWinHst = this.FloatingWinHst;
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ss = "المستندات المحاسبية";
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ss = "Account voucher";
                 }
@@ -439,11 +439,11 @@ namespace RENVAREX.Silverlight.Lgs
             this.FloatingWinHst.Add(CW1);
 
             string ss = "";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 ss = "صرف";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 ss = "Receipt ";
             }

@@ -332,14 +332,14 @@ namespace RENVAREX.Silverlight.Lgs
                     _LgsBillAccountsOne.ObsLgsBillDAccounts[vAccEx].Acc_Name_A_Ex_Credit = ToolsShare.Nvl(spBasic.ReValueDic["ACC_NAME_A"], "");
                     if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0M) == -1)
                     {
-                        dg1.ScrollIntoView(_LgsBillAccountsOne.ObsLgsBillDAccounts, _Lng == RENVAREXLaneguage.A ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
+                        dg1.ScrollIntoView(_LgsBillAccountsOne.ObsLgsBillDAccounts, _Lng == RENVAREXLaneguage.Arabic ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
                     }
                     else
                     {
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Id_Ex_Credit = ToolsShare.Nvl(spBasic.ReValueDic["ACC_ID"], 0M);
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Num_Ex_Credit = ToolsShare.Nvl(spBasic.ReValueDic["ACC_NUM"], "");
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Name_A_Ex_Credit = ToolsShare.Nvl(spBasic.ReValueDic["ACC_NAME_A"], "");
-                        dg1.ScrollIntoView(_obsLgsBillDAccountsShow, _Lng == RENVAREXLaneguage.A ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
+                        dg1.ScrollIntoView(_obsLgsBillDAccountsShow, _Lng == RENVAREXLaneguage.Arabic ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
                     }
                     dg1.Focus();
                     // Reopens editing on the grid so the user can continue in the same row after
@@ -362,14 +362,14 @@ namespace RENVAREX.Silverlight.Lgs
                     _LgsBillAccountsOne.ObsLgsBillDAccounts[vAccEx].Acc_Name_A_Ex_Credit = "";
                     if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0M) == -1)
                     {
-                        dg1.ScrollIntoView(_LgsBillAccountsOne.ObsLgsBillDAccounts, _Lng == RENVAREXLaneguage.A ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
+                        dg1.ScrollIntoView(_LgsBillAccountsOne.ObsLgsBillDAccounts, _Lng == RENVAREXLaneguage.Arabic ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
                     }
                     else
                     {
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Id_Ex_Credit = 0M;
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Num_Ex_Credit = "";
                         _obsLgsBillDAccountsShow[dg1.SelectedIndex].Acc_Name_A_Ex_Credit = "";
-                        dg1.ScrollIntoView(_obsLgsBillDAccountsShow, _Lng == RENVAREXLaneguage.A ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
+                        dg1.ScrollIntoView(_obsLgsBillDAccountsShow, _Lng == RENVAREXLaneguage.Arabic ? dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameAExCredit")] : dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtAccNameEExCredit")]);
                     }
 
                     dg1.Focus();

@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Lgs
                 // single form.
                 _sp6LgsItmSubId = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_SUB_ID"], decimal.Zero);
                 this.sp6txtLgsItmSubNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_SUB_NUM"], "");
-                this.sp6txtLgsItmSubName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.A) ? "LGS_ITM_SUB_NAME_A" : "LGS_ITM_SUB_NAME_E"], "");
+                this.sp6txtLgsItmSubName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "LGS_ITM_SUB_NAME_A" : "LGS_ITM_SUB_NAME_E"], "");
             }
             else
             {
@@ -336,7 +336,7 @@ namespace RENVAREX.Silverlight.Lgs
                 _sp2LgsBldCntSpsId = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_CNT_SPS_ID"], decimal.Zero);
                 // The name shown follows the current language: Arabic when _Lng is A, English
                 // otherwise.
-                sp2txtLgsCntSpsName.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(frmSearch.ReValueDic["LGS_CNT_SPS_NAME_A"], "") :
+                sp2txtLgsCntSpsName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(frmSearch.ReValueDic["LGS_CNT_SPS_NAME_A"], "") :
                                             ToolsShare.Nvl(frmSearch.ReValueDic["LGS_CNT_SPS_NAME_E"], "");
 
             }
@@ -485,19 +485,19 @@ namespace RENVAREX.Silverlight.Lgs
                 {
                     _ClnIdFor = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_ID"], decimal.Zero);
                     txtClnNumForwarder.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_NUM"], "");
-                    txtClnNameForwarder.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.A) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    txtClnNameForwarder.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "CONSIGNEE".ToUpper())
                 {
                     _ClnIdCon = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_ID"], decimal.Zero);
                     txtClnNumConsignee.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_NUM"], "");
-                    txtClnNameConsignee.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.A) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    txtClnNameConsignee.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "CLIENT".ToUpper())
                 {
                     _ClnIdClient = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_ID"], decimal.Zero);
                     txtClnNumClient.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_NUM"], "");
-                    txtClnNameClient.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.A) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    txtClnNameClient.Text = ToolsShare.Nvl(frmSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                     // Only choosing a Client fills the phone box; Forwarder and Consignee choices
                     // leave it unchanged.
                     txtLgsBlPhone.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CLN_PHONE1"], "");

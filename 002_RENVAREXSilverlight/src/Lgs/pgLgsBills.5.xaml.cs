@@ -278,36 +278,36 @@ namespace RENVAREX.Silverlight.Lgs
             _ClnIdCon = ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Id_Consignee, 0M);
             _ClnIdFor = ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Id_Forwarder, 0M);
             txtClnNumClient.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Num_Client, "");
-            txtClnNameClient.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Client, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Client, "");
+            txtClnNameClient.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Client, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Client, "");
             txtLgsRefNum.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ref_Num, "");
             _LgsLdUnldIdLd = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Id_Ld, 0M);
             _LgsLdUnldIdUnld = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Id_Unld, 0M);
             txtLgsBlInCare.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_In_Care, "");
             txtLgsLdUnldNumLd.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Num_Ld, "");
-            txtLgsLdUnldNameLd.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Ld, "");
+            txtLgsLdUnldNameLd.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Ld, "");
 
 
 
             txtLgsLdUnldNumUnld.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Num_Unld, "");
-            txtLgsLdUnldNameUnld.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Unld, "");
+            txtLgsLdUnldNameUnld.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Unld, "");
 
             txtClnNumForwarder.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Num_Forwarder, "");
 
             txtClnNumConsignee.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Num_Consignee, "");
             txtLgsLdUnldNumLd.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Num_Ld, "");
             txtLgsLdUnldNumUnld.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Num_Unld, "");
-            txtLgsLdUnldNameLd.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Ld, "");
-            txtLgsLdUnldNameUnld.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Unld, "");
+            txtLgsLdUnldNameLd.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Ld, "");
+            txtLgsLdUnldNameUnld.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Ld_Unld_Name_E_Unld, "");
 
-            txtClnNameForwarder.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Forwarder, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Forwarder, "");
-            txtClnNameConsignee.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Consignee, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Consignee, "");
+            txtClnNameForwarder.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Forwarder, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Forwarder, "");
+            txtClnNameConsignee.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_A_Consignee, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Cln_Name_E_Consignee, "");
 
             // Amounts are shown with the shared digit format, and a null amount is shown as 0 in
             // that format.
             txtLgsBlPrice.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Price, 0.0).ToString(CommonValues.DigitFormat);
             _LgsTrnsId = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Id, 0M);
             txtLgsTrnsNum.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Num, "");
-            txtLgsTrnsName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Name_A, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Name_E, "");
+            txtLgsTrnsName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Name_A, "") : ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Trns_Name_E, "");
             txtLgsBlPhone.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Phone, "");
             txtLgsBlSource.Text = ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Source, "");
             if (ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Trans_Flag, 0) == 1)

@@ -30,11 +30,11 @@ namespace RENVAREX.Silverlight.Lgs
             _Lng = CommonValues.Lng;
             _AccId = 0;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.عربي)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.انجليزي)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtAccNum.Text = ToolsShare.Nvl(_CostBlCodeExp.Acc_Num, "");
                 // Only the account name matching the screen language is shown; the other is not
                 // loaded.
-                txtAccName.Text = ((_Lng == RENVAREXLaneguage.عربي) ? ToolsShare.Nvl(_CostBlCodeExp.Acc_Name_A, "") : ToolsShare.Nvl(_CostBlCodeExp.Acc_Name_E, ""));
+                txtAccName.Text = ((_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_CostBlCodeExp.Acc_Name_A, "") : ToolsShare.Nvl(_CostBlCodeExp.Acc_Name_E, ""));
                 _AccId = ToolsShare.Nvl(_CostBlCodeExp.Acc_Id, 0m);
             }
             MybusyIndicator.IsBusy = false;
@@ -228,9 +228,9 @@ namespace RENVAREX.Silverlight.Lgs
             txtLgsCodExpNum.RaiseValidationError();
             // Only the name for the current language is forced through validation, although both
             // name boxes are set as Required.
-            if (_Lng == RENVAREXLaneguage.عربي)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtLgsCodExpNameA.RaiseValidationError();
-            else if (_Lng == RENVAREXLaneguage.انجليزي)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtLgsCodExpNameE.RaiseValidationError();
             // Stops the save while any raised validation error is on display.
             if (validationSummary.HasDisplayedErrors == true)

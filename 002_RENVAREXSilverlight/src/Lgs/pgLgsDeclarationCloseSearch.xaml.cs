@@ -42,11 +42,11 @@ namespace RENVAREX.Silverlight.Lgs
             // obsCol. This must happen before AddTextBoxToSearchLst. If the language is neither A
             // nor E, txtName keeps its XAML name.
             txtNum.Name = "LGS_DEC_CLS_NUM";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "LGS_DEC_CLS_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "LGS_DEC_CLS_NAME_E";
             }

@@ -57,7 +57,7 @@ namespace RENVAREX.Silverlight.Lgs
             txtNum.Name = "LGS_DRV_NUM"; 
             // The name filter follows the UI language. For any other language value txtName keeps
             // its markup name.
-            if (_Lng == RENVAREXLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { txtName.Name = "LGS_DRV_NAME_A"; }
             else if (_Lng == RENVAREXLaneguage.English)
             { txtName.Name = "LGS_DRV_NAME_E";}

@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Lgs
         private SearchBasic _SrchBsic;
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private RowDic _OneDicStringObj;
-        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.All;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
 
         public pgLgsLoadingUnloadingSearch()
         {
@@ -44,11 +44,11 @@ namespace RENVAREX.Silverlight.Lgs
             txtNum.Name = "LGS_LD_UNLD_NUM";
             // The name text box is renamed to the column of the current language so the search
             // filters on the matching name field; with neither AR nor EN the XAML name stays.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "LGS_LD_UNLD_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "LGS_LD_UNLD_NAME_E";
             }

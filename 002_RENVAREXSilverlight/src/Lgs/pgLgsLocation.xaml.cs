@@ -27,7 +27,7 @@ namespace RENVAREX.Silverlight.Lgs
         public EventHandler OpenScreenFromMainProject;
         private decimal? _LgsLctnId = 0;
         private LgsLocation _LgsLocation;
-        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.All;
+        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuLogsLgsLocation";
         private RENVAREX.Silverlight.Utilities.TabInexOrder tabOrder = new RENVAREX.Silverlight.Utilities.TabInexOrder();
@@ -41,11 +41,11 @@ namespace RENVAREX.Silverlight.Lgs
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -120,11 +120,11 @@ namespace RENVAREX.Silverlight.Lgs
         {
             txtLgsLctnNum.RaiseValidationError();
             // Only the name of the current language is checked; the other name may be left empty.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtLgsLctnNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtLgsLctnNameE.RaiseValidationError();
             }

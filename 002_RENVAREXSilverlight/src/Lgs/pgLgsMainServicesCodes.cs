@@ -52,9 +52,9 @@ namespace RENVAREX.Silverlight.Lgs
 
             _ScreenPerm = "mnuLogsMainServicesCodes";
             // Set the flowdirection when the laneguage is arabic/english            
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -186,9 +186,9 @@ namespace RENVAREX.Silverlight.Lgs
             }
             cmbLgsSrvId.ItemsSource = lstCombo;
             cmbLgsSrvId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbLgsSrvId.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbLgsSrvId.DisplayMemberPath = "NameE";
 
             // Selecting the first service raises SelectionChanged, which loads that service's
@@ -546,14 +546,14 @@ namespace RENVAREX.Silverlight.Lgs
                     _AccId = ToolsShare.Nvl(soc.ReValueDic["ACC_ID"], decimal.Zero);
 
                     sp1txtAccNum.Text = ToolsShare.Nvl(soc.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName.Text = ToolsShare.Nvl(soc.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(soc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(soc.UserState, "").ToUpper() == "Exp".ToUpper())
                 {
                     _AccIdEx = ToolsShare.Nvl(soc.ReValueDic["ACC_ID"], decimal.Zero);
 
                     sp1txtAccNumEx.Text = ToolsShare.Nvl(soc.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccNameAEx.Text = ToolsShare.Nvl(soc.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccNameAEx.Text = ToolsShare.Nvl(soc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else

@@ -74,11 +74,11 @@ namespace RENVAREX.Silverlight.Lgs
             // The text boxes are renamed to column names, which is how AddTextBoxToSearchLst maps
             // each filter box to its column; the name box follows the current language.
             txtNum.Name = "LGS_SRV_NUM";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "LGS_SRV_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "LGS_SRV_NAME_E";
             }

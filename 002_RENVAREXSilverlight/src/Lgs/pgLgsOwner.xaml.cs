@@ -46,11 +46,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -190,11 +190,11 @@ namespace RENVAREX.Silverlight.Lgs
             // Only the name box for the current language is forced to validate, so the other
             // language's name may be left empty.
             txtLgsOwnerNum.RaiseValidationError();
-            if(_Lng==RENVAREXLaneguage.A)
+            if(_Lng==RENVAREXLaneguage.Arabic)
             {
                  txtLgsOwnerNameA.RaiseValidationError(); 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                   txtLgsOwnerNameE.RaiseValidationError(); 
             }

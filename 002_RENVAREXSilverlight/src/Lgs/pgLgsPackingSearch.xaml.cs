@@ -46,11 +46,11 @@ namespace RENVAREX.Silverlight.Lgs
             this.txtNum.Name = "LGS_PAC_NUM";
             // The name box filters only the column for the current language. Any language other
             // than AR or EN keeps the name set in the markup.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtName.Name = "LGS_PAC_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.txtName.Name = "LGS_PAC_NAME_E";
             }

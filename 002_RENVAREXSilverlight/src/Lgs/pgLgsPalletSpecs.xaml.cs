@@ -32,11 +32,11 @@ namespace RENVAREX.Silverlight.Lgs
             this._LgsPltSpsId = lgsLdUnldId;
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -141,11 +141,11 @@ namespace RENVAREX.Silverlight.Lgs
             // Only the number and the name for the current language are required. The other name
             // is checked only against its own field rule.
             txtLgsPltSpsNum.RaiseValidationError();
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtLgsPltSpsNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtLgsPltSpsNameE.RaiseValidationError();
             }

@@ -44,11 +44,11 @@ namespace RENVAREX.Silverlight.Lgs
             txtNum.Name = "LGS_PLT_SPS_NUM";
             // The name box searches the column for the current language. For any language other
             // than Arabic or English it keeps its XAML name.
-            if (_Lng == RENVAREXLaneguage.arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "LGS_PLT_SPS_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.english)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "LGS_PLT_SPS_NAME_E";
             }

@@ -287,13 +287,13 @@ namespace RENVAREX.Silverlight.Lgs
                     this.txtClnNumForwarder.Text = ToolsShare.Nvl(frmSc.ReValueDic["CLN_NUM"], "");
                     // The displayed name column follows the UI language: CLN_NAME_A for Arabic,
                     // CLN_NAME_E otherwise.
-                    this.txtClnNameForwarder.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    this.txtClnNameForwarder.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(frmSc.UserState, "").ToUpper() == "CONSIGNEE".ToUpper())
                 {
                     _ClnIdConsignee = ToolsShare.Nvl(frmSc.ReValueDic["CLN_ID"], 0M);
                     this.txtClnNumConsignee.Text = ToolsShare.Nvl(frmSc.ReValueDic["CLN_NUM"], "");
-                    this.txtClnNameConsignee.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    this.txtClnNameConsignee.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(frmSc.UserState, "").ToUpper() == "CLIENT".ToUpper())
                 {
@@ -302,13 +302,13 @@ namespace RENVAREX.Silverlight.Lgs
                     // Only the client party also carries a phone, which fills the reference phone
                     // box.
                     this.txtLgsRefPhone.Text = ToolsShare.Nvl(frmSc.ReValueDic["CLN_PHONE1"], "");
-                    this.txtClnNameClient.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    this.txtClnNameClient.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(frmSc.UserState, "").ToUpper() == "CONSIDER".ToUpper())
                 {
                     _ClnIdConsider = ToolsShare.Nvl(frmSc.ReValueDic["CLN_ID"], 0M);
                     this.txtClnNumConsider.Text = ToolsShare.Nvl(frmSc.ReValueDic["CLN_NUM"], "");
-                    this.txtClnNameConsider.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                    this.txtClnNameConsider.Text = ToolsShare.Nvl(frmSc.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
                 }
             }
             else

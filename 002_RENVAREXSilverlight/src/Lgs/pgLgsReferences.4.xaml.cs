@@ -97,7 +97,7 @@ namespace RENVAREX.Silverlight.Lgs
 
             // Only languages A and E set a display member. Any other value leaves the combos with
             // no DisplayMemberPath.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbUnitIdWeight.DisplayMemberPath = "NameA";
                 sp4cmbComIdWarmth.DisplayMemberPath = "NameA";
@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Lgs
                 sp6cmbUnitId4.DisplayMemberPath = "NameA";
 
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbUnitIdWeight.DisplayMemberPath = "NameE";
                 sp4cmbComIdWarmth.DisplayMemberPath = "NameE";
@@ -152,11 +152,11 @@ namespace RENVAREX.Silverlight.Lgs
             #region Converter Binding
             // The converter is created only for languages A and E. With any other value it stays
             // null when ComboList is assigned just below.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG4 = new RowIDToNameConverter<ListOfCombo, LgsRefd_TruckSpecs>("Com_Id_Warmth", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG4 = new RowIDToNameConverter<ListOfCombo, LgsRefd_TruckSpecs>("Com_Id_Warmth", "Id", "NameE");
             }
@@ -171,11 +171,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             RowIDToNameConverter<ListOfCombo, LgsRefdCommon> svrCmbConverter_DG1 = null;
             #region Converter Binding
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG1 = new RowIDToNameConverter<ListOfCombo, LgsRefdCommon>("Unit_Id_Quantity", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG1 = new RowIDToNameConverter<ListOfCombo, LgsRefdCommon>("Unit_Id_Quantity", "Id", "NameE");
             }
@@ -188,11 +188,11 @@ namespace RENVAREX.Silverlight.Lgs
             #region Converter Binding
             // This reuses the variable but builds a separate converter for the weight column. The
             // quantity column keeps its own converter.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG1 = new RowIDToNameConverter<ListOfCombo, LgsRefdCommon>("Unit_Id_Weight", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG1 = new RowIDToNameConverter<ListOfCombo, LgsRefdCommon>("Unit_Id_Weight", "Id", "NameE");
             }
@@ -204,11 +204,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs> svrCmbConverter_DG6 = null;
             #region Converter Binding
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id1", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id1", "Id", "NameE");
             }
@@ -219,11 +219,11 @@ namespace RENVAREX.Silverlight.Lgs
             #endregion
 
             #region Converter Binding
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id2", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id2", "Id", "NameE");
             }
@@ -234,11 +234,11 @@ namespace RENVAREX.Silverlight.Lgs
             #endregion
 
             #region Converter Binding
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id3", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id3", "Id", "NameE");
             }
@@ -249,11 +249,11 @@ namespace RENVAREX.Silverlight.Lgs
             #endregion
 
             #region Converter Binding
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id4", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 svrCmbConverter_DG6 = new RowIDToNameConverter<ListOfCombo, LgsRefd_ItmSpecs>("Unit_Id4", "Id", "NameE");
             }

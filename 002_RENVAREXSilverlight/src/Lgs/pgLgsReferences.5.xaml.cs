@@ -311,9 +311,9 @@ namespace RENVAREX.Silverlight.Lgs
 			messageBox.Closed += new EventHandler(messageBox_Closed);
             // The prompt follows the current page language. For a language other than AR or EN, no
             // prompt is shown and the delete never starts.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == RENVAREXLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.English)
                 messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
         }
 

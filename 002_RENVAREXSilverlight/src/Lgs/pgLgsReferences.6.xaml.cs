@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsTrnsNum.Text = ToolsShare.Nvl(PopForm.ReValueDic["LGS_TRNS_NUM"], "");
                 // The shown name follows the UI language: the Arabic column when _Lng is A,
                 // otherwise the English one.
-                txtLgsTrnsName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_TRNS_NAME_A" : "LGS_TRNS_NAME_E"], "");
+                txtLgsTrnsName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_TRNS_NAME_A" : "LGS_TRNS_NAME_E"], "");
             }
             else
             {
@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 _LgsDecClsId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_DEC_CLS_ID"], (decimal)0);
                 txtLgsDecClsNum.Text = ToolsShare.Nvl(PopForm.ReValueDic["LGS_DEC_CLS_NUM"], "");
-                txtLgsDecClsName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_DEC_CLS_NAME_A" : "LGS_DEC_CLS_NAME_E"], "");
+                txtLgsDecClsName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_DEC_CLS_NAME_A" : "LGS_DEC_CLS_NAME_E"], "");
             }
             else
             {
@@ -223,13 +223,13 @@ namespace RENVAREX.Silverlight.Lgs
                 {
                     _LgsLdUnldIdLd = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
                     txtLgsLdUnldNumLd.Text = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_NUM"], "");
-                    txtLgsLdUnldNameLd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    txtLgsLdUnldNameLd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "UNLD".ToUpper())
                 {
                     _LgsLdUnldIdUnld = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
                     txtLgsLdUnldNumUnld.Text = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_NUM"], "");
-                    txtLgsLdUnldNameUnld.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    txtLgsLdUnldNameUnld.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 #region SpotLight1
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "sp2LD".ToUpper())
@@ -237,27 +237,27 @@ namespace RENVAREX.Silverlight.Lgs
                     // The sp2 location boxes show only the name, so only the id and the name are
                     // stored for them.
                     _sp2LdUnLdId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
-                    sp2txtLgsLdUnldNameALd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    sp2txtLgsLdUnldNameALd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "sp2Arvd".ToUpper())
                 {
                     _sp2LdUnArvdId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
-                    sp2txtLgsLdUnldNameAArvd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    sp2txtLgsLdUnldNameAArvd.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "sp2Unld".ToUpper())
                 {
                     _sp2LdUnUnldId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
-                    sp2txtLgsLdUnldNameAUnld.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    sp2txtLgsLdUnldNameAUnld.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "sp2Truk".ToUpper())
                 {
                     _sp2LdUnTrukId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
-                    sp2txtLgsLdUnldNameATruk.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    sp2txtLgsLdUnldNameATruk.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(PopForm.UserState, "").ToUpper() == "sp2Goods".ToUpper())
                 {
                     _sp2LdUnGoodsId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_LD_UNLD_ID"], (decimal)0);
-                    sp2txtLgsLdUnldNameAGoods.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
+                    sp2txtLgsLdUnldNameAGoods.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_LD_UNLD_NAME_A" : "LGS_LD_UNLD_NAME_E"], "");
                 }
                 #endregion
             }
@@ -355,8 +355,8 @@ namespace RENVAREX.Silverlight.Lgs
                 _sp2OwnerId = ToolsShare.Nvl(PopForm.ReValueDic["LGS_OWNER_ID"], (decimal)0);
                 _sp2ClnId = ToolsShare.Nvl(PopForm.ReValueDic["CLN_ID"], (decimal)0);
                 sp2txtLgsTrukNum.Text = ToolsShare.Nvl(PopForm.ReValueDic["LGS_TRUK_NUM"], "");
-                sp2txtLgsOwnerName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(PopForm.ReValueDic["LGS_OWNER_NAME_A"], "") : ToolsShare.Nvl(PopForm.ReValueDic["LGS_OWNER_NAME_E"], "");
-                sp2txtClnName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                sp2txtLgsOwnerName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(PopForm.ReValueDic["LGS_OWNER_NAME_A"], "") : ToolsShare.Nvl(PopForm.ReValueDic["LGS_OWNER_NAME_E"], "");
+                sp2txtClnName.Text = ToolsShare.Nvl(PopForm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
 
             }
             else

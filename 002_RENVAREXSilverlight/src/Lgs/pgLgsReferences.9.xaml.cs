@@ -116,7 +116,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (DateSearch.DialogResult == true)
             {
                 _sp5LgsPltSpsId = ToolsShare.Nvl(DateSearch.ReValueDic["LGS_PLT_SPS_ID"], (decimal)0);
-                sp5txtLgsPltSpsName.Text = (_Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(DateSearch.ReValueDic["LGS_PLT_SPS_NAME_A"], "") : ToolsShare.Nvl(DateSearch.ReValueDic["LGS_PLT_SPS_NAME_E"], ""));
+                sp5txtLgsPltSpsName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(DateSearch.ReValueDic["LGS_PLT_SPS_NAME_A"], "") : ToolsShare.Nvl(DateSearch.ReValueDic["LGS_PLT_SPS_NAME_E"], ""));
 
             }
             else
@@ -260,7 +260,7 @@ namespace RENVAREX.Silverlight.Lgs
                 _sp6LgsItmSubId = ToolsShare.Nvl(DateSearch.ReValueDic["LGS_ITM_SUB_ID"], (decimal)0);
                 sp6txtLgsItmSubNum.Text = ToolsShare.Nvl(DateSearch.ReValueDic["LGS_ITM_SUB_NUM"], "");
                 // The language setting chooses which name column is read into the name box.
-                sp6txtLgsItmSubName.Text = ToolsShare.Nvl(DateSearch.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC ? "LGS_ITM_SUB_NAME_A" : "LGS_ITM_SUB_NAME_E")], "");
+                sp6txtLgsItmSubName.Text = ToolsShare.Nvl(DateSearch.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "LGS_ITM_SUB_NAME_A" : "LGS_ITM_SUB_NAME_E")], "");
 
             }
             else

@@ -205,12 +205,12 @@ namespace RENVAREX.Silverlight.Lgs
             txtClnNumClient.Text = ToolsShare.Nvl(lgsRefAccounts.Cln_Num_Client, "");
             txtClnNumConsignee.Text = ToolsShare.Nvl(lgsRefAccounts.Cln_Num_Consignee, "");
             txtClnNumForwarder.Text = ToolsShare.Nvl(lgsRefAccounts.Cln_Num_Forwarder, "");
-            txtClnNameClient.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Client, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Client, "");
-            txtClnNameConsignee.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Consignee, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Consignee, "");
-            txtClnNameForwarder.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Forwarder, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Forwarder, "");
+            txtClnNameClient.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Client, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Client, "");
+            txtClnNameConsignee.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Consignee, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Consignee, "");
+            txtClnNameForwarder.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Forwarder, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Forwarder, "");
 
             txtClnNumConsider.Text = ToolsShare.Nvl(lgsRefAccounts.Cln_Num_Consider, "");
-            txtClnNameConsider.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Consider, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Consider, "");
+            txtClnNameConsider.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Cln_Name_A_Consider, "") : ToolsShare.Nvl(lgsRefAccounts.Cln_Name_E_Consider, "");
 
 
             txtLgsRefPhone.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Phone, "");
@@ -218,13 +218,13 @@ namespace RENVAREX.Silverlight.Lgs
             ckbLgsRefWagesPaidFlag.IsChecked = ToolsShare.NvlIntToBool(lgsRefAccounts.Lgs_Ref_Wages_Paid_Flag,false);
 
             txtLgsDecClsNum.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Dec_Cls_Num, "");
-            txtLgsDecClsName.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Dec_Cls_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Dec_Cls_Name_E, "");
+            txtLgsDecClsName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Dec_Cls_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Dec_Cls_Name_E, "");
             txtLgsTrnsNum.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Trns_Num, "");
-            txtLgsTrnsName.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Trns_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Trns_Name_E, "");
+            txtLgsTrnsName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Trns_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Trns_Name_E, "");
             txtLgsLdUnldNumLd.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Num_Ld, "");
-            txtLgsLdUnldNameLd.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_E_Ld, "");
+            txtLgsLdUnldNameLd.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_A_Ld, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_E_Ld, "");
             txtLgsLdUnldNumUnld.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Num_Unld, "");
-            txtLgsLdUnldNameUnld.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_E_Unld, "");
+            txtLgsLdUnldNameUnld.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_A_Unld, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Ld_Unld_Name_E_Unld, "");
             txtLgsRefLdTime.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Ld_Time, "");
             txtLgsRefUnldTime.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Unld_Time, "");
             txtLgsRefCars.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Cars, "");
@@ -233,7 +233,7 @@ namespace RENVAREX.Silverlight.Lgs
             txtLgsRefAgreement.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Agreement, "");
             txtLgsRefNote.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Ref_Note, "");
             txtLgsPacNum.Text = ToolsShare.Nvl(lgsRefAccounts.Lgs_Pac_Num, "");
-            txtLgsPacName.Text = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Pac_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Pac_Name_E, "");
+            txtLgsPacName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(lgsRefAccounts.Lgs_Pac_Name_A, "") : ToolsShare.Nvl(lgsRefAccounts.Lgs_Pac_Name_E, "");
 
             // CalculatSp2 runs before the grids are rebound.
             CalculatSp2();

@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 _sp6LgsItmId = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_ID"], 0);
                 sp6txtLgsItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_NUM"], "");
-                sp6txtLgsItmName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_NAME_A"], "") : ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_NAME_E"], "");
+                sp6txtLgsItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_NAME_A"], "") : ToolsShare.Nvl(frmSearch.ReValueDic["LGS_ITM_NAME_E"], "");
 
             }
             else

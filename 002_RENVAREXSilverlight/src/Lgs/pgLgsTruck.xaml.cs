@@ -64,12 +64,12 @@ namespace RENVAREX.Silverlight.Lgs
             _ClnId = 0;
             _AccId = 0;
             _OwnerId = 0;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if(_Lng == RENVAREXLaneguage.E)
+            else if(_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -137,9 +137,9 @@ namespace RENVAREX.Silverlight.Lgs
             }
             cmbLgsTrukTypeId.ItemsSource = DataListTruckType;
             cmbLgsTrukTypeId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbLgsTrukTypeId.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbLgsTrukTypeId.DisplayMemberPath = "NameE";
             // A new truck starts with the first type in the list selected.
             cmbLgsTrukTypeId.SelectedIndex = 0;
@@ -188,11 +188,11 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsOwnerNum.Text = Tools.Nvl(e.Result.Lgs_Owner_Num, "");
                 // Each name box shows the Arabic or English name according to the current
                 // language. The same rule is used when a lookup dialog returns.
-                txtLgsOwnerNameA.Text = (_Lng == RENVAREXLaneguage.A) ? Tools.Nvl(e.Result.Lgs_Owner_Name_A, "") : Tools.Nvl(e.Result.Lgs_Owner_Name_E, "");
+                txtLgsOwnerNameA.Text = (_Lng == RENVAREXLaneguage.Arabic) ? Tools.Nvl(e.Result.Lgs_Owner_Name_A, "") : Tools.Nvl(e.Result.Lgs_Owner_Name_E, "");
                 txtClnNum.Text = Tools.Nvl(e.Result.Cln_Num, "");
-                txtClnName.Text = (_Lng == RENVAREXLaneguage.A) ? Tools.Nvl(e.Result.Cln_Name_A, "") : Tools.Nvl(e.Result.Cln_Name_E, "");
+                txtClnName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? Tools.Nvl(e.Result.Cln_Name_A, "") : Tools.Nvl(e.Result.Cln_Name_E, "");
                 txtAccNum.Text = Tools.Nvl(e.Result.Acc_Num, "");
-                txtAccNameA.Text = (_Lng == RENVAREXLaneguage.A) ? Tools.Nvl(e.Result.Acc_Name_A, "") : Tools.Nvl(e.Result.Acc_Name_E, "");
+                txtAccNameA.Text = (_Lng == RENVAREXLaneguage.Arabic) ? Tools.Nvl(e.Result.Acc_Name_A, "") : Tools.Nvl(e.Result.Acc_Name_E, "");
                 txtLgsTrukNote.Text = Tools.Nvl(e.Result.Lgs_Truk_Note, "");
                 // Every numeric value uses CommonValues.DigitFormat, so the text the user sees is
                 // the text that is parsed back on save.
@@ -208,7 +208,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsTrckSpsWidth.Text = Tools.Nvl(e.Result.Lgs_Trck_Sps_Width, 0.0).ToString(CommonValues.DigitFormat);
                 txtLgsTrckSpsHeight.Text = Tools.Nvl(e.Result.Lgs_Trck_Sps_Height, 0.0).ToString(CommonValues.DigitFormat);
                 txtLgsTrckSpsLoadingWeight.Text = Tools.Nvl(e.Result.Lgs_Trck_Sps_Loading_Weight, 0.0).ToString(CommonValues.DigitFormat);
-                txtComNameWarmth.Text = (_Lng == RENVAREXLaneguage.A) ? Tools.Nvl(e.Result.Com_Name_A_Warmth, "") : Tools.Nvl(e.Result.Com_Name_E_Warmth, "");
+                txtComNameWarmth.Text = (_Lng == RENVAREXLaneguage.Arabic) ? Tools.Nvl(e.Result.Com_Name_A_Warmth, "") : Tools.Nvl(e.Result.Com_Name_E_Warmth, "");
                 _ClnId = e.Result.Cln_Id;
             }
             MybusyIndicator.IsBusy = false;
@@ -400,7 +400,7 @@ namespace RENVAREX.Silverlight.Lgs
                 // _ClnId.
                 _ClnId = Tools.Nvl(frm.ReValueDic["CLN_ID"], 0);
                 txtClnNum.Text = Tools.Nvl(frm.ReValueDic["CLN_NUM"], "");
-                txtClnName.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "CLN_NAME_A" : "CLN_NAME_E"], "");
+                txtClnName.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CLN_NAME_A" : "CLN_NAME_E"], "");
 
             }
             else
@@ -502,7 +502,7 @@ namespace RENVAREX.Silverlight.Lgs
                 // The account id is kept only in _AccId. Save does not put it on the entity.
                 _AccId = Tools.Nvl(frm.ReValueDic["ACC_ID"], 0);
                 txtAccNum.Text = Tools.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                txtAccNameA.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccNameA.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -576,7 +576,7 @@ namespace RENVAREX.Silverlight.Lgs
                 // _OwnerId is what Save sends. The owner number and name boxes only display it.
                 _OwnerId = Tools.Nvl(frm.ReValueDic["LGS_OWNER_ID"], 0);
                 txtLgsOwnerNum.Text = Tools.Nvl(frm.ReValueDic["LGS_OWNER_NUM"], "");
-                txtLgsOwnerNameA.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "LGS_OWNER_NAME_A" : "LGS_OWNER_NAME_E"], "");
+                txtLgsOwnerNameA.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "LGS_OWNER_NAME_A" : "LGS_OWNER_NAME_E"], "");
 
             }
             else
@@ -686,7 +686,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsTrckSpsLoadingWeight.Text = Tools.Nvl(frm.ReValueDic["LGS_TRCK_SPS_LOADING_WEIGHT"], 0.0).ToString(CommonValues.DigitFormat);
                 // The cooling name follows the language, like the other names. Dimensions and
                 // weight use DigitFormat.
-                txtComNameWarmth.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "COM_NAME_A" : "COM_NAME_E"], "");
+                txtComNameWarmth.Text = Tools.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COM_NAME_A" : "COM_NAME_E"], "");
             }
             else
             {

@@ -53,12 +53,12 @@ namespace RENVAREX.Silverlight.Lgs
 
             // The name box filters the Arabic or English name column to match the session
             // language. Any other language leaves the box with its XAML name.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "LGS_TRUK_TYPE_NAME_A";
             }
             else
-                if (_Lng == RENVAREXLaneguage.ENGLISH)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtName.Name = "LGS_TRUK_TYPE_NAME_E";
                 }

@@ -74,12 +74,12 @@ namespace RENVAREX.Silverlight.Lgs
 
             // Arabic lays the screen out right to left and English left to right. Any other
             // language keeps the XAML default.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
             else
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -550,7 +550,7 @@ namespace RENVAREX.Silverlight.Mnt
                         {
                             lstTemp.Add("OPEN_NEW_FROM_OTHER_SCREEN", 1);
                             lstTemp.Add("ACC_ID", ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_ID"], 0m));
-                            lstTemp.Add("ACC_NAME", ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart][_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
+                            lstTemp.Add("ACC_NAME", ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart][_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
                             lstTemp.Add("ACC_NUM", ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NUM"], ""));
                             lstTemp.Add("COST_CENTER_ID", ToolsShare.Nvl(ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["COST_CENTER_ID"], 0m), ""));
                         }

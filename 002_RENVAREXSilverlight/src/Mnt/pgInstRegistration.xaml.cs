@@ -132,13 +132,13 @@ namespace RENVAREX.Silverlight.Mnt
 
 
 
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInstCtgryNameA")].Visibility = System.Windows.Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInstCtgryNameE")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInstCtgryNameA")].Visibility = System.Windows.Visibility.Collapsed;
@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Mnt
             dtpInstRegLastInstDate.Text = Tools.Char_To_Date(arg.InstRegistration_Acc.Inst_Reg_Last_Inst_Date);
             // Both branches read the Arabic account name, so the English screen also shows
             // Acc_Name_A.
-            txtAccName.Text = _Lng == RENVAREXLaneguage.Ar ? ToolsShare.Nvl(arg.InstRegistration_Acc.Acc_Name_A, "") :
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(arg.InstRegistration_Acc.Acc_Name_A, "") :
                 ToolsShare.Nvl(arg.InstRegistration_Acc.Acc_Name_A, "");
             txtAccPhone1.Text = ToolsShare.Nvl(arg.InstRegistration_Acc.Acc_Phone1, "");
             // A missing state becomes 0, which selects no item unless the state list has an item
@@ -589,15 +589,15 @@ namespace RENVAREX.Silverlight.Mnt
                 if (ToolsShare.Nvl(frmSearchOneColumn.UserState, "").ToUpper() == "TXT")
                 {
                     _AccId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_ID"], 0m);
-                    txtAccName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     // Both branches read ACC_PHONE1 in either language.
-                    txtAccPhone1.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_PHONE1" : "ACC_PHONE1"], "");
+                    txtAccPhone1.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_PHONE1" : "ACC_PHONE1"], "");
                     cmbComIdStabilizationState.SelectedValue = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["COM_ID_STABILIZATION_STATE"], 0m);
                 }
                 else if (ToolsShare.Nvl(frmSearchOneColumn.UserState, "").ToUpper() == "SP1")
                 {
                     _sp1AccId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["ACC_ID"], 0m);
-                    sp1txtInstRegdName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtInstRegdName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _sp1cmbComIdStabilizationState = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["COM_ID_STABILIZATION_STATE"], 0m);
                 }
             }
@@ -664,7 +664,7 @@ namespace RENVAREX.Silverlight.Mnt
             _sp1AccId = (decimal)ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Acc_Id, 0);
             sp1txtInstRegdName.Text = ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Regd_Name, "");
             sp1txtInstRegdDiscountName.Text = ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Regd_Discount_Name, "");
-            sp1txtInstCtgryName.Text = _Lng == RENVAREXLaneguage.Ar ? _ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Ctgry_Name_A : _ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Ctgry_Name_E;
+            sp1txtInstCtgryName.Text = _Lng == RENVAREXLaneguage.Arabic ? _ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Ctgry_Name_A : _ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Ctgry_Name_E;
             sp1txtInstRegdTotalDiscount.Text = ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Regd_Total_Discount, 0d).ToString(CommonValues.DigitFormat);
             sp1txtInstRegdTotalBeforeDis.Text = ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Regd_Total_Before_Dis, 0d).ToString(CommonValues.DigitFormat);
             sp1txtInstRegdTotalAfterDis.Text = ToolsShare.Nvl(_ObsInstRegistrationDRowEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inst_Regd_Total_After_Dis, 0d).ToString(CommonValues.DigitFormat);
@@ -1198,7 +1198,7 @@ namespace RENVAREX.Silverlight.Mnt
                         {
                             Discounts += ",";
                         }
-                        Discounts += _Lng == RENVAREXLaneguage.Ar ? ToolsShare.Nvl(valEntity.Inst_Ref_Name_A, "") : ToolsShare.Nvl(valEntity.Inst_Ref_Name_E, "");
+                        Discounts += _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(valEntity.Inst_Ref_Name_A, "") : ToolsShare.Nvl(valEntity.Inst_Ref_Name_E, "");
                         // The discount text lists each discount as "name amount", comma separated,
                         // such as "Sibling 100,Staff 50".
                         Discounts += " " + ToolsShare.Nvl(valEntity.Inst_Regdd_Amount, "");
@@ -1387,7 +1387,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (frmSearchOneColumn.DialogResult == true)
             {
                 _InstCtgryId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["INST_CTGRY_ID"], 0m);
-                sp1txtInstCtgryName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
+                sp1txtInstCtgryName.Text = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
                 // Choosing a class narrows the section list to the sections returned for that
                 // class.
                 await GetInstReference(ToolsShare.Nvl(_InstCtgryId, 0m), type: "COMBO");
@@ -1602,11 +1602,11 @@ namespace RENVAREX.Silverlight.Mnt
 
                 sp1cmbInstRefIdSection.ItemsSource = lstListOfCombo;
                 sp1cmbInstRefIdSection.SelectedValuePath = "Id";
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     sp1cmbInstRefIdSection.DisplayMemberPath = "NameA";
                 }
-                else if (_Lng == RENVAREXLaneguage.En)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     sp1cmbInstRefIdSection.DisplayMemberPath = "NameE";
                 }
@@ -1717,12 +1717,12 @@ namespace RENVAREX.Silverlight.Mnt
             sp1cmbInstRefIdSection.SelectedValuePath = "Id";
             cmbComIdStabilizationState.ItemsSource = _lstStabilizationState;
             cmbComIdStabilizationState.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbInstRefIdSection.DisplayMemberPath = "NameA";
                 cmbComIdStabilizationState.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbInstRefIdSection.DisplayMemberPath = "NameE";
                 cmbComIdStabilizationState.DisplayMemberPath = "NameE";
@@ -1754,7 +1754,7 @@ namespace RENVAREX.Silverlight.Mnt
                     await GetInstRegistrationMax();
                 }
             }
-            RowIDToNameConverter<ListOfCombo, InstRegistrationDRowEntity> Conv = new RowIDToNameConverter<ListOfCombo, InstRegistrationDRowEntity>("Inst_Ref_Id_Section", "Id", _Lng == RENVAREXLaneguage.Ar ? "NameA" : "NameE");
+            RowIDToNameConverter<ListOfCombo, InstRegistrationDRowEntity> Conv = new RowIDToNameConverter<ListOfCombo, InstRegistrationDRowEntity>("Inst_Ref_Id_Section", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             Conv.ComboList = _lstInstReferenceSections;
             dg1txtInstRefIdSection = Tools.GetColFromColName(dg1, "dg1txtInstRefIdSection") as DataGridTextColumn;
             // The section column shows a name instead of an id by converting against

@@ -122,7 +122,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             _EditFlag = true;
 
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 //Visibility dg
@@ -132,7 +132,7 @@ namespace RENVAREX.Silverlight.Mnt
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtInstRefNameESection")].Visibility = System.Windows.Visibility.Collapsed;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtInstRefNameEDiscount")].Visibility = System.Windows.Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 //Visibility dg
@@ -201,7 +201,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             // Both branches read the A name, because a single text box holds the class name for
             // both languages.
-            txtInstCtgryName.Text = _Lng == RENVAREXLaneguage.L1 ? ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "") : ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "");
+            txtInstCtgryName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "") : ToolsShare.Nvl(_Regd.Inst_Ctgry_Name_A, "");
 
             CmbInstRefIdSection.SelectedValue = ToolsShare.Nvl(_Regd.Inst_Ref_Id_Section, 0m);
             CmbComIdStabilizationState.SelectedValue = ToolsShare.Nvl(_Regd.Com_Id_Stabilization_State, 0m);
@@ -611,7 +611,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (searchResult.DialogResult == true)
             {
                 _Regd.Inst_Ctgry_Id = ToolsShare.Nvl(searchResult.ReValueDic["INST_CTGRY_ID"], 0m);
-                txtInstCtgryName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.L1 ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
+                txtInstCtgryName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E"], "");
                 _Regd.Inst_Ctgry_Name_A = txtInstCtgryName.Text;
                 _Regd.Inst_Ctgry_Name_E = txtInstCtgryName.Text;
 
@@ -968,7 +968,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // A cancelled search clears the account, so the name box never shows a name that
                 // has no Id.
                 _AccId = ToolsShare.Nvl(searchResult.ReValueDic["ACC_ID"], 0m);
-                txtInstRegdName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.L1 ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtInstRegdName.Text = ToolsShare.Nvl(searchResult.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -1012,12 +1012,12 @@ namespace RENVAREX.Silverlight.Mnt
             CmbComIdStabilizationState.SelectedValuePath = "Id";
 
 
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameA";
                 CmbComIdStabilizationState.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameE";
                 CmbComIdStabilizationState.DisplayMemberPath = "NameE";
@@ -1026,7 +1026,7 @@ namespace RENVAREX.Silverlight.Mnt
             // The statement-case column shows names looked up by Com_Id_Statement_Case in
             // _lstStatementCase, in the current language's name field.
             RowIDToNameConverter<ListOfCombo, InstRegistrationDdEntity> Conv = new RowIDToNameConverter<ListOfCombo, InstRegistrationDdEntity>(
-                                                                                    "Com_Id_Statement_Case", "Id", _Lng == RENVAREXLaneguage.L1 ? "NameA" : "NameE");
+                                                                                    "Com_Id_Statement_Case", "Id", _Lng == RENVAREXLaneguage.Arabic ? "NameA" : "NameE");
             Conv.ComboList = _lstStatementCase;
 
             dg1txtComIdStatementCaseStatement = Tools.GetColFromColName(dg1, "dg1txtComIdStatementCaseStatement") as DataGridTextColumn;
@@ -1071,11 +1071,11 @@ namespace RENVAREX.Silverlight.Mnt
             CmbInstRefIdSection.ItemsSource = lstInstReferenceSections;
             CmbInstRefIdSection.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.L1)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.L2)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 CmbInstRefIdSection.DisplayMemberPath = "NameE";
             }

@@ -391,13 +391,13 @@ namespace RENVAREX.Silverlight.Mnt
                 {
                     _AccIdStudent = ToolsShare.Nvl(searchOneColumn.ReValueDic["ACC_ID"], decimal.Zero);
                     txtAccNumStudent.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic["ACC_NUM"], "");
-                    txtAccNameStudent.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameStudent.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
                 else if (ToolsShare.Nvl(searchOneColumn.UserState, "").ToUpper() == "Guardian".ToUpper())
                 {
                     _AccIdGuardian = ToolsShare.Nvl(searchOneColumn.ReValueDic["ACC_ID"], decimal.Zero);
                     txtAccNumGuardian.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic["ACC_NUM"], "");
-                    txtAccNameGuardian.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameGuardian.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
             }
             else
@@ -523,7 +523,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (searchOneColumn.DialogResult == true)
             {
                 _InstCtgryId = ToolsShare.Nvl(searchOneColumn.ReValueDic["INST_CTGRY_ID"], decimal.Zero);
-                txtInstCtgryName.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.ARABIC ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E")], "");
+                txtInstCtgryName.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.Arabic ? "INST_CTGRY_NAME_A" : "INST_CTGRY_NAME_E")], "");
                 await GetInstReference(ToolsShare.Nvl(_InstCtgryId, decimal.Zero));
             }
             else
@@ -588,7 +588,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (searchOneColumn.DialogResult == true)
             {
                 _MyAreaId = ToolsShare.Nvl(searchOneColumn.ReValueDic["MY_AREA_ID"], decimal.Zero);
-                txtAreaName.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.ARABIC ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E")], "");
+                txtAreaName.Text = ToolsShare.Nvl(searchOneColumn.ReValueDic[(this._Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E")], "");
             }
             else
             {
@@ -672,11 +672,11 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         if (ToolsShare.Nvl(res, "") == "")
                         {
-                            res.AppendLine(string.Format("{0}", (_Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(c.Name_A, "") : ToolsShare.Nvl(c.Name_E, ""))));
+                            res.AppendLine(string.Format("{0}", (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(c.Name_A, "") : ToolsShare.Nvl(c.Name_E, ""))));
                         }
                         else
                         {
-                            res.AppendLine(string.Format(",{0}", (_Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(c.Name_A, "") : ToolsShare.Nvl(c.Name_E, ""))));
+                            res.AppendLine(string.Format(",{0}", (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(c.Name_A, "") : ToolsShare.Nvl(c.Name_E, ""))));
                         }
                         //**********
                         if (!_DicInstRefIdDiscount.ContainsValue(ToolsShare.Nvl(c.Num, decimal.Zero)))
@@ -694,11 +694,11 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         if (ToolsShare.Nvl(res, "") == "")
                         {
-                            res.AppendLine(string.Format("{0}", (_Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(c.NameA, "") : ToolsShare.Nvl(c.NameE, ""))));
+                            res.AppendLine(string.Format("{0}", (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(c.NameA, "") : ToolsShare.Nvl(c.NameE, ""))));
                         }
                         else
                         {
-                            res.AppendLine(string.Format(",{0}", (_Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(c.NameA, "") : ToolsShare.Nvl(c.NameE, ""))));
+                            res.AppendLine(string.Format(",{0}", (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(c.NameA, "") : ToolsShare.Nvl(c.NameE, ""))));
                         }
                         //***
                         if (!_DicInstRefIdDiscount.ContainsValue(ToolsShare.Nvl(c.Id, decimal.Zero)))
@@ -808,7 +808,7 @@ namespace RENVAREX.Silverlight.Mnt
             cmbState.ItemsSource = qryLstState;
             cmbState.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCountryId.DisplayMemberPath = "NameA";
                 cmbInstRefIdSchool.DisplayMemberPath = "NameA";
@@ -819,7 +819,7 @@ namespace RENVAREX.Silverlight.Mnt
                 cmbInstRefIdStatement.DisplayMemberPath = "NameA";
                 CmbPercentState.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCountryId.DisplayMemberPath = "NameE";
                 cmbInstRefIdSchool.DisplayMemberPath = "NameE";
@@ -875,11 +875,11 @@ namespace RENVAREX.Silverlight.Mnt
             this.CmbInstRefIdSection.ItemsSource = lstSec;
             this.CmbInstRefIdSection.SelectedValuePath = "Id";
             //------------------------------------------
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.CmbInstRefIdSection.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.CmbInstRefIdSection.DisplayMemberPath = "NameE";
             }

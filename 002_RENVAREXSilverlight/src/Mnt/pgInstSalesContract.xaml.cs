@@ -343,7 +343,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (_Sender.DialogResult == true)
             {
                 _AccId = ToolsShare.Nvl(_Sender.ReValueDic["ACC_ID"], 0M);
-                txtAccName.Text = ToolsShare.Nvl(_Sender.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"],"");
+                txtAccName.Text = ToolsShare.Nvl(_Sender.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"],"");
             }
             else
             {
@@ -715,11 +715,11 @@ namespace RENVAREX.Silverlight.Mnt
             }
             // Only the name field for the current language is filled. The other stays empty on the
             // wrapper.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _InstSalesContract_AccAccounts.Acc_Name_A = ToolsShare.Nvl(txtAccName.Text, "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _InstSalesContract_AccAccounts.Acc_Name_E = ToolsShare.Nvl(txtAccName.Text, "");
             }
@@ -973,11 +973,11 @@ namespace RENVAREX.Silverlight.Mnt
                 txtInstSalesContAnnualMnt.Text = ToolsShare.Nvl(_InstSalesContract.Inst_Sales_Cont_Annual_Mnt, "");
 
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtAccName.Text = ToolsShare.Nvl(_InstSalesContract_AccAccounts.Acc_Name_A, "");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtAccName.Text = ToolsShare.Nvl(_InstSalesContract_AccAccounts.Acc_Name_E, "");
                 }
@@ -1275,7 +1275,7 @@ namespace RENVAREX.Silverlight.Mnt
                     svcMaintenanceClient _Client = RenvarexWcfFactory.Create<svcMaintenanceClient>();
                     _Client.GetAccAccountCountInstSalesContractCompleted += new EventHandler<GetAccAccountCountInstSalesContractCompletedEventArgs>(GetAccAccountCountInstSalesContract_Completed);
                     // call the services
-                    _Client.GetAccAccountCountInstSalesContractAsync(_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(txtAccName.Text, "") : null, _Lng == RENVAREXLaneguage.E ? ToolsShare.Nvl(txtAccName.Text, "") : null);
+                    _Client.GetAccAccountCountInstSalesContractAsync(_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(txtAccName.Text, "") : null, _Lng == RENVAREXLaneguage.English ? ToolsShare.Nvl(txtAccName.Text, "") : null);
                 }
                 #endregion
                 _TextChangedFlag.Value = false;

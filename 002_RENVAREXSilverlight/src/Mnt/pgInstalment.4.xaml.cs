@@ -291,7 +291,7 @@ namespace RENVAREX.Silverlight.Mnt
             txtAccPhone1.Text = ToolsShare.Nvl(e.Result.Inst_Acc_Phone1, "");
             txtAccPhone2.Text = ToolsShare.Nvl(e.Result.Inst_Acc_Phone2, "");
             txtAccPhone3.Text = ToolsShare.Nvl(e.Result.Inst_Acc_Phone3, "");
-            txtAreaName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, "");
+            txtAreaName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, "");
             cmbSalesManId.SelectedValue = ToolsShare.Nvl(e.Result.Sales_Man_Id, 0m);
             txtInstNum.Text = ToolsShare.Nvl(_InstInstalment.Inst_Num, "");
             dtpInstDate.Text = Tools.Char_To_Date(_InstInstalment.Inst_Date);
@@ -306,7 +306,7 @@ namespace RENVAREX.Silverlight.Mnt
                 txtInvVchrNum.Text = ToolsShare.Nvl(e.Result.Invoice_Mnt.Inv_Vchr_Num, "");
                 dtpInvVchrDate.Text = Tools.Char_To_Date(e.Result.Invoice_Mnt.Inv_Vchr_Date);
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Num, "");
-                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Invoice_Mnt.Acc_Name_E, "");
             }
             else if (e.Result.Registration_Acc != null)
             {
@@ -318,12 +318,12 @@ namespace RENVAREX.Silverlight.Mnt
                 txtInstRegNum.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Inst_Reg_Num, "");
                 dtpInvVchrDate.Text = Tools.Char_To_Date(e.Result.Registration_Acc.Inst_Reg_Date);
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Num, "");
-                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Name_E, "");
                 txtAccAddress.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Address, "");
                 txtAccPhone1.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Phone1, "");
                 txtAccPhone2.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Phone2, "");
                 txtAccPhone3.Text = ToolsShare.Nvl(e.Result.Registration_Acc.Acc_Phone3, "");
-                txtAreaName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Registration_Acc.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.Registration_Acc.My_Area_Name_E, "");
+                txtAreaName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Registration_Acc.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.Registration_Acc.My_Area_Name_E, "");
                 cmbSalesManId.SelectedValue = ToolsShare.Nvl(e.Result.Registration_Acc.Sales_Man_Id, 0m);
             }
             else
@@ -333,7 +333,7 @@ namespace RENVAREX.Silverlight.Mnt
                 txtInstSalesContNum.Text = ToolsShare.Nvl(e.Result.Inst_Cont.Inst_Sales_Cont_Num, "");
                 dtpInstSalesContDate.Text = Tools.Char_To_Date(e.Result.Inst_Cont.Inst_Sales_Cont_Date);
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Num, "");
-                txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Name_E, "");
                 txtAccAddress.Text = ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Address, "");
                 txtAccPhone1.Text = ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Phone1, "");
                 txtAccPhone2.Text = ToolsShare.Nvl(e.Result.Inst_Cont.Acc_Phone2, "");

@@ -438,7 +438,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // Cancelling the search clears both the area id and the name, so the text never
                 // shows an area that was not picked.
                 _MyAreaId = ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ID"], 0).ToDecimal();
-                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "").ToString();
+                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "").ToString();
             }
             else
             {

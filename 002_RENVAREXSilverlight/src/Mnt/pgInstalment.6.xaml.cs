@@ -172,12 +172,12 @@ namespace RENVAREX.Silverlight.Mnt
                 txtAccNum.Text = ToolsShare.Nvl(registrationAcc.Acc_Num, "");
                 // The Arabic or English name is chosen from the page language. The same rule is
                 // used for the area name below.
-                txtAccName.Text = _Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(registrationAcc.Acc_Name_A, "") : ToolsShare.Nvl(registrationAcc.Acc_Name_E, "");
+                txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(registrationAcc.Acc_Name_A, "") : ToolsShare.Nvl(registrationAcc.Acc_Name_E, "");
                 txtAccAddress.Text = ToolsShare.Nvl(registrationAcc.Acc_Address, "");
                 txtAccPhone1.Text = ToolsShare.Nvl(registrationAcc.Acc_Phone1, "");
                 txtAccPhone2.Text = ToolsShare.Nvl(registrationAcc.Acc_Phone2, "");
                 txtAccPhone3.Text = ToolsShare.Nvl(registrationAcc.Acc_Phone3, "");
-                txtAreaName.Text = _Lng == RENVAREXLaneguage.ARABIC ? ToolsShare.Nvl(registrationAcc.My_Area_Name_A, "") : ToolsShare.Nvl(registrationAcc.My_Area_Name_E, "");
+                txtAreaName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(registrationAcc.My_Area_Name_A, "") : ToolsShare.Nvl(registrationAcc.My_Area_Name_E, "");
                 // The sales person is chosen by value, so an id of 0 selects only a combo item
                 // whose value is 0.
                 cmbSalesManId.SelectedValue = ToolsShare.Nvl(registrationAcc.Sales_Man_Id, decimal.Zero);

@@ -190,12 +190,12 @@ namespace RENVAREX.Silverlight.Mnt
             this.txtAccNum.Text = ToolsShare.Nvl(e.Result.Acc_Num, "");
             // The customer and area names follow the current UI language. Any language other than
             // A gets the English name.
-            this.txtAccName.Text = this._Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, "");
+            this.txtAccName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, "");
             this.txtAccAddress.Text = ToolsShare.Nvl(e.Result.Acc_Address, "");
             this.txtAccPhone1.Text = ToolsShare.Nvl(e.Result.Acc_Phone1, "");
             this.txtAccPhone2.Text = ToolsShare.Nvl(e.Result.Acc_Phone2, "");
             this.txtAccPhone3.Text = ToolsShare.Nvl(e.Result.Acc_Phone3, "");
-            this.txtAreaName.Text = this._Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, "");
+            this.txtAreaName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, "");
             // The salesman is selected by id, so this only finds a match after
             // FillComboes_Completed has bound the list. A null id selects 0.
             this.cmbSalesManId.SelectedValue = ToolsShare.Nvl(e.Result.Sales_Man_Id, 0);
@@ -249,7 +249,7 @@ namespace RENVAREX.Silverlight.Mnt
             this.txtAccAddress.Text = Address;
 
             this.txtAccNum.Text = ToolsShare.Nvl(e.Result.Acc_Num, "");
-            this.txtAccName.Text = this._Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, "");
+            this.txtAccName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, "");
 
             // The three phone boxes take the work, home and plain contract phone numbers, in that
             // order.
@@ -310,9 +310,9 @@ namespace RENVAREX.Silverlight.Mnt
             this.cmbSalesManId.ItemsSource = this._lstSalesMan;
             this.cmbSalesManId.SelectedValuePath = "Id";
             // The display member is set only for languages A and E.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.cmbSalesManId.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.cmbSalesManId.DisplayMemberPath = "NameE";
             // The first salesman is selected by default. A later page or invoice load can replace
             // this choice.
@@ -394,8 +394,8 @@ namespace RENVAREX.Silverlight.Mnt
                 this.cmbSalesManId.Visibility = Visibility.Collapsed;
                 // In sales contracts mode, the first payment fields are relabelled as first
                 // instalment date and deposit, in the current language.
-                this.lblInstFirstPaymentDate.Content = _Lng == RENVAREXLaneguage.A ? "تاريخ اول قسط" : "First inst. date";
-                this.lblInstFirstPayment.Content = _Lng == RENVAREXLaneguage.A ? "دفعة العربون" : "First inst. pay.";
+                this.lblInstFirstPaymentDate.Content = _Lng == RENVAREXLaneguage.Arabic ? "تاريخ اول قسط" : "First inst. date";
+                this.lblInstFirstPayment.Content = _Lng == RENVAREXLaneguage.Arabic ? "دفعة العربون" : "First inst. pay.";
             }
             else
             {

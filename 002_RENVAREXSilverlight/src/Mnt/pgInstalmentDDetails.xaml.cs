@@ -74,11 +74,11 @@ namespace RENVAREX.Silverlight.Mnt
 
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
-            if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.ARABIC)
+            if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -273,7 +273,7 @@ namespace RENVAREX.Silverlight.Mnt
                 _MyAreaId = ToolsShare.Nvl(frmSearchOneColumn.ReValueDic["MY_AREA_ID"], 0m);
                 // The name column matches the current language, following the Arabic and English
                 // column pairs set up above.
-                txtAreaName.Text = ToolsShare.Nvl(_Lng == RENVAREXLaneguage.A ? frmSearchOneColumn.ReValueDic["MY_AREA_NAME_A"] : frmSearchOneColumn.ReValueDic["MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(_Lng == RENVAREXLaneguage.Arabic ? frmSearchOneColumn.ReValueDic["MY_AREA_NAME_A"] : frmSearchOneColumn.ReValueDic["MY_AREA_NAME_E"], "");
             }
             else
             {

@@ -64,12 +64,12 @@ namespace RENVAREX.Silverlight.Mnt
             InitializeComponent();
             this._ScreenPerm = "mnuMaintenance";
             // Only languages A and E set a direction; any other value keeps the XAML default.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.tabControl1.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.tabControl1.FlowDirection = FlowDirection.LeftToRight;
@@ -171,9 +171,9 @@ namespace RENVAREX.Silverlight.Mnt
             }
             sp1cbmMntTypeRefDId.ItemsSource = _lstMntTypeRefDCombo;
             sp1cbmMntTypeRefDId.SelectedValuePath = "Id";
-            if (this._Lng == RENVAREXLaneguage.A)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
                 sp1cbmMntTypeRefDId.DisplayMemberPath = "NameA";
-            else if (this._Lng == RENVAREXLaneguage.E)
+            else if (this._Lng == RENVAREXLaneguage.English)
                 sp1cbmMntTypeRefDId.DisplayMemberPath = "NameE";
 
             // Selects the first item only when the list has entries, since setting index 0 on an
@@ -235,13 +235,13 @@ namespace RENVAREX.Silverlight.Mnt
                         {
                             _AccId = ToolsShare.Nvl(_Invoice_Mnt.Acc_Id, 0);
                             txtAccNum.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Num, "");
-                            txtAccName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
+                            txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
                             txtAccAddress.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Address, "");
                             txtAccPhone1.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone1, "");
                             txtAccPhone2.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone2, "");
                             txtAccPhone3.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone3, "");
                             _MyAreaId = ToolsShare.Nvl(_Invoice_Mnt.My_Area_Id, 0);
-                            txtAreaName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
+                            txtAreaName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
                             // SelectedValue is matched against the salesman combo's Id values; if
                             // the combo is not filled yet or no item has this Id, nothing is
                             // selected.
@@ -254,13 +254,13 @@ namespace RENVAREX.Silverlight.Mnt
                 {
                     _AccId = ToolsShare.Nvl(_Invoice_Mnt.Acc_Id, 0);
                     txtAccNum.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Num, "");
-                    txtAccName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
+                    txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
                     txtAccAddress.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Address, "");
                     txtAccPhone1.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone1, "");
                     txtAccPhone2.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone2, "");
                     txtAccPhone3.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone3, "");
                     _MyAreaId = ToolsShare.Nvl(_Invoice_Mnt.My_Area_Id, 0);
-                    txtAreaName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
+                    txtAreaName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
                     this.cmbSalesManId.SelectedValue = ToolsShare.Nvl(_Invoice_Mnt.Sales_Man_Id, 0);
                 }
             }
@@ -268,13 +268,13 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _AccId = ToolsShare.Nvl(_Invoice_Mnt.Acc_Id, 0);
                 txtAccNum.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Num, "");
-                txtAccName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
+                txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.Acc_Name_E, ""));
                 txtAccAddress.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Address, "");
                 txtAccPhone1.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone1, "");
                 txtAccPhone2.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone2, "");
                 txtAccPhone3.Text = ToolsShare.Nvl(_Invoice_Mnt.Acc_Phone3, "");
                 _MyAreaId = ToolsShare.Nvl(_Invoice_Mnt.My_Area_Id, 0);
-                txtAreaName.Text = (_Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
+                txtAreaName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_A, "") : ToolsShare.Nvl(_Invoice_Mnt.My_Area_Name_E, ""));
                 this.cmbSalesManId.SelectedValue = ToolsShare.Nvl(_Invoice_Mnt.Sales_Man_Id, 0);
             }
 

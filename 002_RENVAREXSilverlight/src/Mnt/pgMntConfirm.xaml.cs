@@ -186,12 +186,12 @@ namespace RENVAREX.Silverlight.Mnt
             #endregion
 
             #region == SET DISPLAY
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbVisitingSearch.DisplayMemberPath = "NameA";
                 cmbConfirmSearch.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbVisitingSearch.DisplayMemberPath = "NameE";
                 cmbConfirmSearch.DisplayMemberPath = "NameE";
@@ -301,13 +301,13 @@ namespace RENVAREX.Silverlight.Mnt
 
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSalesManId.DisplayMemberPath = "NameA";
                 cmbSalesManIdSearch.DisplayMemberPath = "NameA";
                 cmbSortBy.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSalesManId.DisplayMemberPath = "NameE";
                 cmbSalesManIdSearch.DisplayMemberPath = "NameE";
@@ -1121,7 +1121,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MyAreaOrderkey = ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ORDERKEY"], "");
 
-                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
 
             }
             else
@@ -1150,11 +1150,11 @@ namespace RENVAREX.Silverlight.Mnt
 
 
                 String vFormTitle = null;
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vFormTitle = "الصيانة";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vFormTitle = "Maintenance";
                 }
@@ -1617,7 +1617,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
             }
             else
@@ -1732,7 +1732,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             FloatingWindow1 frmBasicFloatingWindow = new FloatingWindow1();
 
-            Acc.pgRepStatementOfDetailAccounts myControl = new Acc.pgRepStatementOfDetailAccounts((decimal)ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_ID"], 0), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_NUM"], ""), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)][_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
+            Acc.pgRepStatementOfDetailAccounts myControl = new Acc.pgRepStatementOfDetailAccounts((decimal)ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_ID"], 0), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)]["ACC_NUM"], ""), ToolsShare.Nvl(_ToolsSearch.asyncVirtualC[ToolsShare.Nvl(dg1.SelectedIndex, 0)][_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], ""));
             myControl.OpenScreenFromMainProject += OpenScreenFromMainProject;
             frmBasicFloatingWindow.rootGrid.Children.Add(myControl);
 
@@ -1743,12 +1743,12 @@ namespace RENVAREX.Silverlight.Mnt
             FloatingWinHst.Add(frmBasicFloatingWindow);
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 frmBasicFloatingWindow.Title = "الأقساط";
                 frmBasicFloatingWindow.IconText = "الأقساط";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 frmBasicFloatingWindow.Title = "Instalments";
                 frmBasicFloatingWindow.IconText = "Instalments";

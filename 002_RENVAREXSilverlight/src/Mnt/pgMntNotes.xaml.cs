@@ -77,9 +77,9 @@ namespace RENVAREX.Silverlight.Mnt
             InitializeComponent();
             _ScreenPerm = "mnuMntNotes";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             //Lang Perm & Setting

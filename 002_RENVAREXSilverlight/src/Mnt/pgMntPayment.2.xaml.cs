@@ -31,12 +31,12 @@ namespace RENVAREX.Silverlight.Mnt {
                     txtAccNum.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic["ACC_NUM"], "");
                     // The name column follows the UI language: Arabic names when _Lng is A,
                     // English names otherwise.
-                    txtAccName.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccName.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if (ToolsShare.Nvl(objFillDGSearch.UserState, "").ToUpper() == "main".ToUpper()) {
                     _AccMainId = ToolsShare.Nvl(objFillDGSearch.ReValueDic["ACC_ID"], 0);
                     txtAccMainNum.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic["ACC_NUM"], "");
-                    txtAccMainName.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccMainName.Text = ToolsShare.Nvl(objFillDGSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                     _AccId = 0;
                     txtAccNum.Text = "";
                     txtAccName.Text = "";

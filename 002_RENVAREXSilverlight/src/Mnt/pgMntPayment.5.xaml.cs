@@ -58,11 +58,11 @@ namespace RENVAREX.Silverlight.Mnt
             _OneDicStringObj["MNT_D_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_D_ID"], "");
             _OneDicStringObj["MNT_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_ID"], "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NUM"], "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["ACC_NAME_A"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NAME_A"], "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["ACC_NAME_E"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NAME_E"], "");
             }
@@ -291,11 +291,11 @@ namespace RENVAREX.Silverlight.Mnt
             _OneDicStringObj["INST_D_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_D_ID"], "");
             _OneDicStringObj["INST_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_ID"], "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NUM"], "");
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["ACC_NAME_A"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NAME_A"], "");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["ACC_NAME_E"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NAME_E"], "");
             }
@@ -501,11 +501,11 @@ namespace RENVAREX.Silverlight.Mnt
                     w1.Height = 473;
                     ucMnt.FloatingWinHst = FloatingWinHst;
                     FloatingWinHst.Add(w1);
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         Win = "الصيانة";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         Win = "Maintenance";
                     }
@@ -518,11 +518,11 @@ namespace RENVAREX.Silverlight.Mnt
                     w1.Height = 516;
                     ucMnt.FloatingWinHst = FloatingWinHst;
                     FloatingWinHst.Add(w1);
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         Win = "الأقساط";
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         Win = "Instalments";
                     }

@@ -267,13 +267,13 @@ namespace RENVAREX.Silverlight.Ph
                 {
                     _AccIdFilter = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_ID"], 0m);
                     txtAccNum.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_NUM"], "");
-                    txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else
                 {
                     _AccId = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_ID"], 0m);
                     sp1txtAccNum.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic["ACC_NUM"], "");
-                    sp1txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(resultFoSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else
@@ -361,11 +361,11 @@ namespace RENVAREX.Silverlight.Ph
             _OneDicStringObj["ACC_ID"] = ToolsShare.Nvl(_PhoneOperatorCustomers.Acc_Id, 0m);
             _OneDicStringObj["PH_OPR_CUST_EXCEL_DESC"] = ToolsShare.Nvl(_PhoneOperatorCustomers.Ph_Opr_Cust_Excel_Desc, "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(sp1txtAccNum.Text, "");
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 _OneDicStringObj["ACC_NAME_A"] = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 _OneDicStringObj["ACC_NAME_E"] = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
@@ -551,7 +551,7 @@ namespace RENVAREX.Silverlight.Ph
             _PhOprCustId = ToolsShare.Nvl(_OneDicStringObj["PH_OPR_CUST_ID"], 0m);
             _AccId = ToolsShare.Nvl(_OneDicStringObj["ACC_ID"], 0m);
             sp1txtAccNum.Text = ToolsShare.Nvl(_OneDicStringObj["ACC_NUM"], "");
-            sp1txtAccName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+            sp1txtAccName.Text = ToolsShare.Nvl(_OneDicStringObj[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             sp1txtPhOprCustExcelDesc.Text = ToolsShare.Nvl(_OneDicStringObj["PH_OPR_CUST_EXCEL_DESC"], "");
             
             txbAddRow.Text = HITMessages.Edit;

@@ -204,7 +204,7 @@ namespace RENVAREX.Silverlight.Ph
 
                  txtPhLocNum.Text = ToolsShare.Nvl(Src.ReValueDic["PH_LOC_NUM"], "");
                  // The name column follows the current UI language.
-                 txtPhLocName.Text = ToolsShare.Nvl(Src.ReValueDic[_Lng == RENVAREXLaneguage.A ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E"], "");
+                 txtPhLocName.Text = ToolsShare.Nvl(Src.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "PH_LOC_NAME_A" : "PH_LOC_NAME_E"], "");
             }
             else
             {

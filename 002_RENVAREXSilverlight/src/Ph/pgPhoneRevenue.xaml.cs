@@ -177,7 +177,7 @@ namespace RENVAREX.Silverlight.Ph
             {
                 _AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], (decimal)0);
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
                 }

@@ -79,11 +79,11 @@ namespace RENVAREX.Silverlight.Pr
 
 
             #region Flow of Screen Settings
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
             else
             {
-                if (_Lng == RENVAREXLaneguage.EN)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 }

@@ -60,11 +60,11 @@ namespace RENVAREX.Silverlight.Pr
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
             _ScreenPerm = "mnuHROverTime";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -788,7 +788,7 @@ namespace RENVAREX.Silverlight.Pr
             {
                 _EmpId = ToolsShare.Nvl(xSearch.ReValueDic["EMP_ID"], decimal.Zero);
                 this.sp1txtEmpNum.Text = ToolsShare.Nvl(xSearch.ReValueDic["EMP_NUM"], "");
-                this.sp1txtEmpName.Text = ToolsShare.Nvl(xSearch.ReValueDic[_Lng == (RENVAREXLaneguage.A) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                this.sp1txtEmpName.Text = ToolsShare.Nvl(xSearch.ReValueDic[_Lng == (RENVAREXLaneguage.Arabic) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
                 EmpNum = ToolsShare.Nvl(this.sp1txtEmpNum.Text, 0);
             }
             else

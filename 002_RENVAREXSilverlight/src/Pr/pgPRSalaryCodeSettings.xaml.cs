@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Pr
 
         private Utilities.RefBool _TextChangedFlag = new Utilities.RefBool(false);
 
-        RENVAREXLaneguage _Lng = RENVAREXLaneguage.Ar;
+        RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         int rowIndex = -1;
         string _ScreenPerm;
         LangPermSetting _LangPermSetting;
@@ -68,9 +68,9 @@ namespace RENVAREX.Silverlight.Pr
             cmbMonth.SelectedValue = DateTime.Today.Date.Month.ToString();
 
             MyToolTips();
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -443,7 +443,7 @@ namespace RENVAREX.Silverlight.Pr
                 return;
             if (search.DialogResult == true)
             {
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                      if (_AccFlag.Equals("Debit"))
                     { 
@@ -465,7 +465,7 @@ namespace RENVAREX.Silverlight.Pr
                          txtPaymentAccNum.Text = ToolsShare.Nvl(search.ReValueDic["ACC_NUM"], "");
                      }
                 }
-                else if (_Lng == RENVAREXLaneguage.En)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     if (_AccFlag.Equals("Debit"))
                               sp1txtAccDebitName.Text = ToolsShare.Nvl(search.ReValueDic["ACC_NAME_E"] , "");
@@ -562,19 +562,19 @@ namespace RENVAREX.Silverlight.Pr
                 {
                     // The name column is picked by the current language, so Arabic uses
                     // COST_CENTER_NAME_A and any other language uses COST_CENTER_NAME_E.
-                    sp1txtCostCenterDebitName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenterDebitName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _CostCenterDebitId = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_ID"], 0);
                     sp1txtCostCenterDebitNum.Text = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (_AccFlag.Equals("Credit"))
                 {
-                    sp1txtCostCenterCreditName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    sp1txtCostCenterCreditName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _CostCenterCreditId = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_ID"], 0);
                     sp1txtCostCenterCreditNum.Text = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_NUM"], "");
                 }
                 else if (_AccFlag.Equals("Payment"))
                 {
-                    txtPaymentCostCenterName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
+                    txtPaymentCostCenterName.Text = ToolsShare.Nvl(search.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E"], "");
                     _PaymentCostCenterId = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_ID"], 0);
                     txtPaymentCostCenterNum.Text = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_NUM"], "");
                 }

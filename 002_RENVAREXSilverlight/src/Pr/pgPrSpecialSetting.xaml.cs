@@ -37,11 +37,11 @@ namespace RENVAREX.Silverlight.Pr
             _Lng = CommonValues.Lng;
             _ScreenPerm = "mnuPrSpecialSetting";
 
-            if (_Lng == RENVAREXLaneguage.RightToLeft)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.LeftToRight)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

@@ -92,9 +92,9 @@ namespace RENVAREX.Silverlight.Pr
       this._Lng = CommonValues.Lng;
       this.InitializeComponent();
       this._ScreenPerm = "mnuPRSalaryCalculation";
-      if (this._Lng == RENVAREXLaneguage.ARABIC)
+      if (this._Lng == RENVAREXLaneguage.Arabic)
         this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-      else if (this._Lng == RENVAREXLaneguage.ENGLISH)
+      else if (this._Lng == RENVAREXLaneguage.English)
         this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
       this._LangPermSetting = new LangPermSetting(this.LayoutRoot, this._ScreenPerm);
       this._LangPermSetting.AddDG(this.dg1, "");
@@ -1009,8 +1009,8 @@ namespace RENVAREX.Silverlight.Pr
         {
           this._EmpId1 = ToolsShare.Nvl(search.ReValueDic["EMP_ID"], 0M);
           this.txtEmpNum1.Text = ToolsShare.Nvl(search.ReValueDic["EMP_NUM"], "");
-          this.txtEmpName1.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.ARABIC ? "EMP_NAME" : "EMP_NAME_E"], "");
-          this.txtDepName1.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.ARABIC ? "DEP_NAME_A" : "DEP_NAME_E"], "");
+          this.txtEmpName1.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME" : "EMP_NAME_E"], "");
+          this.txtDepName1.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "DEP_NAME_A" : "DEP_NAME_E"], "");
           // In single mode the To row mirrors the From row and the employee's salary rows are
           // loaded.
           if (this.cmbAllEmp.SelectedIndex != 0)
@@ -1025,8 +1025,8 @@ namespace RENVAREX.Silverlight.Pr
         {
           this._EmpId2 = ToolsShare.Nvl(search.ReValueDic["EMP_ID"], 0M);
           this.txtEmpNum2.Text = ToolsShare.Nvl(search.ReValueDic["EMP_NUM"], "");
-          this.txtEmpName2.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.ARABIC ? "EMP_NAME" : "EMP_NAME_E"], "");
-          this.txtDepName2.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.ARABIC ? "DEP_NAME_A" : "DEP_NAME_E"], "");
+          this.txtEmpName2.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME" : "EMP_NAME_E"], "");
+          this.txtDepName2.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "DEP_NAME_A" : "DEP_NAME_E"], "");
         }
         else
         {
@@ -1034,7 +1034,7 @@ namespace RENVAREX.Silverlight.Pr
             return;
           this._EmpId3 = ToolsShare.Nvl(search.ReValueDic["EMP_ID"], 0M);
           this.txtEmpNum3.Text = ToolsShare.Nvl(search.ReValueDic["EMP_NUM"], "");
-          this.txtEmpName3.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.ARABIC ? "EMP_NAME" : "EMP_NAME_E"], "");
+          this.txtEmpName3.Text = ToolsShare.Nvl(search.ReValueDic[this._Lng == RENVAREXLaneguage.Arabic ? "EMP_NAME" : "EMP_NAME_E"], "");
         }
       }
       else if (this._SearchType.Equals("Name1"))

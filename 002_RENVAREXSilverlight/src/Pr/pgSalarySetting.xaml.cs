@@ -67,11 +67,11 @@ namespace RENVAREX.Silverlight.Pr
             _Lng  = CommonValues.Lng;
             InitializeComponent();
             _ScreenPerm = "pgSalarySetting";
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 gridMain.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 gridMain.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -1345,9 +1345,9 @@ namespace RENVAREX.Silverlight.Pr
                
                 // The name shown follows the UI language; _AccId and the number are set either
                 // way, and btnAdd_Click saves that _AccId.
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     txtAccName.Text = ToolsShare.Nvl( frmSearch.ReValueDic["ACC_NAME_A"],"");
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                     txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], "");
                 _AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], 0);
                 txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"],"");

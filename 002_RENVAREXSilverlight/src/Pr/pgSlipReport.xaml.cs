@@ -93,9 +93,9 @@ namespace RENVAREX.Silverlight.Pr
             InitializeComponent();
             _ScreenPerm = "mnuPRSlipReport";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // The layout stays invisible (opacity 0) until permissions and language labels are
@@ -413,14 +413,14 @@ namespace RENVAREX.Silverlight.Pr
                     this.txtEmpNum1.Text = ToolsShare.Nvl(NewWin.ReValueDic["EMP_NUM"], "");
                     // The returned name column follows the screen language, matching the ColNameA
                     // and ColNameE pair in the search columns.
-                    this.txtEmpName1.Text = ToolsShare.Nvl(NewWin.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                    this.txtEmpName1.Text = ToolsShare.Nvl(NewWin.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
 
                 }
                 else
                 {
                     _EmpId2 = ToolsShare.Nvl(NewWin.ReValueDic["EMP_ID"], 0m);
                     this.txtEmpNum2.Text = ToolsShare.Nvl(NewWin.ReValueDic["EMP_NUM"], "");
-                    this.txtEmpName2.Text = ToolsShare.Nvl(NewWin.ReValueDic[(_Lng == RENVAREXLaneguage.ARABIC) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
+                    this.txtEmpName2.Text = ToolsShare.Nvl(NewWin.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic) ? "EMP_NAME_A_FULL" : "EMP_NAME_E"], "");
 
                 }
             }

@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Qu
         #region Define Variables ...
 
         ObservableCollection<ListOfCombo> _LstCombo = new ObservableCollection<ListOfCombo>();
-        RENVAREXLaneguage _Lng = RENVAREXLaneguage.ARABIC;
+        RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
         private TabInexOrder tabOrder = new TabInexOrder();
         #endregion
 

@@ -53,12 +53,12 @@ namespace RENVAREX.Silverlight.Qu
             var textChangeFlag3 = new TextChangeFlag(txtDriverNtNum, _TextChangedFlag);
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

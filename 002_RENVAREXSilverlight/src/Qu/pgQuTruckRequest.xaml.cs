@@ -78,12 +78,12 @@ namespace RENVAREX.Silverlight.Qu
             
             #region permission
             _ScreenPerm = "mnuQuTruckRequest";
-            _Lng = RENVAREXLaneguage.A;
-            if (_Lng == RENVAREXLaneguage.A)
+            _Lng = RENVAREXLaneguage.Arabic;
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

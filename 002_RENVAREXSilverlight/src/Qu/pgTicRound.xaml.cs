@@ -51,9 +51,9 @@ namespace RENVAREX.Silverlight.Qu
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             #region  1-1 Fill languageSetting
-            if (_Lng == RENVAREXLaneguage.LtrA)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.LtrE)
+            else if (_Lng == RENVAREXLaneguage.English)
             { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             #endregion
 

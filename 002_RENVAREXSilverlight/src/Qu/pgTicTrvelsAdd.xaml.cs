@@ -95,7 +95,7 @@ namespace RENVAREX.Silverlight.Qu
             InitializeComponent();
 
             //For Changing Directon
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
@@ -107,7 +107,7 @@ namespace RENVAREX.Silverlight.Qu
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCmpNameE")].Visibility = Visibility.Collapsed;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtRndNameE")].Visibility = Visibility.Collapsed;
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 

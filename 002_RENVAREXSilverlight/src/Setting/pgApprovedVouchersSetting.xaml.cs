@@ -405,11 +405,11 @@ namespace RENVAREX.Silverlight.Setting
 
             if (frm1.DialogResult == true)
             {
-                if (_Lng == RENVAREXLaneguage.ArabicLne)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frm1.ReValueDic["ACC_NAME_A"], "");
                 }
-                else if (_Lng == RENVAREXLaneguage.EnglishLng)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txtAccName.Text = ToolsShare.Nvl(frm1.ReValueDic["ACC_NAME_E"], "");
 

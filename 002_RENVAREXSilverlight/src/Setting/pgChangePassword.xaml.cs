@@ -34,11 +34,11 @@ namespace RENVAREX.Silverlight.Setting
             _userName = userName;
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.Eng)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -135,10 +135,10 @@ namespace RENVAREX.Silverlight.Setting
 
             MessageBoxPopUp MsgBox = new MessageBoxPopUp();
 
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 MsgBox.Show("تنبية", "تمت عملية تغير كلمة المرور بنجاح", Buttons.Ok);
 
-            if (_Lng == RENVAREXLaneguage.Eng)
+            if (_Lng == RENVAREXLaneguage.English)
                 MsgBox.Show("Alert", "Change Password Done", Buttons.Ok);
         }
 
@@ -155,10 +155,10 @@ namespace RENVAREX.Silverlight.Setting
             if (oVal.Val == true)
             {
                 MsgBox = new MessageBoxPopUp();
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MsgBox.Show("تنبية", "تمت عملية تغير كلمة المرور بنجاح", Buttons.Ok);
 
-                if (_Lng == RENVAREXLaneguage.Eng)
+                if (_Lng == RENVAREXLaneguage.English)
                     MsgBox.Show("Alert", "Change Password Done", Buttons.Ok);
 
                 txtOldPassword.Password = "";
@@ -168,10 +168,10 @@ namespace RENVAREX.Silverlight.Setting
             else
             {
                 MsgBox = new MessageBoxPopUp();
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MsgBox.Show("تنبية", "خطا في كلمة المرور القديمة", Buttons.Ok);
 
-                if (_Lng == RENVAREXLaneguage.Eng)
+                if (_Lng == RENVAREXLaneguage.English)
                     MsgBox.Show("Alert", "Error in Old Password", Buttons.Ok);
             }
         }

@@ -44,9 +44,9 @@ namespace RENVAREX.Silverlight.Setting
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.enARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.enENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             { LayoutRoot.FlowDirection = FlowDirection.LeftToRight; }
 
             // Settings are looked up under the _ScreenPerm key and applied to controls under
@@ -255,8 +255,8 @@ namespace RENVAREX.Silverlight.Setting
             // DisplayMemberPath is also used by cmbQuestion_SelectionChanged, through reflection,
             // to copy the shown text into txtQuestion. It must therefore name a real property of
             // ListOfCombo.
-            if (_Lng == RENVAREXLaneguage.enARABIC) { cmbQuestion.DisplayMemberPath = "NameA"; }
-            else if (_Lng == RENVAREXLaneguage.enENGLISH) { cmbQuestion.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { cmbQuestion.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.English) { cmbQuestion.DisplayMemberPath = "NameE"; }
 
             _MybusyIndicator--;
             if (_MybusyIndicator == 0)

@@ -53,9 +53,9 @@ namespace RENVAREX.Silverlight.Setting
             cmbRepImgReference.ItemsSource = lstRepImgReference;
             cmbRepImgReference.SelectedValuePath = "IdName";
             cmbRepImgReference.SelectedValue = vRepReportsImages.Rep_Img_Reference;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbRepImgReference.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbRepImgReference.DisplayMemberPath = "NameE";
             _RepReportsImagesOld = vRepReportsImages;
             _RepReportsImages = vRepReportsImages;

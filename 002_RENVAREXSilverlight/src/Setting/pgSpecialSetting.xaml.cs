@@ -41,12 +41,12 @@ namespace RENVAREX.Silverlight.Setting
         {  
             _Lng = lng; InitializeComponent();
             _ScreenPerm = "mnuSpecialSetting";
-            if (_Lng == RENVAREXLaneguage.a)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == RENVAREXLaneguage.e)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Setting
             //Set Name(A) where statement
             if (txtNameA.Text.Trim().Length > 0)
             {
-                if (_Lng == RENVAREXLaneguage.a)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     String[] ArrText = txtNameA.Text.Split(' ');
 
@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.Setting
                         }
                     }
                 }
-                else if (_Lng == RENVAREXLaneguage.e)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     String[] ArrText = txtNameA.Text.Split(' ');
 

@@ -79,7 +79,7 @@ namespace RENVAREX.Silverlight.Setting
             sp5cmbBrnchId.ItemsSource = _lstBranch;
             sp5cmbBrnchId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbLogUserId.DisplayMemberPath = "NameA";
                 sp9cmbLogUserApprovalsSupervisor.DisplayMemberPath = "NameA";
@@ -87,7 +87,7 @@ namespace RENVAREX.Silverlight.Setting
                 sp3cmbAccUserType.DisplayMemberPath = "NameA";
                 sp5cmbBrnchId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbLogUserId.DisplayMemberPath = "NameE";
                 sp9cmbLogUserApprovalsSupervisor.DisplayMemberPath = "NameE";
@@ -107,11 +107,11 @@ namespace RENVAREX.Silverlight.Setting
 
             // The branch grid column converts Brnch_Id to a display name through _lstBranch, using
             // the name member of the current language.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 conRefBranchName = new RowIDToNameConverter<ListOfCombo, GenBranchUser>("Brnch_Id", "Id", "NameA");
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 conRefBranchName = new RowIDToNameConverter<ListOfCombo, GenBranchUser>("Brnch_Id", "Id", "NameE");
             }
@@ -488,13 +488,13 @@ namespace RENVAREX.Silverlight.Setting
                     sp1txtAccNum.Text = ToolsShare.Nvl(SearchWindow.ReValueDic["ACC_NUM"], "");
                     // The name key follows the page language: ACC_NAME_A for A, ACC_NAME_E
                     // otherwise.
-                    sp1txtAccName.Text = ToolsShare.Nvl(SearchWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(SearchWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if (SearchWindow.UserState.ToString().ToUpper() == "Num_sp3".ToUpper() || SearchWindow.UserState.ToString().ToUpper() == "Name_sp3".ToUpper())
                 {
                     _sp3AccId = ToolsShare.Nvl(SearchWindow.ReValueDic["ACC_ID"], 0m);
                     sp3txtAccNum.Text = ToolsShare.Nvl(SearchWindow.ReValueDic["ACC_NUM"], "");
-                    sp3txtAccName.Text = ToolsShare.Nvl(SearchWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    sp3txtAccName.Text = ToolsShare.Nvl(SearchWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else

@@ -143,7 +143,7 @@ namespace RENVAREX.Silverlight.Setting
                     _sp2CostCenterId = ToolsShare.Nvl(s.ReValueDic["COST_CENTER_ID"], (decimal)0);
                     sp2txtCostCenterNum.Text = ToolsShare.Nvl(s.ReValueDic["COST_CENTER_NUM"], "");
                     // The display name column follows the current language, A or E.
-                    sp2txtCostCenterName.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.A ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E")], "");
+                    sp2txtCostCenterName.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "COST_CENTER_NAME_A" : "COST_CENTER_NAME_E")], "");
                 }
             }
             else

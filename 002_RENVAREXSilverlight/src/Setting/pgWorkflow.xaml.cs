@@ -136,11 +136,11 @@ namespace RENVAREX.Silverlight.Setting
             #region Screen Language
             _ScreenPerm = "mnuWorkflow";
             //---------------------------------
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -231,9 +231,9 @@ namespace RENVAREX.Silverlight.Setting
             _obsWfTableInfo = e.Result;
             cmbWfTableInfoId.ItemsSource = e.Result;
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbWfTableInfoId.DisplayMemberPath = "Wf_Table_Info_Type_Name_A";
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbWfTableInfoId.DisplayMemberPath = "Wf_Table_Info_Type_Name_E";
             cmbWfTableInfoId.SelectedValuePath = "Wf_Table_Info_Id";
             // 0 stands for no type selected, which cmbWfTableInfoId_Validation rejects.
@@ -626,11 +626,11 @@ namespace RENVAREX.Silverlight.Setting
                 _WfdId = 0;
                 // The budget box is reset to a formatted zero rather than left empty.
                 sp1txtWfdBudget.Text = 0.ToString(CommonValues.DigitFormat);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Add";
                 }
@@ -659,11 +659,11 @@ namespace RENVAREX.Silverlight.Setting
                 //---------
                 MessageBoxPopUp messageBoxD = new MessageBoxPopUp();
                 messageBoxD.Closed += new EventHandler(messageBoxD_Closed);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     messageBoxD.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
                 }
-                if (_Lng == RENVAREXLaneguage.EN)
+                if (_Lng == RENVAREXLaneguage.English)
                 {
                     messageBoxD.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
                 }
@@ -717,11 +717,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             MessageBoxPopUp messageBox1 = new MessageBoxPopUp();
             messageBox1.Closed += new EventHandler(messageBox_Closed_All);
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 messageBox1.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.EN)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 messageBox1.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -48,8 +48,8 @@ namespace RENVAREX.Silverlight.Setting
             MybusyIndicator.IsBusy = true;
 
             _ScreenPerm = "mnuYearClose";
-            if (_Lng == RENVAREXLaneguage.Ar) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.En) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             // The grid is registered before GetPermAsync so that the language and permission pass
             // also covers its columns.
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

@@ -82,11 +82,11 @@ namespace RENVAREX.Silverlight.Setting
             // Labguage
             _ScreenPerm = "mnuYears";
             // At this point _Lng still has its default value, because nothing above assigns it.
-            if (_Lng == RENVAREXLaneguage.FL)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.FR)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -205,11 +205,11 @@ namespace RENVAREX.Silverlight.Setting
             sp1dtpYearToDateEdit.Text = Tools.Char_To_Date(_obsGenYears[dg1.SelectedIndex].Year_To_Date_Edit);
             sp1txtYearDescription.Text = ToolsShare.Nvl(_obsGenYears[dg1.SelectedIndex].Year_Description, "");
             btnAddRow.IsEnabled = true;
-            if (_Lng == RENVAREXLaneguage.FL)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.FR)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txbAddRow.Text = "Edit";
             }
@@ -361,11 +361,11 @@ namespace RENVAREX.Silverlight.Setting
                     _obsGenYears[ToolsShare.Nvl(_sp1RowIndex, 0)] = _GenYearsOne;
                 }
                 ClearField();
-                if (_Lng == RENVAREXLaneguage.FL)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txbAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.FR)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     txbAddRow.Text = "Add";
                 }

@@ -98,7 +98,7 @@ namespace RENVAREX.Silverlight.Trm
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -297,7 +297,7 @@ namespace RENVAREX.Silverlight.Trm
             {
                 this.sp1cmbComIdDebitType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.sp1cmbComIdDebitType.DisplayMemberPath = "NameE";
             }
@@ -632,7 +632,7 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         sp1txtFlightSalesDebitNameA.Text = ToolsShare.Nvl(Search_Ins.ReValueDic["ACC_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtFlightSalesDebitNameE.Text = ToolsShare.Nvl(Search_Ins.ReValueDic["ACC_NAME_E"], "");
                     }
@@ -644,7 +644,7 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         sp1txtFlightSalesDebitNameA.Text = ToolsShare.Nvl(Search_Ins.ReValueDic["SOURCE_NAME_A"], "");
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         sp1txtFlightSalesDebitNameE.Text = ToolsShare.Nvl(Search_Ins.ReValueDic["SOURCE_NAME_E"], "");
                     }

@@ -506,11 +506,11 @@ namespace RENVAREX.Silverlight.Trm
                 client.GetPassengerFromNameCompleted += new EventHandler<GetPassengerFromNameCompletedEventArgs>(GetPassengerFromName_Completed);
                 int DayCount;
                 DayCount = Tools.Nvl(Convert.ToDateTime(dtpPsgEnterDate.Text).AddDays(-40).ToString("yyyyMMdd"), (int)0);
-                if (_Lng == RENVAREXLaneguage.En)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     client.GetPassengerFromNameAsync(DayCount,txtPsgName1A.Text.Trim(), txtPsgName2A.Text.Trim(), txtPsgName3A.Text.Trim(), txtPsgName4A.Text.Trim());
                 }
-                else if (_Lng == RENVAREXLaneguage.Ar)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     client.GetPassengerFromNameAsync(DayCount,txtPsgName1E.Text.Trim(), txtPsgName2E.Text.Trim(), txtPsgName3E.Text.Trim(), txtPsgName4E.Text.Trim());
                 }
@@ -646,11 +646,11 @@ namespace RENVAREX.Silverlight.Trm
             {
                 MessageBoxPopUp ms = new MessageBoxPopUp();
                 ms.Closed += new EventHandler(Msg_Closed);
-                if (_Lng == RENVAREXLaneguage.En)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ms.Show("Alert", "هذا المسافر مدخل مسبقا خلال 40 اليوم الفائت و رقم الادخال السابق هو " + Tools.Nvl(e.Result, ""), Buttons.Ok);
                 }
-                else if (_Lng == RENVAREXLaneguage.Ar)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ms.Show("Alert", "This passenger is entered before 40 days ago and the passenger No. is " + Tools.Nvl(e.Result, ""), Buttons.Ok);
                 }
@@ -717,11 +717,11 @@ namespace RENVAREX.Silverlight.Trm
             ms.Closed += new EventHandler(Msg_Closed);
             if (e.Result > Count)
             {
-                if (_Lng == RENVAREXLaneguage.En)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     ms.Show("Alert", "هذا الرقم  مدخل مسبقا", Buttons.Ok); 
                 }
-                else if (_Lng == RENVAREXLaneguage.Ar)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     ms.Show("Alert", "This passport is entered before", Buttons.Ok); 
                 }                

@@ -99,9 +99,9 @@ namespace RENVAREX.Silverlight.Trm
 
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
@@ -265,9 +265,9 @@ namespace RENVAREX.Silverlight.Trm
             // days; the popup is only a warning and does not block entry.
             if (e.Result > 0)
             {
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     msg.Show("Alert", "هذا الجواز مدخل مسبقا خلال 40 اليوم الفائت ", Buttons.Ok);
-                else if (_Lng == RENVAREXLaneguage.En)
+                else if (_Lng == RENVAREXLaneguage.English)
                     msg.Show("Alert", "This passport is entered before 40 days ago", Buttons.Ok);
             }
 

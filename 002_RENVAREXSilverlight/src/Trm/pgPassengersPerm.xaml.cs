@@ -231,12 +231,12 @@ namespace RENVAREX.Silverlight.Trm
 
             // The display text follows the UI language. Any language other than A or E keeps the
             // NameA and Source_Attach_Name_A paths set in the XAML.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbSourceId.DisplayMemberPath = "NameA";
                 cmbSourceAttachId.DisplayMemberPath = "Source_Attach_Name_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbSourceId.DisplayMemberPath = "NameE";
                 cmbSourceAttachId.DisplayMemberPath = "Source_Attach_Name_E";

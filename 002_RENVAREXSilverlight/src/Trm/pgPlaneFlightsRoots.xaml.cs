@@ -84,11 +84,11 @@ namespace RENVAREX.Silverlight.Trm
 
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.ARABIC) this.Title = "تقطيعةرحلات الطيارات";
-            if (_Lng == RENVAREXLaneguage.ENGLISH) this.Title = "Plane flights roots";
+            if (_Lng == RENVAREXLaneguage.Arabic) this.Title = "تقطيعةرحلات الطيارات";
+            if (_Lng == RENVAREXLaneguage.English) this.Title = "Plane flights roots";
 
-            if (_Lng == RENVAREXLaneguage.ARABIC) this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            if (_Lng == RENVAREXLaneguage.ENGLISH) this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+            if (_Lng == RENVAREXLaneguage.Arabic) this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
+            if (_Lng == RENVAREXLaneguage.English) this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
@@ -535,8 +535,8 @@ namespace RENVAREX.Silverlight.Trm
             sp1txtPlaneFlightRootAdlCost.Text = _PlaneFlightRootAdlCost.ToString(_Companies.Company_Digital_Format);
             _PlaneFlightRootAdlCostTotal = PlaneFlightsRoots[dg1.SelectedIndex].Plane_Flight_Root_Adl_Cost_Total.Nvl(0.0);
             sp1txtPlaneFlightRootAdlCostTotal.Text = _PlaneFlightRootAdlCostTotal.ToString(_Companies.Company_Digital_Format);
-            if (_Lng == RENVAREXLaneguage.ARABIC) txbAddRow.Text = "تعديل";
-            if (_Lng == RENVAREXLaneguage.ENGLISH) txbAddRow.Text = "Edit";
+            if (_Lng == RENVAREXLaneguage.Arabic) txbAddRow.Text = "تعديل";
+            if (_Lng == RENVAREXLaneguage.English) txbAddRow.Text = "Edit";
         }
         void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
@@ -647,8 +647,8 @@ namespace RENVAREX.Silverlight.Trm
                 // arrived. The row object sent to the service was already built from the old
                 // values.
                 ClearField();
-                if (_Lng == RENVAREXLaneguage.ARABIC) txbAddRow.Text = "اضافة";
-                if (_Lng == RENVAREXLaneguage.ENGLISH) txbAddRow.Text = "Add";
+                if (_Lng == RENVAREXLaneguage.Arabic) txbAddRow.Text = "اضافة";
+                if (_Lng == RENVAREXLaneguage.English) txbAddRow.Text = "Add";
             }
             else
             {
@@ -695,8 +695,8 @@ namespace RENVAREX.Silverlight.Trm
 
                 }
                 ClearField();
-                if (_Lng == RENVAREXLaneguage.ARABIC) txbAddRow.Text = "اضافة";
-                if (_Lng == RENVAREXLaneguage.ENGLISH) txbAddRow.Text = "Add";
+                if (_Lng == RENVAREXLaneguage.Arabic) txbAddRow.Text = "اضافة";
+                if (_Lng == RENVAREXLaneguage.English) txbAddRow.Text = "Add";
             }
             dg1.ItemsSource = PlaneFlightsRoots;
         }
@@ -704,8 +704,8 @@ namespace RENVAREX.Silverlight.Trm
         {
             MessageBoxPopUp mymsg = new MessageBoxPopUp();
             mymsg.Closed += new EventHandler(messageBox_Closed);
-            if (_Lng == RENVAREXLaneguage.ARABIC) mymsg.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
-            if (_Lng == RENVAREXLaneguage.ENGLISH) mymsg.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.Arabic) mymsg.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
+            if (_Lng == RENVAREXLaneguage.English) mymsg.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
         }
         private void messageBox_Closed(object sender, EventArgs e)
         {

@@ -154,11 +154,11 @@ namespace RENVAREX.Silverlight.Trm
 
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -742,14 +742,14 @@ namespace RENVAREX.Silverlight.Trm
 
 
 
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         AccountAfterSaveDic["AIR_LINE_NAME_A"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_A"];
                         AccountAfterSaveDic["AIR_PORT_NAME_A_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_FROM"];
                         AccountAfterSaveDic["AIR_PORT_NAME_A_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_TO"];
 
                     }
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         AccountAfterSaveDic["AIR_LINE_NAME_E"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_E"];
                         AccountAfterSaveDic["AIR_PORT_NAME_E_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_E_FROM"];
@@ -890,12 +890,12 @@ namespace RENVAREX.Silverlight.Trm
 
             MessageBoxPopUp MsgBox = new MessageBoxPopUp();
             MsgBox.Closed += messageBox_Closed;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
 
                 MsgBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
             }
-            if (_Lng == RENVAREXLaneguage.E)
+            if (_Lng == RENVAREXLaneguage.English)
             {
                 MsgBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
             }

@@ -104,9 +104,9 @@ namespace RENVAREX.Silverlight.Trm
             //========================================================
             //Set the Direction of the page
             //========================================================
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             //========================================================
@@ -149,9 +149,9 @@ namespace RENVAREX.Silverlight.Trm
             csGetCompanyInfo.GetCompanyInfoAsync();
             //========================================================
             _PlaneRsrvId = vPlaneRsrvId;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.Title = "حجز طائرة";
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.Title = "Plane reservation";
 
             txtPlaneRsrvContractNum.Focus();            
@@ -348,9 +348,9 @@ namespace RENVAREX.Silverlight.Trm
                 }
                 else //deleteFaild
                 {
-                    if (_Lng == RENVAREXLaneguage.ARABIC)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         MessageBox.Show("خطأ بالحذف");
-                    else if (_Lng == RENVAREXLaneguage.ENGLISH)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         MessageBox.Show("Erroe in delete");
                 }
             }

@@ -41,7 +41,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             _Lng = CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.Trm
 
                 cmbCountryId.SelectedValuePath = "Country_Id";
                 cmbEmbsId.SelectedValuePath = "Embs_Id";
-                if (_Lng == RENVAREXLaneguage.Arabian)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     cmbCountryId.DisplayMemberPath = "Country_Name_A";
                     cmbEmbsId.DisplayMemberPath = "Embs_Name_A";
@@ -160,7 +160,7 @@ namespace RENVAREX.Silverlight.Trm
             lstAgentIdKsa = e.Result.Where(res => res.Com_Id_Agent == 84).ToList();
             cmbAgentIdKsa.ItemsSource = lstAgentIdKsa;
             cmbAgentIdKsa.SelectedValuePath = "Agent_Id";
-            if (_Lng == RENVAREXLaneguage.Arabian)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbAgentIdOut.DisplayMemberPath = "Agent_Name_A";
                 cmbAgentIdKsa.DisplayMemberPath = "Agent_Name_A";

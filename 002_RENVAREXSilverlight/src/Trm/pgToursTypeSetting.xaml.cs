@@ -82,11 +82,11 @@ namespace RENVAREX.Silverlight.Trm
             _ScreenName = vScreenName.Nvl("");
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -134,11 +134,11 @@ namespace RENVAREX.Silverlight.Trm
             lstComIdToursType = Entites.Where(p => p.EntityName == "lstComIdToursType").ToList();
             this.cmbComIdToursType.ItemsSource = lstComIdToursType;
             this.cmbComIdToursType.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.cmbComIdToursType.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.cmbComIdToursType.DisplayMemberPath = "NameE";
             }
@@ -184,11 +184,11 @@ namespace RENVAREX.Silverlight.Trm
                 // The window is added to the host before Show, and the page gets the same host so
                 // it can open further windows of its own.
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vOchildWindow.Title = "المسافرون";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vOchildWindow.Title = "Passengers";
                 }
@@ -205,11 +205,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 600;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vOchildWindow.Title = "التقارير";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vOchildWindow.Title = "Reports";
                 }
@@ -226,11 +226,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 400;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vOchildWindow.Title = "تحميل الصور";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vOchildWindow.Title = "Image Loading";
                 }
@@ -249,11 +249,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 480;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vOchildWindow.Title = "جلب ملف";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vOchildWindow.Title = "Get file";
                 }
@@ -270,11 +270,11 @@ namespace RENVAREX.Silverlight.Trm
                 vOchildWindow.Height = 480;
                 page.FloatingWinHst = FloatingWinHst;
                 FloatingWinHst.Add(vOchildWindow);
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     vOchildWindow.Title = "سحب موافقة";
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     vOchildWindow.Title = "Approvl Import";
                 }

@@ -39,12 +39,12 @@ namespace RENVAREX.Silverlight.Trm
             _Lng = CommonValues.Lng;
             _ToursType = vToursType;
             this.InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 

@@ -113,13 +113,13 @@ namespace RENVAREX.Silverlight.Trns
                     _AccIdCombined = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNumCombined.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"], "").ToString();
                     // The name column is chosen by the current language, A or E.
-                    txtAccNameCombined.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "").ToString();
+                    txtAccNameCombined.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "").ToString();
                 }
                 else
                 {
                     _AccId = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic["ACC_NUM"], "").ToString();
-                    txtAccName.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "").ToString();
+                    txtAccName.Text = ToolsShare.Nvl(vfrmSearchOneColumn.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "").ToString();
                 }
 
                 
@@ -309,14 +309,14 @@ namespace RENVAREX.Silverlight.Trns
             _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Num_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNumFrom.Text, 0);
             // Only the name for the current language is set; the other language's name stays empty
             // on the new line.
-            if (_Lng == RENVAREXLaneguage.A) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
-            else if (_Lng == RENVAREXLaneguage.E) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
+            if (_Lng == RENVAREXLaneguage.Arabic) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
+            else if (_Lng == RENVAREXLaneguage.English) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_From = ToolsShare.Nvl(sp1txtTrnsLdUnldNameFrom.Text, "");
             _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Num_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNumTo.Text, 0);
-            if (_Lng == RENVAREXLaneguage.A) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
-            else if (_Lng == RENVAREXLaneguage.E) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
+            if (_Lng == RENVAREXLaneguage.Arabic) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_A_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
+            else if (_Lng == RENVAREXLaneguage.English) _TransBonExpensesD_LdUnld_Itm.Trns_Ld_Unld_Name_E_To = ToolsShare.Nvl(sp1txtTrnsLdUnldNameTo.Text, "");
             _TransBonExpensesD_LdUnld_Itm.Trns_Itm_Num = ToolsShare.Nvl(sp1txtTrnsItmNum.Text, 0);
-            if (_Lng == RENVAREXLaneguage.A) _TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_A = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
-            else if (_Lng == RENVAREXLaneguage.E) _TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_E = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
+            if (_Lng == RENVAREXLaneguage.Arabic) _TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_A = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
+            else if (_Lng == RENVAREXLaneguage.English) _TransBonExpensesD_LdUnld_Itm.Trns_Itm_Name_E = ToolsShare.Nvl(sp1txtTrnsItmName.Text, "");
             
             _TransBonExpensesD_LdUnld_Itm.TransBonExpensesD.Trns_Bon_Exp_D_Trck_Num = ToolsShare.Nvl(sp1txtTrnsTrckNum.Text, "").Trim();
             _TransBonExpensesD_LdUnld_Itm.TransBonExpensesD.Trns_Bon_Exp_D_Id = ToolsShare.Nvl(_TrnsBonExpDId, (decimal)0);

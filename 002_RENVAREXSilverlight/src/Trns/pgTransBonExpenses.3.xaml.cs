@@ -376,13 +376,13 @@ namespace RENVAREX.Silverlight.Trns
                     _TrnsLdUnldIdFrom = Convert.ToDecimal(ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_ID"], 0));
                     sp1txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_NUM"], "");
                     // The name column follows the UI language, A or E.
-                    sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
                 else
                 {
                     _TrnsLdUnldIdTo = Convert.ToDecimal(ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_ID"], 0));
                     sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_NUM"], "");
-                    sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
+                    sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A" : "TRNS_LD_UNLD_NAME_E"], "");
                 }
             }
             else
@@ -489,7 +489,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _TrnsItmId = Convert.ToDecimal(ToolsShare.Nvl(_s.ReValueDic["TRNS_ITM_ID"], 0));
                 sp1txtTrnsItmNum.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_ITM_NUM"], "");
-                sp1txtTrnsItmName.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
+                sp1txtTrnsItmName.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
             }
             else
             {
@@ -555,12 +555,12 @@ namespace RENVAREX.Silverlight.Trns
                 _TrnsLdUnldIdTo = Convert.ToDecimal(ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_ID_TO"], 0));
                 _TrnsItmId = Convert.ToDecimal(ToolsShare.Nvl(_s.ReValueDic["TRNS_ITM_ID"], 0));
                 sp1txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_NUM_FROM"], "");
-                sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_LD_UNLD_NAME_A_FROM" : "TRNS_LD_UNLD_NAME_E_FROM"], "");
+                sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A_FROM" : "TRNS_LD_UNLD_NAME_E_FROM"], "");
 
                 sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_LD_UNLD_NUM_TO"], "");
-                sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_LD_UNLD_NAME_A_TO" : "TRNS_LD_UNLD_NAME_E_TO"], "");
+                sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A_TO" : "TRNS_LD_UNLD_NAME_E_TO"], "");
                 sp1txtTrnsItmNum.Text = ToolsShare.Nvl(_s.ReValueDic["TRNS_ITM_NUM"], "");
-                sp1txtTrnsItmName.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.A ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
+                sp1txtTrnsItmName.Text = ToolsShare.Nvl(_s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
             }
             else
             {

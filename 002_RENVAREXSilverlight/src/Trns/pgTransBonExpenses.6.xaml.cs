@@ -138,22 +138,22 @@ namespace RENVAREX.Silverlight.Trns
             txtAccNum.Text = _TransBonExpenses_Acc_Trck.Acc_Num.Nvl("");
             // Account names are filled only for Arabic or English. Any other language leaves the
             // previous text in the box.
-            if (_Lng == RENVAREXLaneguage.LangArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtAccName.Text = _TransBonExpenses_Acc_Trck.Acc_Name_A.Nvl("");
             }
-            else if (_Lng == RENVAREXLaneguage.LangEnglish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtAccName.Text = _TransBonExpenses_Acc_Trck.Acc_Name_E.Nvl("");
             }
 
 
             txtAccNumCombined.Text = _TransBonExpenses_Acc_Trck.Acc_Num_Combined.Nvl("");
-            if (_Lng == RENVAREXLaneguage.LangArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtAccNameCombined.Text = _TransBonExpenses_Acc_Trck.Acc_Name_A_Combined.Nvl("");
             }
-            else if (_Lng == RENVAREXLaneguage.LangEnglish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtAccNameCombined.Text = _TransBonExpenses_Acc_Trck.Acc_Name_E_Combined.Nvl("");
             }

@@ -71,12 +71,12 @@ namespace RENVAREX.Silverlight.Trns
 
             // Display text follows the page language. For any language other than Arabic or
             // English, DisplayMemberPath is left unset.
-            if (_Lng == RENVAREXLaneguage.eArabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbTrnsBonTypeId.DisplayMemberPath = "NameA";
                 cmbTrnsBonTypeId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.eEnglish)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbTrnsBonTypeId.DisplayMemberPath = "NameE";
                 cmbTrnsBonTypeId.DisplayMemberPath = "NameE";
@@ -418,13 +418,13 @@ namespace RENVAREX.Silverlight.Trns
                     // Nvl(0) stores a missing id as 0, the same value used for "no account".
                     _AccIdCombined = frmSrch.ReValueDic["ACC_ID"].Nvl(0);
                     txtAccNumCombined.Text = frmSrch.ReValueDic["ACC_NUM"].Nvl("");
-                    txtAccNameCombined.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.eArabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                    txtAccNameCombined.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
                 }
                 else
                 {
                     _AccId = frmSrch.ReValueDic["ACC_ID"].Nvl(0);
                     txtAccNum.Text = frmSrch.ReValueDic["ACC_NUM"].Nvl("");
-                    txtAccName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.eArabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                    txtAccName.Text = frmSrch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
                 }
             }
             else

@@ -84,7 +84,7 @@ namespace RENVAREX.Silverlight.Trns
                 sp1txtTrnsItmNum.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic["TRNS_ITM_NUM"], "");
                 // The name column read back follows the UI language; the English key must be
                 // present in the results for non-Arabic users.
-                sp1txtTrnsItmName.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.AraB ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
+                sp1txtTrnsItmName.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
             }
             else
             {
@@ -147,11 +147,11 @@ namespace RENVAREX.Silverlight.Trns
                 sp1txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic["TRNS_LD_UNLD_NUM_FROM"], "");
                 // The English name keys used here are not among the listed columns, so for
                 // non-Arabic users those values must come from the search results themselves.
-                sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.AraB ? "TRNS_LD_UNLD_NAME_A_FROM" : "TRNS_LD_UNLD_NAME_E_FROM"], "");
+                sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A_FROM" : "TRNS_LD_UNLD_NAME_E_FROM"], "");
                 sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic["TRNS_LD_UNLD_NUM_TO"], "");
-                sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.AraB ? "TRNS_LD_UNLD_NAME_A_TO" : "TRNS_LD_UNLD_NAME_E_TO"], "");
+                sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_LD_UNLD_NAME_A_TO" : "TRNS_LD_UNLD_NAME_E_TO"], "");
                 sp1txtTrnsItmNum.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic["TRNS_ITM_NUM"], "");
-                sp1txtTrnsItmName.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.AraB ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
+                sp1txtTrnsItmName.Text = ToolsShare.Nvl(searchBasicWin.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "TRNS_ITM_NAME_A" : "TRNS_ITM_NAME_E"], "");
             }
             else
             {
@@ -293,14 +293,14 @@ namespace RENVAREX.Silverlight.Trns
             sp1txtTrnsLdUnldNumFrom.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Num_From, "");
             // The displayed name follows the UI language. For any language other than AraB or Eng
             // the name box keeps its old text.
-            if (_Lng == RENVAREXLaneguage.AraB) { sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_A_From, ""); }
-            else if (_Lng == RENVAREXLaneguage.Eng) { sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_E_From, ""); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_A_From, ""); }
+            else if (_Lng == RENVAREXLaneguage.English) { sp1txtTrnsLdUnldNameFrom.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_E_From, ""); }
             sp1txtTrnsLdUnldNumTo.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Num_To, "");
-            if (_Lng == RENVAREXLaneguage.AraB) { sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_A_To, ""); }
-            else if (_Lng == RENVAREXLaneguage.Eng) { sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_E_To, ""); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_A_To, ""); }
+            else if (_Lng == RENVAREXLaneguage.English) { sp1txtTrnsLdUnldNameTo.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Ld_Unld_Name_E_To, ""); }
             sp1txtTrnsItmNum.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Itm_Num, "");
-            if (_Lng == RENVAREXLaneguage.AraB) { sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Itm_Name_A, ""); }
-            else if (_Lng == RENVAREXLaneguage.Eng) { sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Itm_Name_E, ""); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Itm_Name_A, ""); }
+            else if (_Lng == RENVAREXLaneguage.English) { sp1txtTrnsItmName.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].Trns_Itm_Name_E, ""); }
 
             sp1txtTrnsInvDMnfstNum.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].TransInvoiceD.Trns_Inv_D_Mnfst_Num, "");
             sp1txtTrnsInvDBonNum.Text = ToolsShare.Nvl(_obsTransInvoiceD_LdUnld_Itm[vRowIndex1].TransInvoiceD.Trns_Inv_D_Bon_Num, "");

@@ -80,9 +80,9 @@ namespace RENVAREX.Silverlight.Trns
             _ScreenPerm = "mnuTransInvoice";
 
             // Languages.
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // _LangPermSetting.

@@ -103,11 +103,11 @@ namespace RENVAREX.Silverlight.Trns
             // checked, so the other name may stay empty.
             txtTrnsItmNum.RaiseValidationError();
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtTrnsItmNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtTrnsItmNameE.RaiseValidationError();
             }

@@ -46,9 +46,9 @@ namespace RENVAREX.Silverlight.Trns
             // Each search text box is renamed to the column it filters, so txtName must point at
             // the name column of the current language before it is added to the search list.
             txtNum.Name = "TRNS_ITM_NUM";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 txtName.Name = "TRNS_ITM_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 txtName.Name = "TRNS_ITM_NAME_E";
 
 

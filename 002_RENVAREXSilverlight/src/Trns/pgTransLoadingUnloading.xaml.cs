@@ -95,11 +95,11 @@ namespace RENVAREX.Silverlight.Trns
             // name may be saved empty.
             txtTrnsLdUnldNum.RaiseValidationError();
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtTrnsLdUnldNameA.RaiseValidationError();
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtTrnsLdUnldNameE.RaiseValidationError();
             }

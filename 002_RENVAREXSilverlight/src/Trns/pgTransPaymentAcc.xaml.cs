@@ -176,12 +176,12 @@ namespace RENVAREX.Silverlight.Trns
 
 
             // For any language other than these two, no display path is set.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.sp1cmbBankId.DisplayMemberPath = "NameA";
                 this.sp1cmbChqStatesId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.sp1cmbBankId.DisplayMemberPath = "NameE";
                 this.sp1cmbChqStatesId.DisplayMemberPath = "NameE";
@@ -254,9 +254,9 @@ namespace RENVAREX.Silverlight.Trns
 
             // Only the name field for the current language is filled; the other-language field
             // stays empty on new rows.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _TransExpensesCredit_Acc_Chq.Acc_Name_A = ToolsShare.Nvl(sp1txtAccName.Text, "");
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 _TransExpensesCredit_Acc_Chq.Acc_Name_E = ToolsShare.Nvl(sp1txtAccName.Text, "");
             
             _TransExpensesCredit_Acc_Chq.Trns_Exp_C_Credit = ToolsShare.Nvl(sp1txtTrnsExpCCredit.Text, 0.0);
@@ -265,23 +265,23 @@ namespace RENVAREX.Silverlight.Trns
             _TransExpensesCredit_Acc_Chq.Chq_Num = ToolsShare.Nvl(sp1txtChqNum.Text, "");
             _TransExpensesCredit_Acc_Chq.Chq_Drawer_Num = ToolsShare.Nvl(sp1txtChqDrawerNum.Text, 0);
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _TransExpensesCredit_Acc_Chq.Chq_Drawer_Name_A = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 _TransExpensesCredit_Acc_Chq.Chq_Drawer_Name_E = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
 
 
             _TransExpensesCredit_Acc_Chq.Chq_Due_Date = ToolsShare.Date_To_Char(sp1dtpChqDueDate.Text);
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _TransExpensesCredit_Acc_Chq.Bank_Name_A = ToolsShare.Nvl(((ListOfCombo)sp1cmbBankId.SelectedItem).NameA, "");
-            else if(_Lng == RENVAREXLaneguage.ENGLISH )
+            else if(_Lng == RENVAREXLaneguage.English )
                 _TransExpensesCredit_Acc_Chq.Bank_Name_E = ToolsShare.Nvl(((ListOfCombo)sp1cmbBankId.SelectedItem).NameE, "");
             
             
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _TransExpensesCredit_Acc_Chq.Chq_States_Name_A = ToolsShare.Nvl(((ListOfCombo)sp1cmbChqStatesId.SelectedItem).NameA, "");
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 _TransExpensesCredit_Acc_Chq.Chq_States_Name_E = ToolsShare.Nvl(((ListOfCombo)sp1cmbChqStatesId.SelectedItem).NameE, "");
 
 
@@ -439,7 +439,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _AccId = ToolsShare.Nvl(SearchBasicHosted.ReValueDic["ACC_ID"], 0);
                 sp1txtAccNum.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic["ACC_NUM"], "");
-                sp1txtAccName.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                sp1txtAccName.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {
@@ -536,7 +536,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _ChqDrawerId = ToolsShare.Nvl(SearchBasicHosted.ReValueDic["CHQ_DRAWER_ID"], 0);
                 sp1txtChqDrawerNum.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic["CHQ_DRAWER_NUM"], "");
-                sp1txtChqDrawerName.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic[_Lng == RENVAREXLaneguage.ARABIC ? "CHQ_DRAWER_NAME_A" : "CHQ_DRAWER_NAME_E"], "");
+                sp1txtChqDrawerName.Text = ToolsShare.Nvl(SearchBasicHosted.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "CHQ_DRAWER_NAME_A" : "CHQ_DRAWER_NAME_E"], "");
             }
             else
             {
@@ -578,9 +578,9 @@ namespace RENVAREX.Silverlight.Trns
 
             sp1txtAccNum.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Acc_Num, "");
             
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtAccName.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Acc_Name_A, "");
-            else  if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else  if(_Lng == RENVAREXLaneguage.English)
                 sp1txtAccName.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Acc_Name_E, "");
 
 
@@ -592,9 +592,9 @@ namespace RENVAREX.Silverlight.Trns
             sp1txtChqNum.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Chq_Num, "");
             sp1txtChqDrawerNum.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Chq_Drawer_Num, "");
             
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Chq_Drawer_Name_A, "");
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsTransExpensesCredit_Acc_Chq[_RowIndex].Chq_Drawer_Name_E, "");
 
 

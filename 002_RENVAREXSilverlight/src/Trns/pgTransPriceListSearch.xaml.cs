@@ -61,14 +61,14 @@ namespace RENVAREX.Silverlight.Trns
 
             //To determine database table results and length to be filled in grid, for first raw of grid
             txtTrnsLdUnldNumFrom.Name = "TRNS_LD_UNLD_NUM_FROM";
-            if (_Lng == RENVAREXLaneguage.ARABIC) { txtTrnsLdUnldNameFrom.Name = "TRNS_LD_UNLD_NAME_A_FROM"; }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH) { txtTrnsLdUnldNameFrom.Name = "TRNS_LD_UNLD_NAME_E_FROM"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { txtTrnsLdUnldNameFrom.Name = "TRNS_LD_UNLD_NAME_A_FROM"; }
+            else if (_Lng == RENVAREXLaneguage.English) { txtTrnsLdUnldNameFrom.Name = "TRNS_LD_UNLD_NAME_E_FROM"; }
             txtTrnsLdUnldNumTo.Name = "TRNS_LD_UNLD_NUM_TO";
-            if (_Lng == RENVAREXLaneguage.ARABIC) { txtTrnsLdUnldNameTo.Name = "TRNS_LD_UNLD_NAME_A_TO"; }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH) { txtTrnsLdUnldNameTo.Name = "TRNS_LD_UNLD_NAME_E_TO"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { txtTrnsLdUnldNameTo.Name = "TRNS_LD_UNLD_NAME_A_TO"; }
+            else if (_Lng == RENVAREXLaneguage.English) { txtTrnsLdUnldNameTo.Name = "TRNS_LD_UNLD_NAME_E_TO"; }
             txtItmNum.Name = "TRNS_ITM_NUM";
-            if (_Lng == RENVAREXLaneguage.ARABIC) { txtItmName.Name = "TRNS_ITM_NAME_A"; }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH) { txtItmName.Name = "TRNS_ITM_NAME_E"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { txtItmName.Name = "TRNS_ITM_NAME_A"; }
+            else if (_Lng == RENVAREXLaneguage.English) { txtItmName.Name = "TRNS_ITM_NAME_E"; }
 
             //To use one time only, no need tobe global or static
             // 3.SearchTable 

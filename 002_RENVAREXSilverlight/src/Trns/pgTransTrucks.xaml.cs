@@ -121,8 +121,8 @@ namespace RENVAREX.Silverlight.Trns
             _lstTrnsExpType.AddRange(objList.Where(p => p.EntityName == "lstTrnsExpType").ToList());
             cmbComIdTrnsExpType.ItemsSource = _lstTrnsExpType;
             cmbComIdTrnsExpType.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A) { cmbComIdTrnsExpType.DisplayMemberPath = "NameA"; }
-            else if (_Lng == RENVAREXLaneguage.E) { cmbComIdTrnsExpType.DisplayMemberPath = "NameE"; }
+            if (_Lng == RENVAREXLaneguage.Arabic) { cmbComIdTrnsExpType.DisplayMemberPath = "NameA"; }
+            else if (_Lng == RENVAREXLaneguage.English) { cmbComIdTrnsExpType.DisplayMemberPath = "NameE"; }
             // Selects the first expense type by default. An existing record's own type replaces it
             // after GetTransTrucks returns.
             cmbComIdTrnsExpType.SelectedIndex = 0;
@@ -186,8 +186,8 @@ namespace RENVAREX.Silverlight.Trns
                 txtTrnsTrckOwnerPhone.Text = ToolsShare.Nvl(_TransTrucks.Trns_Trck_Owner_Phone, "");
 
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Acc_Num, "");
-                if (_Lng == RENVAREXLaneguage.A) { txtAccName.Text = ToolsShare.Nvl(e.Result.Acc_Name_A, ""); }
-                else if (_Lng == RENVAREXLaneguage.E) { txtAccName.Text = ToolsShare.Nvl(e.Result.Acc_Name_E, ""); }
+                if (_Lng == RENVAREXLaneguage.Arabic) { txtAccName.Text = ToolsShare.Nvl(e.Result.Acc_Name_A, ""); }
+                else if (_Lng == RENVAREXLaneguage.English) { txtAccName.Text = ToolsShare.Nvl(e.Result.Acc_Name_E, ""); }
             }
             lock (this)
             {
@@ -305,7 +305,7 @@ namespace RENVAREX.Silverlight.Trns
                 this.txtAccNum.Text = ToolsShare.Nvl(childWindow.ReValueDic["ACC_NUM"], "");
                 // The name column read back depends on the current language and matches the
                 // ColNameA/ColNameE pair set up in SearchAcc.
-                this.txtAccName.Text = ToolsShare.Nvl(childWindow.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                this.txtAccName.Text = ToolsShare.Nvl(childWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
             }
             else
             {

@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Utilities
             SqlStatment = "";
             asyncVirtualC._WhereStatmen = "";
             _ColumnNameInDataGridInfoDic.Clear();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -72,7 +72,7 @@ namespace RENVAREX.Silverlight.Utilities
                     _ColumnNameInDataGridInfoDic.Add(item.ColNameA, item);
                 }
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -161,14 +161,14 @@ namespace RENVAREX.Silverlight.Utilities
                     tmpConverter = _SearchConverterTime;
                 }
                 theColoumn.Binding.Converter = tmpConverter;
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderA;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0));
 
                     if (ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0) == 0) { theColoumn.Visibility = Visibility.Collapsed; }
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderE;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0)); ;
@@ -249,11 +249,11 @@ namespace RENVAREX.Silverlight.Utilities
         {
             foreach (var itemProperty in IEnumDataList)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameA));
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameE));
                 }

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Wh
             new TextChangeFlag(txtAccNameA, _TextChangedFlag);
 
             // The language is fixed to Arabic here rather than read from a shared setting.
-            _Lng = RENVAREXLaneguage.ARABIC;
+            _Lng = RENVAREXLaneguage.Arabic;
 
 
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;

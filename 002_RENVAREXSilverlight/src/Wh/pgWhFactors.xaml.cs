@@ -26,9 +26,9 @@ namespace RENVAREX.Silverlight.Wh
             InitializeComponent();
             _WhFactors = new WhFactors();
             MyValidation();
-            if (_Lng == RENVAREXLaneguage.ع)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);

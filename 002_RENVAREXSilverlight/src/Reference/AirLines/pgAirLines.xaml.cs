@@ -46,9 +46,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                 InitializeComponent();
 
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
                 #region Security
@@ -75,9 +75,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                     svcAirLines.GetRowOfAirLineAsync(vAirLineId);
                 }
                 TabOrder();
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     Title = "الخطوط الجوية";
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     Title = "Air lines";
             }
             private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -198,9 +198,9 @@ namespace RENVAREX.Silverlight.Reference.AirLines
                 }
                 else
                 {
-                    if (_Lng == RENVAREXLaneguage.A)
+                    if (_Lng == RENVAREXLaneguage.Arabic)
                         MessageBox.Show("خطأ بالحذف");
-                    else if (_Lng == RENVAREXLaneguage.E)
+                    else if (_Lng == RENVAREXLaneguage.English)
                         MessageBox.Show("Erroe in delete");
                 }
 

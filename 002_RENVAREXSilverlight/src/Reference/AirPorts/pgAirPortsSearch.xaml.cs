@@ -52,14 +52,14 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
                 // The text box names must match result column names. The name box targets the
                 // Arabic or English name column to follow the user's language.
                 dspColumn1ToSearch.Name = "AIR_PORT_NUM";
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     dspColumn2ToSearch.Name = "AIR_PORT_NAME_A";
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     dspColumn2ToSearch.Name = "AIR_PORT_NAME_E";
 
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
 

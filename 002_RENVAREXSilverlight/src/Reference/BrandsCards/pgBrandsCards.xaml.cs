@@ -54,13 +54,13 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
             InitializeComponent();
 
             //First Step - Start For Screen Lang & Perm
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // Flow direction is set before LangPermSetting takes LayoutRoot, so the language
                 // and permission pass sees the final layout.
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -84,11 +84,11 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
                 _Service.GetRowOfBrandsAsync(vBrndId);
             }
 
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.Title = "العلامة التجارية";
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Brand Name";
             }
@@ -222,11 +222,11 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.ARB)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.ENG)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

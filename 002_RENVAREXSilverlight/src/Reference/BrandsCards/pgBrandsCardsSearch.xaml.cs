@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
             _Lng = CommonValues.Lng;
 
             //First Step - Start For Screen Lang & Perm
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -69,13 +69,13 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
             // The box names are replaced with column names, which SearchBasic uses to match each
             // filter to its column.
             this.dspColumn1ToSearch.Name = "BRND_NUM";
-            if (_Lng == RENVAREXLaneguage.ARB)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // The name filter searches the Arabic or English name column to match the screen
                 // language; any other language leaves the box name unchanged.
                 this.dspColumn2ToSearch.Name = "BRND_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.ENG)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dspColumn2ToSearch.Name = "BRND_NAME_E";
             }

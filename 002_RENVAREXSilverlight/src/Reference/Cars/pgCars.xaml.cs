@@ -55,9 +55,9 @@ namespace RENVAREX.Silverlight.Reference.Cars
 
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             // The layout stays invisible until permissions and captions arrive, so unlabelled or
@@ -82,9 +82,9 @@ namespace RENVAREX.Silverlight.Reference.Cars
                 svcCar.GetRowOfCarsAsync(vCarId);
             }
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                    this.Title="السيارات";
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.Title = "Cars";
 
             txtCarNum.Focus();
@@ -207,9 +207,9 @@ namespace RENVAREX.Silverlight.Reference.Cars
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MessageBox.Show("خطأ بالحذف");
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("Erroe in delete");
 
             }

@@ -34,9 +34,9 @@ namespace RENVAREX.Silverlight.Reference.Cars
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
@@ -68,9 +68,9 @@ namespace RENVAREX.Silverlight.Reference.Cars
             // uses to filter.
             this.dspColumn1ToSearch.Name = "CAR_NUM";
 
-            if (_Lng == RENVAREXLaneguage.AR)             
+            if (_Lng == RENVAREXLaneguage.Arabic)             
                 this.dspColumn2ToSearch.Name = "CAR_NAME_A";             
-            else if (_Lng == RENVAREXLaneguage.EN)             
+            else if (_Lng == RENVAREXLaneguage.English)             
                 this.dspColumn2ToSearch.Name = "CAR_NAME_E";
             
             _SrchBsic.AddTextBoxToSearchLst(this.dspColumn1ToSearch);

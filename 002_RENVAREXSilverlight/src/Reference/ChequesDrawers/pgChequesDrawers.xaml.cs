@@ -95,7 +95,7 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
         public pgChequesDrawers()
         {
             this._Lng = CommonValues.Lng;
-            InitializeComponent(); if (_Lng == RENVAREXLaneguage.ARABIC) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; } else if (this._Lng == RENVAREXLaneguage.ENGLISH) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            InitializeComponent(); if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; } else if (this._Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
             this._LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(this.dg1, "");
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
@@ -180,9 +180,9 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
                     this._lstChequesDrawers[this._RowIndex] = this._GenChequesDrawersOne;
                 }
                 this.ClearField();
-                if (_Lng == RENVAREXLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     this.btlAddRow.Text = "اضافة";
-                else if (_Lng == RENVAREXLaneguage.ENGLISH) this.btlAddRow.Text = "Add";
+                else if (_Lng == RENVAREXLaneguage.English) this.btlAddRow.Text = "Add";
                 this.dg1.ItemsSource = this._lstChequesDrawers;
             }
             else
@@ -197,8 +197,8 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
             if (this._lstChequesDrawers != null && this._lstChequesDrawers.Count > 0 && ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Id, 0m) == 0) return;
             MessageBoxPopUp vMessageBox = new MessageBoxPopUp();
             vMessageBox.Closed += new EventHandler(messageBox_Closed);
-            if (this._Lng == RENVAREXLaneguage.ARABIC) { vMessageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
-            if (this._Lng == RENVAREXLaneguage.ENGLISH) { vMessageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
+            if (this._Lng == RENVAREXLaneguage.Arabic) { vMessageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel); }
+            if (this._Lng == RENVAREXLaneguage.English) { vMessageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel); }
         }
         private void messageBox_Closed(object sender, EventArgs e)
         {
@@ -249,7 +249,7 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
             this.sp1txtChqDrawerNum.Text = ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Num,"");
             this.sp1txtChqDrawerNameA.Text =ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Name_A,"");
             this.sp1txtChqDrawerNameE.Text=ToolsShare.Nvl(this._lstChequesDrawers[this.dg1.SelectedIndex].Chq_Drawer_Name_E,"");
-            if (this._Lng == RENVAREXLaneguage.ARABIC) { this.btlAddRow.Text = "تعديل"; } else if (this._Lng == RENVAREXLaneguage.ENGLISH) { btlAddRow.Text = "Edit"; }
+            if (this._Lng == RENVAREXLaneguage.Arabic) { this.btlAddRow.Text = "تعديل"; } else if (this._Lng == RENVAREXLaneguage.English) { btlAddRow.Text = "Edit"; }
 
             this.sp1txtChqDrawerNum.Focus();
         }

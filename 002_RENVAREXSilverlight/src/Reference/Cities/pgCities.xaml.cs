@@ -69,11 +69,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
         
             InitializeComponent();
             
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -99,11 +99,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
                 MybusyIndicator.IsBusy = true;
             }
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Title = "المدن";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Title = "Cities";
             }
@@ -245,11 +245,11 @@ namespace RENVAREX.Silverlight.Reference.Cities
             {
                 // The message is shown only for Arabic or English; any other language shows
                 // nothing.
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

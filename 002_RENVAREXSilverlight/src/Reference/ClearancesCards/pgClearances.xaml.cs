@@ -759,7 +759,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.Englieh)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

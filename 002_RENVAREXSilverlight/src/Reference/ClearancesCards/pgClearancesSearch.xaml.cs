@@ -37,11 +37,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
             InitializeComponent();
 
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -71,13 +71,13 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
             // Each search box's Name must match a result column, because the search uses the box
             // name as the column to filter.
             dspColumn1ToSearch.Name = "CLR_NUM";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 // The name filter follows the UI language, so Arabic users search CLR_NAME_A and
                 // English users search CLR_NAME_E.
                 dspColumn2ToSearch.Name = "CLR_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "CLR_NAME_E";
             }

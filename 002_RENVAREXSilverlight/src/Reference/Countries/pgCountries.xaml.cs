@@ -68,11 +68,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
         {
             
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -102,11 +102,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             svcCountry.GetRowOfCountriesAsync(vCountryId);
         }
 
-        if (_Lng == RENVAREXLaneguage.LngA)
+        if (_Lng == RENVAREXLaneguage.Arabic)
         {
             this.Title = "البلدان";
         }
-        else if (_Lng == RENVAREXLaneguage.LngE)
+        else if (_Lng == RENVAREXLaneguage.English)
         {
             this.Title = "Countries";
         }
@@ -247,11 +247,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.LngA)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.LngE)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -34,11 +34,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
@@ -89,11 +89,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
             // The search boxes are matched to columns by Name, so the name box searches the name
             // column of the current language.
             dspColumn1ToSearch.Name = "COUNTRY_NUM";
-            if (_Lng == RENVAREXLaneguage.LngA)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "COUNTRY_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.LngE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "COUNTRY_NAME_E";
             }

@@ -62,9 +62,9 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
             _Lng = CommonValues.Lng;
             InitializeComponent();
             // Special Lang Control
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             // Load the perm. of this page
@@ -263,9 +263,9 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
             this.cmbRefCardType.ItemsSource = _LstReferenceCardsType;
             cmbRefCardType.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbRefCardType.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbRefCardType.DisplayMemberPath = "NameE";
             // The first type is the default. For an existing card, FillFields later replaces it
             // with the card's own type.

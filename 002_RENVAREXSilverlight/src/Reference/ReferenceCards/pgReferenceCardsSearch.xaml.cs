@@ -38,9 +38,9 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             _LangPermSetting = new LangPermSetting(this.LayoutRoot, _ScreenPerm);
@@ -66,9 +66,9 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
             L.Add(new SearchColumnInfo() { ColNameA = "REF_CARD_NAME_A", ColNameE = "REF_CARD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = dspColumn2ToSearch.Width });
 
             dspColumn1ToSearch.Name = "REF_CARD_NUM";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "REF_CARD_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.ENGLISH) 
+            else if (_Lng == RENVAREXLaneguage.English) 
                 dspColumn2ToSearch.Name = "REF_CARD_NAME_E";
             
             _SrchBsic.AddTextBoxToSearchLst(dspColumn1ToSearch);
@@ -192,9 +192,9 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
             _LstReferenceCardsType = _lstObservableCollection.Where(p => p.EntityName == "lstReferenceCardsType").ToList();
             cmbRefCardType.ItemsSource = _LstReferenceCardsType;
             cmbRefCardType.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbRefCardType.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbRefCardType.DisplayMemberPath = "NameE";
             cmbRefCardType.SelectedIndex = 0;
             

@@ -36,11 +36,11 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -63,11 +63,11 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
             // presumably binds each box to the column of the same name.
             txtNum.Name = "VSL_COD";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txtName.Name = "VSL_NAME";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 txtName.Name = "VSL_NAME";
             }

@@ -28,11 +28,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             svcDriver = Utilities.HitWcfFactory.Create<svcDriversClient>();
             _Lng= CommonValues.Lng;
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -54,9 +54,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
                svcDriver.GetRowOfDriversAsync(vDriverId);
             }
             #region Page Title 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             { this.Title = "السائقين"; }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             { this.Title = "Drivers"; }
             #endregion Page Title
             txtDriverNum.Focus();
@@ -179,12 +179,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.ARABIC)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
 
                 }
-                else if (_Lng == RENVAREXLaneguage.ENGLISH)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

@@ -32,11 +32,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -72,12 +72,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             this.dspColumn1ToSearch.Name = "DRIVER_NUM";
             
             // The name filter searches the name column of the current language.
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.dspColumn2ToSearch.Name = "DRIVER_NAME_A";
                 
             }
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.dspColumn2ToSearch.Name = "DRIVER_NAME_E";
             }

@@ -174,11 +174,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
             // Arabic lays the page out right to left, and English lays it out left to right.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
 
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
 
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
 
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
@@ -544,7 +544,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             // The account name shown follows the UI language: the Arabic name for AR, otherwise
             // the English name.
-            txtAccName.Text = _Lng == RENVAREXLaneguage.AR ? e.Result[0].Acc_Name_A.Nvl("") : e.Result[0].Acc_Name_E.Nvl("");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? e.Result[0].Acc_Name_A.Nvl("") : e.Result[0].Acc_Name_E.Nvl("");
 
 
 
@@ -1361,11 +1361,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             {
 
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
 
                     MessageBox.Show("خطأ بالحذف");
 
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
 
                     MessageBox.Show("Erroe in delete");
 
@@ -1954,11 +1954,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             string sTitle = "";
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
 
                 sTitle = @"القبض";
 
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
 
                 sTitle = @"Receipt ";
 
@@ -2229,7 +2229,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
                 txtAccNum.Text = s.ReValueDic["ACC_NUM"].Nvl("");
 
-                txtAccName.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
+                txtAccName.Text = s.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"].Nvl("");
 
             }
 

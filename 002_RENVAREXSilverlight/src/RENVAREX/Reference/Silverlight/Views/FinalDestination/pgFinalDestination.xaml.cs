@@ -47,10 +47,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     break;
             }
@@ -136,11 +136,11 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
             Controls.Extensions.RaiseValidationError(txtFnlDestBlNaturalExport);
             // Both language branches check the same field, because this form has one destination
             // name field for all languages.
-            if (_Lng == RENVAREXLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Controls.Extensions.RaiseValidationError(txtFnlDestFinaleDest);
             }
-            else if (_Lng == RENVAREXLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Controls.Extensions.RaiseValidationError(txtFnlDestFinaleDest);
             }

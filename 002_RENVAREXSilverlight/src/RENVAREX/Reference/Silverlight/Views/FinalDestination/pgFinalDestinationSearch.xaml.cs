@@ -52,10 +52,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     break;
             }
@@ -80,10 +80,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.txtName.Name = "FNL_DEST_FINALE_DEST";
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.txtName.Name = "FNL_DEST_FINALE_DEST";
                     break;
             }

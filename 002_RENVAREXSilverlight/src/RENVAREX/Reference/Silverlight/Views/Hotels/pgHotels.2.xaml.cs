@@ -50,10 +50,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     break;
             }
@@ -111,10 +111,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
                 switch (_Lng)
                 {
-                    case RENVAREXLaneguage.ar:
+                    case RENVAREXLaneguage.Arabic:
                         txtHotelNameA.Text = ToolsShare.Nvl(_Hotel.HOTEL_NAME_A, "");
                         break;
-                    case RENVAREXLaneguage.en:
+                    case RENVAREXLaneguage.English:
                         txtHotelNameE.Text = ToolsShare.Nvl(_Hotel.HOTEL_NAME_E, "");
                         break;
                 }
@@ -136,10 +136,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     Controls.Extensions.SetValidation(txtHotelNameA, cv, ValidationType.RequiredAndUnique);
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     Controls.Extensions.SetValidation(txtHotelNameE, cv, ValidationType.RequiredAndUnique);
                     break;
             }
@@ -167,11 +167,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             // The errors are raised here so that fields the user never touched are still checked
             // before the summary is read.
             Controls.Extensions.RaiseValidationError(txtHotelNum);
-            if (_Lng == RENVAREXLaneguage.ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Controls.Extensions.RaiseValidationError(txtHotelNameA);
             }
-            else if (_Lng == RENVAREXLaneguage.en)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Controls.Extensions.RaiseValidationError(txtHotelNameE);
             }
@@ -197,12 +197,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     // Only the name in the current language is set, so the other language's name
                     // is not included in the saved entity.
                     _Hotel.HOTEL_NAME_A = ToolsShare.Nvl(txtHotelNameA.Text, "");
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     _Hotel.HOTEL_NAME_E = ToolsShare.Nvl(txtHotelNameE.Text, "");
                     break;
             }

@@ -61,7 +61,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 this.btlAddRow2.Text = "اضافة";
                 
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;                
                 this.btlAddRow.Text = "Add";
@@ -99,7 +99,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.Title = "الفنادق";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Hotels";
             }
@@ -323,7 +323,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -446,7 +446,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                     {
                         this.btlAddRow.Text = "اضافة";
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.btlAddRow.Text = "Add";
                     }
@@ -469,7 +469,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -503,7 +503,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -529,7 +529,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                     {
                         this.btlAddRow2.Text = "اضافة";
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.btlAddRow2.Text = "Add";
                     }
@@ -551,7 +551,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -582,7 +582,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -629,7 +629,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow.Text = "Edit";
             }
@@ -645,7 +645,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.btlAddRow2.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow2.Text = "Edit";
             }

@@ -46,10 +46,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     break;
             }
@@ -83,10 +83,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.dspColumn2ToSearch.Name = "HOTEL_NAME_A";
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.dspColumn2ToSearch.Name = "HOTEL_NAME_E";
                     break;
             }

@@ -144,14 +144,14 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
             // The display column follows the session language. Any other language value leaves
             // DisplayMemberPath unset.
-            if (_Lng == RENVAREXLaneguage.NameA)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 sp1cmbPlaceSttngCntTypeCode.DisplayMemberPath = "NameA";
                 sp1cmbPlaceSttngCntSizeCode.DisplayMemberPath = "NameA";
                 cmbPlaceIdDefult.DisplayMemberPath = "NameA";
                 sp1cmbPlaceId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.NameE)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 sp1cmbPlaceSttngCntTypeCode.DisplayMemberPath = "NameE";
                 sp1cmbPlaceSttngCntSizeCode.DisplayMemberPath = "NameE";

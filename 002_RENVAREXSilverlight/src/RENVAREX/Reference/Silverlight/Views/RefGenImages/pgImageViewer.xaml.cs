@@ -56,11 +56,11 @@ namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
             _Lng = CommonValues.Lng;
 
             LayoutRoot.Opacity = 0;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }

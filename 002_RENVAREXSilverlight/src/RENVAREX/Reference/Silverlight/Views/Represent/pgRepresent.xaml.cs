@@ -34,7 +34,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
             _Lng = CommonValues.Lng;
             InitializeComponent();
             if (_Lng == RENVAREXLaneguage.Arabic) LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.Latin) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+            else if (_Lng == RENVAREXLaneguage.English) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             TabOrder();
             MyValidation();
             // The indicator stays busy until one of the two load callbacks clears it.
@@ -202,7 +202,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
                 return;
             }
             if (_Lng == RENVAREXLaneguage.Arabic) MessageBox.Show("خطأ بالحذف");
-            else if (_Lng == RENVAREXLaneguage.Latin) MessageBox.Show("Erroe in delete");
+            else if (_Lng == RENVAREXLaneguage.English) MessageBox.Show("Erroe in delete");
         }
         #endregion Buttons_Events
 

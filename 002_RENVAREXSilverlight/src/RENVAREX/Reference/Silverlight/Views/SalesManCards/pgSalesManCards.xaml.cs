@@ -146,9 +146,9 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             new TextChangeFlag(txtAccNameSalesManCms, _TextChangedFlag);
             
             //--------
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
 
@@ -193,10 +193,10 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
                 Mode = BindingMode.OneWay
             };
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.Title = "بطاقة مندوب المبيعات";
 
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.Title = "Sales Man Card";
         }
 
@@ -221,13 +221,13 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
 
 
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbStorId.DisplayMemberPath = "NameA";
 
                 cmbDepartId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbStorId.DisplayMemberPath = "NameE";
 
@@ -289,13 +289,13 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
 
             // Account names are shown in the current language only. The other language's name is
             // not kept.
-            txtAccNameSalesMan.Text = (_Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Sales_Man, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Sales_Man, ""));
+            txtAccNameSalesMan.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Sales_Man, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Sales_Man, ""));
 
             _AccIdSalesManCms = ToolsShare.Nvl(e.Result[0].Acc_Id_Sales_Man_Cms, (decimal)0);
 
             txtAccNumSalesManCms.Text = ToolsShare.Nvl(e.Result[0].Acc_Num_Sales_Man_Cms, "");
 
-            txtAccNameSalesManCms.Text = (_Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Sales_Man_Cms, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Sales_Man_Cms, ""));
+            txtAccNameSalesManCms.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Sales_Man_Cms, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Sales_Man_Cms, ""));
 
 
             txtSalesManForeachAmount.Text = ToolsShare.Nvl(e.Result[0].Sales_Man_Foreach_Amount, (double)0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
@@ -307,7 +307,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             cmbDepartId.SelectedValue = ToolsShare.Nvl(e.Result[0].Depart_Id, (decimal)0);
 
             txtAccNum.Text = ToolsShare.Nvl(e.Result[0].Acc_Num, "");
-            txtAccName.Text = (_Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, ""));
+            txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E, ""));
 
             // Any Enabled_Flag value other than 0 or 1 leaves the check box as it was.
             if (e.Result[0].Enabled_Flag == 1)
@@ -479,19 +479,19 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
                 {
                     _AccId = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNum.Text = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_NUM"], "");
-                    txtAccName.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccName.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
                 else if (ToolsShare.Nvl(FrmSender.UserState, "") == "SalesMan".ToUpper())
                 {
                     _AccIdSalesMan = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNumSalesMan.Text = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_NUM"], "");
-                    txtAccNameSalesMan.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameSalesMan.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
                 else if (ToolsShare.Nvl(FrmSender.UserState, "") == "SalesManCms".ToUpper())
                 {
                     _AccIdSalesManCms = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNumSalesManCms.Text = ToolsShare.Nvl(FrmSender.ReValueDic["ACC_NUM"], "");
-                    txtAccNameSalesManCms.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.AR ? "ACC_NAME_A" : "ACC_NAME_E")], "");
+                    txtAccNameSalesManCms.Text = ToolsShare.Nvl(FrmSender.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
                
             }
@@ -681,11 +681,11 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.AR)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }

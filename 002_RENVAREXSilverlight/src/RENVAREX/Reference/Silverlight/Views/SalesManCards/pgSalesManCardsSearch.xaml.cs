@@ -30,7 +30,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             InitializeComponent();
             _Lng = CommonValues.Lng;
             if (_Lng == RENVAREXLaneguage.Arabic) LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.Latin) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
+            else if (_Lng == RENVAREXLaneguage.English) LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
             _LangPermSetting = new RENVAREX.Silverlight.LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
@@ -64,7 +64,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             // Arabic filters on SALES_MAN_NAME_A and Latin on SALES_MAN_NAME_E; any other language
             // leaves the XAML name in place.
             if (_Lng == RENVAREXLaneguage.Arabic) dspColumn2ToSearch.Name = "SALES_MAN_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.Latin) dspColumn2ToSearch.Name = "SALES_MAN_NAME_E";
+            else if (_Lng == RENVAREXLaneguage.English) dspColumn2ToSearch.Name = "SALES_MAN_NAME_E";
             dspColumn3ToSearch.Name = "SALES_MAN_SYMB";
             dspColumn4ToSearch.Name = "SALES_MAN_DIGHIT_LEN";
 

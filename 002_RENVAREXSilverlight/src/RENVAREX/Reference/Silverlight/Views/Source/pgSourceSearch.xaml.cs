@@ -47,9 +47,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         {
             InitializeComponent();
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
 
@@ -75,9 +75,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
             dspColumn1ToSearch.Name = "SRC_NUM";
             // The second search box is named after the column for the current language. Matching
             // on the name then searches Arabic or English names.
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 dspColumn2ToSearch.Name = "SRC_NAME_A";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 dspColumn2ToSearch.Name = "SRC_NAME_E";
 
 

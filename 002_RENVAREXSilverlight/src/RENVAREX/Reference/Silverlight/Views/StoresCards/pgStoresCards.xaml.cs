@@ -97,9 +97,9 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             _ObsDeletedEntityInfo = new ObservableCollection<DeletedEntityInfo>();
             _ObsInvStoresD = new ObservableCollection<InvStoresD>();
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
 
 
@@ -111,12 +111,12 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             LayoutRoot.Opacity = 0;
 
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                 this.Title = "بطاقة المستودع";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                 this.Title = "Store Card";
@@ -165,9 +165,9 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
 
             cmbDepartId.ItemsSource = _lstCombo;
             cmbDepartId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 cmbDepartId.DisplayMemberPath = "NameA";
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
                 cmbDepartId.DisplayMemberPath = "NameE";
             // On a new card, the first department is preselected.
             cmbDepartId.SelectedIndex = 0;
@@ -235,10 +235,10 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             #region  Setting for search accounts
             _AccIdStor = ToolsShare.Nvl(e.Result[0].Acc_Id_Stor, (decimal)0);
             txtAccNumStor.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Acc_Num_Stor, 0), "");
-            txtAccNameStor.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Stor, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Stor, "");
+            txtAccNameStor.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Stor, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Stor, "");
             _AccIdCost = ToolsShare.Nvl(e.Result[0].Acc_Id_Cost, (decimal)0);
             txtAccNumCost.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Acc_Num_Cost, 0), "");
-            txtAccNameCost.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Cost, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Cost, "");
+            txtAccNameCost.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[0].Acc_Name_A_Cost, "") : ToolsShare.Nvl(e.Result[0].Acc_Name_E_Cost, "");
 
 
 
@@ -381,9 +381,9 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                     MessageBox.Show("خطأ بالحذف");
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("Erroe in delete");
             }
         }
@@ -666,13 +666,13 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
                 {
                     _AccIdStor = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNumStor.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                    txtAccNameStor.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameStor.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
                 else if ((ToolsShare.Nvl(frm.UserState, "")) == "COST")
                 {
                     _AccIdCost = ToolsShare.Nvl(frm.ReValueDic["ACC_ID"], (decimal)0);
                     txtAccNumCost.Text = ToolsShare.Nvl(frm.ReValueDic["ACC_NUM"], "");
-                    txtAccNameCost.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.A ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                    txtAccNameCost.Text = ToolsShare.Nvl(frm.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 }
             }
             else

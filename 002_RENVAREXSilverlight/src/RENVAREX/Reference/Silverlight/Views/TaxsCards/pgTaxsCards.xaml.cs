@@ -55,11 +55,11 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
             // Validation is attached straight after the controls exist, so the OK button can raise
             // errors on the percent box.
             MyValidation();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -80,21 +80,21 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
                 MybusyIndicator.IsBusy = true;
                 _SvcObj.GetRowOfTaxsAsync(vTaxId);
             }
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 Title = "بطاقة الضريبة";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 Title ="Tax Card";
 
             }
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 ckbTaxFreeFlag.Content = "معفي";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
 
                 ckbTaxFreeFlag.Content = "Free Tax";
@@ -229,11 +229,11 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
             }
             else
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
 

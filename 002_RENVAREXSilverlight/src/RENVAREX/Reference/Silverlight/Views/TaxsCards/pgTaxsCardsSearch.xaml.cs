@@ -36,11 +36,11 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
             InitializeComponent();
             
             _Lng = CommonValues.Lng;
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -92,11 +92,11 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
             // name column of the current language, so it searches the names the user can read.
             dspColumn1ToSearch.Name = "TAX_NUM";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspColumn2ToSearch.Name = "TAX_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspColumn2ToSearch.Name = "TAX_NAME_E";
             }

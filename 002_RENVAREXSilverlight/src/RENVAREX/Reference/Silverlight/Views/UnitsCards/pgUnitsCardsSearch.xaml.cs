@@ -27,11 +27,11 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
 
             _Lng = CommonValues.Lng;
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -62,11 +62,11 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
             fixedFilterUsedCols.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "UNIT_NAME_A", ColNameE = "UNIT_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = this.dspColumn2ToSearch.Width });
             ((TextBox)this.dspColumn1ToSearch).Name = "UNIT_NUM";
             //مخصوص
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 ((TextBox)this.dspColumn2ToSearch).Name = "UNIT_NAME_A";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 ((TextBox)this.dspColumn2ToSearch).Name = "UNIT_NAME_E";
             }
