@@ -1,5 +1,4 @@
 namespace RENVAREX.Silverlight.RefGenDriversService {
-    using System.Windows.Controls;
     using System.Windows;
     
     

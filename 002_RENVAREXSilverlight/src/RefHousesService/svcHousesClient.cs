@@ -1,8 +1,6 @@
 namespace RENVAREX.Silverlight.RefHousesService {
     using System;
-    using System.Data.Services.Client;
     using System.Diagnostics;
-    using System.Windows.Controls;
     using System.Windows;
     
 [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,7 +1,5 @@
 namespace RENVAREX.Silverlight.RefPlaceSettingService {
     using System;
-    using System.Data.Services.Client;
-    using System.Data.Services.Common;
     using System.ServiceModel;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

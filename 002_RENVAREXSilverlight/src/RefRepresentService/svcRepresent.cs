@@ -1,8 +1,6 @@
 namespace RENVAREX.Silverlight.RefRepresentService {
     using System;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     
     
