@@ -7,7 +7,6 @@ using System.Windows.Navigation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.Reference.Silverlight.Views.Drivers;

@@ -13,7 +13,6 @@ using System.Windows.Controls;
 
 using System.Windows.Controls.Primitives;
 
-using System.Windows.Controls.Navigation;
 
 
 
@@ -32,11 +31,9 @@ using RENVAREX.Silverlight.Utilities;
 
 using RENVAREX.Entities.OtherEntities;
 
-using RENVAREX.Silverlight.Popups;
 
 using RENVAREX.Reference.Silverlight;
 
-using RENVAREX.Silverlight.ReportService;
 
 using RENVAREX.Entities.Reference;
 

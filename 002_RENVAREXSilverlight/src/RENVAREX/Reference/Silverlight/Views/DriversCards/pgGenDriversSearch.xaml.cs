@@ -6,13 +6,8 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.QueueVirtualService;
 using RENVAREX.Silverlight.Controls;
-using System.Windows.Interactivity;
 using System.Windows.Browser;
-using RENVAREX.Entities.Extensions;
-using RENVAREX.Silverlight.UserMangementVirtualService;
-using ToolsLib;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight;
 using RENVAREX.UI.Lng;
@@ -20,8 +15,6 @@ using System.ComponentModel;
 
 using SilverFlow.Controls;
 using RENVAREX.Reference.Silverlight.Views;
-using System.Windows.Resources;
-using System.Windows.Controls.Navigation;
 
 
 namespace RENVAREX.Reference.Silverlight.Views.DriversCards

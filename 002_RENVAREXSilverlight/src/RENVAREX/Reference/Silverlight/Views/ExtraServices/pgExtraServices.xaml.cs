@@ -74,7 +74,7 @@ private   void TabOrder()
             // The busy indicator stays on until GetRowOfExtraService_Completed clears it.
             if (vExtraServiceId > 0)
             {
-                MybusyIndicator.BusyContent = RENVAREX.UI.Lng.RENVAREXMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
                 svcExtraService.GetRowOfExtraServiceAsync(vExtraServiceId);
 
@@ -128,7 +128,7 @@ private   void TabOrder()
                 {
                     obj.Creation_Date = ToolsShare.Date_To_Char(txtCreationDate.Text);
                 }
-                MybusyIndicator.BusyContent = RENVAREX.UI.Lng.RENVAREXMessages.SaveingInProcess;
+                MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.SaveingInProcess;
                 MybusyIndicator.IsBusy = true;
                 svcExtraService.SaveAsync(obj);
             }
@@ -219,7 +219,7 @@ private   void TabOrder()
         {
             // While this flag is set, OKButton_Click does nothing; only Save_Completed clears it.
             this._DeleteFlag = true;
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.RENVAREXMessages.DeletingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
             // The id box is empty for a new entry, and Decimal.Parse throws on empty text, so
             // delete needs an entry that was loaded.

@@ -20,7 +20,7 @@ namespace RENVAREX.Reference.Silverlight.Views.ExtraServices
         private string _ScreenPerm = "mnuExtraServicesSearch";
         private svcExtraServicesClient svcExtraService = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcExtraServicesClient>();
         private pgExtraServices cw;
-        private RENVAREX.UI.Lng.RENVAREXLaneguage _Lng = CommonValues.Lng;
+        private RENVAREX.RENVAREXLaneguage _Lng = CommonValues.Lng;
         LangPermSetting _LangPermSetting;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         #endregion
@@ -29,11 +29,11 @@ namespace RENVAREX.Reference.Silverlight.Views.ExtraServices
         public pgExtraServicesSearch()
         {
             InitializeComponent();
-            if (_Lng == RENVAREX.UI.Lng.RENVAREXLaneguage.Arabic)
+            if (_Lng == RENVAREX.RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREX.UI.Lng.RENVAREXLaneguage.English)
+            else if (_Lng == RENVAREX.RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -43,7 +43,7 @@ namespace RENVAREX.Reference.Silverlight.Views.ExtraServices
             // Hidden until permissions are applied, as in the dialog.
             LayoutRoot.Opacity = 0;
             svcExtraService.ListExtraServicesCompleted += (ListExtraServices_Completed);
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             svcExtraService.ListExtraServicesAsync();
         }
@@ -84,7 +84,7 @@ namespace RENVAREX.Reference.Silverlight.Views.ExtraServices
         /// </summary>
         void cw_SubmitClicked(object sender, EventArgs e)
         {
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             svcExtraService.ListExtraServicesAsync();
         }

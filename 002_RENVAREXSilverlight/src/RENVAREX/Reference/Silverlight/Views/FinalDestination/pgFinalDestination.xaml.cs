@@ -61,7 +61,7 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
-                svcFinalDestinationClient proxyGetRow = new svcFinalDestinationClient();
+                svcFinalDestinationClient proxyGetRow = HitWcfFactory.Create<svcFinalDestinationClient>();
                 proxyGetRow.GetRowOfFinalDestinationCompleted += new EventHandler<GetRowOfFinalDestinationCompletedEventArgs>(GetRowOfFinalDestination_Completed);
                 // The call is asynchronous; the tooltips, validation and tab order below are set
                 // before the row arrives.
@@ -164,7 +164,7 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             this.MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             this.MybusyIndicator.IsBusy = true;
-            svcFinalDestinationClient proxyGetRow = new svcFinalDestinationClient();
+            svcFinalDestinationClient proxyGetRow = HitWcfFactory.Create<svcFinalDestinationClient>();
             proxyGetRow.SaveFinalDestinationCompleted += new EventHandler<SaveFinalDestinationCompletedEventArgs>(SaveFinalDestination_Completed);
             proxyGetRow.SaveFinalDestinationAsync(_FinalDestination);
         }

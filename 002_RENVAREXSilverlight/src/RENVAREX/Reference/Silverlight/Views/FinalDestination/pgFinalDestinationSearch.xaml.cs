@@ -167,7 +167,7 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
                     MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                     this.MybusyIndicator.IsBusy = true;
-                    svcFinalDestinationClient proxySvc = new svcFinalDestinationClient();
+                    svcFinalDestinationClient proxySvc = HitWcfFactory.Create<svcFinalDestinationClient>();
                     proxySvc.DeleteFinalDestinationCompleted += new EventHandler<DeleteFinalDestinationCompletedEventArgs>(DeleteFinalDestination_Completed);
                     // The row is not removed here; only a successful reply removes it from the
                     // grid.

@@ -13,8 +13,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.Table;
-using RENVAREX.Silverlight.Faults;
 using RENVAREX.BasicEntities;
 
 
@@ -80,8 +78,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             svcHotel.GetHotelFromIdCompleted += new EventHandler<GetHotelFromIdCompletedEventArgs>(GetHotelFromId_Completed);
             svcHotel.GetHotelRoomFromHotelIdCompleted += new EventHandler<GetHotelRoomFromHotelIdCompletedEventArgs>(GetHotelRoomFromHotelId_Completed);
             svcHotel.GetHotelViewFromHotelIdCompleted += new EventHandler<GetHotelViewFromHotelIdCompletedEventArgs>(GetHotelViewFromHotelId_Completed);
-            svcHotel.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
-            svcHotel.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            svcHotel.DeleteCompleted += new EventHandler<RENVAREX.Silverlight.RefHotelsService.DeleteCompletedEventArgs>(Delete_Completed);
+            svcHotel.SaveCompleted += new EventHandler<RENVAREX.Silverlight.RefHotelsService.SaveCompletedEventArgs>(Save_Completed);
 
             svcHotel.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);            
             svcCity.ListEnabledCitiesCompleted += new EventHandler<ListEnabledCitiesCompletedEventArgs>(ListEnabledCities_Completed);
@@ -291,7 +289,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// notified and the dialog closes. Any other result keeps the dialog open and shows an
         /// error in the current language.
         /// </summary>
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             if (e.Result > 0)
@@ -334,7 +332,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// There is no check for success. Any completion clears the busy state, raises
         /// SubmitClicked so the caller can refresh, and closes the dialog.
         /// </summary>
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
            _DeleteFlag = false; 

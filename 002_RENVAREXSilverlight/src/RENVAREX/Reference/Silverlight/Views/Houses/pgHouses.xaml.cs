@@ -1,5 +1,4 @@
 using RENVAREX.Reference.Silverlight.Views.Houses;
-using RENVAREX.Reference.Silverlight.Views.Lookups;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.RefCitiesService;
 using RENVAREX.Silverlight.RefHousesService;
@@ -172,8 +171,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             svcHouse.GetHouseFromIdCompleted += new EventHandler<GetHouseFromIdCompletedEventArgs>(GetHouseFromId_Completed);
             svcHouse.GetHouseRoomFromHouseIdCompleted += new EventHandler<GetHouseRoomFromHouseIdCompletedEventArgs>(GetHouseRoomFromHouseId_Completed);
             svcHouse.GetHouseViewFromHouseIdCompleted += new EventHandler<GetHouseViewFromHouseIdCompletedEventArgs>(GetHouseViewFromHouseId_Completed);
-            svcHouse.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
-            svcHouse.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            svcHouse.DeleteCompleted += new EventHandler<RENVAREX.Silverlight.RefHousesService.DeleteCompletedEventArgs>(Delete_Completed);
+            svcHouse.SaveCompleted += new EventHandler<RENVAREX.Silverlight.RefHousesService.SaveCompletedEventArgs>(Save_Completed);
             svcHouse.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
 
             svcCity.ListEnabledCitiesCompleted += new EventHandler<ListEnabledCitiesCompletedEventArgs>(ListEnabledCities_Completed);
@@ -372,7 +371,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         /// <summary>
         /// Delete Completed
         /// </summary>
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, RENVAREX.Silverlight.RefHousesService.DeleteCompletedEventArgs e)
         {
             this.MybusyIndicator.IsBusy = false;
             // A positive result counts as a successful delete. The form is cleared, the caller is
@@ -419,7 +418,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         /// <summary>
         /// Save Completed
         /// </summary>
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, RENVAREX.Silverlight.RefHousesService.SaveCompletedEventArgs e)
         {
             this.MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;

@@ -3,15 +3,11 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using System.Windows.Resources;
 using System.Windows.Controls.Primitives;
 using System.ServiceModel;
 using System.IO;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.RefHousesService;
-using RENVAREX.Silverlight.Generic;
-using RENVAREX.Silverlight.Views.OutPatient;
-using RENVAREX.Silverlight.Views.Transfers;
 
 
 using SilverFlow.Controls;

@@ -5,11 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.ComponentModel;
 using System.ServiceModel;
-using System.ServiceModel.DomainServices.Client;
 using System.Net.Http;
-using Microsoft.Threading.Tasks;
-using System.Windows.Resources;
-using System.Windows.Controls.Data.Input;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

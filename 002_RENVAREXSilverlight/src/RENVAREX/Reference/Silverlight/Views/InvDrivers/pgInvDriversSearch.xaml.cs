@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.ComponentModel;
 using System.Windows.Data;
-using System.Windows.Resources;
-using System.Windows.Controls.Data.Input;
 using System.Windows.Controls.Primitives;
 
 using SilverFlow.Controls;

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LanguageRes;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight;
 using RENVAREX.Entities.Reference;
 

@@ -8,7 +8,6 @@ using System.Windows.Navigation;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight;
 using RENVAREX.Entities.Reference;
 

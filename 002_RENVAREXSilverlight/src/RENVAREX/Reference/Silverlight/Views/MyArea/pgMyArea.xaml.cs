@@ -10,7 +10,6 @@ using System.ServiceModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.Reference;

@@ -45,7 +45,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             {
                 this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
-                RENVAREX.Silverlight.RefPlaceService.svcPlaceClient proxy = new RENVAREX.Silverlight.RefPlaceService.svcPlaceClient();
+                RENVAREX.Silverlight.RefPlaceService.svcPlaceClient proxy = HitWcfFactory.Create<RENVAREX.Silverlight.RefPlaceService.svcPlaceClient>();
                 proxy.GetRowOfPlaceCompleted += new EventHandler<GetRowOfPlaceCompletedEventArgs>(GetRowOfPlace_Completed);
                 proxy.GetRowOfPlaceAsync(_PlaceId.Nvl(0m));
             }
@@ -149,7 +149,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
             this.MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             this.MybusyIndicator.IsBusy = true;
-            RENVAREX.Silverlight.RefPlaceService.svcPlaceClient proxy = new RENVAREX.Silverlight.RefPlaceService.svcPlaceClient();
+            RENVAREX.Silverlight.RefPlaceService.svcPlaceClient proxy = HitWcfFactory.Create<RENVAREX.Silverlight.RefPlaceService.svcPlaceClient>();
             proxy.SavePlaceCompleted += new EventHandler<SavePlaceCompletedEventArgs>(SavePlace_Completed);
             proxy.SavePlaceAsync(_Place);
         }

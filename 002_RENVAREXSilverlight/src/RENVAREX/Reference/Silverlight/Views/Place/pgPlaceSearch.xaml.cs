@@ -129,7 +129,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
                     this._obsDeletedEntitiesInfo.Add(deleteEntityInfo);
                     this.MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     this.MybusyIndicator.IsBusy = true;
-                    svcPlaceClient DeleteSvc = new svcPlaceClient();
+                    svcPlaceClient DeleteSvc = HitWcfFactory.Create<svcPlaceClient>();
                     DeleteSvc.DeletePlaceCompleted += new EventHandler<DeletePlaceCompletedEventArgs>(DeletePlace_Completed);
                     DeleteSvc.DeletePlaceAsync(_obsDeletedEntitiesInfo);
                 };

@@ -6,14 +6,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Application.Shipping;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefPlaceSettingService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.ShippingShippingService;
 using SilverFlow.Controls;
 
@@ -80,7 +78,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             {
                 _MybusyIndicatorCount++;
 
-                svcShippingClient proxy = new svcShippingClient();
+                svcShippingClient proxy = HitWcfFactory.Create<svcShippingClient>();
                 proxy.FillComboesChangeTerminalCompleted += new EventHandler<FillComboesChangeTerminalCompletedEventArgs>(FillComboesChangeTerminal_Completed);
                 proxy.FillComboesChangeTerminalAsync((decimal?)0,"ThisYear", "ChangeTerminal");
             }
@@ -89,7 +87,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             {
                 _MybusyIndicatorCount++;
 
-                svcPlaceSettingClient proxy = new svcPlaceSettingClient();
+                svcPlaceSettingClient proxy = HitWcfFactory.Create<svcPlaceSettingClient>();
                 proxy.GetAllDPlaceSettingCompleted += new EventHandler<GetAllDPlaceSettingCompletedEventArgs>(GetAllDPlaceSetting_Completed);
                 proxy.GetAllDPlaceSettingAsync();
             }
@@ -334,7 +332,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             {
                 _obsPlaceSetting.Add(obs.PlaceSetting);
             }
-            svcPlaceSettingClient proxy = new svcPlaceSettingClient();
+            svcPlaceSettingClient proxy = HitWcfFactory.Create<svcPlaceSettingClient>();
             proxy.SaveObsPlaceSettingCompleted += new EventHandler<SaveObsPlaceSettingCompletedEventArgs>(SaveObsPlaceSetting_Completed);
             // The full current list, the queued deletions and the chosen default place Id (null
             // becomes 0) go in one call.

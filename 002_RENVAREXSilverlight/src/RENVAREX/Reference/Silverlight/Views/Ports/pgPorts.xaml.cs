@@ -53,7 +53,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
             {
                 this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
-                RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = new RENVAREX.Silverlight.RefPortsService.svcPortsClient();
+                RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = HitWcfFactory.Create<RENVAREX.Silverlight.RefPortsService.svcPortsClient>();
                 proxy.GetRowOfPortsCompleted += new EventHandler<GetRowOfPortsCompletedEventArgs>(GetRowOfPorts_Completed);
                 proxy.GetRowOfPortsAsync(_PrtId.Nvl(0m));
             }
@@ -149,7 +149,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
 
             this.MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             this.MybusyIndicator.IsBusy = true;
-            RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = new RENVAREX.Silverlight.RefPortsService.svcPortsClient();
+            RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = HitWcfFactory.Create<RENVAREX.Silverlight.RefPortsService.svcPortsClient>();
             proxy.SavePortsCompleted += new EventHandler<SavePortsCompletedEventArgs>(SavePorts_Completed);
             proxy.SavePortsAsync(_Ports);
         }

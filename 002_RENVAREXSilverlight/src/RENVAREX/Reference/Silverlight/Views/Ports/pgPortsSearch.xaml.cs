@@ -156,7 +156,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
 
                     this.MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     this.MybusyIndicator.IsBusy = true;
-                    RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = new RENVAREX.Silverlight.RefPortsService.svcPortsClient();
+                    RENVAREX.Silverlight.RefPortsService.svcPortsClient proxy = HitWcfFactory.Create<RENVAREX.Silverlight.RefPortsService.svcPortsClient>();
                     proxy.DeletePortsCompleted += new EventHandler<DeletePortsCompletedEventArgs>(DeletePorts_Completed);
                     proxy.DeletePortsAsync(_obsDeletedEntitiesInfo);
                 }

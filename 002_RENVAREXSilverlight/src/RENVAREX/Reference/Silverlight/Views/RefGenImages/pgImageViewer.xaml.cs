@@ -13,14 +13,10 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.RefGenImages;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities.Others;
-using RENVAREX.Entities.Account;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Reception;
 
 namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
 {

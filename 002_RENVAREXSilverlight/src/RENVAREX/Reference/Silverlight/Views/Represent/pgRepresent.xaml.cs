@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using SilverFlow.Controls;
-using SilverFlow.Controls.Primitives;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight;
-using RENVAREX.Entities.MasterSetup;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefRepresentService;

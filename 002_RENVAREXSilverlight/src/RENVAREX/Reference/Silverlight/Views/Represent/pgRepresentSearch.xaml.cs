@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.CommonService;
-using RENVAREX.Silverlight.CodSpecialCodeService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 
 

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.Login;
 using System.Windows.Data;
 using System.Data;
 using System.Windows.Controls.Primitives;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
@@ -15,7 +15,6 @@ using RENVAREX.Silverlight.RefSalesManService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Controls.ValidationControls;
 using System.ComponentModel;
 
 namespace RENVAREX.Reference.Silverlight.Views.SalesManCards

@@ -9,7 +9,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
 using System.Windows.Threading;
-using System.Windows.Controls.Input;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;

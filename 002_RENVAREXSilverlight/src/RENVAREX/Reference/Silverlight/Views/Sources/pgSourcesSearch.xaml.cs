@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.BankIbanService;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Utilities;
 using System.ComponentModel;

@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.Search;
 using System.Linq;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Grids;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Reference.Silverlight.Views.StoresCards
