@@ -10,6 +10,7 @@ namespace System.Windows
         public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(UIElement), new PropertyMetadata(Visibility.Visible));
         public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register("Opacity", typeof(double), typeof(UIElement), new PropertyMetadata(1.0));
         public static readonly DependencyProperty IsHitTestVisibleProperty = DependencyProperty.Register("IsHitTestVisible", typeof(bool), typeof(UIElement), new PropertyMetadata(true));
+        public static readonly DependencyProperty RenderTransformProperty = DependencyProperty.Register("RenderTransform", typeof(System.Windows.Media.Transform), typeof(UIElement), new PropertyMetadata(null));
 
         internal UIElement _LogicalParent;
 
@@ -32,6 +33,13 @@ namespace System.Windows
         {
             get { return (bool)GetValue(IsHitTestVisibleProperty); }
             set { SetValue(IsHitTestVisibleProperty, value); }
+        }
+
+        /// <summary>Kept as a value; nothing is drawn.</summary>
+        public System.Windows.Media.Transform RenderTransform
+        {
+            get { return (System.Windows.Media.Transform)GetValue(RenderTransformProperty); }
+            set { SetValue(RenderTransformProperty, value); }
         }
 
         public event KeyEventHandler KeyDown;
