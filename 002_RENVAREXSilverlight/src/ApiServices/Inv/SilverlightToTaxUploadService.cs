@@ -1,6 +1,5 @@
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;
-using Silverlight.LiteUtil;
 using System.Threading.Tasks;
 using System.Windows;
 

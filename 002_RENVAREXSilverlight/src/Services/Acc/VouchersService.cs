@@ -4,12 +4,9 @@ using System.Net.Http;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
-using RENVAREX.Lib.Silver;
 using System.Collections.ObjectModel;
 using System.Windows;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
-using RENVAREX.Model.Silver;
 using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Services.Acc
