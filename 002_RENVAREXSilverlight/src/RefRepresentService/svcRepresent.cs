@@ -1,7 +1,6 @@
 namespace RENVAREX.Silverlight.RefRepresentService {
     using System;
     using System.Windows;
-    using System.Windows.Controls;
     using System.Collections.ObjectModel;
     
     

@@ -52,10 +52,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
                     break;
             }
@@ -80,10 +80,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
             switch (_Lng)
             {
-                case RENVAREXLaneguage.ar:
+                case RENVAREXLaneguage.Arabic:
                     this.txtName.Name = "FNL_DEST_FINALE_DEST";
                     break;
-                case RENVAREXLaneguage.en:
+                case RENVAREXLaneguage.English:
                     this.txtName.Name = "FNL_DEST_FINALE_DEST";
                     break;
             }
@@ -167,7 +167,7 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
 
                     MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                     this.MybusyIndicator.IsBusy = true;
-                    svcFinalDestinationClient proxySvc = new svcFinalDestinationClient();
+                    svcFinalDestinationClient proxySvc = HitWcfFactory.Create<svcFinalDestinationClient>();
                     proxySvc.DeleteFinalDestinationCompleted += new EventHandler<DeleteFinalDestinationCompletedEventArgs>(DeleteFinalDestination_Completed);
                     // The row is not removed here; only a successful reply removes it from the
                     // grid.

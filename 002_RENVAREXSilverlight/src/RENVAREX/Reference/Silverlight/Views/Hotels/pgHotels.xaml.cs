@@ -13,8 +13,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.Table;
-using RENVAREX.Silverlight.Faults;
 using RENVAREX.BasicEntities;
 
 
@@ -61,7 +59,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 this.btlAddRow2.Text = "اضافة";
                 
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;                
                 this.btlAddRow.Text = "Add";
@@ -80,8 +78,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             svcHotel.GetHotelFromIdCompleted += new EventHandler<GetHotelFromIdCompletedEventArgs>(GetHotelFromId_Completed);
             svcHotel.GetHotelRoomFromHotelIdCompleted += new EventHandler<GetHotelRoomFromHotelIdCompletedEventArgs>(GetHotelRoomFromHotelId_Completed);
             svcHotel.GetHotelViewFromHotelIdCompleted += new EventHandler<GetHotelViewFromHotelIdCompletedEventArgs>(GetHotelViewFromHotelId_Completed);
-            svcHotel.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
-            svcHotel.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            svcHotel.DeleteCompleted += new EventHandler<RENVAREX.Silverlight.RefHotelsService.DeleteCompletedEventArgs>(Delete_Completed);
+            svcHotel.SaveCompleted += new EventHandler<RENVAREX.Silverlight.RefHotelsService.SaveCompletedEventArgs>(Save_Completed);
 
             svcHotel.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);            
             svcCity.ListEnabledCitiesCompleted += new EventHandler<ListEnabledCitiesCompletedEventArgs>(ListEnabledCities_Completed);
@@ -99,7 +97,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.Title = "الفنادق";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.Title = "Hotels";
             }
@@ -291,7 +289,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// notified and the dialog closes. Any other result keeps the dialog open and shows an
         /// error in the current language.
         /// </summary>
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             if (e.Result > 0)
@@ -323,7 +321,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     MessageBox.Show("خطأ بالحذف");
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     MessageBox.Show("Erroe in delete");
                 }
@@ -334,7 +332,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// There is no check for success. Any completion clears the busy state, raises
         /// SubmitClicked so the caller can refresh, and closes the dialog.
         /// </summary>
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
            _DeleteFlag = false; 
@@ -446,7 +444,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                     {
                         this.btlAddRow.Text = "اضافة";
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.btlAddRow.Text = "Add";
                     }
@@ -469,7 +467,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -503,7 +501,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow.Text = "Add";
                 }
@@ -529,7 +527,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                     {
                         this.btlAddRow2.Text = "اضافة";
                     }
-                    else if (_Lng == RENVAREXLaneguage.Latin)
+                    else if (_Lng == RENVAREXLaneguage.English)
                     {
                         this.btlAddRow2.Text = "Add";
                     }
@@ -551,7 +549,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -582,7 +580,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 {
                     this.btlAddRow2.Text = "اضافة";
                 }
-                else if (_Lng == RENVAREXLaneguage.Latin)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     this.btlAddRow2.Text = "Add";
                 }
@@ -629,7 +627,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.btlAddRow.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow.Text = "Edit";
             }
@@ -645,7 +643,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
             {
                 this.btlAddRow2.Text = "تعديل";
             }
-            else if (_Lng == RENVAREXLaneguage.Latin)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.btlAddRow2.Text = "Edit";
             }
