@@ -26,6 +26,7 @@ namespace RENVAREX.MainMenu
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
+            BuildRequest();
         }
 
         public FloatingWindowHost FloatingWinHst;
@@ -71,11 +72,16 @@ namespace RENVAREX.MainMenu
         }
 
         /// <summary>
-        /// The endpoint is fixed to a localhost address rather than taken from the host source.
+        /// The endpoint is taken from the host source's scheme, host and port plus the "AppFolder" and
+        /// "RouteConfigPath" init parameters, as LoadImag and the logout address are.
         /// </summary>
         private void BuildRequest()
         {
-            Uri theUri = new Uri("https://localhost:44300/mvc/Home/Reconnect");
+            Uri theUri = new Uri(new UriBuilder(
+            Application.Current.Host.Source.Scheme,
+            Application.Current.Host.Source.Host,
+            Application.Current.Host.Source.Port).Uri, string.Format("{0}/{1}/Home/Reconnect",
+                 Application.Current.Host.InitParams["AppFolder"], Application.Current.Host.InitParams["RouteConfigPath"]));
 
 
             // Initialize the web service request
@@ -115,6 +121,30 @@ namespace RENVAREX.MainMenu
                 xRequest.BeginGetResponse(new AsyncCallback(GetResponse_Callback), xRequest);
             }));
 
+        }
+
+        /// <summary>
+        /// Reads the sign-in answer and, on the UI thread, shows it and closes the window as submitted.
+        /// </summary>
+        private void GetResponse_Callback(IAsyncResult responseReady)
+        {
+            HttpWebRequest xRequest = (HttpWebRequest)responseReady.AsyncState;
+            string msg;
+            using (WebResponse xResponse = xRequest.EndGetResponse(responseReady))
+            using (StreamReader xReader = new StreamReader(xResponse.GetResponseStream()))
+            {
+                msg = xReader.ReadToEnd();
+            }
+
+            this.Dispatcher.BeginInvoke(new Action(() =>
+            {
+                DisplayResponse(msg);
+                if (SubmitClicked != null)
+                {
+                    SubmitClicked(this, EventArgs.Empty);
+                }
+                DialogResult = true;
+            }));
         }
 
         void DisplayResponse(string msg)
