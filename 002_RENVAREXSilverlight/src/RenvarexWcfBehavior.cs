@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            clientRuntime.MessageInspectors.Add(new RenvarexWcfClientMessageInspector());
+            clientRuntime.ClientMessageInspectors.Add(new RenvarexWcfClientMessageInspector());
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

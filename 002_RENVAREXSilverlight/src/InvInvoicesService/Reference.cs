@@ -804,54 +804,6 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="svcInvoices")]
-    public interface svcInvoices {
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvFooterNote", ReplyAction="http://tempuri.org/svcInvoices/GetInvFooterNoteResponse")]
-        System.IAsyncResult BeginGetInvFooterNote(decimal vInvId, int vType, System.AsyncCallback callback, object asyncState);
-        
-        string EndGetInvFooterNote(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetVchrInOutEdit", ReplyAction="http://tempuri.org/svcInvoices/GetVchrInOutEditResponse")]
-        System.IAsyncResult BeginGetVchrInOutEdit(decimal vInvId, System.AsyncCallback callback, object asyncState);
-        
-        string EndGetVchrInOutEdit(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetItemDetails", ReplyAction="http://tempuri.org/svcInvoices/GetItemDetailsResponse")]
-        System.IAsyncResult BeginGetItemDetails(decimal vItmId, decimal vUnitId, System.Collections.Generic.Dictionary<string, string> vGetOption, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.Dictionary<string, object> EndGetItemDetails(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/CalculateCost", ReplyAction="http://tempuri.org/svcInvoices/CalculateCostResponse")]
-        System.IAsyncResult BeginCalculateCost(string vInvIds, int vInOutInWordAutoFillPrice, int vInOutInWordAutoFillPrice62, int vActiveCollectDirect, int vExpDateFlage, string vCalCostType, decimal costCaltId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.Dictionary<string, object> EndCalculateCost(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvoiceDFromGetOrder", ReplyAction="http://tempuri.org/svcInvoices/GetInvoiceDFromGetOrderResponse")]
-        System.IAsyncResult BeginGetInvoiceDFromGetOrder(decimal vStorId, decimal vTaxId, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoicesD_Items> vObsGetOrder, System.Collections.Generic.Dictionary<string, string> vDicGetItemsOption, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoiceExcelItem> EndGetInvoiceDFromGetOrder(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvoiceDFromExcel2", ReplyAction="http://tempuri.org/svcInvoices/GetInvoiceDFromExcel2Response")]
-        System.IAsyncResult BeginGetInvoiceDFromExcel2(decimal vStorId, decimal vTaxId, System.Collections.Generic.Dictionary<string, string> vGetExcelOption, System.Collections.Generic.Dictionary<string, string> vDicGetItemsOption, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoicesD_Items> EndGetInvoiceDFromExcel2(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvoiceDFromExcel", ReplyAction="http://tempuri.org/svcInvoices/GetInvoiceDFromExcelResponse")]
-        System.IAsyncResult BeginGetInvoiceDFromExcel(decimal vStorId, decimal vTaxId, System.Collections.Generic.Dictionary<string, string> vGetExcelOption, System.Collections.Generic.Dictionary<string, string> vDicGetItemsOption, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoiceExcelItem> EndGetInvoiceDFromExcel(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvoiceDFromCollections", ReplyAction="http://tempuri.org/svcInvoices/GetInvoiceDFromCollectionsResponse")]
-        System.IAsyncResult BeginGetInvoiceDFromCollections(decimal taxId, System.Collections.Generic.Dictionary<string, string> dicGetOption, System.Collections.Generic.Dictionary<string, string> dicGetItemsOption, decimal itmId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoiceExcelItem> EndGetInvoiceDFromCollections(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcInvoices/GetInvoiceDFromMainItm", ReplyAction="http://tempuri.org/svcInvoices/GetInvoiceDFromMainItmResponse")]
-        System.IAsyncResult BeginGetInvoiceDFromMainItm(decimal itmMainId, decimal taxId, System.Collections.Generic.Dictionary<string, string> dicGetItemsOption, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.InvoiceExcelItem> EndGetInvoiceDFromMainItm(System.IAsyncResult result);
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface svcInvoicesChannel : RENVAREX.Silverlight.InvInvoicesService.svcInvoices, System.ServiceModel.IClientChannel {
@@ -859,54 +811,6 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
     
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>, RENVAREX.Silverlight.InvInvoicesService.svcInvoices {
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetInvFooterNoteDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetInvFooterNoteDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetInvFooterNoteCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetVchrInOutEditDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetVchrInOutEditDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetVchrInOutEditCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetItemDetailsDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetItemDetailsDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetItemDetailsCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginCalculateCostDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndCalculateCostDelegate;
-        
-        private System.Threading.SendOrPostCallback onCalculateCostCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetInvoiceDFromGetOrderDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetInvoiceDFromGetOrderDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetInvoiceDFromGetOrderCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetInvoiceDFromExcel2Delegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetInvoiceDFromExcel2Delegate;
-        
-        private System.Threading.SendOrPostCallback onGetInvoiceDFromExcel2CompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetInvoiceDFromExcelDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetInvoiceDFromExcelDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetInvoiceDFromExcelCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.BeginOperationDelegate onBeginGetInvoiceDFromCollectionsDelegate;
-        
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>.EndOperationDelegate onEndGetInvoiceDFromCollectionsDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetInvoiceDFromCollectionsCompletedDelegate;
-
         private System.IAsyncResult OnBeginGetInvFooterNote(object[] inValues, System.AsyncCallback callback, object asyncState) {
             decimal vInvId = ((decimal)(inValues[0]));
             int vType = ((int)(inValues[1]));

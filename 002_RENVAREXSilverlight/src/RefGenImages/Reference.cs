@@ -1,65 +1,9 @@
 namespace RENVAREX.Silverlight.RefGenImages {
-    using System.Data.Services.Client;
     using System.Threading;
     using System.Collections.ObjectModel;
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="RefGenImages.svcGenImages")]
-    public interface svcGenImages {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/SaveGenImages", ReplyAction="http://tempuri.org/svcGenImages/SaveGenImagesResponse")]
-        System.IAsyncResult BeginSaveGenImages(RENVAREX.Entities.OtherEntities.Others.ArgImage xArg, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenImages> EndSaveGenImages(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/LoadGenImagesToArr", ReplyAction="http://tempuri.org/svcGenImages/LoadGenImagesToArrResponse")]
-        System.IAsyncResult BeginLoadGenImagesToArr(RENVAREX.Entities.OtherEntities.Others.ArgImage xArg, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenImages> EndLoadGenImagesToArr(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/LoadGenImagesToArrDB", ReplyAction="http://tempuri.org/svcGenImages/LoadGenImagesToArrDBResponse")]
-        System.IAsyncResult BeginLoadGenImagesToArrDB(RENVAREX.Entities.OtherEntities.Others.ArgImage xArg, System.AsyncCallback callback, object asyncState);
-        
-        string EndLoadGenImagesToArrDB(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/LoadCompanyInfo", ReplyAction="http://tempuri.org/svcGenImages/LoadCompanyInfoResponse")]
-        System.IAsyncResult BeginLoadCompanyInfo(System.AsyncCallback callback, object asyncState);
-        
-        RENVAREX.Entities.Setting.Companies EndLoadCompanyInfo(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/Load1GenImageToArr", ReplyAction="http://tempuri.org/svcGenImages/Load1GenImageToArrResponse")]
-        System.IAsyncResult BeginLoad1GenImageToArr(RENVAREX.Entities.Reference.GenImages vImg, System.AsyncCallback callback, object asyncState);
-        
-        RENVAREX.Entities.Reference.GenImages EndLoad1GenImageToArr(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/SavePics", ReplyAction="http://tempuri.org/svcGenImages/SavePicsResponse")]
-        System.IAsyncResult BeginSavePics(RENVAREX.Entities.OtherEntities.Others.ArgImage vArg, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenImages> EndSavePics(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/GetAllImagesSize", ReplyAction="http://tempuri.org/svcGenImages/GetAllImagesSizeResponse")]
-        System.IAsyncResult BeginGetAllImagesSize(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.Dictionary<string, string> EndGetAllImagesSize(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/SaveGenImagesFinal", ReplyAction="http://tempuri.org/svcGenImages/SaveGenImagesFinalResponse")]
-        System.IAsyncResult BeginSaveGenImagesFinal(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenImages> vListGenImage, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveGenImagesFinal(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/ListLostImages", ReplyAction="http://tempuri.org/svcGenImages/ListLostImagesResponse")]
-        System.IAsyncResult BeginListLostImages(RENVAREX.Entities.OtherEntities.Others.ArgImage xArg, System.AsyncCallback callback, object asyncState);
-        
-        void EndListLostImages(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcGenImages/GetListLostImages", ReplyAction="http://tempuri.org/svcGenImages/GetListLostImagesResponse")]
-        System.IAsyncResult BeginGetListLostImages(RENVAREX.Entities.OtherEntities.Others.ArgImage xArg, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenImages> EndGetListLostImages(System.IAsyncResult result);
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -2,30 +2,6 @@ namespace RENVAREX.Silverlight.RefReportTableService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="RefReportTableService.svcReportTable")]
-    public interface svcReportTable {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReportTable/DoWork", ReplyAction="http://tempuri.org/svcReportTable/DoWorkResponse")]
-        System.IAsyncResult BeginDoWork(System.AsyncCallback callback, object asyncState);
-        
-        void EndDoWork(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReportTable/GetStatementOfMainAccountsInquiry", ReplyAction="http://tempuri.org/svcReportTable/GetStatementOfMainAccountsInquiryResponse")]
-        System.IAsyncResult BeginGetStatementOfMainAccountsInquiry(string fromDate, string toDate, string repName, string accNumFrom, string accNumTo, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.StatementOfMainAccountsInquiry> EndGetStatementOfMainAccountsInquiry(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReportTable/GetStatementOfDetailAccountsQuery", ReplyAction="http://tempuri.org/svcReportTable/GetStatementOfDetailAccountsQueryResponse")]
-        System.IAsyncResult BeginGetStatementOfDetailAccountsQuery(RENVAREX.Entities.OtherEntities.RepStatementOfDetailAccountsArg arg, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.StatementOfDetailAccountsQuery> EndGetStatementOfDetailAccountsQuery(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReportTable/GetInventoryDetails", ReplyAction="http://tempuri.org/svcReportTable/GetInventoryDetailsResponse")]
-        System.IAsyncResult BeginGetInventoryDetails(System.Collections.Generic.Dictionary<string, string> dicData, System.AsyncCallback callback, object asyncState);
-        
-        RENVAREX.Entities.OtherEntities.RepDictionary EndGetInventoryDetails(System.IAsyncResult result);
-    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

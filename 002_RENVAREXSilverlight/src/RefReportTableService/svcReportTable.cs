@@ -1,8 +1,5 @@
 namespace RENVAREX.Silverlight.RefReportTableService {
     using System;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.Collections.ObjectModel;
     using System.Collections.Generic;
     

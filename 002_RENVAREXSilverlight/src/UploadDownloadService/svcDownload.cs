@@ -2,16 +2,6 @@ namespace RENVAREX.Silverlight.UploadDownloadService {
     using System.ServiceModel;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="UploadDownloadService.svcDownload")]
-    public interface svcDownload {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcDownload/DownloadChunk", ReplyAction="http://tempuri.org/svcDownload/DownloadChunkResponse")]
-        System.IAsyncResult BeginDownloadChunk(string vDocUrl, long vOffset, int vBufferSize, System.AsyncCallback callback, object asyncState);
-        
-        byte[] EndDownloadChunk(System.IAsyncResult result);
-    }
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class svcDownloadClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.UploadDownloadService.svcDownload>, RENVAREX.Silverlight.UploadDownloadService.svcDownload {
