@@ -1,12 +1,6 @@
 namespace RENVAREX.Silverlight.HrEmployeesService {
-    using System.Data.Services.Client;
-    using System.Data.Services.Common;
     using System.ComponentModel;
     using System;
-    using System.Windows;
-    using System.Windows.Browser;
-    using System.Windows.Controls;
-    using System.Windows.Media.Animation;
     using System.ServiceModel;
     
     

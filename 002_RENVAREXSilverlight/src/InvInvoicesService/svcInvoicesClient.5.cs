@@ -2,7 +2,6 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Windows;
 
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>, RENVAREX.Silverlight.InvInvoicesService.svcInvoices {
 

@@ -3,9 +3,6 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
     using System.ServiceModel;
     using System.ComponentModel;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Resources;
     using System.Threading;
     using System.ComponentModel.DataAnnotations;
     using System.Collections.ObjectModel;

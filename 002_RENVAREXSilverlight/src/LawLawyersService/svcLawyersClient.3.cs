@@ -1,11 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.ServiceModel;
-using System.Data.Services.Client;
 using System.Xml.Serialization;
 using RENVAREX.Entities.Silver;
 using HIT.Services.EntityFramework;

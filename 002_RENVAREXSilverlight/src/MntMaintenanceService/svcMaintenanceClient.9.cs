@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using RENVAREX.Entities.MNT;
-using System.Windows.Controls;
 using System.Threading;
 
 namespace RENVAREX.Silverlight.MntMaintenanceService

@@ -60,10 +60,10 @@ namespace RENVAREX.Silverlight.SettingPermissionSettingService {
         
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Setting.LogPermSettingCom> EndGetLogPermSettingCom(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetLogPermSettingRenvarex", ReplyAction="urn:svcPermissionSetting/GetLogPermSettingRenvarexResponse")]
-        System.IAsyncResult BeginGetLogPermSettingRenvarex(System.AsyncCallback callback, object asyncState);
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetLogPermSettingHit", ReplyAction="urn:svcPermissionSetting/GetLogPermSettingHitResponse")]
+        System.IAsyncResult BeginGetLogPermSettingHit(System.AsyncCallback callback, object asyncState);
         
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Setting.LogPermSettingRenvarex> EndGetLogPermSettingRenvarex(System.IAsyncResult result);
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Setting.LogPermSettingHit> EndGetLogPermSettingHit(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetLogAddPermSettingMaxRows", ReplyAction="urn:svcPermissionSetting/GetLogAddPermSettingMaxRowsResponse")]
         System.IAsyncResult BeginGetLogAddPermSettingMaxRows(int vLpAddVersion, System.AsyncCallback callback, object asyncState);
@@ -75,10 +75,10 @@ namespace RENVAREX.Silverlight.SettingPermissionSettingService {
         
         int EndGetLogAddPermSettingMaxVersion(System.IAsyncResult result);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetLogPermSettingRenvarexMaxVersion", ReplyAction="urn:svcPermissionSetting/GetLogPermSettingRenvarexMaxVersionResponse")]
-        System.IAsyncResult BeginGetLogPermSettingRenvarexMaxVersion(System.AsyncCallback callback, object asyncState);
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetLogPermSettingHitMaxVersion", ReplyAction="urn:svcPermissionSetting/GetLogPermSettingHitMaxVersionResponse")]
+        System.IAsyncResult BeginGetLogPermSettingHitMaxVersion(System.AsyncCallback callback, object asyncState);
         
-        int EndGetLogPermSettingRenvarexMaxVersion(System.IAsyncResult result);
+        int EndGetLogPermSettingHitMaxVersion(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcPermissionSetting/GetPermissionValue", ReplyAction="urn:svcPermissionSetting/GetPermissionValueResponse")]
         System.IAsyncResult BeginGetPermissionValue(string vMainName, string vName, System.AsyncCallback callback, object asyncState);
