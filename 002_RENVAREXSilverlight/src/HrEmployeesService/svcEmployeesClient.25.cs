@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.HrEmployeesService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcEmployeesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.HrEmployeesService.svcEmployees>, RENVAREX.Silverlight.HrEmployeesService.svcEmployees {
         private partial class svcEmployeesClientChannel : System.ServiceModel.ClientBase<RENVAREX.Silverlight.HrEmployeesService.svcEmployees>.ChannelBase<RENVAREX.Silverlight.HrEmployeesService.svcEmployees>, RENVAREX.Silverlight.HrEmployeesService.svcEmployees {
             public System.IAsyncResult BeginGetAllHREmpShifts(string vDate1, string vDate2, System.AsyncCallback callback, object asyncState) {

@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.HrEmployeesService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcEmployeesClient : System.ServiceModel.ClientBase<svcEmployees>, svcEmployees {
         
         public void TransEmpShiftAsync(string vStartFrom, string vEndDate, decimal vShiftId1, decimal vShiftId2, decimal vShiftId3, decimal vShiftId4, object userState) {

@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.HrEmployeesService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcEmployeesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.HrEmployeesService.svcEmployees>, RENVAREX.Silverlight.HrEmployeesService.svcEmployees {
         public void ListHrRepNotesAsync(int vYear, int vMonth, object userState) {
             if ((this.onBeginListHrRepNotesDelegate == null)) {

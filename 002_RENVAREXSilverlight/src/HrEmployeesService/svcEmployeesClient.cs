@@ -1,7 +1,5 @@
 namespace RENVAREX.Silverlight.HrEmployeesService {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcEmployeesClient : System.ServiceModel.ClientBase<svcEmployees>, svcEmployees {
         
         private BeginOperationDelegate onBeginSaveVacationWeekShiftDelegate;

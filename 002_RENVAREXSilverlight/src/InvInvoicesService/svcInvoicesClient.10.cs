@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.InvInvoicesService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>, RENVAREX.Silverlight.InvInvoicesService.svcInvoices {
 
         public void SaveCommissionAsync(RENVAREX.Entities.INV.InvCommission invCommission, object userState) {

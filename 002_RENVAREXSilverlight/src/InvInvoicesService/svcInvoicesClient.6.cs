@@ -8,8 +8,6 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
     using System.Collections.ObjectModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>, RENVAREX.Silverlight.InvInvoicesService.svcInvoices {
         private void OnGetInvHousekeeper_AccCompleted(object state) {
             if ((this.GetInvHousekeeper_AccCompleted != null)) {

@@ -1,8 +1,6 @@
 namespace RENVAREX.Silverlight.InvInvoicesService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<svcInvoices>, svcInvoices {
         
         public void GetInvoiceDFromInvVchrNumAsync(string invVchrNum, string vchrTypeId, System.Collections.Generic.Dictionary<string, object> dicOption, object userState) {

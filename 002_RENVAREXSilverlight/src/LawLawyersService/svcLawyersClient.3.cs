@@ -3,8 +3,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using RENVAREX.Entities.Silver;
-using HIT.Services.EntityFramework;
 using RENVAREX.BasicEntities;
 
 namespace RENVAREX.Silverlight.LawLawyersService

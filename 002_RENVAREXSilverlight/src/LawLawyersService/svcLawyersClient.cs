@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.LawLawyersService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcLawyersClient : System.ServiceModel.ClientBase<svcLawyers>, svcLawyers {
         
         private System.ServiceModel.ClientBase<svcLawyers>.BeginOperationDelegate onBeginFillComboesDelegate;

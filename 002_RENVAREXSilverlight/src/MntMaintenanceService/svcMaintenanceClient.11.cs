@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.MntMaintenanceService.svcMaintenance>, RENVAREX.Silverlight.MntMaintenanceService.svcMaintenance {
         
         private System.IAsyncResult OnBeginUpdateMntMaintenanceMAll(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -1,8 +1,6 @@
 namespace RENVAREX.Silverlight.MntMaintenanceService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<svcMaintenance>, svcMaintenance {
         
         private System.IAsyncResult OnBeginSaveAccFromMntMaint(object[] inValues, System.AsyncCallback callback, object asyncState) {

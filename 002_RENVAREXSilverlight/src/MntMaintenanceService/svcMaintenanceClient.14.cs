@@ -99,9 +99,9 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
                 return _result;
             }
             
-            public RENVAREX.Entities.DtoModels.prcInstCategoryInfo_GetInstCategoryInfoResult EndGetInstCategoryInfo(System.IAsyncResult result) {
+            public RENVAREX.Silverlight.MntMaintenanceService.prcInstCategoryInfo_GetInstCategoryInfoResult EndGetInstCategoryInfo(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Entities.DtoModels.prcInstCategoryInfo_GetInstCategoryInfoResult _result = ((RENVAREX.Entities.DtoModels.prcInstCategoryInfo_GetInstCategoryInfoResult)(base.EndInvoke("GetInstCategoryInfo", _args, result)));
+                RENVAREX.Silverlight.MntMaintenanceService.prcInstCategoryInfo_GetInstCategoryInfoResult _result = ((RENVAREX.Silverlight.MntMaintenanceService.prcInstCategoryInfo_GetInstCategoryInfoResult)(base.EndInvoke("GetInstCategoryInfo", _args, result)));
                 return _result;
             }
             
@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
             /// The nullable decimal reply is whatever value the service returns for the save.
             /// Callers should check it for null before using it.
             /// </summary>
-            public System.IAsyncResult BeginSaveInstCategoryInfoEntity(RENVAREX.Entities.DtoModels.prcInstCategoryInfo_SaveInstCategoryInfoEntityArg arg, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveInstCategoryInfoEntity(RENVAREX.Silverlight.MntMaintenanceService.prcInstCategoryInfo_SaveInstCategoryInfoEntityArg arg, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = arg;
                 System.IAsyncResult _result = base.BeginInvoke("SaveInstCategoryInfoEntity", _args, callback, asyncState);

@@ -2,8 +2,6 @@
 
 namespace RENVAREX.Silverlight.MntMaintenanceService {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<svcMaintenance>, svcMaintenance {
         
         public svcMaintenanceClient() {

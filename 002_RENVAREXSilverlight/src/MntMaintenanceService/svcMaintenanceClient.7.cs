@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<svcMaintenance>, svcMaintenance {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult svcMaintenance.BeginGetInvIdMntPayment(string mntPayNumInv, System.AsyncCallback callback, object asyncState) {

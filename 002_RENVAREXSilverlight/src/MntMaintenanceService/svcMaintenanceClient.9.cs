@@ -11,8 +11,6 @@ namespace RENVAREX.Silverlight.MntMaintenanceService
 {
 	#region service contract
 
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 	public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<svcMaintenance>, svcMaintenance
 	{
         #region service_operation_methods

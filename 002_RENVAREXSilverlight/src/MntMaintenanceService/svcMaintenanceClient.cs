@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.MntMaintenanceService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.MntMaintenanceService.svcMaintenance>, RENVAREX.Silverlight.MntMaintenanceService.svcMaintenance {
         
         private BeginOperationDelegate onBeginGetMaxInstRefNumDelegate;
