@@ -109,6 +109,11 @@ namespace RENVAREX.Silverlight.HrEmployeesService
         
         string EndTransEmpShift(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcEmployees/ApplyEmpShiftByMonth", ReplyAction="urn:svcEmployees/ApplyEmpShiftByMonthResponse")]
+        System.IAsyncResult BeginApplyEmpShiftByMonth(string vDate, System.AsyncCallback callback, object asyncState);
+        
+        string EndApplyEmpShiftByMonth(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcEmployees/ListWorkingDayHis", ReplyAction="urn:svcEmployees/ListWorkingDayHisResponse")]
         System.IAsyncResult BeginListWorkingDayHis(string vDateFrom, string vDateTo, string vEmpNum, System.AsyncCallback callback, object asyncState);
         

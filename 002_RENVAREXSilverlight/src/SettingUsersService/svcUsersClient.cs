@@ -441,8 +441,31 @@ namespace RENVAREX.Silverlight.SettingUsersService {
             }
         }
 
-        public void GetLngSetAsync() {
-            this.GetLngSetAsync(null);
+        /// <summary>
+        /// Starts the same event-based call (GetLngSetCompleted still fires) and also returns a task
+        /// of its result, so the call can be awaited; the task is the userState that picks its reply.
+        /// </summary>
+        public System.Threading.Tasks.Task<string> GetLngSetAsync() {
+            System.Threading.Tasks.TaskCompletionSource<string> tcs = new System.Threading.Tasks.TaskCompletionSource<string>();
+            System.EventHandler<GetLngSetCompletedEventArgs> handler = null;
+            handler = delegate(object sender, GetLngSetCompletedEventArgs e) {
+                if ((e.UserState != tcs)) {
+                    return;
+                }
+                this.GetLngSetCompleted -= handler;
+                if ((e.Error != null)) {
+                    tcs.TrySetException(e.Error);
+                }
+                else if (e.Cancelled) {
+                    tcs.TrySetCanceled();
+                }
+                else {
+                    tcs.TrySetResult(e.Result);
+                }
+            };
+            this.GetLngSetCompleted += handler;
+            this.GetLngSetAsync(tcs);
+            return tcs.Task;
         }
 
         public void GetLngSetAsync(object userState) {

@@ -8,7 +8,7 @@ namespace RENVAREX.Silverlight.Utilities
     /// <summary>
     /// WCFクライアントのファクトリクラス
     /// </summary>
-    public static class HitWcfFactory
+    public class HitWcfFactory
     {
         /// <summary>
         /// WCFクライアントを生成する
@@ -40,6 +40,14 @@ namespace RENVAREX.Silverlight.Utilities
                 ((System.ServiceModel.Description.ServiceEndpoint)endpoint).Behaviors.Add(new RenvarexWcfBehavior());
             // Only the channel is returned, and the caller never sees the client object.
             return (TChannel)client.InnerChannel;
+        }
+
+        /// <summary>
+        /// A channel's Begin/End pair with one argument, as an awaitable task
+        /// </summary>
+        public static System.Threading.Tasks.Task<TResult> AwaitFromAsync<TArg, TResult>(Func<TArg, AsyncCallback, object, IAsyncResult> beginMethod, Func<IAsyncResult, TResult> endMethod, TArg arg)
+        {
+            return System.Threading.Tasks.Task<TResult>.Factory.FromAsync(beginMethod, endMethod, arg, null);
         }
 
         /// <summary>
