@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Utilities
             // that property is returned without the behaviour.
             var endpoint = client.GetType().GetProperty("Endpoint")?.GetValue(client, null);
             if (endpoint != null)
-                ((System.ServiceModel.Description.ServiceEndpoint)endpoint).Behaviors.Add(new RenvarexWcfBehavior());
+                ((System.ServiceModel.Description.ServiceEndpoint)endpoint).EndpointBehaviors.Add(new RenvarexWcfBehavior());
             return client;
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Utilities
             // The behaviour is added before InnerChannel is read, so the channel built from this
             // endpoint includes it.
             if (endpoint != null)
-                ((System.ServiceModel.Description.ServiceEndpoint)endpoint).Behaviors.Add(new RenvarexWcfBehavior());
+                ((System.ServiceModel.Description.ServiceEndpoint)endpoint).EndpointBehaviors.Add(new RenvarexWcfBehavior());
             // Only the channel is returned, and the caller never sees the client object.
             return (TChannel)client.InnerChannel;
         }
