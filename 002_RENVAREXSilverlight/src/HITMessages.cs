@@ -3,7 +3,10 @@ using System.Collections.Generic;
 
 namespace RENVAREX.Silverlight
 {
-    public static class HITMessages
+    /// <summary>
+    /// The messages of the Silverlight part; every message of RENVAREX.HITMessages is reached through this name too.
+    /// </summary>
+    public class HITMessages : RENVAREX.HITMessages
     {
         #region global
         public static Dictionary<string, string> Dic = new Dictionary<string, string>();

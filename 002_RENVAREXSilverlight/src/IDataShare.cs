@@ -22,6 +22,13 @@ namespace RENVAREX.Silverlight
         public static Dictionary<string, int> SpecialSetting = new Dictionary<string, int>();
     }
 
+    /// <summary>
+    /// HITCommonDic is the old name of RENVAREXCommonDic: both names reach the same dictionaries.
+    /// </summary>
+    public class HITCommonDic : RENVAREXCommonDic
+    {
+    }
+
     public class DataGridAndType
     {
         public System.Windows.Controls.DataGrid DG { get; set; }

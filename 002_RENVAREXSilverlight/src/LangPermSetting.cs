@@ -282,11 +282,11 @@ namespace RENVAREX.Silverlight
                                 DataGridColumn Col1 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridTextColumn;
                                 if (Col1 != null)
                                 {
-                                    if (this._Lng == RENVAREXLaneguage.Lng1)
+                                    if (this._Lng == RENVAREXLaneguage.Arabic)
                                     {
                                         Col1.Header = item.Lng_1;
                                     }
-                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                    else if (this._Lng == RENVAREXLaneguage.English)
                                     {
                                         Col1.Header = item.Lng_2;
                                     }
@@ -296,11 +296,11 @@ namespace RENVAREX.Silverlight
                                     DataGridTemplateColumn Col2 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridTemplateColumn;
                                     if (Col2 != null)
                                     {
-                                        if (this._Lng == RENVAREXLaneguage.Lng1)
+                                        if (this._Lng == RENVAREXLaneguage.Arabic)
                                         {
                                             Col2.Header = item.Lng_1;
                                         }
-                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                        else if (this._Lng == RENVAREXLaneguage.English)
                                         {
                                             Col2.Header = item.Lng_2;
                                         }
@@ -310,11 +310,11 @@ namespace RENVAREX.Silverlight
                                         DataGridCheckBoxColumn Col3 = Tools.GetColFromColName(_Item.DG, item.Lng_Control_Name) as DataGridCheckBoxColumn;
                                         if (Col3 != null)
                                         {
-                                            if (this._Lng == RENVAREXLaneguage.Lng1)
+                                            if (this._Lng == RENVAREXLaneguage.Arabic)
                                             {
                                                 Col3.Header = item.Lng_1;
                                             }
-                                            else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                            else if (this._Lng == RENVAREXLaneguage.English)
                                             {
                                                 Col3.Header = item.Lng_2;
                                             }
@@ -332,12 +332,12 @@ namespace RENVAREX.Silverlight
                         Label Lbl = _Control as Label;
                         if (Lbl != null)
                         {
-                            if (this._Lng == RENVAREXLaneguage.Lng1)
+                            if (this._Lng == RENVAREXLaneguage.Arabic)
                             {
                                 Lbl.Content = item.Lng_1;
                                 continue;
                             }
-                            else if (this._Lng == RENVAREXLaneguage.Lng2)
+                            else if (this._Lng == RENVAREXLaneguage.English)
                             {
                                 Lbl.Content = item.Lng_2;
                                 continue;
@@ -348,12 +348,12 @@ namespace RENVAREX.Silverlight
                             TabItem tabItem = _Control as TabItem;
                             if (tabItem != null)
                             {
-                                if (this._Lng == RENVAREXLaneguage.Lng1)
+                                if (this._Lng == RENVAREXLaneguage.Arabic)
                                 {
                                     tabItem.Header = item.Lng_1;
                                     continue;
                                 }
-                                else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                else if (this._Lng == RENVAREXLaneguage.English)
                                 {
                                     tabItem.Header = item.Lng_2;
                                     continue;
@@ -364,12 +364,12 @@ namespace RENVAREX.Silverlight
                                 CheckBox ckb = _Control as CheckBox;
                                 if (ckb != null)
                                 {
-                                    if (this._Lng == RENVAREXLaneguage.Lng1)
+                                    if (this._Lng == RENVAREXLaneguage.Arabic)
                                     {
                                         ckb.Content = item.Lng_1;
                                         continue;
                                     }
-                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                    else if (this._Lng == RENVAREXLaneguage.English)
                                     {
                                         ckb.Content = item.Lng_2;
                                         continue;
@@ -380,12 +380,12 @@ namespace RENVAREX.Silverlight
                                     RadioButton rb = _Control as RadioButton;
                                     if (rb != null)
                                     {
-                                        if (this._Lng == RENVAREXLaneguage.Lng1)
+                                        if (this._Lng == RENVAREXLaneguage.Arabic)
                                         {
                                             rb.Content = item.Lng_1;
                                             continue;
                                         }
-                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                        else if (this._Lng == RENVAREXLaneguage.English)
                                         {
                                             rb.Content = item.Lng_2;
                                             continue;
@@ -396,12 +396,12 @@ namespace RENVAREX.Silverlight
                                         HeaderedContentControl HaedCC = _Control as HeaderedContentControl;
                                         if (HaedCC != null)
                                         {
-                                            if (this._Lng == RENVAREXLaneguage.Lng1)
+                                            if (this._Lng == RENVAREXLaneguage.Arabic)
                                             {
                                                 HaedCC.Header = item.Lng_1;
                                                 continue;
                                             }
-                                            else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                            else if (this._Lng == RENVAREXLaneguage.English)
                                             {
                                                 HaedCC.Header = item.Lng_2;
                                                 continue;
@@ -419,13 +419,13 @@ namespace RENVAREX.Silverlight
                                             TextBlock txb = Tools.GetFrameworkElementFromName(_Control, "btl" + _Control.Name.Substring(3)) as TextBlock;
                                             if (txb != null)
                                             {
-                                                if (this._Lng == RENVAREXLaneguage.Lng1)
+                                                if (this._Lng == RENVAREXLaneguage.Arabic)
                                                 {
                                                     txb.Text = item.Lng_1;
 
                                                     continue;
                                                 }
-                                                else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                                else if (this._Lng == RENVAREXLaneguage.English)
                                                 {
                                                     txb.Text = item.Lng_2;
                                                     continue;
@@ -436,13 +436,13 @@ namespace RENVAREX.Silverlight
                                                 txb = Tools.GetFrameworkElementFromName(_Control, "txb" + _Control.Name.Substring(3)) as TextBlock;
                                                 if (txb != null)
                                                 {
-                                                    if (this._Lng == RENVAREXLaneguage.Lng1)
+                                                    if (this._Lng == RENVAREXLaneguage.Arabic)
                                                     {
                                                         txb.Text = item.Lng_1;
 
                                                         continue;
                                                     }
-                                                    else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                                    else if (this._Lng == RENVAREXLaneguage.English)
                                                     {
                                                         txb.Text = item.Lng_2;
                                                         continue;
@@ -453,13 +453,13 @@ namespace RENVAREX.Silverlight
                                                     Button btn = _Control as Button;
                                                     if (btn != null)
                                                     {
-                                                        if (this._Lng == RENVAREXLaneguage.Lng1)
+                                                        if (this._Lng == RENVAREXLaneguage.Arabic)
                                                         {
                                                             btn.Content = item.Lng_1;
 
                                                             continue;
                                                         }
-                                                        else if (this._Lng == RENVAREXLaneguage.Lng2)
+                                                        else if (this._Lng == RENVAREXLaneguage.English)
                                                         {
                                                             btn.Content = item.Lng_2;
                                                             continue;
@@ -558,28 +558,28 @@ namespace RENVAREX.Silverlight
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                        if (_Lng == RENVAREXLaneguage.Lng2)
+                                        if (_Lng == RENVAREXLaneguage.English)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("_E"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                        if (_Lng == RENVAREXLaneguage.Lng1)
+                                        if (_Lng == RENVAREXLaneguage.Arabic)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("A"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                        if (_Lng == RENVAREXLaneguage.Lng2)
+                                        if (_Lng == RENVAREXLaneguage.English)
                                             break;
                                     }
                                     else if (DGColName.EndsWith("E"))
                                     {
                                         DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                        if (_Lng == RENVAREXLaneguage.Lng1)
+                                        if (_Lng == RENVAREXLaneguage.Arabic)
                                             break;
                                     }
                                     if (item.DGType.StartsWith("LARGE_DATE") && DGColName.Contains("_"))
@@ -629,28 +629,28 @@ namespace RENVAREX.Silverlight
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                            if (_Lng == RENVAREXLaneguage.Lng2)
+                                            if (_Lng == RENVAREXLaneguage.English)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("_E"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                            if (_Lng == RENVAREXLaneguage.Lng1)
+                                            if (_Lng == RENVAREXLaneguage.Arabic)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("A"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                            if (_Lng == RENVAREXLaneguage.Lng2)
+                                            if (_Lng == RENVAREXLaneguage.English)
                                                 break;
                                         }
                                         else if (DGColName.EndsWith("E"))
                                         {
                                             DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                            if (_Lng == RENVAREXLaneguage.Lng1)
+                                            if (_Lng == RENVAREXLaneguage.Arabic)
                                                 break;
                                         }
                                     }
@@ -876,28 +876,28 @@ namespace RENVAREX.Silverlight
                                                     // break leaves the column loop of this grid, so
                                                     // later columns in it are not checked. For this
                                                     // language, the header panel stays as it is.
-                                                    if (_Lng == RENVAREXLaneguage.Lng2)
+                                                    if (_Lng == RENVAREXLaneguage.English)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("_E"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                    if (_Lng == RENVAREXLaneguage.Lng1)
+                                                    if (_Lng == RENVAREXLaneguage.Arabic)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("A"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                    if (_Lng == RENVAREXLaneguage.Lng2)
+                                                    if (_Lng == RENVAREXLaneguage.English)
                                                         break;
                                                 }
                                                 else if (DGColName.EndsWith("E"))
                                                 {
                                                     DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                    if (_Lng == RENVAREXLaneguage.Lng1)
+                                                    if (_Lng == RENVAREXLaneguage.Arabic)
                                                         break;
                                                 }
                                             }
@@ -1007,28 +1007,28 @@ namespace RENVAREX.Silverlight
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                if (_Lng == RENVAREXLaneguage.Lng2)
+                                                if (_Lng == RENVAREXLaneguage.English)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("_E"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 2);
 
-                                                if (_Lng == RENVAREXLaneguage.Lng1)
+                                                if (_Lng == RENVAREXLaneguage.Arabic)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("A"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                if (_Lng == RENVAREXLaneguage.Lng2)
+                                                if (_Lng == RENVAREXLaneguage.English)
                                                     break;
                                             }
                                             else if (DGColName.EndsWith("E"))
                                             {
                                                 DGColName = DGColName.Substring(0, DGColName.Length - 1);
 
-                                                if (_Lng == RENVAREXLaneguage.Lng1)
+                                                if (_Lng == RENVAREXLaneguage.Arabic)
                                                     break;
                                             }
 

@@ -60,9 +60,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp()
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if(_Lng == RENVAREXLaneguage.ENGLISH)
+            else if(_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             txtInputValue.Visibility = Visibility.Collapsed;
@@ -75,9 +75,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double opacity)
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Opacity = opacity;
@@ -86,9 +86,9 @@ namespace RENVAREX.Silverlight
         public MessageBoxPopUp(double width, double height, double opacity)
         {
             InitializeComponent();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
-            else if (_Lng == RENVAREXLaneguage.ENGLISH)
+            else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
             this.Width = width;
@@ -235,9 +235,9 @@ namespace RENVAREX.Silverlight
             if (_okButton != null)
                 return;
             _okButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _okButton.Content = "موافق";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _okButton.Content = "Ok";
             _okButton.Margin = new Thickness(2);
             _okButton.Click += (sender, args) =>
@@ -254,9 +254,9 @@ namespace RENVAREX.Silverlight
             if (_cancelButton != null)
                 return;
             _cancelButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _cancelButton.Content = "إلغاء";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _cancelButton.Content = "Cancel";
             _cancelButton.Margin = new Thickness(2);
             _cancelButton.Click += (sender, args) =>
@@ -274,9 +274,9 @@ namespace RENVAREX.Silverlight
             if (_yesButton != null)
                 return;
             _yesButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _yesButton.Content = "نعم";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _yesButton.Content = "Yes";
             _yesButton.Margin = new Thickness(2);
             _yesButton.Click += (sender, args) =>
@@ -291,9 +291,9 @@ namespace RENVAREX.Silverlight
             if (_noButton != null)
                 return;
             _noButton = new Button();
-            if (_Lng == RENVAREXLaneguage.ARABIC)
+            if (_Lng == RENVAREXLaneguage.Arabic)
                 _noButton.Content = "لا";
-            if (_Lng == RENVAREXLaneguage.ENGLISH)
+            if (_Lng == RENVAREXLaneguage.English)
                 _noButton.Content = "No";
             _noButton.Margin = new Thickness(2);
             _noButton.Click += (sender, args) =>

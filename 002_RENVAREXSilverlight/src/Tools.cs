@@ -197,9 +197,9 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            // The lookup needs dicError to have an entry for 0 and for every negative code that
+            // The lookup needs DicError to have an entry for 0 and for every negative code that
             // can arrive. An unknown key throws KeyNotFoundException.
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
         
         public static string IsErrorEntity(Decimal? vOrgenalDecimal)
@@ -208,7 +208,7 @@ namespace RENVAREX.Silverlight
             // round half to even first, so -0.4 becomes 0 and also gives "CONTINUE".
             if ((Convert.ToInt32(vOrgenalDecimal)) < 0 && vOrgenalDecimal != null)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDecimal)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDecimal)];
             }
             else
             {
@@ -220,7 +220,7 @@ namespace RENVAREX.Silverlight
         {
             if ((Convert.ToInt32(vOrgenalDecimal)) < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDecimal)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDecimal)];
             }
             else
             {
@@ -233,7 +233,7 @@ namespace RENVAREX.Silverlight
             // A null Double? compares false with 0 and gives "CONTINUE".
             if (vOrgenalDouble < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDouble)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDouble)];
             }
             else
             {
@@ -245,7 +245,7 @@ namespace RENVAREX.Silverlight
         {
             if (vOrgenalDouble < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDouble)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDouble)];
             }
             else
             {
@@ -296,7 +296,7 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
         
         /// <summary>
@@ -342,7 +342,7 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
 
         /// <summary>
@@ -382,14 +382,14 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
 
         public static string IsErrorEntity(int vOrgenalInt)
         {
             if ((vOrgenalInt) < 0)
             {
-                return HITMessages.dicError[vOrgenalInt];
+                return HITMessages.DicError[vOrgenalInt];
             }
             else
             {
@@ -405,7 +405,7 @@ namespace RENVAREX.Silverlight
                 // and ends at "CONTINUE". Null converts to 0 and also ends there.
                 if ((Convert.ToInt32(vOrgenalstring)) < 0 && vOrgenalstring != null)
                 {
-                    return HITMessages.dicError[Convert.ToInt32(vOrgenalstring)];
+                    return HITMessages.DicError[Convert.ToInt32(vOrgenalstring)];
                 }
             }
             catch (Exception)

@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Controls
 
             // Back and Delete leave ChrInLan unchanged, so an edit does not get a letter inserted.
             if (e.Key !=Key.Back && e.Key !=Key.Delete)
-                ChrInLan = getCharInLan(e.PlatformKeyCode, RENVAREXLaneguage.English_US);
+                ChrInLan = getCharInLan(e.PlatformKeyCode, RENVAREXLaneguage.English);
            
         }
 
@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Controls
         private string getCharInLan(int unicode, RENVAREXLaneguage vLng)
         {
             string chr = null;
-            if (vLng == RENVAREXLaneguage.Arabic_EG)
+            if (vLng == RENVAREXLaneguage.Arabic)
             {
                 switch (unicode)
                 {
@@ -202,7 +202,7 @@ namespace RENVAREX.Silverlight.Controls
                     default: chr = null; break;
                 }
             }
-            else if (vLng == RENVAREXLaneguage.English_US)
+            else if (vLng == RENVAREXLaneguage.English)
             {
                 // This returns upper case only. The caller lowers it as Shift and Caps Lock
                 // require.

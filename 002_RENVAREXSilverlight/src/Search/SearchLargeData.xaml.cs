@@ -222,12 +222,12 @@ namespace RENVAREX.Silverlight.Search
 
         public SearchLargeData(string vSearchTable, string vSearchCase, string vIDColumnName, List<SearchColumnInfo> vColSrchInfo)
         {
-            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Equal, vIDColumnName, vColSrchInfo, null);
+            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Number, vIDColumnName, vColSrchInfo, null);
         }
 
         public SearchLargeData(string vSearchTable, string vSearchCase, string vIDColumnName, List<SearchColumnInfo> vColSrchInfo, string vSearchWhereOtherCondition)
         {
-            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Equal, vIDColumnName, vColSrchInfo, vSearchWhereOtherCondition);
+            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Number, vIDColumnName, vColSrchInfo, vSearchWhereOtherCondition);
         }
 
         /// <summary>
@@ -272,13 +272,13 @@ namespace RENVAREX.Silverlight.Search
             lblFrmName.Content = HITMessages.Search;            
             _SrchBsic = new SearchBasic(dataGrid1);
 
-            // Set to 1 when any column uses SearchMode.List. In that case double-click and Enter
+            // Set to 1 when any column uses SearchMode.CheckBox. In that case double-click and Enter
             // on the grid do not confirm a row, so the choice can only be made through the
             // selection check boxes and the OK button.
             int SearchModeIsListFlag = 0;
             foreach (SearchColumnInfo l in vColSrchInfo)
             {
-                if (l.SearchMode == SearchMode.List)
+                if (l.SearchMode == SearchMode.CheckBox)
                 {
                     SearchModeIsListFlag = 1;
                     break;
@@ -352,7 +352,7 @@ namespace RENVAREX.Silverlight.Search
                         _FirstControlFlag = 1;
                         sp1.Children.Add(Spn);
                     }
-                    else if (l.SearchMode == SearchMode.List)
+                    else if (l.SearchMode == SearchMode.CheckBox)
                     {
                         StackPanel Spn1 = CreateControl(l);
                         sp1.Children.Add(Spn1);
@@ -482,14 +482,14 @@ namespace RENVAREX.Silverlight.Search
 
 
             // Every mode listed here, None included, gets a plain text box.
-            if (vSearchColumnInfo.SearchMode == SearchMode.Equal || vSearchColumnInfo.SearchMode == SearchMode.Like || vSearchColumnInfo.SearchMode == SearchMode.num || vSearchColumnInfo.SearchMode == SearchMode.MultiLanguage || vSearchColumnInfo.SearchMode == SearchMode.None)
+            if (vSearchColumnInfo.SearchMode == SearchMode.Number || vSearchColumnInfo.SearchMode == SearchMode.Text || vSearchColumnInfo.SearchMode == SearchMode.NumberBeginning || vSearchColumnInfo.SearchMode == SearchMode.TextArEn || vSearchColumnInfo.SearchMode == SearchMode.None)
             {
                 TextBox tbx = new TextBox();
 
                 // With the special setting on, a MultiLanguage box is named from both column names
                 // joined by a separator. That lets one typed value search the Arabic and the
                 // English column together.
-                if (HITCommonDic.SpecialSetting["Active_Sreach_Arabic_Eng"] == 1 && vSearchColumnInfo.SearchMode == SearchMode.MultiLanguage)
+                if (HITCommonDic.SpecialSetting["Active_Sreach_Arabic_Eng"] == 1 && vSearchColumnInfo.SearchMode == SearchMode.TextArEn)
                 {
                     tbx.Name = string.Format("{0}{1}{2}", vSearchColumnInfo.ColNameA, FixStrings.DataStrings.SearchArabicAndEnglishTogather, vSearchColumnInfo.ColNameE);
                 }
@@ -608,7 +608,7 @@ namespace RENVAREX.Silverlight.Search
                 _SrchBsic.AddControlToSearchLst(dp2, vSearchColumnInfo.SearchMode, false);
                 tabOrder.ControlLstAdd(dp2, "");
             }
-            else if (vSearchColumnInfo.SearchMode == SearchMode.List)
+            else if (vSearchColumnInfo.SearchMode == SearchMode.CheckBox)
             {
 
                 CheckBox cb = new CheckBox();

@@ -140,7 +140,7 @@ namespace RENVAREX.Silverlight.Search
             }
             else if (_Type[0] == "Name")
             {
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmNameA.Text = _Type[1].Trim();
                 }
@@ -152,7 +152,7 @@ namespace RENVAREX.Silverlight.Search
             else if (_Type[0] == "NameS")
             {
                 _MainSubFlag = 2;
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmNameA.Text = _Type[1].Trim();
                 }
@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Search
             else if (_Type[0] == "NameM")
             {
                 _MainSubFlag = 1;
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     txtItmNameA.Text = _Type[1].Trim();
                 }
@@ -217,12 +217,12 @@ namespace RENVAREX.Silverlight.Search
             _lstCountries = ObsCmbs.Where(p => p.EntityName == "lstCountries").ToList();
             cmbCountryId.ItemsSource = _lstCountries;
             cmbCountryId.SelectedValuePath = "Id";
-            if (_Lng == RENVAREXLaneguage.Ar)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbBrndId.DisplayMemberPath = "NameA";
                 cmbCountryId.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbBrndId.DisplayMemberPath = "NameE";
                 cmbCountryId.DisplayMemberPath = "NameE";
@@ -260,7 +260,7 @@ namespace RENVAREX.Silverlight.Search
             }
             else if (_Type[0] == "Name")
             {
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     if (txtItmNameE.Text.Trim().Length == 0 && txtItmNumOrginal.Text.Trim().Length == 0 && txtItmNum.Text.Trim().Length == 0)
                     {
@@ -280,7 +280,7 @@ namespace RENVAREX.Silverlight.Search
             else if (_Type[0] == "NameS")
             {
                 _MainSubFlag = 2;
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     if (txtItmNameE.Text.Trim().Length == 0 && txtItmNumOrginal.Text.Trim().Length == 0 && txtItmNum.Text.Trim().Length == 0)
                     {
@@ -300,7 +300,7 @@ namespace RENVAREX.Silverlight.Search
             else if (_Type[0] == "NameM")
             {
                 _MainSubFlag = 1;
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     if (txtItmNameE.Text.Trim().Length == 0 && txtItmNumOrginal.Text.Trim().Length == 0 && txtItmNum.Text.Trim().Length == 0)
                     {
@@ -446,7 +446,7 @@ namespace RENVAREX.Silverlight.Search
             {
                 if (ToolsShare.Nvl(SrchLrgDate.UserState, "").ToUpper() == "Main".ToUpper())
                 {
-                    txtItmNameMain.Text = ToolsShare.Nvl(SrchLrgDate.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "ITM_NAME_A" : "ITM_NAME_E"], "");
+                    txtItmNameMain.Text = ToolsShare.Nvl(SrchLrgDate.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E"], "");
                     _ItmIdMain = ToolsShare.Nvl(SrchLrgDate.ReValueDic["ITM_ID"], 0m);
                     _ItmOrderkey = ToolsShare.Nvl(SrchLrgDate.ReValueDic["ITM_ORDERKEY"], "");
                     if (!_SrchBsic.FlagFirstTime)
@@ -643,11 +643,11 @@ namespace RENVAREX.Silverlight.Search
             {
                 _ScreenPerm = "ItemsQtySearch";
 
-                if (_Lng == RENVAREXLaneguage.Ar)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 }
-                else if (_Lng == RENVAREXLaneguage.En)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 }
@@ -829,7 +829,7 @@ namespace RENVAREX.Silverlight.Search
             if (SrchLrgDate.DialogResult == true)
             {
                 _StorId = ToolsShare.Nvl(SrchLrgDate.ReValueDic["STOR_ID"], 0m);
-                txtStorName.Text = ToolsShare.Nvl(SrchLrgDate.ReValueDic[_Lng == RENVAREXLaneguage.Ar ? "STOR_NAME_A" : "STOR_NAME_E"], "");
+                txtStorName.Text = ToolsShare.Nvl(SrchLrgDate.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "STOR_NAME_A" : "STOR_NAME_E"], "");
             }
             else
             {

@@ -70,12 +70,12 @@ namespace RENVAREX.Silverlight.Search
             // The permission key and the language are fixed here, so the layout is always
             // right-to-left; the En branch is never taken as the code stands.
             _ScreenPerm = "mnuEduClasses";
-            _Lng = RENVAREXLaneguage.Ar;
-            if (_Lng == RENVAREXLaneguage.Ar)
+            _Lng = RENVAREXLaneguage.Arabic;
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.En)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -51,12 +51,12 @@ namespace RENVAREX.Silverlight.ToolsPgs
             _Lng = CommonValues.Lng;
             // Only AR and EN set a direction and title. Any other language keeps the defaults from
             // the XAML.
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
                 this.Title = "اضافة تاريخ";
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
                 this.Title = "Add date";

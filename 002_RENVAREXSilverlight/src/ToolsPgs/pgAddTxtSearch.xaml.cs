@@ -213,7 +213,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 txtStorNum.Text = ToolsShare.Nvl(svSearch.ReValueDic["STOR_NUM"], "");
                 // Only the name column for the current language is shown. With Arabic selected
                 // that is STOR_NAME_A.
-                txtStorName.Text = _Lng == RENVAREXLaneguage.AR ? ToolsShare.Nvl(svSearch.ReValueDic["STOR_NAME_A"], "") : ToolsShare.Nvl(svSearch.ReValueDic["STOR_NAME_E"], "");
+                txtStorName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(svSearch.ReValueDic["STOR_NAME_A"], "") : ToolsShare.Nvl(svSearch.ReValueDic["STOR_NAME_E"], "");
             }
             else
             {

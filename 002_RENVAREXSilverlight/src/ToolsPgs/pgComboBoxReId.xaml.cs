@@ -51,11 +51,11 @@ namespace RENVAREX.Silverlight.ToolsPgs
             _Lng = CommonValues.Lng;
             InitializeComponent();
 
-            if (_Lng == RENVAREXLaneguage.AR)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == RENVAREXLaneguage.EN)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -100,9 +100,9 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 // SelectedValue comes from the Num property; the shown text is NameA or NameE
                 // depending on the language.
                 CmbCostCalt.SelectedValuePath = "Num";
-                if(_Lng==RENVAREXLaneguage.AR)
+                if(_Lng==RENVAREXLaneguage.Arabic)
                 CmbCostCalt.DisplayMemberPath = "NameA";
-                else if (_Lng == RENVAREXLaneguage.EN)
+                else if (_Lng == RENVAREXLaneguage.English)
                     CmbCostCalt.DisplayMemberPath = "NameE";
                 // The first item is preselected, so OK without any change returns the first item's
                 // Num.

@@ -168,8 +168,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
             var arg = new prcInstRegistration_SaveAccountArg()
             {
                 Acc_Id = _AccId,
-                Acc_Name_A = (_Lng == RENVAREXLaneguage.A) ? ToolsShare.Nvl(txtAccName.Text, "") : "",
-                Acc_Name_E = (_Lng == RENVAREXLaneguage.A) ? "" : ToolsShare.Nvl(txtAccName.Text, ""),
+                Acc_Name_A = (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(txtAccName.Text, "") : "",
+                Acc_Name_E = (_Lng == RENVAREXLaneguage.Arabic) ? "" : ToolsShare.Nvl(txtAccName.Text, ""),
                 Acc_Phone1 = ToolsShare.Nvl(txtAccPhone1.Text, ""),
                 Acc_Phone2 = ToolsShare.Nvl(txtAccPhone2.Text, ""),
                 Acc_Phone3 = ToolsShare.Nvl(txtAccPhone3.Text, ""),
@@ -339,7 +339,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 // The chosen id is stored apart from the text, since the save sends _MyAreaId and
                 // never the area name.
                 _MyAreaId = (Decimal?)(ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ID"], 0));
-                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.A ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
+                txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
 
             }
             else
@@ -425,7 +425,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
 
             AccAccount_GenMyArea arg = result.FirstOrDefault();
             _AccId = ToolsShare.Nvl(accId, 0);
-            txtAccName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(arg.Acc_Name_A, "") : ToolsShare.Nvl(arg.Acc_Name_E, "");
+            txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(arg.Acc_Name_A, "") : ToolsShare.Nvl(arg.Acc_Name_E, "");
             txtAccPhone1.Text = ToolsShare.Nvl(arg.Acc_Phone1, "");
             txtAccPhone2.Text = ToolsShare.Nvl(arg.Acc_Phone2, "");
             txtAccPhone3.Text = ToolsShare.Nvl(arg.Acc_Phone3, "");
@@ -438,7 +438,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
             cmbCountryId.SelectedValue = ToolsShare.Nvl(arg.Country_Id, 0);
             // An account with no area gets id 0, not null, and 0 is what the save sends.
             _MyAreaId = ToolsShare.Nvl(arg.My_Area_Id, 0);
-            txtAreaName.Text = _Lng == RENVAREXLaneguage.A ? ToolsShare.Nvl(arg.My_Area_Name_A, "") : ToolsShare.Nvl(arg.My_Area_Name_A, "");
+            txtAreaName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(arg.My_Area_Name_A, "") : ToolsShare.Nvl(arg.My_Area_Name_A, "");
             cmbComIdStabilizationState.SelectedValue = ToolsShare.Nvl(arg.Com_Id_Stabilization_State, 0);
             // In copy mode the loaded record becomes a template: the key drops to 0 so the save is
             // sent with Acc_Id 0, and name and national id are blanked while phones, address,
@@ -484,12 +484,12 @@ namespace RENVAREX.Silverlight.ToolsPgs
             cmbCountryId.ItemsSource = lstCountries;
             cmbCountryId.SelectedValuePath = "Id";
 
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 cmbCountryId.DisplayMemberPath = "NameA";
                 cmbComIdStabilizationState.DisplayMemberPath = "NameA";
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 cmbCountryId.DisplayMemberPath = "NameE";
                 cmbComIdStabilizationState.DisplayMemberPath = "NameE";

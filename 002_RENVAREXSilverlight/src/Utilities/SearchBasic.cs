@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Utilities
         public object UserState { get; set; }
         public Nullable<bool> DialogResult { get; set; }
         Control _FocusedControlAfterClosed = null;
-        RENVAREXLaneguage _Lng = null;
+        RENVAREXLaneguage _Lng;
         string _SearchWhereOtherCondition = "";
 
         decimal _ReValue;
@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Utilities
         bool _IsOneRowFound = false;
         bool _IsCloseFormIfOneRowFound = false;
 
-        EnterKeyMode _EnterKeyMode = EnterKeyMode.OK_Button_Click;
+        EnterKeyMode _EnterKeyMode = EnterKeyMode.OkOnEnter;
 
         public ToolsSearch toolsSearch;
         myDataGrid _SearchDGV;
@@ -58,7 +58,7 @@ namespace RENVAREX.Silverlight.Utilities
         }
         public void AddTextBoxToSearchLst(TextBox vTextBox)
         {
-            SearchControl vSearchControl = new SearchControl(vTextBox, SearchMode.Like, false);
+            SearchControl vSearchControl = new SearchControl(vTextBox, SearchMode.Text, false);
             ColumnsToSearchLst.Add(vSearchControl);
             vTextBox.KeyDown += new KeyEventHandler(dspColumnToSearch_KeyDown);
         }
@@ -304,7 +304,7 @@ namespace RENVAREX.Silverlight.Utilities
             string vSearchWhereString = "";
             foreach (var vSearchControl in ColumnsToSearchLst)
             {
-                if (vSearchControl.SearchMode == SearchMode.Like)
+                if (vSearchControl.SearchMode == SearchMode.Text)
                 {
                     var textbox = (TextBox)vSearchControl.Control;
                     var vWords = textbox.Text.Split(' ');
@@ -317,7 +317,7 @@ namespace RENVAREX.Silverlight.Utilities
                         }
                     }
                 }
-                else if (vSearchControl.SearchMode == SearchMode.LikeArabicOrEnglish)
+                else if (vSearchControl.SearchMode == SearchMode.TextArEn)
                 {
                     if (HITCommonDic.SpecialSetting["Active_Sreach_Arabic_Eng"] == 1)
                     {
@@ -349,7 +349,7 @@ namespace RENVAREX.Silverlight.Utilities
                         }
                     }
                 }
-                else if (vSearchControl.SearchMode == SearchMode.StartingWith)
+                else if (vSearchControl.SearchMode == SearchMode.NumberBeginning)
                 {
                     var textbox = (TextBox)vSearchControl.Control;
                     if (textbox.Text.Trim().Length > 0)
@@ -358,7 +358,7 @@ namespace RENVAREX.Silverlight.Utilities
                                     textbox.Name, SqlValue(textbox.Text));
                     }
                 }
-                else if (vSearchControl.SearchMode == SearchMode.EndingWith)
+                else if (vSearchControl.SearchMode == SearchMode.FullText)
                 {
                     var textbox = (TextBox)vSearchControl.Control;
                     if (textbox.Text.Trim().Length > 0)
@@ -367,7 +367,7 @@ namespace RENVAREX.Silverlight.Utilities
                                     textbox.Name, SqlValue(textbox.Text));
                     }
                 }
-                else if (vSearchControl.SearchMode == SearchMode.Equals)
+                else if (vSearchControl.SearchMode == SearchMode.Number)
                 {
                     var textbox = (TextBox)vSearchControl.Control;
                     if (textbox.Text.Trim().Length > 0)
@@ -376,7 +376,7 @@ namespace RENVAREX.Silverlight.Utilities
                                     textbox.Name, SqlValue(textbox.Text));
                     }
                 }
-                else if (vSearchControl.SearchMode == SearchMode.FromDate)
+                else if (vSearchControl.SearchMode == SearchMode.Date)
                 {
                     var myDatePicker = (DatePicker)vSearchControl.Control;
                     if (myDatePicker.Text.Trim().Length > 0)
@@ -461,15 +461,15 @@ namespace RENVAREX.Silverlight.Utilities
                 var vSearchControl = ColumnsToSearchLst.Where(c => c.IsFocused).FirstOrDefault();
                 if (vSearchControl == null) vSearchControl = ColumnsToSearchLst.First();
 
-                if (vSearchControl.SearchMode == SearchMode.Like ||
-                    vSearchControl.SearchMode == SearchMode.LikeArabicOrEnglish ||
-                    vSearchControl.SearchMode == SearchMode.StartingWith ||
-                    vSearchControl.SearchMode == SearchMode.EndingWith ||
-                    vSearchControl.SearchMode == SearchMode.Equals)
+                if (vSearchControl.SearchMode == SearchMode.Text ||
+                    vSearchControl.SearchMode == SearchMode.TextArEn ||
+                    vSearchControl.SearchMode == SearchMode.NumberBeginning ||
+                    vSearchControl.SearchMode == SearchMode.FullText ||
+                    vSearchControl.SearchMode == SearchMode.Number)
                 {
                     ((TextBox)vSearchControl.Control).Text = _SearchValue.Nvl("");
                 }
-                else if (vSearchControl.SearchMode == SearchMode.FromDate)
+                else if (vSearchControl.SearchMode == SearchMode.Date)
                 {
                     var vDatePicker = (myDatePicker)vSearchControl.Control;
                     if (vDatePicker.Name.EndsWith("_From$"))
@@ -597,11 +597,11 @@ namespace RENVAREX.Silverlight.Utilities
         {
             if (e.Key == Key.Enter)
             {
-                if (this._EnterKeyMode == EnterKeyMode.OK_Button_Click)
+                if (this._EnterKeyMode == EnterKeyMode.OkOnEnter)
                 {
                     OKButton_ClickEvent();
                 }
-                else if (this._EnterKeyMode == EnterKeyMode.MoveSelectedDgvRowDown)
+                else if (this._EnterKeyMode == EnterKeyMode.TabOnEnter)
                 {
                     int nextColumn = _SearchDGV.CurrentColumn.DisplayIndex + 1;
                     if (nextColumn >= _SearchDGV.Columns.Count)

@@ -62,7 +62,7 @@ namespace RENVAREX.Silverlight.Utilities
             SqlStatment = "";
             asyncVirtualC._WhereStatmen = "";
             _ColumnNameInDataGridInfoDic.Clear();
-            if (_Lng == RENVAREXLaneguage.A)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -73,7 +73,7 @@ namespace RENVAREX.Silverlight.Utilities
                     _ColumnNameInDataGridInfoDic.Add(item.ColNameA, item);
                 }
             }
-            else if (_Lng == RENVAREXLaneguage.E)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 foreach (var item in vColSrchInfo)
                 {
@@ -112,7 +112,7 @@ namespace RENVAREX.Silverlight.Utilities
             DataGridBoundColumn theColoumn = null;
 
 
-            if (_ColumnNameInDataGridInfoDic.ContainsKey(property) && _ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdBolean)
+            if (_ColumnNameInDataGridInfoDic.ContainsKey(property) && _ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.CheckBox)
             {
                 theColoumn = new DataGridCheckBoxColumn
                 {
@@ -151,25 +151,25 @@ namespace RENVAREX.Silverlight.Utilities
 
             if (_ColumnNameInDataGridInfoDic.ContainsKey(property))
             {
-                if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdDate)
+                if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.Date)
                 {
                     if (_SearchConverterDate == null) { _SearchConverterDate = new SearchConverterDate(); }
                     tmpConverter = _SearchConverterDate;
                 }
-                else if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdTime)
+                else if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.Time)
                 {
                     if (_SearchConverterTime == null) { _SearchConverterTime = new SearchConverterTime(); }
                     tmpConverter = _SearchConverterTime;
                 }
                 theColoumn.Binding.Converter = tmpConverter;
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderA;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0));
 
                     if (ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0) == 0) { theColoumn.Visibility = Visibility.Collapsed; }
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     theColoumn.Header = _ColumnNameInDataGridInfoDic[property].ColHeaderE;
                     theColoumn.Width = new DataGridLength(ToolsShare.Nvl(_ColumnNameInDataGridInfoDic[property].ColWidth, 0.0)); ;
@@ -250,11 +250,11 @@ namespace RENVAREX.Silverlight.Utilities
         {
             foreach (var itemProperty in IEnumDataList)
             {
-                if (_Lng == RENVAREXLaneguage.A)
+                if (_Lng == RENVAREXLaneguage.Arabic)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameA));
                 }
-                else if (_Lng == RENVAREXLaneguage.E)
+                else if (_Lng == RENVAREXLaneguage.English)
                 {
                     theGrid.Columns.Add(CreateColumn(itemProperty.Value.ColNameE));
                 }
