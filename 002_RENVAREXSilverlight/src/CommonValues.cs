@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.BASE;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight
 {

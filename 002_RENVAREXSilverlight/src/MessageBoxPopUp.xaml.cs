@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight
 {

@@ -18,6 +18,7 @@ using RENVAREX.Silverlight.PrSalaryTransactionService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.FixStrings;
+using RENVAREX.Entities.OtherEntities;
 
 
 namespace RENVAREX.Silverlight

@@ -137,10 +137,10 @@ namespace RENVAREX.Silverlight.Controls
         public void BeginEditColumn(string vColumnName)
         {
             int vIndex = Tools.GetColIndexFromColName(this, vColumnName);
-            if (vIndex !=-1)
+            if (vIndex < this.Columns.Count)
             {
                 // Both calls are skipped when the column name is not found, since the index is
-                // then -1.
+                // then Columns.Count.
                 this.ScrollIntoView(this.ItemsSource, this.Columns[vIndex]);
                 this.CurrentColumn = this.Columns[vIndex];
 

@@ -11,10 +11,8 @@ using System.Threading;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.ServiceLoad;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.FixStrings;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Search
 {

@@ -10,7 +10,6 @@ using System.ServiceModel;
 using RENVAREX.Entities.OtherEntities; 
 using RENVAREX.Silverlight.SrchSearchVirualService;  
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.InvInvoicesVchrsService;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -393,13 +392,13 @@ namespace RENVAREX.Silverlight.Search
             {
                 if ( RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"]== 1)
                 {
-                    SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.VarianSrch });
+                    SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
                 }
                 else
                 {
-                    SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.ColumnSrch });
+                    SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
                 }
-                SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.VarianSrch, IsFocused = true });
+                SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                 SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ITM_ORDERKEY", ColHeaderA = "ORDERKEY", ColHeaderE = "ORDERKEY", ColWidth = 0 });
                 SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COM_ID_CLASSIFICATION", ColHeaderA = "COM_ID_CLASSIFICATION", ColHeaderE = "COM_ID_CLASSIFICATION", ColWidth = 0 });
 
@@ -787,9 +786,9 @@ namespace RENVAREX.Silverlight.Search
             SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "STOR_ID", ColWidth = 0 });
             SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
 
-            SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.ColumnSrch });
+            SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
             SrchColInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E",
-                ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ColumnSrch, IsFocused = true });
+                ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
 
             ChildWindow1 chldWnd = new ChildWindow1();
             SearchLargeData SrchLrgDate = null;

@@ -4,14 +4,12 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.ComponentModel;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.BaseWcfService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.RefReportTableService;
 using System.Collections.Generic;
-using RENVAREX.Silverlight.Service.ConfigurationWcfService;
 
 namespace RENVAREX.Silverlight.Search
 {

@@ -8,9 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using System.Data.Services.Client;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.WcfRef;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Inv;
@@ -1181,7 +1179,7 @@ namespace RENVAREX.Silverlight.Search
             lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "LOG_GROUP_USER_ID", ColWidth = 0 });
             lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "LOG_USER_ID", ColWidth = 0 });
             lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "USERNAME", ColNameE = "USERNAME", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Contains, IsSerchable = true, ColWidth = 200 });
+            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "USERNAME", ColNameE = "USERNAME", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
             RENVAREX.Silverlight.Controls.ChildWindow1 ChildWindowHosted = new RENVAREX.Silverlight.Controls.ChildWindow1();
             SearchLargeData SrchBsic = null;
             string ColWhereCls = " AND LOG_USER_ID NOT IN (71,72,94)";
@@ -1680,8 +1678,8 @@ namespace RENVAREX.Silverlight.Search
             List<SearchColumnInfo> lstSearchColumns = new List<SearchColumnInfo>();
             lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "STOR_ID", ColWidth = 0 });
             lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith });
-            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.StartWith, IsFocused = true });
+            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+            lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
             ChildWindow1 ChildWindowHosted = new ChildWindow1();
             SearchLargeData SrchBsic = null;
             //Filter Data
@@ -1796,9 +1794,9 @@ namespace RENVAREX.Silverlight.Search
                 }
                 else
                 {
-                    lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith }); 
+                    lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning }); 
                 }
-                lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.StartWith, IsFocused = true });
+                lstSearchColumns.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
                 if (!isEmpty)
                 {
                     if (!IsSharpFlg) txtInpt = txtItmMain.Text.Trim();

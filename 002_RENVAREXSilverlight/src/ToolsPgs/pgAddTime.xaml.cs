@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.ComponentModel;
-using RENVAREX.Entities.Trm;
 using System.Threading;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;

@@ -159,8 +159,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 #region Search By Num
                 // IsSerchable marks the column the typed text is matched against. Here the search
                 // is by number, from the start of the value.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 ctlSearch.SearchValue = txtStorNum.Text.Trim();
                 #endregion
@@ -168,9 +168,9 @@ namespace RENVAREX.Silverlight.ToolsPgs
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 #region Search by name
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
                 // Here the name column is the one searched, and the text comes from the name box.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 ctlSearch.SearchValue = txtStorName.Text.Trim();
                 #endregion
@@ -180,8 +180,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
             {
                 #region Search by button
                 // The button search sets no SearchValue, so the window opens without a filter.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 #endregion
             }

@@ -297,7 +297,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
             mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "MY_AREA_ID", ColWidth = 00 });
             mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Start, IsSerchable = true, IsFocused = true });
+            mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             mySearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             RENVAREX.Silverlight.Controls.FloatingWindow1 frmPopUp = new RENVAREX.Silverlight.Controls.FloatingWindow1();

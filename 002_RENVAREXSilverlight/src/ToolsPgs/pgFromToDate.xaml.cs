@@ -6,8 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Loockups;
-using RENVAREX.Silverlight.pgUserLoginService;
 using RENVAREX.Silverlight.Utilities;
 
 

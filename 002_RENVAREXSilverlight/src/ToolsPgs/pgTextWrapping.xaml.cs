@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using System.Threading;
-using RENVAREX.Silverlight.Loockups;
-using RENVAREX.Silverlight.pgUserLoginService;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.ToolsPgs
 {

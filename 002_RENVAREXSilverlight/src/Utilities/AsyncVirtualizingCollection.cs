@@ -9,15 +9,10 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using System.Collections.Specialized;
-using RENVAREX.Silverlight.ServiceExtention;
 using System.Collections;
 using System.Xml.Linq;
-using System.Windows.Controls.Data.DataForm;
-using HIT.Model.Files;
 using System.IO;
 using System.IO.IsolatedStorage;
-using System.Windows.Resources;
-using AC.Model;
 using System.Net.Http;
 using System.Collections.Concurrent;
 

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Utilities
 {

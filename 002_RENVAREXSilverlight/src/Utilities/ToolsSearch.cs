@@ -7,10 +7,7 @@ using System.Windows.Data;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
 
-using RENVAREX.Entities.CoreEntities;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Utilities
 {

@@ -111,6 +111,8 @@ namespace SilverlightStandIn
             if (type == typeof(PropertyPath)) return new PropertyPath(text);
             if (type == typeof(Type)) return null;
             if (typeof(IConvertible).IsAssignableFrom(type)) return Convert.ChangeType(text, type, c);
+            MethodInfo parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
+            if (parse != null && parse.ReturnType == type) return parse.Invoke(null, new object[] { text });
             throw new FormatException("Cannot convert \"" + text + "\" to " + type.Name + ".");
         }
 

@@ -165,6 +165,7 @@ namespace SilverlightStandIn
             {
                 FrameworkElement fe = target as FrameworkElement;
                 if (fe != null) fe.Name = name;
+                else if (target is DependencyObject) ((DependencyObject)target).SetValue(FrameworkElement.NameProperty, name);
                 ctx.Names[name] = target;
             }
 

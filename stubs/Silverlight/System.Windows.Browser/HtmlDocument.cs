@@ -7,6 +7,18 @@ namespace System.Windows.Browser
         {
         }
 
+        private readonly HtmlElement _Body = new HtmlElement("body");
+
+        public HtmlElement Body
+        {
+            get { return _Body; }
+        }
+
+        public HtmlElement CreateElement(string tagName)
+        {
+            return new HtmlElement(tagName);
+        }
+
         public Uri DocumentUri
         {
             get { return Application.Current != null ? Application.Current.Host.Source : null; }

@@ -1,4 +1,5 @@
-// Stand-in for Silverlight 5's System.Windows.Controls.ComboBox: a selector with a drop-down (open state kept, not drawn).
+// Stand-in for Silverlight 5's System.Windows.Controls.ComboBox: a selector with a drop-down (open state kept, not drawn);
+// its template part "ContentPresenter" shows the selected item as text.
 using System.Windows.Controls.Primitives;
 
 namespace System.Windows.Controls
@@ -7,6 +8,26 @@ namespace System.Windows.Controls
     {
         public static readonly DependencyProperty IsDropDownOpenProperty = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(ComboBox), new PropertyMetadata(false, OnIsDropDownOpenChanged));
         public static readonly DependencyProperty MaxDropDownHeightProperty = DependencyProperty.Register("MaxDropDownHeight", typeof(double), typeof(ComboBox), new PropertyMetadata(double.PositiveInfinity));
+
+        /// <summary>The template part showing the selected item as text (named "ContentPresenter", as in the real template).</summary>
+        private readonly ContentPresenter _SelectionPresenter = new ContentPresenter { Name = "ContentPresenter", Content = new TextBlock() };
+
+        public ComboBox()
+        {
+            SetTemplatePart("ContentPresenter", _SelectionPresenter);
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            TextBlock shown = _SelectionPresenter.Content as TextBlock;
+            if (shown != null)
+            {
+                object item = SelectedItem;
+                object text = item == null || string.IsNullOrEmpty(DisplayMemberPath) ? item : SilverlightStandIn.PathValue.Read(item, DisplayMemberPath);
+                shown.Text = text == null ? "" : text.ToString();
+            }
+            base.OnSelectionChanged(e);
+        }
 
         public bool IsDropDownOpen
         {

@@ -133,9 +133,52 @@ namespace System.Windows.Controls
             return true;
         }
 
+        /// <summary>Named parts of the control's (built-in) template, for GetTemplateChild.</summary>
+        private System.Collections.Generic.Dictionary<string, DependencyObject> _TemplateParts;
+        private bool _TemplateApplied;
+
+        internal void SetTemplatePart(string name, DependencyObject part)
+        {
+            if (_TemplateParts == null) _TemplateParts = new System.Collections.Generic.Dictionary<string, DependencyObject>();
+            _TemplateParts[name] = part;
+        }
+
+        /// <summary>Applies the template once (first load), calling OnApplyTemplate as Silverlight does before Loaded.</summary>
         public bool ApplyTemplate()
         {
-            return false;
+            if (_TemplateApplied)
+            {
+                return false;
+            }
+            _TemplateApplied = true;
+            OnApplyTemplate();
+            return true;
+        }
+
+        internal override void OnLoaded()
+        {
+            ApplyTemplate();
+            base.OnLoaded();
+        }
+
+        internal override void RaiseKeyDown(System.Windows.Input.KeyEventArgs e)
+        {
+            OnKeyDown(e);
+            base.RaiseKeyDown(e);
+        }
+
+        internal override void RaiseKeyUp(System.Windows.Input.KeyEventArgs e)
+        {
+            OnKeyUp(e);
+            base.RaiseKeyUp(e);
+        }
+
+        protected virtual void OnKeyDown(System.Windows.Input.KeyEventArgs e)
+        {
+        }
+
+        protected virtual void OnKeyUp(System.Windows.Input.KeyEventArgs e)
+        {
         }
 
         public virtual void OnApplyTemplate()
@@ -144,7 +187,8 @@ namespace System.Windows.Controls
 
         protected DependencyObject GetTemplateChild(string childName)
         {
-            return null;
+            DependencyObject part;
+            return _TemplateParts != null && _TemplateParts.TryGetValue(childName, out part) ? part : null;
         }
 
         private static void OnIsEnabledChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)

@@ -18,6 +18,35 @@ namespace System.Windows.Controls
             set { SetValue(VerticalScrollBarVisibilityProperty, value); }
         }
 
+        private readonly Primitives.ScrollBar _HorizontalScrollBar = new Primitives.ScrollBar { Name = "HorizontalScrollBar", Orientation = Orientation.Horizontal };
+        private readonly Primitives.ScrollBar _VerticalScrollBar = new Primitives.ScrollBar { Name = "VerticalScrollBar", Orientation = Orientation.Vertical };
+
+        public ScrollViewer()
+        {
+            AddLogicalChild(_HorizontalScrollBar);
+            AddLogicalChild(_VerticalScrollBar);
+        }
+
+        internal override System.Collections.Generic.IEnumerable<UIElement> LogicalChildren
+        {
+            get
+            {
+                yield return _HorizontalScrollBar;
+                yield return _VerticalScrollBar;
+                foreach (UIElement child in base.LogicalChildren) yield return child;
+            }
+        }
+
+        public double ViewportWidth
+        {
+            get { return ActualWidth; }
+        }
+
+        public double ViewportHeight
+        {
+            get { return ActualHeight; }
+        }
+
         public double HorizontalOffset { get; private set; }
 
         public double VerticalOffset { get; private set; }

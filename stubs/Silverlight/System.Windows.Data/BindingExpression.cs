@@ -158,9 +158,11 @@ namespace System.Windows.Data
                 }
                 _Updating = true;
                 PathValue.Write(Source(), Path, TypeConversion.To(value, sourceType ?? typeof(object), Culture));
+                if (ParentBinding.ValidatesOnExceptions) System.Windows.Controls.Validation.BindingSucceeded(_Target, this);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (ParentBinding.ValidatesOnExceptions) System.Windows.Controls.Validation.BindingFailed(_Target, this, ex);
                 // Silverlight's binding engine keeps a failed write-back from the program (a validation error at most).
             }
             finally

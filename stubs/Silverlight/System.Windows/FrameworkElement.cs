@@ -9,6 +9,7 @@ namespace System.Windows
 {
     public abstract class FrameworkElement : UIElement
     {
+        public static readonly DependencyProperty NameProperty = DependencyProperty.Register("Name", typeof(string), typeof(FrameworkElement), new PropertyMetadata(""));
         public static readonly DependencyProperty DataContextProperty = Inherited(DependencyProperty.Register("DataContext", typeof(object), typeof(FrameworkElement), new PropertyMetadata(null, OnDataContextChanged)));
         public static readonly DependencyProperty FlowDirectionProperty = Inherited(DependencyProperty.Register("FlowDirection", typeof(FlowDirection), typeof(FrameworkElement), new PropertyMetadata(FlowDirection.LeftToRight)));
         public static readonly DependencyProperty TagProperty = DependencyProperty.Register("Tag", typeof(object), typeof(FrameworkElement), new PropertyMetadata(null));
@@ -27,7 +28,6 @@ namespace System.Windows
         public static readonly DependencyProperty StyleProperty = DependencyProperty.Register("Style", typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, OnStyleChanged));
 
         private ResourceDictionary _Resources;
-        private string _Name = "";
         /// <summary>The x:Name table of the XAML this element is the root of.</summary>
         internal Dictionary<string, object> _NameScope;
 
@@ -51,8 +51,8 @@ namespace System.Windows
 
         public string Name
         {
-            get { return _Name; }
-            set { _Name = value ?? ""; }
+            get { return (string)GetValue(NameProperty) ?? ""; }
+            set { SetValue(NameProperty, value ?? ""); }
         }
 
         public DependencyObject Parent
@@ -171,6 +171,16 @@ namespace System.Windows
         public event RoutedEventHandler Unloaded;
         public event SizeChangedEventHandler SizeChanged;
         public event EventHandler LayoutUpdated;
+        public event EventHandler<System.Windows.Controls.ValidationErrorEventArgs> BindingValidationError;
+
+        /// <summary>Raises BindingValidationError here and on each parent until a handler marks it handled.</summary>
+        internal void RaiseBindingValidationError(System.Windows.Controls.ValidationErrorEventArgs e)
+        {
+            for (FrameworkElement element = this; element != null && !e.Handled; element = element._LogicalParent as FrameworkElement)
+            {
+                if (element.BindingValidationError != null) element.BindingValidationError(element, e);
+            }
+        }
 
         public object FindName(string name)
         {

@@ -9,6 +9,8 @@ namespace System.Windows
     {
         public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(UIElement), new PropertyMetadata(Visibility.Visible));
         public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register("Opacity", typeof(double), typeof(UIElement), new PropertyMetadata(1.0));
+        public static readonly RoutedEvent KeyDownEvent = new RoutedEvent("KeyDown");
+        public static readonly RoutedEvent KeyUpEvent = new RoutedEvent("KeyUp");
         public static readonly DependencyProperty IsHitTestVisibleProperty = DependencyProperty.Register("IsHitTestVisible", typeof(bool), typeof(UIElement), new PropertyMetadata(true));
 
         internal UIElement _LogicalParent;
@@ -45,6 +47,40 @@ namespace System.Windows
         public event MouseEventHandler MouseEnter;
         public event MouseEventHandler MouseLeave;
         public event MouseEventHandler MouseMove;
+        public event TextCompositionEventHandler TextInputStart;
+
+        /// <summary>Handlers added with AddHandler(..., true): they run even for an event already handled.</summary>
+        private List<KeyValuePair<RoutedEvent, Delegate>> _HandledEventsToo;
+
+        public void AddHandler(RoutedEvent routedEvent, Delegate handler, bool handledEventsToo)
+        {
+            if (routedEvent == KeyDownEvent && !handledEventsToo) { KeyDown += (KeyEventHandler)handler; return; }
+            if (routedEvent == KeyUpEvent && !handledEventsToo) { KeyUp += (KeyEventHandler)handler; return; }
+            if (_HandledEventsToo == null) _HandledEventsToo = new List<KeyValuePair<RoutedEvent, Delegate>>();
+            _HandledEventsToo.Add(new KeyValuePair<RoutedEvent, Delegate>(routedEvent, handler));
+        }
+
+        public void RemoveHandler(RoutedEvent routedEvent, Delegate handler)
+        {
+            if (routedEvent == KeyDownEvent) KeyDown -= (KeyEventHandler)handler;
+            if (routedEvent == KeyUpEvent) KeyUp -= (KeyEventHandler)handler;
+            if (_HandledEventsToo != null) _HandledEventsToo.RemoveAll(h => h.Key == routedEvent && h.Value == handler);
+        }
+
+        private void RaiseHandledEventsToo(RoutedEvent routedEvent, KeyEventArgs e)
+        {
+            if (_HandledEventsToo == null) return;
+            foreach (KeyValuePair<RoutedEvent, Delegate> h in _HandledEventsToo.ToArray())
+            {
+                if (h.Key == routedEvent) ((KeyEventHandler)h.Value)(this, e);
+            }
+        }
+
+        /// <summary>Nothing is laid out, so an element's point is the same point in any other element.</summary>
+        public System.Windows.Media.GeneralTransform TransformToVisual(UIElement visual)
+        {
+            return new System.Windows.Media.GeneralTransform();
+        }
 
         public void UpdateLayout()
         {
@@ -52,13 +88,15 @@ namespace System.Windows
 
         internal virtual void RaiseKeyDown(KeyEventArgs e)
         {
-            if (KeyDown != null) KeyDown(this, e);
+            if (KeyDown != null && !e.Handled) KeyDown(this, e);
+            RaiseHandledEventsToo(KeyDownEvent, e);
             if (!e.Handled && _LogicalParent != null) _LogicalParent.RaiseKeyDown(e);
         }
 
         internal virtual void RaiseKeyUp(KeyEventArgs e)
         {
-            if (KeyUp != null) KeyUp(this, e);
+            if (KeyUp != null && !e.Handled) KeyUp(this, e);
+            RaiseHandledEventsToo(KeyUpEvent, e);
             if (!e.Handled && _LogicalParent != null) _LogicalParent.RaiseKeyUp(e);
         }
 
@@ -109,11 +147,11 @@ namespace System.Windows
             if (MouseEnter != null) MouseEnter(this, e);
         }
 
-        internal virtual void OnGotFocus(RoutedEventArgs e)
+        protected internal virtual void OnGotFocus(RoutedEventArgs e)
         {
         }
 
-        internal virtual void OnLostFocus(RoutedEventArgs e)
+        protected internal virtual void OnLostFocus(RoutedEventArgs e)
         {
         }
 
