@@ -1,7 +1,8 @@
 // Stand-in for Silverlight 5 SDK's System.Windows.Controls.DatePicker: a date typed in its text box (template part
 // "TextBox") or picked. As in the real control, Text and SelectedDate follow each other through the current
 // culture's short (or long) date pattern: text is read when set, on Enter and when the box loses focus; text that is
-// no date raises DateValidationError and falls back to the selected date. SelectedDateChanged fires on change.
+// no date raises DateValidationError and stays as typed, for the program's own validation. SelectedDateChanged fires
+// on change.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Controls.Primitives;
@@ -27,8 +28,7 @@ namespace System.Windows.Controls
         {
             DisplayDate = DateTime.Today;
             SetTemplatePart("TextBox", _TextBox);
-            _TextBox.KeyDown += TextBox_KeyDown;
-            _TextBox.LostFocus += TextBox_LostFocus;
+            AddLogicalChild(_TextBox);
             _TextBox.TextChanged += TextBox_TextChanged;
         }
 
@@ -111,7 +111,7 @@ namespace System.Windows.Controls
             return null;
         }
 
-        /// <summary>Reads the date from the text box: a date selects it, empty text clears it, anything else falls back to the selected date.</summary>
+        /// <summary>Reads the date from the text box: a date selects it, empty text clears it, anything else stays as typed.</summary>
         private void CommitText()
         {
             string text = _TextBox.Text;
@@ -129,10 +129,6 @@ namespace System.Windows.Controls
             {
                 if (!Equals(SelectedDate, date)) SelectedDate = date;
                 else ShowText(DateToText(date.Value));
-            }
-            else
-            {
-                ShowText(SelectedDate == null ? "" : DateToText(SelectedDate.Value));
             }
         }
 
@@ -158,16 +154,20 @@ namespace System.Windows.Controls
             finally { _SettingText = false; }
         }
 
-        private void TextBox_KeyDown(object sender, KeyEventArgs e)
+        /// <summary>Enter in the picker (its text box's key comes up to it) reads the typed text.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
         {
+            base.OnKeyDown(e);
             if (e.Key == Key.Enter)
             {
                 CommitText();
             }
         }
 
-        private void TextBox_LostFocus(object sender, RoutedEventArgs e)
+        /// <summary>Leaving the picker (its text box losing the focus comes up to it) reads the typed text.</summary>
+        protected internal override void OnLostFocus(RoutedEventArgs e)
         {
+            base.OnLostFocus(e);
             CommitText();
         }
 

@@ -105,6 +105,12 @@ namespace System.Windows.Controls
         private static void OnTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             TextBox box = (TextBox)d;
+            if (e.NewValue == null)
+            {
+                // A binding whose source holds null shows empty text, as Text never is null.
+                box.SetValueCore(TextProperty, "");
+                return;
+            }
             int length = box.Text.Length;
             if (box._SelectionStart > length || box._SelectionStart + box._SelectionLength > length)
             {
