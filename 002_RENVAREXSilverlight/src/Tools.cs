@@ -14,9 +14,9 @@ using System.Windows.Data;
 using System.Windows.Media;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
-using RENVAREX.Silverlight.PrSalaryTransactionService;
+using RENVAREX.Entities.PR;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.RefFillComboEntityService;
+using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.FixStrings;
 using RENVAREX.Entities.OtherEntities;
 
@@ -905,7 +905,7 @@ namespace RENVAREX.Silverlight
           }
 
           string sysDateFormat = vDateFormat;
-          string sysDateOrder = CommonValues.DateLeftToRight;
+          int sysDateOrder = CommonValues.DateLeftToRight;
 
           string _val = "";
 

@@ -32,4 +32,11 @@ namespace RENVAREX.Silverlight.Controls
             }
         }
     }
+
+    /// <summary>
+    /// CustomValidationRENVAREX is the newer name of CustomValidationHIT: one validator under both names.
+    /// </summary>
+    public class CustomValidationRENVAREX : CustomValidationHIT
+    {
+    }
 }

@@ -59,7 +59,7 @@ namespace RENVAREX.Silverlight.Search
 
 		public void AddTextBoxToSearchLst(TextBox vTextBox)
 		{
-			SearchControl newItem = new SearchControl(vTextBox, SearchMode.ContainWithMultiWord, false);
+			SearchControl newItem = new SearchControl(vTextBox, SearchMode.Text, false);
 			ColumnsToSearchLst.Add(newItem);
 			vTextBox.KeyDown += new KeyEventHandler(dspColumnToSearch_KeyDown);
 		}
@@ -370,7 +370,7 @@ namespace RENVAREX.Silverlight.Search
 			string _where = "";
 			foreach (var item in ColumnsToSearchLst)
 			{
-				if (item.SearchMode == SearchMode.ContainWithMultiWord)
+				if (item.SearchMode == SearchMode.Text)
 				{
 					TextBox vTxb = (TextBox)item.Control;
 					var vvvC = vTxb.Text.Split(' ');
@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Search
 						}
 					}
 				}
-				else if (item.SearchMode == SearchMode.Begin)
+				else if (item.SearchMode == SearchMode.NumberBeginning)
 				{
 					TextBox vTxb = (TextBox)item.Control;
 					if (vTxb.Text.Trim().Length > 0)
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Search
 						_where += string.Format(" AND {0} like '{1}%'", vTxb.Name, vTxb.Text.Replace("'", "''"));
 					}
 				}
-				else if (item.SearchMode == SearchMode.Exact)
+				else if (item.SearchMode == SearchMode.Number)
 				{
 					TextBox vTxb = (TextBox)item.Control;
 					if (vTxb.Text.Trim().Length > 0)
@@ -398,7 +398,7 @@ namespace RENVAREX.Silverlight.Search
 						_where += string.Format(" AND {0} = '{1}'", vTxb.Name, vTxb.Text.Replace("'", "''"));
 					}
 				}
-				else if (item.SearchMode == SearchMode.RangeFromDate)
+				else if (item.SearchMode == SearchMode.Date)
 				{
 					DatePicker vTxb = (DatePicker)item.Control;
 					if (vTxb.Text.Trim().Length > 0)
@@ -484,14 +484,14 @@ namespace RENVAREX.Silverlight.Search
 				{
 					vControlToSearch = ColumnsToSearchLst.First();
 				}
-				if (vControlToSearch.SearchMode == SearchMode.ContainWithMultiWord ||
-						 vControlToSearch.SearchMode == SearchMode.Begin ||
-						 vControlToSearch.SearchMode == SearchMode.Exact)
+				if (vControlToSearch.SearchMode == SearchMode.Text ||
+						 vControlToSearch.SearchMode == SearchMode.NumberBeginning ||
+						 vControlToSearch.SearchMode == SearchMode.Number)
 				{
 					TextBox vTxb2 = (TextBox)vControlToSearch.Control;
 					vTxb2.Text = ToolsShare.Nvl(_SearchValue, "");
 				}
-				else if (vControlToSearch.SearchMode == SearchMode.RangeFromDate)
+				else if (vControlToSearch.SearchMode == SearchMode.Date)
 				{
 					Controls.myDatePicker vDtp2 = (Controls.myDatePicker)vControlToSearch.Control;
 					if (vDtp2.Name.EndsWith("_From$"))
@@ -617,11 +617,11 @@ namespace RENVAREX.Silverlight.Search
 		{
 			if (e.Key == Key.Enter)
 			{
-				if (_EnterKeyMode == EnterKeyMode.CloseStokeSearch)
+				if (_EnterKeyMode == EnterKeyMode.OkOnEnter)
 				{
 					OKButton_ClickEvent();
 				}
-				else if (_EnterKeyMode == EnterKeyMode.NextColumnWithinRow)
+				else if (_EnterKeyMode == EnterKeyMode.TabOnEnter)
 				{
 					int nextColumnIndex = _SearchDGV.CurrentColumn.DisplayIndex + 1;
 					if (nextColumnIndex >= _SearchDGV.Columns.Count)

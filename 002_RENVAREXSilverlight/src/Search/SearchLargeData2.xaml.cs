@@ -222,12 +222,12 @@ namespace RENVAREX.Silverlight.Search
 
         public SearchLargeData2(string vSearchTable, string vSearchCase, string vIDColumnName, List<SearchColumnInfo> vColSrchInfo)
         {
-            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Available, vIDColumnName, vColSrchInfo, null);
+            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.NumberBeginning, vIDColumnName, vColSrchInfo, null);
         }
 
         public SearchLargeData2(string vSearchTable, string vSearchCase, string vIDColumnName, List<SearchColumnInfo> vColSrchInfo, string vSearchWhereOtherCondition)
         {
-            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.Available, vIDColumnName, vColSrchInfo, vSearchWhereOtherCondition);
+            SearchLargeDataFunction(vSearchTable, vSearchCase, null, null, SearchMode.NumberBeginning, vIDColumnName, vColSrchInfo, vSearchWhereOtherCondition);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace RENVAREX.Silverlight.Search
             int chkCntSrchMode = 0;
             foreach (SearchColumnInfo ColInfo in vColSrchInfo)
             {
-                if (ColInfo.SearchMode == SearchMode.SelectionCheckBox)
+                if (ColInfo.SearchMode == SearchMode.CheckBox)
                 {
                     chkCntSrchMode = 1;
                     break;
@@ -342,7 +342,7 @@ namespace RENVAREX.Silverlight.Search
                         _FirstControlFlag = 1;
                         sp1.Children.Add(spContent);
                     }
-                    else if (ColInfo.SearchMode == SearchMode.SelectionCheckBox)
+                    else if (ColInfo.SearchMode == SearchMode.CheckBox)
                     {
                         StackPanel spContent = CreateControl(ColInfo);
                         sp1.Children.Add(spContent);
@@ -462,7 +462,7 @@ namespace RENVAREX.Silverlight.Search
             spContent.Children.Add(lblCol);
 
             // Exact, Contain and Available modes share a plain TextBox.
-            if (vSearchColumnInfo.SearchMode == SearchMode.Exact || vSearchColumnInfo.SearchMode == SearchMode.Contain || vSearchColumnInfo.SearchMode == SearchMode.Available)
+            if (vSearchColumnInfo.SearchMode == SearchMode.Number || vSearchColumnInfo.SearchMode == SearchMode.Text || vSearchColumnInfo.SearchMode == SearchMode.NumberBeginning)
             {
                 TextBox myTextB = new TextBox();
                 if (_Lng == RENVAREXLaneguage.Arabic)
@@ -493,7 +493,7 @@ namespace RENVAREX.Silverlight.Search
                     _FirstControl = myTextB;
                 }
             }
-            else if (vSearchColumnInfo.SearchMode == SearchMode.TimeExact)
+            else if (vSearchColumnInfo.SearchMode == SearchMode.Time)
             {
                 TimePicker myTPK = new TimePicker();
                 if (_Lng == RENVAREXLaneguage.Arabic)
@@ -522,7 +522,7 @@ namespace RENVAREX.Silverlight.Search
                     _FirstControl = myTPK;
                 }
             }
-            else if (vSearchColumnInfo.SearchMode == SearchMode.DateFromTo)
+            else if (vSearchColumnInfo.SearchMode == SearchMode.Date)
             {
                 // A date range uses two pickers named with "_From$" and "_To$" suffixes. For
                 // column "D" these are "D_From$" and "D_To$".
@@ -578,7 +578,7 @@ namespace RENVAREX.Silverlight.Search
                 _SrchBsic.AddControlToSearchLst(myDT_T, vSearchColumnInfo.SearchMode, false);
                 tabOrder.ControlLstAdd(myDT_T, "");
             }
-            else if (vSearchColumnInfo.SearchMode == SearchMode.SelectionCheckBox)
+            else if (vSearchColumnInfo.SearchMode == SearchMode.CheckBox)
             {
                 CheckBox myChk = new CheckBox();
                 if (_Lng == RENVAREXLaneguage.Arabic)

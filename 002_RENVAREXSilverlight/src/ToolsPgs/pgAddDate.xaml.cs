@@ -178,7 +178,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
             _ReDic.Add("DATE", ToolsShare.Date_To_Char(dtpDate.Text));
 
         
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             try

@@ -134,7 +134,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
             string s1 = dt.ToString("HH:mm");
             _ReDic = new Dictionary<string, string>();
             _ReDic.Add("TIME", s1);
-            FloatingWindowHosted.Close();
             // DialogResult is set before MethodClosed raises Closed, so handlers already see true.
             DialogResult = true;
             MethodClosed(true);

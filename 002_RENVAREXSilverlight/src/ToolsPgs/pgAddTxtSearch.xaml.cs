@@ -115,7 +115,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 _ReDic.Add("FROM_DATE", ToolsShare.Nvl(Convert.ToDateTime(dtpFromDate.SelectedDate).ToString("yyyyMMdd"), 0));
             }
 
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             // The focus change waits 200 ms on a pool thread so the closing window is gone before

@@ -202,7 +202,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
             _ReDic.Add("COM_ID_STABILIZATION_STATE", ToolsShare.Nvl(cmbComIdStabilizationState.SelectedValue, ""));
             // The hosting window is closed here and again in MethodClosed, and
             // FloatingWindowHosted must be set before OK is pressed.
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
 

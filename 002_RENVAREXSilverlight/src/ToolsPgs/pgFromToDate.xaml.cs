@@ -154,8 +154,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
         void MyValidation()
         {
             CustomValidation myValidation = new CustomValidation();
-            dtpFromDate.SetValidationDtp(myValidation, ValidationType.String);
-            dtpToDate.SetValidationDtp(myValidation, ValidationType.String);
+            dtpFromDate.SetValidationDtp(myValidation, ValidationType.NotNullOnSave);
+            dtpToDate.SetValidationDtp(myValidation, ValidationType.NotNullOnSave);
             CustomValidationHIT custom0 = new CustomValidationHIT();
             custom0.customDel = dtpFromDate_Validation;
             CustomValidationHIT custom1 = new CustomValidationHIT();
@@ -226,7 +226,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
             _ReDic = new Dictionary<string, string>();
             _ReDic.Add("FROM_DATE", ToolsShare.Date_To_Char(dtpFromDate.Text));
             _ReDic.Add("TO_DATE", ToolsShare.Date_To_Char(dtpToDate.Text));
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             try

@@ -107,7 +107,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 return;
             }
             _ReVal = ToolsShare.Nvl(txttextWrapp.Text, "");
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             try
@@ -138,7 +137,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         void MyValidation()
         {
             CustomValidation myValidation = new CustomValidation();
-            txttextWrapp.SetValidation(myValidation, ValidationType.String);
+            txttextWrapp.SetValidation(myValidation, ValidationType.NotNullOnSave);
         }
         #endregion
     }

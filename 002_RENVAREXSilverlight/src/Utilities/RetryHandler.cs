@@ -112,7 +112,7 @@ namespace RENVAREX.Silverlight.Utilities
                 }
 
                 // Cancelling during the wait throws and ends the loop.
-                await TaskEx.Delay(_RetryDelayStrategy.Invoke(retryCount), cancellationToken);
+                await Task.Delay(_RetryDelayStrategy.Invoke(retryCount), cancellationToken);
 
                 // Incremented after the wait, so the first wait uses strategy(0).
                 retryCount++;

@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Utilities
                 {
                 }
 
-                await TaskEx.Delay(_delay);
+                await Task.Delay(_delay);
             }
 
             throw new Exception(string.Format("Failed to execute operation after {0} attempts.", _maxAttempts));
@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Utilities
                     // The jittered delay doubles and is capped at _maxDelay: 1000 ms with jitter
                     // +200 gives 2400 ms unless the cap is lower.
                     delay = TimeSpan.FromTicks(Math.Min(_maxDelay.Ticks, delay.Ticks * 2));
-await TaskEx.Delay(delay);
+await Task.Delay(delay);
                 }
             }
 

@@ -28,6 +28,12 @@ namespace SilverFlow.Controls
 
         public Point Position { get; set; }
 
+        /// <summary>The window's place in its host's stacking order (a window added later lies above).</summary>
+        public int ZIndex
+        {
+            get { return FloatingWindowHost == null ? 0 : FloatingWindowHost.Windows.IndexOf(this); }
+        }
+
         /// <summary>True between Show and Close.</summary>
         public bool IsOpen { get; private set; }
 
