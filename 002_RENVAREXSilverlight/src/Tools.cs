@@ -14,10 +14,11 @@ using System.Windows.Data;
 using System.Windows.Media;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
-using RENVAREX.Silverlight.PrSalaryTransactionService;
+using RENVAREX.Entities.PR;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.RefFillComboEntityService;
+using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.FixStrings;
+using RENVAREX.Entities.OtherEntities;
 
 
 namespace RENVAREX.Silverlight
@@ -197,9 +198,9 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            // The lookup needs dicError to have an entry for 0 and for every negative code that
+            // The lookup needs DicError to have an entry for 0 and for every negative code that
             // can arrive. An unknown key throws KeyNotFoundException.
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
         
         public static string IsErrorEntity(Decimal? vOrgenalDecimal)
@@ -208,7 +209,7 @@ namespace RENVAREX.Silverlight
             // round half to even first, so -0.4 becomes 0 and also gives "CONTINUE".
             if ((Convert.ToInt32(vOrgenalDecimal)) < 0 && vOrgenalDecimal != null)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDecimal)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDecimal)];
             }
             else
             {
@@ -220,7 +221,7 @@ namespace RENVAREX.Silverlight
         {
             if ((Convert.ToInt32(vOrgenalDecimal)) < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDecimal)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDecimal)];
             }
             else
             {
@@ -233,7 +234,7 @@ namespace RENVAREX.Silverlight
             // A null Double? compares false with 0 and gives "CONTINUE".
             if (vOrgenalDouble < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDouble)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDouble)];
             }
             else
             {
@@ -245,7 +246,7 @@ namespace RENVAREX.Silverlight
         {
             if (vOrgenalDouble < 0)
             {
-                return HITMessages.dicError[Convert.ToInt32(vOrgenalDouble)];
+                return HITMessages.DicError[Convert.ToInt32(vOrgenalDouble)];
             }
             else
             {
@@ -296,7 +297,7 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
         
         /// <summary>
@@ -342,7 +343,7 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
 
         /// <summary>
@@ -382,14 +383,14 @@ namespace RENVAREX.Silverlight
                     }
                 }
             }
-            return HITMessages.dicError[vErrorCode];
+            return HITMessages.DicError[vErrorCode];
         }
 
         public static string IsErrorEntity(int vOrgenalInt)
         {
             if ((vOrgenalInt) < 0)
             {
-                return HITMessages.dicError[vOrgenalInt];
+                return HITMessages.DicError[vOrgenalInt];
             }
             else
             {
@@ -405,7 +406,7 @@ namespace RENVAREX.Silverlight
                 // and ends at "CONTINUE". Null converts to 0 and also ends there.
                 if ((Convert.ToInt32(vOrgenalstring)) < 0 && vOrgenalstring != null)
                 {
-                    return HITMessages.dicError[Convert.ToInt32(vOrgenalstring)];
+                    return HITMessages.DicError[Convert.ToInt32(vOrgenalstring)];
                 }
             }
             catch (Exception)
@@ -904,7 +905,7 @@ namespace RENVAREX.Silverlight
           }
 
           string sysDateFormat = vDateFormat;
-          string sysDateOrder = CommonValues.DateLeftToRight;
+          int sysDateOrder = CommonValues.DateLeftToRight;
 
           string _val = "";
 

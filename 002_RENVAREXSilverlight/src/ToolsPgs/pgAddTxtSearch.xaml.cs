@@ -115,7 +115,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 _ReDic.Add("FROM_DATE", ToolsShare.Nvl(Convert.ToDateTime(dtpFromDate.SelectedDate).ToString("yyyyMMdd"), 0));
             }
 
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             // The focus change waits 200 ms on a pool thread so the closing window is gone before
@@ -159,8 +158,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 #region Search By Num
                 // IsSerchable marks the column the typed text is matched against. Here the search
                 // is by number, from the start of the value.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 ctlSearch.SearchValue = txtStorNum.Text.Trim();
                 #endregion
@@ -168,9 +167,9 @@ namespace RENVAREX.Silverlight.ToolsPgs
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 #region Search by name
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
                 // Here the name column is the one searched, and the text comes from the name box.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 ctlSearch.SearchValue = txtStorName.Text.Trim();
                 #endregion
@@ -180,8 +179,8 @@ namespace RENVAREX.Silverlight.ToolsPgs
             {
                 #region Search by button
                 // The button search sets no SearchValue, so the window opens without a filter.
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart });
-                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.MatchStart, IsSerchable = true });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
+                lstsrch.Add(new SearchColumnInfo() { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ctlSearch = new SearchLargeData("INV_REF", "SOTRES", "STOR_ID", lstsrch);
                 #endregion
             }

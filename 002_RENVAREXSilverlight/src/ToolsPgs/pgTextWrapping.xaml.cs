@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using System.Threading;
-using RENVAREX.Silverlight.Loockups;
-using RENVAREX.Silverlight.pgUserLoginService;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.ToolsPgs
 {
@@ -109,7 +107,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
                 return;
             }
             _ReVal = ToolsShare.Nvl(txttextWrapp.Text, "");
-            FloatingWindowHosted.Close();
             DialogResult = true;
             MethodClosed(true);
             try
@@ -140,7 +137,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         void MyValidation()
         {
             CustomValidation myValidation = new CustomValidation();
-            txttextWrapp.SetValidation(myValidation, ValidationType.String);
+            txttextWrapp.SetValidation(myValidation, ValidationType.NotNullOnSave);
         }
         #endregion
     }

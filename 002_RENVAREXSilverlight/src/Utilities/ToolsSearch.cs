@@ -7,10 +7,7 @@ using System.Windows.Data;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
 
-using RENVAREX.Entities.CoreEntities;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Utilities
 {
@@ -111,7 +108,7 @@ namespace RENVAREX.Silverlight.Utilities
             DataGridBoundColumn theColoumn = null;
 
 
-            if (_ColumnNameInDataGridInfoDic.ContainsKey(property) && _ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdBolean)
+            if (_ColumnNameInDataGridInfoDic.ContainsKey(property) && _ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.CheckBox)
             {
                 theColoumn = new DataGridCheckBoxColumn
                 {
@@ -150,12 +147,12 @@ namespace RENVAREX.Silverlight.Utilities
 
             if (_ColumnNameInDataGridInfoDic.ContainsKey(property))
             {
-                if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdDate)
+                if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.Date)
                 {
                     if (_SearchConverterDate == null) { _SearchConverterDate = new SearchConverterDate(); }
                     tmpConverter = _SearchConverterDate;
                 }
-                else if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.hsdTime)
+                else if (_ColumnNameInDataGridInfoDic[property].SearchMode == SearchMode.Time)
                 {
                     if (_SearchConverterTime == null) { _SearchConverterTime = new SearchConverterTime(); }
                     tmpConverter = _SearchConverterTime;
