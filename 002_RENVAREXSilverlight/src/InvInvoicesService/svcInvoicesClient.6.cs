@@ -3,16 +3,11 @@ namespace RENVAREX.Silverlight.InvInvoicesService {
     using System.ServiceModel;
     using System.ComponentModel;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Resources;
     using System.Threading;
     using System.ComponentModel.DataAnnotations;
     using System.Collections.ObjectModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcInvoicesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.InvInvoicesService.svcInvoices>, RENVAREX.Silverlight.InvInvoicesService.svcInvoices {
         private void OnGetInvHousekeeper_AccCompleted(object state) {
             if ((this.GetInvHousekeeper_AccCompleted != null)) {

@@ -5,15 +5,12 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using RENVAREX.Entities.MNT;
-using System.Windows.Controls;
 using System.Threading;
 
 namespace RENVAREX.Silverlight.MntMaintenanceService
 {
 	#region service contract
 
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 	public partial class svcMaintenanceClient : System.ServiceModel.ClientBase<svcMaintenance>, svcMaintenance
 	{
         #region service_operation_methods

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.ComponentModel;
-using RENVAREX.Entities.Trm;
 using System.Threading;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -135,7 +134,6 @@ namespace RENVAREX.Silverlight.ToolsPgs
             string s1 = dt.ToString("HH:mm");
             _ReDic = new Dictionary<string, string>();
             _ReDic.Add("TIME", s1);
-            FloatingWindowHosted.Close();
             // DialogResult is set before MethodClosed raises Closed, so handlers already see true.
             DialogResult = true;
             MethodClosed(true);
