@@ -104,6 +104,24 @@ namespace RENVAREX.Silverlight
         }
 
         /// <summary>
+        /// The kind of message a caller names; every kind shows alike.
+        /// </summary>
+        public enum MessageType
+        {
+            Error
+        }
+
+        /// <summary>
+        /// As Show(message), with the message text at the font size given.
+        /// </summary>
+        public static void Show(string message, MessageType type, double fontSize)
+        {
+            var box = new MessageBoxPopUp { Message = message };
+            box.MessageTextBlock.FontSize = fontSize;
+            box.Show("", message, Buttons.Ok);
+        }
+
+        /// <summary>
         /// MySelectButton must be set before the window gets focus, because ChildWindow_GotFocus
         /// picks the default button from it.
         /// </summary>

@@ -14,45 +14,13 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities;
 using RENVAREX.MenuControls;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.Buildings;
-using RENVAREX.Silverlight.Assets;
-using RENVAREX.Silverlight.MainMenu;
 using System.Windows.Browser;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Dispatch;
-using RENVAREX.Silverlight.DispDispatchService;
-using RENVAREX.Silverlight.Accounts;
-using HIT.Utilities;
 using RENVAREX.Entities.DtoModels;
-using RENVAREX.Entities.Sale;
-using RENVAREX.Entities.Purchase;
 using RENVAREX.Silverlight.SettingPermissionSettingService;
-using RENVAREX.Silverlight.InteractWithUsersService;
-using RENVAREX.Entities.Accounts;
-using RENVAREX.Entities.Debts;
-using RENVAREX.Entities.Law;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Transports;
-using RENVAREX.Entities.Maintenance;
-using RENVAREX.Entities.BillSystemEntity;
-using RENVAREX.Entities.MsgEntity;
-using RENVAREX.Entities.Intelligence;
-using RENVAREX.Entities.SandG;
-using RENVAREX.Silverlight.Custodies;
-using RENVAREX.Silverlight.Installment;
-using RENVAREX.Entities.RefGuidesEntities;
-using RENVAREX.Entities.ControEnvir;
-using RENVAREX.Entities.Permissions;
-using RENVAREX.Entities.CrimeLaws;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Statistics;
-using RENVAREX.Entities.PartnershipEntities;
-using RENVAREX.Entities.Collection;
-using RENVAREX.Entities.Notes;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.MainMenu.Views;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.MainMenuView;
 using RENVAREX.Silverlight;
 
 namespace RENVAREX.MainMenu
@@ -192,7 +160,7 @@ namespace RENVAREX.MainMenu
                     serv.LogoutCompleted += new EventHandler<RENVAREX.Silverlight.SettingUserCompaniesService.LogoutCompletedEventArgs>(Logout_Completed);
                     serv.LogoutAsync();
                 });
-                mb.Show(HITMessages.Alert, HITMessages.UserNotAuthorized, Buttons.OK);
+                mb.Show(HITMessages.Alert, HITMessages.UserNotAuthorized, Buttons.Ok);
             }
             else
             {
@@ -644,7 +612,7 @@ namespace RENVAREX.MainMenu
             {
                 strMsg = HITMessages.ProcessCompletedSuccessfully;
             }
-            mb.Show(HITMessages.Alert, strMsg, Buttons.OK);
+            mb.Show(HITMessages.Alert, strMsg, Buttons.Ok);
             MybusyIndicator.BusyContent = "";
             myTimer.Tick -= new EventHandler(myTimer_Tick);
             MybusyIndicator.IsBusy = false;
@@ -664,7 +632,7 @@ namespace RENVAREX.MainMenu
             {
                 strMsg = HITMessages.ProcessCompletedSuccessfully;
             }
-            mb.Show(HITMessages.Alert, strMsg, Buttons.OK);
+            mb.Show(HITMessages.Alert, strMsg, Buttons.Ok);
             MybusyIndicator.BusyContent = "";
             myTimer.Tick -= new EventHandler(myTimer_Tick);
             MybusyIndicator.IsBusy = false;

@@ -13,6 +13,7 @@ using System.Windows.Data;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
+using PopupContorls = RENVAREX.Silverlight.UserControls;
 
 namespace RENVAREX.MainMenu
 {
@@ -96,18 +97,8 @@ namespace RENVAREX.MainMenu
         #region فرم آپدیت اطلاعات ماليه
         private async Task OpenpgComboBoxReId(string type)
         {
-            var pgComboBoxReId = new RENVAREX.Silverlight.ToolsPgs.pgComboBoxReId();
-            pgComboBoxReId.RowId = "";
-            pgComboBoxReId.SelectedVal = "";
-            pgComboBoxReId.DisplayField = "OTHER_DESCRIPTION";
-            // The options list is built before the dialog is shown. It depends on the current
-            // special settings.
-            pgComboBoxReId.ItemsSource = await FillComboesCostCalt();
-            // UserState carries the menu name so the submit handler can pick the operation.
-            pgComboBoxReId.UserState = type;
-            pgComboBoxReId.Title = HITMessages.Filter;
-            pgComboBoxReId.SubmitClicked += pgComboBoxReId_SubmitClicked;
-            pgComboBoxReId.Show();
+            // The dialog stands as a page in a floating window; CreateAndShowFwCostType opens it so.
+            await CreateAndShowFwCostType(type);
         }
         private void pgComboBoxReId_SubmitClicked(object sender, EventArgs e)
         {
@@ -282,36 +273,6 @@ namespace RENVAREX.MainMenu
             }
         }
 
-        /// <summary>
-        /// Nothing is awaited, so this finishes synchronously. The six base methods are always
-        /// listed. The last three appear only when the matching setting is 1, and those same
-        /// settings decide the flags sent to TransInvoices.
-        /// </summary>
-        async private Task<List<ComboItem>> FillComboesCostCalt()
-        {
-            var l = new List<ComboItem>();
-            l.Add(new ComboItem { ID = "WEIGHT_AVG", Name = "MM.INV.53:میانگین موزون هر بسته" });
-            l.Add(new ComboItem { ID = "WEIGHT_AVG_QTY", Name = "MM.INV.54:میانگین موزون هر عدد" });
-            l.Add(new ComboItem { ID = "QTY_INPUT", Name = "MM.INV.52:قیمت تمام شده عددی" });
-            l.Add(new ComboItem { ID = "FIRST_COST", Name = "MM.INV.55:اولین قیمت تمام شده" });
-            l.Add(new ComboItem { ID = "LAST_COST", Name = "MM.INV.56:آخرین قیمت تمام شده" });
-            l.Add(new ComboItem { ID = "LAST_PURCHASE_COST", Name = "MM.INV.57:آخرین قیمت تمام شده خرید" });
-
-            if (HITCommonDic.SpecialSetting["Active_Cost_Expiration_Date"] == 1)
-            {
-                l.Add(new ComboItem { ID = "EXP_COST", Name = "MM.INV.80:قیمت تمام شده بااولویت سندهای تاریخ دار" });
-            }
-            if (HITCommonDic.SpecialSetting["Cost_Center_Just_Guid_Account_INV"] == 1)
-            {
-                l.Add(new ComboItem { ID = "JUST_WITH_GROUP", Name = "MM.INV.78:قیمت تمام شده فقط از مراکز هزینه مشخص شده در تعریف حساب ها" });
-            }
-            if (HITCommonDic.SpecialSetting["Cost_Center_Just_Account_INV"] == 1)
-            {
-                l.Add(new ComboItem { ID = "JUST_WITH_MAIN_GROUP", Name = "MM.INV.79:قیمت تمام شده فقط از مراکز هزینه حساب انبار" });
-            }
-
-            return l;
-        }
         #endregion
 
         async private void MainPage_OnLoaded(object sender, RoutedEventArgs e)

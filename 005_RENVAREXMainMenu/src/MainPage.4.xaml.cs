@@ -11,7 +11,6 @@ using RENVAREX.Silverlight.Utilities;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.ToolsPgs;
-using Microsoft.Runtime.CompilerServices;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 

@@ -22,8 +22,6 @@ using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.InvCustomerService;
-using RENVAREX.Silverlight.InvCustomer;
 using System.Dynamic;
 using SilverFlow.Controls;
 using System.Windows.Threading;
@@ -214,7 +212,7 @@ namespace RENVAREX.MainMenu
                         ws.LogoutCompleted += new EventHandler<RENVAREX.Silverlight.SettingUserCompaniesService.LogoutCompletedEventArgs>(Logout_Completed);
                         ws.LogoutAsync();
                     };
-                    ctrl.Show(HITMessages.Alert, HITMessages.SubscriptionRenew, Buttons.OK);
+                    ctrl.Show(HITMessages.Alert, HITMessages.SubscriptionRenew, Buttons.Ok);
                 }
                 else if (ToolsShare.Nvl(e.Result["CompanyEndDate"], 0) <= 0)
                 {
@@ -335,7 +333,7 @@ namespace RENVAREX.MainMenu
             if (e.Result.Trim().Length > 0)
             {
                 MessageBoxPopUp mssg = new MessageBoxPopUp();
-                mssg.Show(" بطاقات المرور والإقامة والتأمين والرخصة -----------  ", e.Result, Buttons.OK, 400, 500, 1);
+                mssg.Show(" بطاقات المرور والإقامة والتأمين والرخصة -----------  ", e.Result, Buttons.Ok, 400, 500, 1);
             }
         }
 

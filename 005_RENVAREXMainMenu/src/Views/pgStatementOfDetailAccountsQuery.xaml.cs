@@ -7,9 +7,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight;
 using System.Collections.ObjectModel;
-using System.Net.Browser;
 using System.ServiceModel.DomainServices.Client;
-using RENVAREX.Shared;
 
 namespace RENVAREX.MainMenu.Views
 {
