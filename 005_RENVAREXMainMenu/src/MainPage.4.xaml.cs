@@ -27,7 +27,7 @@ namespace RENVAREX.MainMenu {
                 string appFolder = string.Empty;
                 // The indexer throws KeyNotFoundException if the page passes no AppFolder init
                 // parameter; the same holds for HitServicesApiUrl below.
-                if (!ToolsShare.IsNullOrEmptyHit(Application.Current.Host.InitParams["AppFolder"])) {
+                if (!ToolsShare.IsNullOrEmptyRenvarex(Application.Current.Host.InitParams["AppFolder"])) {
                     // Normalises the folder to no leading slash and one trailing slash, so "/Hit"
                     // and "Hit" both become "Hit/" and join to the server root without a double
                     // slash.

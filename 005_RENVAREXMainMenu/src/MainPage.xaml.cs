@@ -271,7 +271,7 @@ namespace RENVAREX.MainMenu
 
             // The header carries the "cm" and "yr" start parameters, not the IDs the user picked
             // in pgUserCompanies_Closed, so after that dialog the two can differ.
-            CommonValues.HitHeader = string.Format("uid={0}&lng={1}&cm={2}&yr={3}", App.Current.Host.InitParams["un"], CommonValues.Lng, App.Current.Host.InitParams["cm"], App.Current.Host.InitParams["yr"]);
+            CommonValues.RenvarexHeader = string.Format("uid={0}&lng={1}&cm={2}&yr={3}", App.Current.Host.InitParams["un"], CommonValues.Lng, App.Current.Host.InitParams["cm"], App.Current.Host.InitParams["yr"]);
 
             // Special settings must load before the menu, because GetSpecialSetting_Completed
             // reads flags from them and then starts the language and menu request chain.
@@ -454,8 +454,8 @@ namespace RENVAREX.MainMenu
                 lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 70 });
                 lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CASE_MY_NUM", ColHeaderA = "ر. المكتبي", ColHeaderE = "My num", ColWidth = 70 });
                 lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_DESCRIPTION", ColHeaderA = "وصف الإنذار", ColHeaderE = "Warning discribtion", ColWidth = 150 });
-                lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_DATE", ColHeaderA = "تاريخ الإنذار", ColHeaderE = "Warning date", ColWidth = 120, SearchMode = Search.SearchMode.DateTimeSearch, IsSerchable = true, IsFocused = true });
-                lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_NOTIFICATION_DATE", ColHeaderA = "تاريخ التبليغ", ColHeaderE = "Notification date", ColWidth = 120, SearchMode = Search.SearchMode.DateTimeSearch });
+                lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_DATE", ColHeaderA = "تاريخ الإنذار", ColHeaderE = "Warning date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true, IsFocused = true });
+                lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_NOTIFICATION_DATE", ColHeaderA = "تاريخ التبليغ", ColHeaderE = "Notification date", ColWidth = 120, SearchMode = SearchMode.Date });
                 lstSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_WRNG_NOTE", ColHeaderA = "ملاحظات", ColHeaderE = "Notes", ColWidth = 150 });
 
                 ChildWindow1 wndw = new ChildWindow1();
@@ -482,9 +482,9 @@ namespace RENVAREX.MainMenu
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 70 });
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 70 });
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CASE_MY_NUM", ColHeaderA = "ر. المكتبي", ColHeaderE = "My num", ColWidth = 70 });
-                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_DATE", ColHeaderA = "تاريخ الجلسة", ColHeaderE = "Sitting date", ColWidth = 120, SearchMode = Search.SearchMode.DateTimeSearch });
-                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_TIME", ColHeaderA = "وقت الجلسة", ColHeaderE = "Sitting time", ColWidth = 70, SearchMode = Search.SearchMode.TimeSearch });
-                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_ALARM_DATE", ColHeaderA = "تاريخ التنبيه", ColHeaderE = "Alarm date", ColWidth = 120, SearchMode = Search.SearchMode.DateTimeSearch, IsSerchable = true });
+                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_DATE", ColHeaderA = "تاريخ الجلسة", ColHeaderE = "Sitting date", ColWidth = 120, SearchMode = SearchMode.Date });
+                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_TIME", ColHeaderA = "وقت الجلسة", ColHeaderE = "Sitting time", ColWidth = 70, SearchMode = SearchMode.Time });
+                lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_ALARM_DATE", ColHeaderA = "تاريخ التنبيه", ColHeaderE = "Alarm date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_STTNG_REASON", ColHeaderA = "سبب الجلسة", ColHeaderE = "Sitting reason", ColWidth = 150 });
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "CAS_INVLVD_NAME_A", ColNameE = "CAS_INVLVD_NAME_E", ColHeaderA = "الحضور", ColHeaderE = "Involved", ColWidth = 150 });
                 lstSttngSrchCols.Add(new SearchColumnInfo { ColNameA = "JDG_NAME_A", ColNameE = "JDG_NAME_E", ColHeaderA = "الهيئة", ColHeaderE = "Judgment", ColWidth = 150 });

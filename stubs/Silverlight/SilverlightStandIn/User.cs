@@ -12,6 +12,25 @@ namespace SilverlightStandIn
 {
     public static class User
     {
+        private static readonly Queue<string> _Files = new Queue<string>();
+
+        /// <summary>The file the next open-file dialog gets (without one the dialog is cancelled).</summary>
+        public static void ChooseFile(string path)
+        {
+            lock (_Files) { _Files.Enqueue(path); }
+        }
+
+        internal static string NextFile()
+        {
+            lock (_Files) { return _Files.Count > 0 ? _Files.Dequeue() : null; }
+        }
+
+        /// <summary>The child windows (dialogs, message boxes) open now, the first opened first.</summary>
+        public static IList<ChildWindow> ChildWindows()
+        {
+            return UiThread.Run(() => ChildWindow.OpenWindows.ToList());
+        }
+
         /// <summary>Clicks a button (an enabled one raises Click and runs its Command).</summary>
         public static void Click(ButtonBase button)
         {

@@ -1,0 +1,84 @@
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.Setting;
+using RENVAREX.Silverlight;
+
+namespace RENVAREX.MainMenu
+{
+    public partial class MainPage : UserControl
+    {
+        /// <summary>
+        /// Opens the screen of a menu item by its name, once its permission and screen settings
+        /// have come (GetScreenMnuSetting_Completed). A name with no case opens nothing.
+        /// </summary>
+        private void ShowMnuScreen(string vScreenName)
+        {
+            switch (vScreenName)
+            {
+                case "mnuInvRecalculateCost":
+                case "mnuInvRetransfareInvoices":
+                    // The costing method is picked first; pgComboBoxReId_SubmitClicked then runs the
+                    // operation the menu name chooses.
+                    CreateAndShowFwCostType(vScreenName);
+                    break;
+
+                case "mnuLoadFromExcel":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgLoadFromExcel();
+                        pg1.Closed += frmLoadFromExcel_Closed;
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        window1.rootGrid.Children.Add(pg1);
+                        ShowMnuWindow(window1, vScreenName, 450, 250);
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Sizes the window by the screen's FORM_WIDTH and FORM_HEIGHT settings (the default size
+        /// when the width is not above 0), titles it with the menu item's caption in the current
+        /// language, adds it to the host and shows it.
+        /// </summary>
+        private void ShowMnuWindow(RENVAREX.Silverlight.Controls.FloatingWindow1 window1, string vScreenName, int vWidth, int vHeight)
+        {
+            int width = 0;
+            int height = 0;
+            var lstSetScr = _ScreenSetting.Where(p => p.Scrn_Set_Screen_Name == vScreenName).ToList();
+            if (lstSetScr.Count > 0)
+            {
+                width = ToolsShare.Nvl(lstSetScr.Where(p => p.Scrn_Set_Field_Name == "FORM_WIDTH").Select(p => p.Scrn_Set_Field_Width).FirstOrDefault(), 0);
+                height = ToolsShare.Nvl(lstSetScr.Where(p => p.Scrn_Set_Field_Name == "FORM_HEIGHT").Select(p => p.Scrn_Set_Field_Width).FirstOrDefault(), 0);
+            }
+            if (width > 0)
+            {
+                window1.Width = width;
+                window1.Height = height;
+            }
+            else
+            {
+                window1.Width = vWidth;
+                window1.Height = vHeight;
+            }
+
+            host.Add(window1);
+            string strNa = vScreenName;
+            GenLanguages row = _LngLst.FirstOrDefault(p => p.Lng_Control_Name == vScreenName);
+            if (row != null)
+            {
+                if (this._Lng == RENVAREXLaneguage.Arabic)
+                {
+                    strNa = row.Lng_1;
+                }
+                else if (this._Lng == RENVAREXLaneguage.English)
+                {
+                    strNa = row.Lng_2;
+                }
+            }
+            window1.Title = strNa;
+            window1.IconText = strNa;
+            window1.Show();
+        }
+    }
+}
