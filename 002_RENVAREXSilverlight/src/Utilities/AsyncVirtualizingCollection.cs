@@ -308,7 +308,7 @@ namespace RENVAREX.Silverlight.Utilities
             {
 
                 RowDic dic = new RowDic(this, args.Result.FirstOrDefault());
-                if (dic != null)
+                if (dic.Dic != null)
                     BuildLstKeys(dic);
 
                 svcSrchObj.CountTableAsync(_SearchIn, _SqlStatment, _WhereStatmen, -1);
