@@ -2,6 +2,7 @@
 // [ServiceContract] in RENVAREX.Silverlight, matched by its SOAP action, with a SOAP 1.1 reply of the
 // operation's result type, read from data/<contract>/<operation>.json where one exists, else the
 // empty value of that type. LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+// The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -97,13 +98,36 @@ namespace Server
             else
             {
                 MessageDescription description = operation.Description.Messages[1];
+                string dataFolder = operation.Contract + "/";
+                MessagePartDescriptionCollection parts = operation.Description.Messages[0].Body.Parts;
+                if (operation.Contract == "svcSearchVirual" && parts.Count > 0 && parts[0].Name == "vSearchIn")
+                {
+                    dataFolder += await FirstArgument(context) + "/";
+                }
                 // SOAP 1.1 without WS-Addressing carries no Action header in the reply.
-                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description));
+                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description, dataFolder));
             }
             MemoryStream body = new MemoryStream();
             _Encoder.WriteMessage(reply, body);
             context.Response.ContentType = _Encoder.ContentType;
             await context.Response.Body.WriteAsync(body.ToArray());
+        }
+
+        /// <summary>
+        /// The text of the request's first argument.
+        /// </summary>
+        private static async Task<string> FirstArgument(HttpContext context)
+        {
+            MemoryStream body = new MemoryStream();
+            await context.Request.Body.CopyToAsync(body);
+            body.Position = 0;
+            Message request = _Encoder.ReadMessage(body, int.MaxValue, context.Request.ContentType);
+            using (XmlDictionaryReader reader = request.GetReaderAtBodyContents())
+            {
+                reader.ReadStartElement();
+                reader.MoveToContent();
+                return reader.ReadElementContentAsString();
+            }
         }
 
         /// <summary>
@@ -113,11 +137,13 @@ namespace Server
         {
             private readonly Operation _Operation;
             private readonly MessageDescription _Description;
+            private readonly string _DataFolder;
 
-            public ReplyBody(Operation operation, MessageDescription description) : base(true)
+            public ReplyBody(Operation operation, MessageDescription description, string dataFolder) : base(true)
             {
                 _Operation = operation;
                 _Description = description;
+                _DataFolder = dataFolder;
             }
 
             protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
@@ -126,7 +152,7 @@ namespace Server
                 writer.WriteStartElement(body.WrapperName, body.WrapperNamespace);
                 if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
                 {
-                    WritePart(writer, body.ReturnValue, Result(_Operation, body.ReturnValue.Type));
+                    WritePart(writer, body.ReturnValue, Result(_Operation, _DataFolder, body.ReturnValue.Type));
                 }
                 foreach (MessagePartDescription part in body.Parts)
                 {
@@ -172,14 +198,14 @@ namespace Server
         /// <summary>
         /// The operation's result: its data file where one exists, else the empty value of the type.
         /// </summary>
-        private static object Result(Operation operation, Type type)
+        private static object Result(Operation operation, string dataFolder, Type type)
         {
             string name = operation.Description.Name;
             if (operation.Contract == "svcUsers" && name == "GetLngSet" && ErpServer.Language != null)
             {
                 return ErpServer.Language;
             }
-            string json = DataFiles.Read(operation.Contract + "/" + name + ".json");
+            string json = DataFiles.Read(dataFolder + name + ".json");
             object result = json == null ? EmptyValue(type) : JsonConvert.DeserializeObject(json, type);
             if (operation.Contract == "svcUserCompanies" && name == "LoadCompany")
             {
