@@ -221,17 +221,17 @@ namespace RENVAREX.Silverlight.ToolsPgs
 
 
 
-            txtAccName.SetValidation(MyValidation, ValidationType.Text);
-            txtAccPhone1.SetValidation(MyValidation, ValidationType.Text);
-            txtAccPhone2.SetValidation(MyValidation, ValidationType.Text);
-            txtAccPhone3.SetValidation(MyValidation, ValidationType.Text);
-            txtAccStreet.SetValidation(MyValidation, ValidationType.Text);
-            txtAccQuarter.SetValidation(MyValidation, ValidationType.Text);
-            txtAccNationalId.SetValidation(MyValidation, ValidationType.Text);
-            txtAccAddress.SetValidation(MyValidation, ValidationType.Text);
-            txtAccAddress2.SetValidation(MyValidation, ValidationType.Text);
-            txtAccNote.SetValidation(MyValidation, ValidationType.Text);
-            cmbCountryId.SetValidationCmb(MyValidation, ValidationType.Text);
+            txtAccName.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccPhone1.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccPhone2.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccPhone3.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccStreet.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccQuarter.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccNationalId.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccAddress.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccAddress2.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            txtAccNote.SetValidation(MyValidation, ValidationType.NotNullOnSave);
+            cmbCountryId.SetValidationCmb(MyValidation, ValidationType.NotNullOnSaveCmb);
 
             // The area box is added to the tab order here and again in TabOrder; TabOrder runs
             // after this and clears the lists first.
