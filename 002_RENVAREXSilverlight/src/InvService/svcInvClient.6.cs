@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.InvService {
     /// <summary>
     /// This class was generated automatically by the software.
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcInvClient : System.ServiceModel.ClientBase<svcInv>, svcInv {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

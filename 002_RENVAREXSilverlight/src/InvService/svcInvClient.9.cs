@@ -6,9 +6,6 @@ namespace RENVAREX.Silverlight.InvService {
     using System.ServiceModel.Channels;
     using System.Collections.ObjectModel;
     using RENVAREX.BasicEntities;
-    using RENVAREX.Entities.MSDD;
-    using RENVAREX.Entities.CNF;
-    using RENVAREX.Entities.SAL;
     using RENVAREX.Entities.INV;
     using RENVAREX.Entities.OtherEntities;
     
