@@ -179,6 +179,13 @@ namespace RENVAREX.Silverlight.RefMyAreaService {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+        
+        public int Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -8,7 +8,7 @@ namespace RENVAREX.Silverlight.ShippingShippingService {
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="svcShipping")]
-    public interface svcShipping {
+    public partial interface svcShipping {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
         System.IAsyncResult BeginGetAllChangeEndDate(System.Nullable<decimal> vMnfstId, System.AsyncCallback callback, object asyncState);

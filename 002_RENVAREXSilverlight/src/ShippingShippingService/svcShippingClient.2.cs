@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.ShippingShippingService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcShippingClient : System.ServiceModel.ClientBase<svcShipping>, svcShipping {
         
         public void GetYearDiscriptionFromIdAsync(System.Nullable<decimal> vYearId, object userState) {

@@ -3,7 +3,6 @@ namespace RENVAREX.Silverlight.ShippingShippingService {
     using System.ComponentModel;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Printing;
     using System.Windows.Threading;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

@@ -424,6 +424,12 @@ namespace RENVAREX.Silverlight.Utilities
         #endregion
 
         public void mySearchOneColumn(string vSearchTable, string vSearchCase, string vIDColumnName,
+            List<RENVAREX.Entities.OtherEntities.SearchColumnInfo> vColSrchInfo)
+        {
+            mySearchOneColumn(vSearchTable, vSearchCase, vIDColumnName, vColSrchInfo, _SearchWhereOtherCondition);
+        }
+
+        public void mySearchOneColumn(string vSearchTable, string vSearchCase, string vIDColumnName,
             List<RENVAREX.Entities.OtherEntities.SearchColumnInfo> vColSrchInfo, string vSearchWhereOtherCondition)
         {
             _Lng = CommonValues.Lng;

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Utilities
             set { _IsEnterEnable = value; }
         }
         private Control _CurrentControl;
-        public void ControlLstAdd(Control vControl, string vExraName)
+        public void ControlLstAdd(Control vControl, string vExraName = "")
         {
             if (vControl.Name.StartsWith("sp"))
             { _ScrollWidth += vControl.Width; }

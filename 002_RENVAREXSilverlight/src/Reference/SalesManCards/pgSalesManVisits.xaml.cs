@@ -4,10 +4,8 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
     using System.Collections.ObjectModel;
     using System.Windows;
     using System.Windows.Controls;
-    using Repeaters;
     using SilverFlow.Controls;
     using System.Windows.Browser;
-    using RENVAREX.Entities.SLV;
     using RENVAREX.Entities.Reference;
     using RENVAREX.Silverlight.RefFillComboEntityService;
     using RENVAREX.Entities.INV;

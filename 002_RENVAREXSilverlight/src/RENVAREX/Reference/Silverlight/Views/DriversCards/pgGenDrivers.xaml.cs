@@ -751,29 +751,29 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
 
-            txtDriverNum.SetValidation(inputValidation, ValidationType.IntgerPositiveNumber);
+            txtDriverNum.SetValidation(inputValidation, ValidationType.Integer);
 
-            txtDriverNameA.SetValidation(inputValidation, ValidationType.Text);
+            txtDriverNameA.SetValidation(inputValidation, ValidationType.NotNullOnSave);
 
-            txtDriverNtNum.SetValidation(inputValidation, ValidationType.Text);
+            txtDriverNtNum.SetValidation(inputValidation, ValidationType.NotNullOnSave);
 
-            txtTrckNum.SetValidation(inputValidation, ValidationType.IntgerPositiveNumber);
+            txtTrckNum.SetValidation(inputValidation, ValidationType.Integer);
 
-            txtAccNum.SetValidation(inputValidation, ValidationType.Text);
+            txtAccNum.SetValidation(inputValidation, ValidationType.NotNullOnSave);
 
-            cmbComIdLicense.SetValidationCmb(inputValidation, ValidationType.IntgerPositiveNumber);
+            cmbComIdLicense.SetValidationCmb(inputValidation, ValidationType.NotNullOnSaveCmb);
 
-            cmbCountryId.SetValidationCmb(inputValidation, ValidationType.IntgerPositiveNumber);
-
-
+            cmbCountryId.SetValidationCmb(inputValidation, ValidationType.NotNullOnSaveCmb);
 
 
 
-            sp1txtDrvPayNum.SetValidation(inputValidation, ValidationType.IntgerPositiveNumber);
 
-            sp1txtDrvPayPayment.SetValidation(inputValidation, ValidationType.IntgerPositiveNumber);
 
-            sp1txtVchrNum.SetValidation(inputValidation, ValidationType.IntgerPositiveNumber);
+            sp1txtDrvPayNum.SetValidation(inputValidation, ValidationType.Integer);
+
+            sp1txtDrvPayPayment.SetValidation(inputValidation, ValidationType.Integer);
+
+            sp1txtVchrNum.SetValidation(inputValidation, ValidationType.Integer);
 
 
 
@@ -1415,7 +1415,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
                     tt.IsSerchable = true;
 
-                    tt.SearchMode = SearchMode.Equal;
+                    tt.SearchMode = SearchMode.Number;
 
                 }
 
@@ -2073,7 +2073,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
                 SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
 
-                SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+                SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 cs = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", SearchColumnInfoLst);
 
@@ -2105,7 +2105,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             {
 
-                SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true });
+                SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 SearchColumnInfoLst.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 

@@ -15,6 +15,7 @@ using System.ComponentModel;
 
 using SilverFlow.Controls;
 using RENVAREX.Reference.Silverlight.Views;
+using SrchSearchVirualService = RENVAREX.Silverlight.SrchSearchVirualService;
 
 
 namespace RENVAREX.Reference.Silverlight.Views.DriversCards

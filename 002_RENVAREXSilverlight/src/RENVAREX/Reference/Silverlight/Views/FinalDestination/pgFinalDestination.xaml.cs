@@ -111,10 +111,10 @@ namespace RENVAREX.Reference.Silverlight.Views.FinalDestination
         private void MyValidation()
         {
             Controls.CustomValidation cv = new Controls.CustomValidation();
-            Controls.Extensions.SetValidation(txtFnlDestNum, cv, ValidationType.RequiredAndUnique);
-            Controls.Extensions.SetValidation(txtFnlDestBlNatural, cv, ValidationType.NumericRequired);
-            Controls.Extensions.SetValidation(txtFnlDestBlNaturalExport, cv, ValidationType.NumericRequired);
-            Controls.Extensions.SetValidation(txtFnlDestFinaleDest, cv, ValidationType.RequiredAndUnique);
+            Controls.Extensions.SetValidation(txtFnlDestNum, cv, ValidationType.NotNullOnSave);
+            Controls.Extensions.SetValidation(txtFnlDestBlNatural, cv, ValidationType.Numeric_NotNullOnSave);
+            Controls.Extensions.SetValidation(txtFnlDestBlNaturalExport, cv, ValidationType.Numeric_NotNullOnSave);
+            Controls.Extensions.SetValidation(txtFnlDestFinaleDest, cv, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

@@ -475,7 +475,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 // so any failure here is ignored.
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.Percent, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch
                 { 
@@ -555,7 +555,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 }
                 try
                 {
-                    dg2.ScrollToPercent(ScrollMode.Percent, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg2.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch
                 { 

@@ -263,7 +263,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             if (_HouseId > 0)
             {
-                MybusyIndicator.BusyContent = RENVAREX.LookupResources.HITMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
                 // These three requests run in parallel and may complete in any order. The busy
@@ -485,7 +485,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                     _record.Creation_Date = ToolsShare.Date_To_Char(txtCreationDate.Text);
                 }
 
-                this.MybusyIndicator.BusyContent = RENVAREX.LookupResources.HITMessages.SaveingInProcess;
+                this.MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
                 this.MybusyIndicator.IsBusy = true;
 
                 svcHouse.SaveAsync(_record, TrmHouseRoom, TrmHouseView, DeletedEntitiesInfo);
@@ -576,7 +576,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 {
                     // The scroll is best effort only: ScrollViewConnect is never assigned in this
                     // class, and any failure here is swallowed so the added row is still kept.
-                    dg1.ScrollToPercent(ScrollMode.VerticalAndHorizontal, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -659,7 +659,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
                 try
                 {
-                    dg2.ScrollToPercent(ScrollMode.VerticalAndHorizontal,
+                    dg2.ScrollToPercent(ScrollMode.Vertical,
                                       ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
@@ -700,14 +700,14 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         {
             // The busy indicator stays on until ListEnabledCities_Completed clears it. An
             // unselected country sends id 0.
-            MybusyIndicator.BusyContent = RENVAREX.LookupResources.HITMessages.SaveingInProcess;
+            MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             svcCity.ListEnabledCitiesAsync(ToolsShare.Nvl(cmbCountryId.SelectedValue, (decimal)0));
         }
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-            MybusyIndicator.BusyContent = RENVAREX.LookupResources.HITMessages.DeletingInProcess;
+            MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
             svcHouse.DeleteAsync(ToolsShare.Nvl(txtHouseId.Text, (decimal)0));
             // Pending row deletions are dropped because deleting the house is sent on its own,

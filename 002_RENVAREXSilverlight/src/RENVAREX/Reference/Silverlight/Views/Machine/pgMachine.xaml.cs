@@ -127,8 +127,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             CustomValidation cv = new CustomValidation();
 
             // Only the number and the Arabic name are required; the English name may stay empty.
-            txtMchnNum.SetValidation(cv, ValidationType.FirstRequired);
-            txtMchnNameA.SetValidation(cv, ValidationType.FirstRequired);
+            txtMchnNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtMchnNameA.SetValidation(cv, ValidationType.NotNullOnSave);
         }
 
         private void TabOrder()

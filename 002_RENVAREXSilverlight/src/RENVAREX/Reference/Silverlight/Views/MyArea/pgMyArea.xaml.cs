@@ -223,11 +223,11 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
         {
             CustomValidation vCustValidation = new CustomValidation();
 
-            txtMyAreaNum.SetValidation(vCustValidation, ValidationType.Require);
-            txtMyAreaNameA.SetValidation(vCustValidation, ValidationType.Require);
+            txtMyAreaNum.SetValidation(vCustValidation, ValidationType.NotNullOnSave);
+            txtMyAreaNameA.SetValidation(vCustValidation, ValidationType.NotNullOnSave);
 
-            txtMyAreaMainNum.SetValidation(vCustValidation, ValidationType.Require);
-            txtMyAreaMainNameA.SetValidation(vCustValidation, ValidationType.Require);
+            txtMyAreaMainNum.SetValidation(vCustValidation, ValidationType.NotNullOnSave);
+            txtMyAreaMainNameA.SetValidation(vCustValidation, ValidationType.NotNullOnSave);
 
         }
         void TabOrder()

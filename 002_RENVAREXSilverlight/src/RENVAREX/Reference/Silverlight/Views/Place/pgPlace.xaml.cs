@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefPlaceService;
@@ -102,9 +103,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         {
             RENVAREX.Silverlight.Controls.CustomValidation myCustomValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
             // The number must be numeric. Both names must be non-empty, and e-mail has no rule.
-            txtPlaceNum.SetValidation(myCustomValidation, ValidationType.NumberOnly);
-            txtPlaceName.SetValidation(myCustomValidation, ValidationType.NotNullOrEmpty);
-            txtPlaceEName.SetValidation(myCustomValidation, ValidationType.NotNullOrEmpty);
+            txtPlaceNum.SetValidation(myCustomValidation, ValidationType.Integer);
+            txtPlaceName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPlaceEName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

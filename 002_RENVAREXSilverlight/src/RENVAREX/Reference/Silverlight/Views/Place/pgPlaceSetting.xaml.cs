@@ -237,10 +237,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            sp1cmbPlaceSttngCntTypeCode.SetValidationCmb(customValidation, ValidationType.Required);
-            sp1cmbPlaceSttngCntSizeCode.SetValidationCmb(customValidation, ValidationType.Required);
-            sp1cmbPlaceId.SetValidationCmb(customValidation, ValidationType.Required);
-            cmbPlaceIdDefult.SetValidationCmb(customValidation, ValidationType.Required);
+            sp1cmbPlaceSttngCntTypeCode.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            sp1cmbPlaceSttngCntSizeCode.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            sp1cmbPlaceId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            cmbPlaceIdDefult.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
         }
 
         /// <summary>

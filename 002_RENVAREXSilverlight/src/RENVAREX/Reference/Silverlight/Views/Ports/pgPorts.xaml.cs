@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefPortsService;
@@ -109,10 +110,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
         {
             RENVAREX.Silverlight.Controls.CustomValidation myCustomValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
             // Code 2 must be numeric. The other three fields only need to be non-empty.
-            txtPrtCode2.SetValidation(myCustomValidation, ValidationType.NumberOnly);
-            txtPrtCode.SetValidation(myCustomValidation, ValidationType.NotNullOrEmpty);
-            txtPrtName.SetValidation(myCustomValidation, ValidationType.NotNullOrEmpty);
-            txtPrtCodeCustoms.SetValidation(myCustomValidation, ValidationType.NotNullOrEmpty);
+            txtPrtCode2.SetValidation(myCustomValidation, ValidationType.Integer);
+            txtPrtCode.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPrtName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPrtCodeCustoms.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

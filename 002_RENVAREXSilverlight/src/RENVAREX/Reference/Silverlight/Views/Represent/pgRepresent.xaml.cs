@@ -105,8 +105,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
             RENVAREX.Silverlight.Controls.CustomValidation customValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
             // The number must be numeric and present, and the Arabic name must be present; the
             // Latin name has no rule.
-            txtRsntNum.SetValidation(customValidation, ValidationType.NumbersOnlyCannotBeEmpty);
-            txtRsntNameA.SetValidation(customValidation, ValidationType.CannotBeEmpty);
+            txtRsntNum.SetValidation(customValidation, ValidationType.Integer_NotNullOnSave);
+            txtRsntNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
         #endregion Organizing_TabOrder_And_Validation
 

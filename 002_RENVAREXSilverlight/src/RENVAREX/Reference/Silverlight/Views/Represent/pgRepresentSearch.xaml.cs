@@ -109,7 +109,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
             string _str = String.Format(" AND {0} > {1}", "RSNT_ID ", 0);
             _SrchBsic.SearchWhereOtherCondition = ToolsShare.Nvl(_str, "");
 
-            _SrchBsic.mySearchOneColumn("INV_REF", strTableName: "REPRESENT", strIDFieldName: "RSNT_ID", _ListToSearch: _ListToAdd);
+            _SrchBsic.mySearchOneColumn("INV_REF", "REPRESENT", "RSNT_ID", _ListToAdd);
 
             lblFrmName.Content = "الوسيط";
         }

@@ -382,7 +382,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             // Only "Name" and "Num" create a search form. Any other vType leaves frmSearch null.
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", RENVAREX.Silverlight.Search.SearchMode.StartWith, "ACC_ID", lstSearchColumnInfo);
+                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.NumberBeginning, "ACC_ID", lstSearchColumnInfo);
 
                 if (vIsEmpty == false)
                 {
@@ -415,7 +415,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", RENVAREX.Silverlight.Search.SearchMode.StartWith, "ACC_ID", lstSearchColumnInfo);
+                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.NumberBeginning, "ACC_ID", lstSearchColumnInfo);
 
                 if (vIsEmpty == false)
                 {
@@ -810,11 +810,11 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         private void MyValidation()
         {
             CustomValidation clsCustomValidation = new CustomValidation();
-            sp1dtpSalesManCmsnDate.SetValidationDtp(clsCustomValidation, ValidationType.RequiredDate);
-            sp1txtSalesManCmsnPrice.SetValidation(clsCustomValidation, ValidationType.Doubles);
+            sp1dtpSalesManCmsnDate.SetValidationDtp(clsCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtSalesManCmsnPrice.SetValidation(clsCustomValidation, ValidationType.Numeric);
 
-            txtSalesManAmountFor.SetValidation(clsCustomValidation, ValidationType.Text); 
-            txtSalesManForeachAmount.SetValidation(clsCustomValidation, ValidationType.Text); 
+            txtSalesManAmountFor.SetValidation(clsCustomValidation, ValidationType.NotNullOnSave); 
+            txtSalesManForeachAmount.SetValidation(clsCustomValidation, ValidationType.NotNullOnSave); 
             
         }
 

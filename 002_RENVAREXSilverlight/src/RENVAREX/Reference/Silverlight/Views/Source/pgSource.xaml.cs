@@ -147,8 +147,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         private void MyValidation()
         {
             CustomValidation cval = new CustomValidation();
-            txtSrcNum.SetValidation(cval, ValidationType.Number);
-            txtSrcNameA.SetValidation(cval, ValidationType.Text);
+            txtSrcNum.SetValidation(cval, ValidationType.Numeric);
+            txtSrcNameA.SetValidation(cval, ValidationType.NotNullOnSave);
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)

@@ -416,7 +416,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
                 // scrolling is ignored.
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.ScrollViewer, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch
                 { }

@@ -1,4 +1,5 @@
 using System.Linq;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Reference.Silverlight.Views.StatementType
@@ -131,9 +132,9 @@ namespace RENVAREX.Reference.Silverlight.Views.StatementType
         {
             RENVAREX.Silverlight.Controls.CustomValidation MyCustValidator = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            // The number is required; the Arabic name only has a length limit.
-            txtStatNum.SetValidation(MyCustValidator, ValidationType.Required);
-            txtStatNameA.SetValidation(MyCustValidator, ValidationType.MaxLength14);
+            // The number and the Arabic name are required.
+            txtStatNum.SetValidation(MyCustValidator, ValidationType.NotNullOnSave);
+            txtStatNameA.SetValidation(MyCustValidator, ValidationType.NotNullOnSave);
             
         }
         #endregion

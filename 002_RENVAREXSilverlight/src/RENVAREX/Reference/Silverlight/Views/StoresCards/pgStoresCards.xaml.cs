@@ -200,8 +200,8 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
         private void MyValidation()
         {
             CustomValidation obj = new CustomValidation();
-            sp1txtStordNum.SetValidation(obj, ValidationType.Number);
-            sp1txtStordNameA.SetValidation(obj, ValidationType.Empty);
+            sp1txtStordNum.SetValidation(obj, ValidationType.Numeric);
+            sp1txtStordNameA.SetValidation(obj, ValidationType.NotNullOnSave);
         }
         #endregion Validation
 
@@ -220,7 +220,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             // SelectedValue is a decimal. It only selects an item when the items' Id values are
             // decimals too.
             cmbDepartId.SelectedValue = ToolsShare.Nvl(e.Result[0].Depart_Id, (decimal)0);
-            ckbEnabledFlag.IsChecked = ToolsShare.NvlIntToBool(e.Result[0].Enabled_Flag);
+            ckbEnabledFlag.IsChecked = ToolsShare.NvlIntToBool(e.Result[0].Enabled_Flag, false);
             if (ToolsShare.Nvl(e.Result[0].Creation_Date, "") == "")
             {
                 // A row without a creation date shows today's date as text in yyyyMMdd form, for
@@ -314,7 +314,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
                     Stor_Name_A = ToolsShare.Nvl(txtStorNameA.Text, ""),
                     Stor_Name_E = ToolsShare.Nvl(txtStorNameE.Text, ""),
                     Depart_Id = ToolsShare.Nvl(cmbDepartId.SelectedValue, (decimal)0),
-                    Enabled_Flag = ToolsShare.NvlBoolToInt(this.ckbEnabledFlag.IsChecked),
+                    Enabled_Flag = ToolsShare.NvlBoolToInt(this.ckbEnabledFlag.IsChecked, 0),
                 };
                 // An empty date box is saved as today in yyyyMMdd form. Otherwise the shown text
                 // is converted back through Date_To_Char.
@@ -418,7 +418,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
                 Stord_Num = ToolsShare.Nvl(sp1txtStordNum.Text, 0),
                 Stord_Name_A = ToolsShare.Nvl(sp1txtStordNameA.Text, ""),
                 Stord_Name_E = ToolsShare.Nvl(sp1txtStordNameE.Text, ""),
-                Stord_Enable_Flag = ToolsShare.NvlBoolToInt(this.sp1ckbStordEnableFlag.IsChecked),
+                Stord_Enable_Flag = ToolsShare.NvlBoolToInt(this.sp1ckbStordEnableFlag.IsChecked, 0),
             };
             #endregion
 
@@ -523,7 +523,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             this.sp1txtStordNum.Text = ToolsShare.Nvl(this._ObsInvStoresD[_sp1RowIndex1].Stord_Num, "");
             this.sp1txtStordNameA.Text = ToolsShare.Nvl(this._ObsInvStoresD[_sp1RowIndex1].Stord_Name_A, "");
             this.sp1txtStordNameE.Text = ToolsShare.Nvl(this._ObsInvStoresD[_sp1RowIndex1].Stord_Name_E, "");
-            this.sp1ckbStordEnableFlag.IsChecked = ToolsShare.NvlIntToBool(this._ObsInvStoresD[_sp1RowIndex1].Stord_Enable_Flag);
+            this.sp1ckbStordEnableFlag.IsChecked = ToolsShare.NvlIntToBool(this._ObsInvStoresD[_sp1RowIndex1].Stord_Enable_Flag, false);
             #endregion Fill fields
 
             // The add button's caption switches to Edit while a row is loaded. btnAddRow_Click
@@ -586,7 +586,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             if (vType.ToUpper() == ("Name").ToUpper())
             {
                  SerchControl = new SearchLargeData("ACC_SUB", "ALL",
-                    "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Search_By_Num,
+                    "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Number,
                    "ACC_ID", _lstSearchColInfo);
 
                 if (vName == "STOR")
@@ -611,7 +611,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
             else if (vType.ToUpper() == ("Num").ToUpper())
             {
                 SerchControl = new SearchLargeData("ACC_SUB", "ALL",
-                    "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Search_By_Num,
+                    "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Number,
                     "ACC_ID", _lstSearchColInfo);
 
                 if (vName == "STOR")

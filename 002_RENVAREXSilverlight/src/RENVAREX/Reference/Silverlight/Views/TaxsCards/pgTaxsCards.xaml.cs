@@ -144,7 +144,7 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
             // Percent validation 
             CustomValidation validationPercent = new CustomValidation();
 
-            this.txtTaxPercent.SetValidation(validationPercent, ValidationType.A);
+            this.txtTaxPercent.SetValidation(validationPercent, ValidationType.Numeric);
         }
 
         /// <summary>

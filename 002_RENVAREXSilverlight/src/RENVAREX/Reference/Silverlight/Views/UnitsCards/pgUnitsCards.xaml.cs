@@ -112,8 +112,8 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
         private void MyValidation()
         {
             Controls.CustomValidation numberOn = new Controls.CustomValidation();
-            Controls.Extensions.SetValidation(txtUnitPacket, numberOn, Controls.ValidationType.DataType);
-            Controls.Extensions.SetValidation(txtUnitDivideBy, numberOn, Controls.ValidationType.Numeric);
+            Controls.Extensions.SetValidation(txtUnitPacket, numberOn, ValidationType.Numeric);
+            Controls.Extensions.SetValidation(txtUnitDivideBy, numberOn, ValidationType.Numeric);
         }
         
         private void GetRowOfUnits_Completed(object sender, RENVAREX.Silverlight.RefUnitsService.GetRowOfUnitsCompletedEventArgs e)
