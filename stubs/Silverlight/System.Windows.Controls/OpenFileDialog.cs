@@ -1,5 +1,6 @@
-// Stand-in for Silverlight 5's System.Windows.Controls.OpenFileDialog: the file the person picks is the one a test
-// chose (SilverlightStandIn.User.ChooseFile); with none chosen the dialog is cancelled.
+// Stand-in for Silverlight 5's System.Windows.Controls.OpenFileDialog: the browser's file picker. Nobody sits at the
+// stand-in's screen, so the file picked is the one a test chose (SilverlightStandIn.User.ChooseFile); with none
+// chosen ShowDialog reports the dialog cancelled (false) and Files stays empty.
 using System.Collections.Generic;
 using System.IO;
 
@@ -7,23 +8,34 @@ namespace System.Windows.Controls
 {
     public sealed class OpenFileDialog
     {
+        private readonly List<FileInfo> _Files = new List<FileInfo>();
+
         public string Filter { get; set; }
 
         public int FilterIndex { get; set; }
 
         public bool Multiselect { get; set; }
 
-        public FileInfo File { get; private set; }
+        public FileInfo File
+        {
+            get { return _Files.Count > 0 ? _Files[0] : null; }
+        }
 
-        public IEnumerable<FileInfo> Files { get; private set; }
+        public IEnumerable<FileInfo> Files
+        {
+            get { return _Files; }
+        }
 
         public bool? ShowDialog()
         {
+            _Files.Clear();
             string path = SilverlightStandIn.User.NextFile();
-            SilverlightStandIn.ShownMessages.Record("OpenFileDialog: " + Filter + (path == null ? " (cancelled)" : " -> " + path));
-            File = path == null ? null : new FileInfo(path);
-            Files = File == null ? new FileInfo[0] : new[] { File };
-            return File != null;
+            if (path == null)
+            {
+                return false;
+            }
+            _Files.Add(new FileInfo(path));
+            return true;
         }
     }
 }
