@@ -33,6 +33,193 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 450, 250);
                     }
                     break;
+                case "mnuRepresentSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Represent.pgRepresentSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuHotelsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Hotels.pgHotelsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuStatementTypeSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.StatementType.pgStatementTypeSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuHousesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Houses.pgHousesSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuSourcesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Sources.pgSourcesSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuSourceSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Source.pgSourceSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuMachineSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Machine.pgMachineSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuMyArea":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.MyArea.pgMyArea(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuInvUnitsCardsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.UnitsCards.pgUnitsCardsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuInvStoresCardsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.StoresCards.pgStoresCardsSearch("INV");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuExtraServicesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.ExtraServices.pgExtraServicesSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuFinalDestinationSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.FinalDestination.pgFinalDestinationSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuPortsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Ports.pgPortsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuInvTaxsCardsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.TaxsCards.pgTaxsCardsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuDriversSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Drivers.pgDriversSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuPlaceSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Place.pgPlaceSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuPlaceSetting":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.Place.pgPlaceSetting();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuSalesManCardsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.SalesManCards.pgSalesManCardsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuInvDriversSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.InvDrivers.pgInvDriversSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuSalesManVisits":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Reference.SalesManCards.pgSalesManVisits();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
             }
         }
 

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.MenuControls;
+using RENVAREX.Silverlight;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.MainMenu
+{
+    /// <summary>
+    /// What the hosting page and the plug-in do for these tests: the ERP server stand-in on a loopback port, then
+    /// RENVAREX.MainMenu.App started with the page's init parameters, run until the start chain is done. The test
+    /// sets the language and the subscription days the server answers before the start.
+    /// </summary>
+    internal static class MainMenuApp
+    {
+        private static readonly object _Lock = new object();
+        private static Server.ErpServer _Server;
+
+        public static Uri ServerAddress
+        {
+            get { return _Server.BaseAddress; }
+        }
+
+        public static MainPage Start(string language, int companyEndDate)
+        {
+            lock (_Lock)
+            {
+                if (_Server == null)
+                {
+                    _Server = Server.ErpServer.Start(0);
+                }
+            }
+            Server.ErpServer.Language = language;
+            Server.ErpServer.CompanyEndDate = companyEndDate;
+            Server.ErpServer.PermissionValueMenu = null;
+            // A new plug-in starts with nothing open and nothing loaded.
+            UiThread.Run(() =>
+            {
+                foreach (ChildWindow window in User.ChildWindows())
+                {
+                    window.Close();
+                }
+                CommonValues.DicSpecialSetting.Clear();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ShownMessages.Clear();
+
+            Plugin.Start(() => new App(), new Uri(_Server.BaseAddress, "RENVAREX/ClientBin/RENVAREX.MainMenu.xap"), new Dictionary<string, string>
+            {
+                { "un", "admin" }, { "cm", "1" }, { "yr", "1" }, { "AppFolder", "/RENVAREX" }, { "WcfToken", "token" },
+                { "HitServicesApiUrl", _Server.BaseAddress.ToString() }, { "RouteConfigPath", "mvc" }
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(60)));
+            return UiThread.Run(() => (MainPage)Application.Current.RootVisual);
+        }
+
+        /// <summary>The named element of the page.</summary>
+        public static T Part<T>(MainPage page, string name) where T : FrameworkElement
+        {
+            return UiThread.Run(() => (T)page.FindName(name));
+        }
+
+        /// <summary>Points at the menu item with this caption on the menu level and presses it.</summary>
+        public static void ClickMenu(MainPage page, int level, string caption)
+        {
+            SLMenu menu = User.FindAll<SLMenu>(page).Single();
+            CustomListBox list = User.FindAll<CustomListBox>(menu).Single(l => l.Level == level);
+            ListBoxItem container = UiThread.Run(() =>
+            {
+                int index = list.Items.Cast<MenuItem>().ToList().FindIndex(i => i.Text == caption);
+                Assert.True(index >= 0, "No menu item " + caption);
+                return (ListBoxItem)list.ItemContainerGenerator.ContainerFromIndex(index);
+            });
+            User.MoveOnto(container);
+            User.Press(UiThread.Run(() => (UIElement)System.Windows.Media.VisualTreeHelper.GetChild(container, 0)));
+        }
+
+        /// <summary>Waits (running the UI thread's work) until the condition holds, at most the seconds given.</summary>
+        public static bool WaitFor(Func<bool> condition, double seconds)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                UiThread.RunUntilIdle(TimeSpan.FromSeconds(5));
+                if (UiThread.Run(condition))
+                {
+                    return true;
+                }
+                if (DateTime.UtcNow > end)
+                {
+                    return false;
+                }
+                System.Threading.Thread.Sleep(100);
+            }
+        }
+    }
+
+    /// <summary>
+    /// These tests start their own application, so they run alone.
+    /// </summary>
+    [CollectionDefinition("MainMenu app", DisableParallelization = true)]
+    public class MainMenuAppCollection
+    {
+    }
+}
