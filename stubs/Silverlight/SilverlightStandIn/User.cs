@@ -73,6 +73,12 @@ namespace SilverlightStandIn
             });
         }
 
+        /// <summary>The child windows open on the screen, oldest first.</summary>
+        public static IList<ChildWindow> OpenChildWindows()
+        {
+            return UiThread.Run(() => ChildWindow.OpenWindows);
+        }
+
         private static void Collect<T>(UIElement element, Func<T, bool> match, List<T> found) where T : UIElement
         {
             T t = element as T;

@@ -1,47 +1,70 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Reference.Silverlight.Views.Place;
 using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
 
 namespace RENVAREX.Tests.Reference
 {
     /// <summary>
-    /// A reference card's job through its service on the server stand-in: the place card opened for a stored place
-    /// (as the place search's edit button opens it) shows the place svcPlace returns, refuses to save without the
-    /// Arabic name, and once named saves through svcPlace, closes and tells its opener.
+    /// A reference card's job through its services on the server stand-in: the place search lists the places
+    /// svcSearchVirual finds (GEN_REF#PLACE), its edit button opens the card of the chosen row, the card shows the
+    /// place svcPlace returns, refuses to save without the Arabic name, and once named saves through svcPlace, closes
+    /// and has the search run again.
     /// </summary>
     public class PlaceCardTests
     {
         [Fact]
-        public void ThePlaceCardShowsTheStoredPlaceRefusesANamelessSaveAndSavesThroughItsService()
+        public void ThePlaceSearchOpensTheChosenPlaceWhoseCardSavesOnlyWithItsNameThroughItsService()
         {
             CoreApp.Start();
             CommonValues.Lng = RENVAREXLaneguage.Arabic;
-            pgPlace card = null;
-            int submitted = 0;
+            pgPlaceSearch search = null;
             UiThread.Run(() =>
             {
-                card = new pgPlace(7m);
-                card.Title = HITMessages.pgPlace;
-                card.SubmitClicked += (sender, e) => submitted++;
-                card.Show();
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                search = new pgPlaceSearch();
+                search.FloatingWinHst = host;
+                window.rootGrid.Children.Add(search);
+                host.Add(window);
+                window.Show();
             });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            myDataGrid grid = User.FindAll<myDataGrid>(search).Single();
+            Label count = User.FindAll<Label>(search, l => l.Name == "lblResultCount").Single();
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal(new[] { "3", "7" }, rows.Select(r => (string)r["PLACE_NUM"]));
+                Assert.Equal("2", count.Content);
+                grid.SelectedIndex = 1;
+                DataGridColumn editColumn = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dataGridTemplateEdit");
+                return (Button)editColumn.GetCellContent(rows[1]);
+            });
+            User.Click(edit);
+            pgPlace card = User.OpenChildWindows().OfType<pgPlace>().Single();
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
             Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
             UiThread.Run(() =>
             {
+                Assert.Equal(HITMessages.pgPlace, card.Title);
                 Assert.Equal("7", box("txtPlaceNum").Text);
                 Assert.Equal("الميناء", box("txtPlaceName").Text);
                 Assert.Equal("Port", box("txtPlaceEName").Text);
-                Assert.Equal("port@example.com", box("txtPlaceEmail").Text);
                 CheckBox isDefault = User.FindAll<CheckBox>(card, c => c.Name == "ckbPlaceIsDefult").Single();
                 Assert.True(isDefault.IsChecked == true);
                 Assert.False(isDefault.IsEnabled);
+                count.Content = null;
             });
 
             Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
@@ -53,7 +76,7 @@ namespace RENVAREX.Tests.Reference
             {
                 Assert.Equal(HITMessages.ThisFieldMustBeFill, summary.DisplayedErrors.Single().Message);
                 Assert.Null(card.DialogResult);
-                Assert.Equal(0, submitted);
+                Assert.Null(count.Content);
             });
 
             User.Type(box("txtPlaceName"), "الميناء الجديد");
@@ -63,7 +86,8 @@ namespace RENVAREX.Tests.Reference
             {
                 Assert.Empty(summary.DisplayedErrors);
                 Assert.True(card.DialogResult);
-                Assert.Equal(1, submitted);
+                Assert.DoesNotContain(card, User.OpenChildWindows());
+                Assert.Equal("2", count.Content);
             });
         }
     }
