@@ -18,12 +18,12 @@ namespace RENVAREX.Tests.Core
         {
             lock (_Lock)
             {
-                if (_Server != null)
+                if (_Server == null)
                 {
-                    return;
+                    _Server = Server.ErpServer.Start(0);
                 }
-                _Server = Server.ErpServer.Start(0);
-                if (Application.Current == null)
+                // A test that started its own application (HitWcfFactoryTests) leaves it pointing elsewhere.
+                if (Application.Current == null || Application.Current.Host.Source.Authority != _Server.BaseAddress.Authority)
                 {
                     Plugin.Start(() => new Application(), new Uri(_Server.BaseAddress, "RENVAREX/ClientBin/RENVAREX.MainMenu.xap"),
                         new Dictionary<string, string> { { "un", "admin" }, { "cm", "1" }, { "yr", "1" }, { "AppFolder", "/RENVAREX" }, { "WcfToken", "" } });

@@ -19,6 +19,7 @@ namespace RENVAREX.Tests.Reference
     /// place svcPlace returns, refuses to save without the Arabic name, and once named saves through svcPlace, closes
     /// and has the search run again.
     /// </summary>
+    [Collection("Reference screens")]
     public class PlaceCardTests
     {
         [Fact]
@@ -90,5 +91,14 @@ namespace RENVAREX.Tests.Reference
                 Assert.Equal("2", count.Content);
             });
         }
+    }
+
+    /// <summary>
+    /// The screens share the one UI thread with the other tests; these run alone so that they don't slow the UI
+    /// thread under another test that checks a window before its search replies.
+    /// </summary>
+    [CollectionDefinition("Reference screens", DisableParallelization = true)]
+    public class ReferenceScreensCollection
+    {
     }
 }
