@@ -25,12 +25,6 @@ namespace SilverlightStandIn
             lock (_Files) { return _Files.Count > 0 ? _Files.Dequeue() : null; }
         }
 
-        /// <summary>The child windows (dialogs, message boxes) open now, the first opened first.</summary>
-        public static IList<ChildWindow> ChildWindows()
-        {
-            return UiThread.Run(() => ChildWindow.OpenWindows.ToList());
-        }
-
         /// <summary>Clicks a button (an enabled one raises Click and runs its Command).</summary>
         public static void Click(ButtonBase button)
         {
@@ -90,6 +84,12 @@ namespace SilverlightStandIn
                 Collect(root, match, found);
                 return (IList<T>)found;
             });
+        }
+
+        /// <summary>The child windows open on the screen, oldest first.</summary>
+        public static IList<ChildWindow> OpenChildWindows()
+        {
+            return UiThread.Run(() => ChildWindow.OpenWindows);
         }
 
         private static void Collect<T>(UIElement element, Func<T, bool> match, List<T> found) where T : UIElement

@@ -41,7 +41,7 @@ namespace RENVAREX.Tests.MainMenu
             // A new plug-in starts with nothing open and nothing loaded.
             UiThread.Run(() =>
             {
-                foreach (ChildWindow window in User.ChildWindows())
+                foreach (ChildWindow window in User.OpenChildWindows().ToList())
                 {
                     window.Close();
                 }

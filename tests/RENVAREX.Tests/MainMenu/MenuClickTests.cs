@@ -48,8 +48,8 @@ namespace RENVAREX.Tests.MainMenu
             MainMenuApp.ClickMenu(page, 1, "Recalculate cost");
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            Assert.True(User.ChildWindows().Count == 1, TreeText.Screen());
-            LogIn logIn = (LogIn)User.ChildWindows().Single();
+            Assert.True(User.OpenChildWindows().Count == 1, TreeText.Screen());
+            LogIn logIn = (LogIn)User.OpenChildWindows().Single();
             Assert.Empty(UiThread.Run(() => MainMenuApp.Part<FloatingWindowHost>(page, "host").Windows));
             Assert.Equal("admin", UiThread.Run(() => User.FindAll<TextBox>(logIn, t => t.Name == "txtUserName").Single().Text));
             // The captcha comes from the server under AppFolder.
@@ -64,7 +64,7 @@ namespace RENVAREX.Tests.MainMenu
             User.Type(User.FindAll<TextBox>(logIn, t => t.Name == "txtKey").Single(), "12345");
             User.Click(User.FindAll<Button>(logIn, b => b.Name == "OKButton").Single());
 
-            Assert.True(MainMenuApp.WaitFor(() => User.ChildWindows().Count == 0, 30));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().Count == 0, 30));
             Assert.True(UiThread.Run(() => logIn.DialogResult) == true);
         }
 

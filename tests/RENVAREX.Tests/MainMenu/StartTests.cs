@@ -57,7 +57,7 @@ namespace RENVAREX.Tests.MainMenu
         {
             MainPage page = MainMenuApp.Start("2", -15);
 
-            MessageBoxPopUp notice = (MessageBoxPopUp)User.ChildWindows().Single();
+            MessageBoxPopUp notice = (MessageBoxPopUp)User.OpenChildWindows().Single();
             Assert.Equal(HITMessages.SubscriptionRenew, UiThread.Run(() => notice.Message));
             User.Click(User.FindAll<Button>(notice).Single());
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
@@ -71,7 +71,7 @@ namespace RENVAREX.Tests.MainMenu
             MainPage page = MainMenuApp.Start("2", -3);
             BusyIndicator busy = MainMenuApp.Part<BusyIndicator>(page, "MybusyIndicator");
 
-            Assert.Empty(User.ChildWindows());
+            Assert.Empty(User.OpenChildWindows());
             // The one-second countdown puts the overlay back up with the notice and its count.
             Assert.True(MainMenuApp.WaitFor(() => busy.IsBusy && ((string)busy.BusyContent).Contains("0700000000"), 10));
         }
@@ -81,7 +81,7 @@ namespace RENVAREX.Tests.MainMenu
         {
             MainMenuApp.Start("2", 5);
 
-            MessageBoxPopUp warning = (MessageBoxPopUp)User.ChildWindows().Single();
+            MessageBoxPopUp warning = (MessageBoxPopUp)User.OpenChildWindows().Single();
             Assert.Equal(HITMessages.SubscriptionRenew + "\n " + HITMessages.SubscriptionEnding + " 5 " + HITMessages.Days, UiThread.Run(() => warning.Message));
         }
 
@@ -91,7 +91,7 @@ namespace RENVAREX.Tests.MainMenu
             MainPage page = MainMenuApp.Start("2", 1200);
             TextBlock bar = MainMenuApp.Part<TextBlock>(page, "txtCompanyInfo");
 
-            Assert.Empty(User.ChildWindows());
+            Assert.Empty(User.OpenChildWindows());
             // The bar takes its text on the 15-second timer.
             Assert.True(MainMenuApp.WaitFor(() => bar.Text.Length > 0, 20));
             Assert.Equal("admin  RENVAREX Stand-in Company   2026  >>>  " + HITMessages.SubscriptionEnding + " 365+ " + HITMessages.Days, UiThread.Run(() => bar.Text));
