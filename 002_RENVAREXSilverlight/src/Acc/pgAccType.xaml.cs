@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Acc
             // This value replaces the field initializer and is the one passed to LangPermSetting
             // below.
             _ScreenPerm = "mnuAccType";
-            _Lng = RENVAREX.Silverlight.Utilities.CommonValues.Lng;
+            _Lng = RENVAREX.Silverlight.CommonValues.Lng;
             // For any other language, FlowDirection keeps its default.
             if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft; }
@@ -118,7 +118,7 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation objValidate = new CustomValidation();
-            this.cmbAccType.SetValidationCmb(objValidate, UserControlValidation.ValidationType.NotAll0);
+            this.cmbAccType.SetValidationCmb(objValidate, ValidationType.NotNullOnSaveCmb);
         }
 
         Dictionary<string, string> _ReValueDic;

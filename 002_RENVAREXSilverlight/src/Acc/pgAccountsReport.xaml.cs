@@ -9,11 +9,7 @@ using System.Windows.Browser;
 using System.Text;
 
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.ExportTable;
 using RENVAREX.Silverlight.Search; 
-using RENVAREX.Silverlight.Communication;
-using RENVAREX.Silverlight.DataValidators;
-using RENVAREX.UI.Lng.Silver.Resources;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
@@ -98,7 +94,7 @@ namespace RENVAREX.Silverlight.Acc
             // after that is the layout shown.
             _LangPermSetting.FillLanuagesControls(); 
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
 
             LayoutRoot.Opacity = 1;
         }
@@ -170,11 +166,11 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (vMainAcc == 1)
                 {
-                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.SpecificCol, "ACC_ID", lstSearchCols, "");
+                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", lstSearchCols, "");
                 }
                 else
                 {
-                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.SpecificCol, "ACC_ID", lstSearchCols, "");
+                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", lstSearchCols, "");
                 }                
 
                 if (!vIsEmpty)
@@ -195,11 +191,11 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (vMainAcc == 1)
                 {
-                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.SpecificCol, "ACC_ID", lstSearchCols, "");
+                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", lstSearchCols, "");
                 }
                 else
                 {
-                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.SpecificCol, "ACC_ID", lstSearchCols, "");
+                    child = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", lstSearchCols, "");
                 }                
 
                 if (!vIsEmpty)

@@ -7,14 +7,9 @@ namespace RENVAREX.Silverlight.Acc
     using global::RENVAREX.Silverlight.AccChartOfAccountsService;
     using global::RENVAREX.Silverlight.UserControls;
     using global::RENVAREX.Silverlight.Utilities;
-    using global::RENVAREX.Entities.Silver;
     using global::RENVAREX.Entities.ACC;
     using global::RENVAREX.Entities.Reference;
-    using global::RENVAREX.Silverlight.CommonService;
-    using global::RENVAREX.Silverlight.ReferenceService;
     using global::RENVAREX.Entities.OtherEntities;
-    using global::RENVAREX.Hcommon;
-    using global::RENVAREX.Silverlight.Inv;
 
     /// <summary>
     ///pgChartOfAccounts

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.ACC;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.RefCitiesService;
@@ -27,7 +26,7 @@ namespace RENVAREX.Silverlight.Acc
         /// node for a main account or rebinds for a sub account, and re-enables the form unless a
         /// sub-account count chain was started.
         /// </summary>
-        public void Save_Completed(object sender, SaveCompletedEventArgs e)
+        public void Save_Completed(object sender, RENVAREX.Silverlight.AccChartOfAccountsService.SaveCompletedEventArgs e)
         {
             // Acts as a flag: 0 means this handler ends the busy state itself, 1 means the
             // SubAccCount chain ends it in GetAccRounds_ComFromAccId_Completed.
@@ -302,7 +301,7 @@ namespace RENVAREX.Silverlight.Acc
         /// A result of 1 means the account was deleted, and -1 means it could not be deleted. Other
         /// values only clear the busy state.
         /// </summary>
-        public void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        public void Delete_Completed(object sender, RENVAREX.Silverlight.AccChartOfAccountsService.DeleteCompletedEventArgs e)
         {
             int Result = -1;
 

@@ -4,12 +4,7 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Helpers;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.CommenServiceReference;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
-using RENVAREX.Silverlight.CommenReportsService;
 using RENVAREX.Entities.ACC;
 
 
@@ -311,7 +306,7 @@ namespace RENVAREX.Silverlight.Acc
             if (_CanceledFlag == 1)
             {
                 MessageBoxPopUp MessagePopup = new MessageBoxPopUp();
-                MessagePopup.Show(RENVAREXMessages.Alert, RENVAREXMessages.ErrorEnterAnotherEnteredDate, MessageBoxPopUpShow.Buttons.Ok);
+                MessagePopup.Show(RENVAREXMessages.Alert, RENVAREXMessages.ErrorEnterAnotherEnteredDate, Buttons.Ok);
                 return;
             }
             #endregion

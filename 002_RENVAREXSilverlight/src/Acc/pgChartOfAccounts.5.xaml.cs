@@ -7,8 +7,6 @@ using System.Windows.Threading;
 
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SALES;
-using RENVAREX.Entities.Stores;
 
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities;
@@ -447,15 +445,15 @@ namespace RENVAREX.Silverlight.Acc
             // ReValueDic["ACC_ID"].
             lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColWidth = 0 });
             lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20.0 });
-            lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, SearchMode = SearchMode.StartWith, IsSerchable = true });
-            lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode = SearchMode.Search, IsSerchable = true });
+            lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode = SearchMode.Text, IsSerchable = true });
             if (HITCommonDic.SpecialSetting["ActiveChartOfAccountSearchDet"] == 1)
             {
-                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE1", ColNameE = "ACC_PHONE1", ColHeaderA = "الهاتف1", ColHeaderE = "Phon1", ColWidth = 80.0, SearchMode = SearchMode.StartWithOrder, IsSerchable = true });
-                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE2", ColNameE = "ACC_PHONE2", ColHeaderA = "الهاتف2", ColHeaderE = "Phon2", ColWidth = 80.0, SearchMode = SearchMode.StartWithOrder, IsSerchable = true });
-                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE3", ColNameE = "ACC_PHONE3", ColHeaderA = "الهاتف3", ColHeaderE = "Phon3", ColWidth = 80.0, SearchMode = SearchMode.StartWithOrder, IsSerchable = true });
-                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_ADDRESS", ColNameE = "ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 200.0, SearchMode = SearchMode.StartWithOrder, IsSerchable = true });
-                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "المنطقة", ColHeaderE = "Area", ColWidth = 120.0, SearchMode = SearchMode.StartWithOrder, IsSerchable = true });
+                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE1", ColNameE = "ACC_PHONE1", ColHeaderA = "الهاتف1", ColHeaderE = "Phon1", ColWidth = 80.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE2", ColNameE = "ACC_PHONE2", ColHeaderA = "الهاتف2", ColHeaderE = "Phon2", ColWidth = 80.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_PHONE3", ColNameE = "ACC_PHONE3", ColHeaderA = "الهاتف3", ColHeaderE = "Phon3", ColWidth = 80.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_ADDRESS", ColNameE = "ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 200.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lstTableInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "المنطقة", ColHeaderE = "Area", ColWidth = 120.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             }
 
             RENVAREX.Silverlight.Controls.FloatingWindow1 f = new RENVAREX.Silverlight.Controls.FloatingWindow1();

@@ -1,13 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.AccComAreaService;
-using RENVAREX.Silverlight.RenvarexGenCountryService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.GenCurrenciesService;
-using RENVAREX.Silverlight.Common.Utils;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
-using RENVAREX.Silverlight.RenvarexGenLookupService;
 using System.Windows.Controls.Primitives;
 namespace RENVAREX.Silverlight.Acc
 {

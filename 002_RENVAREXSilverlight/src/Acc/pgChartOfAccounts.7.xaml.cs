@@ -18,7 +18,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 
 using Control = System.Windows.Controls.Control;
-using RENVAREX.Silverlight.ReportServiceTask;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgChartOfAccounts : Page
@@ -336,7 +335,7 @@ namespace RENVAREX.Silverlight.Acc
             vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Begin, IsSerchable = true, IsFocused = true });
+            vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             vListSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             Controls.FloatingWindow1 _FloatingWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();

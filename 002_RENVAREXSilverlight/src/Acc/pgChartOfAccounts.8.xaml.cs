@@ -4,14 +4,10 @@ using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Reflection;     //PropertyInfo
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Wcf;
-using RENVAREX.Silverlight.RenvarexWcfService;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Acc
 {
@@ -59,18 +55,18 @@ namespace RENVAREX.Silverlight.Acc
             // when vType is empty (button click).
             if (vType.Equals("ACC_NUM"))
             {
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Equal, IsSerchable = true });
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Full_like });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text });
             }
             else if (vType.Equals("ACC_NAME"))
             {
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Equal });
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Full_like, IsSerchable = true });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             else if (vType.Nvl("").Length == 0)
             {
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Equal, IsSerchable = true });
-                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Full_like, IsSerchable = true });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                ctrolsSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             FloatingWindow1 win = new FloatingWindow1();
             // Search is limited to the ACC source with the ALLNOTCNCL filter, and to rows where
@@ -79,9 +75,9 @@ namespace RENVAREX.Silverlight.Acc
 
 
             if (vType.Equals("ACC_NUM"))
-                searchWin.SearchValue = sp5txtAccNum.Text.Nvl();
+                searchWin.SearchValue = sp5txtAccNum.Text.Nvl("");
             if (vType.Equals("ACC_NAME"))
-                searchWin.SearchValue = sp5txtAccName.Text.Nvl();
+                searchWin.SearchValue = sp5txtAccName.Text.Nvl("");
             if (vType.Nvl("").Length == 0)
                 searchWin.SearchValue = "";
 
@@ -103,8 +99,8 @@ namespace RENVAREX.Silverlight.Acc
             // On cancel the fields keep whatever the user typed, and _AccIdCon is not changed.
             if (win.DialogResult == true)
             {
-                sp5txtAccNum.Text = win.ReValueDic["ACC_NUM"].Nvl();
-                sp5txtAccName.Text = win.ReValueDic["ACC_NAME_A"].Nvl();
+                sp5txtAccNum.Text = win.ReValueDic["ACC_NUM"].Nvl("");
+                sp5txtAccName.Text = win.ReValueDic["ACC_NAME_A"].Nvl("");
                 // A missing or null ACC_ID becomes 0, which matches the "nothing selected" value
                 // tested against _AccId.
                 _AccIdCon = win.ReValueDic["ACC_ID"].Nvl(0.0m);
@@ -114,7 +110,7 @@ namespace RENVAREX.Silverlight.Acc
         private void btnImgViewer_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // An unsaved or unselected account has _AccId equal to 0 and cannot have images.
-            if (_AccId.Nvl() == 0.0m)
+            if (_AccId.Nvl(0.0m) == 0.0m)
             {
                 MessageBoxPopUp.Show("يجب اختيار أو حفظ المعلومات  اولا");
                 return;
@@ -122,14 +118,14 @@ namespace RENVAREX.Silverlight.Acc
 
             // Images attach only to sub-accounts, so a main account or a row with main flag 1 is
             // refused.
-            if (_AccId.Nvl() == _AccMainId.Nvl() || _CurrentMainFlag == 1)
+            if (_AccId.Nvl(0.0m) == _AccMainId.Nvl(0.0m) || _CurrentMainFlag == 1)
             {
                 MessageBoxPopUp.Show("يجب ان يكون الحساب فرعي");
                 return;
             }
 
             window = new FloatingWindow1();
-            Reference.Silverlight.Views.RefGenImages.pgImageViewer Area = new Reference.Silverlight.Views.RefGenImages.pgImageViewer(_AccId, "AccAccounts", "AccAccounts");
+            RENVAREX.Reference.Silverlight.Views.RefGenImages.pgImageViewer Area = new RENVAREX.Reference.Silverlight.Views.RefGenImages.pgImageViewer(_AccId, "AccAccounts", "AccAccounts");
             window.rootGrid.Children.Add(Area);
             window.Width = 700;
             window.Height = 400;

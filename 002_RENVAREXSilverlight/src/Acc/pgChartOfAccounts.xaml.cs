@@ -14,7 +14,6 @@ using RENVAREX.BasicEntities;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
@@ -391,13 +390,13 @@ namespace RENVAREX.Silverlight.Acc {
         private void MyValidation() {
             // Validation (TextBox) IN TAB 1
             var val = new CustomValidation();
-            txtAccNum.SetValidation(val, ValidationType.IsNotBlank);
-            txtAccNameA.SetValidation(val, ValidationType.IsNotBlank);
-            txtAccMainNum.SetValidation(val, ValidationType.IsNotBlank);
-            txtAccMainNameA.SetValidation(val, ValidationType.IsNotBlank);
+            txtAccNum.SetValidation(val, ValidationType.NotNullOnSave);
+            txtAccNameA.SetValidation(val, ValidationType.NotNullOnSave);
+            txtAccMainNum.SetValidation(val, ValidationType.NotNullOnSave);
+            txtAccMainNameA.SetValidation(val, ValidationType.NotNullOnSave);
 
             // Validation (ComboBox) IN TAB 4
-            sp1cmbComIdDaysName.SetValidationCmb(val, ValidationType.IsSelected);
+            sp1cmbComIdDaysName.SetValidationCmb(val, ValidationType.NotNullOnSaveCmb);
         }
 
         #endregion

@@ -8,13 +8,9 @@ using System.Windows.Media.Imaging;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.LawLawyersService;
-using RENVAREX.Silverlight.Logic;
-using RENVAREX.Silverlight.I_RenvarexService;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver;
 using System.Collections.ObjectModel;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Law
 {
@@ -190,12 +186,12 @@ namespace RENVAREX.Silverlight.Law
             #region Tab 1 
             CustomValidation customValidation = new CustomValidation();
 
-            txtAccNum.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly);
-            txtContNum.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly);
+            txtAccNum.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric);
+            txtContNum.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric);
 
-            sp1txtFeeAddDiscAmount.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly);
+            sp1txtFeeAddDiscAmount.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric);
 
-            sp2txtFeeAddDiscAmount.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly);
+            sp2txtFeeAddDiscAmount.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric);
              
             // Fee dates may not come before the case admission date.
             sp1dtpFeeAddDiscDate.SetValidationDtp(new CustomValidationRENVAREX() { customDel = new CustomValidationRENVAREX.CustomDel(sp1dtpFeeAddDiscDate_Validation) });
@@ -205,40 +201,40 @@ namespace RENVAREX.Silverlight.Law
 
             #region Tab 2
 
-            sp3txtPrtName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp3txtCasInvlvdName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
+            sp3txtPrtName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp3txtCasInvlvdName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
              #endregion
              
             #region Tab 3
 
-            sp4txtJdgName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
+            sp4txtJdgName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
             #endregion
 
               
             #region Tab 4
 
-            sp6txtCasWrngDescription.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp6dtpCasWrngDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp6txtCasWrngAlarmDays.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly);
-            sp6dtpCasWrngNotificationDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.Text);
+            sp6txtCasWrngDescription.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp6dtpCasWrngDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp6txtCasWrngAlarmDays.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric);
+            sp6dtpCasWrngNotificationDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
            
             #endregion
 
             #region Tab 5
 
-            sp7dtpCasSttngDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp7dtpCasSttngAlarmDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp7txtCasSttngAlarmDays.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NumericOnly); 
-            sp7txtCasSttngReason.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp7txtCasInvlvdName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp7txtJdgName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text);
+            sp7dtpCasSttngDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp7dtpCasSttngAlarmDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp7txtCasSttngAlarmDays.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Numeric); 
+            sp7txtCasSttngReason.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp7txtCasInvlvdName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp7txtJdgName.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
           
             #endregion
 
             #region Tab 6
             
-            sp8dtpCasRsltDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.Text);
-            sp8txtCasRsltNote.SetValidation(customValidation, ValidationType.NotNull | ValidationType.Text); 
+            sp8dtpCasRsltDate.SetValidationDtp(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave);
+            sp8txtCasRsltNote.SetValidation(customValidation, ValidationType.NotNull | ValidationType.NotNullOnSave); 
             #endregion
 
             #region Tab 7

@@ -9,11 +9,9 @@ using System.Windows.Media.Imaging;
 
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Notification.Silver;
 
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Signature;
 
 namespace RENVAREX.Silverlight.Law
 {
@@ -196,10 +194,10 @@ namespace RENVAREX.Silverlight.Law
             // The close handler reads it from there to load the case.
             vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_ID", ColWidth = 0 });
             vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColNameE = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.Exactly, IsSerchable = true });
-            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColNameE = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.Exactly, IsSerchable = true });
-            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColNameE = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.Exactly, IsSerchable = true });
-            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ الادخال", ColHeaderE = "Admittion Date", ColWidth = 120, SearchMode = SearchMode.DateExactly, IsSerchable = true });
+            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColNameE = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColNameE = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColNameE = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            vobsSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ الادخال", ColHeaderE = "Admittion Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
 
             ChildWindow1 childw = new ChildWindow1();
 

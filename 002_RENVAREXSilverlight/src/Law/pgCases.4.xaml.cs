@@ -6,20 +6,14 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
 
-using RENVAREX.Silverlight.LabourLawService;
-using RENVAREX.Silverlight.CommonLawService;
 using RENVAREX.Silverlight.LawLawyersService;
-using RENVAREX.Silverlight.AuthService;
 
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.LawLawyersEntity;
 using RENVAREX.Silverlight.Law;
 
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Hmp;
 
 namespace RENVAREX.Silverlight.Law
 {

@@ -6,15 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.BusyIndicator;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.Views;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Lng.Silver;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Messages;
 
 //Law Service
 using RENVAREX.Silverlight.LawLawyersService;
@@ -452,7 +448,7 @@ namespace RENVAREX.Silverlight.Law
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Num",
                     ColWidth = 80,
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -463,7 +459,7 @@ namespace RENVAREX.Silverlight.Law
                     ColHeaderA = "السنة",
                     ColHeaderE = "Year",
                     ColWidth = 80,
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
                 lstSearchColInfo.Add(new SearchColumnInfo
@@ -473,7 +469,7 @@ namespace RENVAREX.Silverlight.Law
                     ColHeaderA = "النوع",
                     ColHeaderE = "Type",
                     ColWidth = 120,
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
                 lstSearchColInfo.Add(new SearchColumnInfo
@@ -483,7 +479,7 @@ namespace RENVAREX.Silverlight.Law
                     ColHeaderA = "الحالة",
                     ColHeaderE = "Status",
                     ColWidth = 120,
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
 

@@ -2,14 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Data.DataForm.Toolkit;
-using System.Windows.Controls.Data.Input;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.CommonService;
-using RENVAREX.Silverlight.GeneralService;
 using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Law;
-using RENVAREX.Silverlight.Framework.SysAdmin;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Law

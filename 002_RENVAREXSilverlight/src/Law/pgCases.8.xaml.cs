@@ -6,12 +6,8 @@ using System.Windows.Browser;
 using System.Text;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.ClassAdministratorService;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Dashboard;
-using RENVAREXMessage = RENVAREX.Silverlight.Miscellaneous.MessageControl;
 
 namespace RENVAREX.Silverlight.Law
 {

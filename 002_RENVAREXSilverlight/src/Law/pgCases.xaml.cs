@@ -10,23 +10,12 @@ using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.LinqToSql;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Accounts;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.FA;
-using RENVAREX.Silverlight.GL;
-using RENVAREX.Silverlight.GRP;
-using RENVAREX.Silverlight.Helpers;
 using RENVAREX.Silverlight.InvService;
-using RENVAREX.Silverlight.CashesService;
-using RENVAREX.Silverlight.LoginService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 using RENVAREX.Silverlight.LawLawyersService;
-using System.Windows.Controls.Data;
 
 #endregion
 

@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Law.Tools;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.LawgenanrealService;
 using RENVAREX.Silverlight.LawLawyersService;
-using GenObjAL;
 
 
 namespace RENVAREX.Silverlight.Law
@@ -38,7 +34,7 @@ namespace RENVAREX.Silverlight.Law
             if (vType.ToUpper() == "Num".ToUpper())
             {
 
-            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
 
@@ -46,7 +42,7 @@ namespace RENVAREX.Silverlight.Law
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+                Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             }
 
@@ -118,9 +114,9 @@ namespace RENVAREX.Silverlight.Law
             Cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColWidth = 0 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColWidth = 0 });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "CONT_NUM", ColNameE = "CONT_NUM", ColHeaderA = "رقم العقد", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "CONT_DATE", ColNameE = "CONT_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Equal, IsSerchable = true });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "CONT_NUM", ColNameE = "CONT_NUM", ColHeaderA = "رقم العقد", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "CONT_DATE", ColNameE = "CONT_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Number, IsSerchable = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
 
             FloatingWindow1 floatingWindow = new FloatingWindow1();
@@ -179,7 +175,7 @@ namespace RENVAREX.Silverlight.Law
 
             Cols.Add(new SearchColumnInfo() { ColNameA = "PRT_ID", ColWidth = 0 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "PRT_NAME_A", ColNameE = "PRT_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "PRT_NAME_A", ColNameE = "PRT_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 floatingWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
@@ -228,7 +224,7 @@ namespace RENVAREX.Silverlight.Law
 
             Cols.Add(new SearchColumnInfo() { ColNameA = "JDG_ID", ColWidth = 0 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "JDG_NAME_A", ColNameE = "JDG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "JDG_NAME_A", ColNameE = "JDG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 floatingWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
@@ -283,7 +279,7 @@ namespace RENVAREX.Silverlight.Law
 
             Cols.Add(new SearchColumnInfo() { ColNameA = "CAS_JDG_ID", ColWidth = 0 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "JDG_NAME_A", ColNameE = "JDG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "JDG_NAME_A", ColNameE = "JDG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 floatingWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
@@ -341,7 +337,7 @@ namespace RENVAREX.Silverlight.Law
 
             Cols.Add(new SearchColumnInfo() { ColNameA = "CAS_INVLVD_ID", ColWidth = 0 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "CAS_INVLVD_NAME_A", ColNameE = "CAS_INVLVD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "CAS_INVLVD_NAME_A", ColNameE = "CAS_INVLVD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             Cols.Add(new SearchColumnInfo() { ColNameA = "LAW_COM_NAME_A", ColNameE = "LAW_COM_NAME_E", ColHeaderA = "نوعه", ColHeaderE = "Type", ColWidth = 100 });
             Cols.Add(new SearchColumnInfo() { ColNameA = "CAS_INVLVD_MOBILE", ColNameE = "CAS_INVLVD_MOBILE", ColHeaderA = "الخلوي", ColHeaderE = "Mobile", ColWidth = 100 });
 

@@ -130,10 +130,10 @@ namespace RENVAREX.Silverlight.Law
             var _CustomValidation = new CustomValidation();
             // Only the name field for the current language gets text validation, so the other name
             // may be left empty.
-            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtCasInvlvdNameA.SetValidation(_CustomValidation, ValidationType.Text); }
-            else if (_Lng == RENVAREXLaneguage.English) { sp1txtCasInvlvdNameE.SetValidation(_CustomValidation, ValidationType.Text); }
+            if (_Lng == RENVAREXLaneguage.Arabic) { sp1txtCasInvlvdNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave); }
+            else if (_Lng == RENVAREXLaneguage.English) { sp1txtCasInvlvdNameE.SetValidation(_CustomValidation, ValidationType.NotNullOnSave); }
 
-            sp1txtCasInvlvdMobile.SetValidation(_CustomValidation, ValidationType.OnlyNumber);
+            sp1txtCasInvlvdMobile.SetValidation(_CustomValidation, ValidationType.Integer);
         }
         // MyToolTips
         private void MyToolTips()

@@ -6,12 +6,10 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Law
 {
@@ -38,7 +36,7 @@ namespace RENVAREX.Silverlight.Law
             InitializeComponent();
             _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
             _obsLawJudge = new ObservableCollection<LawJudge>();
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.HITMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             LawLawyersService.svcLawyersClient svc;
             ObservableCollection<string> colNames = new ObservableCollection<string>();
@@ -149,11 +147,11 @@ namespace RENVAREX.Silverlight.Law
             // empty.
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtJdgNameA.SetValidation(cv, ValidationType.All);
+                sp1txtJdgNameA.SetValidation(cv, ValidationType.NotNullOnSave);
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtJdgNameE.SetValidation(cv, ValidationType.All);
+                sp1txtJdgNameE.SetValidation(cv, ValidationType.NotNullOnSave);
             }
         }
         private void MyToolTips()
@@ -325,7 +323,7 @@ namespace RENVAREX.Silverlight.Law
                     svc.DeleteInvolvedDataAsync(_obsDeletedEntitiesInfo);
                 }
             };
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
         }
         private void DeleteInvolvedData_Completed(object sender, DeleteInvolvedDataCompletedEventArgs e)
         {
@@ -364,7 +362,7 @@ namespace RENVAREX.Silverlight.Law
             sp1cmbLawComIdCourtSite.SelectedValue = _obsLawJudge[_RowIndex].Law_Com_Id_Court_Site.Nvl(-1M);
             sp1cmbLawComIdCourtType.SelectedValue = _obsLawJudge[_RowIndex].Law_Com_Id_Court_Type.Nvl(-1M);
 
-            txbAddRow.Text = RENVAREX.UI.Lng.Silver.HITMessages.Edit;
+            txbAddRow.Text = HITMessages.Edit;
         }
         /// <summary>
         /// Returns the form to add mode: no row index, the add caption, and no pending validation
@@ -377,7 +375,7 @@ namespace RENVAREX.Silverlight.Law
             sp1txtJdgNameE.Text = "";
             _RowIndex = -1;
             _JdgId = 0;
-            txbAddRow.Text = RENVAREX.UI.Lng.Silver.HITMessages.btnAddRow;
+            txbAddRow.Text = HITMessages.btnAddRow;
         }
         /// <summary>
         /// Field order is dg1, btnAddRow, site, type, name A, name E, and then btnAddRow again with

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Silverlight.LawLawyersService;
-using RENVAREX.Silverlight.ReferenceService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using System.Data;
@@ -161,9 +160,9 @@ namespace RENVAREX.Silverlight.Law
             CustomValidation xValidation = new CustomValidation();
 
             if (_Lng == RENVAREXLaneguage.Arabic)
-                sp1txtLawComNameA.SetValidation(xValidation, ValidationType.Card);
+                sp1txtLawComNameA.SetValidation(xValidation, ValidationType.NotNullOnSave);
             else if (_Lng == RENVAREXLaneguage.English)
-                sp1txtLawComNameE.SetValidation(xValidation, ValidationType.Card);
+                sp1txtLawComNameE.SetValidation(xValidation, ValidationType.NotNullOnSave);
 
         }
 

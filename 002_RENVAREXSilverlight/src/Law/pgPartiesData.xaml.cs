@@ -74,11 +74,11 @@ namespace RENVAREX.Silverlight.Law
             CustomValidation v = new CustomValidation();
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtPrtNameA.SetValidation(v, ValidationType.Text);
+                sp1txtPrtNameA.SetValidation(v, ValidationType.NotNullOnSave);
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtPrtNameE.SetValidation(v, ValidationType.Text);
+                sp1txtPrtNameE.SetValidation(v, ValidationType.NotNullOnSave);
             }
         }
 

@@ -19,5 +19,8 @@ namespace System.Windows.Controls
             get { return (Stretch)GetValue(StretchProperty); }
             set { SetValue(StretchProperty, value); }
         }
+
+        /// <summary>Raised when the picture cannot be loaded; nothing is loaded here, so it is only hooked.</summary>
+        public event EventHandler<ExceptionRoutedEventArgs> ImageFailed;
     }
 }
