@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.LawLawyersService;
+using RENVAREX.Silverlight.Law;
+using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Law
+{
+    /// <summary>
+    /// The case card's job: opened for a case (as the start page's alarm list opens it), it shows what svcLawyers
+    /// returns for it: the case (GetMCases), its court and type picked from the lists (FillComboes, the court types
+    /// of the chosen court only) and its parties (GetAllDCasesParties).
+    /// </summary>
+    [Collection("Module screens")]
+    public class CaseCardTests
+    {
+        [Fact]
+        public void ACaseOpensWithItsCourtListsAndPartiesFromTheLawyersService()
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            pgCases card = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                card = new pgCases(7m);
+                card.FloatingWinHst = host;
+                window.rootGrid.Children.Add(card);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            UiThread.Run(() =>
+            {
+                Func<string, string> text = name => User.FindAll<TextBox>(card, t => t.Name == name).Single().Text;
+                Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(card, c => c.Name == name).Single();
+                Assert.Equal("115", text("txtCaseNum"));
+                Assert.Equal("2024", text("txtCaseYear"));
+                Assert.Equal("120101", text("txtAccNum"));
+                Assert.Equal("شركة النور", text("txtAccName"));
+                Assert.Equal("محكمة إربد", ((ListOfCombo)combo("cmbLawComIdCourtSite").SelectedItem).NameA);
+                Assert.Equal(new[] { "بداية" }, combo("cmbLawComIdCourtType").Items.Cast<ListOfCombo>().Select(c => c.NameA));
+                Assert.Equal("منظورة", ((ListOfCombo)combo("cmbLawComIdCaseState").SelectedItem).NameA);
+                Assert.Equal("مكتمل", User.FindAll<Label>(card, l => l.Name == "lblCaseSavedFlag").Single().Content);
+                myDataGrid parties = User.FindAll<myDataGrid>(card, g => g.Name == "dg3").Single();
+                Assert.Equal(new[] { "سامي خليل" }, parties.ItemsSource.Cast<LawCaseParties>().Select(p => p.LawParties.Prt_Name_A));
+            });
+        }
+    }
+
+    /// <summary>
+    /// The module screens share the one UI thread with the other tests; they run alone.
+    /// </summary>
+    [CollectionDefinition("Module screens", DisableParallelization = true)]
+    public class ModuleScreensCollection
+    {
+    }
+}
