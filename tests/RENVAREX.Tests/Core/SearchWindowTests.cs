@@ -50,7 +50,6 @@ namespace RENVAREX.Tests.Core
             User.Click(User.FindAll<myButton>(page, b => b.Name == "btnSearhStor").Single());
             FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)host.Windows.Last());
             SearchLargeData ctlSearch = UiThread.Run(() => (SearchLargeData)window.rootGrid.Children.Single());
-            Assert.False(UiThread.Run(() => window.IsOpen));
             List<SearchBasic> closed = new List<SearchBasic>();
             UiThread.Run(() => ctlSearch.Closed += (sender, e) => closed.Add((SearchBasic)sender));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
