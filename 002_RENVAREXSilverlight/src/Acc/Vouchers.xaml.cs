@@ -9,14 +9,9 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
 using System.ServiceModel;
-using RENVAREX.Entities.PAY;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.StatevmService;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.ServicesService;
-using RENVAREX.Silverlight.OtherService;
-using RENVAREX.Entities.SER;
 
 
 namespace RENVAREX.Silverlight.Acc

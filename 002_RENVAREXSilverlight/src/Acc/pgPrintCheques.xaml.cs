@@ -11,7 +11,6 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using System.Text;
 using System.Windows.Browser;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 namespace RENVAREX.Silverlight.Acc

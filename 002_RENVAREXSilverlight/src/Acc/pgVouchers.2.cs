@@ -2,17 +2,13 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using System.Data.Services.Client;
 
 using System.Linq;
 using System.Windows.Browser;
 using System.IO.IsolatedStorage;
 using Newtonsoft.Json;
-using RENVAREX.ObjectModel;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls.Primitives;
-using Microsoft.Threading.Tasks;
 using System.Windows.Input;
 using System.Net.Http;
 

@@ -8,38 +8,17 @@ using System.ServiceModel;
 using System.Windows.Browser;
 
 using System.Linq;
-using RENVAREX.UI.Lng.Silver.RENVAREXLngService;
 
 
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
 using Newtonsoft.Json.Linq;
-using RENVAREX.Silverlight.Lng;
-using RENVAREX.Silverlight.Lng.RENVAREXLngService;
 using Newtonsoft.Json.Serialization;
-using RENVAREX.UI.Lng.Silver;
 
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.AccAccountsService;
-using RENVAREX.Silverlight.BnkBanksService;
-using RENVAREX.Silverlight.ComPeopleAccountsService;
-using RENVAREX.Silverlight.GnrlBanksAccountsService;
-using RENVAREX.Silverlight.GnrlBanksSubService;
-using RENVAREX.Silverlight.GnrlCurrencysService;
-using RENVAREX.Silverlight.GnrlPropertiesService;
-using RENVAREX.Silverlight.GnrlSalesManService;
-using RENVAREX.Silverlight.GnrlTaxesService;
-using RENVAREX.Silverlight.ItmUnitsService;
-using RENVAREX.Silverlight.PurOrdersService;
-using RENVAREX.Silverlight.SysBranchsSettingService;
-using RENVAREX.Silverlight.SysComBranchsService;
-using RENVAREX.Silverlight.SysCompaniesService;
-using RENVAREX.Silverlight.SysEmployeesService;
-using RENVAREX.Silverlight.SysModulesService;
 
 namespace RENVAREX.Silverlight.Acc
 {

@@ -6,13 +6,9 @@ using Microsoft.Win32;
 using SilverFlow.Controls;
 
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.PROJ;
-using RENVAREX.Entities.COMM;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SYSTEM;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Acc
 

@@ -6,27 +6,14 @@ using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using System.ServiceModel;
 using RENVAREX.Silverlight;
-using RENVAREX.Entities.PayRoll;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Administration;
-using RENVAREX.Entities.Sales;
 using RENVAREX.BasicEntities;
 using System.Windows.Browser;
-using RENVAREX.Entities.User;
-using RENVAREX.Entities.Purchase;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.Entities.ThreadItems;
-using RENVAREX.Entities.ThreadItemsUnitPri;
-using RENVAREX.Entities.ThreadItemsExtFields;
-using RENVAREX.Entities.ThreadItemsUnitPriDates;
-using System.Windows.Controls.Data.Input;
-using RENVAREX.Entities.OtherEntities.Conflicting;
 using RENVAREX.Entities.ACC;
 using SilverFlow.Controls;
-using RENVAREX.Entities.StaticTables;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Entities.OtherEntities.View;
 
 namespace RENVAREX.Silverlight.Acc
 {

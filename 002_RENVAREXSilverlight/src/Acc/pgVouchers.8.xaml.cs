@@ -258,16 +258,6 @@ namespace RENVAREX.Silverlight.Acc
             }
         }
 
-        /// <summary>
-        /// Asks the voucher service for the maximum draft number of the given year and returns the
-        /// awaited result.
-        /// </summary>
-        private async System.Threading.Tasks.Task<decimal> GetMaxDraftNumAsync(int year)
-        {
-            var h = new RENVAREX.Silverlight.AccVouchersService.svcVouchersClient();
-            return await h.GetMaxDraftNumAsync(year);
-        }
-
         #endregion private methods
     }
 }

@@ -2,9 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using RENVAREX.Entities.Silver.Acc;
 using RENVAREX.Silverlight.Services.Acc;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Acc

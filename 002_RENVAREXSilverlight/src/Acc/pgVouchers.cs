@@ -16,7 +16,6 @@ using System.Linq;
 using System.IO;  
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Silverlight.RefAccountsService;
 using RENVAREX.Silverlight.AccVouchersService; 
 using RENVAREX.Silverlight.RefRatesService;
 

@@ -8,27 +8,20 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.STR;
-using RENVAREX.Entities.WSL;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.GEN;
-using RENVAREX.Entities.PMM;
 using System.Linq;
 using System.ComponentModel;
 
 using System.Collections.ObjectModel;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 using System.Windows.Interop;
-using System.Windows.Printing;
 
 
 namespace RENVAREX.Silverlight.Acc

@@ -6,12 +6,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccVouchersService;
-using System.Windows.Controls.Navigation;
 using System.Windows.Browser;
-using HIT.Models;
 using RENVAREX.BasicEntities;
 using System.Linq;
-using RENVAREX.Entities.DataAnnotations;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Models;
 

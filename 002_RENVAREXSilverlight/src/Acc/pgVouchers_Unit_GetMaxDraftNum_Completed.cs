@@ -6,17 +6,9 @@ using RENVAREX.Silverlight;
 using System.ServiceModel.DomainServices.Client;
 using System.ServiceModel.DomainServices.Client.ApplicationServices;
 using RENVAREX.Silverlight.Utilities;
-using OpenRiaServices.DomainServices.Client.ApplicationServices;
-using OpenRiaServices.DomainServices.Client;
-using Telerik.Windows.Data;
-using Telerik.Windows.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Data.Linq;
-using System.Data.Services.Client;
-using Telerik.Windows.Controls.TextBoxControl;
 using System.Threading.Tasks; 
-using RENVAREX.UI.Lng.Engine;
 using System.ServiceModel;
 using RENVAREX.Entities.OtherEntities; 
 

@@ -2,8 +2,6 @@ using System;
 using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Windows.Silverlight;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Entities.OtherEntities;
@@ -13,8 +11,6 @@ using SilverFlow.Controls;
 using System.Collections.Generic;
 using System.Resources;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Utilities.HITControlsLibrary;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Acc
 {

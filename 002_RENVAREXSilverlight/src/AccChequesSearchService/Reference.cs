@@ -2,33 +2,6 @@ namespace RENVAREX.Silverlight.AccChequesSearchService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="AccChequesSearchService.svcChequesSearch")]
-    public interface svcChequesSearch {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcChequesSearch/FillComboes", ReplyAction="http://tempuri.org/svcChequesSearch/FillComboesResponse")]
-        System.IAsyncResult BeginFillComboes(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboes(System.IAsyncResult result);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcChequesSearch/FillComboes2", ReplyAction="http://tempuri.org/svcChequesSearch/FillComboes2Response")]
-        System.IAsyncResult BeginFillComboes2(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboes2(System.IAsyncResult result);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcChequesSearch/SearchSummationAmount", ReplyAction="http://tempuri.org/svcChequesSearch/SearchSummationAmountResponse")]
-        System.IAsyncResult BeginSearchSummationAmount(string vSqlStatment, string vWhereStatmen, System.AsyncCallback callback, object asyncState);
-        
-        RENVAREX.BasicEntities.DoubleReVal EndSearchSummationAmount(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcChequesSearch/CreateVoucher", ReplyAction="http://tempuri.org/svcChequesSearch/CreateVoucherResponse")]
-        System.IAsyncResult BeginCreateVoucher(string voucherDate, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.ACC.AccVouchersD> vObsAccVouchersD, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.ACC.AccCheques> vObsAccCheques, System.AsyncCallback callback, object asyncState);
-        
-        System.Nullable<decimal> EndCreateVoucher(System.IAsyncResult result);
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface svcChequesSearchChannel : RENVAREX.Silverlight.AccChequesSearchService.svcChequesSearch, System.ServiceModel.IClientChannel {
     }

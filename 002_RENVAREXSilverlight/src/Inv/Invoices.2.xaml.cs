@@ -7,16 +7,11 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
 using System.ComponentModel.DataAnnotations;
 
-using LightSwitchApplication;
-using LightSwitchApplication.Creator;
 
 using System.Collections.Specialized;
 
-using System.Windows.Controls.Input.Toolkit;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Linq.LINQExtensions;
-using LightSwitchApplication.Validation;
 
 namespace RENVAREX.Silverlight.Inv
 {

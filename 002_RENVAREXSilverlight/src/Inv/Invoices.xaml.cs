@@ -1,27 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.CommonService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Entities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.LookService;
-using RENVAREX.Silverlight.SerCountries;
-using RENVAREX.Silverlight.SerItems;
-using RENVAREX.Silverlight.SerReports;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREXCom.Entities;
 using SilverFlow.Controls;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Imaging;
-using System.Windows.Controls.Data.Input;
-using Common_Lib;
 
 namespace RENVAREX.Silverlight.Inv
 {

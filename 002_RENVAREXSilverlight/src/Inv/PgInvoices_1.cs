@@ -12,10 +12,6 @@ using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.Search;
 using System.IO.IsolatedStorage;
 using System.Text;
-using RENVAREX.Reference.Silverlight.Search.StateSearchWindow;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Accounts.SharedAction;
-using RENVAREX.Silverlight.Sec.SecEmpsService;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Inv

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Controls.Navigation;
 using System.Windows.Data;
 using System.Windows.Input;
 using RENVAREX.Silverlight.Controls;
@@ -13,7 +12,6 @@ using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.RefReportTableService;
 using RENVAREX.Entities.OtherEntities;
 using System.Globalization;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Inv

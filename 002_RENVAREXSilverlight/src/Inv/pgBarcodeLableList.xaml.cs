@@ -9,19 +9,16 @@ using System.Windows.Browser;
 using System.ComponentModel;
 
 using System.Windows.Data;
-using System.Windows.Controls.Data;
 
 using System.ServiceModel;
 
 
 using RENVAREX.UI.Lng;
-using RENVAREX.Entities.Data;
 
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SL.DalModels;
 using RENVAREX.Silverlight.InvBarcodeLableService;
 
 

@@ -262,7 +262,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 100,
-                SearchMode = SearchMode.Contain,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -272,7 +272,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "البيان",
                 ColHeaderE = "Note",
                 ColWidth = 150,
-                SearchMode = SearchMode.Contain,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -293,7 +293,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "رقم الحساب",
                 ColHeaderE = "Account no",
                 ColWidth = 100,
-                SearchMode = SearchMode.Contain,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _lstSearch.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo
@@ -303,7 +303,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Account name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Contain,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             // Adds the name column in the other language as an invisible column, so both
@@ -731,7 +731,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // Scrolls to the new last row. Any failure is ignored, for example when
                     // ScrollViewConnect is not yet set.
-                    dg1.ScrollToPercent(ScrollMode.Y, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
                 sp1txtInvVchrNumRef.Text = "";
@@ -928,7 +928,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation _cstmValidationLikeC1 = new CustomValidation();
-            sp1txtInvVchrNumRef.SetValidation(_cstmValidationLikeC1, ValidationType.CheckLenNotZero);
+            sp1txtInvVchrNumRef.SetValidation(_cstmValidationLikeC1, ValidationType.NotNullOnSave);
 
         }
         #endregion

@@ -382,28 +382,28 @@ namespace RENVAREX.Silverlight.Inv
             {
                 RENVAREX.Entities.OtherEntities.SearchColumnInfo colINV_FOOTER_NOTE = new RENVAREX.Entities.OtherEntities.SearchColumnInfo
                 { ColNameA = "INV_FOOTER_NOTE", ColHeaderA = "النص", ColHeaderE = "Footer", 
-                ColWidth = 480, SearchMode = SearchMode.Contains, IsSerchable = true};
+                ColWidth = 480, SearchMode = SearchMode.Text, IsSerchable = true};
                 listSearchColumnInfo.Add(colINV_FOOTER_NOTE);
             }
             else if (ToolsShare.Nvl(_PgType, "") == "INV_DG")
             {
                 RENVAREX.Entities.OtherEntities.SearchColumnInfo colINV_FOOTER_NOTE = new RENVAREX.Entities.OtherEntities.SearchColumnInfo
                 { ColNameA = "INV_FOOTER_NOTE", ColHeaderA = "البيان", ColHeaderE = "Footer", 
-                ColWidth = 480, SearchMode = SearchMode.Contains, IsSerchable = true };
+                ColWidth = 480, SearchMode = SearchMode.Text, IsSerchable = true };
                 listSearchColumnInfo.Add(colINV_FOOTER_NOTE);
             }
             else if (ToolsShare.Nvl(_PgType, "") == "BL")
             {
                 RENVAREX.Entities.OtherEntities.SearchColumnInfo colINV_FOOTER_NOTE = new RENVAREX.Entities.OtherEntities.SearchColumnInfo
                 { ColNameA = "INV_FOOTER_NOTE", ColHeaderA = "البيان", ColHeaderE = "Footer",
-                ColWidth = 480, SearchMode = SearchMode.Contains, IsSerchable = true };
+                ColWidth = 480, SearchMode = SearchMode.Text, IsSerchable = true };
                 listSearchColumnInfo.Add(colINV_FOOTER_NOTE);
             }
             else
             {
                 RENVAREX.Entities.OtherEntities.SearchColumnInfo colINV_FOOTER_NOTE = new RENVAREX.Entities.OtherEntities.SearchColumnInfo
                 { ColNameA = "INV_FOOTER_NOTE", ColHeaderA = "التذيل", ColHeaderE = "Footer", 
-                ColWidth = 480, SearchMode = SearchMode.Contains, IsSerchable = true };
+                ColWidth = 480, SearchMode = SearchMode.Text, IsSerchable = true };
                 listSearchColumnInfo.Add(colINV_FOOTER_NOTE);
             }
             RENVAREX.Silverlight.Controls.FloatingWindow1 _FloatingWindow = new RENVAREX.Silverlight.Controls.FloatingWindow1();

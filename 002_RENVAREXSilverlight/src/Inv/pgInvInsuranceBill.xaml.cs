@@ -246,15 +246,15 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            txtInsrncName.SetValidation(_CustomValidation, ValidationType.Text);
-            txtInsrncBillDisPercent.SetValidation(_CustomValidation, ValidationType.Text);
+            txtInsrncName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtInsrncBillDisPercent.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             txtInsrncBillIncomeTaxPercent.SetValidation(_CustomValidation, ValidationType.Integer);
-            txtInsrncBillNum.SetValidation(_CustomValidation, ValidationType.Text);
-            txtInsrncBillCardNum.SetValidation(_CustomValidation, ValidationType.Text);
-            cmbComIdDegree.SetValidationCmb(_CustomValidation, ValidationType.Text);
-            txtInsrncdBillClncPercent.SetValidation(_CustomValidation, ValidationType.Text);
-            dtpInsrncBillPrdctnDate.SetValidationDtp(_CustomValidation, ValidationType.Text);
-            dtpInsrncBillExpiryDate.SetValidationDtp(_CustomValidation, ValidationType.Text);
+            txtInsrncBillNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtInsrncBillCardNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            cmbComIdDegree.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSave);
+            txtInsrncdBillClncPercent.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            dtpInsrncBillPrdctnDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
+            dtpInsrncBillExpiryDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
 
         }
 
@@ -331,7 +331,7 @@ namespace RENVAREX.Silverlight.Inv
             _SearchColumnInfo.ColHeaderA = "الرقم";
             _SearchColumnInfo.ColHeaderE = "Number";
             _SearchColumnInfo.ColWidth = 100;
-            _SearchColumnInfo.SearchMode = Tools.SearchMode.OneWordInclude;
+            _SearchColumnInfo.SearchMode = SearchMode.Text;
             _SearchColumnInfo.IsSerchable = true;
             _lstOfSearchColumnInfo.Add(_SearchColumnInfo);
 
@@ -342,7 +342,7 @@ namespace RENVAREX.Silverlight.Inv
             _SearchColumnInfo.ColHeaderA = "الاسم";
             _SearchColumnInfo.ColHeaderE = "Name";
             _SearchColumnInfo.ColWidth = 200;
-            _SearchColumnInfo.SearchMode = Tools.SearchMode.OneWordInclude;
+            _SearchColumnInfo.SearchMode = SearchMode.Text;
             _SearchColumnInfo.IsSerchable = true;
             _SearchColumnInfo.IsFocused = true;
             _lstOfSearchColumnInfo.Add(_SearchColumnInfo);

@@ -244,7 +244,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // A null result throws into the catch, which only clears the busy state and
                 // carries on into the empty-result path.
-                String ErrorRes = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                String ErrorRes = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (ErrorRes != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -301,7 +301,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             try
             {
-                String ErrorRes = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                String ErrorRes = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (ErrorRes != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             try
             {
-                String ErrorRes = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                String ErrorRes = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (ErrorRes != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -465,30 +465,30 @@ namespace RENVAREX.Silverlight.Inv
         {
             var customValidation = new CustomValidation();
 
-            txtItmNum1.SetValidation(customValidation, ValidationType.Text);
-            txtItmNum2.SetValidation(customValidation, ValidationType.Text);
-            txtItmNameA1.SetValidation(customValidation, ValidationType.InputString);
-            txtItmNameA2.SetValidation(customValidation, ValidationType.InputString);
-            txtCustmMadItmWidth.SetValidation(customValidation, ValidationType.InputString);
-            txtCustmMadItmFaceNum.SetValidation(customValidation, ValidationType.Text);
-            txtCustmMadLength.SetValidation(customValidation, ValidationType.Text);
-            txtCustmMadWidth.SetValidation(customValidation, ValidationType.Text);
-            txtCustmMadHeight.SetValidation(customValidation, ValidationType.Text);
-            txtCustmMadPiecesNum.SetValidation(customValidation, ValidationType.Text);
-            txtCustmMadLastLength.SetValidation(customValidation, ValidationType.Text1);
-            txtCustmMadLastWidth.SetValidation(customValidation, ValidationType.Text1);
-            txtCustmMadPiecesInLength.SetValidation(customValidation, ValidationType.Text1);
-            txtCustmMadPiecesInWidth.SetValidation(customValidation, ValidationType.Text1);
-            txtCustmMadLengthCm.SetValidation(customValidation, ValidationType.Text1);
-            txtCustmMadPlusWidth.SetValidation(customValidation, ValidationType.Text1);
-			sp1txtItmNum.SetValidation(customValidation,ValidationType.InputString);
-			sp1txtItmNameA.SetValidation(customValidation,ValidationType.InputString);
-			sp1txtCustmdMadItmLostPercent.SetValidation(customValidation,ValidationType.Text1);
-			sp1txtCustmdMadItmFaceNum.SetValidation(customValidation,ValidationType.Text1);
-			sp1txtCustmdMadLength.SetValidation(customValidation,ValidationType.Text);
-			sp1txtCustmdMadWidth.SetValidation(customValidation,ValidationType.Text);
-			sp1txtCustmdMadHeight.SetValidation(customValidation,ValidationType.Text1);
-			sp1txtCustmdMadPiecesNum.SetValidation(customValidation,ValidationType.Text);
+            txtItmNum1.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmNum2.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmNameA1.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmNameA2.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadItmWidth.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadItmFaceNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadLength.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadWidth.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadHeight.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadPiecesNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadLastLength.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadLastWidth.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadPiecesInLength.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadPiecesInWidth.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadLengthCm.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtCustmMadPlusWidth.SetValidation(customValidation, ValidationType.NotNullOnSave);
+			sp1txtItmNum.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtItmNameA.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadItmLostPercent.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadItmFaceNum.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadLength.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadWidth.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadHeight.SetValidation(customValidation,ValidationType.NotNullOnSave);
+			sp1txtCustmdMadPiecesNum.SetValidation(customValidation,ValidationType.NotNullOnSave);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace RENVAREX.Silverlight.Inv
             {
 				sci.Add(new SearchColumnInfo {
 					ColNameA="ITM_NUM",ColHeaderA="رقم المادة",ColHeaderE="Number"
-                        ,SearchMode=SearchMode.StartsWith,IsSerchable=true
+                        ,SearchMode=SearchMode.NumberBeginning,IsSerchable=true
 					,ColWidth=100
 				});
 				sci.Add(new SearchColumnInfo {
@@ -616,7 +616,7 @@ namespace RENVAREX.Silverlight.Inv
 				});
 				sci.Add(new SearchColumnInfo {
 					ColNameA="ITM_NAME_A",ColNameE="ITM_NAME_E",ColHeaderA="اسم المادة",ColHeaderE="Name"
-                        , SearchMode = SearchMode.Contains, IsSerchable = true
+                        , SearchMode = SearchMode.Text, IsSerchable = true
 					,ColWidth=200
 				});
                 searchItmOneColumn = new SearchLargeData("INV_ITEM", "SUB", "ITM_ID", sci);
@@ -864,7 +864,7 @@ namespace RENVAREX.Silverlight.Inv
                 // check first.
                 if (ToolsShare.Nvl(e.Result, 0) != -999)
                 {
-                    String ErrorRes = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+                    String ErrorRes = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
                     if (ErrorRes != "CONTINUE")
                     {
                         MybusyIndicator.IsBusy = false;
@@ -1021,7 +1021,7 @@ namespace RENVAREX.Silverlight.Inv
             // -2 from the service means the record cannot be deleted and gets its own message.
             int minus2 = -2;
             MybusyIndicator.IsBusy = false;
-            String ErrorRes = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+            String ErrorRes = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (ErrorRes != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -1699,7 +1699,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.Relative, _ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch {}
             }

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using SilverFlow.Controls;
-using System.Windows.Media.Effects;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.Search;
 using System.Collections.Generic;
@@ -198,12 +197,12 @@ namespace RENVAREX.Silverlight.Inv
             CustomValidation val = new CustomValidation();
             // Only the six amount boxes get double validation here; the percent boxes receive no
             // rule in this method.
-            this.txtVisaAmount.SetValidation(val, ValidationType.Double);
-            this.txtMasterAmount.SetValidation(val, ValidationType.Double);
-            this.txtDeliveryAmount.SetValidation(val, ValidationType.Double);
-            this.txtOtherAmount1Amount.SetValidation(val, ValidationType.Double);
-            this.txtOtherAmount2Amount.SetValidation(val, ValidationType.Double);
-            this.txtOtherAmount3Amount.SetValidation(val, ValidationType.Double);
+            this.txtVisaAmount.SetValidation(val, ValidationType.Numeric);
+            this.txtMasterAmount.SetValidation(val, ValidationType.Numeric);
+            this.txtDeliveryAmount.SetValidation(val, ValidationType.Numeric);
+            this.txtOtherAmount1Amount.SetValidation(val, ValidationType.Numeric);
+            this.txtOtherAmount2Amount.SetValidation(val, ValidationType.Numeric);
+            this.txtOtherAmount3Amount.SetValidation(val, ValidationType.Numeric);
 
 
         }
@@ -354,7 +353,7 @@ namespace RENVAREX.Silverlight.Inv
             // shown passes.
             if (type.ToUpper() == "Name".ToUpper())
             {
-                sL = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", Search.SearchMode.Contains, "ACC_ID", columnInfos, Exp);
+                sL = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", columnInfos, Exp);
                 // When isEmpty is true the search opens with no value typed in; the Other buttons
                 // always pass true.
                 if (!isEmpty)

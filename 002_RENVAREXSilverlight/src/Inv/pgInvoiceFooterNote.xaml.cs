@@ -7,8 +7,6 @@ using System.Windows.Navigation;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Tools.Utilities.ToolsShare;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.InvInvoiceFooterNoteService;
@@ -404,7 +402,7 @@ namespace RENVAREX.Silverlight.Inv
         void MyValidation()
         {
             CustomValidation InvFooter_Note = new CustomValidation();
-            txtInvFooterNote.SetValidation(InvFooter_Note, ValidationType.NotOnly);
+            txtInvFooterNote.SetValidation(InvFooter_Note, ValidationType.NotNullOnSave);
         }
 
         #endregion

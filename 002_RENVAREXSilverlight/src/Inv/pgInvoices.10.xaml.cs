@@ -5,17 +5,9 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.AccVoucherBrowserWindow;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.AccVoucherTypesService;
-using RENVAREX.Silverlight.AccVouchersWindow;
-using RENVAREX.Silverlight.CashAccDesignsService;
-using RENVAREX.Silverlight.ComPricingAppliesService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.Printing;
-using RENVAREX.Silverlight.Resources;
-using RENVAREX.Silverlight.Resources.Helpers;
 using RENVAREX.Silverlight.Utilities;
 using System.ServiceModel;
 

@@ -1,4 +1,3 @@
-using Microsoft.Windows.Controls;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -13,11 +12,9 @@ using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using System.Data.Linq;
 using System.Linq.Expressions;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.Items;
 namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgInvoices : Page
@@ -27,15 +24,6 @@ namespace RENVAREX.Silverlight.Inv
         /// Properties
         /// </summary>
         //25/6/2015 إتمام قيد المرتجع لمورد من الفاتوره في حالة موردين منفصلين عن العملاء
-        ObservableCollection<GenAccMainRefAccounts> _obsGenAccMainRefAccounts;
-        ObservableCollection<Invoice_Quantity_Movement> _obsQuantityMovement;
-        ObservableCollection<Invoice_Quantity_Movement> _obsQuantityMovement176;
-        decimal _VchrTypeIdOriginal = 0;
-        int _MybusyIndicatorCount = 0;
-        int _VchrTypeWindowScreen = 0;
-        private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
-        RENVAREX.Entities.INV.InvInvoices _InvoiceMainAccRef; ObservableCollection<RENVAREX.Entities.OtherEntities.InvInvoicesD_Serial> _ObsInvInvoicesDMainAccRef; int _CostCalculatFlagMainAccRef = 0; ObservableCollection<RENVAREX.Entities.ACC.AccVouchersD> _ObsAccVouchersDMainAccRef; Dictionary<String, Object> _DicInvOption; int _InOutInWordAutoFillPriceMainAccRef = 0; int _DoNotSaveEveryOneRow = 0; string _UserStateMainAccRef;
-        public bool Result { get; }
 
         private void SaveMainAccRef()
         {

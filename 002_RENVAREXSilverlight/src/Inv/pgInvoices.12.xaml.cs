@@ -10,18 +10,13 @@ using System.Windows.Browser;
 
 using System.ComponentModel;             // for INotifyPropertyChanged
 using System.ComponentModel.DataAnnotations;
-using System.Data.Services.Client;       // for DataServiceQuery
 using System.Threading; //Thread.Sleep
 
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.Common;
 using System.Windows.Data;
-using Microsoft.Windows.Controls;
-using Microsoft.Windows.Data;
 
-using System.Net.Browser;
 using System.IO;
 
 using Newtonsoft.Json;
@@ -30,11 +25,8 @@ using Newtonsoft.Json.Linq;
 using System.Xml;                          // For XmlReader
 using System.Xml.Linq;                      // For XDocument
 
-using HITCommonClass;
 
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.MenuPopups;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

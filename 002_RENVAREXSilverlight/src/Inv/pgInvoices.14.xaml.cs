@@ -8,21 +8,16 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Printing;
 using System.Xml.Linq;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.AccMultiJvService;
 using RENVAREX.Silverlight.AccVouchersService;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.InvItemsService;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.BarcodeHelpers;
 
 
-using RENVAREX.Silverlight.AccAccountsService;
 using System.Security.Cryptography;
 using System.IO;
-using RENVAREX.Silverlight.SysLogsOpenFormsService;
 using System.Globalization;
 
 

@@ -3,19 +3,11 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.Att.WCF.ServiceEntitys.RENSAREN_CARService;
-using RENVAREX.UI.Lng.Managers;
-using RENVAREX.Silverlight.BankServiceReference;
 using System.ServiceModel;
-using System.Windows.Resources;
-using RENVAREXServiceReference;
 using SilverFlow.Controls;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using SalesServices;
 using System.Linq;
-using RENVAREX.UI.Lng.TreeViews;
-using SalesBaseClasses;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -5,15 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
 
-using RENVAREX.Silverlight.Payments;
-using RENVAREX.Silverlight.Information;
-using RENVAREX.Silverlight.InvCommonService;
 
 //Windows Screens and PopUp Screens
-using RENVAREX.Silverlight.Inventory;
-using RENVAREX.Silverlight.Inventory.Total_Inventory_Sales_and_Buy_Report;
-using RENVAREX.Silverlight.Inventory.Inventory_Movements;
-using RENVAREX.Silverlight.Inventory.Inventory_Movements.InvInvoicesReport;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -21,24 +14,16 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvGetInvoicesService;
-using RENVAREX.Silverlight.InvGetInvoicesEachOneFieldService;
-using RENVAREX.Silverlight.InvGetInvoicesEachOneFieldByIdService;
-using RENVAREX.Silverlight.VchVouchersDService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.DeleteEntityService;
-using Microsoft.Windows.Controls;
-using RENVAREX.Silverlight.Utilities.EContracts;
-using RENVAREX.Silverlight.Inventory.Inv_Invoices_Received;
-using RENVAREX.Silverlight.Inventory.Inv_Invoices;
 namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgInvoices: Page
     {
         #region GetInvoice
 
-        private void GetInvoice_Completed(object sender, GetInvoiceCompletedEventArgs e)
+        private void GetInvoice_Completed(object sender, InvGetInvoicesService.GetInvoiceCompletedEventArgs e)
         {
             int _CaseData = 0;
             string _InvoiceIdString = "";

@@ -10,15 +10,9 @@ using System.Windows.Threading;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Silverlight.Bas;
 
-using RENVAREX.Silverlight.AccChequesService;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.BankTransferVouchersService;
-using RENVAREX.Silverlight.BasCommonService;
-using RENVAREX.Silverlight.Clinic;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.VouchersService;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -4,25 +4,8 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Windows.Threading;
-using Microsoft.Threading.Tasks;
-using Microsoft.Threading.Tasks.Extensions;
-using RENVAREX.Silverlight.ConfgContactsService;
-using RENVAREX.Silverlight.ConfgStoreInventService;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.ConfgItemTypeService;
-using RENVAREX.Silverlight.ConfgAccountService;
-using RENVAREX.Silverlight.ConfgCompanyService;
-using RENVAREX.Silverlight.Common;
-using RENVAREX.Silverlight.ConfgItemGroupService;
-using RENVAREX.Silverlight.ConfgItemService;
-using RENVAREX.Silverlight.Globalization.InvInvoicesService;
-using RENVAREX.Silverlight.Globalization.ConfgContactsService;
-using RENVAREX.Silverlight.Globalization.ConfgStoreInventService;
-using RENVAREX.Silverlight.Globalization.ConfgItemService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.TaxTaxInvoicesService;
-using RENVAREX.Silverlight.ConfgSecondaryKeysService;
-using Globalization;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -6,16 +6,10 @@ using System.ServiceModel;
 using System.Windows.Data;
 using System.Windows.Browser;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Controls.Navigation;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.TableEntities;
-using HIT.Utilities.HitResources;
-using RENVAREX.UI.Lng.Silver;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Data.Services.Client;
-using Microsoft.Threading.Tasks;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
@@ -24,7 +18,6 @@ using System.Xml.Serialization;
 using RENVAREX.Silverlight.InvGetInvoicesService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Entities.DtoModels;
-using RENVAREX.Entities.ModelsProcedures;
 using RENVAREX.Silverlight;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Utilities;
@@ -423,7 +416,7 @@ namespace RENVAREX.Silverlight.Inv
                     // run by then, so the grid and flags from this call are in place before the
                     // reply arrives.
                     svcGetInvoicesClient client = HitWcfFactory.Create<svcGetInvoicesClient>();
-                    client.GetInvoiceCompleted += new EventHandler<GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
+                    client.GetInvoiceCompleted += new EventHandler<InvGetInvoicesService.GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
                     client.GetInvoiceAsync(ToolsShare.Nvl(vInvInvoiceAcc.Inv_Id, 0m));
                     return;
                 }

@@ -3,14 +3,12 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Inv

@@ -6,18 +6,9 @@ using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.INV;
 using System.Collections.ObjectModel;
-using HIT.Controls;
-using RENVAREX.Silverlight.OtherService;
-using RENVAREX.Silverlight.ItemService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.RefAccountsService;
 using RENVAREX.Silverlight.Controls;
-using Microsoft.Threading.Tasks;
-using RENVAREX.Silverlight.RefTaxesService;
 using RENVAREX.Silverlight.RefRatesService;
-using RENVAREX.Silverlight.RefItmSrlCardsService;
-using RENVAREX.Silverlight.constantCodeService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.BasicEntities;
 
 

@@ -10,21 +10,13 @@ using System.Xml.Linq;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.SettingRenvarexToolsService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Entity;
 using RENVAREX.Entities.INV;
 using TextBox = System.Windows.Controls.TextBox;
-using RENVAREX.Silverlight.SendService;
-using RENVAREX.Entities.OtherEntities.Invs;
 using System.IO;
-using RENVAREX.Silverlight.OtherEntity;
-using RENVAREX.Silverlight.InvBarcodeLablesService;
-using RENVAREX.Silverlight.SettingHitToolsService;
-using RENVAREX.Entities.SM;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.FI;
 using System.Security.AccessControl;
-using GenericParsing;
 #endregion
 
 namespace RENVAREX.Silverlight.Inv
@@ -109,7 +101,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 if (ckbSentEmail.IsChecked == true)
                 {
-                    var reSentByMail = HitWcfFactory.Create<svcHitToolsClient>();
+                    var reSentByMail = HitWcfFactory.Create<svcRenvarexToolsClient>();
 
                     Dictionary<string, string> dicPara = new Dictionary<string, string>();
                     dicPara.Add("ACC_ID", _OneInvoiceAcc.Acc_Id.Nvl(""));

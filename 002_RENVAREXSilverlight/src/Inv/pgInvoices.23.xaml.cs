@@ -5,24 +5,15 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Help;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.UI.Lng;
-using HIT.MVC.Models;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.SendingEmailService;
-using RENVAREX.Silverlight.BkmBookingService;
-using RENVAREX.Entities.BKM;
-using RENVAREX.UI.LayoutStabilizer;
-using RENVAREX.Silverlight.VSRptInvInvoicesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SlsInvoicesServices;
 namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgInvoices : Page

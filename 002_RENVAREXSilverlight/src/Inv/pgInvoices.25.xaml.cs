@@ -8,7 +8,6 @@ using System.Linq;
 
 
 using RENVAREX.Entities.DtoModels;
-using RENVAREX.Entities.Config;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;

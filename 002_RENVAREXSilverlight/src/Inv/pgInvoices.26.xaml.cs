@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;
 using System.IO;
 
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 
@@ -16,9 +15,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.RepReportsService;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.AccCreditorsDebitorsService;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -9,15 +9,11 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
 
-using RENVAREX.UI.Lng.Silver;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.AttachmentsFilesService;
-using RENVAREX.Silverlight.ItemsService;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.InvMultiPurpuseService;
 
 using RENVAREX.Entities;
 using RENVAREX.Entities.DtoModels;
@@ -25,7 +21,6 @@ using RENVAREX.Entities.OtherEntities;
 
 #endregion
 
-using fr = RENVAREX.Silverlight.InvMultiPurpuseService;
 using dal = RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Inv

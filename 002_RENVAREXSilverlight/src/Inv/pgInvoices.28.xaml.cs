@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.CompInterfaces;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.RefRatesService;
 using RENVAREX.Silverlight.Utilities;

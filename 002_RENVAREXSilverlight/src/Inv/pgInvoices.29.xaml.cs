@@ -5,19 +5,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Menus;
 using RENVAREX.Entities.OtherEntities;
-using HIT.ServicesWcf;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.AccCheqDealsService;
-using RENVAREX.Silverlight.AccInscriptionService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.MainMenusService;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.UCtrol;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;
 
 

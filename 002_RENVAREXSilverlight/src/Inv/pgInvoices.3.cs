@@ -8,19 +8,10 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.INV_Tables;
-using RENVAREX.Entities.PSS;
-using RENVAREX.Entities.USR_Tables;
-using RENVAREX.Entities.USR;
-using RENVAREX.Entities.ACC_Tables;
-using Microsoft.Windows.Controls;
-using System.Windows.Resources;
 using System.IO.IsolatedStorage;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.SCL;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Inv

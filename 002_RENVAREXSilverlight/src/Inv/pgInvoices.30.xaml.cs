@@ -5,14 +5,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Entities.AccountEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.ItemEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Inventory;
 using RENVAREX.Silverlight.Inv;
 
 

@@ -1,9 +1,7 @@
 using System;
-using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
-using RENVAREX.Entities.Silver;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel.DataAnnotations;

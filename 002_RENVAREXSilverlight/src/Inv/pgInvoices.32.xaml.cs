@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
  
  

@@ -1,6 +1,5 @@
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using Microsoft.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using SilverFlow.Controls;
 using System;
@@ -17,8 +16,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
-using System.Windows.Printing;
-using System.Windows.Resources;
 using System.Xml.Serialization;
 
 namespace RENVAREX.Silverlight.Inv
@@ -30,7 +27,7 @@ namespace RENVAREX.Silverlight.Inv
         /// their order decides which message the user sees first; nothing is saved until every
         /// check has passed.
         /// </summary>
-        private async void btnSave_Click(object sender1, RoutedEventArgs e1)
+        private async void btnAddRow_Click(object sender1, RoutedEventArgs e1)
         {
             if (this.dtpInvVchrDate.Text.Length > 0)
             {

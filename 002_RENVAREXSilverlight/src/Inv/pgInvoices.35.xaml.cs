@@ -3,26 +3,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Controls.Primitives;
-using AccAtSrv;
 using System.Windows.Media.Imaging;
-using Microsoft.Runtime.CompilerServices;
 using System.ServiceModel;
 
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silver.CustomAttributes;
-using RENVAREX.Silverlight.Utilities.BusinessObjects;
-using RENVAREX.Silverlight.Utilities.AdvUserControls;
 
-using RENVAREX.Silverlight.Inv.Reports;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.ReportsCommonService;
 
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.InvSerialsPackegsPrimeService;
-using RENVAREX.Silverlight.CmnXXXService;
-using RENVAREX.Silverlight.STR;
 
 
 namespace RENVAREX.Silverlight.Inv

@@ -2,29 +2,18 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver.DataContracts;
 using RENVAREX.Entities.OtherEntities;
 using System.ServiceModel.DomainServices.Client;
 using System.Windows.Controls.Primitives;
-using System.Windows.Controls.Navigation;
 using System.Windows.Threading;
 using System.Windows.Browser;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using RENVAREX.UI.Lng.Silver;
-using System.Windows.Printing;
-using AwesomiumSilver;
-using RENVAREX.Entities.Silver.ViewDomainContext;
-using RENVAREX.Silverlight.Reports;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
-using RENVAREX.Silverlight.Controls.Primitives;
-using RENVAREX.Silverlight.DeviceEvents.Com;
 using System.Collections.ObjectModel;
 using System.IO.IsolatedStorage;
-using RENVAREX.Silverlight.Emails;
 
-using RENVAREX.Paginations.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -5,28 +5,17 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using System.Threading.Tasks;
 using RENVAREX.Silverlight.InvInvoicesService;
-using System.Windows.Domain;
-using RENVAREX.Silverlight.uctlInvoice;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Lib;
-using System.Windows.Messaging;
-using System.Windows.Graphics;
-using RENVAREX.Silverlight.BnkBankForeignCurService;
 using System.Linq.Expressions;
-using SilverFlow.Controls.Primitives;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.Virtual;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.Source.Main.ViewModels;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
 using RENVAREX.Entities.DtoModels;
-using Brinevex.Shared.Extensions;
 
 namespace RENVAREX.Silverlight.Inv
 {

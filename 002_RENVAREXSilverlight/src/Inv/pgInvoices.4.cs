@@ -5,14 +5,10 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.StockItemsService;
 using System.Data;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.HSM.LabelsDesigner;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver.HSM;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

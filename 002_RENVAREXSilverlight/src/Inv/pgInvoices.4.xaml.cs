@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Collections.ObjectModel;
-using System.Windows.Automation.Provider;
 using System.Dynamic;
 using System.ServiceModel;
 using RENVAREX.Entities.OtherEntities;
@@ -13,7 +12,6 @@ using RENVAREX.Entities;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Browser;
-using System.Data.Services.Client;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -2,13 +2,10 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using System.Threading.Tasks;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using SilverERP33;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using System.Windows.Controls.Data;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;

@@ -7,21 +7,10 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Printing;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Inv.RefSettingsServies;
-using RENVAREX.Silverlight.Inv.RefEventPrgLeavingWindow;
-using RENVAREX.Silverlight.Inv.RefFunctionServies;
-using RENVAREX.Silverlight.Inv.RefInvoicesLastPriceService;
-using RENVAREX.Silverlight.Inv.InvInvoicesService;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.GnrLookupService;
 using System.Linq.Expressions;
-using RENVAREX.Silverlight.Inv.RPrtI;
-using RENVAREX.Silverlight.Inv.RefIndentService;
 using RENVAREX.Silverlight.RefReportTableService;
 
 

@@ -7,7 +7,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -8,21 +8,14 @@ using System.Windows.Input;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using HIT.PRO.BNF.Silverlight.Controls;
-using RENVAREX.Silverlight.GnrlService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;
-using Invoices = RENVAREX.Silverlight.Benfits_Rules.Invoices;
-using Independent_Methods = RENVAREX.Silverlight.Common.Independent_Methods;
 using RENVAREX.Silverlight.FixStrings;
-using VchrTypes = RENVAREX.Silverlight.Benfits_Rules.VchrTypes;
 using DataGrid = System.Windows.Controls.DataGrid;
 using ScrollViewer = System.Windows.Controls.ScrollViewer;
 using MessageBox = System.Windows.MessageBox;
-using VchrSequences = RENVAREX.Silverlight.Benfits_Rules.VchrSequences;
-using HIT.Server;
 
 namespace RENVAREX.Silverlight.Inv
 {

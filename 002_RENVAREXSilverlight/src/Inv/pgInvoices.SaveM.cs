@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.Reports;
 
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;

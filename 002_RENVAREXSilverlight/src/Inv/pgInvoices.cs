@@ -34,19 +34,12 @@ namespace RENVAREX.Silverlight.Inv
         //فهو غير قادر على جلب معرف الفاتورة
         private decimal _InvIdFromDet;
         private decimal _InvIdPrime;
-        private decimal _VchrdIdReceipt;
         private string _InvKeyPrime;
         private double _InvTotal;
-        private double _sp1ItmUnitPrice4;
-        private double _sp1ItmDiscountPercent;
         //للنص إذا كان "مشاهدة فقط"
         //مع التعديل
-        private string _OnlyViewEditFlag;
-        private int _DoNotCleanItmNumNameFlag;
         // متغير لمنع البيع بأقل من سعر التكلفة
-        private int _NotAllowLessThanMinimumPriceFlag;
         //متغير لتحويل الكتابة على خصم نسبة بعد الضريبة لتفادي الخصم غير الصحيح
-        private int _NotAllowGetMaxDiscountPercent;
         //لإظهار الصندوق الطافي
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;     
         private Silverlight.Controls.ChildWindow1 _ChildWindow1;
@@ -79,17 +72,12 @@ namespace RENVAREX.Silverlight.Inv
         private List<ListOfCombo> _LstInvDrivers;
         private List<ListOfCombo> _lstBourse;
         private List<ListOfCombo> _lstStoresSetting;
-        private Dictionary<string, string> _DicQuery;
-        private int _HistoryFlag;
         private List<ListOfCombo> _lstVoucherTypes;
         private List<ListOfCombo> _lstVchrTypeIdsReturnFrom50;
         private List<ListOfCombo> _lstVchrTypeIdsReturnFrom52;
-        private int _ComChangeFlag;
         private Dictionary<string, object> _AttachedNo;
         //من أجل عدد مرات التعديل في سعر البيع في كل صف
-        private int _sp1MessageEditValFlage;
         //لعرض الرسالة لمرة واحدة
-        private bool _CashDebitMessageFlag;
         //يحفظ حسب نوع الفاتورة الحفظ أويكون معرف الحساب الحسب التيار
         private decimal? _AccId;        
         private decimal? _AccIdHK;  
@@ -100,14 +88,11 @@ namespace RENVAREX.Silverlight.Inv
         private decimal? _ComIdItemClass;
         private decimal? _ComIdItemClassOriginalValu;
         private decimal? _ItmId;
-        private decimal? _ItmIdFromOtherScreen;
-        private int? _OpenNewFromOtherScreenFlag;
         private decimal? _AccIdD;
         private decimal? _AccIdD2;
         private decimal? _ComIdClassification;
         //التحرير بالنسبة إلى الصنف
         private int _StartInput;
-        private int _StartInputHK;
         private string _InvGetVchrId;
         private string _InvGetFromVchrDate;
         private string _InvGetToVchrDate;
@@ -142,8 +127,6 @@ namespace RENVAREX.Silverlight.Inv
         //From search screen
         private int _FirstNavigation;
         //التكلفة التحليلية
-        private decimal _CostCenterId;
-        private decimal _VchrTypeIdOriginal;
         //من شاشة البحث
         private bool _FromSearchScreen;
         //لحفظ التعديلات داخل الفاتورة قبل فتح الشاشة الطافية
@@ -190,14 +173,11 @@ namespace RENVAREX.Silverlight.Inv
         //لإيقاف الحفظ عند الإنتقال إلى الشاشة الأخرى
         private int _DoNotSaveEveryOneRow;
         //لإيقاف الحفظ عند الإنتقال إلى الشاشة الأخرى
-        private int _DoNotSaveInvoice;
         //من الشاشة الأساسية
         private int _DoNotSaveEveryOneRowTmp;
         private string _State;
-        private Dictionary<string, object> _DicReVal = new Dictionary<string, object>();
         private Silverlight.Controls.FloatingWindow1 _FloatingWindowHosted;
         public bool _Result = false;
-        private Dictionary<string, object> _DicInvOption = new Dictionary<string, object>();
         //جلب خدمة التسلسلات من الخدمة الموجودة; لنستعملها في السطر الأخير بدلاً من 
         //جلب التسلسل من قاعدة البيانات مباشرة بسبب تأخير عملية الجلب،
         private ObservableCollection<Entities.INV.InvItemsSerials> _obsInvItemsSerials;

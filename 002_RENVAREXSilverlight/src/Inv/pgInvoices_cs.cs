@@ -10,7 +10,6 @@ using System.Windows.Controls.Primitives;
 
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.Services.Models.InvModels;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.Utilities;
 

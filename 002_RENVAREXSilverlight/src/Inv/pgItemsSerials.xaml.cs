@@ -7,9 +7,7 @@ using System.Windows.Input;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using System.Xml.Linq;
 
@@ -87,7 +85,7 @@ namespace RENVAREX.Silverlight.Inv
         public pgItemsSerials(decimal? vInvdId, string vBarcode, Dictionary<string, object> vDic)
         {
             _Barcode = vBarcode;
-            _Lng = Utilities.CommonValues.Lng;
+            _Lng = CommonValues.Lng;
             _InvdId = vInvdId;
             InitializeComponent();
 
@@ -165,7 +163,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             var Required = new CustomValidation();
-            sp1txtInvItmSerialDesc.SetValidation(Required, System.Windows.Controls.ValidationType.Required);
+            sp1txtInvItmSerialDesc.SetValidation(Required, ValidationType.NotNullOnSave);
         }
 
         private void btnAddRow_Click(object sender, RoutedEventArgs e)

@@ -3,33 +3,6 @@ namespace RENVAREX.Silverlight.InvBarcodeLableService {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="InvBarcodeLableService.svcBarcodeLable")]
-    public interface svcBarcodeLable {
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcBarcodeLable/SetBarcodesToPrint", ReplyAction="http://tempuri.org/svcBarcodeLable/SetBarcodesToPrintResponse")]
-        System.IAsyncResult BeginSetBarcodesToPrint(RENVAREX.Entities.DtoModels.BarcodesToPrint barcodesToPrint, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        string EndSetBarcodesToPrint(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcBarcodeLable/GetBarcodeInfo", ReplyAction="http://tempuri.org/svcBarcodeLable/GetBarcodeInfoResponse")]
-        System.IAsyncResult BeginGetBarcodeInfo(System.Collections.Generic.Dictionary<decimal, double> lstItmIdWithQty, string unitId, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.DtoModels.BarcodeInfo> EndGetBarcodeInfo(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcBarcodeLable/FillAll", ReplyAction="http://tempuri.org/svcBarcodeLable/FillAllResponse")]
-        System.IAsyncResult BeginFillAll(System.Collections.Generic.Dictionary<decimal, double> lstItmIdWithQty, decimal storId, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        RENVAREX.Entities.DtoModels.DtoFillAllItems EndFillAll(System.IAsyncResult result);
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class svcBarcodeLableClient : System.ServiceModel.ClientBase<svcBarcodeLable>, svcBarcodeLable {
         

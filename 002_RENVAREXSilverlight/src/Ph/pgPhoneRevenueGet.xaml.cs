@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.PhPhoneService;
-using RENVAREX.Entities.Silver;
 
 
 namespace RENVAREX.Silverlight.Ph
@@ -81,8 +80,8 @@ namespace RENVAREX.Silverlight.Ph
             MyValidation();
             // Null account number or name from the caller shows as an empty box rather than
             // failing.
-            txtAccNum.Text = vAccNum.NvlString();
-            txtAccName.Text = vAccName.NvlString();
+            txtAccNum.Text = vAccNum.Nvl("");
+            txtAccName.Text = vAccName.Nvl("");
             TabOrder();
         }
         #endregion
@@ -90,10 +89,10 @@ namespace RENVAREX.Silverlight.Ph
         private void MyValidation()
         {
             CustomValidation validator = new CustomValidation();
-            txtAccNum.SetValidation(validator, ValidationType.Nothing);
-            txtAccName.SetValidation(validator, ValidationType.Nothing);
-            dtpDateFrom.SetValidationDtp(validator, ValidationType.Nothing);
-            dtpDateTo.SetValidationDtp(validator, ValidationType.Nothing);
+            txtAccNum.SetValidation(validator, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(validator, ValidationType.NotNullOnSave);
+            dtpDateFrom.SetValidationDtp(validator, ValidationType.NotNullOnSave);
+            dtpDateTo.SetValidationDtp(validator, ValidationType.NotNullOnSave);
         }
         public string _DtpDateFrom = "";
         public string _DtpDateTo = "";
@@ -113,8 +112,8 @@ namespace RENVAREX.Silverlight.Ph
                 return;
             // The raw picker texts are kept in public fields so the caller can read the chosen
             // range after the dialog closes.
-            _DtpDateFrom = dtpDateFrom.Text.NvlString("");
-            _DtpDateTo = dtpDateTo.Text.NvlString("");
+            _DtpDateFrom = dtpDateFrom.Text.Nvl("");
+            _DtpDateTo = dtpDateTo.Text.Nvl("");
             MybusyIndicator.BusyContent = HITMessages.UpdateingInProcess;
             MybusyIndicator.IsBusy = true;
 
