@@ -16,8 +16,6 @@ using System.Windows.Navigation;
 
 using SilverFlow.Controls;
 using System.Windows.Media;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
 
 using RENVAREX.Entities.ACC;
@@ -27,11 +25,8 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.AccAccountsExpensesService;
 using RENVAREX.Silverlight.RefRatesService;
-using RENVAREX.Silverlight.AccAccountsService;
 using RENVAREX.Silverlight.RefReportTableService;
-using RENVAREX.Silverlight.RefCombosService;
 
-using RENVAREX.Silverlight.Forms;
 using RENVAREX.Silverlight.Search;
 
 #endregion
@@ -152,9 +147,9 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     CustomValidation val = new CustomValidation();
 
-                    txtAccExpNum.SetValidation(val, ValidationType.ValidateLength);
-                    cmbCurId.SetValidationCmb(val, ValidationType.SelectedValueRequired);
-                    txtRateAmount.SetValidation(val, ValidationType.ValidateLength);
+                    txtAccExpNum.SetValidation(val, ValidationType.NotNullOnSave);
+                    cmbCurId.SetValidationCmb(val, ValidationType.NotNullOnSaveCmb);
+                    txtRateAmount.SetValidation(val, ValidationType.NotNullOnSave);
 
                     CustomValidationHIT valHIT = new CustomValidationHIT();
                     valHIT.customDel = new CustomValidationHIT.CustomDel(dtpAccExpDate_Validation);
@@ -299,7 +294,7 @@ namespace RENVAREX.Silverlight.Acc
                     MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;  
                     MybusyIndicator.IsBusy = true;
                     svcAccountsExpensesClient svc = HitWcfFactory.Create<svcAccountsExpensesClient>();
-                    svc.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                    svc.FillComboesCompleted += new EventHandler<AccAccountsExpensesService.FillComboesCompletedEventArgs>(FillComboes_Completed);
                     // Combos must be filled before any record is loaded. FillComboes_Completed
                     // picks which record to load, because FillData reads
                     // cmbAccExpTypeId.SelectedItem and needs an item source.
@@ -321,7 +316,7 @@ namespace RENVAREX.Silverlight.Acc
                     this.btnFix.Visibility = System.Windows.Visibility.Collapsed;
                 }
 
-                private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+                private void FillComboes_Completed(object sender, AccAccountsExpensesService.FillComboesCompletedEventArgs e)
                 {
                     ObservableCollection<ListOfCombo> lstCombo;
 
@@ -1249,7 +1244,7 @@ namespace RENVAREX.Silverlight.Acc
                                 ColHeaderA = "الرقم",
                                 ColHeaderE = "Number",
                                 ColWidth = 60,
-                                SearchMode = SearchMode.ExactNumber,
+                                SearchMode = SearchMode.Number,
                                 IsSerchable = true
                             });
                             columnsInfo.Add(new SearchColumnInfo()
@@ -1571,7 +1566,7 @@ namespace RENVAREX.Silverlight.Acc
                                 ColHeaderA = "الاسم",
                                 ColHeaderE = "Name",
                                 ColWidth = 200,
-                                SearchMode = SearchMode.Like,
+                                SearchMode = SearchMode.Text,
                                 IsSerchable = true
                             });
 
@@ -1596,7 +1591,7 @@ namespace RENVAREX.Silverlight.Acc
                             {
                                 frmSearch.SearchValue = ToolsShare.Nvl(_obsAccExpd_Acc[dg1.SelectedIndex].Acc_Name_E2, "");
                             }
-                            ((SearchBasic)frmSearch).FocusedControlAfterClosed = dg1;
+                            frmSearch.FocusedControlAfterClosed = dg1;
                         }
                         else if (type.ToUpper() == "Num1".ToUpper() || type.ToUpper() == "Num2".ToUpper())
                         {
@@ -1606,7 +1601,7 @@ namespace RENVAREX.Silverlight.Acc
                                 ColHeaderA = "الرقم",
                                 ColHeaderE = "Number",
                                 ColWidth = 100,
-                                SearchMode = SearchMode.ExactNumber,
+                                SearchMode = SearchMode.Number,
                                 IsSerchable = true
                             });
                             columnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, });
@@ -1624,7 +1619,7 @@ namespace RENVAREX.Silverlight.Acc
                             {
                                 frmSearch.SearchValue = ToolsShare.Nvl(_obsAccExpd_Acc[dg1.SelectedIndex].Acc_Num2, "");
                             }
-                            ((SearchBasic)frmSearch).FocusedControlAfterClosed = dg1;
+                            frmSearch.FocusedControlAfterClosed = dg1;
                         }
 
 

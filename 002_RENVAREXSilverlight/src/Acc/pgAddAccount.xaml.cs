@@ -20,7 +20,6 @@ using RENVAREX.Silverlight.AccChartOfAccountsService;
 
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 #endregion
 
 namespace RENVAREX.Silverlight.Acc
@@ -147,7 +146,7 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation isNuN = new CustomValidation();
-            txtAccNum.SetValidation(isNuN, ValidationType.IsNuN);
+            txtAccNum.SetValidation(isNuN, ValidationType.Numeric_NotNullOnSave);
         }
         private void TabOrder()
         {
@@ -223,7 +222,7 @@ namespace RENVAREX.Silverlight.Acc
                   ColHeaderA = "الاسم",
                   ColHeaderE = "Name", 
                   ColWidth = 200, 
-                  SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.BeginWith, 
+                  SearchMode = SearchMode.NumberBeginning, 
                   IsSerchable = true
               });
               
@@ -243,7 +242,7 @@ namespace RENVAREX.Silverlight.Acc
                   ColHeaderA = "الرقم",
                   ColHeaderE = "Number",
                   ColWidth = 100,
-                  SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.BeginWith,
+                  SearchMode = SearchMode.NumberBeginning,
                   IsSerchable = true
               });
               lstSrchCol.Add(new SearchColumnInfo
