@@ -256,21 +256,21 @@ namespace RENVAREX.Silverlight.Acc
         {
             CustomValidation cv = new CustomValidation();
 
-            txtDonorName.SetValidation(cv, ValidationType.Text);
-            txtEmpNum.SetValidation(cv, ValidationType.Text);
-            txtEmpName.SetValidation(cv, ValidationType.Text);
+            txtDonorName.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtEmpNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtEmpName.SetValidation(cv, ValidationType.NotNullOnSave);
 
             txtTotalAmount.SetValidation(cv, ValidationType.Integer);
             txtMonthlyAmount.SetValidation(cv, ValidationType.Integer);
-            txtFromMonth.SetValidation(cv, ValidationType.Text);
-            txtFromYear.SetValidation(cv, ValidationType.Text);
-            txtToMonth.SetValidation(cv, ValidationType.Text);
-            txtToYear.SetValidation(cv, ValidationType.Text);
+            txtFromMonth.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtFromYear.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtToMonth.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtToYear.SetValidation(cv, ValidationType.NotNullOnSave);
 
             sp1txtAmountPayMon.SetValidation(cv, ValidationType.Integer);
-            sp1txtFullNamePayMon.SetValidation(cv, ValidationType.Text);
-            sp1txtYearPayMon.SetValidation(cv, ValidationType.Text);
-            sp1txtMonthPayMon.SetValidation(cv, ValidationType.Text);
+            sp1txtFullNamePayMon.SetValidation(cv, ValidationType.NotNullOnSave);
+            sp1txtYearPayMon.SetValidation(cv, ValidationType.NotNullOnSave);
+            sp1txtMonthPayMon.SetValidation(cv, ValidationType.NotNullOnSave);
         }
 
         void LanguageTranslation()
@@ -781,7 +781,7 @@ namespace RENVAREX.Silverlight.Acc
                 new SearchColumnInfo{ColNameA = "DONOR_ID",ColWidth=0 },
            	    new SearchColumnInfo{ColNameA = "PROGRAM_ID",ColWidth=0 },
                 new SearchColumnInfo{ColNameA = "RowNo",ColWidth=20 },
-                new SearchColumnInfo{ColNameA = "DONOR_NAME",ColHeaderA="المحسن",ColHeaderE="Donor",ColWidth=200, SearchMode=SearchMode.LIKE, IsSerchable=true, IsFocused=true }
+                new SearchColumnInfo{ColNameA = "DONOR_NAME",ColHeaderA="المحسن",ColHeaderE="Donor",ColWidth=200, SearchMode=SearchMode.Text, IsSerchable=true, IsFocused=true }
 
             };
 
@@ -838,8 +838,8 @@ namespace RENVAREX.Silverlight.Acc
             {
                 new SearchColumnInfo{ColNameA = "EMP_ID",ColWidth=0 },
                 new SearchColumnInfo{ColNameA = "RowNo",ColWidth=20 },
-                new SearchColumnInfo{ColNameA = "EMP_NUM",ColHeaderA="رقم ضابط الارتباط",ColHeaderE="Num",ColWidth=100, SearchMode=SearchMode.LIKE, IsSerchable=true, IsFocused=true },
-                new SearchColumnInfo{ColNameA = "EMP_NAME",ColHeaderA="اسم ضابط الارتباط",ColHeaderE="Name",ColWidth=200, SearchMode=SearchMode.LIKE, IsSerchable=true, IsFocused=true }
+                new SearchColumnInfo{ColNameA = "EMP_NUM",ColHeaderA="رقم ضابط الارتباط",ColHeaderE="Num",ColWidth=100, SearchMode=SearchMode.Text, IsSerchable=true, IsFocused=true },
+                new SearchColumnInfo{ColNameA = "EMP_NAME",ColHeaderA="اسم ضابط الارتباط",ColHeaderE="Name",ColWidth=200, SearchMode=SearchMode.Text, IsSerchable=true, IsFocused=true }
 
             };
 
@@ -897,11 +897,11 @@ namespace RENVAREX.Silverlight.Acc
                  new SearchColumnInfo{ColNameA = "FAM_KEY",ColWidth=0 },
                  new SearchColumnInfo{ColNameA = "PROGRAM_NAME",ColWidth=0 },
                 new SearchColumnInfo{ColNameA = "RowNo",ColWidth=20 },
-                new SearchColumnInfo{ColNameA = "FULL_NAME",ColHeaderA="المستفيد",ColHeaderE="المستفيد",ColWidth=200, SearchMode=SearchMode.LIKE, IsSerchable=true, IsFocused=true },
-                new SearchColumnInfo{ColNameA = "PAY_FROM_MONTH",ColHeaderA="من شهر",ColHeaderE="من شهر",ColWidth=200, SearchMode=SearchMode.EQUAL, IsSerchable=true },
-                new SearchColumnInfo{ColNameA = "PAY_FROM_YEAR",ColHeaderA="من سنة",ColHeaderE="من سنة",ColWidth=200, SearchMode=SearchMode.EQUAL, IsSerchable=true },
-                new SearchColumnInfo{ColNameA = "PAY_TO_MONTH",ColHeaderA="الى شهر",ColHeaderE="الى شهر",ColWidth=200, SearchMode=SearchMode.EQUAL, IsSerchable=true },
-                new SearchColumnInfo{ColNameA = "PAY_TO_YEAR",ColHeaderA="الى سنة",ColHeaderE="الى سنة",ColWidth=200, SearchMode=SearchMode.EQUAL, IsSerchable=true }
+                new SearchColumnInfo{ColNameA = "FULL_NAME",ColHeaderA="المستفيد",ColHeaderE="المستفيد",ColWidth=200, SearchMode=SearchMode.Text, IsSerchable=true, IsFocused=true },
+                new SearchColumnInfo{ColNameA = "PAY_FROM_MONTH",ColHeaderA="من شهر",ColHeaderE="من شهر",ColWidth=200, SearchMode=SearchMode.Number, IsSerchable=true },
+                new SearchColumnInfo{ColNameA = "PAY_FROM_YEAR",ColHeaderA="من سنة",ColHeaderE="من سنة",ColWidth=200, SearchMode=SearchMode.Number, IsSerchable=true },
+                new SearchColumnInfo{ColNameA = "PAY_TO_MONTH",ColHeaderA="الى شهر",ColHeaderE="الى شهر",ColWidth=200, SearchMode=SearchMode.Number, IsSerchable=true },
+                new SearchColumnInfo{ColNameA = "PAY_TO_YEAR",ColHeaderA="الى سنة",ColHeaderE="الى سنة",ColWidth=200, SearchMode=SearchMode.Number, IsSerchable=true }
 
             };
 

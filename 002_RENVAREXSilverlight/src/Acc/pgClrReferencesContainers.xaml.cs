@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls.Primitives;
 using System.ComponentModel;
-using Microsoft.Threading.Tasks;
 using SilverFlow.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -210,7 +209,7 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             RENVAREX.Silverlight.Controls.CustomValidation nnl = new Controls.CustomValidation();
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtClrRefCntrNum, nnl, RENVAREX.Silverlight.Controls.ValidationType.NotNull);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtClrRefCntrNum, nnl, ValidationType.NotNull);
         }
         #endregion
 

@@ -6,14 +6,8 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Lookup;
-using RENVAREX.Entities.Acc.Guide;
-using RENVAREX.Silverlight.Sys_TABLES;
-using RENVAREX.Silverlight.Sys_VIEWS;
-using HIT.Sys.Users;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Acc
@@ -303,13 +297,13 @@ namespace RENVAREX.Silverlight.Acc
 
             if (type.ToUpper() == "Num".ToUpper())
             {
-                colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true  });
+                colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true  });
                 colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contain, IsSerchable = true, IsFocused = true });
+                colInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 floatWin = new FloatingWindow1();
@@ -413,11 +407,11 @@ namespace RENVAREX.Silverlight.Acc
         void MyValidation()
         {
             CustomValidation validate = new CustomValidation();
-            txtAccNum.SetValidation(validate, ValidationType.IsNotEmpty);
-            txtAccName.SetValidation(validate, ValidationType.IsNotEmpty);
+            txtAccNum.SetValidation(validate, ValidationType.NotNull);
+            txtAccName.SetValidation(validate, ValidationType.NotNull);
             // The amount field carries a greater-than-zero validation, while Save itself treats
             // zero as closing without a result.
-            txtAccAmount.SetValidation(validate, ValidationType.GraterThanZero);
+            txtAccAmount.SetValidation(validate, ValidationType.Numeric);
         }
         #endregion
 

@@ -18,7 +18,7 @@ using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using static ToolsShare;
+using static RENVAREX.ToolsShare;
 
 #region Local Usings
 
@@ -272,7 +272,7 @@ namespace RENVAREX.Silverlight.Acc
             MybusyIndicator.IsBusy = true;
 
             svcReceiptsClient proxy = HitWcfFactory.Create<svcReceiptsClient>();
-            proxy.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+            proxy.FillComboesCompleted += new EventHandler<AccReceiptsService.FillComboesCompletedEventArgs>(FillComboes_Completed);
             Dictionary<string, decimal> _dicSpecialSetting = new Dictionary<string, decimal>();
             // Only the special settings switched on are sent. The service uses their keys to
             // decide which user- or branch-filtered lists to return.
@@ -346,7 +346,7 @@ namespace RENVAREX.Silverlight.Acc
         /// currencies, cheque statuses or banks are missing, it stops after a message and the grid
         /// is never bound.
         /// </summary>
-        private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+        private void FillComboes_Completed(object sender, AccReceiptsService.FillComboesCompletedEventArgs e)
         {
             try
             {
