@@ -39,5 +39,17 @@ namespace RENVAREX.Silverlight
                 vScrollBar.Value = vValue;
             }
         }
+
+        public static void ScrollToPercentSV(this ScrollViewer sv, ScrollMode vMode, double vValue)
+        {
+            if (vMode == ScrollMode.Vertical)
+            {
+                sv.ScrollToVerticalOffset(vValue);
+            }
+            else
+            {
+                sv.ScrollToHorizontalOffset(vValue);
+            }
+        }
     }
 }

@@ -151,8 +151,8 @@ namespace RENVAREX.Silverlight.Acc
 
 
             // Null bill values become 0 and an empty string, so new rows always carry a bill id.
-            _BlId = Nvl(vBlId, 0m);
-            _BlNum = Nvl(vBlNum, "");
+            _BlId = ToolsShare.Nvl(vBlId, 0m);
+            _BlNum = ToolsShare.Nvl(vBlNum, "");
             InitializeComponent();
 
             if (_Lng == RENVAREXLaneguage.Arabic)
@@ -331,7 +331,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void btnScreenSetting_Click(object sender, RoutedEventArgs e)
         {
-            _LangPermSetting.SaveScreenSetting(Nvl(cmbScreenSetting.SelectedIndex, 0));
+            _LangPermSetting.SaveScreenSetting(ToolsShare.Nvl(cmbScreenSetting.SelectedIndex, 0));
             btnScreenSetting.Visibility = Visibility.Collapsed;
         }
         private void Page_Loaded(object sender, RoutedEventArgs e)
@@ -555,22 +555,22 @@ namespace RENVAREX.Silverlight.Acc
         {
             CustomValidation _CustomValidation = new CustomValidation();
 
-            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.IsRequired);
-            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.IsRequired);
+            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
 
             if (_VchrTypeWindowScreen == "Receipt" || _VchrTypeWindowScreen == "ReceiptCase")
             {
-                sp1txtVchrdDebit.SetValidation(_CustomValidation, ValidationType.IsGreaterThanZero);
+                sp1txtVchrdDebit.SetValidation(_CustomValidation, ValidationType.Numeric);
             }
             else if (_VchrTypeWindowScreen == "Payment")
             {
-                sp1txtVchrdCredit.SetValidation(_CustomValidation, ValidationType.IsGreaterThanZero);
+                sp1txtVchrdCredit.SetValidation(_CustomValidation, ValidationType.Numeric);
             }
 
-            sp1txtChqDrawerNum.SetValidation(_CustomValidation, ValidationType.IsValidage);
-            sp1txtChqDrawerName.SetValidation(_CustomValidation, ValidationType.IsRequired);
+            sp1txtChqDrawerNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtChqDrawerName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
 
-            sp1dtpChqDueDate.SetValidationDtp(_CustomValidation, ValidationType.IsRequired);
+            sp1dtpChqDueDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
 
         }
 
@@ -591,7 +591,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // The due date is required only when a cheque number was entered. A line without a
             // cheque skips that check.
-            if (Nvl(sp1txtChqNum.Text, "").Trim() != "")
+            if (ToolsShare.Nvl(sp1txtChqNum.Text, "").Trim() != "")
             {
                 sp1dtpChqDueDate.RaiseValidationErrorDtp();
             }
@@ -604,14 +604,14 @@ namespace RENVAREX.Silverlight.Acc
             {
 
 
-                if (Nvl(sp1txtVchrdDebit.Text, 0d) <= 0)
+                if (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) <= 0)
                 {
                     MessageBoxPopUp.Show(HITMessages.ValueIsZero);
                     return;
                 }
 
                 // The foreign amount must also be positive, but only while its field is visible.
-                if (sp1txtVchrdFDebit.Visibility == Visibility.Visible && Nvl(sp1txtVchrdFDebit.Text, 0d) <= 0)
+                if (sp1txtVchrdFDebit.Visibility == Visibility.Visible && ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) <= 0)
                 {
                     MessageBoxPopUp.Show(HITMessages.ValueIsZero);
                     return;
@@ -620,13 +620,13 @@ namespace RENVAREX.Silverlight.Acc
             else if (_VchrTypeWindowScreen == "Payment")
             {
 
-                if (Nvl(sp1txtVchrdCredit.Text, 0d) <= 0)
+                if (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) <= 0)
                 {
                     MessageBoxPopUp.Show(HITMessages.ValueIsZero);
                     return;
                 }
 
-                if (sp1txtVchrdFCredit.Visibility == Visibility.Visible && Nvl(sp1txtVchrdFCredit.Text, 0d) <= 0)
+                if (sp1txtVchrdFCredit.Visibility == Visibility.Visible && ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) <= 0)
                 {
                     MessageBoxPopUp.Show(HITMessages.ValueIsZero);
                     return;
@@ -641,15 +641,15 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (HITCommonDic.SpecialSetting["ActivateMultiCostCenters"] == 1)
                 {
-                    if (_lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId, 0)) == 0 ||
-                        (Nvl(_sp1CostCenterId2, 0) > 0 &&
-                         _lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId2, 0)) == 0) ||
-                        (Nvl(_sp1CostCenterId3, 0) > 0 &&
-                         _lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId3, 0)) == 0) ||
-                        (Nvl(_sp1CostCenterId4, 0) > 0 &&
-                         _lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId4, 0)) == 0) ||
-                        (Nvl(_sp1CostCenterId5, 0) > 0 &&
-                         _lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId5, 0)) == 0))
+                    if (_lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId, 0)) == 0 ||
+                        (ToolsShare.Nvl(_sp1CostCenterId2, 0) > 0 &&
+                         _lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId2, 0)) == 0) ||
+                        (ToolsShare.Nvl(_sp1CostCenterId3, 0) > 0 &&
+                         _lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId3, 0)) == 0) ||
+                        (ToolsShare.Nvl(_sp1CostCenterId4, 0) > 0 &&
+                         _lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId4, 0)) == 0) ||
+                        (ToolsShare.Nvl(_sp1CostCenterId5, 0) > 0 &&
+                         _lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId5, 0)) == 0))
                     {
                         MessageBoxPopUp.Show(HITMessages.CstCntrOtherUser);
                         return;
@@ -659,7 +659,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     // Without multi cost centres, only the first centre is checked. An id of 0
                     // fails unless the user's list contains id 0.
-                    if (_lstCostCentersUser.Count(c => c.Id == Nvl(_sp1CostCenterId, 0)) == 0)
+                    if (_lstCostCentersUser.Count(c => c.Id == ToolsShare.Nvl(_sp1CostCenterId, 0)) == 0)
                     {
                         MessageBoxPopUp.Show(HITMessages.CstCntrOtherUser);
                         return;
@@ -668,11 +668,11 @@ namespace RENVAREX.Silverlight.Acc
             }
 
             _oneVouchersD_Cheques = new VouchersD_Cheques();
-            sp1txtChqNum.Text = Nvl(sp1txtChqNum.Text, "").Trim();
+            sp1txtChqNum.Text = ToolsShare.Nvl(sp1txtChqNum.Text, "").Trim();
             // When editing an existing line (non-zero detail id) whose cheque number is blank, the
             // cheque fields are reset to their defaults before saving. This way the line stores no
             // leftover payee, due date or bank.
-            if (Nvl(sp1txtChqNum.Text, "").Trim().Length == 0 && Nvl(_sp1VchrdId, 0m) != 0)
+            if (ToolsShare.Nvl(sp1txtChqNum.Text, "").Trim().Length == 0 && ToolsShare.Nvl(_sp1VchrdId, 0m) != 0)
             {
                 sp1txtChqNum.Text = "";
                 sp1txtChqToOrder.Text = "";
@@ -695,21 +695,21 @@ namespace RENVAREX.Silverlight.Acc
 
 
 
-            _oneVouchersD_Cheques.Vchrd_Id = Nvl(_sp1VchrdId, 0m);
+            _oneVouchersD_Cheques.Vchrd_Id = ToolsShare.Nvl(_sp1VchrdId, 0m);
             _oneVouchersD_Cheques.Vchr_Id = _VchrId;
-            _oneVouchersD_Cheques.Acc_Id = Nvl(_sp1AccId, 0m);
-            _oneVouchersD_Cheques.Acc_Num = Nvl(sp1txtAccNum.Text, "");
+            _oneVouchersD_Cheques.Acc_Id = ToolsShare.Nvl(_sp1AccId, 0m);
+            _oneVouchersD_Cheques.Acc_Num = ToolsShare.Nvl(sp1txtAccNum.Text, "");
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                _oneVouchersD_Cheques.Acc_Name_A = Nvl(sp1txtAccName.Text, "");
+                _oneVouchersD_Cheques.Acc_Name_A = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                _oneVouchersD_Cheques.Acc_Name_E = Nvl(sp1txtAccName.Text, "");
+                _oneVouchersD_Cheques.Acc_Name_E = ToolsShare.Nvl(sp1txtAccName.Text, "");
             }
 
             _oneVouchersD_Cheques.Bl_Id = _sp1BlId;
-            _oneVouchersD_Cheques.Bl_Num = Nvl(sp1txtBlNum.Text, "");
+            _oneVouchersD_Cheques.Bl_Num = ToolsShare.Nvl(sp1txtBlNum.Text, "");
 
             _oneVouchersD_Cheques.Cost_Center_Id = _sp1CostCenterId;
             _oneVouchersD_Cheques.Cost_Center_Id2 = _sp1CostCenterId2;
@@ -717,73 +717,73 @@ namespace RENVAREX.Silverlight.Acc
             _oneVouchersD_Cheques.Cost_Center_Id4 = _sp1CostCenterId4;
             _oneVouchersD_Cheques.Cost_Center_Id5 = _sp1CostCenterId5;
 
-            _oneVouchersD_Cheques.Cost_Center_Num = Nvl(sp1txtCostCenterNum.Text, "");
-            _oneVouchersD_Cheques.Cost_Center2_Num = Nvl(sp1txtCostCenter2Num.Text, "");
-            _oneVouchersD_Cheques.Cost_Center3_Num = Nvl(sp1txtCostCenter3Num.Text, "");
-            _oneVouchersD_Cheques.Cost_Center4_Num = Nvl(sp1txtCostCenter4Num.Text, "");
-            _oneVouchersD_Cheques.Cost_Center5_Num = Nvl(sp1txtCostCenter5Num.Text, "");
+            _oneVouchersD_Cheques.Cost_Center_Num = ToolsShare.Nvl(sp1txtCostCenterNum.Text, "");
+            _oneVouchersD_Cheques.Cost_Center2_Num = ToolsShare.Nvl(sp1txtCostCenter2Num.Text, "");
+            _oneVouchersD_Cheques.Cost_Center3_Num = ToolsShare.Nvl(sp1txtCostCenter3Num.Text, "");
+            _oneVouchersD_Cheques.Cost_Center4_Num = ToolsShare.Nvl(sp1txtCostCenter4Num.Text, "");
+            _oneVouchersD_Cheques.Cost_Center5_Num = ToolsShare.Nvl(sp1txtCostCenter5Num.Text, "");
 
 
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                _oneVouchersD_Cheques.Cost_Center_Name_A = Nvl(sp1txtCostCenterName.Text, "");
-                _oneVouchersD_Cheques.Cost_Center2_Name_A = Nvl(sp1txtCostCenter2Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center3_Name_A = Nvl(sp1txtCostCenter3Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center4_Name_A = Nvl(sp1txtCostCenter4Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center5_Name_A = Nvl(sp1txtCostCenter5Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center_Name_A = ToolsShare.Nvl(sp1txtCostCenterName.Text, "");
+                _oneVouchersD_Cheques.Cost_Center2_Name_A = ToolsShare.Nvl(sp1txtCostCenter2Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center3_Name_A = ToolsShare.Nvl(sp1txtCostCenter3Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center4_Name_A = ToolsShare.Nvl(sp1txtCostCenter4Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center5_Name_A = ToolsShare.Nvl(sp1txtCostCenter5Name.Text, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                _oneVouchersD_Cheques.Cost_Center_Name_E = Nvl(sp1txtCostCenterName.Text, "");
-                _oneVouchersD_Cheques.Cost_Center2_Name_E = Nvl(sp1txtCostCenter2Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center3_Name_E = Nvl(sp1txtCostCenter3Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center4_Name_E = Nvl(sp1txtCostCenter4Name.Text, "");
-                _oneVouchersD_Cheques.Cost_Center5_Name_E = Nvl(sp1txtCostCenter5Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center_Name_E = ToolsShare.Nvl(sp1txtCostCenterName.Text, "");
+                _oneVouchersD_Cheques.Cost_Center2_Name_E = ToolsShare.Nvl(sp1txtCostCenter2Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center3_Name_E = ToolsShare.Nvl(sp1txtCostCenter3Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center4_Name_E = ToolsShare.Nvl(sp1txtCostCenter4Name.Text, "");
+                _oneVouchersD_Cheques.Cost_Center5_Name_E = ToolsShare.Nvl(sp1txtCostCenter5Name.Text, "");
             }
 
 
-            _oneVouchersD_Cheques.Cur_Id = Nvl(sp1cmbCurId.SelectedValue, 0m);
+            _oneVouchersD_Cheques.Cur_Id = ToolsShare.Nvl(sp1cmbCurId.SelectedValue, 0m);
             // An empty rate is stored as 1, so a row never carries a missing rate.
-            _oneVouchersD_Cheques.Rate_Amount = Nvl(sp1txtRateAmount.Text, 1d);
+            _oneVouchersD_Cheques.Rate_Amount = ToolsShare.Nvl(sp1txtRateAmount.Text, 1d);
 
-            _oneVouchersD_Cheques.Vchrd_F_Debit = Nvl(sp1txtVchrdFDebit.Text, 0d);
-            _oneVouchersD_Cheques.Vchrd_F_Credit = Nvl(sp1txtVchrdFCredit.Text, 0d);
+            _oneVouchersD_Cheques.Vchrd_F_Debit = ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d);
+            _oneVouchersD_Cheques.Vchrd_F_Credit = ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d);
 
-            _oneVouchersD_Cheques.Vchrd_Debit = Nvl(sp1txtVchrdDebit.Text, 0d);
-            _oneVouchersD_Cheques.Vchrd_Credit = Nvl(sp1txtVchrdCredit.Text, 0d);
-            _oneVouchersD_Cheques.Vchrd_Note = Nvl(sp1txtVchrdNote.Text, "");
-            _oneVouchersD_Cheques.Chq_Id = Nvl(sp1ChqId, 0m);
-            _oneVouchersD_Cheques.Chq_Num = Nvl(sp1txtChqNum.Text, "");
-            _oneVouchersD_Cheques.Chq_Drawer_Id = Nvl(_sp1ChqDrawerId, 0m);
-            _oneVouchersD_Cheques.Chq_Drawer_Num = Nvl(sp1txtChqDrawerNum.Text, 0);
+            _oneVouchersD_Cheques.Vchrd_Debit = ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d);
+            _oneVouchersD_Cheques.Vchrd_Credit = ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d);
+            _oneVouchersD_Cheques.Vchrd_Note = ToolsShare.Nvl(sp1txtVchrdNote.Text, "");
+            _oneVouchersD_Cheques.Chq_Id = ToolsShare.Nvl(sp1ChqId, 0m);
+            _oneVouchersD_Cheques.Chq_Num = ToolsShare.Nvl(sp1txtChqNum.Text, "");
+            _oneVouchersD_Cheques.Chq_Drawer_Id = ToolsShare.Nvl(_sp1ChqDrawerId, 0m);
+            _oneVouchersD_Cheques.Chq_Drawer_Num = ToolsShare.Nvl(sp1txtChqDrawerNum.Text, 0);
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                _oneVouchersD_Cheques.Chq_Drawer_Name_A = Nvl(sp1txtChqDrawerName.Text, "");
+                _oneVouchersD_Cheques.Chq_Drawer_Name_A = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                _oneVouchersD_Cheques.Chq_Drawer_Name_E = Nvl(sp1txtChqDrawerName.Text, "");
+                _oneVouchersD_Cheques.Chq_Drawer_Name_E = ToolsShare.Nvl(sp1txtChqDrawerName.Text, "");
             }
 
-            _oneVouchersD_Cheques.Chq_To_Order = Nvl(sp1txtChqToOrder.Text, "");
+            _oneVouchersD_Cheques.Chq_To_Order = ToolsShare.Nvl(sp1txtChqToOrder.Text, "");
             // The due date is stored as text through Date_To_Char. The edit handler reads it back
             // with Char_To_Date.
-            _oneVouchersD_Cheques.Chq_Due_Date = ToolsShare.Date_To_Char(Nvl(sp1dtpChqDueDate.Text, ""));
+            _oneVouchersD_Cheques.Chq_Due_Date = ToolsShare.Date_To_Char(ToolsShare.Nvl(sp1dtpChqDueDate.Text, ""));
 
 
-            _oneVouchersD_Cheques.Chq_States_Id = Nvl(sp1cmbChqStatesName.SelectedValue, 0m);
-            _oneVouchersD_Cheques.Bank_Id = Nvl(sp1cmbBankName.SelectedValue, 0m);
+            _oneVouchersD_Cheques.Chq_States_Id = ToolsShare.Nvl(sp1cmbChqStatesName.SelectedValue, 0m);
+            _oneVouchersD_Cheques.Bank_Id = ToolsShare.Nvl(sp1cmbBankName.SelectedValue, 0m);
 
             // A new row gets serial 0 here. An edited row keeps the serial of the grid row it
             // replaces, looked up by the stored index.
-            if (Nvl(_sp1txtRowIndex, "").Length == 0)
+            if (ToolsShare.Nvl(_sp1txtRowIndex, "").Length == 0)
             {
                 _oneVouchersD_Cheques.Vchrd_Serial = 0;
             }
-            if (Nvl(_sp1txtRowIndex, "").Length > 0)
+            if (ToolsShare.Nvl(_sp1txtRowIndex, "").Length > 0)
             {
-                int _RowIndexTemp = Nvl(_sp1txtRowIndex, 0);
-                _oneVouchersD_Cheques.Vchrd_Serial = Nvl(_obsVouchersD_Cheques[_RowIndexTemp].Vchrd_Serial, 0);
+                int _RowIndexTemp = ToolsShare.Nvl(_sp1txtRowIndex, 0);
+                _oneVouchersD_Cheques.Vchrd_Serial = ToolsShare.Nvl(_obsVouchersD_Cheques[_RowIndexTemp].Vchrd_Serial, 0);
             }
 
 
@@ -791,7 +791,7 @@ namespace RENVAREX.Silverlight.Acc
             int i = 0;
             // Rows with serial 0 take a fresh serial from GetMaxSerial over the current rows. Both
             // calls use the same arguments, so AddSerial and i hold the same value.
-            if (Nvl(_oneVouchersD_Cheques.Vchrd_Serial, 0) == 0)
+            if (ToolsShare.Nvl(_oneVouchersD_Cheques.Vchrd_Serial, 0) == 0)
             {
                 AddSerial = Tools.GetMaxSerial<VouchersD_Cheques>(_obsVouchersD_Cheques, "Vchrd_Serial", 2);
                 i = Tools.GetMaxSerial<VouchersD_Cheques>(_obsVouchersD_Cheques, "Vchrd_Serial", 2);
@@ -804,13 +804,13 @@ namespace RENVAREX.Silverlight.Acc
 
             // An empty row index means add. Otherwise the row at that index is replaced in place,
             // which keeps its position in the grid and in the caller's collection.
-            if (Nvl(_sp1txtRowIndex, "").Length == 0)
+            if (ToolsShare.Nvl(_sp1txtRowIndex, "").Length == 0)
             {
                 _obsVouchersD_Cheques.Add(_oneVouchersD_Cheques);
             }
-            else if (Nvl(_sp1txtRowIndex, "").Length > 0)
+            else if (ToolsShare.Nvl(_sp1txtRowIndex, "").Length > 0)
             {
-                int _RowIndexTemp = Nvl(_sp1txtRowIndex, 0);
+                int _RowIndexTemp = ToolsShare.Nvl(_sp1txtRowIndex, 0);
                 // The slot is set to null and then to the new entity, which raises two replace
                 // notifications on the observable collection.
                 _obsVouchersD_Cheques[_RowIndexTemp] = null;
@@ -898,19 +898,19 @@ namespace RENVAREX.Silverlight.Acc
             {
 
                 List<ListOfCombo> lstHlpCostCenters =
-                    _lstCostCenters.Where(c => c.Id == Nvl(_CostCenterId, 0))
+                    _lstCostCenters.Where(c => c.Id == ToolsShare.Nvl(_CostCenterId, 0))
                         .ToList();
                 if (lstHlpCostCenters.Count == 1)
                 {
-                    _sp1CostCenterId = Nvl(lstHlpCostCenters[0].Id, 0m);
-                    sp1txtCostCenterNum.Text = Nvl(lstHlpCostCenters[0].Num, "");
+                    _sp1CostCenterId = ToolsShare.Nvl(lstHlpCostCenters[0].Id, 0m);
+                    sp1txtCostCenterNum.Text = ToolsShare.Nvl(lstHlpCostCenters[0].Num, "");
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenterName.Text = Nvl(lstHlpCostCenters[0].NameA, "");
+                        sp1txtCostCenterName.Text = ToolsShare.Nvl(lstHlpCostCenters[0].NameA, "");
                     }
                     else
                     {
-                        sp1txtCostCenterName.Text = Nvl(lstHlpCostCenters[0].NameE, "");
+                        sp1txtCostCenterName.Text = ToolsShare.Nvl(lstHlpCostCenters[0].NameE, "");
                     }
                 }
 
@@ -968,7 +968,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.TextEqualWhere,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -999,7 +999,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.TextBeginWord,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1046,16 +1046,16 @@ namespace RENVAREX.Silverlight.Acc
             SearchBasic frmSearch = sender as SearchBasic;
             if (frmSearch.DialogResult == true)
             {
-                _sp1AccId = Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
-                sp1txtAccNum.Text = Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
+                _sp1AccId = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], 0m);
+                sp1txtAccNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NUM"], "");
 
                 if (_Lng == RENVAREXLaneguage.Arabic)
                 {
-                    sp1txtAccName.Text = Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_A"], "");
                 }
                 else
                 {
-                    sp1txtAccName.Text = Nvl(frmSearch.ReValueDic["ACC_NAME_E"], "");
+                    sp1txtAccName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ACC_NAME_E"], "");
                 }
 
             }
@@ -1111,7 +1111,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.TextEqualWhere,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
                 lst.Add(new SearchColumnInfo
@@ -1121,7 +1121,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.TextBeginWord,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1144,7 +1144,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.TextEqualWhere,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1155,7 +1155,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.TextBeginWord,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
 
@@ -1192,16 +1192,16 @@ namespace RENVAREX.Silverlight.Acc
             SearchBasic frmSearch = sender as SearchBasic;
             if (frmSearch.DialogResult == true)
             {
-                _sp1ChqDrawerId = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_ID"], 0m);
-                sp1txtChqDrawerNum.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NUM"], "");
+                _sp1ChqDrawerId = ToolsShare.Nvl(frmSearch.ReValueDic["CHQ_DRAWER_ID"], 0m);
+                sp1txtChqDrawerNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NUM"], "");
 
                 if (_Lng == RENVAREXLaneguage.Arabic)
                 {
-                    sp1txtChqDrawerName.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_A"], "");
+                    sp1txtChqDrawerName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_A"], "");
                 }
                 else
                 {
-                    sp1txtChqDrawerName.Text = Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_E"], "");
+                    sp1txtChqDrawerName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["CHQ_DRAWER_NAME_E"], "");
                 }
 
             }
@@ -1221,7 +1221,7 @@ namespace RENVAREX.Silverlight.Acc
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             // The index goes through a string and Nvl, so an empty value becomes 0.
-            _RowIndex = Nvl(dg1.SelectedIndex.ToString(), 0);
+            _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
             if (_RowIndex == -1)
             {
                 return;
@@ -1238,87 +1238,87 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _sp1txtRowIndex = Nvl(dg1.SelectedIndex, "");
+            _sp1txtRowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
 
-            _sp1VchrdId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Id, 0m);
-            _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
-            sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
+            _sp1VchrdId = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Id, 0m);
+            _sp1AccId = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
+            sp1txtAccNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
 
-            _sp1AccId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
-            sp1txtAccNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
+            _sp1AccId = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Id, 0m);
+            sp1txtAccNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Num, "");
 
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_A, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtAccName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Acc_Name_E, "");
             }
 
 
-            sp1txtCostCenterNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Num, "");
-            sp1txtCostCenter2Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Num, "");
-            sp1txtCostCenter3Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Num, "");
-            sp1txtCostCenter4Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Num, "");
-            sp1txtCostCenter5Num.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Num, "");
+            sp1txtCostCenterNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Num, "");
+            sp1txtCostCenter2Num.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Num, "");
+            sp1txtCostCenter3Num.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Num, "");
+            sp1txtCostCenter4Num.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Num, "");
+            sp1txtCostCenter5Num.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Num, "");
 
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_A, "");
-                sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_A, "");
-                sp1txtCostCenter3Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Name_A, "");
-                sp1txtCostCenter4Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_A, "");
-                sp1txtCostCenter5Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_A, "");
+                sp1txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_A, "");
+                sp1txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_A, "");
+                sp1txtCostCenter3Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Name_A, "");
+                sp1txtCostCenter4Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_A, "");
+                sp1txtCostCenter5Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_A, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtCostCenterName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_E, "");
-                sp1txtCostCenter2Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_E, "");
-                sp1txtCostCenter3Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Name_E, "");
-                sp1txtCostCenter4Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_E, "");
-                sp1txtCostCenter5Name.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_E, "");
+                sp1txtCostCenterName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center_Name_E, "");
+                sp1txtCostCenter2Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center2_Name_E, "");
+                sp1txtCostCenter3Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center3_Name_E, "");
+                sp1txtCostCenter4Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center4_Name_E, "");
+                sp1txtCostCenter5Name.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cost_Center5_Name_E, "");
             }
 
 
-            _sp1BlId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bl_Id, 0m);
-            sp1txtBlNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bl_Num, "");
+            _sp1BlId = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bl_Id, 0m);
+            sp1txtBlNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bl_Num, "");
 
-            sp1cmbCurId.SelectedValue = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cur_Id, 0m);
-            sp1txtRateAmount.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Rate_Amount, 1d).ToString(CommonValues.DigitFormat);
+            sp1cmbCurId.SelectedValue = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Cur_Id, 0m);
+            sp1txtRateAmount.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Rate_Amount, 1d).ToString(CommonValues.DigitFormat);
             sp1txtVchrdFDebit.Text =
-                Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_F_Debit, 0d).ToString(CommonValues.DigitFormat);
+                ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_F_Debit, 0d).ToString(CommonValues.DigitFormat);
             sp1txtVchrdFCredit.Text =
-                Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_F_Credit, 0d).ToString(CommonValues.DigitFormat);
+                ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_F_Credit, 0d).ToString(CommonValues.DigitFormat);
             sp1txtVchrdDebit.Text =
-                Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Debit, 0d).ToString(CommonValues.DigitFormat);
+                ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Debit, 0d).ToString(CommonValues.DigitFormat);
             sp1txtVchrdCredit.Text =
-                Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Credit, 0d).ToString(CommonValues.DigitFormat);
-            sp1txtVchrdNote.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Note, "");
-            sp1txtChqId.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Id, "");
-            sp1txtChqNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Num, "");
-            _sp1ChqDrawerId = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Id, 0m);
-            sp1txtChqDrawerNum.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Num, "");
+                ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Credit, 0d).ToString(CommonValues.DigitFormat);
+            sp1txtVchrdNote.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Vchrd_Note, "");
+            sp1txtChqId.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Id, "");
+            sp1txtChqNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Num, "");
+            _sp1ChqDrawerId = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Id, 0m);
+            sp1txtChqDrawerNum.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Num, "");
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
-                sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_A, "");
+                sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_A, "");
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                sp1txtChqDrawerName.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_E, "");
+                sp1txtChqDrawerName.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Drawer_Name_E, "");
             }
 
-            sp1txtChqToOrder.Text = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_To_Order, "");
+            sp1txtChqToOrder.Text = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_To_Order, "");
             // Rows without a stored due date show today's date instead of an empty date.
-            if (Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Due_Date, "") == "")
+            if (ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Due_Date, "") == "")
             {
                 sp1dtpChqDueDate.SelectedDate = Convert.ToDateTime(System.DateTime.Today.Date);
             }
@@ -1327,9 +1327,9 @@ namespace RENVAREX.Silverlight.Acc
                 sp1dtpChqDueDate.Text = Tools.Char_To_Date(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_Due_Date);
             }
 
-            sp1cmbChqStatesName.SelectedValue = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_States_Id, 0m);
+            sp1cmbChqStatesName.SelectedValue = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Chq_States_Id, 0m);
 
-            sp1cmbBankName.SelectedValue = Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bank_Id, 0m);
+            sp1cmbBankName.SelectedValue = ToolsShare.Nvl(_obsVouchersD_Cheques[dg1.SelectedIndex].Bank_Id, 0m);
 
             // The add button's caption switches to Edit while a row is loaded. DefaultValueSp1
             // switches it back.
@@ -1390,44 +1390,44 @@ namespace RENVAREX.Silverlight.Acc
             if (_VchrTypeWindowScreen == "Receipt" || _VchrTypeWindowScreen == "ReceiptCase")
             {
                 sp1txtVchrdDebit.Text =
-                    (Nvl(_AmountTotal, 0d) -
-                        Nvl(_obsVouchersD_Cheques.Sum(s => s.Vchrd_Debit), 0d)).ToString(CommonValues.DigitFormat);
+                    (ToolsShare.Nvl(_AmountTotal, 0d) -
+                        ToolsShare.Nvl(_obsVouchersD_Cheques.Sum(s => s.Vchrd_Debit), 0d)).ToString(CommonValues.DigitFormat);
                 // The foreign amount is recomputed only when it is still zero or its field is
                 // hidden, so a foreign amount the user typed is kept.
-                if (Nvl(sp1txtVchrdFDebit.Text, 0d) == 0 || sp1txtVchrdFDebit.Visibility == Visibility.Collapsed)
+                if (ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) == 0 || sp1txtVchrdFDebit.Visibility == Visibility.Collapsed)
                 {
                     // Under Divide_On_Currency_Rate the local amount is divided by the rate,
                     // otherwise multiplied. Example: 500 at rate 2 gives 250 when dividing and
                     // 1000 when multiplying.
                     if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                     {
-                        sp1txtVchrdFDebit.Text = (Nvl(sp1txtVchrdDebit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFDebit.Text = (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                     }
                     else
                     {
-                        sp1txtVchrdFDebit.Text = (Nvl(sp1txtVchrdDebit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFDebit.Text = (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                     }
                 }
             }
             else if (_VchrTypeWindowScreen == "Payment")
             {
-                sp1txtVchrdCredit.Text = (Nvl(_AmountTotal, 0d) - Nvl(_obsVouchersD_Cheques.Sum(s => s.Vchrd_Credit), 0d)).ToString(CommonValues.DigitFormat);
+                sp1txtVchrdCredit.Text = (ToolsShare.Nvl(_AmountTotal, 0d) - ToolsShare.Nvl(_obsVouchersD_Cheques.Sum(s => s.Vchrd_Credit), 0d)).ToString(CommonValues.DigitFormat);
 
 
-                if (Nvl(sp1txtVchrdFCredit.Text, 0d) == 0 || sp1txtVchrdFCredit.Visibility == Visibility.Collapsed)
+                if (ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) == 0 || sp1txtVchrdFCredit.Visibility == Visibility.Collapsed)
                 {
 
                     if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                     {
 
-                        sp1txtVchrdFCredit.Text = (Nvl(sp1txtVchrdCredit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFCredit.Text = (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                     }
                     else
                     {
 
-                        sp1txtVchrdFCredit.Text = (Nvl(sp1txtVchrdCredit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFCredit.Text = (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                     }
                 }
             }
@@ -1537,7 +1537,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "رقم الحساب",
                 ColHeaderE = "Acc no.",
                 ColWidth = 100,
-                SearchMode = SearchMode.TextEqualWhere,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             lst.Add(new SearchColumnInfo
@@ -1547,7 +1547,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Acc name",
                 ColWidth = 150,
-                SearchMode = SearchMode.TextBeginWord,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
             lst.Add(new SearchColumnInfo
@@ -1557,7 +1557,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "رقم الفاتورة",
                 ColHeaderE = "Inv no.",
                 ColWidth = 90,
-                SearchMode = SearchMode.TextEqualWhere,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -1568,7 +1568,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "تاريخ الفاتورة",
                 ColHeaderE = "Inv date",
                 ColWidth = 100,
-                SearchMode = SearchMode.DateEqual,
+                SearchMode = SearchMode.Date,
                 IsSerchable = true
             });
             lst.Add(new SearchColumnInfo
@@ -1586,7 +1586,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "رقم الاشارة",
                 ColHeaderE = "Ref no.",
                 ColWidth = 150,
-                SearchMode = SearchMode.TextBeginWord,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
             lst.Add(new SearchColumnInfo
@@ -1596,7 +1596,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "البيان",
                 ColHeaderE = "Note",
                 ColWidth = 150,
-                SearchMode = SearchMode.TextBeginWord,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
 
@@ -1607,7 +1607,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "تاريخ الاشارة",
                 ColHeaderE = "Ref date",
                 ColWidth = 100,
-                SearchMode = SearchMode.DateEqual,
+                SearchMode = SearchMode.Date,
                 IsSerchable = true
             });
             lst.Add(new SearchColumnInfo
@@ -1661,7 +1661,7 @@ namespace RENVAREX.Silverlight.Acc
             String criteria = "";
             if (HITCommonDic.SpecialSetting["Active_Branch_Sub_Num"] == 1)
             {
-                criteria += String.Format("  ISNULL(BRNCH_ID,0) = {0}", Nvl(_BrnchId, 0m));
+                criteria += String.Format("  ISNULL(BRNCH_ID,0) = {0}", ToolsShare.Nvl(_BrnchId, 0m));
             }
             frmSearchLargeData = new SearchLargeData("CLR_BILLS", "BILL", "BL_ID", lst, criteria);
             frmSearchLargeData.FocusedControlAfterClosed = sp1txtBlNum;
@@ -1690,15 +1690,15 @@ namespace RENVAREX.Silverlight.Acc
             SearchBasic frmSearchBasic = sender as SearchBasic;
             if (frmSearchBasic.DialogResult == true)
             {
-                if (Nvl(frmSearchBasic.UserState, 0) == 1)
+                if (ToolsShare.Nvl(frmSearchBasic.UserState, 0) == 1)
                 {
-                    _sp1BlId = Nvl(Nvl(frmSearchBasic.ReValueDic["BL_ID"], 0m), 0m);
-                    sp1txtBlNum.Text = Nvl(frmSearchBasic.ReValueDic["BL_NUM"], "");
+                    _sp1BlId = ToolsShare.Nvl(ToolsShare.Nvl(frmSearchBasic.ReValueDic["BL_ID"], 0m), 0m);
+                    sp1txtBlNum.Text = ToolsShare.Nvl(frmSearchBasic.ReValueDic["BL_NUM"], "");
                 }
             }
             else
             {
-                if (Nvl(frmSearchBasic.UserState, 0) == 1)
+                if (ToolsShare.Nvl(frmSearchBasic.UserState, 0) == 1)
                 {
                     _sp1BlId = 0;
                     sp1txtBlNum.Text = "";
@@ -1800,7 +1800,7 @@ namespace RENVAREX.Silverlight.Acc
                 frmSearch = new SearchLargeData("COST_CENTER", "ALL",
                                                 "COST_CENTER_NAME_A@الاسم",
                                                 "COST_CENTER_NAME_E@Name",
-                                                SearchMode.TextBeginWord, "COST_CENTER_ID", lst, _Criterial);
+                                                SearchMode.NumberBeginning, "COST_CENTER_ID", lst, _Criterial);
 
                 if (!vIsEmpty)
                 {
@@ -1849,7 +1849,7 @@ namespace RENVAREX.Silverlight.Acc
             else if (vType.StartsWith("NUM"))
             {
                 frmSearch = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No",
-                                                SearchMode.TextEqualWhere, "COST_CENTER_ID", lst, _Criterial);
+                                                SearchMode.Number, "COST_CENTER_ID", lst, _Criterial);
 
                 if (!vIsEmpty)
                 {
@@ -1923,99 +1923,99 @@ namespace RENVAREX.Silverlight.Acc
             SearchBasic frmPaymentHdrSearch = sender as SearchBasic;
             if (frmPaymentHdrSearch.DialogResult == true)
             {
-                if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
+                if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenterName.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
+                        sp1txtCostCenterName.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
                     else
                     {
-                        sp1txtCostCenterName.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenterName.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
-                    _sp1CostCenterId = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
-                    sp1txtCostCenterNum.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
+                    _sp1CostCenterId = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
+                    sp1txtCostCenterNum.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenter2Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
+                        sp1txtCostCenter2Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
                     else
                     {
-                        sp1txtCostCenter2Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter2Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
-                    _sp1CostCenterId2 = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
-                    sp1txtCostCenter2Num.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
+                    _sp1CostCenterId2 = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
+                    sp1txtCostCenter2Num.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenter3Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
+                        sp1txtCostCenter3Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
                     else
                     {
-                        sp1txtCostCenter3Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter3Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
-                    _sp1CostCenterId3 = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
-                    sp1txtCostCenter3Num.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
+                    _sp1CostCenterId3 = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
+                    sp1txtCostCenter3Num.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenter4Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
+                        sp1txtCostCenter4Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
                     else
                     {
-                        sp1txtCostCenter4Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter4Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
-                    _sp1CostCenterId4 = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
-                    sp1txtCostCenter4Num.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
+                    _sp1CostCenterId4 = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
+                    sp1txtCostCenter4Num.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        sp1txtCostCenter5Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
+                        sp1txtCostCenter5Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_A"], "");
                     }
                     else
                     {
-                        sp1txtCostCenter5Name.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
+                        sp1txtCostCenter5Name.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NAME_E"], "");
                     }
-                    _sp1CostCenterId5 = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
-                    sp1txtCostCenter5Num.Text = Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
+                    _sp1CostCenterId5 = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_ID"], 0m);
+                    sp1txtCostCenter5Num.Text = ToolsShare.Nvl(frmPaymentHdrSearch.ReValueDic["COST_CENTER_NUM"], "");
                 }
             }
             else
             {
-                if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
+                if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt")
                 {
                     _sp1CostCenterId = 0;
                     sp1txtCostCenterNum.Text = "0";
                     sp1txtCostCenterName.Text = HITMessages.None;
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt2")
                 {
                     _sp1CostCenterId2 = 0;
                     sp1txtCostCenter2Num.Text = "0";
                     sp1txtCostCenter2Name.Text = HITMessages.None;
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt3")
                 {
                     _sp1CostCenterId3 = 0;
                     sp1txtCostCenter3Num.Text = "0";
                     sp1txtCostCenter3Name.Text = HITMessages.None;
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt4")
                 {
                     _sp1CostCenterId4 = 0;
                     sp1txtCostCenter4Num.Text = "0";
                     sp1txtCostCenter4Name.Text = HITMessages.None;
                 }
-                else if (Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
+                else if (ToolsShare.Nvl(frmPaymentHdrSearch.UserState, "") == "sp1txt5")
                 {
                     _sp1CostCenterId5 = 0;
                     sp1txtCostCenter5Num.Text = "0";
@@ -2045,7 +2045,7 @@ namespace RENVAREX.Silverlight.Acc
                     new EventHandler<GetRatesCompletedEventArgs>(GetRates_Completed);
                 // The rate is requested for the selected currency as of the voucher date, not
                 // today's date.
-                proxyRates.GetRatesAsync(Nvl(sp1cmbCurId.SelectedValue, 0m), _VchrDate);
+                proxyRates.GetRatesAsync(ToolsShare.Nvl(sp1cmbCurId.SelectedValue, 0m), _VchrDate);
             }
         }
 
@@ -2073,7 +2073,7 @@ namespace RENVAREX.Silverlight.Acc
 
 
 
-            sp1txtRateAmount.Text = Nvl(e.Result, 1d).ToString(CommonValues.DigitFormat);
+            sp1txtRateAmount.Text = ToolsShare.Nvl(e.Result, 1d).ToString(CommonValues.DigitFormat);
             RatesChange();
 
         }
@@ -2086,7 +2086,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             sp1txtRateAmount.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) return;
-            sp1txtRateAmount.Text = Nvl(sp1txtRateAmount.Text, 1d).ToString(CommonValues.DigitFormat);
+            sp1txtRateAmount.Text = ToolsShare.Nvl(sp1txtRateAmount.Text, 1d).ToString(CommonValues.DigitFormat);
             RatesChange();
         }
 
@@ -2099,8 +2099,8 @@ namespace RENVAREX.Silverlight.Acc
         {
             sp1txtVchrdFDebit.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) return;
-            sp1txtVchrdFDebit.Text = Nvl(sp1txtVchrdFDebit.Text, 0d).ToString(CommonValues.DigitFormat);
-            if (Nvl(sp1txtVchrdFDebit.Text, 0d) > 0)
+            sp1txtVchrdFDebit.Text = ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d).ToString(CommonValues.DigitFormat);
+            if (ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) > 0)
             {
                 // Local from foreign: divide by the rate when Divide_On_Currency_Rate is 1,
                 // otherwise multiply. Example: a foreign 100 at rate 4 gives a local 25 when
@@ -2108,12 +2108,12 @@ namespace RENVAREX.Silverlight.Acc
                 if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                 {
                     sp1txtVchrdDebit.Text =
-                       (Nvl(sp1txtVchrdFDebit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                       (ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                 }
                 else
                 {
                     sp1txtVchrdDebit.Text =
-                       (Nvl(sp1txtVchrdFDebit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                       (ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                 }
                 sp1txtVchrdFCredit.Text = 0.ToString(CommonValues.DigitFormat);
@@ -2129,18 +2129,18 @@ namespace RENVAREX.Silverlight.Acc
         {
             sp1txtVchrdFCredit.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) return;
-            sp1txtVchrdFCredit.Text = Nvl(sp1txtVchrdFCredit.Text, 0d).ToString(CommonValues.DigitFormat);
-            if (Nvl(sp1txtVchrdFCredit.Text, 0d) > 0)
+            sp1txtVchrdFCredit.Text = ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d).ToString(CommonValues.DigitFormat);
+            if (ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) > 0)
             {
                 if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                 {
                     sp1txtVchrdCredit.Text =
-                       (Nvl(sp1txtVchrdFCredit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                       (ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                 }
                 else
                 {
                     sp1txtVchrdCredit.Text =
-                       (Nvl(sp1txtVchrdFCredit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                       (ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                 }
                 sp1txtVchrdFDebit.Text = 0.ToString(CommonValues.DigitFormat);
@@ -2156,21 +2156,21 @@ namespace RENVAREX.Silverlight.Acc
         {
             sp1txtVchrdDebit.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) return;
-            sp1txtVchrdDebit.Text = Nvl(sp1txtVchrdDebit.Text, 0d).ToString(CommonValues.DigitFormat);
-            if (Nvl(sp1txtVchrdDebit.Text, 0d) > 0)
+            sp1txtVchrdDebit.Text = ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d).ToString(CommonValues.DigitFormat);
+            if (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) > 0)
             {
-                if (Nvl(sp1txtVchrdFDebit.Text, 0d) == 0 || sp1txtVchrdFDebit.Visibility == Visibility.Collapsed || Nvl(sp1txtRateAmount.Text, 1d) == 1)
+                if (ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) == 0 || sp1txtVchrdFDebit.Visibility == Visibility.Collapsed || ToolsShare.Nvl(sp1txtRateAmount.Text, 1d) == 1)
                 {
                     // This is the inverse of the foreign-to-local rule, so the operator is
                     // swapped: multiply when Divide_On_Currency_Rate is 1. Example: a local 25 at
                     // rate 4 gives a foreign 100.
                     if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                     {
-                        sp1txtVchrdFDebit.Text = (Nvl(sp1txtVchrdDebit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFDebit.Text = (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                     }
                     else
                     {
-                        sp1txtVchrdFDebit.Text = (Nvl(sp1txtVchrdDebit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFDebit.Text = (ToolsShare.Nvl(sp1txtVchrdDebit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                     }
 
@@ -2190,18 +2190,18 @@ namespace RENVAREX.Silverlight.Acc
         {
             sp1txtVchrdCredit.RaiseValidationError();
             if (validationSummary.HasDisplayedErrors) return;
-            sp1txtVchrdCredit.Text = Nvl(sp1txtVchrdCredit.Text, 0d).ToString(CommonValues.DigitFormat);
-            if (Nvl(sp1txtVchrdCredit.Text, 0d) > 0)
+            sp1txtVchrdCredit.Text = ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d).ToString(CommonValues.DigitFormat);
+            if (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) > 0)
             {
-                if (Nvl(sp1txtVchrdFCredit.Text, 0d) == 0 || sp1txtVchrdFCredit.Visibility == Visibility.Collapsed || Nvl(sp1txtRateAmount.Text, 1d) == 1)
+                if (ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) == 0 || sp1txtVchrdFCredit.Visibility == Visibility.Collapsed || ToolsShare.Nvl(sp1txtRateAmount.Text, 1d) == 1)
                 {
                     if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                     {
-                        sp1txtVchrdFCredit.Text = (Nvl(sp1txtVchrdCredit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFCredit.Text = (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
                     }
                     else
                     {
-                        sp1txtVchrdFCredit.Text = (Nvl(sp1txtVchrdCredit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFCredit.Text = (ToolsShare.Nvl(sp1txtVchrdCredit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d)).ToString(CommonValues.DigitFormat);
 
                     }
 
@@ -2217,7 +2217,7 @@ namespace RENVAREX.Silverlight.Acc
         private void sp1btnPrintChq_Click(object sender, RoutedEventArgs e)
         {
             FloatingWindow1 MyFloatingWindow = new FloatingWindow1();
-            pgPrintCheques _PrintCheques = new pgPrintCheques(Tools.Char_To_Date(sp1dtpChqDueDate.Text), Nvl(sp1txtChqToOrder.Text, ""), Nvl(sp1txtVchrdCredit.Text, ""));
+            pgPrintCheques _PrintCheques = new pgPrintCheques(Tools.Char_To_Date(sp1dtpChqDueDate.Text), ToolsShare.Nvl(sp1txtChqToOrder.Text, ""), ToolsShare.Nvl(sp1txtVchrdCredit.Text, ""));
             _PrintCheques.FloatingWindowHosted = MyFloatingWindow;
             MyFloatingWindow.rootGrid.Children.Add(_PrintCheques);
             MyFloatingWindow.Width = 600;
@@ -2237,7 +2237,7 @@ namespace RENVAREX.Silverlight.Acc
         private void dg1btnPrintChqDGRow_Click(object sender, RoutedEventArgs e)
         {
             FloatingWindow1 MyFloatingWindow = new FloatingWindow1();
-            pgPrintCheques _PrintCheques = new pgPrintCheques(Tools.Char_To_Date(_obsVouchersD_Cheques[Nvl(dg1.SelectedIndex, 0)].Chq_Due_Date), Nvl(_obsVouchersD_Cheques[Nvl(dg1.SelectedIndex, 0)].Chq_To_Order, ""), Nvl(_obsVouchersD_Cheques[Nvl(dg1.SelectedIndex, 0)].Vchrd_Credit, ""));
+            pgPrintCheques _PrintCheques = new pgPrintCheques(Tools.Char_To_Date(_obsVouchersD_Cheques[ToolsShare.Nvl(dg1.SelectedIndex, 0)].Chq_Due_Date), ToolsShare.Nvl(_obsVouchersD_Cheques[ToolsShare.Nvl(dg1.SelectedIndex, 0)].Chq_To_Order, ""), ToolsShare.Nvl(_obsVouchersD_Cheques[ToolsShare.Nvl(dg1.SelectedIndex, 0)].Vchrd_Credit, ""));
             _PrintCheques.FloatingWindowHosted = MyFloatingWindow;
             MyFloatingWindow.rootGrid.Children.Add(_PrintCheques);
             MyFloatingWindow.Width = 600;
@@ -2612,16 +2612,16 @@ namespace RENVAREX.Silverlight.Acc
             if (HITCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
             {
                 sp1txtVchrdDebit.Text =
-                   (Nvl(Nvl(sp1txtVchrdFDebit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
+                   (ToolsShare.Nvl(ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
                 sp1txtVchrdCredit.Text =
-                   (Nvl(Nvl(sp1txtVchrdFCredit.Text, 0d) / Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
+                   (ToolsShare.Nvl(ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) / ToolsShare.Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
             }
             else
             {
                 sp1txtVchrdDebit.Text =
-                   (Nvl(Nvl(sp1txtVchrdFDebit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
+                   (ToolsShare.Nvl(ToolsShare.Nvl(sp1txtVchrdFDebit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
                 sp1txtVchrdCredit.Text =
-                   (Nvl(Nvl(sp1txtVchrdFCredit.Text, 0d) * Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
+                   (ToolsShare.Nvl(ToolsShare.Nvl(sp1txtVchrdFCredit.Text, 0d) * ToolsShare.Nvl(sp1txtRateAmount.Text, 1d), 0d)).ToString(CommonValues.DigitFormat);
 
             }
 
