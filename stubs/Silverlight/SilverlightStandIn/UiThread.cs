@@ -14,6 +14,8 @@ namespace SilverlightStandIn
     {
         private static readonly object _Lock = new object();
         private static readonly Queue<KeyValuePair<SendOrPostCallback, object>> _Queue = new Queue<KeyValuePair<SendOrPostCallback, object>>();
+        /// <summary>The layout pass's work (Loaded of elements that went live): it runs before other queued work, as the plug-in lays out before it dispatches what came in meanwhile (replies, timers).</summary>
+        private static readonly Queue<KeyValuePair<SendOrPostCallback, object>> _LayoutQueue = new Queue<KeyValuePair<SendOrPostCallback, object>>();
         private static readonly List<Exception> _Faults = new List<Exception>();
         private static Thread _Thread;
         private static bool _Busy;
@@ -69,7 +71,7 @@ namespace SilverlightStandIn
             bool idle;
             lock (_Lock)
             {
-                while (!(idle = _Queue.Count == 0 && !_Busy && _Outstanding == 0))
+                while (!(idle = _Queue.Count == 0 && _LayoutQueue.Count == 0 && !_Busy && _Outstanding == 0))
                 {
                     TimeSpan left = end - DateTime.UtcNow;
                     if (left <= TimeSpan.Zero)
@@ -102,6 +104,15 @@ namespace SilverlightStandIn
             }
         }
 
+        internal static void PostLayout(SendOrPostCallback callback, object state)
+        {
+            lock (_Lock)
+            {
+                _LayoutQueue.Enqueue(new KeyValuePair<SendOrPostCallback, object>(callback, state));
+            }
+            Post(delegate { }, null);
+        }
+
         internal static void OperationStarted()
         {
             lock (_Lock)
@@ -127,11 +138,11 @@ namespace SilverlightStandIn
                 KeyValuePair<SendOrPostCallback, object> item;
                 lock (_Lock)
                 {
-                    while (_Queue.Count == 0)
+                    while (_Queue.Count == 0 && _LayoutQueue.Count == 0)
                     {
                         Monitor.Wait(_Lock);
                     }
-                    item = _Queue.Dequeue();
+                    item = _LayoutQueue.Count > 0 ? _LayoutQueue.Dequeue() : _Queue.Dequeue();
                     _Busy = true;
                 }
                 try
