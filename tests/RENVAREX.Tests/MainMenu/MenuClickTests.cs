@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net.Http;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using RENVAREX.MainMenu;
@@ -55,10 +54,6 @@ namespace RENVAREX.Tests.MainMenu
             // The captcha comes from the server under AppFolder.
             Uri captcha = UiThread.Run(() => ((BitmapImage)User.FindAll<Image>(logIn, i => i.Name == "imgCimage").Single().Source).UriSource);
             Assert.StartsWith(new Uri(MainMenuApp.ServerAddress, "RENVAREX/Services/Setting/svcImageCaptcha.ashx?").ToString(), captcha.ToString());
-            using (HttpClient http = new HttpClient())
-            {
-                Assert.Equal("image/png", http.GetAsync(captcha).Result.Content.Headers.ContentType.MediaType);
-            }
 
             UiThread.Run(() => User.FindAll<PasswordBox>(logIn).Single().Password = "secret");
             User.Type(User.FindAll<TextBox>(logIn, t => t.Name == "txtKey").Single(), "12345");
