@@ -1,11 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.WLog;
 using System.ServiceModel;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 using System.ComponentModel;
-using System.Net.Browser;
 using System.Windows.Browser;
 
 namespace RENVAREX.Silverlight.Acc
@@ -30,33 +26,33 @@ namespace RENVAREX.Silverlight.Acc
                 // TransStruct carries both texts, and SelectTrans picks one for the current
                 // language. Only these mode-dependent captions go through it. The language blocks
                 // below hard-code each language separately.
-                lblCustId.Content = new TransStruct { Ar = "المركز", En = "Center" }.SelectTrans("LanguageTranslation");
+                lblCustId.Content = TransStruct.SelectTrans(new TransStruct { Ar = "المركز", En = "Center" }, "LanguageTranslation");
                 // _ScreenPerm is matched against exact menu names. A shipment-mode value matching
                 // none of the three leaves lblFrmName with whatever caption it already had.
                 if (_ScreenPerm == "mnuShipmentBill")
                 {
-                    lblFrmName.Content = new TransStruct { Ar = "فاتورة شحن", En = "Shipment bill" }.SelectTrans("LanguageTranslation");
+                    lblFrmName.Content = TransStruct.SelectTrans(new TransStruct { Ar = "فاتورة شحن", En = "Shipment bill" }, "LanguageTranslation");
                 }
                 else if (_ScreenPerm == "mnuShipmentQuotation")
                 {
-                    lblFrmName.Content = new TransStruct { Ar = "عرض سعر شحن", En = "Shipment Quotation" }.SelectTrans("LanguageTranslation");
+                    lblFrmName.Content = TransStruct.SelectTrans(new TransStruct { Ar = "عرض سعر شحن", En = "Shipment Quotation" }, "LanguageTranslation");
                 }
                 else if (_ScreenPerm == "mnuShipmentDraftBill")
                 {
-                    lblFrmName.Content = new TransStruct { Ar = "مسودة فاتورة", En = "Draft Bill" }.SelectTrans("LanguageTranslation");
+                    lblFrmName.Content = TransStruct.SelectTrans(new TransStruct { Ar = "مسودة فاتورة", En = "Draft Bill" }, "LanguageTranslation");
                 }
                 // Both language blocks below also assign lblClrRefUnloading, and they run later.
                 // For Arabic or English users, this text and the one in the clearance branch are
                 // therefore replaced. They remain only when _Lng is some other value.
-                lblClrRefUnloading.Content = new TransStruct { Ar = "دولة التنزيل", En = "Unloading country" }.SelectTrans("LanguageTranslation");
+                lblClrRefUnloading.Content = TransStruct.SelectTrans(new TransStruct { Ar = "دولة التنزيل", En = "Unloading country" }, "LanguageTranslation");
             }
             else
             {
                 // Clearance mode names the same three labels in customs terms. This is the only
                 // branch that gives lblFrmName a title when the shipment setting is off.
-                lblCustId.Content = new TransStruct { Ar = "المركز الجمركي", En = "Customs center" }.SelectTrans("LanguageTranslation");
-                lblFrmName.Content = new TransStruct { Ar = "فاتورة تخليص", En = "Clearance bill" }.SelectTrans("LanguageTranslation");
-                lblClrRefUnloading.Content = new TransStruct { Ar = "مكان التفريغ", En = "Discharge location" }.SelectTrans("LanguageTranslation");
+                lblCustId.Content = TransStruct.SelectTrans(new TransStruct { Ar = "المركز الجمركي", En = "Customs center" }, "LanguageTranslation");
+                lblFrmName.Content = TransStruct.SelectTrans(new TransStruct { Ar = "فاتورة تخليص", En = "Clearance bill" }, "LanguageTranslation");
+                lblClrRefUnloading.Content = TransStruct.SelectTrans(new TransStruct { Ar = "مكان التفريغ", En = "Discharge location" }, "LanguageTranslation");
             }
             // The Arabic and English blocks are meant to cover the same controls, so a control
             // added to one needs a matching line in the other. Otherwise it keeps the previous

@@ -2,23 +2,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.AccClearCodesService;
-using RENVAREX.Entities.AccountEntities;
-using RENVAREX.Entities.Systems;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SystemFlag;
 using RENVAREX.Entities.Shipping;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Cash;
-using RENVAREX.Silverlight.ToolCls;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;
 using System.ServiceModel.Channels;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Shared.Silver;
 
 namespace RENVAREX.Silverlight.Acc
 {

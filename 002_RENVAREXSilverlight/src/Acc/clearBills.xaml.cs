@@ -7,18 +7,12 @@ using System.Windows.Controls.Primitives;
 
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.ClearBillService;
-using RENVAREX.Silverlight.CommonSvcRef;
 using System.IO.IsolatedStorage;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Microsoft.Threading.Tasks;
 using System.Net.Http.Headers;
 using RENVAREX.Silverlight.AccClearBillsService;
-using RENVAREX.Silverlight.HelpService;
-using RENVAREX.Silverlight.OperationCtrlsService;
 using System.Security.Cryptography;
-using RENVAREX.Silverlight.HSecuritySvc;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgClearBills : Page
@@ -424,9 +418,9 @@ namespace RENVAREX.Silverlight.Acc
             ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_ID", ColWidth = 0 });
             ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "WH_FZ_NUM", ColHeaderA = "رقم إخراج حرة", ColHeaderE = "Fz Num", ColWidth = 100, IsSerchable = true });
             ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "VCHR_TYPE_NAME_A", ColHeaderA = "النوع", ColHeaderE = "Type", ColWidth = 100, IsSerchable = true });
-            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.TextFromBegining, IsSerchable = true });
-            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.TextFromBegining, IsSerchable = true });
-            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "WH_OUTPUT_DATE", ColNameE = "Output Date", ColHeaderA = "تاريخ الإخراج", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true, SearchMode = Entities.OtherEntities.SearchMode.GreaterThanDate });
+            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            ColumnInfoCollection.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "WH_OUTPUT_DATE", ColNameE = "Output Date", ColHeaderA = "تاريخ الإخراج", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Date });
             
             FloatingWindow1 windowHost1 = new FloatingWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = null;

@@ -12,30 +12,13 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.ADM;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.AccCashTransService;
-using RENVAREX.Silverlight.AccChequesTransService;
 using RENVAREX.Silverlight.AccClearReferencesService;
-using RENVAREX.Silverlight.AccCurrience;
-using RENVAREX.Silverlight.AccCustomsCentersService;
-using RENVAREX.Silverlight.AccExpTransService;
-using RENVAREX.Silverlight.AccProccessOperationService;
-using RENVAREX.Silverlight.AccReceiptNotesService;
 using RENVAREX.Silverlight.AccReceiptsService;
-using RENVAREX.Silverlight.AccServicesLinkedService;
-using RENVAREX.Silverlight.AccSubAccountsService;
-using RENVAREX.Silverlight.AccVchrClearance;
-using RENVAREX.Silverlight.AccVoucherTypesService;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.AdmBranchesService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LoadControls;
-using RENVAREX.Silverlight.PresentationLingualHelper;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.Search.Interfaces;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 #endregion
 
@@ -477,7 +460,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.Containing, IsSerchable = true });
+                vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", vLstColumn);
 
@@ -490,7 +473,7 @@ namespace RENVAREX.Silverlight.Acc
 
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.Starting, IsSerchable = true });
+                vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 vLstColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", vLstColumn);

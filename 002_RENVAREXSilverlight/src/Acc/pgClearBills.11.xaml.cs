@@ -6,7 +6,6 @@ using System.Windows.Controls;
 
 //Widows
 using System.Windows.Browser;
-using System.Windows.Controls.Navigation;
 using System.Windows.Input;
 using System.Xml.Serialization;
 
@@ -20,10 +19,8 @@ using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 
 //ServiceReference
-using ACC = RENVAREX.Silverlight.AccountingStatements_WB;
 using InvUtilities = RENVAREX.Silverlight.Utilities;
 using Accounting = RENVAREX.Silverlight.Acc;
-using LgsAccountingSts = RENVAREX.Silverlight.Log;
 using UtilitiesFunctions = RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Acc

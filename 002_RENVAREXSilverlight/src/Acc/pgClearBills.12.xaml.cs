@@ -1,7 +1,6 @@
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.RefRatesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -5,18 +5,14 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.BLL;
-using RENVAREX.Entities.BLL.Inv;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.Reference;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.DAL;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
-using RENVAREX.Entities.BLL.ACC;
 
 namespace RENVAREX.Silverlight.Acc
 {
@@ -117,7 +113,7 @@ namespace RENVAREX.Silverlight.Acc
                 try
                 {
                     // كل ما اضيف سطر جديد نزل الاسكول تلقائيا الى اخر سطر
-                    dg2.ScrollToPercent(ScrollMode.All, ScrollViewConnect2.sbVDataGrid.Maximum);
+                    dg2.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect2.sbVDataGrid.Maximum);
                 }
                 catch (Exception e1) { }
             }
@@ -263,7 +259,7 @@ namespace RENVAREX.Silverlight.Acc
                 try
                 {
                     // كل ما اضيف سطر جديد نزل الاسكول تلقائيا الى اخر سطر
-                    dg3.ScrollToPercent(ScrollMode.All, ScrollViewConnect3.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect3.sbVDataGrid.Maximum);
                 }
                 catch (Exception e1) { }
             }

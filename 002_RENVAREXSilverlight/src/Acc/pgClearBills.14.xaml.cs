@@ -1,14 +1,11 @@
 using System;
 using System.Windows;
-using Microsoft.Runtime.CompilerServices;
 using System.Linq;
 using System.Windows.Controls;
 using RENVAREX.Entities.ACC;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.AccClearBillsService;
 using System.Threading.Tasks;
 
-using RENVAREX.Silverlight.ReferencesService;
 using RENVAREX.Silverlight.Utilities;
 
 using System.Linq.Expressions;

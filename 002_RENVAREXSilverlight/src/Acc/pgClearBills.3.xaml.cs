@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.GN;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.AccClearBillsService;
@@ -16,23 +15,6 @@ namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgClearBills : Page
     {
-        #region Definition
-        ClrBillAccounts _ClrBillAccountsOne;
-        System.Collections.ObjectModel.ObservableCollection<ClrBillDAccounts> _obsClrBillDAccounts;
-        List<ListOfCombo> _lstBranch;
-        List<ListOfCombo> _obsAccIdCashAccounts;
-        List<ListOfCombo> _lstCurIds;
-        List<ListOfCombo> _lstUnitIds;
-        List<ListOfCombo> _lstCntSize;
-        List<ListOfCombo> _lstCntType;
-        Dictionary<decimal, int> _DicCustAutoNumberingFlag;
-        int _MybusyIndicatorCount;
-        decimal _BlIdFromDet;
-        int _FirstTime;
-        RENVAREXLaneguage _Lng;
-        int _changCmbValue;
-        decimal _HId;
-        #endregion
 
 
 

@@ -3,24 +3,17 @@
 #region « Using »
 using System;
 using System.Linq;
+using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.ServiceModel;
 using System.Collections.ObjectModel;
 
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccClearBillsService;
 using RENVAREX.Silverlight.AccClearReferencesService;
-using RENVAREX.Silverlight.GenCustAccountingService;
-using RENVAREX.Silverlight.SetAirportsService;
-using RENVAREX.Silverlight.GenCountriesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.GenCurrenciesService;
-using RENVAREX.Silverlight.SetCodesService;
-using RENVAREX.Silverlight.SetCurrencyPriceService;
-using RENVAREX.Silverlight.Adm.UserPermService;
 #endregion
 
 #endregion

@@ -12,8 +12,6 @@ using RENVAREX.Silverlight.Controls;
 
 #region Entities Namespace
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Base;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.ACC;
 using RENVAREX.BasicEntities;
 #endregion

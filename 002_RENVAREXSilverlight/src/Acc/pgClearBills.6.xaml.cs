@@ -1,22 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows;
-using System.Windows.Browser.Net;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.AccClearBillsService;
-using RENVAREX.Silverlight.WebServerService;
-using RENVAREX.Silverlight.SearchService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using Microsoft.Windows.Controls;
-using RENVAREX.Silverlight.R_ClearBillsODataService;
 using RENVAREX.Silverlight.AccClearCodesService;
-using RENVAREX.UI.Lng.Silver ;
-using RENVAREX.Silverlight.ExcelProvider;
-using RENVAREX.Silverlight.AccClearBills_CodesService;
-using RENVAREX.Silverlight.GenSettingService;
 
 namespace RENVAREX.Silverlight.Acc
 {
@@ -210,11 +201,11 @@ namespace RENVAREX.Silverlight.Acc
                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
                 svcClearBillsClient svc = HitWcfFactory.Create<svcClearBillsClient>();
-                svc.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                svc.DeleteCompleted += new EventHandler<AccClearBillsService.DeleteCompletedEventArgs>(Delete_Completed);
                 svc.DeleteAsync(_obsDeletedEntitiesInfo, "MAIN");
             }
         }
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, AccClearBillsService.DeleteCompletedEventArgs e)
         {
             int MinusOne = -1;
             string  DeletedEntityInfoIsError;

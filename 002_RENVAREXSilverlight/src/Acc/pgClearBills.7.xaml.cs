@@ -11,7 +11,6 @@ using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Silverlight.MasterService;
 using RENVAREX.Silverlight.AccClearReferencesService;
 namespace RENVAREX.Silverlight.Acc
 {
@@ -24,57 +23,57 @@ namespace RENVAREX.Silverlight.Acc
             SearchLargeData frmSearchLargeData = null;
 
             #region SetLookUp Cols
-            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.To, IsSerchable = true });
-            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
+            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
             if (vType.ToUpper() == "ForworderCons".ToUpper())
             {
                 if (ToolsShare.Nvl(_Type, "") != "WH" && ToolsShare.Nvl(_Type, "") != "SERV")
                 {
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_FORWARDER", ColNameE = "CLR_REF_FORWARDER", ColHeaderA = "المرسل", ColHeaderE = "Forworder", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_CONSIGNEE", ColNameE = "CLR_REF_CONSIGNEE", ColHeaderA = "المرسل اليه", ColHeaderE = "Consgnee", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.To, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_FORWARDER", ColNameE = "CLR_REF_FORWARDER", ColHeaderA = "المرسل", ColHeaderE = "Forworder", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_CONSIGNEE", ColNameE = "CLR_REF_CONSIGNEE", ColHeaderA = "المرسل اليه", ColHeaderE = "Consgnee", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.Number, IsSerchable = true });
                 }
             }
             else if (vType.ToUpper() == "Bill".ToUpper())
             {
-                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.To, IsSerchable = true, IsFocused = true });
+                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
             }
             else if (vType.ToUpper() == "Ref".ToUpper())
             {
                 if (ToolsShare.Nvl(_Type, "") != "WH" && ToolsShare.Nvl(_Type, "") != "SERV")
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.To, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.Number, IsSerchable = true });
             }
-            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_DATE", ColNameE = "BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.BT, IsSerchable = true });
+            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_DATE", ColNameE = "BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
             SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_TOTAL", ColNameE = "BL_TOTAL", ColHeaderA = "قيمة الفاتورة", ColHeaderE = "Inv no.", ColWidth = 80 });
             if (ToolsShare.Nvl(_Type, "") != "WH" && ToolsShare.Nvl(_Type, "") != "SERV")
             {
                 if (vType.ToUpper() == "ForworderCons".ToUpper())
                 {
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
                 }
                 else if (vType.ToUpper() == "Ref".ToUpper())
                 {
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 }
                 else if (vType.ToUpper() == "Bill".ToUpper())
                 {
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
                 }
             }
-            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NOTE", ColNameE = "BL_NOTE", ColHeaderA = "البيان", ColHeaderE = "Note", ColWidth = 150, SearchMode = SearchMode.Like, IsSerchable = true });
+            SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BL_NOTE", ColNameE = "BL_NOTE", ColHeaderA = "البيان", ColHeaderE = "Note", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
             if (ToolsShare.Nvl(_Type, "") != "WH" && ToolsShare.Nvl(_Type, "") != "SERV")
             {
-                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_DATE", ColNameE = "CLR_REF_DATE", ColHeaderA = "تاريخ الاشارة", ColHeaderE = "Ref date", ColWidth = 100, SearchMode = SearchMode.BT, IsSerchable = true });
+                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_DATE", ColNameE = "CLR_REF_DATE", ColHeaderA = "تاريخ الاشارة", ColHeaderE = "Ref date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
                 SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_DEC_NUM", ColNameE = "CLR_REF_DEC_NUM", ColHeaderA = "رقم البيان", ColHeaderE = "Dec no.", ColWidth = 90, IsSerchable = true });
                 SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_DEC_DATE", ColNameE = "CLR_REF_DEC_DATE", ColHeaderA = "تاريخ البيان", ColHeaderE = "Dec date", ColWidth = 90 });
                 SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_DEC_YEAR", ColNameE = "CLR_REF_DEC_YEAR", ColHeaderA = "سنة البيان", ColHeaderE = "Dec year", ColWidth = 70 });
-                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING", ColNameE = "CLR_REF_BILL_OF_LADING", ColHeaderA = "البوليصة", ColHeaderE = "Bill", ColWidth = 100, SearchMode = SearchMode.To, IsSerchable = true });
-                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING_SUB", ColNameE = "CLR_REF_BILL_OF_LADING_SUB", ColHeaderA = "البوليصة فرعي", ColHeaderE = "Bill sub", ColWidth = 100, SearchMode = SearchMode.To, IsSerchable = true });
+                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING", ColNameE = "CLR_REF_BILL_OF_LADING", ColHeaderA = "البوليصة", ColHeaderE = "Bill", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING_SUB", ColNameE = "CLR_REF_BILL_OF_LADING_SUB", ColHeaderA = "البوليصة فرعي", ColHeaderE = "Bill sub", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_REF_TRUCKS_NUM", ColNameE = "CLR_REF_TRUCKS_NUM", ColHeaderA = "رقم السيارة", ColHeaderE = "Car no.", ColWidth = 100, IsSerchable = true });
                 if (vDet == "DET")
                 {
-                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BLD_NOTE", ColNameE = "BLD_NOTE", ColHeaderA = "الملاجظات جدول", ColHeaderE = "Note table", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true });
+                    SrcCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "BLD_NOTE", ColNameE = "BLD_NOTE", ColHeaderA = "الملاجظات جدول", ColHeaderE = "Note table", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 }
             }
 

@@ -4,11 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.ReportingService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.TransporterService;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.AccCodeOfAccountService;
 using RENVAREX.Silverlight.AccClearBillsService;
 using RENVAREX.Silverlight.AccClearReferencesService;
 

@@ -6,22 +6,12 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using RENVAREX.Entities.EnumClasses;
-using RENVAREX.Entities.ExQuery;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.AccContractsService;
-using RENVAREX.Silverlight.AccEstimateService;
-using RENVAREX.Silverlight.AccExBillsService;
-using RENVAREX.Silverlight.AccIncomeStatementsWstService;
-using RENVAREX.Silverlight.AccItemsGuideService;
-using RENVAREX.Silverlight.AccOrderService;
-using RENVAREX.Silverlight.AccOrderTrnsfrService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.GnrlVouchersService;
 using System.Windows.Browser;
 
 #endregion
@@ -275,7 +265,7 @@ namespace RENVAREX.Silverlight.Acc
                                        ColHeaderA = "الاسم",
                                        ColHeaderE = "Name",
                                        ColWidth = 200,
-                                       SearchMode = SearchMode.StartSentence,
+                                       SearchMode = SearchMode.NumberBeginning,
                                        IsSerchable = true
                                    });
                 frmSearchOneColumn = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", LColSearch);
@@ -296,7 +286,7 @@ namespace RENVAREX.Silverlight.Acc
                                        ColHeaderA = "الرقم",
                                        ColHeaderE = "Number",
                                        ColWidth = 100,
-                                       SearchMode = SearchMode.StartFromFirst,
+                                       SearchMode = SearchMode.NumberBeginning,
                                        IsSerchable = true
                                    });
                 LColSearch.Add(new SearchColumnInfo
@@ -308,7 +298,7 @@ namespace RENVAREX.Silverlight.Acc
                                        ColWidth = 200
                                    });
                 frmSearchOneColumn = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No",
-                                                    SearchMode.StartSentence, "ACC_ID", LColSearch);
+                                                    SearchMode.NumberBeginning, "ACC_ID", LColSearch);
                 if (!vIsEmpty)
                     frmSearchOneColumn.SearchValue = _obsClrBillDAccounts[dg1.SelectedIndex].Acc_Num_Ex_Credit;
                 frmSearchOneColumn.FocusedControlAfterClosed = dg1;

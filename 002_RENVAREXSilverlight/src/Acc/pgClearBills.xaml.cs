@@ -2,22 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using HIT.Web.Entities.Core;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
-using RENVAREX.Entities.Silver.Files;
-using RENVAREX.Entities.Silver.Common;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Silver.ACC;
-using RENVAREX.Silverlight.Validations;
-using RENVAREX.Entities.Silver.Reference;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver.GOV;
-using RENVAREX.Entities.Silver.Core;
-using RENVAREX.Entities.Silver.USR;
-using HIT.LanguageCulture.Silver;
 using System.Collections.ObjectModel;
 
 using RENVAREX.BasicEntities;
@@ -25,9 +15,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.Reference;
 using Newtonsoft.Json;
-using Microsoft.Threading.Tasks;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.ServiceClients;
 using RENVAREX.Silverlight.Services;
 
 
@@ -155,15 +143,15 @@ namespace RENVAREX.Silverlight.Acc
             //------------------------------------------------
             CustomValidation lobjCustomValidation = new CustomValidation();
 
-            txtBlDiscount.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            txtBlDiscount.SetValidation(lobjCustomValidation, ValidationType.Numeric);
 
             // When branch sub numbering is active, the bill number must be digits only; otherwise
             // only the default validation applies. The indexer assumes the setting key exists in
             // SpecialSetting.
             if (HITCommonDic.SpecialSetting["Active_Branch_Sub_Num_Clear"] == 1)
-                txtBlNum.SetValidation(lobjCustomValidation, ValidationType.Digital);
+                txtBlNum.SetValidation(lobjCustomValidation, ValidationType.Integer);
             else
-                txtBlNum.SetValidation(lobjCustomValidation); 
+                txtBlNum.SetValidation(lobjCustomValidation, ValidationType.NotNullOnSave); 
             //------------------------------------------------
 
             CustomValidationHIT lobjdtpBlDate = new CustomValidationHIT();
@@ -173,37 +161,37 @@ namespace RENVAREX.Silverlight.Acc
             dtpBlDate.SetValidationDtp(lobjdtpBlDate);
 
             //------------------------------------------------
-            txtClrRefNum.SetValidation(lobjCustomValidation, ValidationType.Digital);
+            txtClrRefNum.SetValidation(lobjCustomValidation, ValidationType.Integer);
             //------------------------------------------------          
-            txtClrRefDecNum.SetValidation(lobjCustomValidation, ValidationType.Digital);
+            txtClrRefDecNum.SetValidation(lobjCustomValidation, ValidationType.Integer);
             //------------------------------------------------
 
             //------- Tab 2-----------
-            sp2txtGoodsDetQuantity.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetQuantity.SetValidation(lobjCustomValidation, ValidationType.Numeric);
 
             //------------------------------------------------
-            sp2txtGoodsDetGrossWeight.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetGrossWeight.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
-            sp2txtGoodsDetLength.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetLength.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
-            sp2txtGoodsDetWidth.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetWidth.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
-            sp2txtGoodsDetHeight.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetHeight.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
-            sp2txtGoodsDetCbm.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetCbm.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
-            sp2txtGoodsDetCw.SetValidation(lobjCustomValidation, ValidationType.LettersAndDigital);
+            sp2txtGoodsDetCw.SetValidation(lobjCustomValidation, ValidationType.Numeric);
             //------------------------------------------------
 
-            sp2txtGoodsDetContNum.SetValidation(lobjCustomValidation, ValidationType.Digital);
+            sp2txtGoodsDetContNum.SetValidation(lobjCustomValidation, ValidationType.Integer);
             //------------------------------------------------
 
 
             //------- Tab 3 -----------
-            sp3dtpVslSchdArrivedDate.SetValidationDtp(lobjCustomValidation, ValidationType.Digital);
+            sp3dtpVslSchdArrivedDate.SetValidationDtp(lobjCustomValidation, ValidationType.NotNullOnSave);
             // Arrival and departure dates are validated independently; nothing here checks that
             // the departure date follows the arrival date.
-            sp3dtpVslSchdLeftDate.SetValidationDtp(lobjCustomValidation, ValidationType.Digital);
+            sp3dtpVslSchdLeftDate.SetValidationDtp(lobjCustomValidation, ValidationType.NotNullOnSave);
 
             // Auto numbering for the account fields is switched on by any one of three settings:
             // the global special setting, a per-customer flag in _DicCustAutoNumberingFlag, or the
@@ -214,8 +202,8 @@ namespace RENVAREX.Silverlight.Acc
             {
                 // Only under auto numbering do the account number and name fields get digit-only
                 // validation. Otherwise they keep whatever validation they had.
-                txtAccNum.SetValidation(lobjCustomValidation, ValidationType.Digital);
-                txtAccNameA.SetValidation(lobjCustomValidation, ValidationType.Digital);
+                txtAccNum.SetValidation(lobjCustomValidation, ValidationType.Integer);
+                txtAccNameA.SetValidation(lobjCustomValidation, ValidationType.Integer);
             }
 
         }

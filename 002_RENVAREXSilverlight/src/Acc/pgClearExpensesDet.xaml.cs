@@ -10,7 +10,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using TabControl = System.Windows.Controls.TabControl;
 using System.Collections.ObjectModel;
-using SilverFlow.Controls.ModelContext;
 using RENVAREX.Silverlight.Models;
 using System.Windows.Browser;
 using System.Windows.Controls.Primitives;

@@ -1,5 +1,6 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
-// Loaded); Close raises Closing (cancelable) then Closed and takes it off its host.
+// Loaded); Close raises Closing (cancelable) then Closed and takes it off its host. No window states (minimized,
+// maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -52,6 +53,11 @@ namespace SilverFlow.Controls
             }
             IsOpen = true;
             SetLive(true);
+        }
+
+        /// <summary>Brings a minimized or maximized window back to its normal size; the stand-in draws no window states, so a window is always in its normal state.</summary>
+        public void RestoreWindow()
+        {
         }
 
         public void Close()
