@@ -1,48 +1,50 @@
 namespace RENVAREX.Silverlight.RefRatesService {
+    using System;
+    
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class svcRatesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>, RENVAREX.Silverlight.RefRatesService.svcRates {
+    public partial class svcRatesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>, RENVAREX.Silverlight.RefRatesService.svcRates {
         
-        private BeginOperationDelegate onBeginListGenRatesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginListGenRatesDelegate;
         
-        private EndOperationDelegate onEndListGenRatesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndListGenRatesDelegate;
         
         private System.Threading.SendOrPostCallback onListGenRatesCompletedDelegate;
         
-        private BeginOperationDelegate onBeginGetRatesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginGetRatesDelegate;
         
-        private EndOperationDelegate onEndGetRatesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndGetRatesDelegate;
         
         private System.Threading.SendOrPostCallback onGetRatesCompletedDelegate;
         
-        private BeginOperationDelegate onBeginFillComboesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginFillComboesDelegate;
         
-        private EndOperationDelegate onEndFillComboesDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndFillComboesDelegate;
         
         private System.Threading.SendOrPostCallback onFillComboesCompletedDelegate;
         
-        private BeginOperationDelegate onBeginSaveDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginSaveDelegate;
         
-        private EndOperationDelegate onEndSaveDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndSaveDelegate;
         
         private System.Threading.SendOrPostCallback onSaveCompletedDelegate;
         
-        private BeginOperationDelegate onBeginDeleteDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginDeleteDelegate;
         
-        private EndOperationDelegate onEndDeleteDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndDeleteDelegate;
         
         private System.Threading.SendOrPostCallback onDeleteCompletedDelegate;
         
-        private BeginOperationDelegate onBeginOpenDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginOpenDelegate;
         
-        private EndOperationDelegate onEndOpenDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndOpenDelegate;
         
         private System.Threading.SendOrPostCallback onOpenCompletedDelegate;
         
-        private BeginOperationDelegate onBeginCloseDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginCloseDelegate;
         
-        private EndOperationDelegate onEndCloseDelegate;
+        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndCloseDelegate;
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
@@ -81,8 +83,8 @@ namespace RENVAREX.Silverlight.RefRatesService {
                     httpCookieContainerManager.CookieContainer = value;
                 }
                 else {
-                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an " +
-                            "HttpCookieContainerBindingElement.");
+                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an Htt" +
+                            "pCookieContainerBindingElement.");
                 }
             }
         }
@@ -135,10 +137,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void ListGenRatesAsync(decimal vCurId, object userState) {
             if ((this.onBeginListGenRatesDelegate == null)) {
-                this.onBeginListGenRatesDelegate = new BeginOperationDelegate(this.OnBeginListGenRates);
+                this.onBeginListGenRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginListGenRates);
             }
             if ((this.onEndListGenRatesDelegate == null)) {
-                this.onEndListGenRatesDelegate = new EndOperationDelegate(this.OnEndListGenRates);
+                this.onEndListGenRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndListGenRates);
             }
             if ((this.onListGenRatesCompletedDelegate == null)) {
                 this.onListGenRatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListGenRatesCompleted);
@@ -182,17 +184,16 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void GetRatesAsync(decimal vCurId, string vRateDate, object userState) {
             if ((this.onBeginGetRatesDelegate == null)) {
-                this.onBeginGetRatesDelegate = new BeginOperationDelegate(this.OnBeginGetRates);
+                this.onBeginGetRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginGetRates);
             }
             if ((this.onEndGetRatesDelegate == null)) {
-                this.onEndGetRatesDelegate = new EndOperationDelegate(this.OnEndGetRates);
+                this.onEndGetRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndGetRates);
             }
             if ((this.onGetRatesCompletedDelegate == null)) {
                 this.onGetRatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRatesCompleted);
             }
             base.InvokeAsync(this.onBeginGetRatesDelegate, new object[] {
-                        vCurId,
-                        vRateDate}, this.onEndGetRatesDelegate, this.onGetRatesCompletedDelegate, userState);
+                        vCurId, vRateDate}, this.onEndGetRatesDelegate, this.onGetRatesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -228,10 +229,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void FillComboesAsync(object userState) {
             if ((this.onBeginFillComboesDelegate == null)) {
-                this.onBeginFillComboesDelegate = new BeginOperationDelegate(this.OnBeginFillComboes);
+                this.onBeginFillComboesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginFillComboes);
             }
             if ((this.onEndFillComboesDelegate == null)) {
-                this.onEndFillComboesDelegate = new EndOperationDelegate(this.OnEndFillComboes);
+                this.onEndFillComboesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndFillComboes);
             }
             if ((this.onFillComboesCompletedDelegate == null)) {
                 this.onFillComboesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFillComboesCompleted);
@@ -273,10 +274,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void SaveAsync(RENVAREX.Entities.Reference.GenRates vGenRatesRecord, object userState) {
             if ((this.onBeginSaveDelegate == null)) {
-                this.onBeginSaveDelegate = new BeginOperationDelegate(this.OnBeginSave);
+                this.onBeginSaveDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginSave);
             }
             if ((this.onEndSaveDelegate == null)) {
-                this.onEndSaveDelegate = new EndOperationDelegate(this.OnEndSave);
+                this.onEndSaveDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndSave);
             }
             if ((this.onSaveCompletedDelegate == null)) {
                 this.onSaveCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveCompleted);
@@ -319,10 +320,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void DeleteAsync(RENVAREX.BasicEntities.DeletedEntityInfo vDeletedEntityInfo, object userState) {
             if ((this.onBeginDeleteDelegate == null)) {
-                this.onBeginDeleteDelegate = new BeginOperationDelegate(this.OnBeginDelete);
+                this.onBeginDeleteDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginDelete);
             }
             if ((this.onEndDeleteDelegate == null)) {
-                this.onEndDeleteDelegate = new EndOperationDelegate(this.OnEndDelete);
+                this.onEndDeleteDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndDelete);
             }
             if ((this.onDeleteCompletedDelegate == null)) {
                 this.onDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteCompleted);
@@ -353,10 +354,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void OpenAsync(object userState) {
             if ((this.onBeginOpenDelegate == null)) {
-                this.onBeginOpenDelegate = new BeginOperationDelegate(this.OnBeginOpen);
+                this.onBeginOpenDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginOpen);
             }
             if ((this.onEndOpenDelegate == null)) {
-                this.onEndOpenDelegate = new EndOperationDelegate(this.OnEndOpen);
+                this.onEndOpenDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndOpen);
             }
             if ((this.onOpenCompletedDelegate == null)) {
                 this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
@@ -386,10 +387,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void CloseAsync(object userState) {
             if ((this.onBeginCloseDelegate == null)) {
-                this.onBeginCloseDelegate = new BeginOperationDelegate(this.OnBeginClose);
+                this.onBeginCloseDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginClose);
             }
             if ((this.onEndCloseDelegate == null)) {
-                this.onEndCloseDelegate = new EndOperationDelegate(this.OnEndClose);
+                this.onEndCloseDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndClose);
             }
             if ((this.onCloseCompletedDelegate == null)) {
                 this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);

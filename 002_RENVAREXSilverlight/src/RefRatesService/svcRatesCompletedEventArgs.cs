@@ -1,6 +1,5 @@
-using System;
-
 namespace RENVAREX.Silverlight.RefRatesService {
+    
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -96,5 +95,4 @@ namespace RENVAREX.Silverlight.RefRatesService {
             }
         }
     }
-    
 }
