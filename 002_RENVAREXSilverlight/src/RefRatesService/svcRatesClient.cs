@@ -1,50 +1,48 @@
 namespace RENVAREX.Silverlight.RefRatesService {
-    using System;
-    
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class svcRatesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>, RENVAREX.Silverlight.RefRatesService.svcRates {
+    public class svcRatesClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>, RENVAREX.Silverlight.RefRatesService.svcRates {
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginListGenRatesDelegate;
+        private BeginOperationDelegate onBeginListGenRatesDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndListGenRatesDelegate;
+        private EndOperationDelegate onEndListGenRatesDelegate;
         
         private System.Threading.SendOrPostCallback onListGenRatesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginGetRatesDelegate;
+        private BeginOperationDelegate onBeginGetRatesDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndGetRatesDelegate;
+        private EndOperationDelegate onEndGetRatesDelegate;
         
         private System.Threading.SendOrPostCallback onGetRatesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginFillComboesDelegate;
+        private BeginOperationDelegate onBeginFillComboesDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndFillComboesDelegate;
+        private EndOperationDelegate onEndFillComboesDelegate;
         
         private System.Threading.SendOrPostCallback onFillComboesCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginSaveDelegate;
+        private BeginOperationDelegate onBeginSaveDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndSaveDelegate;
+        private EndOperationDelegate onEndSaveDelegate;
         
         private System.Threading.SendOrPostCallback onSaveCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginDeleteDelegate;
+        private BeginOperationDelegate onBeginDeleteDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndDeleteDelegate;
+        private EndOperationDelegate onEndDeleteDelegate;
         
         private System.Threading.SendOrPostCallback onDeleteCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginOpenDelegate;
+        private BeginOperationDelegate onBeginOpenDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndOpenDelegate;
+        private EndOperationDelegate onEndOpenDelegate;
         
         private System.Threading.SendOrPostCallback onOpenCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate onBeginCloseDelegate;
+        private BeginOperationDelegate onBeginCloseDelegate;
         
-        private System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate onEndCloseDelegate;
+        private EndOperationDelegate onEndCloseDelegate;
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
@@ -83,8 +81,8 @@ namespace RENVAREX.Silverlight.RefRatesService {
                     httpCookieContainerManager.CookieContainer = value;
                 }
                 else {
-                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an Htt" +
-                            "pCookieContainerBindingElement.");
+                    throw new System.InvalidOperationException("Unable to set the CookieContainer. Please make sure the binding contains an " +
+                            "HttpCookieContainerBindingElement.");
                 }
             }
         }
@@ -137,10 +135,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void ListGenRatesAsync(decimal vCurId, object userState) {
             if ((this.onBeginListGenRatesDelegate == null)) {
-                this.onBeginListGenRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginListGenRates);
+                this.onBeginListGenRatesDelegate = new BeginOperationDelegate(this.OnBeginListGenRates);
             }
             if ((this.onEndListGenRatesDelegate == null)) {
-                this.onEndListGenRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndListGenRates);
+                this.onEndListGenRatesDelegate = new EndOperationDelegate(this.OnEndListGenRates);
             }
             if ((this.onListGenRatesCompletedDelegate == null)) {
                 this.onListGenRatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnListGenRatesCompleted);
@@ -184,16 +182,17 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void GetRatesAsync(decimal vCurId, string vRateDate, object userState) {
             if ((this.onBeginGetRatesDelegate == null)) {
-                this.onBeginGetRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginGetRates);
+                this.onBeginGetRatesDelegate = new BeginOperationDelegate(this.OnBeginGetRates);
             }
             if ((this.onEndGetRatesDelegate == null)) {
-                this.onEndGetRatesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndGetRates);
+                this.onEndGetRatesDelegate = new EndOperationDelegate(this.OnEndGetRates);
             }
             if ((this.onGetRatesCompletedDelegate == null)) {
                 this.onGetRatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRatesCompleted);
             }
             base.InvokeAsync(this.onBeginGetRatesDelegate, new object[] {
-                        vCurId, vRateDate}, this.onEndGetRatesDelegate, this.onGetRatesCompletedDelegate, userState);
+                        vCurId,
+                        vRateDate}, this.onEndGetRatesDelegate, this.onGetRatesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -229,10 +228,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void FillComboesAsync(object userState) {
             if ((this.onBeginFillComboesDelegate == null)) {
-                this.onBeginFillComboesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginFillComboes);
+                this.onBeginFillComboesDelegate = new BeginOperationDelegate(this.OnBeginFillComboes);
             }
             if ((this.onEndFillComboesDelegate == null)) {
-                this.onEndFillComboesDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndFillComboes);
+                this.onEndFillComboesDelegate = new EndOperationDelegate(this.OnEndFillComboes);
             }
             if ((this.onFillComboesCompletedDelegate == null)) {
                 this.onFillComboesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFillComboesCompleted);
@@ -274,10 +273,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void SaveAsync(RENVAREX.Entities.Reference.GenRates vGenRatesRecord, object userState) {
             if ((this.onBeginSaveDelegate == null)) {
-                this.onBeginSaveDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginSave);
+                this.onBeginSaveDelegate = new BeginOperationDelegate(this.OnBeginSave);
             }
             if ((this.onEndSaveDelegate == null)) {
-                this.onEndSaveDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndSave);
+                this.onEndSaveDelegate = new EndOperationDelegate(this.OnEndSave);
             }
             if ((this.onSaveCompletedDelegate == null)) {
                 this.onSaveCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveCompleted);
@@ -320,10 +319,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void DeleteAsync(RENVAREX.BasicEntities.DeletedEntityInfo vDeletedEntityInfo, object userState) {
             if ((this.onBeginDeleteDelegate == null)) {
-                this.onBeginDeleteDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginDelete);
+                this.onBeginDeleteDelegate = new BeginOperationDelegate(this.OnBeginDelete);
             }
             if ((this.onEndDeleteDelegate == null)) {
-                this.onEndDeleteDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndDelete);
+                this.onEndDeleteDelegate = new EndOperationDelegate(this.OnEndDelete);
             }
             if ((this.onDeleteCompletedDelegate == null)) {
                 this.onDeleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteCompleted);
@@ -354,10 +353,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void OpenAsync(object userState) {
             if ((this.onBeginOpenDelegate == null)) {
-                this.onBeginOpenDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginOpen);
+                this.onBeginOpenDelegate = new BeginOperationDelegate(this.OnBeginOpen);
             }
             if ((this.onEndOpenDelegate == null)) {
-                this.onEndOpenDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndOpen);
+                this.onEndOpenDelegate = new EndOperationDelegate(this.OnEndOpen);
             }
             if ((this.onOpenCompletedDelegate == null)) {
                 this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
@@ -387,10 +386,10 @@ namespace RENVAREX.Silverlight.RefRatesService {
         
         public void CloseAsync(object userState) {
             if ((this.onBeginCloseDelegate == null)) {
-                this.onBeginCloseDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.BeginOperationDelegate(this.OnBeginClose);
+                this.onBeginCloseDelegate = new BeginOperationDelegate(this.OnBeginClose);
             }
             if ((this.onEndCloseDelegate == null)) {
-                this.onEndCloseDelegate = new System.ServiceModel.ClientBase<RENVAREX.Silverlight.RefRatesService.svcRates>.EndOperationDelegate(this.OnEndClose);
+                this.onEndCloseDelegate = new EndOperationDelegate(this.OnEndClose);
             }
             if ((this.onCloseCompletedDelegate == null)) {
                 this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);

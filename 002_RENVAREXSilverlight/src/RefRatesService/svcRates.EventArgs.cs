@@ -1,5 +1,6 @@
+using System;
+
 namespace RENVAREX.Silverlight.RefRatesService {
-    
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -95,4 +96,5 @@ namespace RENVAREX.Silverlight.RefRatesService {
             }
         }
     }
+    
 }
