@@ -8,26 +8,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
-using System.Data.Services.Client;
 using System.Linq.Expressions;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.InventoryItemsService;
-using RENVAREX.Silverlight.AccTreeService;
 using RENVAREX.Silverlight.AccReceiptsService;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.AccGetAccFromMainService;
-using RENVAREX.Silverlight.AccAccBanksService;
-using RENVAREX.Silverlight.CalculationService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.AccDeprServices;
-using RENVAREX.Silverlight.ReportsService;
-using RENVAREX.Silverlight.AccEndServices;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.AccQURequestService;
-using RENVAREX.Silverlight.AccAccMappingService;
 
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.BasicService;
 
 
 namespace RENVAREX.Silverlight.Acc

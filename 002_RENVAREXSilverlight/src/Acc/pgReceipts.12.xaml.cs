@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Net.NetworkInformation;
 using System.Windows.Browser;
-using System.Windows.Resources;
 using System.Collections.ObjectModel;
 
 using RENVAREX.Silverlight.Utilities;
@@ -20,7 +19,6 @@ namespace RENVAREX.Silverlight.Acc
     {
         #region Definations
 
-        string _State;
 
         /// <summary>
         /// The voucher currently shown; its Vchr_Id is saved when editing starts.
@@ -40,29 +38,14 @@ namespace RENVAREX.Silverlight.Acc
 
         List<ListOfCombo> _lstVoucherTypes = new List<ListOfCombo>();       
 
-        LangPermSetting _LangPermSetting;
 
-        decimal _AccId;
-        /// <summary>
-        /// Reset to 0 together with the header account when a single-account voucher has no lines
-        /// and no account was passed in.
-        /// </summary>
-        decimal _VchrIdOtherScreen;
-        decimal _AccIdFromOtherScreen;
-        decimal? _OldVchrId;
 
         /// <summary>
         /// Compared only with "Receipt", "ReceiptCase" and "Payment" in the code shown.
         /// </summary>
         string _VchrTypeWindowScreen = "";
 
-        /// <summary>
-        /// Parsed case-insensitively from StaticLng.Lng. A value that is not a member of the enum
-        /// throws while the page is being built.
-        /// </summary>
-        RENVAREXLaneguage _Lng = (RENVAREXLaneguage)Enum.Parse(typeof(RENVAREXLaneguage), StaticLng.Lng, true);
 
-        ConnectScrolls ScrollViewConnect, ScrollViewConnect2;
         private void ShowAccFields(bool vMultiAccFlag)
         {
             if (vMultiAccFlag)

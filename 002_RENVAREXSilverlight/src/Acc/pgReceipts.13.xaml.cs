@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
-using RENVAREX.Entities.SilverLightEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Accounts.Statistics;
 using RENVAREX.Silverlight.Utilities;
 
 

@@ -7,20 +7,12 @@ using RENVAREX.Entities.ACC;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.HR;
-using System.Windows.Automation;
-using RENVAREX.Silverlight.LabReportsService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.CustomControls;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.SupplierCommerService;
 using RENVAREX.Silverlight.AccReceiptsService;
-using RENVAREX.Silverlight.AccAccountsComboService;
-using RENVAREX.Silverlight.HRSalesmenComboService;
-using RENVAREX.Silverlight.AccSetupService;
-using RENVAREX.Silverlight.AccCurrenciesComboService;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
 #endregion
 namespace RENVAREX.Silverlight.Acc

@@ -3,15 +3,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.Prism.Regions;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefRatesService;
 using RENVAREX.Silverlight.AccReceiptsService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.RefBranchesService;
-using System.Windows.Controls.Input.Toolkit.Primitives;
 
 
 

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.BillsSrv;
-using RENVAREX.Silverlight.CommonSrv;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;

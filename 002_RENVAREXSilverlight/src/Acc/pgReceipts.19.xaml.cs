@@ -8,15 +8,12 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.LookupsService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.AppMsgServices;
 using RENVAREX.Silverlight.AccVouchersService;
 using System.Text;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Silverlight.UI.Controls.MsgBox;
 
 namespace RENVAREX.Silverlight.Acc
 {

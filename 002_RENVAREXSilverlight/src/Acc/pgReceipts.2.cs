@@ -7,17 +7,10 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 
-using RENVAREX.UI.Lng.Silver;
-using ServRefAccUpinsN = RENVAREX.Silverlight.ServRefAccUpinsN;
-using RENVAREX.Acc.Silver.SPR;
-using RENVAREX.Acc.Silver.IR.Lists;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Acc.Silver.IR;
-using RENVAREX.Silverlight.ReportViewer;
 using RENVAREX.Silverlight.Search;
 
 

@@ -5,8 +5,6 @@ using RENVAREX.Entities.ACC;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.AccSales;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.AccReceiptsService;
 using System.Windows.Media.Imaging;

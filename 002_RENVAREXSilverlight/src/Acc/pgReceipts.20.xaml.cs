@@ -1,18 +1,10 @@
 using System;
-using System.Net.Browser;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Microsoft.Threading.Tasks;
 using System.Windows.Data;
 
-using NLib;
 using RENVAREX.Entities.ACC;
-using SearchClass = RENVAREX.Silverlight.Search.Searches.SearchAccClasses;
-using SearchInvs = RENVAREX.Silverlight.Search.Searches.SearchAccInvs;
-using SearchDetails = RENVAREX.Silverlight.Search.Searches.SearchDetails;
-using RefFld = RENVAREX.Reference.Silverlight.Views.RefGenFormClass.pgRefGenFormFlds;
-using RENVAREX.Entities.REF;
 using RENVAREX.Silverlight.Utilities;
 
 

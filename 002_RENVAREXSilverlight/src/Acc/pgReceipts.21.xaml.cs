@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Silver.Acc;
-using RENVAREX.Silverlight.Lng;
-using HIT.Service;
 using System.Windows.Browser;
 
 namespace RENVAREX.Silverlight.Acc

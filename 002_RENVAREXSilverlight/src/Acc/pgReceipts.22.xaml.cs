@@ -6,15 +6,10 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 
 
-using RENVAREX.Silverlight.ClientServiceAcc;
-using RENVAREX.Silverlight.ClientServiceAcc.AccClientService;
 
 
 
-using System.Data.Services;
-using System.Data.Services.Client;
 
-using System.Data.Services.Common;
 
 
 using System.Linq;
@@ -26,11 +21,8 @@ using System.Resources;
 
 
 
-using RENVAREX.Silverlight.Consts;
-using RENVAREX.Silverlight.Helpers;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 
 

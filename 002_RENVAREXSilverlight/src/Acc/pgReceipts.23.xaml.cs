@@ -1,4 +1,3 @@
-using RENVAREX.UI.Lng.Silver;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,11 +5,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.DtoModels;
 using System.Threading.Tasks;
 using System.ServiceModel;
-using RENVAREX.Silverlight.ServiceReference1;
 
 namespace RENVAREX.Silverlight.Acc
 {
@@ -83,16 +80,6 @@ namespace RENVAREX.Silverlight.Acc
             return (from fm in pays
                     where fm.Status == Enmb_vchr_upd_status.Audited
                     select fm).Count() != ERROR_CODE;
-        }
-        private async Task<Dictionary<decimal, double>> GetMonthlyPayOfVchrdByVchrIdAsync(decimal vchrId)
-        {
-            // With no await this runs synchronously, and the result comes back as an already
-            // completed task.
-            return new RENVAREX.Acc.DAL.MonthlyPays().GetMonthlyPayOfVchrdByVchrId(vchrId);
-        }
-        private async Task<int> GetMaxDraftNumAsync(int year)
-        {
-            return new RENVAREX.Acc.DAL.Drafts().GetMaxDraftNum(year);
         }
         private async Task<int> GetMaxVchrNumAsync(GetMaxVchrNumArg arg)
         {

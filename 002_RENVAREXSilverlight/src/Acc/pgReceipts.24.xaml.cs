@@ -8,14 +8,7 @@ namespace RENVAREX.Silverlight.Acc
     using System.Windows.Controls.Primitives; 
     using System.ComponentModel.DataAnnotations;
     using RENVAREX.Silverlight.Controls;
-    using RENVAREX.Silverlight.Controls.Filters.Operations;
-    using System.Windows.Automation;
     using Controls;
-    using Controls.CtrlGrid; 
-  using Controls.Selector; 
-  using Controls.Filters.Operations;
-    using Converters;
-    using ReportWrapper; 
     using System.Net.Http;
 	using System.Net.Http.Headers;
 	

@@ -4,17 +4,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Reports;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Template;
 using RENVAREX.Silverlight.AccReceiptsService;
-using RENVAREX.Silverlight.HR;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.AccAccounts;
-using RENVAREX.Silverlight.Accounts;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Data;
 

@@ -3,10 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.UI.Lng;
 
 namespace RENVAREX.Silverlight.Acc

@@ -1,30 +1,15 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Web.Models;
-using RENVAREX.Silverlight.ChooseService;
-using RENVAREX.Silverlight.CurrencyService;
-using RENVAREX.Silverlight.CostCenService;
-using RENVAREX.Silverlight.CusAccountsService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.DtoModels;
-using RENVAREX.Entities.Web.Enums;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.SalesPersonService;
-using RENVAREX.Silverlight.RkCashService;
-using RENVAREX.Silverlight.DonorService;
-using RENVAREX.Silverlight.FnsDiscountsTypesService;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.VouchersService;
-using RENVAREX.Silverlight.RecrFamiliesService;
-using RENVAREX.Silverlight.InvInvoices;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Entities.DtoModels.Acc;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using RENVAREX.Silverlight.Inv;
-using RENVAREX.Silverlight.AccFamMonPaysService;
 
 namespace RENVAREX.Silverlight.Acc
 {

@@ -3,23 +3,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.FilesService;
-using RENVAREX.Silverlight.Common;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SilverFlow.Controls;
 
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.AccCashService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Silverlight.AccReceiptsService;
-using Microsoft.Threading.Tasks;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgReceipts : Page

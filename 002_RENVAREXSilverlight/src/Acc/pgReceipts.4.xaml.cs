@@ -1,4 +1,3 @@
-using RENVAREX.Entities.Silver;
 using System;
 using System.Linq;
 using RENVAREX.Silverlight.Utilities;

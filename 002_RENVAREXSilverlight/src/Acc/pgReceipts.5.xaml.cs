@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using HITAccounting.Reporting;
 using System.Windows.Browser;
 using System.Windows.Controls.Primitives;
 using RENVAREX;
@@ -9,15 +8,9 @@ using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Input;
 using System;
-using RENVAREX.Entities.Silver;
-using HIT.Services.VouchersE;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using SilverFlow;
-using HIT.Services.Common;
-using HIT.Services.VouchersEDWriteService;
 
 namespace RENVAREX.Silverlight.Acc
 {

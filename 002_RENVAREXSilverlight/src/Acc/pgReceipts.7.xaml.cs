@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.AccPrtFinAccService;
 using System.Threading;
 
 
@@ -15,7 +14,6 @@ using RENVAREX.Entities.OtherEntities;
 
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using RENVAREX.Entities.DataBase;
 using RENVAREX.Silverlight.AccReceiptsService;
 
 using System.ServiceModel;
@@ -23,10 +21,7 @@ using System.ServiceModel;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using RENVAREX.Entities.DTO;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Silverlight.AccPaymentsService;
-using System.Data.Services.Client;
 
 namespace RENVAREX.Silverlight.Acc
 {

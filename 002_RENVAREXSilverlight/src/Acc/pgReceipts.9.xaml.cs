@@ -7,11 +7,9 @@ using System.Windows.Threading;
 using System.ServiceModel;
 using RENVAREX.Entities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Wfn.Sys;
 using RENVAREX.Silverlight.Controls;
 using System.ServiceModel.DomainServices.Client;
 using RENVAREX.Entities.OtherEntities;
-using System.Windows.Printing;
 
 namespace RENVAREX.Silverlight.Acc
 {

@@ -9,8 +9,6 @@ using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls; 
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 
 
 

@@ -6,17 +6,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Windows.Browser;
-using HIT.DataServices;
 using System.ServiceModel.DomainServices.Client;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
 using System.ServiceModel.DomainServices.Client.ApplicationServices;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silve;
 
 namespace RENVAREX.Silverlight.Acc
 {
@@ -38,7 +35,6 @@ namespace RENVAREX.Silverlight.Acc
         #endregion
         #region OneAccVoucher and OneVchrD
 
-        AccVouchers _OneAccVoucher;
        
         AccVouchersD _OneVchrD;
         /// <summary>
@@ -66,7 +62,6 @@ namespace RENVAREX.Silverlight.Acc
         ObservableCollection<VouchersD_Cheques> _obsVouchersDChequesForSave;
         #endregion
         #region _obsVouchersDCheques
-        ObservableCollection<VouchersD_Cheques> _obsVouchersDCheques;
         #endregion
         #region _DicBoleans
         Dictionary<string, string> _dicDebitBalanceOptions;
@@ -76,7 +71,6 @@ namespace RENVAREX.Silverlight.Acc
         ObservableCollection<VouchersD_Cheques> _obsVouchersDCheques2ForSave;
         #endregion
         #region _obsVouchersDCheques2
-        ObservableCollection<VouchersD_Cheques> _obsVouchersDCheques2;
         #endregion
         #region _Balance
         /// <summary>
@@ -106,7 +100,6 @@ namespace RENVAREX.Silverlight.Acc
         Dictionary<string, object> _DicReVal;
         #endregion
         #region _obsDeletedEntitiesInfo and _obsDeletedEntitiesInfoOtherSide
-        ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfoOtherSide;
         #endregion
 
@@ -115,7 +108,6 @@ namespace RENVAREX.Silverlight.Acc
         /// These lists start null like the collections above and must be assigned before a combo
         /// binds to them or they are searched.
         /// </summary>
-        List<ListOfCombo> _lstVoucherTypes;
         List<ListOfCombo> _lstCostCenters;
         List<ListOfCombo> _lstCurrencies;
         List<ListOfCombo> _lstCostCentersUser;
@@ -210,7 +202,6 @@ namespace RENVAREX.Silverlight.Acc
         #endregion
 
         #region _VchrTypeWindowScreen
-        string _VchrTypeWindowScreen;
         #endregion
 
         #region _EnableBtnFields
