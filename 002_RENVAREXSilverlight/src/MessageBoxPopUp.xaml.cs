@@ -104,6 +104,29 @@ namespace RENVAREX.Silverlight
         }
 
         /// <summary>
+        /// Shows a fresh box with the given buttons and completes when it closes, with the button pressed (None when
+        /// it closed another way).
+        /// </summary>
+        public static System.Threading.Tasks.Task<MessageBoxResult> ShowAsync(string title, string message, Buttons buttons)
+        {
+            var done = new System.Threading.Tasks.TaskCompletionSource<MessageBoxResult>();
+            var box = new MessageBoxPopUp();
+            box.Closed += (sender, e) =>
+            {
+                switch (box.ButtonPressedValue)
+                {
+                    case ButtonPressedType.Yes: done.TrySetResult(MessageBoxResult.Yes); break;
+                    case ButtonPressedType.No: done.TrySetResult(MessageBoxResult.No); break;
+                    case ButtonPressedType.Ok: done.TrySetResult(MessageBoxResult.OK); break;
+                    case ButtonPressedType.Cancel: done.TrySetResult(MessageBoxResult.Cancel); break;
+                    default: done.TrySetResult(MessageBoxResult.None); break;
+                }
+            };
+            box.Show(title, message, buttons);
+            return done.Task;
+        }
+
+        /// <summary>
         /// The kind of message a caller names; every kind shows alike.
         /// </summary>
         public enum MessageType

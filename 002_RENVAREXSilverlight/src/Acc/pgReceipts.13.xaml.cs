@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Acc
 					{
 						dtpVchrDate.Focus();
 					};
-					vC.Show(RENVAREXMessages.Alert, RENVAREXMessages.CantEditOutEditPeriod, RENVAREX.Silverlight.Controls.Buttons.Ok);
+					vC.Show(RENVAREXMessages.Alert, RENVAREXMessages.CantEditOutEditPeriod, Buttons.Ok);
 					return;
 				}
 
@@ -249,8 +249,8 @@ namespace RENVAREX.Silverlight.Acc
 				// cap.
 				if (ToolsShare.Nvl(_sp1ClsId, Decimal.Zero) > 0 && ToolsShare.Nvl(douSumTotal, 0d) > ToolsShare.Nvl(_DicV[ToolsShare.Nvl(_sp1ClsId, "")], 0d))
 				{
-					RENVAREX.Silverlight.Controls.MessageBoxPopUp msg2 = new RENVAREX.Silverlight.Controls.MessageBoxPopUp();
-					msg2.Show(RENVAREXMessages.Alert, RENVAREXMessages.PayGraterAmount, RENVAREX.Silverlight.Controls.Buttons.Ok);
+					MessageBoxPopUp msg2 = new MessageBoxPopUp();
+					msg2.Show(RENVAREXMessages.Alert, RENVAREXMessages.PayGraterAmount, Buttons.Ok);
 					sp1txtVchrdCredit.Focus();
 					return;
 				}
@@ -310,7 +310,7 @@ namespace RENVAREX.Silverlight.Acc
 					{
 						dtpVchrDate.Focus();
 					};
-					vC.Show(RENVAREXMessages.Alert, RENVAREXMessages.CantEditOutEditPeriod, RENVAREX.Silverlight.Controls.Buttons.Ok);
+					vC.Show(RENVAREXMessages.Alert, RENVAREXMessages.CantEditOutEditPeriod, Buttons.Ok);
 					return;
 				}
 
@@ -432,8 +432,8 @@ namespace RENVAREX.Silverlight.Acc
 				}
 				if (ToolsShare.Nvl(_sp2ClsId, Decimal.Zero) > 0 && ToolsShare.Nvl(douSumTotal, 0d) > ToolsShare.Nvl(_DicV[ToolsShare.Nvl(_sp2ClsId, "")], 0d))
 				{
-					RENVAREX.Silverlight.Controls.MessageBoxPopUp msg2 = new RENVAREX.Silverlight.Controls.MessageBoxPopUp();
-					msg2.Show(RENVAREXMessages.Alert, RENVAREXMessages.PayGraterAmount, RENVAREX.Silverlight.Controls.Buttons.Ok);
+					MessageBoxPopUp msg2 = new MessageBoxPopUp();
+					msg2.Show(RENVAREXMessages.Alert, RENVAREXMessages.PayGraterAmount, Buttons.Ok);
 					sp2txtVchrdCredit.Focus();
 					return;
 				}

@@ -64,7 +64,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الاسم",
 					ColHeaderE = "Name",
 					ColWidth = 200,
-					SearchMode = SearchMode.Anywhere,
+					SearchMode = SearchMode.Text,
 					IsSerchable = true
 				}                 );
 
@@ -126,7 +126,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الرقم",
 					ColHeaderE = "Number",
 					ColWidth = 100,
-					SearchMode = SearchMode.AllDigits,
+					SearchMode = SearchMode.Number,
 					IsSerchable = true
 				}                 );
 				objSourceColumn.Add(new SearchColumnInfo()
@@ -283,7 +283,7 @@ namespace RENVAREX.Silverlight.Acc
 					MybusyIndicator.IsBusy = true;
 					_dicDebitBalanceOptions.Clear();
                     _dicDebitBalanceOptions.Add("BalanceCostCenter","");
-                    _dicDebitBalanceOptions.Add("CostCenter", (_sp1CostCenterId ?? 0)+"");
+                    _dicDebitBalanceOptions.Add("CostCenter", (_sp1CostCenterId)+"");
 					_dicDebitBalanceOptions.Add("Balance","");
 					_AccIdTmp = 0;
 					if(ToolsShare.Nvl(objResult.UserState, "") == "Name#txt" || ToolsShare.Nvl(objResult.UserState, "") == "Num#txt")
@@ -480,52 +480,6 @@ namespace RENVAREX.Silverlight.Acc
 		#endregion
 #region BtnDeletes
 		/// <summary>
-		/// Deletion asks for up to two confirmations. The first appears only when the line carries
-		/// a reference id; the second applies to the voucher itself. Cancelling either one stops
-		/// the delete before anything is sent to the service.
-		/// </summary>
-		private async void btnDelete_Click( object sender, RoutedEventArgs e                 )
-		{
-			try
-			{
-				List<RENVAREX.Entities.ACC.AllowedMtds> objAllowedMtds;
-				objAllowedMtds = HHITIntellisence.CheckAllowing("DA", _dicAllowedMtds             );
-				if(objAllowedMtds != null)
-				{
-					string strAllowedMessage = "Cancel Delete: " + HHITIntellisence.AllowedMtdsExceptionGet(objAllowedMtds             );
-					return;
-				}
-
-                if(ToolsShare.Nvl(sp1txtVchrdRefrenceId.Text,0) != decimal.Zero)
-                {
-                    var strRes = await MbMessageBoxPopUp.Show(RENVAREXMessages.QuestionDeleteAutoVouchers,RENVAREXMessages.Delete,MessageBoxButton.OKCancel             );
-                    if(strRes == MessageBoxResult.Cancel)
-                        return;
-                }
-
-				// The delete goes ahead only when IS_NEW is true. Any other value throws, and the
-				// catch below shows that exception text to the user as the reason nothing was
-				// deleted.
-				if(_OneAccVoucher.IS_NEW == true)
-				{
-					var strRes = await MbMessageBoxPopUp.Show(RENVAREXMessages.QuestionDelete,RENVAREXMessages.Delete,MessageBoxButton.OKCancel             );
-					if(strRes == MessageBoxResult.Cancel)
-						return;
-				}
-				else
-				{
-					throw new Exception("_OneAccVoucher.IS_NEW != True");
-				}
-
-				ContinueDelVchrM(                 );
-			}
-			catch(Exception ex                 )
-			{
-				MessageBoxPopUp.Show(ex.Message                 );
-				return;
-			}
-		}
-		/// <summary>
 		/// The delete list is rebuilt from empty each time, so entries from an earlier delete are
 		/// never resent. The entries go in this order: cheques, then voucher lines, then the
 		/// voucher header. Children come before their parent, and all three are keyed on the same
@@ -614,7 +568,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الرقم",
 					ColHeaderE = "Number",
 					ColWidth = 100,
-					SearchMode = SearchMode.Beginning,
+					SearchMode = SearchMode.NumberBeginning,
 					IsSerchable = true
 				}                 );
 				objSourceColumn.Add(new SearchColumnInfo()
@@ -624,7 +578,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الاسم",
 					ColHeaderE = "Name",
 					ColWidth = 200,
-					SearchMode = SearchMode.Anywhere,
+					SearchMode = SearchMode.Text,
 					IsSerchable = true,
 					IsFocused = true
 				}                 );
@@ -644,7 +598,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الرقم",
 					ColHeaderE = "Number",
 					ColWidth = 100,
-					SearchMode = SearchMode.Beginning,
+					SearchMode = SearchMode.NumberBeginning,
 					IsSerchable = true,
 					IsFocused = true
 				}                 );
@@ -655,7 +609,7 @@ namespace RENVAREX.Silverlight.Acc
 					ColHeaderA = "الاسم",
 					ColHeaderE = "Name",
 					ColWidth = 200,
-					SearchMode = SearchMode.Anywhere,
+					SearchMode = SearchMode.Text,
 					IsSerchable = true
 				}                 );
 

@@ -177,43 +177,43 @@ namespace RENVAREX.Silverlight.Acc
                     // non-empty, so Count - 1 is always a valid index here. With
                     // DontRepearCostCenter set to 1 the cost-centre fields stay cleared, but
                     // currency and rate below are still carried over.
-                    _sp2CostCenterId = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id.NvlTo0();
-                    sp2txtCostCenterNum.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Num.NvlTo0("");
+                    _sp2CostCenterId = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id.Nvl(0m);
+                    sp2txtCostCenterNum.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Num.Nvl("");
                     // The English-letter language setting shows the _A name and the other setting
                     // shows the _E name. This is the opposite of the pairing the search columns
                     // use (COST_CENTER_NAME_E under the "Name" header), so keep any change in step
                     // with how _Lng is set.
                     sp2txtCostCenterName.Text = _Lng == RENVAREXLaneguage.English
                                                     ? _obsVouchersDCheques2[
-                                                        _obsVouchersDCheques2.Count - 1].Cost_Center_Name_A.NvlTo0("")
+                                                        _obsVouchersDCheques2.Count - 1].Cost_Center_Name_A.Nvl("")
                                                     : _obsVouchersDCheques2[
-                                                        _obsVouchersDCheques2.Count - 1].Cost_Center_Name_E.NvlTo0("");
+                                                        _obsVouchersDCheques2.Count - 1].Cost_Center_Name_E.Nvl("");
                     // Cost centres 2 to 5 are copied only when multiple cost centres are switched
                     // on. Otherwise they keep the cleared values from the CleareCostCenterName
                     // calls above.
                     if (HITCommonDic.SpecialSetting["ActivateMultiCostCenters"] == 1)
                     {
 
-                        _sp2CostCenterId2 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id2.NvlTo0();
-                        sp2txtCostCenter2Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Num.NvlTo0("");
+                        _sp2CostCenterId2 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id2.Nvl(0m);
+                        sp2txtCostCenter2Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Num.Nvl("");
                         sp2txtCostCenter2Name.Text = _Lng == RENVAREXLaneguage.English
-                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_A.NvlTo0("")
-                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_E.NvlTo0("");
-                        _sp2CostCenterId3 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id3.NvlTo0();
-                        sp2txtCostCenter3Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Num.NvlTo0("");
+                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_A.Nvl("")
+                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center2_Name_E.Nvl("");
+                        _sp2CostCenterId3 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id3.Nvl(0m);
+                        sp2txtCostCenter3Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Num.Nvl("");
                         sp2txtCostCenter3Name.Text = _Lng == RENVAREXLaneguage.English
-                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_A.NvlTo0("")
-                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_E.NvlTo0("");
-                        _sp2CostCenterId4 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id4.NvlTo0();
-                        sp2txtCostCenter4Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Num.NvlTo0("");
+                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_A.Nvl("")
+                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center3_Name_E.Nvl("");
+                        _sp2CostCenterId4 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id4.Nvl(0m);
+                        sp2txtCostCenter4Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Num.Nvl("");
                         sp2txtCostCenter4Name.Text = _Lng == RENVAREXLaneguage.English
-                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_A.NvlTo0("")
-                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_E.NvlTo0("");
-                        _sp2CostCenterId5 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id5.NvlTo0();
-                        sp2txtCostCenter5Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Num.NvlTo0("");
+                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_A.Nvl("")
+                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center4_Name_E.Nvl("");
+                        _sp2CostCenterId5 = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center_Id5.Nvl(0m);
+                        sp2txtCostCenter5Num.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Num.Nvl("");
                         sp2txtCostCenter5Name.Text = _Lng == RENVAREXLaneguage.English
-                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_A.NvlTo0("")
-                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_E.NvlTo0("");
+                                                        ? _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_A.Nvl("")
+                                                        : _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cost_Center5_Name_E.Nvl("");
                     }
 
                 }
@@ -221,10 +221,10 @@ namespace RENVAREX.Silverlight.Acc
                 // Currency and rate are carried from the last cheque row whatever
                 // DontRepearCostCenter says. This runs after sp2cmbCurId was reset to 0 above, so
                 // a later currency-change handler sees the carried value last.
-                sp2cmbCurId.SelectedValue = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cur_Id.NvlTo0();
+                sp2cmbCurId.SelectedValue = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Cur_Id.Nvl(0m);
                 // A null Rate_Amount falls back to 1.0, so the carried rate turns a foreign amount
                 // into the same local amount instead of zero.
-                sp2txtRateAmount.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Rate_Amount.NvlTo0(1.0).ToString();
+                sp2txtRateAmount.Text = _obsVouchersDCheques2[_obsVouchersDCheques2.Count - 1].Rate_Amount.Nvl(1.0).ToString();
             }
         }
 
@@ -298,7 +298,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.StartsWith("NAME"))
             {
                 search = new SearchLargeData
-                    ("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.startWith, "COST_CENTER_ID", columns, vWhere);
+                    ("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.NumberBeginning, "COST_CENTER_ID", columns, vWhere);
                 if (vIsEmpty == false)
                 {
                     if (vControl.ToUpper() == ("sp1txt").ToUpper())
@@ -370,7 +370,7 @@ namespace RENVAREX.Silverlight.Acc
             else if (vType.StartsWith("NUM"))
             {
                 search = new SearchLargeData
-                    ("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.startWith,"COST_CENTER_ID", columns, vWhere);
+                    ("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.NumberBeginning,"COST_CENTER_ID", columns, vWhere);
                 if (vIsEmpty == false)
                 {
                     if (vControl.ToUpper() == ("sp1txt").ToUpper())

@@ -299,7 +299,7 @@ namespace RENVAREX.Silverlight.Acc
                 Cm = Application.Current.Host.InitParams["cm"],
                 WcfKey = CommonValues.WcfToken,
                 RepNoOfCopy = "2"
-            });
+            }.RepParameters);
         }
         private string Print_CommandStringBuilder(string printRepName = "")
         {
@@ -327,23 +327,23 @@ namespace RENVAREX.Silverlight.Acc
                     printRepName = printRepName.Length > 0 ? printRepName : "pgReceipts";
                     if (_VchrTypeWindowScreen == "Receipt")
                     {
-                        RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "PrintReceipt2", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbPrintReceipt2.IsChecked, 0), ""));
+                        Tools.AppendFormatHit(SbPrint, "{0}={1}&", "PrintReceipt2", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbPrintReceipt2.IsChecked, 0), ""));
                     }
-                    RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "RepScreen", printRepName);
-                    RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "IsToExcel", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbToExcel.IsChecked, 0), ""));
+                    Tools.AppendFormatHit(SbPrint, "{0}={1}&", "RepScreen", printRepName);
+                    Tools.AppendFormatHit(SbPrint, "{0}={1}&", "IsToExcel", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbToExcel.IsChecked, 0), ""));
                     // When receipts print directly after saving and the print button is hidden,
                     // the id kept for direct print is used instead of the id on the current
                     // voucher.
                     if (_VchrTypeWindowScreen == "Receipt" && btnPrint.Visibility == Visibility.Collapsed && HITCommonDic.SpecialSetting["Direct_Print_After_Save_In_Receipt"] == 1)
                     {
-                        RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "VchrId", _VchrId_DirectPrint);
+                        Tools.AppendFormatHit(SbPrint, "{0}={1}&", "VchrId", _VchrId_DirectPrint);
                     }
                     else
                     {
-                        RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "VchrId", ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m));
+                        Tools.AppendFormatHit(SbPrint, "{0}={1}&", "VchrId", ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m));
                     }
-                    RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "IsPrintOtherLng", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbEngPrnt.IsChecked, 0), ""));
-                    RENVAREX.Silverlight.Utilities.Tools.AppendFormatHit(SbPrint, "{0}={1}&", "Multiple", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbMultiple.IsChecked, 0), ""));
+                    Tools.AppendFormatHit(SbPrint, "{0}={1}&", "IsPrintOtherLng", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbEngPrnt.IsChecked, 0), ""));
+                    Tools.AppendFormatHit(SbPrint, "{0}={1}&", "Multiple", ToolsShare.Nvl(ToolsShare.NvlBoolToInt(ckbMultiple.IsChecked, 0), ""));
                     // Drops the trailing '&' left by the last AppendFormatHit.
                     SbPrint.Remove(SbPrint.Length - 1, 1);
                 }

@@ -64,7 +64,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Acc name",
                 ColWidth = 150,
-                SearchMode = SearchMode.Name,
+                SearchMode = SearchMode.TextArEn,
                 IsSerchable = true
             });
             lstSearchColumnInfo.Add(new SearchColumnInfo()
@@ -103,7 +103,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "رقم الاشارة",
                 ColHeaderE = "Ref no.",
                 ColWidth = 150,
-                SearchMode = SearchMode.Name,
+                SearchMode = SearchMode.TextArEn,
                 IsSerchable = true
             });
             lstSearchColumnInfo.Add(new SearchColumnInfo()
@@ -113,7 +113,7 @@ namespace RENVAREX.Silverlight.Acc
                 ColHeaderA = "البيان",
                 ColHeaderE = "Note",
                 ColWidth = 150,
-                SearchMode = SearchMode.Name,
+                SearchMode = SearchMode.TextArEn,
                 IsSerchable = true
             });
             lstSearchColumnInfo.Add(new SearchColumnInfo()
@@ -807,7 +807,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
             }
 
-            frm1 = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_A@الدورة", SearchMode.Name, "CLS_ID",
+            frm1 = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_A@الدورة", SearchMode.TextArEn, "CLS_ID",
                                         lstSearchColumnInfo, strFilter);
             // The typed class number seeds the search only for a "TXT" request, taken trimmed from
             // the pane named by num.

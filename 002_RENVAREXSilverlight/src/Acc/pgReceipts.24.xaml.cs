@@ -27,7 +27,7 @@ public partial class pgReceipts :  System.Windows.Controls.Page
                 return;
             }
             _contentLoaded = true;
-            global::System.Windows.Application.LoadComponent(this, new System.Uri("/HIT.Silverlight;component/Acc/pgReceipts.xaml", System.UriKind.Relative)); 
+            global::System.Windows.Application.LoadComponent(this, new System.Uri("/RENVAREX.Silverlight;component/Acc/pgReceipts.24.xaml", System.UriKind.Relative)); 
             this.MybusyIndicator = ((System.Windows.Controls.BusyIndicator)(this.FindName("MybusyIndicator"))); 
             this.LayoutRoot = ((System.Windows.Controls.Grid)(this.FindName("LayoutRoot"))); 
             this.cmbVchrType = ((RENVAREX.Silverlight.Controls.myComboBox)(this.FindName("cmbVchrType"))); 

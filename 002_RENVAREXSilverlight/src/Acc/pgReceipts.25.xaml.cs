@@ -67,7 +67,7 @@ namespace RENVAREX.Silverlight.Acc
         /// The checks run in order and each failure returns early. Only when all of them pass is
         /// the delete-then-save chain started.
         /// </summary>
-        private async void SaveVchrTandVchrD()
+        private async void btnSave_Click(object sender, RoutedEventArgs e)
         {
 
             #region Check For Payment With Tracking

@@ -72,7 +72,7 @@ namespace RENVAREX.Silverlight.Acc
             }
         }
 
-        private async void btnSave_Click(object sender, RoutedEventArgs e)
+        private async void btnDelete_Click(object sender, RoutedEventArgs e)
         {
             // Dates are compared as converted values against the editable period; an empty date
             // skips this check.
@@ -85,7 +85,7 @@ namespace RENVAREX.Silverlight.Acc
                 messageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                 return;
             }
-            // Saving is refused while the secondary busy indicator is still running.
+            // Deleting is refused while the secondary busy indicator is still running.
             if (this.MybusyIndicator3.IsBusy == true)
             {
                 MessageBox.Show(HITMessages.MustDirect);
@@ -145,7 +145,7 @@ namespace RENVAREX.Silverlight.Acc
         /// in order: draft numbering, salesperson sub-number (receipts only), branch sub-number,
         /// then the plain per-type number.
         /// </summary>
-        private async void InitializationNumWhenNew(String type, String userState)
+        private async void GetMaxVchrNum(String userState, String type)
         {
             Int32 count = 0;
 
@@ -312,7 +312,7 @@ namespace RENVAREX.Silverlight.Acc
         /// Handles the close of the monthly payments popup. It clears the busy indicator on every
         /// close, but writes the donor only when the user confirmed.
         /// </summary>
-        async void popup_Closed_Payments(object sender, EventArgs e)
+        async void pgAccFamPayments_SubmitClicked(object sender, EventArgs e)
         {
             this.MybusyIndicator.IsBusy = false;
             pgAccFamPayments popup = sender as pgAccFamPayments;

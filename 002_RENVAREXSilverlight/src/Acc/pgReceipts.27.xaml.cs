@@ -18,11 +18,11 @@ namespace RENVAREX.Silverlight.Acc
         #region Functions
 
         /// <summary>
-        /// Runs when the donor-split dialog hands focus back to the page. The sender must be a
+        /// Runs when the donor-split dialog closes. The sender must be a
         /// pgEmpPercentDonor, or p is null and the first member access throws. UserState "dg1" or
         /// "dg2" (compared case-insensitively) selects which cheque grid the split applies to.
         /// </summary>
-        private async void MybusyIndicator_GotFocus(object sender, RoutedEventArgs e)
+        private async void pgEmpPercentDonor_SubmitClicked(object sender, EventArgs e)
         {
             try
             {
@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Acc
         /// result are not checked. The row numbers are 1-based positions in the first grid, and
         /// they are joined with "-" after the leading dash is removed, for example "2-5".
         /// </summary>
-        private async System.Threading.Tasks.Task<bool> CheckAccMonthlyEqualDivAsync()
+        private async System.Threading.Tasks.Task<bool> IsVchrdEqualMnthPay()
         {
             Dictionary<decimal, double> JsonArrayResult = await GetMonthlyPayOfVchrdByVchrIdAsync(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m));
             int i = 0;
@@ -162,7 +162,7 @@ namespace RENVAREX.Silverlight.Acc
             }
         }
 
-        private async void PgAccInvoicesF1LoaderBnSaveOnClink(object sender, object e)
+        private async void pgInv_SubmitClicked(object sender, object e)
         {
             // Invoice dialog closed. Reading Result here has no effect beyond the property getter,
             // and the first grid's remembered detail id is reset.
@@ -176,7 +176,7 @@ namespace RENVAREX.Silverlight.Acc
         /// Looks up the invoice linked to a receipt or payment line and opens the invoices page on
         /// it.
         /// </summary>
-        private async Task CheckVouchersStatusAsync(decimal vchrdId, string type)
+        private async Task GetInvIdFromVchrdIdReceiptAsync(decimal vchrdId, string type)
         {
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(error);
-                // On error an empty dictionary is returned, so CheckAccMonthlyEqualDivAsync finds
+                // On error an empty dictionary is returned, so IsVchrdEqualMnthPay finds
                 // no mismatches and reports success.
                 return new Dictionary<decimal, double>();
             }
@@ -236,7 +236,7 @@ namespace RENVAREX.Silverlight.Acc
             return result;
         }
 
-        private async Task<bool> GetFamHaveMonthlyPayments(GetFromPrcAccFamPaymentsArg arg)
+        private async Task<bool> GetHaveFamMonthlyPaymentsAsync(GetFromPrcAccFamPaymentsArg arg)
         {
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Acc
         /// during the call. It returns 0 both on a server error and when the value falls back to 0,
         /// so callers cannot tell the two apart.
         /// </summary>
-        private async Task<int> GetMaxVchrNum(GetMaxVchrNumArg arg)
+        private async Task<int> GetMaxVchrNumAsync(GetMaxVchrNumArg arg)
         {
             this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             this.MybusyIndicator.IsBusy = true;
@@ -50,9 +50,9 @@ namespace RENVAREX.Silverlight.Acc
         }
 
         /// <summary>
-        /// Same flow as GetMaxVchrNum, but it asks for the highest voucher sub-number.
+        /// Same flow as GetMaxVchrNumAsync, but it asks for the highest voucher sub-number.
         /// </summary>
-        private async Task<int> GetMaxVchrSubNum(GetMaxVchrSubNumArg arg)
+        private async Task<int> GetMaxVchrSubNumAsync(GetMaxVchrSubNumArg arg)
         {
             this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             this.MybusyIndicator.IsBusy = true;

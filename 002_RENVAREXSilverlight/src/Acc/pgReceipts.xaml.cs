@@ -77,34 +77,34 @@ namespace RENVAREX.Silverlight.Acc
         {
             CustomValidation mCustomValidation = new CustomValidation();
 
-            txtVchrNum.SetValidation(mCustomValidation, ValidationType.Header);
-            txtVchrSubNum.SetValidation(mCustomValidation, ValidationType.Int);
-            txtAccNum.SetValidation(mCustomValidation, ValidationType.Header);
-            txtAccName.SetValidation(mCustomValidation, ValidationType.Header);
+            txtVchrNum.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            txtVchrSubNum.SetValidation(mCustomValidation, ValidationType.Integer);
+            txtAccNum.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
 
-            sp1txtAccNum.SetValidation(mCustomValidation, ValidationType.Header);
-            sp1txtAccName.SetValidation(mCustomValidation, ValidationType.Header);
-            sp1txtRateAmount.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp1txtVchrdDebit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp1txtVchrdFDebit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp1txtVchrdCredit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp1txtVchrdFCredit.SetValidation(mCustomValidation, ValidationType.Amount);
+            sp1txtAccNum.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtRateAmount.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdDebit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdFDebit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdCredit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdFCredit.SetValidation(mCustomValidation, ValidationType.Numeric);
 
-            sp2txtAccNum.SetValidation(mCustomValidation, ValidationType.Header);
-            sp2txtAccName.SetValidation(mCustomValidation, ValidationType.Header);
-            sp2txtRateAmount.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp2txtVchrdDebit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp2txtVchrdFDebit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp2txtVchrdCredit.SetValidation(mCustomValidation, ValidationType.Amount);
-            sp2txtVchrdFCredit.SetValidation(mCustomValidation, ValidationType.Amount);
+            sp2txtAccNum.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            sp2txtAccName.SetValidation(mCustomValidation, ValidationType.NotNullOnSave);
+            sp2txtRateAmount.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp2txtVchrdDebit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp2txtVchrdFDebit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp2txtVchrdCredit.SetValidation(mCustomValidation, ValidationType.Numeric);
+            sp2txtVchrdFCredit.SetValidation(mCustomValidation, ValidationType.Numeric);
 
-            // Cheque number uses the CompanyNum rule, not Int.
-            sp2txtChqNum.SetValidation(mCustomValidation, ValidationType.CompanyNum);
+            // Cheque number uses the Numeric rule, not Int.
+            sp2txtChqNum.SetValidation(mCustomValidation, ValidationType.Numeric);
             // Due date, bank and cheque state use the Dtp and Cmb variants because they are picker
             // and combo controls, not text boxes.
-            sp2dtpChqDueDate.SetValidationDtp(mCustomValidation, ValidationType.Header);
-            sp2cmbBankName.SetValidationCmb(mCustomValidation, ValidationType.Header);
-            sp2cmbChqStatesName.SetValidationCmb(mCustomValidation, ValidationType.Header);
+            sp2dtpChqDueDate.SetValidationDtp(mCustomValidation, ValidationType.NotNullOnSave);
+            sp2cmbBankName.SetValidationCmb(mCustomValidation, ValidationType.NotNullOnSave);
+            sp2cmbChqStatesName.SetValidationCmb(mCustomValidation, ValidationType.NotNullOnSave);
 
             CustomValidationRENVAREX mCustomValidationRENVAREX = new CustomValidationRENVAREX();
             // The date field needs range checks against CommonValues, which the generic

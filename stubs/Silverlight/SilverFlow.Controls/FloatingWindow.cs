@@ -35,6 +35,9 @@ namespace SilverFlow.Controls
             get { return FloatingWindowHost == null ? 0 : FloatingWindowHost.Windows.IndexOf(this); }
         }
 
+        /// <summary>Whether the window was accepted (true) or cancelled (false); null until its page says.</summary>
+        public bool? DialogResult { get; set; }
+
         /// <summary>True between Show and Close.</summary>
         public bool IsOpen { get; private set; }
 

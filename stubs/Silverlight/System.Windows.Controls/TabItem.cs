@@ -19,6 +19,12 @@ namespace System.Windows.Controls
             set { SetValue(IsSelectedProperty, value); }
         }
 
+        /// <summary>True while the tab item itself holds the keyboard focus.</summary>
+        public bool IsFocused
+        {
+            get { return Focused == this; }
+        }
+
         private static void OnIsSelectedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             TabItem tab = (TabItem)d;
