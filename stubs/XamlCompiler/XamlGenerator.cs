@@ -1,7 +1,7 @@
 // Stand-in for Silverlight's markup compiler (the build step that wrote the *.g.cs files).
-// For each .xaml with x:Class whose class is in the build and does not already declare
-// InitializeComponent, it emits what a .g.cs holds: an internal field per x:Name and an
-// InitializeComponent() that calls Application.LoadComponent(this, uri) and FindName.
+// For each .xaml with x:Class whose class is in the build, it emits what a .g.cs holds: an
+// internal field per x:Name and an InitializeComponent() that calls Application.LoadComponent(this,
+// uri) and FindName (only the fields where the class already declares InitializeComponent).
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -57,10 +57,13 @@ namespace XamlCompiler
                 return null;
             }
             INamedTypeSymbol cls = compilation.GetTypeByMetadataName(className);
-            if (cls == null || cls.GetMembers("InitializeComponent").Length > 0)
+            if (cls == null)
             {
                 return null;
             }
+            // A class whose first-commit .g.cs kept InitializeComponent but not the field declarations
+            // still gets the fields (and the loaded flag) from its XAML; the method stays its own.
+            bool ownsInitialize = cls.GetMembers("InitializeComponent").Length > 0;
 
             string normalized = path.Replace('\\', '/');
             int src = normalized.LastIndexOf("/src/", System.StringComparison.Ordinal);
@@ -117,6 +120,20 @@ namespace XamlCompiler
             if (ownsFlag)
             {
                 sb.AppendLine("        private bool _contentLoaded;");
+            }
+            if (ownsInitialize)
+            {
+                if (fields.Count == 0 && !ownsFlag)
+                {
+                    return null;
+                }
+                sb.AppendLine("    }");
+                if (dot > 0)
+                {
+                    sb.AppendLine("}");
+                }
+                hint = className + ".g.cs";
+                return sb.ToString();
             }
             sb.AppendLine("        [global::System.Diagnostics.DebuggerNonUserCode]");
             sb.AppendLine("        public void InitializeComponent() {");

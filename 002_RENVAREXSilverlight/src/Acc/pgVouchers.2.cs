@@ -307,63 +307,6 @@ namespace RENVAREX.Silverlight.Acc
 
         #endregion
 
-        /// <summary>
-        /// The server reply is read as a comma-separated pair. With type "MaxNum" the second
-        /// element fills the voucher number, otherwise the first. Only runs for a main voucher on
-        /// an Insert screen; in any other state the number is left untouched.
-        /// </summary>
-        private async void GetMaxVchrNum(string userState, string type)
-        {
-            if (_VchrIsMain)
-            {
-                if (_PageScreen == RENVAREXPageScreen.Insert)
-                {
-                    // Placeholder shown until the server answers: 0 normally, -1 when draft
-                    // vouchers are active. It stays if the call fails, or if the reply is empty
-                    // and so never reaches the assignments below.
-                    txtVchrNum.Value = 0;
-                    if (RENVAREXCommonDic.SpecialSetting["ActiveAccDraftVoucher"] == 1)
-                    {
-                        txtVchrNum.Value = -1;
-                    }
-                    try
-                    {
-                        // A reply with no comma makes arrNewVchrNum[1] throw IndexOutOfRange, and
-                        // a non-numeric element makes Convert.ToInt32 throw FormatException. Both
-                        // land in the catch below and are shown as a message, leaving the -1 or 0
-                        // placeholder in place.
-                        var NewVchrNum = (await RENVAREXCommonMethod.GetServicesMethod(
-                            "/GetMaxVchrNum",
-                            new object[] { "VoucherFnT", _VchrTypeWindowScreen, userState })).ToString();
-                        if (!string.IsNullOrEmpty(NewVchrNum))
-                        {
-                            string[] arrNewVchrNum = NewVchrNum.Split(',');
-                            if (type == "MaxNum")
-                            {
-                                #region Draft...
-                                if (!string.IsNullOrEmpty(arrNewVchrNum[1]))
-                                {
-                                    txtVchrNum.Value = Convert.ToInt32(arrNewVchrNum[1]);
-                                }
-                                #endregion
-                            }
-                            else
-                            {
-                                txtVchrNum.Value = Convert.ToInt32(arrNewVchrNum[0]);
-                            }
-                        }
-                        // Called only after a successful service call, so an exception skips it
-                        // along with the number update.
-                        GetMaxNoSeSe();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message);
-                    }
-                }
-            }
-        }
-
         #region dg1
 
         /// <summary>

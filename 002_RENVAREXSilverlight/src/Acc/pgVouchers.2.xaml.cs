@@ -44,14 +44,14 @@ namespace RENVAREX.Silverlight.Acc
             // picker gets its own CustomValidationHIT because each one carries a different
             // delegate.
             CustomValidation objCustomValidation = new CustomValidation();
-            txtVchrNum.SetValidation(objCustomValidation, ValidationType.Text_Empty);
-            sp1txtAccNum.SetValidation(objCustomValidation, ValidationType.Text_Empty);
-            sp1txtAccName.SetValidation(objCustomValidation, ValidationType.Text_Empty);
-            sp1txtRateAmount.SetValidation(objCustomValidation, ValidationType.Decimal_Empty);
-            sp1txtVchrdDebit.SetValidation(objCustomValidation, ValidationType.Decimal_Empty);
-            sp1txtVchrdFDebit.SetValidation(objCustomValidation, ValidationType.Decimal_Empty);
-            sp1txtVchrdCredit.SetValidation(objCustomValidation, ValidationType.Decimal_Empty);
-            sp1txtVchrdFCredit.SetValidation(objCustomValidation, ValidationType.Decimal_Empty);
+            txtVchrNum.SetValidation(objCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccNum.SetValidation(objCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(objCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtRateAmount.SetValidation(objCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdDebit.SetValidation(objCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdFDebit.SetValidation(objCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdCredit.SetValidation(objCustomValidation, ValidationType.Numeric);
+            sp1txtVchrdFCredit.SetValidation(objCustomValidation, ValidationType.Numeric);
             CustomValidationHIT objCustomValidationHIT = new CustomValidationHIT();
             objCustomValidationHIT.customDel = new CustomValidationHIT.CustomDel(dtpVchrDate_Validation);
             dtpVchrDate.SetValidationDtp(objCustomValidationHIT);
@@ -79,16 +79,16 @@ namespace RENVAREX.Silverlight.Acc
             // Dates are compared as yyyyMMdd integers, so ordering is chronological; e.g. 20240315
             // < 20240401. The first check keeps the date inside the fiscal year bounds in
             // CommonValues.FromDate and ToDate.
-            if ((Convert.ToDateTime(dtpVchrDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() < CommonValues.FromDate.ToIntV() ||
-                 (Convert.ToDateTime(dtpVchrDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() > CommonValues.ToDate.ToIntV())
+            if ((Convert.ToDateTime(dtpVchrDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) < CommonValues.FromDate.Nvl(0) ||
+                 (Convert.ToDateTime(dtpVchrDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) > CommonValues.ToDate.Nvl(0))
             {
                 throw new ValidationException(HITMessages.TheEnterDateOutofDate);
             }
             // The second range is the period open for editing, which is checked separately from
             // the fiscal year. A date can sit inside the year and still be rejected here with
             // CantEditOutEditPeriod.
-            if ((dtpVchrDate.Text.Date_To_Char()).ToIntV() < CommonValues.FromDateEdit.ToIntV() ||
-                (dtpVchrDate.Text.Date_To_Char()).ToIntV() > CommonValues.ToDateEdit.ToIntV())
+            if ((dtpVchrDate.Text.Date_To_Char()).Nvl(0) < CommonValues.FromDateEdit.Nvl(0) ||
+                (dtpVchrDate.Text.Date_To_Char()).Nvl(0) > CommonValues.ToDateEdit.Nvl(0))
             {
                 throw new ValidationException(HITMessages.CantEditOutEditPeriod);
             }
@@ -105,15 +105,15 @@ namespace RENVAREX.Silverlight.Acc
             {
                 throw new ValidationException(HITMessages.ThisFieldMustBeFill);
             }
-            if ((Convert.ToDateTime(dtpVchrFromDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() < CommonValues.FromDate.ToIntV() ||
-                 (Convert.ToDateTime(dtpVchrFromDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() > CommonValues.ToDate.ToIntV())
+            if ((Convert.ToDateTime(dtpVchrFromDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) < CommonValues.FromDate.Nvl(0) ||
+                 (Convert.ToDateTime(dtpVchrFromDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) > CommonValues.ToDate.Nvl(0))
             {
                 throw new ValidationException(HITMessages.TheEnterDateOutofDate);
             }
             // This edit-period check reads dtpVchrDate, the voucher date, not dtpVchrFromDate. So
             // this field's validity also depends on the voucher date's value.
-            if ((dtpVchrDate.Text.Date_To_Char()).ToIntV() < CommonValues.FromDateEdit.ToIntV() ||
-                (dtpVchrDate.Text.Date_To_Char()).ToIntV() > CommonValues.ToDateEdit.ToIntV())
+            if ((dtpVchrDate.Text.Date_To_Char()).Nvl(0) < CommonValues.FromDateEdit.Nvl(0) ||
+                (dtpVchrDate.Text.Date_To_Char()).Nvl(0) > CommonValues.ToDateEdit.Nvl(0))
             {
                 throw new ValidationException(HITMessages.CantEditOutEditPeriod);
             }
@@ -129,15 +129,15 @@ namespace RENVAREX.Silverlight.Acc
             {
                 throw new ValidationException(HITMessages.ThisFieldMustBeFill);
             }
-            if ((Convert.ToDateTime(dtpVchrToDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() < CommonValues.FromDate.ToIntV() ||
-                 (Convert.ToDateTime(dtpVchrToDate.SelectedDate).ToString("yyyyMMdd")).ToIntV() > CommonValues.ToDate.ToIntV())
+            if ((Convert.ToDateTime(dtpVchrToDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) < CommonValues.FromDate.Nvl(0) ||
+                 (Convert.ToDateTime(dtpVchrToDate.SelectedDate).ToString("yyyyMMdd")).Nvl(0) > CommonValues.ToDate.Nvl(0))
             {
                 throw new ValidationException(HITMessages.TheEnterDateOutofDate);
             }
             // Like the from-date validator, this edit-period check reads dtpVchrDate rather than
             // this field.
-            if ((dtpVchrDate.Text.Date_To_Char()).ToIntV() < CommonValues.FromDateEdit.ToIntV() ||
-                (dtpVchrDate.Text.Date_To_Char()).ToIntV() > CommonValues.ToDateEdit.ToIntV())
+            if ((dtpVchrDate.Text.Date_To_Char()).Nvl(0) < CommonValues.FromDateEdit.Nvl(0) ||
+                (dtpVchrDate.Text.Date_To_Char()).Nvl(0) > CommonValues.ToDateEdit.Nvl(0))
             {
                 throw new ValidationException(HITMessages.CantEditOutEditPeriod);
             }
@@ -463,7 +463,7 @@ namespace RENVAREX.Silverlight.Acc
             // types.
             foreach (ListOfCombo L in _lstVoucherTypes)
             {
-                if (L.Id.Nvl() == _VchrTypeWindowScreen.Nvl())
+                if (L.Id.Nvl(0m) == _VchrTypeWindowScreen.Nvl(0m))
                 {
                     _VchrTypeDefault = 1;
                 }
@@ -473,9 +473,9 @@ namespace RENVAREX.Silverlight.Acc
             // unchanged.
             if (_VchrTypeDefault == 1)
             {
-                cmbVchrType.SelectedValue = _VchrTypeWindowScreen.Nvl();
+                cmbVchrType.SelectedValue = _VchrTypeWindowScreen.Nvl(0m);
             }
-            else if (_VchrTypeWindowScreen.Nvl() == 1)
+            else if (_VchrTypeWindowScreen.Nvl(0m) == 1)
             {
                 cmbVchrType.SelectedValue = 13m;
             }

@@ -117,7 +117,7 @@ namespace RENVAREX.Silverlight.Acc
                             }                            
                             else
                             {
-                                dg1.ScrollToPercent(ScrollMode.VerticalFirst, _ScrollViewConnect.sbVDataGrid.Maximum);
+                                dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                             }
                         }
                         catch

@@ -273,12 +273,12 @@ namespace RENVAREX.Silverlight.Acc
                 // Receipt, compared without regard to case.
                 int vActiveAutoVchrNum = 0;
 
-                if (HITCommonDic.SpecialSetting["ActiveVchrMonthlyNum"] == 1 && ToolsShare.Nvl(cmbVchrType.SelectedValue, 0) == (int)HITVchrType.General)
+                if (HITCommonDic.SpecialSetting["ActiveVchrMonthlyNum"] == 1 && ToolsShare.Nvl(cmbVchrType.SelectedValue, 0) == 1)
                 {
                     vActiveAutoVchrNum = 1;
                 }
 
-                if (HITCommonDic.SpecialSetting["ActiveVchrDailyNum"] == 1 && ToolsShare.Nvl(cmbVchrType.SelectedValue, 0) == (int)HITVchrType.General)
+                if (HITCommonDic.SpecialSetting["ActiveVchrDailyNum"] == 1 && ToolsShare.Nvl(cmbVchrType.SelectedValue, 0) == 1)
                 {
                     vActiveAutoVchrNum = 1;
                 }
@@ -500,7 +500,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void TxtDspInsertIndex_OnLostFocus(object vSender, RoutedEventArgs vE)
         {
-            if (ToolsShare.IsNullOrEmptyHit(txtDspInsertIndex.Text))
+            if (ToolsShare.IsNullOrEmptyRenvarex(txtDspInsertIndex.Text))
                 return;
 
             if (!ToolsShare.IsNumeric(txtDspInsertIndex.Text))

@@ -325,7 +325,7 @@ namespace RENVAREX.Silverlight.Acc
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.Asynchronous, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum);
             }
             catch (Exception)
             {
@@ -428,7 +428,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Starts,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
 
@@ -439,7 +439,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -462,7 +462,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Starts,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -473,7 +473,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
 
@@ -647,7 +647,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderE = "Name",
                     ColWidth = 200,
                     IsSerchable = true,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                 });
             }
             else if (vType == "NUM")
@@ -659,7 +659,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderE = "Number",
                     ColWidth = 100,
                     IsSerchable = true,
-                    SearchMode = SearchMode.Starts,
+                    SearchMode = SearchMode.NumberBeginning,
                 });
 
                 columnList.Add(new SearchColumnInfo()

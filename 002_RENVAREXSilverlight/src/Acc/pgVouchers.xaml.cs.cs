@@ -456,7 +456,7 @@ namespace RENVAREX.Silverlight.Acc
             this.MybusyIndicator.IsBusy = true;
             // This awaits a task that is already finished, so the method runs to the end without
             // yielding control.
-            await TaskEx.FromResult(1);
+            await System.Threading.Tasks.Task.FromResult(1);
         }
     }
 

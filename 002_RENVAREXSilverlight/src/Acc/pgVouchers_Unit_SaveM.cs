@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Acc
    public partial class pgVouchers : Page
     { 
         //---------------------------------------
-        private async void SaveM(string type, string userState)
+        private async void GetMaxVchrNum(string userState, string type)
         {
             // Builds the arguments for the next voucher number: monthly flags a per-period
             // sequence and startVchrNum is its period prefix.

@@ -32,7 +32,7 @@ namespace RENVAREX.Silverlight.Inv
                 // The tax percent is read once per event and passed to every line calculation
                 // below. A missing Tax_Percent value is treated as 0, so the tax-inclusive
                 // discount division below then leaves the amount unchanged.
-                double xTaxPercent = ToolsShare.Nvl(_lstTaxIds.Where(a => a.Id == ToolsShare.Nvl(_VchrTypeWindowScreen == (int)LocalSettings.VchrTypes.fPurchases || _VchrTypeWindowScreen == (int)LocalSettings.VchrTypes.Purchases, 0)).FirstOrDefault().Other["Tax_Percent"], 0d);
+                double xTaxPercent = ToolsShare.Nvl(_lstTaxIds.Where(a => a.Id == ToolsShare.Nvl(_VchrTypeWindowScreen == (int)VchrTypes.fPurchases || _VchrTypeWindowScreen == (int)VchrTypes.Purchases, 0)).FirstOrDefault().Other["Tax_Percent"], 0d);
                 // Voucher types 178 and 179 take a separate path when both the selected voucher
                 // type and the special setting enable upload. In that case only the temporary
                 // discount columns are handled, and the method returns before the general column

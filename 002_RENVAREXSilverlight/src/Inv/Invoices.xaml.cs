@@ -77,7 +77,7 @@ namespace RENVAREX.Silverlight.Inv
           {
             // Scrolls to the end so the new row is visible. A scroll failure is ignored because it
             // must not undo a save that already succeeded.
-            dg1.ScrollToPercent(ScrollMode.Both, _ScrollViewConnect.sbVDataGrid.Maximum);
+            dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
           }
           catch { }
         }
@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.Inv
             {
               MessageBoxPopUp Msg = new MessageBoxPopUp();
               Msg.Closed += new EventHandler(Msg_Closed);
-              Msg.Show(RENVAREXMessages.Alert, string.Format(RENVAREXMessages.AfterSaveQuantityGreaterThanInStore, ToolsShare.Nvl(e.Result["QTY"], 0d) / _OneNotRoundedInvoicesDItems.Invd_Packet));
+              Msg.Show(RENVAREXMessages.Alert, string.Format(RENVAREXMessages.AfterSaveQuantityGreaterThanInStore, ToolsShare.Nvl(e.Result["QTY"], 0d) / _OneNotRoundedInvoicesDItems.Invd_Packet), Buttons.Ok);
             }
           }
           else
@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Inv
 
               MessageBoxPopUp Msg = new MessageBoxPopUp();
               Msg.Closed += new EventHandler(Msg_Closed);
-              Msg.Show(RENVAREXMessages.Alert, string.Format(RENVAREXMessages.AfterSaveQuantityGreaterThanInStore, ToolsShare.Nvl(e.Result["QTY"], 0d) / _OneNotRoundedInvoicesDItems.Invd_Packet));
+              Msg.Show(RENVAREXMessages.Alert, string.Format(RENVAREXMessages.AfterSaveQuantityGreaterThanInStore, ToolsShare.Nvl(e.Result["QTY"], 0d) / _OneNotRoundedInvoicesDItems.Invd_Packet), Buttons.Ok);
             }
           }
         }

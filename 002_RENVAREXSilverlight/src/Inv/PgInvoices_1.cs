@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Inv
 
             window = new RENVAREX.Silverlight.Controls.FloatingWindow1();
 
-            var pgImgViewer = new Reference.Silverlight.Views.RefGenImages.pgImageViewer(_OneInvoiceAcc.Inv_Id, "pgInvoices", "InvInvoice");
+            var pgImgViewer = new RENVAREX.Reference.Silverlight.Views.RefGenImages.pgImageViewer(_OneInvoiceAcc.Inv_Id, "pgInvoices", "InvInvoice");
             window.rootGrid.Children.Add(pgImgViewer);
             window.Width = 700;
             window.Height = 400;
@@ -426,7 +426,7 @@ namespace RENVAREX.Silverlight.Inv
                     // For new purchase receipts and return entries only (Inv_Id of 0), the
                     // delivery date follows the voucher date. Saved invoices keep their own
                     // delivery date.
-                    if (_VchrTypeWindowScreen == (int)Utilities.VchrTypeWindow.INVOICES_PURCHASE_RECEIPT_ONE || _VchrTypeWindowScreen == (int)Utilities.VchrTypeWindow.INVOICES_RETURN_ENTRY_ONE)
+                    if (_VchrTypeWindowScreen == VoucherTypes.Purchase || _VchrTypeWindowScreen == VoucherTypes.PurchaseReturn)
                     {
                         if (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0M) == 0M)
                             dtpInvDlvrDate.Text = Tools.Char_To_Date(ToolsShare.Date_To_Char(dtpInvVchrDate.Text));
@@ -460,7 +460,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderE = "Number",
                 ColWidth = 100,
                 IsSerchable = true,
-                SearchMode = (SearchMode)RENVAREXConstant.SearchMode.Text,
+                SearchMode = SearchMode.Text,
             });
             lstSearchColumnInfo.Add(new SearchColumnInfo()
             {
@@ -470,7 +470,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderE = "Name",
                 ColWidth = 200,
                 IsSerchable = true,
-                SearchMode = (SearchMode)RENVAREXConstant.SearchMode.Text,
+                SearchMode = SearchMode.Text,
                 IsFocused = true
             });
 

@@ -292,7 +292,7 @@ namespace RENVAREX.Silverlight.Inv
             try
             {
                 sv1.ScrollToPercentSV(
-                       ScrollMode.VeticalOnly, _ScrollViewConnect.sbSV.Minimum
+                       ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum
                        );
             }
             catch

@@ -90,7 +90,7 @@ namespace RENVAREX.Silverlight.Inv
             SearchLargeData frmSearch = null; ;
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.BeginWith, IsSerchable = true });
+                vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearch = new SearchLargeData("EMPLOYEES", "NUM", "EMP_ID", vListColumnsInfo);
                 if (vType.ToUpper() == "Num".ToUpper())
@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.BeginWith, IsSerchable = true });
+                vListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 frmSearch = new SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", vListColumnsInfo);
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
@@ -275,7 +275,7 @@ namespace RENVAREX.Silverlight.Inv
             vListColumnsInfo = new List<SearchColumnInfo> {
                                         new SearchColumnInfo{ColNameA="ITM_ID",ColWidth=0},
                                         new SearchColumnInfo{ColNameA="ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100,IsSerchable=true},
-                                        new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true ,SearchMode=SearchMode.AnyWordBeginWith|SearchMode.AnyWord|SearchMode.BeginWith}
+                                        new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true ,SearchMode=SearchMode.NumberBeginning|SearchMode.Text|SearchMode.NumberBeginning}
                                     };
             FloatingWindow1 floatingWin = new FloatingWindow1();
             SearchLargeData frmSearch = null; ;

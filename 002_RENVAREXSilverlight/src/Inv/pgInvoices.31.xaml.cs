@@ -35,7 +35,7 @@ namespace RENVAREX.Silverlight.Inv
             new SearchColumnInfo() {ColNameA="INVD_ID",ColWidth=0},
             new SearchColumnInfo() {ColNameA="RowNo",ColWidth=20},
             new SearchColumnInfo() {ColNameA="UNIT_ID",ColWidth=0},
-            new SearchColumnInfo() {ColNameA="INV_VCHR_NUM",ColHeaderA="رقم الفاتورة",ColHeaderE="Invoice no",SearchMode=SearchMode.Numeric, IsSerchable = true
+            new SearchColumnInfo() {ColNameA="INV_VCHR_NUM",ColHeaderA="رقم الفاتورة",ColHeaderE="Invoice no",SearchMode=SearchMode.Number, IsSerchable = true
                 , ColWidth=70},
             new SearchColumnInfo() {ColNameA="VCHR_TYPE_NAME_A",ColNameE="VCHR_TYPE_NAME_E",ColHeaderA="نوعها",ColHeaderE="Type"
                 , ColWidth=100},
@@ -239,7 +239,7 @@ namespace RENVAREX.Silverlight.Inv
             new SearchColumnInfo() {ColNameA="INV_FOOTER_ID",ColWidth=0},
             new SearchColumnInfo() {ColNameA="RowNo",ColWidth=20},
             new SearchColumnInfo() {ColNameA="INV_FOOTER_NOTE",ColHeaderA="البيان",ColHeaderE="Footer"
-                , ColWidth=480, SearchMode=SearchMode.AlphaNumeric, IsSerchable = true},
+                , ColWidth=480, SearchMode=SearchMode.Text, IsSerchable = true},
 
          };
 

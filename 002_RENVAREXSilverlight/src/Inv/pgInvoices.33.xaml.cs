@@ -247,7 +247,7 @@ namespace RENVAREX.Silverlight.Inv
                         // otherwise with the Number mode.
                         if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
                         {
-                            itemFound.SearchMode = RENVAREX.Entities.SearchMode.Numeric;
+                            itemFound.SearchMode = SearchMode.Number;
                         }
                         else
                         {

@@ -76,10 +76,10 @@ namespace RENVAREX.Silverlight.Inv
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "INVD_ID",  ColWidth = 0 });
             if (ckbItmMovAll.IsChecked == true)
             {
-                lstColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A",  ColHeaderA = "العميل",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Like,  ColWidth = 150 });
+                lstColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A",  ColHeaderA = "العميل",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Text,  ColWidth = 150 });
             }
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_NAME_A",  ColNameE = "VCHR_TYPE_NAME_E",  ColHeaderA = "النوع",  ColHeaderE = "Type",  ColWidth = 70 });
-            lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM",  ColHeaderA = "رقم الفاتورة",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Like,  IsSerchable = true,  ColWidth = 70 });
+            lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM",  ColHeaderA = "رقم الفاتورة",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Text,  IsSerchable = true,  ColWidth = 70 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE",  ColHeaderA = "تاريخها",  ColHeaderE = "Date",  ColWidth = 100 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM",  ColNameE = "ITM_NUM",  ColHeaderA = "رقم المادة",  ColHeaderE = "Item no",  ColWidth = 100 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A",  ColNameE = "ITM_NAME_E",  ColHeaderA = "اسم المادة",  ColHeaderE = "Item name",  ColWidth = 100 });
@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.Inv
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "RowNo",  ColWidth = 20 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "INVD_ID",  ColWidth = 0 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_NAME_A",  ColNameE = "VCHR_TYPE_NAME_E",  ColHeaderA = "النوع",  ColHeaderE = "Type",  ColWidth = 70 });
-            lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM",  ColHeaderA = "رقم الفاتورة",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Like,  IsSerchable = true,  ColWidth = 70 });
+            lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM",  ColHeaderA = "رقم الفاتورة",  ColHeaderE = "Invoice no",  SearchMode = SearchMode.Text,  IsSerchable = true,  ColWidth = 70 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE",  ColHeaderA = "تاريخها",  ColHeaderE = "Date",  ColWidth = 100 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM",  ColNameE = "ITM_NUM",  ColHeaderA = "رقم المادة",  ColHeaderE = "Item no",  ColWidth = 100 });
             lstColInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A",  ColNameE = "ITM_NAME_E",  ColHeaderA = "اسم المادة",  ColHeaderE = "Item name",  ColWidth = 100 });
@@ -297,14 +297,14 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType == "NAME")
             {
-                sc = new SearchLargeData("COST_CENTER",  "ALL",  "COST_CENTER_NAME_A@الاسم",  "COST_CENTER_NAME_E@Name",  SearchMode.Like,  "COST_CENTER_ID",  lstCol);
+                sc = new SearchLargeData("COST_CENTER",  "ALL",  "COST_CENTER_NAME_A@الاسم",  "COST_CENTER_NAME_E@Name",  SearchMode.Text,  "COST_CENTER_ID",  lstCol);
                 if (vIsEmpty == false)
                     sc.SearchValue = txtCostCenterName.Text.Trim();
                 sc.FocusedControlAfterClosed = txtCostCenterName;
             }
             else if (vType == "NUM")
             {
-                sc = new SearchLargeData("COST_CENTER",  "ALL",  "COST_CENTER_NUM@الرقم",  "COST_CENTER_NUM@No",  SearchMode.Like,  "COST_CENTER_ID",  lstCol);
+                sc = new SearchLargeData("COST_CENTER",  "ALL",  "COST_CENTER_NUM@الرقم",  "COST_CENTER_NUM@No",  SearchMode.Text,  "COST_CENTER_ID",  lstCol);
                 if (vIsEmpty == false)
                     sc.SearchValue = txtCostCenterNum.Text.Trim();
                 sc.FocusedControlAfterClosed = txtCostCenterName;
@@ -315,7 +315,7 @@ namespace RENVAREX.Silverlight.Inv
                     "ALL",
                     "COST_CENTER_NAME_A@الاسم",
                     "COST_CENTER_NAME_E@Name",
-                    SearchMode.Like,
+                    SearchMode.Text,
                     "COST_CENTER_ID",
                     lstCol,
                     " AND COST_CENTER_ID =" + ToolsShare.Nvl(_DicInvOption["COST_CENTER_ID"],  decimal.Zero).ToString() + " ");

@@ -80,7 +80,7 @@ namespace RENVAREX.Silverlight.Inv
                         else
                             s = cls.Where(x => x.ColNameE == "ACC_NAME_E").SingleOrDefault(); 
                         if (s != null)
-                        { s.IsSerchable = true;s.SearchMode = SearchMode.ContainsAllWords; }   
+                        { s.IsSerchable = true;s.SearchMode = SearchMode.FullText; }   
 
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -118,7 +118,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         var sn = cls.Where(x => x.ColNameA == "ACC_NUM").SingleOrDefault();
                         if (sn != null)
-                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.ContainsInMiddle; } 
+                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.Text; } 
 
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -165,7 +165,7 @@ namespace RENVAREX.Silverlight.Inv
                         // Housekeeper and supplier name searches use Like. The invoice account
                         // name searches above use ContainsAllWords.
                         if (s != null)
-                        { s.IsSerchable = true; s.SearchMode = SearchMode.Like; } 
+                        { s.IsSerchable = true; s.SearchMode = SearchMode.Text; } 
 
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -178,7 +178,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         var sn = cls.Where(x => x.ColNameA == "ACC_NUM").SingleOrDefault();
                         if (sn != null)
-                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.ContainsInMiddle; }   
+                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.Text; }   
 
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -197,7 +197,7 @@ namespace RENVAREX.Silverlight.Inv
                         else
                             s = cls.Where(x => x.ColNameE == "ACC_NAME_E").SingleOrDefault();
                         if (s != null)
-                        { s.IsSerchable = true; s.SearchMode = SearchMode.Like; }
+                        { s.IsSerchable = true; s.SearchMode = SearchMode.Text; }
 
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -210,7 +210,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         var sn = cls.Where(x => x.ColNameA == "ACC_NUM").SingleOrDefault();
                         if (sn != null)
-                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.ContainsInMiddle; }  
+                        { sn.IsSerchable = true; sn.SearchMode = SearchMode.Text; }  
                         
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", cls);
                         if (!vIsEmpty && !vReadOnly)
@@ -352,7 +352,7 @@ namespace RENVAREX.Silverlight.Inv
                         else
                             s = cls.Where(x => x.ColNameE == "ITM_NAME_E").SingleOrDefault(); 
                         if (s != null)
-                        { s.IsSerchable = true; s.SearchMode = SearchMode.ContainsAllWords; } 
+                        { s.IsSerchable = true; s.SearchMode = SearchMode.FullText; } 
                         
                         
                         src = new RENVAREX.Silverlight.Search.SearchLargeData("INV_ITEM", "SUB", "ITM_ID", cls, "ITM_MAIN_FLAG =2");
@@ -372,11 +372,11 @@ namespace RENVAREX.Silverlight.Inv
                             // of ContainsInMiddle.
                             if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
                             {
-                                sn.SearchMode = SearchMode.Like;
+                                sn.SearchMode = SearchMode.Text;
                             }
                             else
                             {
-                                sn.SearchMode = SearchMode.ContainsInMiddle;
+                                sn.SearchMode = SearchMode.Text;
                             }
                             
                         }
@@ -404,7 +404,7 @@ namespace RENVAREX.Silverlight.Inv
                             s.IsSerchable = true;
                             if (vType.ToUpper() == "NumBarcode".ToUpper())
                             {
-                                s.SearchMode = SearchMode.ExactMatch;
+                                s.SearchMode = SearchMode.Number;
                             }
                             
                         }

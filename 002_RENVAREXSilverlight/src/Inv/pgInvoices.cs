@@ -53,7 +53,7 @@ namespace RENVAREX.Silverlight.Inv
         private Dictionary<string, decimal> xDicQtyMov = new Dictionary<string, decimal>();
         private Dictionary<string, decimal> xDicQtyMov176 = new Dictionary<string, decimal>();
         private RENVAREXLaneguage _Lng = new RENVAREXLaneguage();
-        private Utilities.ConnectScrolls _ScrollViewConnect = new Utilities.ConnectScrolls();
+        private Utilities.ConnectScrolls _ScrollViewConnect;
         private List<ListOfCombo> _lstStorIds;
         private List<ListOfCombo> _lstStorIds2;
         private List<ListOfCombo> _lstSp1StorIds;
@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Inv
         private bool _SaveAfterSerial;
         //screen الصلاحية 
         private string _ScreenPerm;
-        private LangPermSetting _LangPermSetting = new LangPermSetting();
+        private LangPermSetting _LangPermSetting;
         //المصاريف
         private double _Expenses;
         private double _CustomsExpenses;

@@ -199,20 +199,20 @@ namespace RENVAREX.Silverlight.Inv
             var ValidationNo = new CustomValidation();
             new CustomValidationRENVAREX();
 
-            txtInvPurchasesOrderNum.SetValidation(ValidationNo, ValidationType.Required);
+            txtInvPurchasesOrderNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             txtInvCashPhon.SetValidation(ValidationNo, ValidationType.Numeric);
-            cmbStorId.SetValidationCmb(ValidationNo, ValidationType.Combo);
-            cmbStorId2.SetValidationCmb(ValidationNo, ValidationType.Combo);
-            txtAccNum.SetValidation(ValidationNo, ValidationType.Required);
-            txtAccName.SetValidation(ValidationNo, ValidationType.Required);
-            txtInvVchrNum.SetValidation(ValidationNo, ValidationType.Required);            
-            sp1txtInvItmSerialDesc.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtItmNum.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtItmName.SetValidation(ValidationNo, ValidationType.Required);
+            cmbStorId.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
+            cmbStorId2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
+            txtAccNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            txtInvVchrNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);            
+            sp1txtInvItmSerialDesc.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtItmNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             sp1txtInvdSalesmanPrice.SetValidation(ValidationNo, ValidationType.Numeric);
             sp1txtInvdSalesmanDiscountPercent.SetValidation(ValidationNo, ValidationType.Numeric);
-            sp1txtAccNumD2.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtAccNameD2.SetValidation(ValidationNo, ValidationType.Required);
+            sp1txtAccNumD2.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtAccNameD2.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             // The detail store is required when Appear_Store is 1, or when the sales-invoice-only
             // store setting is on and the screen or original type is 52. Type 84 never requires
             // it.
@@ -225,16 +225,16 @@ namespace RENVAREX.Silverlight.Inv
                     // skipped only by the screen type.
                     if (_VchrTypeWindowScreen != 63)
                     {
-                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.Required);
+                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
                     }
                     if ((_VchrTypeWindowScreen == 63) || (_VchrTypeIdOriginal == 63))
                     {
-                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.Required);
+                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
                     }
                 }
 
             }
-            sp1txtInvdQuantity.SetValidation(ValidationNo, ValidationType.Combo);
+            sp1txtInvdQuantity.SetValidation(ValidationNo, ValidationType.NotNullOnSaveCmb);
 
             // The voucher date uses a delegate validator, so the period checks below run each time
             // the date is validated.

@@ -576,7 +576,7 @@ namespace RENVAREX.Silverlight.Inv
                     // finishing.
                     try
                     {
-                        dg1.ScrollToPercent(ScrollMode.BothFullyBased, _ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch
                     {

@@ -235,7 +235,7 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> lstSearchColumnInfo = new List<SearchColumnInfo>();
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INVD_ID", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Invoice no", SearchMode = SearchMode.Num, IsSerchable = true, ColWidth = 70 });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Invoice no", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 70 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_NAME_A", ColNameE = "VCHR_TYPE_NAME_E", ColHeaderA = "نوعها", ColHeaderE = "Type", ColWidth = 100 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوعها الفرعي", ColHeaderE = "Sub type", ColWidth = 100 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخها", ColHeaderE = "Date", ColWidth = 100 });
