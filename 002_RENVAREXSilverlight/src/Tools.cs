@@ -2749,5 +2749,17 @@ namespace RENVAREX.Silverlight
 
 
 
+        /// <summary>
+        /// Converts a value to T (a nullable T takes its underlying type); null gives default(T).
+        /// </summary>
+        public static T To<T>(this Object vValue)
+        {
+            if (vValue == null)
+            {
+                return default(T);
+            }
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            return (T)Convert.ChangeType(vValue, type, System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

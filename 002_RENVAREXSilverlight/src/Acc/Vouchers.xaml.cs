@@ -553,7 +553,7 @@ namespace RENVAREX.Silverlight.Acc
             svcVouchersClient _Client = RenvarexWcfFactory.Create<svcVouchersClient>();
             _Client.GetVouchersD_ChequesFromVchrDIdCompleted +=new EventHandler<GetVouchersD_ChequesFromVchrDIdCompletedEventArgs>(GetVouchersD_ChequesFromVchrDId_Completed);
             // The second argument is 1 only for screen type 78.
-            _Client.GetVouchersD_ChequesFromVchrDIdAsync(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0), (_VchrTypeWindowScreen == 78 ? (decimal)1 : (decimal)0));
+            _Client.GetVouchersD_ChequesFromVchrDIdAsync(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0), (_VchrTypeWindowScreen == 78 ? 1 : 0));
 
 
         }

@@ -398,7 +398,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StringBegin,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 }
                 );
@@ -442,7 +442,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StringInside,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 }
                );

@@ -210,7 +210,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(_ObsInvoicesDItems[idx2].Invd_Quantity, 0) != 0)
                 {
                     double pPrice;
-                    pPrice = ToolsShare.Nvl(_ObsInvoicesDItems[idx2].Invd_TotalCost, (double)0) / ToolsShare.Nvl(_ObsInvoicesDItems[idx2].Invd_Quantity, (double)0);
+                    pPrice = ToolsShare.Nvl(_ObsInvoicesDItems[idx2].Invd_Total_Cost, (double)0) / ToolsShare.Nvl(_ObsInvoicesDItems[idx2].Invd_Quantity, (double)0);
                     _ObsInvoicesDItems[idx2].Invd_Cost = pPrice;
                 }
             }

@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Inv
                 // Editing stops when the selected voucher type is marked for upload to the
                 // government server and the special setting for that upload is on. Both must equal
                 // 1, and a null upload flag counts as 0, so the row stays editable.
-                if (ToolsShare.Nvl((((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Upload_To_Gov_Server"]), 0) == 1 &&
+                if (ToolsShare.Nvl((((Entities.OtherEntities.ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Upload_To_Gov_Server"]), 0) == 1 &&
                     HITCommonDic.SpecialSetting["ActiveUploadToGovernmentServer_178_179"] == 1)
                 {
                     return;
@@ -265,7 +265,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 // Store and current-quantity keys are requested only for voucher types whose store
                 // effect is negative. A null store effect counts as 0, so no store keys are sent.
-                if (ToolsShare.Nvl((((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"]), 0) < 0)
+                if (ToolsShare.Nvl((((Entities.OtherEntities.ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"]), 0) < 0)
                 {
                     if (HITCommonDic.SpecialSetting["Appear_Store"] == 1 ||
                         (HITCommonDic.SpecialSetting["AppearStoreJustInSalesInvoice52"] == 1 &&

@@ -2680,7 +2680,7 @@ namespace RENVAREX.Silverlight.Inv
 
                     _MybusyIndicatorCount++; //2011-04-06
                     InvInvoicesService.svcInvoicesClient svcInv = RenvarexWcfFactory.Create<InvInvoicesService.svcInvoicesClient>();
-                    svcInv.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);	//2011-06-01
+                    svcInv.FillComboesCompleted += new EventHandler<InvInvoicesService.FillComboesCompletedEventArgs>(FillComboes_Completed);	//2011-06-01
                     // The window's voucher type goes first, followed by the option flags. The
                     // trailing argument is always 0 on this path.
                     svcInv.FillComboesAsync(_VchrTypeWindowScreen, dictionary, 0);

@@ -362,7 +362,7 @@ namespace RENVAREX.Silverlight.Inv
                 //وضع زمن انتظار ثانوي للحذف تحسبا لزيادة عدد الأصناف التي  يتم حذفها بما يزيد عن الزمن العادي
                 InvVchrTPro.Endpoint.Binding.SendTimeout = new System.TimeSpan(0, 20, 0);
                 InvVchrTPro.Endpoint.Binding.ReceiveTimeout = new System.TimeSpan(0, 20, 0);
-                InvVchrTPro.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                InvVchrTPro.DeleteCompleted += new EventHandler<InvInvoicesService.DeleteCompletedEventArgs>(Delete_Completed);
                 // "MAIN" is passed as the user state for Delete_Completed.
                 InvVchrTPro.DeleteAsync(_obsDeletedEntitiesInfo, null, "MAIN");
             }

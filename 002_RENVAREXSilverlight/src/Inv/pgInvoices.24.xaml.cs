@@ -190,7 +190,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             return;
                         }
-                        SaveM("GET_INV_DATA");
+                        SaveM("GET_INV_DATA", _State);
                         return;
                     }
 
@@ -268,7 +268,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         return;
                     }
-                    SaveM("GET_REVENUE");
+                    SaveM("GET_REVENUE", _State);
                     return;
                 }
 
@@ -363,7 +363,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         return;
                     }
-                    SaveM("GET_INV_DATA");
+                    SaveM("GET_INV_DATA", _State);
                     return;
                 }
 

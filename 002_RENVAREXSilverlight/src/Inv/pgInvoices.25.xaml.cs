@@ -242,12 +242,12 @@ namespace RENVAREX.Silverlight.Inv
             // handler reads it from ReValueDic.
             lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_ID", ColWidth = 0 });
             lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumericInt32, IsSerchable = true });
-            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_DATE_FROM", ColHeaderA = "التاريخ من", ColHeaderE = "Date from", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.DateFrom, IsSerchable = true });
-            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_DATE_TO", ColHeaderA = "التاريخ الى", ColHeaderE = "Date to", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.DateFrom, IsSerchable = true });
+            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_DATE_FROM", ColHeaderA = "التاريخ من", ColHeaderE = "Date from", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
+            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INV_DATE_TO", ColHeaderA = "التاريخ الى", ColHeaderE = "Date to", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
 
-            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumericInt32, IsSerchable = true });
-            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.TextOnBothLng, IsSerchable = true });
+            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 200, SearchMode = SearchMode.TextArEn, IsSerchable = true });
 
             lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INVD_QUANTITY", ColHeaderA = "الكمية", ColHeaderE = "Qty", ColWidth = 100 });
             lstColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "INVD_PRICE", ColHeaderA = "س و بدون ضريبة", ColHeaderE = "Price without tax", ColWidth = 100 });

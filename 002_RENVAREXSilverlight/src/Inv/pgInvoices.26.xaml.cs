@@ -337,7 +337,7 @@ namespace RENVAREX.Silverlight.Inv
                 _DicGetOfflineSerial = new Dictionary<string, object>();
             }
 
-            var content = new pgItemsSerials(_DicGetOfflineSerial);
+            var content = new pgItemsSerials(null, "", _DicGetOfflineSerial);
             _ChildWindow1.Width = 640.0;
             _ChildWindow1.Height = 470.0;
             _ChildWindow1.Title = RENVAREXMessages.pgItemsSerials;

@@ -364,18 +364,18 @@ namespace RENVAREX.Silverlight.Inv
                             // divided by the rate, and a rate of 0 is treated as 1 to avoid
                             // division by zero. For example, price 300 at rate 3.75 gives 80.
                             // These results are not rounded.
-                            invoicesDItems.Invd_FPriceAll = ToolsShare.Nvl(invoicesDItems.Invd_PriceAll, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FPrice = ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Price_All = ToolsShare.Nvl(invoicesDItems.Invd_Price_All, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Price = ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
                             dblInvd_FPrice = ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FSalePrice = ToolsShare.Nvl(invoicesDItems.Invd_SalePrice, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FCmsnExpnss = ToolsShare.Nvl(invoicesDItems.Invd_CmsnExpnss, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FTotal = ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FDiscountSubOne = ToolsShare.Nvl(invoicesDItems.Invd_DiscountSubOne, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FDiscountSub = ToolsShare.Nvl(invoicesDItems.Invd_DiscountSub, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_FSalePrice = ToolsShare.Nvl(invoicesDItems.Invd_Sale_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Cmsn_Expnss = ToolsShare.Nvl(invoicesDItems.Invd_Cmsn_Expnss, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Total = ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Discount_Sub_One = ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub_One, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Discount_Sub = ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
 
-                            invoicesDItems.Invd_FCustomsPrice = ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FCostEdit = ToolsShare.Nvl(invoicesDItems.Invd_CostEdit, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
-                            invoicesDItems.Invd_FCostEditTotal = ToolsShare.Nvl(invoicesDItems.Invd_CostEditTotal, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Customs_Price = ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Cost_Edit = ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
+                            invoicesDItems.Invd_F_Cost_Edit_Total = ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit_Total, 0D) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1) == 0 ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1));
                         }
                         else
                         {
@@ -383,23 +383,23 @@ namespace RENVAREX.Silverlight.Inv
                             // to CommonValues.DigitNumerFormat places. For example, 80 at rate
                             // 3.75 gives 300. A rate of 0 is not replaced here, so every foreign
                             // value becomes 0.
-                            invoicesDItems.Invd_FPriceAll = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_PriceAll, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FPrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Price_All = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price_All, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
                             dblInvd_FPrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FSalePrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_SalePrice, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FCmsnExpnss = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_CmsnExpnss, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FTotal = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FDiscountSubOne = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_DiscountSubOne, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FDiscountSub = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_DiscountSub, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_FSalePrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Sale_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Cmsn_Expnss = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cmsn_Expnss, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Discount_Sub_One = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub_One, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Discount_Sub = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
 
-                            invoicesDItems.Invd_FCustomsPrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FCostEdit = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_CostEdit, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FCostEditTotal = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_CostEditTotal, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Customs_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Cost_Edit = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Cost_Edit_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
                         }
                         #endregion
-                        dblFPriceAll += ToolsShare.Nvl(invoicesDItems.Invd_FPriceAll, 0);
+                        dblFPriceAll += ToolsShare.Nvl(invoicesDItems.Invd_F_Price_All, 0);
                         dblFSalePrice += ToolsShare.Nvl(invoicesDItems.Invd_FSalePrice, 0);
-                        dblFPrice += ToolsShare.Nvl(invoicesDItems.Invd_FPrice, 0);
+                        dblFPrice += ToolsShare.Nvl(invoicesDItems.Invd_F_Price, 0);
                     }
                     #region   Convert From Foreign Currency RateAmount2
 

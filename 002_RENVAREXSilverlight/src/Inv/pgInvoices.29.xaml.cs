@@ -174,7 +174,7 @@ namespace RENVAREX.Silverlight.Inv
                 return;
             }
 
-            if (ToolsShare.NvlIntToBool(_OneInvoiceAcc.Inv_Total_Flag))
+            if (ToolsShare.NvlIntToBool(_OneInvoiceAcc.Inv_Total_Flag, false))
             {
                 FloatingWindow1 vFloatingWin = new FloatingWindow1();
                 pgInvPosAccOther vpgInvPosAccOther = new pgInvPosAccOther(ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0.0M));

@@ -33,20 +33,20 @@ namespace RENVAREX.Silverlight.Inv
                      {
                          // Mode 1 keeps only lines with positive current stock, so zero and
                          // negative lines are dropped.
-                         Tools.RemoveAllRenvarex<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt <= 0);
+                         Tools.RemoveAllHit<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt <= 0);
                      }
                      else if (ToolsShare.Nvl(this.cmbCurrentQuantityFilter.SelectedValue, 0) == 2)
                      {
                          // Mode 2 keeps only lines with negative current stock; zero is dropped as
                          // well.
-                         Tools.RemoveAllRenvarex<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt >= 0);
+                         Tools.RemoveAllHit<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt >= 0);
                      }
                      else if (ToolsShare.Nvl(this.cmbCurrentQuantityFilter.SelectedValue, 0) == 3)
                      {
                          // Mode 3 keeps only lines whose current stock is exactly zero, by
                          // removing the positive ones and then the negative ones.
-                         Tools.RemoveAllRenvarex<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt > 0);
-                         Tools.RemoveAllRenvarex<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt < 0);
+                         Tools.RemoveAllHit<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt > 0);
+                         Tools.RemoveAllHit<RENVAREX.Entities.OtherEntities.InvoicesD_Items>(this._ObsInvoicesDItems, (s) => s.Invd_Quantity_Curnt < 0);
                      }
 
                      RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient client = RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient>();
@@ -393,7 +393,7 @@ namespace RENVAREX.Silverlight.Inv
                     dicInvoice.Add("GetLastPrice", "1");
                     // Indexing SpecialSetting throws if the key is absent, so this setting must
                     // always be loaded.
-                    if (this.RENVAREXCommonDic.SpecialSetting["GetLastPriceRegardlessUnit"] == 1)
+                    if (RENVAREXCommonDic.SpecialSetting["GetLastPriceRegardlessUnit"] == 1)
                     {
                         dicInvoice.Add("GetLastPriceRegardlessUnit", "1");
                     }
@@ -412,7 +412,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (this._VchrTypeWindowScreen == 89)
                 {
                     dicInvoice.Add("GetLastPrice", "1");
-                    if (this.RENVAREXCommonDic.SpecialSetting["GetLastPriceRegardlessUnit"] == 1)
+                    if (RENVAREXCommonDic.SpecialSetting["GetLastPriceRegardlessUnit"] == 1)
                     {
                         dicInvoice.Add("GetLastPriceRegardlessUnit", "1");
                     }
@@ -475,7 +475,7 @@ namespace RENVAREX.Silverlight.Inv
                 // When Active_Communication is on, revenue rows for each current item are queued
                 // for deletion as well as the detail line itself. The queue must already exist
                 // here, because this method does not create it.
-                if (this.RENVAREXCommonDic.SpecialSetting["Active_Communication"] == 1)
+                if (RENVAREXCommonDic.SpecialSetting["Active_Communication"] == 1)
                 {
                     this._OneDeletedEntityInfo = new DeletedEntityInfo();
                     this._OneDeletedEntityInfo.EntityName = "InvRevenue";

@@ -491,8 +491,8 @@ namespace RENVAREX.Silverlight.Inv
 
             if (ToolsShare.NvlIntToBool(_OneInvoiceAcc.Xml_Flag, false))
             {
-                MessageBoxPopUp frm = new MessageBoxPopUp();
-                frm.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv, Buttons.Ok);
+                MessageBoxPopUp frmMessage = new MessageBoxPopUp();
+                frmMessage.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv, Buttons.Ok);
                 return;
             }
 
@@ -529,8 +529,8 @@ namespace RENVAREX.Silverlight.Inv
 
             if (ToolsShare.NvlIntToBool(_OneInvoiceAcc.Xml_Flag, false))
             {
-                MessageBoxPopUp frm = new MessageBoxPopUp();
-                frm.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv, Buttons.Ok);
+                MessageBoxPopUp frmMessage = new MessageBoxPopUp();
+                frmMessage.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv, Buttons.Ok);
                 return;
             }
 
@@ -567,8 +567,8 @@ namespace RENVAREX.Silverlight.Inv
 
             if (ToolsShare.NvlIntToBool(_OneInvoiceAcc.Xml_Flag, false))
             {                
-                MessageBoxPopUp frm = new MessageBoxPopUp();
-                frm.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv,Buttons.Ok);
+                MessageBoxPopUp frmMessage = new MessageBoxPopUp();
+                frmMessage.Show(RENVAREXMessages.Alert, RENVAREXMessages.HaveTotalInv,Buttons.Ok);
                 return;
             }
 

@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (itemFoundIterm != null)
                 {
                     itemFoundIterm.IsSerchable = true;
-                    itemFoundIterm.SearchMode = RENVAREX.Entities.SearchMode.Text;
+                    itemFoundIterm.SearchMode = SearchMode.Text;
                 }
                 fsrchItem = new SearchLargeData("INV_ITEM", "ITM_FOR_RETURN", "INVD_ID", ColumnsInvoiceInfo, vWhere);
                 if (!isEmpty)
@@ -251,7 +251,7 @@ namespace RENVAREX.Silverlight.Inv
                         }
                         else
                         {
-                            itemFound.SearchMode = RENVAREX.Entities.SearchMode.Number;
+                            itemFound.SearchMode = SearchMode.Number;
                         }
                     }
                     fsrchItem = new SearchLargeData("INV_ITEM", "ITM_FOR_RETURN", "INVD_ID", ColumnsInvoiceInfo, vWhere);
@@ -294,7 +294,7 @@ namespace RENVAREX.Silverlight.Inv
                             itemFound.IsSerchable = true;
                             if (type.ToUpper() == "NumBarcode".ToUpper())
                             {
-                                itemFound.SearchMode = RENVAREX.Entities.SearchMode.StartWith;
+                                itemFound.SearchMode = SearchMode.NumberBeginning;
                             }
                         }
                         if (type.ToUpper() == "NameBarcode".ToUpper() || type.ToUpper() == "BothNumAndBarcode".ToUpper())

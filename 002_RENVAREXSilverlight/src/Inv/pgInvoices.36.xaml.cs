@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Inv
                 // screen is neither 84 nor 63; in every other case the header store is used.
                 if ((RENVAREXCommonDic.SpecialSetting["Appear_Store"] == 1) || (RENVAREXCommonDic.SpecialSetting["AppearStoreJustInSalesInvoice52"] == 1 && (_VchrTypeWindowScreen == 52 || _VchrTypeIdOriginal == 52)))
                     if (this._VchrTypeWindowScreen != 84 && this._VchrTypeWindowScreen != 63)
-                        sp1StorId = ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue);
+                        sp1StorId = ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, 0m);
                     else
-                        sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue);
+                        sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue, 0m);
                 else
-                    sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue);
+                    sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue, 0m);
 
                 if (RENVAREXCommonDic.SpecialSetting["ActiveNoXQuantityInBonus"] == 1)
                 {
@@ -59,9 +59,9 @@ namespace RENVAREX.Silverlight.Inv
                     //حالة عدم خصم الكمية من المجانية عند وجود خاصية للكمية
                     if (RENVAREXCommonDic.SpecialSetting["ActivateDisBonusFromQuantityProperty"] == 1)
                         if (_VchrTypeWindowScreen == 55)
-                            if (ToolsShare.Nvl(sp1txtInvdBonus.Text) > 0)
+                            if (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) > 0)
                                 if (Tools.IsDouble(sp1txtInvdQuantity.Text))
-                                    _OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) - ToolsShare.Nvl(sp1txtInvdBonus.Text), 0);
+                                    _OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) - ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), 0);
                 }
 
                 string strMsg = "";
@@ -85,13 +85,13 @@ namespace RENVAREX.Silverlight.Inv
                             // message then shows the available amount divided back by the packet,
                             // e.g. 120 in stock with packet 12 reads as 10.
                             if (QtySource < (QtyRequiredOld) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp))) / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d)) / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
                         }
                         else
                         {
                             //فحص شامل لكل الأصناف المضافة في الفاتورة
-                            if (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp)) < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp))) / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                            if (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d) < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d)) / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
                         }
 
                         // The budget check applies only when contracts are active and a cost
@@ -99,7 +99,7 @@ namespace RENVAREX.Silverlight.Inv
                         // like stock.
                         if (RENVAREXCommonDic.SpecialSetting["ActiveContract"] == 1 && ToolsShare.Nvl(_CostCenterId, 0) > 0)
                             if (this._DiffQuantityBudget < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInBudget, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), _DiffQuantityBudget / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInBudget, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), _DiffQuantityBudget / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
 
 
                         if (strMsg.Length > 0)
@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Inv
             }
         }
 
-        private async void sp1txtInvdQuantity_TextChanged(object sender, TextChangedEventArgs e)
+        private async void sp1txtInvdQuantity_LostFocus(object sender, RoutedEventArgs e)
         {
             if (_TextChangedFlag.Value)
             {
@@ -157,11 +157,11 @@ namespace RENVAREX.Silverlight.Inv
 
                 if ((RENVAREXCommonDic.SpecialSetting["Appear_Store"] == 1) || (RENVAREXCommonDic.SpecialSetting["AppearStoreJustInSalesInvoice52"] == 1 && (_VchrTypeWindowScreen == 52 || _VchrTypeIdOriginal == 52)))
                     if (this._VchrTypeWindowScreen != 84 && this._VchrTypeWindowScreen != 63)
-                        sp1StorId = ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue);
+                        sp1StorId = ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, 0m);
                     else
-                        sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue);
+                        sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue, 0m);
                 else
-                    sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue);
+                    sp1StorId = ToolsShare.Nvl(cmbStorId.SelectedValue, 0m);
 
                 string strMsg = "";
                 //قوائم الرسالة في حالة البيع فسط وحالة الأصناف المادية
@@ -180,18 +180,18 @@ namespace RENVAREX.Silverlight.Inv
                             double QtyRequiredOld = (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0);
 
                             if (QtySource < (QtyRequiredOld) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp))) / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d)) / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
                         }
                         else
                         {
                             //فحص شامل لكل الأصناف المضافة في الفاتورة
-                            if (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp)) < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp))) / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                            if (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d) < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInStore, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), (_CurrentQuantity + ToolsShare.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, sp1StorId, _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d)) / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
                         }
 
                         if (RENVAREXCommonDic.SpecialSetting["ActiveContract"] == 1 && ToolsShare.Nvl(_CostCenterId, 0) > 0)
                             if (this._DiffQuantityBudget < (ToolsShare.Nvl(sp1txtInvdBonus.Text, 0) + ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0)) * ToolsShare.Nvl(sp1txtInvdPacket.Text, 0) && _sp1MessageEditValFlage == 0)
-                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInBudget, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), _DiffQuantityBudget / ToolsShare.Nvl(sp1txtInvdPacket.Text));
+                                strMsg += (strMsg.Length > 0 ? "\n" : "") + string.Format(RENVAREXMessages.RequiredQuantityGreaterThanInBudget, ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0) + ToolsShare.Nvl(sp1txtInvdBonus.Text, 0), _DiffQuantityBudget / ToolsShare.Nvl(sp1txtInvdPacket.Text, 0));
 
 
                         if (strMsg.Length > 0)

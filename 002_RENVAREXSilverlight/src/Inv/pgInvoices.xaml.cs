@@ -255,16 +255,16 @@ namespace RENVAREX.Silverlight.Inv
             // The date is turned into a yyyyMMdd integer so period bounds can be compared as plain
             // numbers. Eight digits in year-month-day order make a later date always the larger
             // number. Both bounds are inclusive.
-            int vDateStr = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(Convert.ToDateTime(dtpInvVchrDate.SelectedDate).ToString("yyyyMMdd"), 0);
+            int vDateStr = ToolsShare.Nvl(Convert.ToDateTime(dtpInvVchrDate.SelectedDate).ToString("yyyyMMdd"), 0);
 
-            if (vDateStr < RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.FromDate, 0) || vDateStr > RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.ToDate, 0))
+            if (vDateStr < ToolsShare.Nvl(CommonValues.FromDate, 0) || vDateStr > ToolsShare.Nvl(CommonValues.ToDate, 0))
             {
                 throw new ValidationException(RENVAREXMessages.TheEnterDateOutofDate);
             }
 
             // This check reads the typed Text through Date_To_Char, while the check above reads
             // SelectedDate. Both must produce the same yyyyMMdd form for the comparison to hold.
-            if (RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) < RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) > RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
+            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
             {
                 throw new ValidationException(RENVAREXMessages.CantEditOutEditPeriod);
             }

@@ -251,7 +251,7 @@ namespace RENVAREX.Silverlight.Inv
 
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TAX_NAME_A", ColNameE = "TAX_NAME_E", ColHeaderA = "الضريبة", ColHeaderE = "Tax", ColWidth = 60 });
 
-            FloatingWindow1 floatWin = new FloatingWindow1();
+            Controls.FloatingWindow1 floatWin = new Controls.FloatingWindow1();
 
             SearchLargeData frmSearchOneColumn;
 

@@ -1339,11 +1339,11 @@ namespace RENVAREX.Silverlight.Search
             RowDic objRowDic = _SrchBsic.toolsSearch.asyncVirtualC[dg1.SelectedIndex];
             if (ToolsShare.Nvl(objRowDic["VCHR_TYPE_ID"],0m) == 50)
             {
-                pgLog = new pgInvoices("mnuInvInvPOS", 50, ToolsShare.Nvl(objRowDic["INV_ID"], 0m));
+                pgLog = new pgInvoices("mnuInvInvPOS", 50, ToolsShare.Nvl(objRowDic["INV_ID"], 0m), null, 0);
             }
             else if(ToolsShare.Nvl(objRowDic["VCHR_TYPE_ID"], 0m) == 51)
             {
-                pgLog = new pgInvoices("mnuInvInvPOSReturn", 51, ToolsShare.Nvl(objRowDic["INV_ID"], 0m));
+                pgLog = new pgInvoices("mnuInvInvPOSReturn", 51, ToolsShare.Nvl(objRowDic["INV_ID"], 0m), null, 0);
             }
             pgLog.FloatingWindowHosted = FloatingWin;
             FloatingWin.Width = 866;
