@@ -303,8 +303,8 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D) * (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1D) == 0D ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1D));
                         }
-                        txtInvHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income, 0D).ToString(CommonValues.DigitFormat);
-                        txtInvFHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D).ToString(CommonValues.DigitFormat);
+                        txtInvHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income, 0D).ToString(CommonValues.RoundDigit);
+                        txtInvFHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D).ToString(CommonValues.RoundDigit);
 
                         double dblInvHkAmountTotal = 0;
                         double dblInvHkFAmountTotal = 0;
@@ -325,8 +325,8 @@ namespace RENVAREX.Silverlight.Inv
                             dblInvHkAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_Amount, 0D);
                             dblInvHkFAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_F_Amount, 0D);
                         }
-                        txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.DigitFormat); ;
-                        txtInvHkFAmountTotal.Text = ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.DigitFormat); ; ;
+                        txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.RoundDigit); ;
+                        txtInvHkFAmountTotal.Text = ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.RoundDigit); ; ;
                         this.dg3.ItemsSource = this._obsInvHousekeeper_Acc;
                         #endregion
                     }
@@ -380,21 +380,21 @@ namespace RENVAREX.Silverlight.Inv
                         else
                         {
                             // In multiply mode the foreign value is local times the rate, rounded
-                            // to CommonValues.DigitNumerFormat places. For example, 80 at rate
+                            // to CommonValues.RoundDigit places. For example, 80 at rate
                             // 3.75 gives 300. A rate of 0 is not replaced here, so every foreign
                             // value becomes 0.
-                            invoicesDItems.Invd_F_Price_All = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price_All, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            dblInvd_FPrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_FSalePrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Sale_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Cmsn_Expnss = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cmsn_Expnss, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Discount_Sub_One = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub_One, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Discount_Sub = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Price_All = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price_All, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            dblInvd_FPrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_FSalePrice = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Sale_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Cmsn_Expnss = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cmsn_Expnss, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Discount_Sub_One = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub_One, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Discount_Sub = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Discount_Sub, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
 
-                            invoicesDItems.Invd_F_Customs_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Cost_Edit = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
-                            invoicesDItems.Invd_F_Cost_Edit_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.DigitNumerFormat);
+                            invoicesDItems.Invd_F_Customs_Price = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Customs_Price, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Cost_Edit = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
+                            invoicesDItems.Invd_F_Cost_Edit_Total = Math.Round(ToolsShare.Nvl(invoicesDItems.Invd_Cost_Edit_Total, 0D) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1), CommonValues.RoundDigit);
                         }
                         #endregion
                         dblFPriceAll += ToolsShare.Nvl(invoicesDItems.Invd_F_Price_All, 0);
@@ -794,8 +794,8 @@ namespace RENVAREX.Silverlight.Inv
                 dblInvHkFAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_F_Amount, 0D);
             }
 
-            txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.DigitFormat); ;
-            txtInvHkFAmountTotal.Text =  ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.DigitFormat);
+            txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.RoundDigit); ;
+            txtInvHkFAmountTotal.Text =  ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.RoundDigit);
         }
 
         private void dg3_TextInputStart(Object sender, TextCompositionEventArgs e)

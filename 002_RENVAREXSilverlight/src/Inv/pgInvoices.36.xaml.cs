@@ -254,7 +254,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (validationSummary.HasDisplayedErrors)
                     return;
 
-                this.SaveM("ADD_VCHR_ROW");
+                this.SaveM("ADD_VCHR_ROW", _State);
                 return;
             }
 
@@ -307,7 +307,7 @@ namespace RENVAREX.Silverlight.Inv
             // Unlike the other method, this one calls save and then keeps going to open the window
             // in the same call.
             if (ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0) == 0)
-                this.SaveM("ADD_VCHR_ROW");
+                this.SaveM("ADD_VCHR_ROW", _State);
 
             ChildWindow1 frmV = new ChildWindow1();
             var pgVouchers = new RENVAREX.Silverlight.Acc.pgVouchers();
