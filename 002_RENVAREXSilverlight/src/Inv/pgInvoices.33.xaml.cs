@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (itemFoundIterm != null)
                 {
                     itemFoundIterm.IsSerchable = true;
-                    itemFoundIterm.SearchMode = RENVAREX.Entities.SearchMode.Text;
+                    itemFoundIterm.SearchMode = SearchMode.Text;
                 }
                 fsrchItem = new SearchLargeData("INV_ITEM", "ITM_FOR_RETURN", "INVD_ID", ColumnsInvoiceInfo, vWhere);
                 if (!isEmpty)
@@ -247,11 +247,11 @@ namespace RENVAREX.Silverlight.Inv
                         // otherwise with the Number mode.
                         if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
                         {
-                            itemFound.SearchMode = RENVAREX.Entities.SearchMode.Numeric;
+                            itemFound.SearchMode = SearchMode.Number;
                         }
                         else
                         {
-                            itemFound.SearchMode = RENVAREX.Entities.SearchMode.Number;
+                            itemFound.SearchMode = SearchMode.Number;
                         }
                     }
                     fsrchItem = new SearchLargeData("INV_ITEM", "ITM_FOR_RETURN", "INVD_ID", ColumnsInvoiceInfo, vWhere);
@@ -294,7 +294,7 @@ namespace RENVAREX.Silverlight.Inv
                             itemFound.IsSerchable = true;
                             if (type.ToUpper() == "NumBarcode".ToUpper())
                             {
-                                itemFound.SearchMode = RENVAREX.Entities.SearchMode.StartWith;
+                                itemFound.SearchMode = SearchMode.NumberBeginning;
                             }
                         }
                         if (type.ToUpper() == "NameBarcode".ToUpper() || type.ToUpper() == "BothNumAndBarcode".ToUpper())

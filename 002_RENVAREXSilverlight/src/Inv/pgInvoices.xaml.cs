@@ -199,20 +199,20 @@ namespace RENVAREX.Silverlight.Inv
             var ValidationNo = new CustomValidation();
             new CustomValidationRENVAREX();
 
-            txtInvPurchasesOrderNum.SetValidation(ValidationNo, ValidationType.Required);
+            txtInvPurchasesOrderNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             txtInvCashPhon.SetValidation(ValidationNo, ValidationType.Numeric);
-            cmbStorId.SetValidationCmb(ValidationNo, ValidationType.Combo);
-            cmbStorId2.SetValidationCmb(ValidationNo, ValidationType.Combo);
-            txtAccNum.SetValidation(ValidationNo, ValidationType.Required);
-            txtAccName.SetValidation(ValidationNo, ValidationType.Required);
-            txtInvVchrNum.SetValidation(ValidationNo, ValidationType.Required);            
-            sp1txtInvItmSerialDesc.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtItmNum.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtItmName.SetValidation(ValidationNo, ValidationType.Required);
+            cmbStorId.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
+            cmbStorId2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
+            txtAccNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            txtInvVchrNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);            
+            sp1txtInvItmSerialDesc.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtItmNum.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             sp1txtInvdSalesmanPrice.SetValidation(ValidationNo, ValidationType.Numeric);
             sp1txtInvdSalesmanDiscountPercent.SetValidation(ValidationNo, ValidationType.Numeric);
-            sp1txtAccNumD2.SetValidation(ValidationNo, ValidationType.Required);
-            sp1txtAccNameD2.SetValidation(ValidationNo, ValidationType.Required);
+            sp1txtAccNumD2.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
+            sp1txtAccNameD2.SetValidation(ValidationNo, ValidationType.NotNullOnSave);
             // The detail store is required when Appear_Store is 1, or when the sales-invoice-only
             // store setting is on and the screen or original type is 52. Type 84 never requires
             // it.
@@ -225,16 +225,16 @@ namespace RENVAREX.Silverlight.Inv
                     // skipped only by the screen type.
                     if (_VchrTypeWindowScreen != 63)
                     {
-                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.Required);
+                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
                     }
                     if ((_VchrTypeWindowScreen == 63) || (_VchrTypeIdOriginal == 63))
                     {
-                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.Required);
+                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
                     }
                 }
 
             }
-            sp1txtInvdQuantity.SetValidation(ValidationNo, ValidationType.Combo);
+            sp1txtInvdQuantity.SetValidation(ValidationNo, ValidationType.NotNullOnSaveCmb);
 
             // The voucher date uses a delegate validator, so the period checks below run each time
             // the date is validated.
@@ -255,16 +255,16 @@ namespace RENVAREX.Silverlight.Inv
             // The date is turned into a yyyyMMdd integer so period bounds can be compared as plain
             // numbers. Eight digits in year-month-day order make a later date always the larger
             // number. Both bounds are inclusive.
-            int vDateStr = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(Convert.ToDateTime(dtpInvVchrDate.SelectedDate).ToString("yyyyMMdd"), 0);
+            int vDateStr = ToolsShare.Nvl(Convert.ToDateTime(dtpInvVchrDate.SelectedDate).ToString("yyyyMMdd"), 0);
 
-            if (vDateStr < RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.FromDate, 0) || vDateStr > RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.ToDate, 0))
+            if (vDateStr < ToolsShare.Nvl(CommonValues.FromDate, 0) || vDateStr > ToolsShare.Nvl(CommonValues.ToDate, 0))
             {
                 throw new ValidationException(RENVAREXMessages.TheEnterDateOutofDate);
             }
 
             // This check reads the typed Text through Date_To_Char, while the check above reads
             // SelectedDate. Both must produce the same yyyyMMdd form for the comparison to hold.
-            if (RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) < RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) > RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
+            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpInvVchrDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
             {
                 throw new ValidationException(RENVAREXMessages.CantEditOutEditPeriod);
             }

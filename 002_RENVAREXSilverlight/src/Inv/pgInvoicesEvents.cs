@@ -235,7 +235,7 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> lstSearchColumnInfo = new List<SearchColumnInfo>();
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INVD_ID", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Invoice no", SearchMode = SearchMode.Num, IsSerchable = true, ColWidth = 70 });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Invoice no", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 70 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_NAME_A", ColNameE = "VCHR_TYPE_NAME_E", ColHeaderA = "نوعها", ColHeaderE = "Type", ColWidth = 100 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوعها الفرعي", ColHeaderE = "Sub type", ColWidth = 100 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخها", ColHeaderE = "Date", ColWidth = 100 });
@@ -251,7 +251,7 @@ namespace RENVAREX.Silverlight.Inv
 
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TAX_NAME_A", ColNameE = "TAX_NAME_E", ColHeaderA = "الضريبة", ColHeaderE = "Tax", ColWidth = 60 });
 
-            FloatingWindow1 floatWin = new FloatingWindow1();
+            Controls.FloatingWindow1 floatWin = new Controls.FloatingWindow1();
 
             SearchLargeData frmSearchOneColumn;
 
