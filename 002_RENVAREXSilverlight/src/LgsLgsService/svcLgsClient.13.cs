@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.LgsLgsService {
     using System.CodeDom.Compiler;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcLgsClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.LgsLgsService.svcLgs>, RENVAREX.Silverlight.LgsLgsService.svcLgs {
         
         private System.IAsyncResult OnBeginSaveLgsDrivers(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
-using RENVAREX.Entities.COMMON;
 using RENVAREX.Entities.LGS;
 using RENVAREX.BasicEntities;
 

@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.LgsLgsService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcLgsClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.LgsLgsService.svcLgs>, RENVAREX.Silverlight.LgsLgsService.svcLgs {
         
         public void GetVchrIdLgsBlExpensesAsync(decimal lgsBlId, object userState) {

@@ -5,11 +5,7 @@ namespace RENVAREX.Silverlight.LgsLgsService {
     using System.Xml.Serialization;
     using System.ServiceModel;
     using RENVAREX.BasicEntities;
-    using RENVAREX.Entities.BasicView.LSForEdit;
-    using RENVAREX.Entities.PRF;
     using System.Collections.ObjectModel;
-    using RENVAREX.UI.Lng.Silver.ViewModel;
-    using RENVAREX.BasicEntities.SavingResult;
     using RENVAREX.Entities.LGS;
     using System.Windows.Browser;
     using System.Windows.Controls;
@@ -17,8 +13,6 @@ namespace RENVAREX.Silverlight.LgsLgsService {
     using System.CodeDom.Compiler;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcLgsClient : System.ServiceModel.ClientBase<svcLgs>, svcLgs {
         
         public void DeleteLgsReferencesAsync(System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> deletedEntitiesInfo, object userState) {

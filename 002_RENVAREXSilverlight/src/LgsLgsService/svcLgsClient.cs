@@ -1,6 +1,4 @@
 namespace RENVAREX.Silverlight.LgsLgsService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcLgsClient : System.ServiceModel.ClientBase<svcLgs>, svcLgs {
         private System.ServiceModel.ClientBase<svcLgs>.BeginOperationDelegate onBeginSaveLgsContainerSpecsDelegate;
         
