@@ -2465,7 +2465,7 @@ namespace RENVAREX.Silverlight
             HtmlElement form = doc.CreateElement("form");
             HtmlElement body = doc.Body;
 
-            form.SetAttribute("action", "https://localhost:62947/Api/PrintApi/Print");
+            form.SetAttribute("action", CommonValues.ApiServer + "Api/PrintApi/Print");
             form.SetAttribute("method", "POST");
             form.SetAttribute("target", "_blank");
 
