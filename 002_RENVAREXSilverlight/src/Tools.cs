@@ -2465,7 +2465,7 @@ namespace RENVAREX.Silverlight
             HtmlElement form = doc.CreateElement("form");
             HtmlElement body = doc.Body;
 
-            form.SetAttribute("action", "https://localhost:62947/Api/PrintApi/Print");
+            form.SetAttribute("action", CommonValues.ApiServer + "Api/PrintApi/Print");
             form.SetAttribute("method", "POST");
             form.SetAttribute("target", "_blank");
 
@@ -2749,5 +2749,17 @@ namespace RENVAREX.Silverlight
 
 
 
+        /// <summary>
+        /// Converts a value to T (a nullable T takes its underlying type); null gives default(T).
+        /// </summary>
+        public static T To<T>(this Object vValue)
+        {
+            if (vValue == null)
+            {
+                return default(T);
+            }
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            return (T)Convert.ChangeType(vValue, type, System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

@@ -4,17 +4,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Reports;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Template;
 using RENVAREX.Silverlight.AccReceiptsService;
-using RENVAREX.Silverlight.HR;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.AccAccounts;
-using RENVAREX.Silverlight.Accounts;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Data;
 
@@ -73,7 +67,7 @@ namespace RENVAREX.Silverlight.Acc
         /// The checks run in order and each failure returns early. Only when all of them pass is
         /// the delete-then-save chain started.
         /// </summary>
-        private async void SaveVchrTandVchrD()
+        private async void btnSave_Click(object sender, RoutedEventArgs e)
         {
 
             #region Check For Payment With Tracking

@@ -117,7 +117,7 @@ namespace RENVAREX.Silverlight.Acc
                             }                            
                             else
                             {
-                                dg1.ScrollToPercent(ScrollMode.VerticalFirst, _ScrollViewConnect.sbVDataGrid.Maximum);
+                                dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                             }
                         }
                         catch
@@ -398,7 +398,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StringBegin,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 }
                 );
@@ -442,7 +442,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StringInside,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 }
                );
