@@ -2761,5 +2761,34 @@ namespace RENVAREX.Silverlight
             Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
             return (T)Convert.ChangeType(vValue, type, System.Globalization.CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// Selects row vIndex of the grid and brings it into view (pgInvoices' quantity check).
+        /// </summary>
+        public static void SelectRowItemInDataGrid(DataGrid vDG, int vIndex)
+        {
+            vDG.SelectedIndex = vIndex;
+            if (vDG.SelectedItem != null)
+                vDG.ScrollIntoView(vDG.SelectedItem, vDG.CurrentColumn);
+        }
+
+        /// <summary>
+        /// Moves the grid's current cell vStep columns on within its row, wrapping to the first.
+        /// </summary>
+        public static void FnNavigateCellInDataGrid(DataGrid vDG, int vStep)
+        {
+            if (vDG.Columns.Count == 0)
+                return;
+            int vFrom = vDG.CurrentColumn == null ? 0 : vDG.Columns.IndexOf(vDG.CurrentColumn);
+            vDG.CurrentColumn = vDG.Columns[(vFrom + vStep) % vDG.Columns.Count];
+        }
+
+        /// <summary>
+        /// The first ValidationSummary among the elements given, or null.
+        /// </summary>
+        public static ValidationSummary GetValidationSummaryControl(UIElementCollection vChildren)
+        {
+            return vChildren.OfType<ValidationSummary>().FirstOrDefault();
+        }
     }
 }

@@ -8,6 +8,8 @@ namespace RENVAREX.Entities.DtoModels
         public decimal InvIdReturnFrom { get; set; }
         public decimal InvIdOut { get; set; }
         public decimal InvdIdReturnFrom { get; set; }
+        public decimal m_Inv_Num_Return_From { get; set; }
+        public decimal m_Invd_Id_Ignore_Qty { get; set; }
 
     }
 }

@@ -1048,6 +1048,125 @@ namespace RENVAREX.Entities.OtherEntities
             get { return _VchrTypeIdReturnFrom; }
             set { SetProperty(ref _VchrTypeIdReturnFrom, value, "Vchr_Type_Id_Return_From"); }
         }
+
+        private string _InvDateD = null;
+        public string Inv_Date_D
+        {
+            get { return _InvDateD; }
+            set { SetProperty(ref _InvDateD, value, "Inv_Date_D"); }
+        }
+
+        private string _InvEntryDateM = null;
+        public string Inv_Entry_Date_M
+        {
+            get { return _InvEntryDateM; }
+            set { SetProperty(ref _InvEntryDateM, value, "Inv_Entry_Date_M"); }
+        }
+
+        private decimal? _PeriodTimeId = null;
+        public decimal? Period_Time_Id
+        {
+            get { return _PeriodTimeId; }
+            set { SetProperty(ref _PeriodTimeId, value, "Period_Time_Id"); }
+        }
+
+        private decimal? _InvPosNo = null;
+        public decimal? Inv_Pos_No
+        {
+            get { return _InvPosNo; }
+            set { SetProperty(ref _InvPosNo, value, "Inv_Pos_No"); }
+        }
+
+        private decimal? _DrsId = null;
+        public decimal? Drs_Id
+        {
+            get { return _DrsId; }
+            set { SetProperty(ref _DrsId, value, "Drs_Id"); }
+        }
+
+        private decimal? _DrsBranchId = null;
+        public decimal? Drs_Branch_Id
+        {
+            get { return _DrsBranchId; }
+            set { SetProperty(ref _DrsBranchId, value, "Drs_Branch_Id"); }
+        }
+
+        private decimal? _DrsTreasuryId = null;
+        public decimal? Drs_Treasury_Id
+        {
+            get { return _DrsTreasuryId; }
+            set { SetProperty(ref _DrsTreasuryId, value, "Drs_Treasury_Id"); }
+        }
+
+        private int? _EditionNum = null;
+        public int? Edition_Num
+        {
+            get { return _EditionNum; }
+            set { SetProperty(ref _EditionNum, value, "Edition_Num"); }
+        }
+
+        private decimal? _InvEntryId = null;
+        public decimal? Inv_Entry_Id
+        {
+            get { return _InvEntryId; }
+            set { SetProperty(ref _InvEntryId, value, "Inv_Entry_Id"); }
+        }
+
+        private decimal? _InvNumReturnFrom = null;
+        public decimal? Inv_Num_Return_From
+        {
+            get { return _InvNumReturnFrom; }
+            set { SetProperty(ref _InvNumReturnFrom, value, "Inv_Num_Return_From"); }
+        }
+
+        private string _InvNumOutsideSaleInvoices = null;
+        public string Inv_Num_Outside_Sale_Invoices
+        {
+            get { return _InvNumOutsideSaleInvoices; }
+            set { SetProperty(ref _InvNumOutsideSaleInvoices, value, "Inv_Num_Outside_Sale_Invoices"); }
+        }
+
+        private decimal? _InvAccType = null;
+        public decimal? InvAcc_Type
+        {
+            get { return _InvAccType; }
+            set { SetProperty(ref _InvAccType, value, "InvAcc_Type"); }
+        }
+
+        private int? _InvAccFIncldExcld = null;
+        public int? InvAcc_F_Incld_Excld
+        {
+            get { return _InvAccFIncldExcld; }
+            set { SetProperty(ref _InvAccFIncldExcld, value, "InvAcc_F_Incld_Excld"); }
+        }
+
+        private string _InvAccATaxNumbersAccCod = null;
+        public string InvAcc_A_Tax_Numbers__Acc_Cod
+        {
+            get { return _InvAccATaxNumbersAccCod; }
+            set { SetProperty(ref _InvAccATaxNumbersAccCod, value, "InvAcc_A_Tax_Numbers__Acc_Cod"); }
+        }
+
+        private double? _InvFValue = null;
+        public double? Inv_F_Value
+        {
+            get { return _InvFValue; }
+            set { SetProperty(ref _InvFValue, value, "Inv_F_Value"); }
+        }
+
+        private double? _InvFValueSales = null;
+        public double? Inv_F_Value_Sales
+        {
+            get { return _InvFValueSales; }
+            set { SetProperty(ref _InvFValueSales, value, "Inv_F_Value_Sales"); }
+        }
+
+        private double? _InvFValuePurchase = null;
+        public double? Inv_F_Value_Purchase
+        {
+            get { return _InvFValuePurchase; }
+            set { SetProperty(ref _InvFValuePurchase, value, "Inv_F_Value_Purchase"); }
+        }
         #endregion
     }
 }

@@ -690,6 +690,51 @@ namespace RENVAREX.Entities.OtherEntities
             get { return _Invd_As_Summation; }
             set { SetProperty(ref _Invd_As_Summation, value); }
         }
+        public int? Invd_Internal_Operational_Flag
+        {
+            get { return _Invd_Internal_Operational_Flag; }
+            set { SetProperty(ref _Invd_Internal_Operational_Flag, value); }
+        }
+        public double? Invd_FSalePrice
+        {
+            get { return _Invd_FSalePrice; }
+            set { SetProperty(ref _Invd_FSalePrice, value); }
+        }
+        public string Invd_Price_BasicText
+        {
+            get { return _Invd_Price_BasicText; }
+            set { SetProperty(ref _Invd_Price_BasicText, value); }
+        }
+        public string Invd_Price_AllText
+        {
+            get { return _Invd_Price_AllText; }
+            set { SetProperty(ref _Invd_Price_AllText, value); }
+        }
+        public string CatFileTaxOffice
+        {
+            get { return _CatFileTaxOffice; }
+            set { SetProperty(ref _CatFileTaxOffice, value); }
+        }
+        public double? Invd_Tax_Percent
+        {
+            get { return _Invd_Tax_Percent; }
+            set { SetProperty(ref _Invd_Tax_Percent, value); }
+        }
+        public int? Sav_Cod
+        {
+            get { return _Sav_Cod; }
+            set { SetProperty(ref _Sav_Cod, value); }
+        }
+        public string Sav_Name
+        {
+            get { return _Sav_Name; }
+            set { SetProperty(ref _Sav_Name, value); }
+        }
+        public string Invd_Tax_Office
+        {
+            get { return _Invd_Tax_Office; }
+            set { SetProperty(ref _Invd_Tax_Office, value); }
+        }
         #endregion
         #region Attributes
         /// <summary>
@@ -828,6 +873,15 @@ namespace RENVAREX.Entities.OtherEntities
         string _Invd_Order_Desc;
         int? _Invd_As_Header;
         int? _Invd_As_Summation;
+        int? _Invd_Internal_Operational_Flag;
+        double? _Invd_FSalePrice;
+        string _Invd_Price_BasicText;
+        string _Invd_Price_AllText;
+        string _CatFileTaxOffice;
+        double? _Invd_Tax_Percent;
+        int? _Sav_Cod;
+        string _Sav_Name;
+        string _Invd_Tax_Office;
         #endregion
 
         /// <summary>

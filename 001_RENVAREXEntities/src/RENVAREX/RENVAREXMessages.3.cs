@@ -280,6 +280,11 @@ namespace RENVAREX
         /// </summary>
         public static string btnGetData { get { return TransStruct.SelectTrans(new TransStruct { Ar = "Get Data base on the selected value in the combo", En = "Get Data base on the selected value in the combo" }, "btnGetData"); } }
         public static string Filter { get { return TransStruct.SelectTrans(new TransStruct { Ar = "تصفية", En = "Filter" }, "Filter"); } }
+        public static string NotAvailablesInBackOrder { get { return TransStruct.SelectTrans(new TransStruct { Ar = "الكمية اكبر من المتبقي في الطلب", En = "Quantity greater than what is left on the order" }, "NotAvailablesInBackOrder"); } }
+        /// <summary>
+        /// The message above followed by the item numbers given (as "|A|B|").
+        /// </summary>
+        public static string mwNotAvailablesInBackOrderArg(string items) { return NotAvailablesInBackOrder + ": " + items; }
 
     }
 }

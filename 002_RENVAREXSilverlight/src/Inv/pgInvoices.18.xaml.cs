@@ -181,7 +181,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             #region
             bool pIsMainDataGood = false;
-            pIsMainDataGood = CheckMainDataEntry();
+            pIsMainDataGood = !validationSummary.HasDisplayedErrors;
             if (pIsMainDataGood == false)
             {
                 // The busy indicator is reset here only when the Active_Tafgheet setting is 0.
@@ -214,47 +214,8 @@ namespace RENVAREX.Silverlight.Inv
                     _ObsInvoicesDItems[idx2].Invd_Cost = pPrice;
                 }
             }
-            // Quantities are fetched and awaited before the tax and balance checks, so those
-            // checks and the save see current stock.
-            if (_InventoriesSettings == 77)
-            {
-                //جلب الكمية
-                await GetQuantity();
-            }
-            else if (_VchrTypeWindowScreen == 53 && HITCommonDic.SpecialSetting["SalesRepetAndDev"] == 1)
-            {
-                await GetQuantity();
-            }
-            if (txtInvdCmsnIVatType.Text == "COMPARE_CLIENT_TAX_TO_ITEM_TAX")//مقارنة الضرائب الخاصة بالعملاء مع الضرائب الخاصة بالصنف للبيع على سبيل المثال
-            {
-                // A failed client-versus-item tax comparison stops the save here.
-                if (await CompareCashClientAndItemTax() == false)
-                {
-                    return;
-                }
-            }
-            // Cashier-constrained branches go through the server date request instead of the
-            // balance check path.
-            if (_DicMCashierConstraints != null && _DicMCashierConstraints.ContainsKey(_OneInvoiceAcc.Brn_Id) && ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, decimal.Zero) != decimal.Zero && ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, decimal.Zero) < decimal.Zero)
-            {
-                CurDateTimeServerRequest(BaseDate.GetMinDate(), 1, _OneInvoiceAcc, _ObsInvoicesDItems);
-            }
-            else
-            {
-                // Saving directly skips the balance check; otherwise periodAccBalanceMessage runs
-                // the account balance check first. The && binds tighter than ||, which decides
-                // which screen types reach the direct save.
-                if ((!_OneInvoiceAcc.ValidateProperty("Acc_Id") || HITCommonDic.SpecialSetting["Active_Balance_Limit"] == 1)
-                    || (GetSetAutoScreensSetting("AllowDebitPeriod211", "Two") == 1 && _VchrTypeWindowScreen == 52 || _VchrTypeWindowScreen == 211)
-                    && (!_OneInvoiceAcc.ValidateProperty("Acc_Id")))
-                {
-                    SaveM("", _State);
-                }
-                else
-                {
-                    periodAccBalanceMessage();
-                }
-            }
+            // The checks and the save that stand for this page run in PageSave.
+            PageSave(sender, e);
             #endregion
         }
         #region

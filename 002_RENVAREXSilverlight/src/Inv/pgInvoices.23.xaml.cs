@@ -257,11 +257,9 @@ namespace RENVAREX.Silverlight.Inv
         private async void btnAddRow2_Click(object sender, RoutedEventArgs e)
         {
             #region Add
-            var _DBMessg = await SaveUpdateOneInvoice(OperationMode.Not);
-            if (_DBMessg.Result == DBExceptionHandlerMessage.CONTINUE)
-            {
-                frmVouchers_Closed(null, null);
-            }
+            // IncertVoucherRowOfInvoice2 saves a new invoice first (SaveM_Completed comes back
+            // here for ADD_VCHR_ROW) and then opens the voucher window.
+            IncertVoucherRowOfInvoice2();
             #endregion
 
         }
@@ -414,16 +412,8 @@ namespace RENVAREX.Silverlight.Inv
                 // the value currently on screen.
                 _OneInvoiceAcc.Inv_Downpayment = ToolsShare.Nvl(txtInvDownpayment.Text, 0.0);
 
-                if (_OneInvoiceAcc.Inv_Saved_Flag == 1)
-                {
-                    var _DBMessg = await SaveUpdateOneInvoice(OperationMode.Update);
-                    if (_DBMessg.Result != DBExceptionHandlerMessage.CONTINUE)
-                    {
-                        return;
-                    }
-                }
-
-                CloseMethod("Edit");
+                // IncertVoucherRowOfInvoice opens the voucher of the selected row for editing.
+                IncertVoucherRowOfInvoice();
 
             }
 

@@ -303,8 +303,8 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             _OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D) * (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1D) == 0D ? 1D : ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount2, 1D));
                         }
-                        txtInvHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income, 0D).ToString(CommonValues.RoundDigit);
-                        txtInvFHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D).ToString(CommonValues.RoundDigit);
+                        txtInvHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_Housekeeper_Income, 0D).ToString(CommonValues.DigitFormat);
+                        txtInvFHousekeeperIncome.Text = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Housekeeper_Income, 0D).ToString(CommonValues.DigitFormat);
 
                         double dblInvHkAmountTotal = 0;
                         double dblInvHkFAmountTotal = 0;
@@ -325,8 +325,8 @@ namespace RENVAREX.Silverlight.Inv
                             dblInvHkAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_Amount, 0D);
                             dblInvHkFAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_F_Amount, 0D);
                         }
-                        txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.RoundDigit); ;
-                        txtInvHkFAmountTotal.Text = ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.RoundDigit); ; ;
+                        txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.DigitFormat); ;
+                        txtInvHkFAmountTotal.Text = ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.DigitFormat); ; ;
                         this.dg3.ItemsSource = this._obsInvHousekeeper_Acc;
                         #endregion
                     }
@@ -417,7 +417,7 @@ namespace RENVAREX.Silverlight.Inv
                     this.chkInvdIsOrder();
                     // Selection is restored from _SelectedIndex and then cleared, so a later
                     // commit does not jump back to an old row.
-                    this.dg1.SelectedIndex = _SelectedIndex;
+                    this.dg1.SelectedIndex = _SelectedIndex.Value;
                     this._SelectedIndex = null;
                     #endregion
                     _StartInput = 0;
@@ -794,8 +794,8 @@ namespace RENVAREX.Silverlight.Inv
                 dblInvHkFAmountTotal += ToolsShare.Nvl(oneInvHousekeeper_Acc.Inv_Hk_F_Amount, 0D);
             }
 
-            txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.RoundDigit); ;
-            txtInvHkFAmountTotal.Text =  ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.RoundDigit);
+            txtInvHkAmountTotal.Text = ToolsShare.Nvl(dblInvHkAmountTotal, 0D).ToString(CommonValues.DigitFormat); ;
+            txtInvHkFAmountTotal.Text =  ToolsShare.Nvl(dblInvHkFAmountTotal, 0D).ToString(CommonValues.DigitFormat);
         }
 
         private void dg3_TextInputStart(Object sender, TextCompositionEventArgs e)

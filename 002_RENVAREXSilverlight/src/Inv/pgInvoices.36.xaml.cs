@@ -359,6 +359,8 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void sp1Change(object sender, EventArgs e1)
         {
+            // The tax percent as InvoicesDCollection_Changedd reads it.
+            double xTaxPercent = ToolsShare.Nvl(_lstTaxIds.Where(a => a.Id == ToolsShare.Nvl(_VchrTypeWindowScreen == (int)VchrTypes.fPurchases || _VchrTypeWindowScreen == (int)VchrTypes.Purchases, 0)).FirstOrDefault().Other["Tax_Percent"], 0d);
             ((ObservableCollection<InvoicesD_Items>)_ObsInvoicesDItems)[dg1.SelectedIndex].Invd_Price = ((ObservableCollection<InvoicesD_Items>)_ObsInvoicesDItems)[dg1.SelectedIndex].Invd_Price_Curnt;
 
             //حالة اعادة حساب السعر بعد التغيير

@@ -24,7 +24,7 @@ namespace RENVAREX.Silverlight.Inv
                 _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_AllText = _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_AllText.Replace(_lngSys.GetMsg("msg522") + ":", "");
                 // The category is looked up by _DataGridDbClickedIndex, while every other access
                 // here uses dg1.SelectedIndex, so the two indexes can refer to different rows.
-                var _catOne = _BusBase.CatFileFind(_ObsInvoicesDItems[_DataGridDbClickedIndex].itm_Class1);
+                var _catOne = _BusBase.CatFileFind(_ObsInvoicesDItems[_DataGridDbClickedIndex].Com_Id_Item_Class);
                 // A category with no tax percent, or a percent of zero, counts as having none, so
                 // the line falls back to the configured default rate and the user may type a rate.
                 if (_catOne == null || _catOne.Cat_TaxPercent == null || _catOne.Cat_TaxPercent == 0)
@@ -56,7 +56,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             // The short delay lets the grid settle its selection before the index is read again.
             // The index is therefore checked after the await, not before it.
-            await TaskEx.Delay(50);
+            await Task.Delay(50);
             // After the await the selection may be cleared or the list shortened, so both the
             // index and the row are checked again.
             if (dg1.SelectedIndex == -1) return;
@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         public async Task<bool> _CtlLoadAfter()
         {
-            if (!ThisPartOfCtl._InsertOrViewMode) dg1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.VisibleWhenSelected;
+            if (!_InsertOrViewMode) dg1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.VisibleWhenSelected;
             else dg1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
             if (cmbInvType.Visibility == Visibility.Visible) cmbInvType.SelectedValue = _OneNotRoundedInvoiceAcc.InvAcc_Type;
 
@@ -105,7 +105,7 @@ namespace RENVAREX.Silverlight.Inv
                         _BusInvoices.ConfigurationSettingsFindgfInvdTaxPercent = (double?)_BusInvoices.ConfigurationSettingsThreeStateftInvdTaxPercent;
                 }
             }
-            if (!ThisPartOfCtl._InsertOrViewMode)
+            if (!_InsertOrViewMode)
             {
                 _BtnFixIncldExclNotCls = true;
                 // Outside insert/view mode the inclusive/exclusive flag is forced to 1 before the
@@ -115,12 +115,12 @@ namespace RENVAREX.Silverlight.Inv
             if (_OneNotRoundedInvoiceAcc != null && _OneNotRoundedInvoiceAcc.InvAcc_F_Incld_Excld == 0)
                 sp1ckb_F_Incld_Excld.IsChecked = _OneNotRoundedInvoiceAcc.InvAcc_F_Incld_Excld == 0;
             _StartInput = 4;
-            _BusInv.InvoicesFunctions.ShowButtonsToolBarAdd();
+            EnableBtnFields(true);
             var dp1d = _lngSys.GetMsg("msg054");
             sp1dpInvAccDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Long;
             // The lower bound year comes from the localized message msg054, which must parse as an
             // integer year or ToInt32 fails.
-            sp1dpInvAccDate.DisplayDateStart = new System.DateTime(dp1d.ToInt32(), 1, 1);
+            sp1dpInvAccDate.DisplayDateStart = new System.DateTime(System.Convert.ToInt32(dp1d), 1, 1);
             sp1dpInvAccDate.DisplayDateEnd = new System.DateTime(2085, 12, 29);
             sp1dpInvAccDate.SelectedDate = MtClass.CtlDateSelect(sp1dpInvAccDate, MtClass.ReplaceHijriSlashes);
             if (_ObsInvoicesDItems.Count > 0)
@@ -128,7 +128,7 @@ namespace RENVAREX.Silverlight.Inv
                 // Selecting row 0 makes the tax office and price list checks below always act on
                 // the first line.
                 dg1.SelectedIndex = 0;
-                _DataGridRowSetSelectedNoOver();
+                Tools.SelectRowItemInDataGrid(dg1, dg1.SelectedIndex);
                 txt1_Itm_Code.Focus();
             }
             STforPhone = 0;

@@ -47,14 +47,14 @@ namespace RENVAREX.Silverlight.Inv
                 // نجب الكميات المتبقية المعتمدة
                 dicReQtys = await GetInvoiceDLeftQtyAsync(arg);
                 // نبحث عن اصناف الفاتورة   
-                ObservableCollection<InvoicesD_Items> obsInvoicesDFilterItems = GetInvoicesDItemsFilterItem();                               
+                ObservableCollection<InvoicesD_Items> obsInvoicesDFilterItems = _ObsInvoicesDItems;                               
                 foreach (InvoicesD_Items invItem in obsInvoicesDFilterItems)
                 {
                     // نفحص الكمية المتبقية بعد تكليل الضريب يجب ان تكون اكبر او تساوي الباقي
-                    if (ToolsShare.Nvl(invItem.Invd_Qty, decimal.Zero) >
-                        Convert.ToDecimal(ToolsShare.Nvl((object)dicReQtys[invItem.Invd_Key_Id], 0)))
+                    if (ToolsShare.Nvl(invItem.Invd_Quantity, decimal.Zero) >
+                        Convert.ToDecimal(ToolsShare.Nvl((object)dicReQtys[invItem.Invd_Key], 0)))
                     {
-                        lstErrorSKU.Add(invItem.SKU);
+                        lstErrorSKU.Add(invItem.Itm_Num);
                     }
                 }
             }
@@ -68,23 +68,23 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     str += sk + "|";
                 }
-                InformationWindow infoWin = new InformationWindow();
-                infoWin.Success(HITMessages.mwNotAvailablesInBackOrderArg(str));
+                MessageBoxPopUp infoWin = new MessageBoxPopUp();
+                infoWin.Show(HITMessages.Alert, HITMessages.mwNotAvailablesInBackOrderArg(str), Buttons.Ok);
                 infoWin.Closed += delegate
                 {
                     dg1.Focus();
-                    if (dg1.Items.Count > 0)
+                    if (_ObsInvoicesDItems.Count > 0)
                     {
 
                         // After the message closes, the last row is selected and edited so the
                         // user can correct the quantity straight away.
-                        ToolsShare.SelectRowItemInDataGrid(dg1, dg1.Items.Count - 1);
+                        Tools.SelectRowItemInDataGrid(dg1, _ObsInvoicesDItems.Count - 1);
                         // This handler is attached every time the message closes and is never
                         // removed, so repeated failures stack handlers that each move the cell and
                         // begin an edit.
-                        dg1.SelectedCellsChanged += delegate
+                        dg1.CurrentCellChanged += delegate
                         {
-                            ToolsShare.FnNavigateCellInDataGrid(dg1, 1);
+                            Tools.FnNavigateCellInDataGrid(dg1, 1);
                             if (dg1.SelectedIndex > -1)
                             {
                                 dg1.BeginEdit();
@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             // Reads the cell under the current column for the given row; a null cell skips every
             // check and the method returns true.
-            DependencyObject dependency = dg1.Columns[dg1.CurrentColumn.DisplayIndex].GetCellContent(dg1.Items[rowIndex]);
+            DependencyObject dependency = dg1.Columns[dg1.CurrentColumn.DisplayIndex].GetCellContent(_ObsInvoicesDItems[rowIndex]);
             if (dependency != null)
             {
                 switch (colType)
@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Inv
                             // throws KeyNotFoundException instead of being treated as zero;
                             // m_Invd_Id_Ignore_Qty keeps this row's own saved quantity out of the
                             // open amount, and -1 is sent for a row not yet saved.
-                            if (ToolsShare.Nvl((object)invoicesD_Items.Invd_Qty, decimal.Zero) > Convert.ToDecimal(ToolsShare.Nvl((object)dictionary[invoicesD_Items.Invd_Key_Id], (object)0)))
+                            if (ToolsShare.Nvl((object)invoicesD_Items.Invd_Quantity, decimal.Zero) > Convert.ToDecimal(ToolsShare.Nvl((object)dictionary[invoicesD_Items.Invd_Key], 0d)))
                             {
                                 error1.Errors.Add(new ValidationSummaryItem(HITMessages.NotAvailablesInBackOrder, null, ValidationSummaryItemType.ObjectError, null, null));
                                 break;
@@ -289,17 +289,13 @@ namespace RENVAREX.Silverlight.Inv
         /// <returns></returns>
         private async Task GetInvoiceAsync(decimal invId)
         {            
-            // The year comes from the year and company selector; no selection gives 0.
-            int yearId = Convert.ToInt32(ToolsShare.Nvl(((App.Current as App).WinYearsCompanies).cmbYC.EditValue, 0));
-            InvoiceLoadOp loadOp = _ctxInvoice.Load<Dtos>(LoadInvoicePacketQuery(yearId, "prcInvoices_Get_Return_From", new[] { Convert.ToDecimal(invId) }),
-                true);
-            
-            await loadOp.Task;
-            if (!loadOp.HasError)
+            // The source invoice comes from svcInvoices.GetInvoice, called the way GetInvoiceDLeftQty
+            // calls its operation.
+            var proxy = Utilities.RenvarexWcfFactory.CreateChannel<InvInvoicesService.svcInvoicesClient, InvInvoicesService.svcInvoices>();
+            Invoice_Acc inv = await Task.Factory.FromAsync<decimal, Invoice_Acc>(proxy.BeginGetInvoice, proxy.EndGetInvoice, invId, TaskCreationOptions.None);
+            if (Tools.IsErrorEntity(inv) == "CONTINUE")
             {
-                // SingleOrDefault throws if the query returns more than one invoice, and a null
-                // result leaves the screen unchanged.
-                Invoice_Acc inv = loadOp.Entities.SingleOrDefault();
+                // A null result leaves the screen unchanged.
                                 
                 if (inv != null)
                 {
@@ -320,15 +316,15 @@ namespace RENVAREX.Silverlight.Inv
                         _InvNumReturnFromOld = ToolsShare.Nvl(txtInvPurchasesOrderNum.Text, "");
 
                         // تعبئة الحقل حسب المصدر للتقارير
-                        if (ctlInv.VchrTypeId == 51)
+                        if (_VchrTypeWindowScreen == 51)
                         {
                             // For voucher type 51 the source number goes to the purchase order
                             // field, and for 53 to the return-from field, with the other set to
                             // null; Convert.ToDecimal throws if the text is not numeric.
-                            _OneInvoiceAcc.Inv_Purchases_Order_Num = Convert.ToDecimal(txtInvPurchasesOrderNum.Text);
+                            _OneInvoiceAcc.Inv_Purchases_Order_Num = Convert.ToDecimal(txtInvPurchasesOrderNum.Text).ToString();
                             _OneInvoiceAcc.Inv_Num_Return_From = null;
                         }
-                        else if (ctlInv.VchrTypeId == 53)
+                        else if (_VchrTypeWindowScreen == 53)
                         {
                             _OneInvoiceAcc.Inv_Purchases_Order_Num = null;
                             _OneInvoiceAcc.Inv_Num_Return_From = Convert.ToDecimal(txtInvPurchasesOrderNum.Text);
@@ -338,12 +334,12 @@ namespace RENVAREX.Silverlight.Inv
                     }
                     
                     // إعدادات حركة الازن هي نفس إعدادات حركة المصدر
-                    if (ctlInv.SeqId == 50)
+                    if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 50)
                     {
                         // When the related single invoice's DoneClosed is not 1, edition and
                         // period reset to 1 and both dates are cleared for the user to enter; when
                         // it is 1 they are copied from the source invoice.
-                        int num = SingleInv(ctlInv.VchrTypeId == 51 ? 55 : 56).DoneClosed;
+                        int num = SingleInv(_VchrTypeWindowScreen == 51 ? 55 : 56).DoneClosed;
                         if (num != 1)
                         {
                             _OneInvoiceAcc.Edition_Num = 1;
@@ -379,10 +375,10 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات حركة الخصم مكتسب هي نفس إعدادات الفاتورة المرجع
-                    else if (ctlInv.SeqId == 52)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 52)
                     {
                         _OneInvoiceAcc.Inv_Entry_Id = inv.Inv_Entry_Id;
-                        _OneInvoiceAcc.Sls_Id = inv.Sls_Id;
+                        _OneInvoiceAcc.Sales_Man_Id = inv.Sales_Man_Id;
                         _OneInvoiceAcc.Period_Time_Id = inv.Period_Time_Id;
                         mtxInvDateInfo.TheDate = inv.Inv_Date_D;
                         mtxInvEntryDateM.TheDate = inv.Inv_Entry_Date_M;
@@ -395,7 +391,7 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                         
                     }
-                    else if (ctlInv.SeqId == 54)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 54)
                     {
                         int num = SingleInv(57).DoneClosed;
                         if (num != 1)
@@ -430,10 +426,10 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات الفاتورة بيع
-                    else if (ctlInv.SeqId == 56)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 56)
                     {
                         _OneInvoiceAcc.Inv_Entry_Id = inv.Inv_Entry_Id;
-                        _OneInvoiceAcc.Sls_Id = inv.Sls_Id;
+                        _OneInvoiceAcc.Sales_Man_Id = inv.Sales_Man_Id;
                         _OneInvoiceAcc.Period_Time_Id = inv.Period_Time_Id;
                         mtxInvDateInfo.TheDate = inv.Inv_Date_D;
                         mtxInvEntryDateM.TheDate = inv.Inv_Entry_Date_M;
@@ -446,7 +442,7 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات حركة مرتجع إذن اضافة لمستودع
-                    else if (ctlInv.SeqId == 57)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 57)
                     {
                         int num = SingleInv(54).DoneClosed;
                         if (num != 1)
@@ -481,10 +477,10 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات حركة مردود المبيعات
-                    else if (ctlInv.SeqId == 58)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 58)
                     {
                         _OneInvoiceAcc.Inv_Entry_Id = inv.Inv_Entry_Id;
-                        _OneInvoiceAcc.Sls_Id = inv.Sls_Id;
+                        _OneInvoiceAcc.Sales_Man_Id = inv.Sales_Man_Id;
                         _OneInvoiceAcc.Period_Time_Id = inv.Period_Time_Id;
                         // For this sequence the period is taken from the source, but both dates
                         // are always cleared.
@@ -499,7 +495,7 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات حركة الشراء محلي
-                    else if (ctlInv.SeqId == 97)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 97)
                     {
                         int num = SingleInv(98).DoneClosed;
                         if (num != 1)
@@ -534,10 +530,10 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // إعدادات حركة خصم مكتسب محلي
-                    else if (ctlInv.SeqId == 99)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 99)
                     {
                         _OneInvoiceAcc.Inv_Entry_Id = inv.Inv_Entry_Id;
-                        _OneInvoiceAcc.Sls_Id = inv.Sls_Id;
+                        _OneInvoiceAcc.Sales_Man_Id = inv.Sales_Man_Id;
                         _OneInvoiceAcc.Period_Time_Id = inv.Period_Time_Id;
                         mtxInvDateInfo.TheDate = inv.Inv_Date_D;
                         mtxInvEntryDateM.TheDate = inv.Inv_Entry_Date_M;
@@ -550,7 +546,7 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // الفاتورة الواحدة بيع كاش محلي
-                    else if (ctlInv.SeqId == 100)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 100)
                     {
                         int num = SingleInv(101).DoneClosed;
 
@@ -586,10 +582,10 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // مردود فاتورة بيع كاش محلي - حركة 101
-                    else if (ctlInv.SeqId == 102)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 102)
                     {
                         _OneInvoiceAcc.Inv_Entry_Id = inv.Inv_Entry_Id;
-                        _OneInvoiceAcc.Sls_Id = inv.Sls_Id;
+                        _OneInvoiceAcc.Sales_Man_Id = inv.Sales_Man_Id;
                         _OneInvoiceAcc.Period_Time_Id = inv.Period_Time_Id;
                         mtxInvDateInfo.TheDate = null;
                         mtxInvEntryDateM.TheDate = null;
@@ -602,7 +598,7 @@ namespace RENVAREX.Silverlight.Inv
                         // ======================================
                     }
                     // مرتجع فاتورة بيع كاش محلي - حركة 101
-                    else if (ctlInv.SeqId == 103)
+                    else if (_OneInvoiceAcc.Vchr_Type_Id_Return_From == 103)
                     {                        
                         int num = SingleInv(101).DoneClosed;
 
@@ -641,11 +637,11 @@ namespace RENVAREX.Silverlight.Inv
 
                     // حالة الاتصال تحسب العداد إذا من خارج الشركة
                     if (ToolsShare.Nvl(AppRun.MainCodeEntity.InsideCompanyFlag, false) == false
-                        && ctlInv.SeqId == 50)
-                        _OneInvoiceAcc.Inv_Num_Outside_Sale_Invoices = inv.Inv_Num;
+                        && _OneInvoiceAcc.Vchr_Type_Id_Return_From == 50)
+                        _OneInvoiceAcc.Inv_Num_Outside_Sale_Invoices = inv.Inv_Vchr_Num;
                     else if(ToolsShare.Nvl(AppRun.MainCodeEntity.InsideCompanyFlag, false) == false
-                        && ctlInv.SeqId == 54)
-                        _OneInvoiceAcc.Inv_Num_Outside_Sale_Invoices = inv.Inv_Num;
+                        && _OneInvoiceAcc.Vchr_Type_Id_Return_From == 54)
+                        _OneInvoiceAcc.Inv_Num_Outside_Sale_Invoices = inv.Inv_Vchr_Num;
 
                     // A fresh line buffer is created so the detail entry panel does not carry
                     // values from before the load.
@@ -664,35 +660,9 @@ namespace RENVAREX.Silverlight.Inv
         {
             Dictionary<string, double> dic = new Dictionary<string, double>();
 
-            // The procedure call is issued first and its rows are read back through the invoice
-            // context load below, so the order of these two calls matters.
-            _ctxProcedure.prcInvoices_GetInvoiceDLeftQty(arg);
-
-            InvoiceDLeftQtyLoadOp loadOp = _ctxInvoice.Load(_ctxInvoice.GetInvoiceDLeftQtysQuery("prcInvoices_GetInvoiceDLeftQty", true));
-            await loadOp.Task;
-            if (!loadOp.HasError)
-            {
-                if (loadOp.Entities.Count() > 0)
-                {
-                    // نرجع اخر بيانات في حال وجود خطأ
-                    var entity = loadOp.Entities.ElementAtOrDefault(loadOp.Entities.Count() - 1);
-                    if (entity != null && ToolsShare.Nvl(entity.IsConvertedToDataTable, 0) == 2)
-                    {
-                        WarningErrorInfoWindow wmError6 = new WarningErrorInfoWindow();
-                        wmError6.Show(wmError6.ChangeEntityValidationErrorsToNewEntityErrorMsg(entity.EntityState_ValidationErrors));
-                    }
-                    else
-                    {
-                        var query = from c in _ctxProcedure.GetPrcInvoicesGetInvoiceDLeftQtysQuery()
-                                    select c;
-                        foreach (var c in query.ToList())
-                            dic.Add(Convert.ToString(c.clm_Itm_Key_Id), Convert.ToDouble(c.clm_ReQty));
-                        // Rejecting changes clears the procedure rows already read, so the next
-                        // call does not pick up this call's results.
-                        _ctxProcedure.RejectChanges();
-                    }
-                }                
-            }
+            // svcInvoices.GetInvoiceDLeftQty runs the procedure; GetInvoiceDLeftQty shows an error
+            // reply and then gives an empty dictionary.
+            dic = await GetInvoiceDLeftQty(arg);
             return dic;
         }
 
@@ -821,8 +791,7 @@ namespace RENVAREX.Silverlight.Inv
         // استيراد
         private async void btn_Xml_Click(object sender, RoutedEventArgs e)
         {
-            LifeDressing<DressingPassengerInfo> ld = new LifeDressing<DressingPassengerInfo>();
-            await ld.PassengerInformationFromXmlAsync();
+            UploadInvoiceXml();
         }
         #endregion
     }
