@@ -152,6 +152,8 @@ namespace System.Windows.Controls
         public event EventHandler<DataGridBeginningEditEventArgs> BeginningEdit;
         public event EventHandler<DataGridCellEditEndedEventArgs> CellEditEnded;
         public event EventHandler<DataGridRowEditEndedEventArgs> RowEditEnded;
+        // Raised when a row's details are shown or hidden; rows here carry no details template, so it stays silent.
+        public event EventHandler<DataGridRowDetailsEventArgs> RowDetailsVisibilityChanged;
 
         internal override IEnumerable<UIElement> LogicalChildren
         {
