@@ -530,7 +530,7 @@ namespace RENVAREX.MainMenu.Views
             if (_VouchersType == 70 && HITCommonDic.SpecialSetting["ShowVchrClearanceBill"] == 0)
             {
                 RENVAREX.Silverlight.Controls.FloatingWindow1 _Flw = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                RENVAREX.Silverlight.Acc.pgClearBills _frm = new RENVAREX.Silverlight.Acc.pgClearBills(ToolsShare.Nvl(e.UserState, 0.0M));
+                RENVAREX.Silverlight.Acc.pgClearBills _frm = new RENVAREX.Silverlight.Acc.pgClearBills(ToolsShare.Nvl(e.UserState, 0.0M), 0, "", 0);
                 _Flw.rootGrid.Children.Add(_frm);
                 // The stored height is used only together with a stored width that is greater than
                 // zero. Otherwise this screen's default of 745 by 546 applies.
@@ -588,63 +588,63 @@ namespace RENVAREX.MainMenu.Views
                 // stays in range.
                 if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "50")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInvPOS", 50, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInvPOS", 50, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "51")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInvPOSReturn", 51, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInvPOSReturn", 51, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "52")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSale", 52, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSale", 52, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "53")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSaleReturn", 53, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSaleReturn", 53, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "55")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchase", 55, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchase", 55, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "56")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchaseReturn", 56, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchaseReturn", 56, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "59")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvCredentials", 59, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvCredentials", 59, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "61")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOutward", 61, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOutward", 61, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "62")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInward", 62, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvInward", 62, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "63")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOutInward", 63, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOutInward", 63, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "68")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuPhoneExpenses", 68, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuPhoneExpenses", 68, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "80")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOffer", 80, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvOffer", 80, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "81")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSaleOrder", 81, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvSaleOrder", 81, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "82")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchaseOrder", 82, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPurchaseOrder", 82, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
                 else if (ToolsShare.Nvl(_VouchersType, "").Substring(0, 2) == "83")
                 {
-                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPackag", 83, ToolsShare.Nvl(e.UserState, 0.0M));
+                    _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPackag", 83, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
 
                 // _inv is only assigned for the prefixes listed above, so this line needs the type
