@@ -220,7 +220,114 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuCases":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgCases(0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuChartOfAccounts":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgChartOfAccounts(0, "");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 970, 550);
+                    }
+                    break;
+                case "mnuAccountsReport":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsReport();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 590, 210);
+                    }
+                    break;
+                case "mnuClearBills":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgClearBills(0, 0, vScreenName, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 745, 546);
+                    }
+                    break;
+                case "mnuAccountsExpenses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsExpenses(0, 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 810, 510);
+                    }
+                    break;
+                case "mnuReceipts":
+                case "mnuPayments":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgReceipts(vScreenName == "mnuPayments" ? "Payment" : "Receipt", 0, "", 0, null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 582);
+                    }
+                    break;
+                case "mnuVouchers":
+                    ShowMnuVouchers(vScreenName);
+                    break;
+                // The invoice screens: the menu name and its voucher type, as the other openers pass them.
+                case "mnuInvInvPOS": ShowMnuInvoice(vScreenName, 50); break;
+                case "mnuInvInvPOSReturn": ShowMnuInvoice(vScreenName, 51); break;
+                case "mnuInvSale": ShowMnuInvoice(vScreenName, 52); break;
+                case "mnuInvSaleReturn": ShowMnuInvoice(vScreenName, 53); break;
+                case "mnuInvPurchase": ShowMnuInvoice(vScreenName, 55); break;
+                case "mnuInvPurchaseReturn": ShowMnuInvoice(vScreenName, 56); break;
+                case "mnuInvCredentials": ShowMnuInvoice(vScreenName, 59); break;
+                case "mnuInvOutward": ShowMnuInvoice(vScreenName, 61); break;
+                case "mnuInvInward": ShowMnuInvoice(vScreenName, 62); break;
+                case "mnuInvOutInward": ShowMnuInvoice(vScreenName, 63); break;
+                case "mnuPhoneExpenses": ShowMnuInvoice(vScreenName, 68); break;
+                case "mnuInvOffer": ShowMnuInvoice(vScreenName, 80); break;
+                case "mnuInvSaleOrder": ShowMnuInvoice(vScreenName, 81); break;
+                case "mnuInvPurchaseOrder": ShowMnuInvoice(vScreenName, 82); break;
+                case "mnuInvPackag": ShowMnuInvoice(vScreenName, 83); break;
+                case "mnuInvActualStore": ShowMnuInvoice(vScreenName, 84); break;
+                case "mnuInvNoticeDebit": ShowMnuInvoice(vScreenName, 178); break;
+                case "mnuInvNoticeCredit": ShowMnuInvoice(vScreenName, 179); break;
             }
+        }
+
+        /// <summary>
+        /// A new invoice of the menu item's voucher type (invoice id 0, no options, not from history).
+        /// </summary>
+        private void ShowMnuInvoice(string vScreenName, int vVoucherTypes)
+        {
+            var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+            var pg1 = new RENVAREX.Silverlight.Inv.pgInvoices(vScreenName, vVoucherTypes, 0, null, 0);
+            window1.rootGrid.Children.Add(pg1);
+            pg1.FloatingWindowHosted = window1;
+            pg1.FloatingWinHst = host;
+            ShowMnuWindow(window1, vScreenName, 866, 550);
+        }
+
+        /// <summary>
+        /// A new general voucher: the page takes its voucher (type 1, no id) before it is shown,
+        /// as the other openers load it.
+        /// </summary>
+        private async void ShowMnuVouchers(string vScreenName)
+        {
+            var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+            var pg1 = new RENVAREX.Silverlight.Acc.pgVouchers();
+            await pg1.LoadOptionsAsync(new RENVAREX.Silverlight.Models.VouchersEntity() { Voucher_Types = 1, Voucher_Expense = "", Vchr_Id = 0, H_Id = 0 });
+            window1.rootGrid.Children.Add(pg1);
+            pg1.FloatingWindowHosted = window1;
+            pg1.FloatingWinHst = host;
+            ShowMnuWindow(window1, vScreenName, 800, 500);
         }
 
         /// <summary>
