@@ -124,6 +124,8 @@ namespace RENVAREX.Silverlight.Acc
         #region public async Task LoadOptionsAsync(object navigationData)
         public async Task LoadOptionsAsync(object navigationData)
         {
+            // The page is set up from the voucher the opener passes (InitializePage).
+            InitializePage(navigationData);
         }
 
         #endregion
