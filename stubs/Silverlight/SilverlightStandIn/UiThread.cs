@@ -14,6 +14,9 @@ namespace SilverlightStandIn
     {
         private static readonly object _Lock = new object();
         private static readonly Queue<KeyValuePair<SendOrPostCallback, object>> _Queue = new Queue<KeyValuePair<SendOrPostCallback, object>>();
+        // Loaded/Unloaded (the layout pass) run before other queued work, as the plug-in raises them before it
+        // dispatches replies that came in meanwhile.
+        private static readonly Queue<KeyValuePair<SendOrPostCallback, object>> _Layout = new Queue<KeyValuePair<SendOrPostCallback, object>>();
         private static readonly List<Exception> _Faults = new List<Exception>();
         private static Thread _Thread;
         private static bool _Busy;
@@ -69,7 +72,7 @@ namespace SilverlightStandIn
             bool idle;
             lock (_Lock)
             {
-                while (!(idle = _Queue.Count == 0 && !_Busy && _Outstanding == 0))
+                while (!(idle = _Queue.Count == 0 && _Layout.Count == 0 && !_Busy && _Outstanding == 0))
                 {
                     TimeSpan left = end - DateTime.UtcNow;
                     if (left <= TimeSpan.Zero)
@@ -90,6 +93,16 @@ namespace SilverlightStandIn
 
         internal static void Post(SendOrPostCallback callback, object state)
         {
+            Post(_Queue, callback, state);
+        }
+
+        internal static void PostLayout(SendOrPostCallback callback, object state)
+        {
+            Post(_Layout, callback, state);
+        }
+
+        private static void Post(Queue<KeyValuePair<SendOrPostCallback, object>> queue, SendOrPostCallback callback, object state)
+        {
             lock (_Lock)
             {
                 if (_Thread == null)
@@ -97,7 +110,7 @@ namespace SilverlightStandIn
                     _Thread = new Thread(Loop) { IsBackground = true, Name = "Silverlight UI thread" };
                     _Thread.Start();
                 }
-                _Queue.Enqueue(new KeyValuePair<SendOrPostCallback, object>(callback, state));
+                queue.Enqueue(new KeyValuePair<SendOrPostCallback, object>(callback, state));
                 Monitor.PulseAll(_Lock);
             }
         }
@@ -127,11 +140,11 @@ namespace SilverlightStandIn
                 KeyValuePair<SendOrPostCallback, object> item;
                 lock (_Lock)
                 {
-                    while (_Queue.Count == 0)
+                    while (_Queue.Count == 0 && _Layout.Count == 0)
                     {
                         Monitor.Wait(_Lock);
                     }
-                    item = _Queue.Dequeue();
+                    item = _Layout.Count > 0 ? _Layout.Dequeue() : _Queue.Dequeue();
                     _Busy = true;
                 }
                 try

@@ -232,7 +232,7 @@ namespace System.Windows
             {
                 return;
             }
-            SilverlightStandIn.UiThread.Post(delegate
+            SilverlightStandIn.UiThread.PostLayout(delegate
             {
                 foreach (UIElement element in changed)
                 {

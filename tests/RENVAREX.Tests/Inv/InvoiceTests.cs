@@ -1,0 +1,53 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Inv;
+using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Inv
+{
+    /// <summary>
+    /// The sales invoice screen's job of showing a saved invoice: opened with an invoice id (as pgVoucherSearch and
+    /// the statement of accounts open it), it loads the header (svcInvoices.GetInvoice) and its lines (GetInvoiceD)
+    /// once the lookup lists (FillComboes) are in, and shows the invoice's number and lines.
+    /// </summary>
+    [Collection("Module screens")]
+    public class InvoiceTests
+    {
+        [Fact]
+        public void AnInvoiceOpenedByItsIdShowsItsNumberAndLinesFromTheInvoicesService()
+        {
+            StartSettings.Load();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            pgInvoices invoice = null;
+            FloatingWindow1 window = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                window = new FloatingWindow1();
+                invoice = new pgInvoices("mnuInvSale", 52, 7, null, 0);
+                invoice.FloatingWinHst = host;
+                window.rootGrid.Children.Add(invoice);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            myDataGrid lines = User.FindAll<myDataGrid>(invoice, g => g.Name == "dg1").Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1007", User.FindAll<TextBox>(invoice, t => t.Name == "txtInvVchrNum").Single().Text);
+                Assert.Equal(new[] { "A-1 2", "B-2 4" }, ((IEnumerable)lines.ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity));
+            });
+            UiThread.Run(() => window.Close());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+    }
+}
