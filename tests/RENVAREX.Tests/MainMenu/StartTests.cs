@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using RENVAREX.MainMenu;
 using RENVAREX.MenuControls;
 using RENVAREX.Silverlight;
+using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
 
@@ -17,6 +18,19 @@ namespace RENVAREX.Tests.MainMenu
     [Collection("MainMenu app")]
     public class StartTests
     {
+        [Fact]
+        public void TheAppShowsMainPageWithItsNamedPartsFromItsMarkup()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+
+            Assert.NotNull(MainMenuApp.Part<BusyIndicator>(page, "MybusyIndicator"));
+            Assert.NotNull(MainMenuApp.Part<Grid>(page, "LayoutRoot"));
+            Assert.NotNull(MainMenuApp.Part<SLMenu>(page, "mnu"));
+            Assert.NotNull(MainMenuApp.Part<TextBlock>(page, "txtCompanyInfo"));
+            Assert.Same(MainMenuApp.Part<FloatingWindowHost>(page, "host"), MainPage.FloatingWinHst);
+            Assert.Equal("token", CommonValues.WcfToken);
+        }
+
         [Theory]
         [InlineData("1", "المخزون والمبيعات", "إعادة احتساب الكلفة", FlowDirection.RightToLeft)]
         [InlineData("2", "Inventory and sales", "Recalculate cost", FlowDirection.LeftToRight)]
