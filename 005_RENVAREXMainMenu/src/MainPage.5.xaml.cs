@@ -174,6 +174,16 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 700, 450);
                     }
                     break;
+                case "mnuQuDriversSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Reference.Silverlight.Views.DriversCards.pgGenDriversSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
                 case "mnuPlaceSearch":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
