@@ -15,6 +15,60 @@ namespace RENVAREX.MainMenu
         {
             switch (vScreenName)
             {
+                // Menu group: Accounting
+                case "mnuChartOfAccounts":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgChartOfAccounts(0, "");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 970, 550);
+                    }
+                    break;
+                case "mnuAccountsReport":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsReport();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 590, 210);
+                    }
+                    break;
+                case "mnuClearBills":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgClearBills(0, 0, vScreenName, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 745, 546);
+                    }
+                    break;
+                case "mnuAccountsExpenses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsExpenses(0, 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 810, 510);
+                    }
+                    break;
+                case "mnuReceipts":
+                case "mnuPayments":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgReceipts(vScreenName == "mnuPayments" ? "Payment" : "Receipt", 0, "", 0, null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 582);
+                    }
+                    break;
+                case "mnuVouchers":
+                    ShowMnuVouchers(vScreenName);
+                    break;
+
+                // Menu group: Inventory and sales
                 case "mnuInvRecalculateCost":
                 case "mnuInvRetransfareInvoices":
                     // The costing method is picked first; pgComboBoxReId_SubmitClicked then runs the
@@ -22,17 +76,145 @@ namespace RENVAREX.MainMenu
                     CreateAndShowFwCostType(vScreenName);
                     break;
 
-                case "mnuLoadFromExcel":
+                case "mnuStoresOrderLimit":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Setting.pgLoadFromExcel();
-                        pg1.Closed += frmLoadFromExcel_Closed;
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgStoresOrderLimit();
+                        window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
                         pg1.FloatingWinHst = host;
-                        window1.rootGrid.Children.Add(pg1);
-                        ShowMnuWindow(window1, vScreenName, 450, 250);
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuTransferPOS_ToSales":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgTransferPOSToSales();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuEditeItems":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgEditeItems();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                // The invoice screens: the menu name and its voucher type, as the other openers pass them.
+                case "mnuInvInvPOS": ShowMnuInvoice(vScreenName, 50); break;
+                case "mnuInvInvPOSReturn": ShowMnuInvoice(vScreenName, 51); break;
+                case "mnuInvSale": ShowMnuInvoice(vScreenName, 52); break;
+                case "mnuInvSaleReturn": ShowMnuInvoice(vScreenName, 53); break;
+                case "mnuInvPurchase": ShowMnuInvoice(vScreenName, 55); break;
+                case "mnuInvPurchaseReturn": ShowMnuInvoice(vScreenName, 56); break;
+                case "mnuInvCredentials": ShowMnuInvoice(vScreenName, 59); break;
+                case "mnuInvOutward": ShowMnuInvoice(vScreenName, 61); break;
+                case "mnuInvInward": ShowMnuInvoice(vScreenName, 62); break;
+                case "mnuInvOutInward": ShowMnuInvoice(vScreenName, 63); break;
+                case "mnuInvOffer": ShowMnuInvoice(vScreenName, 80); break;
+                case "mnuInvSaleOrder": ShowMnuInvoice(vScreenName, 81); break;
+                case "mnuInvPurchaseOrder": ShowMnuInvoice(vScreenName, 82); break;
+                case "mnuInvPackag": ShowMnuInvoice(vScreenName, 83); break;
+                case "mnuInvActualStore": ShowMnuInvoice(vScreenName, 84); break;
+                case "mnuInvNoticeDebit": ShowMnuInvoice(vScreenName, 178); break;
+                case "mnuInvNoticeCredit": ShowMnuInvoice(vScreenName, 179); break;
+
+                // Menu group: Gold
+
+                // Menu group: Car trade
+
+                // Menu group: Car shipping
+
+                // Menu group: Hospital
+
+                // Menu group: Human resources
+                case "mnuHREmpReport":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgEmpReport();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuHrDouplicate":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgHrDouplicate();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+
+                // Menu group: Payroll
+
+                // Menu group: Logistics
+
+                // Menu group: Transport
+
+                // Menu group: Truck queues
+                case "mnuQuTrucksRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Qu.pgQuTrucksRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+
+                // Menu group: Vehicle movement
+
+                // Menu group: Maintenance and instalments
+
+                // Menu group: Assets
+
+                // Menu group: Tourism
+
+                // Menu group: Education
+
+                // Menu group: Law
+                case "mnuCases":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgCases(0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+
+                // Menu group: Family aid
+
+                // Menu group: Societies
+                case "mnuCOSAdminCommittees":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Cos.pgCOSAdminCommittees();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+
+                // Menu group: Offices
+
+                // Menu group: Phones
+                case "mnuPhoneExpenses": ShowMnuInvoice(vScreenName, 68); break;
+
+                // Menu group: Warehouses
+
+                // Menu group: Laborers
+
+                // Menu group: Reference cards
                 case "mnuRepresentSearch":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
@@ -230,128 +412,17 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
-                case "mnuCases":
+
+                // Menu group: System
+                case "mnuLoadFromExcel":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Law.pgCases(0M);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 800, 500);
-                    }
-                    break;
-                case "mnuChartOfAccounts":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgChartOfAccounts(0, "");
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 970, 550);
-                    }
-                    break;
-                case "mnuAccountsReport":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsReport();
-                        window1.rootGrid.Children.Add(pg1);
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgLoadFromExcel();
+                        pg1.Closed += frmLoadFromExcel_Closed;
                         pg1.FloatingWindowHosted = window1;
                         pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 590, 210);
-                    }
-                    break;
-                case "mnuClearBills":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgClearBills(0, 0, vScreenName, 0);
                         window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 745, 546);
-                    }
-                    break;
-                case "mnuAccountsExpenses":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccountsExpenses(0, 0, 0);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 810, 510);
-                    }
-                    break;
-                case "mnuReceipts":
-                case "mnuPayments":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgReceipts(vScreenName == "mnuPayments" ? "Payment" : "Receipt", 0, "", 0, null);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 582);
-                    }
-                    break;
-                case "mnuHREmpReport":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Hr.pgEmpReport();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuHrDouplicate":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Hr.pgHrDouplicate();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuStoresOrderLimit":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Inv.pgStoresOrderLimit();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuTransferPOS_ToSales":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Inv.pgTransferPOSToSales();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuEditeItems":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Inv.pgEditeItems();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuQuTrucksRep":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Qu.pgQuTrucksRep();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
-                case "mnuCOSAdminCommittees":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Cos.pgCOSAdminCommittees();
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                        ShowMnuWindow(window1, vScreenName, 450, 250);
                     }
                     break;
                 case "mnuLngSetting":
@@ -381,28 +452,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
-                case "mnuVouchers":
-                    ShowMnuVouchers(vScreenName);
-                    break;
-                // The invoice screens: the menu name and its voucher type, as the other openers pass them.
-                case "mnuInvInvPOS": ShowMnuInvoice(vScreenName, 50); break;
-                case "mnuInvInvPOSReturn": ShowMnuInvoice(vScreenName, 51); break;
-                case "mnuInvSale": ShowMnuInvoice(vScreenName, 52); break;
-                case "mnuInvSaleReturn": ShowMnuInvoice(vScreenName, 53); break;
-                case "mnuInvPurchase": ShowMnuInvoice(vScreenName, 55); break;
-                case "mnuInvPurchaseReturn": ShowMnuInvoice(vScreenName, 56); break;
-                case "mnuInvCredentials": ShowMnuInvoice(vScreenName, 59); break;
-                case "mnuInvOutward": ShowMnuInvoice(vScreenName, 61); break;
-                case "mnuInvInward": ShowMnuInvoice(vScreenName, 62); break;
-                case "mnuInvOutInward": ShowMnuInvoice(vScreenName, 63); break;
-                case "mnuPhoneExpenses": ShowMnuInvoice(vScreenName, 68); break;
-                case "mnuInvOffer": ShowMnuInvoice(vScreenName, 80); break;
-                case "mnuInvSaleOrder": ShowMnuInvoice(vScreenName, 81); break;
-                case "mnuInvPurchaseOrder": ShowMnuInvoice(vScreenName, 82); break;
-                case "mnuInvPackag": ShowMnuInvoice(vScreenName, 83); break;
-                case "mnuInvActualStore": ShowMnuInvoice(vScreenName, 84); break;
-                case "mnuInvNoticeDebit": ShowMnuInvoice(vScreenName, 178); break;
-                case "mnuInvNoticeCredit": ShowMnuInvoice(vScreenName, 179); break;
             }
         }
 
