@@ -278,6 +278,15 @@ namespace RENVAREX.Silverlight
             get { return CommonValues._RoundDigitFormat; }
             set { CommonValues._RoundDigitFormat = value; }
         }
+
+        static int _FormNumber;
+        /// <summary>
+        /// The number of the next search window a screen opens, for its title (one more each call).
+        /// </summary>
+        public static int FormNumberGenerator()
+        {
+            return ++_FormNumber;
+        }
     }
     /// <summary>
     /// Localised message texts. Each property switches on a language captured once, so only Arabic

@@ -373,6 +373,14 @@ namespace RENVAREX
         }
 
         /// <summary>
+        /// A caption as the screen writes it (Arabic or English text); null gives an empty caption.
+        /// </summary>
+        public static string ArabicEnglish(string vText)
+        {
+            return vText ?? "";
+        }
+
+        /// <summary>
         /// Reads a string property named propertyBaseName plus "A" or "E", then falls back to "_A"
         /// or "_E". Example: "Name" tries NameA, then Name_A. obj must not be null, since GetType
         /// is called on it.

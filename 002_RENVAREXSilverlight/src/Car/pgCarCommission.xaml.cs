@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Car
         private void MyValidation()
         {
             Controls.CustomValidation _CarCmsnCommission = new Controls.CustomValidation();
-            Controls.Extensions.SetValidation(txtCarCmsnCommission, _CarCmsnCommission, ValidationType.DATA_INT);
+            Controls.Extensions.SetValidation(txtCarCmsnCommission, _CarCmsnCommission, ValidationType.Integer);
 
         }
 

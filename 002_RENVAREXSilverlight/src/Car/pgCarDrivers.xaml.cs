@@ -137,10 +137,10 @@ namespace RENVAREX.Silverlight.Car
             CustomValidation textValidation = new CustomValidation();
             // The driver number must pass as an integer because Save converts it to a number.
             txtCarDrvNum.SetValidation(textValidation, ValidationType.Integer);
-            txtCarDrvNameA.SetValidation(textValidation, ValidationType.Text);
-            txtCarDrvNameE.SetValidation(textValidation, ValidationType.Text);
-            txtAccNum.SetValidation(textValidation, ValidationType.Text);
-            txtAccName.SetValidation(textValidation, ValidationType.Text);
+            txtCarDrvNameA.SetValidation(textValidation, ValidationType.NotNullOnSave);
+            txtCarDrvNameE.SetValidation(textValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(textValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(textValidation, ValidationType.NotNullOnSave);
         }
         // ------------------------------------------------------------------------
         private void MyToolTips()
@@ -253,7 +253,7 @@ namespace RENVAREX.Silverlight.Car
                     ColHeaderA = "الاسم", 
                     ColHeaderE = "Name", 
                     ColWidth = 200, 
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true 
                 });
                 SrchLargeDataC = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", ColumnsToReturn);// for search C#
@@ -277,7 +277,7 @@ namespace RENVAREX.Silverlight.Car
                     ColHeaderA = "الرقم", 
                     ColHeaderE = "Number", 
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true 
                 });
                 ColumnsToReturn.Add(new SearchColumnInfo
@@ -288,7 +288,7 @@ namespace RENVAREX.Silverlight.Car
                     ColHeaderE = "Name",
                     ColWidth = 200
                 });
-                SrchLargeDataC = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", RENVAREX.Entities.OtherEntities.SearchMode.Start, "ACC_ID", ColumnsToReturn);// for search C#
+                SrchLargeDataC = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.NumberBeginning, "ACC_ID", ColumnsToReturn);// for search C#
                 #endregion
 
                 if ((!vIsEmpty))

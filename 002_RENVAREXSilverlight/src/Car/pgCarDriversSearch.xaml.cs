@@ -12,6 +12,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.Silverlight.SrchSearchVirualService;
@@ -166,7 +167,7 @@ namespace RENVAREX.Silverlight.Car
                 }
             };
 
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, RENVAREX.Silverlight.PopUps.Buttons.YesNo);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNo);
         }
         // -----------------------------------------------------------------------------
         private void DeleteCarDrivers_Completed(object sender, RENVAREX.Silverlight.CarCarInvService.DeleteCarDriversCompletedEventArgs e)

@@ -13,21 +13,15 @@ using System.Windows.Browser;
 using System.Windows.Media.Imaging;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Reports;
 using System.Windows.Controls.Primitives;
 using System.Text;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Filters;
 using Hb  = RENVAREX.BasicEntities;
 using hcc  = RENVAREX.Silverlight.CarCarInvService;
 using hscls  = RENVAREX.Silverlight.Search;
 using hec  = RENVAREX.Entities.Car;
 using HSFC = RENVAREX.Silverlight.Controls;
-using hvr = RENVAREX.Silverlight.VchrRepService;
-using hag = RENVAREX.Silverlight.AccGeneralService;
 using href = RENVAREX.Silverlight.RefRatesService;
-using hstt = RENVAREX.Silverlight.SettingHitToolsService;
 
 
 namespace RENVAREX.Silverlight.Car
@@ -256,22 +250,22 @@ namespace RENVAREX.Silverlight.Car
         void MyValidation()
         {
             RENVAREX.Silverlight.Controls.CustomValidation vldtCustom = new Controls.CustomValidation();
-            txtCarInvNum.SetValidation(vldtCustom,ValidationType.Default);
+            txtCarInvNum.SetValidation(vldtCustom,ValidationType.Numeric);
 
             HSFC.CustomValidationHIT vldtDatePickerCustom = new HSFC.CustomValidationHIT();
             vldtDatePickerCustom.customDel = this.dtpCarInvDate_Validation;
             dtpCarInvDate.SetValidationDtp(vldtDatePickerCustom);
-            txtAccNum.SetValidation(vldtCustom, ValidationType.Name);
-            txtAccName.SetValidation(vldtCustom, ValidationType.Name);
-            sp1txtCarInvDClient.SetValidation(vldtCustom, ValidationType.Name);
-            sp1txtCarInvDRoute.SetValidation(vldtCustom, ValidationType.Name);
+            txtAccNum.SetValidation(vldtCustom, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(vldtCustom, ValidationType.NotNullOnSave);
+            sp1txtCarInvDClient.SetValidation(vldtCustom, ValidationType.NotNullOnSave);
+            sp1txtCarInvDRoute.SetValidation(vldtCustom, ValidationType.NotNullOnSave);
             sp1txtCarInvDCost.SetValidation(vldtCustom, ValidationType.Numeric);
             sp1txtCarInvDFCost.SetValidation(vldtCustom, ValidationType.Numeric);
             sp1txtCarInvDFPayment.SetValidation(vldtCustom, ValidationType.Numeric);
             sp1txtCarInvDPayment.SetValidation(vldtCustom, ValidationType.Numeric);
-            sp1txtCarInvDCommission.SetValidation(vldtCustom, ValidationType.Default);
-            sp1txtCarInvDPrice.SetValidation(vldtCustom, ValidationType.Default);
-            sp1txtCarInvDFPrice.SetValidation(vldtCustom, ValidationType.Default);
+            sp1txtCarInvDCommission.SetValidation(vldtCustom, ValidationType.Numeric);
+            sp1txtCarInvDPrice.SetValidation(vldtCustom, ValidationType.Numeric);
+            sp1txtCarInvDFPrice.SetValidation(vldtCustom, ValidationType.Numeric);
         }
         public string dtpCarInvDate_Validation(string vStrValue)
         {
@@ -478,7 +472,7 @@ namespace RENVAREX.Silverlight.Car
             {
                 // Failures while resetting the scroll position are ignored, so that navigation
                 // itself always goes ahead.
-                sv1.ScrollToPercentSV(ScrollMode.Disable, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Horizontal, _ScrollViewConnect.sbSV.Minimum);
             }
             catch
             {
@@ -711,8 +705,8 @@ namespace RENVAREX.Silverlight.Car
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true});
-                searchLargeData = new hscls.SearchLargeData("ACC", "ACC_SUB", "ALL", "ACC_ID", listSearchColumnInfo);
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true});
+                searchLargeData = new hscls.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", listSearchColumnInfo);
                 if (vIsEmpty == false)
                 {
                     searchLargeData.SearchValue = ToolsShare.Nvl(txtAccName.Text, "");
@@ -721,9 +715,9 @@ namespace RENVAREX.Silverlight.Car
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                searchLargeData = new hscls.SearchLargeData("ACC", "ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Contains, "ACC_ID", listSearchColumnInfo);
+                searchLargeData = new hscls.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", listSearchColumnInfo);
                 if (vIsEmpty == false)
                 {
                     searchLargeData.SearchValue = ToolsShare.Nvl(txtAccNum.Text, "");
@@ -773,7 +767,7 @@ namespace RENVAREX.Silverlight.Car
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NAME_A", ColNameE = "CAR_DRV_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true});
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NAME_A", ColNameE = "CAR_DRV_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true});
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 searchLargeData = new hscls.SearchLargeData("CAR", "DRIVER", "CAR_DRV_ID", listSearchColumnInfo);
@@ -785,7 +779,7 @@ namespace RENVAREX.Silverlight.Car
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_DRV_NAME_A", ColNameE = "CAR_DRV_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                 listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
@@ -1138,7 +1132,7 @@ namespace RENVAREX.Silverlight.Car
                 _obsCarInvd_Drv_Com.Add(_CarInvd_Drv_Com);
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.Enable, _ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch
                 {
@@ -1487,23 +1481,23 @@ namespace RENVAREX.Silverlight.Car
             // The reference number column is added only for the 313 screen type.
             if (ToolsShare.Nvl(_ComIdCarInvType, 0m) == 313)//فاتورة سيارة
             {
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_NUM_REF", ColHeaderA = "رقم الطلب", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.StartWith, IsSerchable = true});
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_NUM_REF", ColHeaderA = "رقم الطلب", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.NumberBeginning, IsSerchable = true});
             }
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.StartWith, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             if (ToolsShare.Nvl(_ComIdCarInvType, 0m) == 312)
             {
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_DATE", ColHeaderA = "تاريخ الطلب", ColHeaderE = "Order date", SearchMode = SearchMode.DateInRange, ColWidth = 80, IsSerchable = true });
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_DATE", ColHeaderA = "تاريخ الطلب", ColHeaderE = "Order date", SearchMode = SearchMode.Date, ColWidth = 80, IsSerchable = true });
             }
             else if (ToolsShare.Nvl(_ComIdCarInvType, 0m) == 313)
             {
-                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Order date", SearchMode = SearchMode.DateInRange, ColWidth = 80, IsSerchable = true });
+                listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Order date", SearchMode = SearchMode.Date, ColWidth = 80, IsSerchable = true });
             }
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الوكيل", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الوكيل", ColHeaderE = "Agent", ColWidth = 150, SearchMode = SearchMode.Contains, IsSerchable = true });
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_DATE", ColHeaderA = "تاريخ الحركة", ColHeaderE = "Mov date", SearchMode = SearchMode.DateInRange, ColWidth = 80, IsSerchable = true, IsFocused = true});
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_CLIENT", ColHeaderA = "العميل", ColHeaderE = "Client", ColWidth = 150, SearchMode = SearchMode.Contains, IsSerchable = true });
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_ROUTE", ColHeaderA = "المسار", ColHeaderE = "Route", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
-            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_TRIP_NUM", ColHeaderA = "رقم الرحلة", ColHeaderE = "Trip no", ColWidth = 50, SearchMode = SearchMode.Contains, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الوكيل", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الوكيل", ColHeaderE = "Agent", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_DATE", ColHeaderA = "تاريخ الحركة", ColHeaderE = "Mov date", SearchMode = SearchMode.Date, ColWidth = 80, IsSerchable = true, IsFocused = true});
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_CLIENT", ColHeaderA = "العميل", ColHeaderE = "Client", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_ROUTE", ColHeaderA = "المسار", ColHeaderE = "Route", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_TRIP_NUM", ColHeaderA = "رقم الرحلة", ColHeaderE = "Trip no", ColWidth = 50, SearchMode = SearchMode.Text, IsSerchable = true });
             listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_TRIP_TIME", ColHeaderA = "وقت الرحلة", ColHeaderE = "Trip time", ColWidth = 50 });
             listSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_INV_D_PRICE", ColHeaderA = "السعر", ColHeaderE = "Pirce", ColWidth = 60, ColFormat = CommonValues.DigitFormat });
             string _strCondition = "";
@@ -1730,7 +1724,7 @@ namespace RENVAREX.Silverlight.Car
                     // The email is sent only when the number and agent fields pass validation.
                     if (validationSummary.HasDisplayedErrors == true)
                         return;
-                    hstt.svcHitToolsClient funcClient = HitWcfFactory.Create<hstt.svcHitToolsClient>();
+                    SettingRenvarexToolsService.svcRenvarexToolsClient funcClient = HitWcfFactory.Create<SettingRenvarexToolsService.svcRenvarexToolsClient>();
                     Dictionary<string, string> _Dic = new Dictionary<string, string>();
                     _Dic.Add("ACC_ID", ToolsShare.Nvl(_AccId, ""));
                     _Dic.Add("CAR_INV_NUM", ToolsShare.Nvl(txtCarInvNum.Text, ""));
@@ -1738,7 +1732,7 @@ namespace RENVAREX.Silverlight.Car
                     string _Str = sb.ToString();
                     // Only the query string after '?' is passed to the mail service.
                     _Str = _Str.Split('?').Last();
-                    funcClient.SentByMailCompleted += new EventHandler<hstt.SentByMailCompletedEventArgs>(SentByMail_Completed);
+                    funcClient.SentByMailCompleted += new EventHandler<SettingRenvarexToolsService.SentByMailCompletedEventArgs>(SentByMail_Completed);
                     // The agent name and number are passed along so that the -7 error message can
                     // include them.
                     funcClient.SentByMailAsync(_Str, _Dic, new string[] { ToolsShare.Nvl(txtAccName.Text, ""), ToolsShare.Nvl(txtAccNum.Text, "") });
@@ -1758,7 +1752,7 @@ namespace RENVAREX.Silverlight.Car
                 }
             }
         }
-        void SentByMail_Completed(object sender, hstt.SentByMailCompletedEventArgs e)
+        void SentByMail_Completed(object sender, SettingRenvarexToolsService.SentByMailCompletedEventArgs e)
         {
             // -7 is the result when the voucher account differs from the customer's. The message
             // gets the agent name and number appended.

@@ -16,7 +16,6 @@ using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Entities.Car;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.AccSub;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 
@@ -264,7 +263,7 @@ namespace RENVAREX.Silverlight.Car
              if (vType.ToUpper() == "Name".ToUpper())
              {
                  lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                 lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Fixed, IsSerchable = true });
+                 lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
 
 
                  frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumns);
@@ -276,10 +275,10 @@ namespace RENVAREX.Silverlight.Car
              }
              else if (vType.ToUpper() == "Num".ToUpper())
              {
-                 lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Fixed, IsSerchable = true });
+                 lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                  lstColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
-                 frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Contains, "ACC_ID", lstColumns);
+                 frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", lstColumns);
                  if (!vIsEmpty)
                  {
                      frmSearch.SearchValue = ToolsShare.Nvl (txtAccNum.Text, "");

@@ -218,11 +218,11 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             Controls.CustomValidation AtLeastOnevalidation = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            Controls.Extensions.SetValidation(txtCarShipActnNum, AtLeastOnevalidation, ValidationType.Int);
-            Controls.Extensions.SetValidation(txtCarShipActnNameA, AtLeastOnevalidation, ValidationType.NotEmpty);
-            Controls.Extensions.SetValidation(txtCarShipActnNameE, AtLeastOnevalidation, ValidationType.NotEmpty);
-            Controls.Extensions.SetValidation(txtAccNum, AtLeastOnevalidation, ValidationType.NotEmpty);
-            Controls.Extensions.SetValidation(txtAccName, AtLeastOnevalidation, ValidationType.NotEmpty);
+            Controls.Extensions.SetValidation(txtCarShipActnNum, AtLeastOnevalidation, ValidationType.Integer);
+            Controls.Extensions.SetValidation(txtCarShipActnNameA, AtLeastOnevalidation, ValidationType.NotNullOnSave);
+            Controls.Extensions.SetValidation(txtCarShipActnNameE, AtLeastOnevalidation, ValidationType.NotNullOnSave);
+            Controls.Extensions.SetValidation(txtAccNum, AtLeastOnevalidation, ValidationType.NotNullOnSave);
+            Controls.Extensions.SetValidation(txtAccName, AtLeastOnevalidation, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

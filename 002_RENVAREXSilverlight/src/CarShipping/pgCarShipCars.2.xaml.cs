@@ -1,24 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Data.Services.Client;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.CarShipping;
-using RENVAREX.Entities.MainRecords;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Silverlight.Web.Security;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CarShippingService;
-using RENVAREX.Silverlight.UI.HITUserAuthenticationService;
 
 namespace RENVAREX.Silverlight.CarShipping
 {

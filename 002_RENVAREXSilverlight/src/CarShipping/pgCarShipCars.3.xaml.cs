@@ -8,10 +8,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CarShippingService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using System.Windows.Browser;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.AccountingService;
 using RENVAREX.Silverlight.Search;
 using System.ServiceModel;
 namespace RENVAREX.Silverlight.CarShipping

@@ -15,10 +15,6 @@ using RENVAREX.BasicEntities;
 using System.Windows.Browser;
 using System.Net.Http;
 using System.IO;
-using RENVAREX.Silverlight.Report;
-using RENVAREX.Entities.CarShippingEntities;
-using RENVAREX.Entities.ReportEntities;
-using HIT.BusinessGate.Silver;
 
 
 namespace RENVAREX.Silverlight.CarShipping
@@ -41,7 +37,7 @@ namespace RENVAREX.Silverlight.CarShipping
                      new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_ID", ColWidth = 0 },
                      new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 },
                      new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true },
-                     new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.CharDateMode, ColWidth = 100 },
+                     new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Date, ColWidth = 100 },
                      new SearchColumnInfo() { ColNameA = "COUNTRY_NAME_A", ColNameE="COUNTRY_NAME_E", ColHeaderA = "الدولة", ColHeaderE = "Country", ColWidth = 100, IsSerchable = true }, 
                      new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_CONT_NUM", ColHeaderA = "رقم الحاوية", ColHeaderE = "Cont num", ColWidth = 100, IsSerchable = true, IsFocused = true },
                      new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_EXP_TOTAL", ColHeaderA = "المجموع", ColHeaderE = "Total", ColWidth = 100, IsSerchable = true  }

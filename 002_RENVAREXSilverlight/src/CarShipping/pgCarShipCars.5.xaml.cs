@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;

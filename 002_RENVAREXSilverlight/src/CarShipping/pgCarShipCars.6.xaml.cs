@@ -1,13 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
-using HIT.Silver.Reports;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Browser;
-using Microsoft.Threading.Tasks;
 
 namespace RENVAREX.Silverlight.CarShipping
 {

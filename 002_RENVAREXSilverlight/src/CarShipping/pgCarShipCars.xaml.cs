@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.Collections.ObjectModel;
 
 
-using RENVAREX.Silverlight.WCFClasses;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Controls;
-using RENVAREX.Entities.Sales_Purchases;
 using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
 using RENVAREX.BasicEntities;
@@ -11,9 +10,7 @@ using RENVAREX.Silverlight.Utilities;
 using System.ComponentModel;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.CarShipping;
-using System.Windows.Printing;
 
 namespace RENVAREX.Silverlight.CarShipping
 {
@@ -24,7 +21,7 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             _LangPermSetting.FillLanuagesControls();
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen(ScreenPermEnum.HIDDEN.ToString());
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
 
             var _GenScreenSettingLST = _LangPermSetting.ScreenSetting
                                        .Where(p => p.Scrn_Set_Field_Name == "FORM_WIDTH").FirstOrDefault();
@@ -133,28 +130,28 @@ namespace RENVAREX.Silverlight.CarShipping
             // non-negative-number rules.
             CustomValidation uCtmVal = new CustomValidation();
 
-            (dtpCarShipCarCarBayDate).SetValidationDtp(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipCarProvince).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipCarPort).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipCarCity).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (cmbCountryId).SetValidationCmb(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtAccNum).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtAccNumLocalAmount).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipActnNum).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtAccName).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtAccNameLocalAmount).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipContExpPrtAmount).SetValidation(uCtmVal, ValidationType.AllowZeroAndGreaterthanZeroNumberOnly);
-            (txtCarShipCarTrnsfComis).SetValidation(uCtmVal, ValidationType.AllowZeroAndGreaterthanZeroNumberOnly);
-            (txtCarShipCarTransferPrice).SetValidation(uCtmVal, ValidationType.AllowZeroAndGreaterthanZeroNumberOnly);
-            (txtCarShipCarValues).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipCarChassis).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (txtCarShipCarLot).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (sp1txtRateAmount).SetValidation(uCtmVal, ValidationType.AllowZeroAndGreaterthanZeroNumberOnly);
-            (sp1txtCarShipCardPrice).SetValidation(uCtmVal, ValidationType.AllowZeroAndGreaterthanZeroNumberOnly);
-            (sp1txtAccNum).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (sp1txtAccNumEx).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (sp1txtAccName).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
-            (sp1txtAccNameEx).SetValidation(uCtmVal, ValidationType.DisallowEmptyString);
+            (dtpCarShipCarCarBayDate).SetValidationDtp(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipCarProvince).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipCarPort).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipCarCity).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (cmbCountryId).SetValidationCmb(uCtmVal, ValidationType.NotNullOnSaveCmb);
+            (txtAccNum).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtAccNumLocalAmount).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipActnNum).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtAccName).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtAccNameLocalAmount).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipContExpPrtAmount).SetValidation(uCtmVal, ValidationType.Numeric);
+            (txtCarShipCarTrnsfComis).SetValidation(uCtmVal, ValidationType.Numeric);
+            (txtCarShipCarTransferPrice).SetValidation(uCtmVal, ValidationType.Numeric);
+            (txtCarShipCarValues).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipCarChassis).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (txtCarShipCarLot).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (sp1txtRateAmount).SetValidation(uCtmVal, ValidationType.Numeric);
+            (sp1txtCarShipCardPrice).SetValidation(uCtmVal, ValidationType.Numeric);
+            (sp1txtAccNum).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (sp1txtAccNumEx).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (sp1txtAccName).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
+            (sp1txtAccNameEx).SetValidation(uCtmVal, ValidationType.NotNullOnSave);
 
             // Each date picker gets its own CustomValidationRENVAREX instance, because customDel
             // holds a single delegate and that delegate reads its own picker.

@@ -3,24 +3,17 @@ using System.Linq;
 using System.Windows;
 using System.ServiceModel;
 using System.Windows.Controls;
-using System.Data.Services.Client;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.Accounting;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities;
 using RENVAREX.Entities.CarShipping;
-using RENVAREX.Entities.DllEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using HIT.BasicClasses;
 
 namespace RENVAREX.Silverlight.CarShipping
 {
@@ -175,13 +168,13 @@ namespace RENVAREX.Silverlight.CarShipping
         void MyValidation()
         {
             CustomValidation cv1 = new CustomValidation();
-            cmbCountryId.SetValidationCmb(cv1, ValidationType.Mandatory);
-            cmbCarShipPrcType.SetValidationCmb(cv1, ValidationType.Mandatory);
-            txtAddPrice.SetValidation(cv1, ValidationType.IsDecimal);
-            sp1txtCarShipPrcProvince.SetValidation(cv1, ValidationType.Mandatory);
-            sp1txtCarShipPrcCity.SetValidation(cv1, ValidationType.Mandatory);
-            sp1txtCarShipPrcPort.SetValidation(cv1, ValidationType.Mandatory);
-            sp1txtCarShipPrcTransferPrice.SetValidation(cv1, ValidationType.IsDecimal);
+            cmbCountryId.SetValidationCmb(cv1, ValidationType.NotNullOnSaveCmb);
+            cmbCarShipPrcType.SetValidationCmb(cv1, ValidationType.NotNullOnSaveCmb);
+            txtAddPrice.SetValidation(cv1, ValidationType.Numeric);
+            sp1txtCarShipPrcProvince.SetValidation(cv1, ValidationType.NotNullOnSave);
+            sp1txtCarShipPrcCity.SetValidation(cv1, ValidationType.NotNullOnSave);
+            sp1txtCarShipPrcPort.SetValidation(cv1, ValidationType.NotNullOnSave);
+            sp1txtCarShipPrcTransferPrice.SetValidation(cv1, ValidationType.Numeric);
             
         }
         protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.Collections.Generic;
 using System.Linq;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CarShippingService;
 using SilverFlow.Controls;
@@ -107,7 +105,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
 			try
 			{
-				string mgs = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.ListOfCombo>(e.Result.FirstOrDefault());
+				string mgs = Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.ListOfCombo>(e.Result.FirstOrDefault());
 				// "CONTINUE" means the first item is not an error entity; any other text is the
 				// message to show.
 				if (mgs != "CONTINUE")

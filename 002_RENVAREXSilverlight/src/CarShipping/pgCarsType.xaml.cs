@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CarShippingService;
 using SilverFlow.Controls;
@@ -93,7 +91,7 @@ namespace RENVAREX.Silverlight.CarShipping
 		{
 			try
 			{
-				string mgs = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity<char>(e.Result.FirstOrDefault());
+				string mgs = Tools.IsErrorEntity<char>(e.Result.FirstOrDefault());
 				if (mgs != "CONTINUE")
 				{
 					MybusyIndicator.IsBusy = false;
@@ -118,7 +116,7 @@ namespace RENVAREX.Silverlight.CarShipping
 		}
 		private void GetCarsType_Completed(object sender, GetCarsTypeCompletedEventArgs e)
 		{
-			string mgs = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity<RENVAREX.Entities.CarShipping.CarShipCarsType>(e.Result);
+			string mgs = Tools.IsErrorEntity<RENVAREX.Entities.CarShipping.CarShipCarsType>(e.Result);
 			if (mgs != "CONTINUE")
 			{
 				MybusyIndicator.IsBusy = false;
@@ -140,10 +138,10 @@ namespace RENVAREX.Silverlight.CarShipping
 		private void MyValidation()
 		{
 			CustomValidation vCustomValidation = new CustomValidation();
-			Extensions.SetValidation(txtCarShipCarTypeNum, vCustomValidation, ValidationType.NotEmpty);
+			Extensions.SetValidation(txtCarShipCarTypeNum, vCustomValidation, ValidationType.NotNullOnSave);
 
-			Extensions.SetValidation(txtCarShipCarTypeNameA, vCustomValidation, ValidationType.Required);
-			Extensions.SetValidation(txtCarShipCarTypeNameE, vCustomValidation, ValidationType.Required);
+			Extensions.SetValidation(txtCarShipCarTypeNameA, vCustomValidation, ValidationType.NotNullOnSave);
+			Extensions.SetValidation(txtCarShipCarTypeNameE, vCustomValidation, ValidationType.NotNullOnSave);
 		}
 		private void MyToolTips()
 		{

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -11,7 +11,6 @@ using RENVAREX.Silverlight.CarShippingService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using POSUsers;
 
 namespace RENVAREX.Silverlight.CarShipping
 {
@@ -152,7 +151,7 @@ namespace RENVAREX.Silverlight.CarShipping
             List<ListOfCombo> filterResult;
             try
             {
-                string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                string fr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (fr != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -219,12 +218,12 @@ namespace RENVAREX.Silverlight.CarShipping
         private void MyValidation()
         {
             CustomValidation ocustomValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
-            this.cmbCountryId.SetValidationCmb(ocustomValidation, ValidationType.Mandatory);
-            this.sp1txtCarShipExpStngSpecs.SetValidation(ocustomValidation, ValidationType.Mandatory);
-            this.sp1txtAccNum.SetValidation(ocustomValidation, ValidationType.Mandatory);
-            this.sp1txtAccNumEx.SetValidation(ocustomValidation, ValidationType.Mandatory);
-            this.sp1txtAccName.SetValidation(ocustomValidation, ValidationType.Mandatory);
-            this.sp1txtAccNameEx.SetValidation(ocustomValidation, ValidationType.Mandatory);
+            this.cmbCountryId.SetValidationCmb(ocustomValidation, ValidationType.NotNullOnSaveCmb);
+            this.sp1txtCarShipExpStngSpecs.SetValidation(ocustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtAccNum.SetValidation(ocustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtAccNumEx.SetValidation(ocustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtAccName.SetValidation(ocustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtAccNameEx.SetValidation(ocustomValidation, ValidationType.NotNullOnSave);
         }
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
@@ -289,7 +288,7 @@ namespace RENVAREX.Silverlight.CarShipping
         void DeleteCarsExpStng_Completed(object sender, DeleteCarsExpStngCompletedEventArgs e)
         {
             int iDeletedRow = 1;
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+            string fr = Tools.IsErrorEntity(e.Result);
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -330,7 +329,7 @@ namespace RENVAREX.Silverlight.CarShipping
         void DeleteContainerExpStng_Completed(object sender, DeleteContainerExpStngCompletedEventArgs e)
         {
             int iDeletedRow = 1;
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+            string fr = Tools.IsErrorEntity(e.Result);
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -370,19 +369,19 @@ namespace RENVAREX.Silverlight.CarShipping
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _sp1RowIndex = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(dg1.SelectedIndex, "");
+            _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
             if (ToolsShare.Nvl(_Type, "").ToUpper() == "Car".ToUpper())
             {
                 // A non-zero id here makes the next save refer to this row. ClearField sets it
                 // back to 0 for new rows.
-                _CarShipCarExpStngId = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Car_Ship_Car_Exp_Stng_Id, 0m);
-                sp1txtCarShipExpStngSpecs.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Car_Ship_Car_Exp_Stng_Specs, "");
-                _AccId = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Id, 0m);
-                _AccIdEx = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Id_Ex, 0m);
-                sp1txtAccNum.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Num, "");
-                sp1txtAccNumEx.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Num_Ex, "");
-                sp1txtAccName.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Name_A, "");
-                sp1txtAccNameEx.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Name_A_Ex, "");
+                _CarShipCarExpStngId = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Car_Ship_Car_Exp_Stng_Id, 0m);
+                sp1txtCarShipExpStngSpecs.Text = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Car_Ship_Car_Exp_Stng_Specs, "");
+                _AccId = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Id, 0m);
+                _AccIdEx = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Id_Ex, 0m);
+                sp1txtAccNum.Text = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Num, "");
+                sp1txtAccNumEx.Text = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Num_Ex, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Name_A, "");
+                sp1txtAccNameEx.Text = ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Acc_Name_A_Ex, "");
                 // Show_In_Cont_Flag is numeric, and only the value 1 counts as checked.
                 if (ToolsShare.Nvl(_ObsCShCarsExpStng[dg1.SelectedIndex].Show_In_Cont_Flag, 0) == 1)
                 {
@@ -397,12 +396,12 @@ namespace RENVAREX.Silverlight.CarShipping
             {
                 // Container rows carry only the Ex account pair, so the other account boxes keep
                 // their previous text.
-                _CarShipContExpStngId = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Id, 0m);
-                sp1txtCarShipExpStngSpecs.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Specs, "");
-                _AccId = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id, 0m);
-                _AccIdEx = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id_Ex, 0m);
-                sp1txtAccNumEx.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Num_Ex, "");
-                sp1txtAccNameEx.Text = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Name_A_Ex, "");
+                _CarShipContExpStngId = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Id, 0m);
+                sp1txtCarShipExpStngSpecs.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Specs, "");
+                _AccId = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id, 0m);
+                _AccIdEx = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id_Ex, 0m);
+                sp1txtAccNumEx.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Num_Ex, "");
+                sp1txtAccNameEx.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Name_A_Ex, "");
             }
             // The country is locked while editing so the saved row keeps the country it was loaded
             // under. A list reload enables it again.
@@ -496,7 +495,7 @@ namespace RENVAREX.Silverlight.CarShipping
         void SaveCarsExpStng_Completed(object sender, SaveCarsExpStngCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+            string fr = Tools.IsErrorEntity(e.Result);
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -526,7 +525,7 @@ namespace RENVAREX.Silverlight.CarShipping
         void SaveContainerExpStng_Completed(object sender, SaveContainerExpStngCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+            string fr = Tools.IsErrorEntity(e.Result);
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -605,7 +604,7 @@ namespace RENVAREX.Silverlight.CarShipping
         /// </summary>
         void GetCShCarsExpStngListFromCountryId_Completed(object sender, GetCShCarsExpStngListFromCountryIdCompletedEventArgs e)
         {
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string fr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -629,7 +628,7 @@ namespace RENVAREX.Silverlight.CarShipping
         }
         void GetCShContainerExpStngListFromCountryId_Completed(object sender, GetCShContainerExpStngListFromCountryIdCompletedEventArgs e)
         {
-            string fr = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string fr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (fr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -748,16 +747,16 @@ namespace RENVAREX.Silverlight.CarShipping
                 if (ToolsShare.Nvl(s.UserState, "").ToUpper() == "Name".ToUpper() || ToolsShare.Nvl(s.UserState, "").ToUpper() == "Num".ToUpper())
                 {
                     _AccId = ToolsShare.Nvl(s.ReValueDic["ACC_ID"], 0m);
-                    sp1txtAccNum.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"]);
+                    sp1txtAccNum.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"], "");
                     // The displayed name follows the UI language. Arabic reads ACC_NAME_A and
                     // anything else reads ACC_NAME_E.
-                    sp1txtAccName.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")]);
+                    sp1txtAccName.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
                 else if (ToolsShare.Nvl(s.UserState, "").ToUpper() == "NameEx".ToUpper() || ToolsShare.Nvl(s.UserState, "").ToUpper() == "NumEx".ToUpper())
                 {
                     _AccIdEx = ToolsShare.Nvl(s.ReValueDic["ACC_ID"], 0m);
-                    sp1txtAccNumEx.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"]);
-                    sp1txtAccNameEx.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")]);
+                    sp1txtAccNumEx.Text = ToolsShare.Nvl(s.ReValueDic["ACC_NUM"], "");
+                    sp1txtAccNameEx.Text = ToolsShare.Nvl(s.ReValueDic[(_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E")], "");
                 }
             }
             else

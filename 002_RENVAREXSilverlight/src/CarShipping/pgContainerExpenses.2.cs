@@ -3,14 +3,12 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
-using System.Windows.Printing;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CarShippingService;
 using RENVAREX.Silverlight.RefRatesService;
 using System.Collections.Generic;
-using RENVAREX.Silverlight.Resources;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.CarShipping
@@ -212,7 +210,7 @@ namespace RENVAREX.Silverlight.CarShipping
             // from ReValueDic after the search closes.
             ls.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CAR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 ,  IsSerchable = true ,IsFocused=true });
 
-            ls.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CAR_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100   , SearchMode= SearchMode.BetweenTwoDates, IsSerchable=true });
+            ls.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CAR_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100   , SearchMode= SearchMode.Date, IsSerchable=true });
 
             ls.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc no", ColWidth = 100 , IsSerchable = true });
             ls.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE="ACC_NAME_E", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc name", ColWidth = 100 , IsSerchable = true });

@@ -6,13 +6,9 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Clients.Auditting;
 using Proxy = RENVAREX.Silverlight.CarShippingService;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Settings;
 using RENVAREX.Entities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Basic;
 using RENVAREX.Entities.OtherEntities;
 
 

@@ -119,7 +119,7 @@ namespace RENVAREX.Silverlight.CarShipping
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true });
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_CONT_NUM", ColHeaderA = "رقم الحاوية", ColHeaderE = "Cont num", ColWidth = 100, IsSerchable = true });
-            sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true,SearchMode= SearchMode.FromToDate });
+            sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true,SearchMode= SearchMode.Date });
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_EXP_TOTAL", ColHeaderA = "اجمالي المصاريف", ColHeaderE = "Total exp", ColWidth = 100, IsSerchable = true });
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAR_SHIP_CONT_EXP_PARTS_NUM", ColHeaderA = "عدد الحصص", ColHeaderE = "Num of parts", ColWidth = 100, IsSerchable = true });
             sciSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "COUNTRY_NAME_A", ColNameE = "COUNTRY_NAME_E", ColHeaderA = "الدولة", ColHeaderE = "Country", ColWidth = 100, IsSerchable = true });

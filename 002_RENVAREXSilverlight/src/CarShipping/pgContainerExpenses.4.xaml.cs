@@ -2,12 +2,8 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using RENVAREX.Silverlight.Utilities.AutoComplete;
-using RENVAREX.Silverlight.Fnd.AttributeSetupService;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Data;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Fnd.SearchlookupService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
@@ -15,7 +11,6 @@ using RENVAREX.Silverlight.CarShippingService;
 using RENVAREX.Silverlight.ToolsPgs;
 using RENVAREX.BasicEntities;
 using System.Linq;
-using RENVAREX.Silverlight.SearchlookupService;
 namespace RENVAREX.Silverlight.CarShipping
 {
     public partial class pgContainerExpenses : Page

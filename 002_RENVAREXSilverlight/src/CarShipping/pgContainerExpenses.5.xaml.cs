@@ -6,16 +6,10 @@ using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.PaymentsEntities;
-using RENVAREX.Entities.ReceiptsEntities;
 
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.DirectGenericService;
-using RENVAREX.Silverlight.PaymentsService;
-using RENVAREX.Silverlight.ReceiptsService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.ToolsPgs;
 using RENVAREX.Silverlight.Utilities;
@@ -256,7 +250,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 // "" there, and that "" turns into row 0 if it is read again.
                 _sp1RowIndexDate = ToolsShare.Nvl(dg1.SelectedIndex, "");
 
-                MybusyIndicator.BusyContent = RENVAREX.Silverlight.Utilities.HITMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
                 FloatingWindow1 FloatingWindowHosted = new FloatingWindow1();

@@ -2,17 +2,13 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.CarShippingService;
-using RENVAREX.Silverlight.GeneralService;
 using RENVAREX.Silverlight.Utilities;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls.Primitives;
 using Newtonsoft.Json;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.ReportParam;
-using RENVAREX.CarShipping.BusinessLogic;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.CarShipping
@@ -67,29 +63,29 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             // Validation for: ComboBox
             Controls.CustomValidation MyValidationCmbId = new Controls.CustomValidation();
-            cmbCountryId.SetValidationCmb(MyValidationCmbId, ValidationType.Nullable);
+            cmbCountryId.SetValidationCmb(MyValidationCmbId, ValidationType.NotNullOnSaveCmb);
             // Validation for: TextBox
-            txtAccNum.SetValidation(MyValidationCmbId, ValidationType.Nullable);
-            txtAccName.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            txtAccNum.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
             // Validation for: numeric
-            txtCarShipContExpPartsNum.SetValidation(MyValidationCmbId, ValidationType.SmallNumber);
+            txtCarShipContExpPartsNum.SetValidation(MyValidationCmbId, ValidationType.Numeric);
             // Validation for: Container
-            txtCarShipContExpContNum.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            txtCarShipContExpContNum.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
             // Validation for: BL
-            txtCarShipContBillOfLading.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            txtCarShipContBillOfLading.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
             // Validation for: TextBox Searched
-            sp1txtCarShipContExpdAmount.SetValidation(MyValidationCmbId, ValidationType.SmallNumber);
-            sp1txtAccNumEx.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            sp1txtCarShipContExpdAmount.SetValidation(MyValidationCmbId, ValidationType.Numeric);
+            sp1txtAccNumEx.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
             
-            sp1txtAccNum.SetValidation(MyValidationCmbId, ValidationType.Nullable);
-            sp1txtAccName.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            sp1txtAccNum.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
             // Validation for: TextBox
-            sp1txtAccNameEx.SetValidation(MyValidationCmbId, ValidationType.Nullable);
+            sp1txtAccNameEx.SetValidation(MyValidationCmbId, ValidationType.NotNullOnSave);
 
 
-            sp1txtRateAmount.SetValidation(MyValidationCmbId, ValidationType.SmallNumber);
-            sp1txtCarShipContExpdFAmount.SetValidation(MyValidationCmbId, ValidationType.SmallNumber);
-            sp1txtCarShipContExpdAmount.SetValidation(MyValidationCmbId, ValidationType.SmallNumber);
+            sp1txtRateAmount.SetValidation(MyValidationCmbId, ValidationType.Numeric);
+            sp1txtCarShipContExpdFAmount.SetValidation(MyValidationCmbId, ValidationType.Numeric);
+            sp1txtCarShipContExpdAmount.SetValidation(MyValidationCmbId, ValidationType.Numeric);
 
 
             Controls.CustomValidationRENVAREX SpsCustomValidation2 = new Controls.CustomValidationRENVAREX();

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace RENVAREX.Silverlight.CarShippingService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcCarShippingClient : System.ServiceModel.ClientBase<svcCarShipping>, svcCarShipping {
         
         private partial class svcCarShippingClientChannel : System.ServiceModel.ClientBase<svcCarShipping>.ChannelBase<svcCarShipping>, svcCarShipping {
@@ -189,7 +187,7 @@ namespace RENVAREX.Silverlight.AstService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetOrderKey", Namespace="http://schemas.datacontract.org/2004/07/")]
-    public class GetOrderKey : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class GetOrderKey : object, System.ComponentModel.INotifyPropertyChanged {
 
         private string OrderKeyField;
         

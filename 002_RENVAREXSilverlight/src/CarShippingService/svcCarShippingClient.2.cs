@@ -3,8 +3,6 @@ namespace RENVAREX.Silverlight.CarShippingService {
 
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcCarShippingClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.CarShippingService.svcCarShipping>, RENVAREX.Silverlight.CarShippingService.svcCarShipping {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult RENVAREX.Silverlight.CarShippingService.svcCarShipping.BeginSaveCar(RENVAREX.Entities.CarShipping.CarShipCars carShipCars, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.CarShipping.CarShipCarsd> obsCarShipCarsd, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> obsDeletedEntityInfo, System.AsyncCallback callback, object asyncState) {

@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.CarShippingService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcCarShippingClient : System.ServiceModel.ClientBase<svcCarShipping>, svcCarShipping {
         /// <remarks/>
         public void SavePriceListAsync(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.CarShipping.CarShipPriceList> obsCarShipPriceList) {

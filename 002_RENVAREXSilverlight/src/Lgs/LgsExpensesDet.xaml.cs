@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Lgs
 
 
 
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
             var svcLgs = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<LgsLgsService.svcLgsClient>();
@@ -220,7 +220,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         void cw_SubmitClicked(object sender, EventArgs e)
         {
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
             var svcLgs = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<LgsLgsService.svcLgsClient>();
@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
 
 
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
             var svcLgs = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<LgsLgsService.svcLgsClient>();

@@ -37,7 +37,6 @@ namespace RENVAREX.Silverlight.Lgs
         private int _FirtTime = 0;
         private int _changCmbValue = 0;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
-        public FloatingWindow1 FloatingWindowHosted { get; set; }
 
         private int _IsUpdatedTab1 = 0;
         private int _IsUpdatedTab2 = 0;
@@ -45,8 +44,6 @@ namespace RENVAREX.Silverlight.Lgs
         private int _IsUpdatedTab4 = 0;
         private int _IsUpdatedTab5 = 0;
         private int _IsUpdatedTab6 = 0;
-        //RefNum flags
-        private RENVAREX.Silverlight.Utilities.RefBool _TextChangedFlag = new  RENVAREX.Silverlight.Utilities.RefBool();
         
 
         /// <summary>

@@ -7,12 +7,10 @@ using System.Windows.Controls;
 using System.Linq;
 using SilverFlow.Controls;
 using System.ServiceModel;
-using RENVAREX.Silverlight.ReportSvc;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.AccSetupWcfService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.LgsLgsService;
 namespace RENVAREX.Silverlight.Lgs

@@ -5,13 +5,8 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Lng;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using LgsBillsService = RENVAREX.Silverlight.LgsService.BillsClient;
-using ClnsService = RENVAREX.Silverlight.ClnsService.ClnsClient;
-using CurService = RENVAREX.Silverlight.CurService.CurrenciesClient;
-using AccService = RENVAREX.Silverlight.SlsService.AccountsClient;
 using System.ServiceModel;
 using RENVAREX.Silverlight.RefRatesService;
 using System.Windows.Controls.Primitives;
@@ -238,7 +233,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 spBasic = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", slColumnInfo);
@@ -268,7 +263,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 slColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });

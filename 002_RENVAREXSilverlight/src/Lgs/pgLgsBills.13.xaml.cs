@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.ServiceModels;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Markup;
@@ -40,9 +39,9 @@ namespace RENVAREX.Silverlight.Lgs
             if (searchType.ToUpper() == "Name".ToUpper())
             {
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "LOADING_UNLOADING", primaryKeyName: "LGS_LD_UNLD_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "LOADING_UNLOADING", vIDColumnName: "LGS_LD_UNLD_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 // There is no "DG1_UNLD" case here, so a grid-row search needs SearchValue and
                 // focus set some other way before closing. A lctnType with no matching case leaves
                 // SearchValue and FocusedControlAfterClosed unset.
@@ -64,10 +63,10 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (searchType.ToUpper() == "Num".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "LOADING_UNLOADING", primaryKeyName: "LGS_LD_UNLD_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "LOADING_UNLOADING", vIDColumnName: "LGS_LD_UNLD_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 if (lctnType.ToUpper() == "LD".ToUpper())
                 {
                     search1.SearchValue = this.txtLgsLdUnldNumLd.Text.Trim();
@@ -81,10 +80,10 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (searchType.ToUpper() == "Btn".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "LOADING_UNLOADING", primaryKeyName: "LGS_LD_UNLD_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "LOADING_UNLOADING", vIDColumnName: "LGS_LD_UNLD_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 if (lctnType.ToUpper() == "LD".ToUpper())
                 {
                     search1.FocusedControlAfterClosed = this.txtLgsLdUnldNameLd;
@@ -336,28 +335,28 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NAME_A", ColNameE = "LGS_TRNS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "TRANSFER_TYPE", primaryKeyName: "LGS_TRNS_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NAME_A", ColNameE = "LGS_TRNS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "TRANSFER_TYPE", vIDColumnName: "LGS_TRNS_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.SearchValue = this.txtLgsTrnsName.Text.Trim();
                 search1.FocusedControlAfterClosed = this.txtLgsTrnsName;
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NAME_A", ColNameE = "LGS_TRNS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "TRANSFER_TYPE", primaryKeyName: "LGS_TRNS_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "TRANSFER_TYPE", vIDColumnName: "LGS_TRNS_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.SearchValue = this.txtLgsTrnsNum.Text.Trim();
                 // Num search returns focus to the name box, as it does for locations.
                 search1.FocusedControlAfterClosed = this.txtLgsTrnsName;
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NAME_A", ColNameE = "LGS_TRNS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "TRANSFER_TYPE", primaryKeyName: "LGS_TRNS_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_TRNS_NAME_A", ColNameE = "LGS_TRNS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "TRANSFER_TYPE", vIDColumnName: "LGS_TRNS_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.FocusedControlAfterClosed = this.txtLgsTrnsName;
             }
             search1.FloatingWindowHosted = floatingWindowSearch;
@@ -429,27 +428,27 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NAME_A", ColNameE = "LGS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "ITEMS", primaryKeyName: "LGS_ITM_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NAME_A", ColNameE = "LGS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "ITEMS", vIDColumnName: "LGS_ITM_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.SearchValue = this.sp6txtLgsItmName.Text.Trim();
                 search1.FocusedControlAfterClosed = this.sp6txtLgsItmName;
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NAME_A", ColNameE = "LGS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "ITEMS", primaryKeyName: "LGS_ITM_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "ITEMS", vIDColumnName: "LGS_ITM_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.SearchValue = this.sp6txtLgsItmNum.Text.Trim();
                 search1.FocusedControlAfterClosed = this.sp6txtLgsItmName;
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NAME_A", ColNameE = "LGS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.StartLike, IsSerchable = true });
-                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(schemaName: "LGS", tableName: "ITEMS", primaryKeyName: "LGS_ITM_ID"
-                    , sqlAdd: null, columnInformation: columnInformation);
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                columnInformation.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_NAME_A", ColNameE = "LGS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                search1 = new RENVAREX.Silverlight.Search.SearchLargeData(vSearchTable: "LGS", vSearchCase: "ITEMS", vIDColumnName: "LGS_ITM_ID"
+                    , vSearchWhereOtherCondition: null, vColSrchInfo: columnInformation);
                 search1.FocusedControlAfterClosed = this.sp6txtLgsItmName;
             }
             search1.FloatingWindowHosted = floatingWindowSearch;

@@ -3,10 +3,8 @@ using System;
 using System.Windows;
 using System.Collections.Generic;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Entities.LOG;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Index.LGS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
@@ -44,7 +42,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Both, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 // In the Name mode only the name column is searchable; the number column is shown
                 // but not matched.
@@ -56,7 +54,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (type.ToUpper() == "Num".ToUpper())
             {
 
-                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 fcSearch = new SearchLargeData("LGS", "ITEMS_SUB",
@@ -67,8 +65,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
-                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Both, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 fcSearch = new SearchLargeData("LGS", "ITEMS_SUB",
                                 "LGS_ITM_SUB_ID", cols, wh);
@@ -76,13 +74,13 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             // The search control is hosted in a 400x400 floating window registered with
-            // Index.FloatingWinHst. The Closed handler is attached before the window is shown,
+            // the page's FloatingWinHst. The Closed handler is attached before the window is shown,
             // because a single match can close it straight away.
             fcSearch.FloatingWindowHosted = fw;
             fw.rootGrid.Children.Add(fcSearch);
             fw.Width = 400;
             fw.Height = 400;
-            Index.FloatingWinHst.Add(fw);
+            FloatingWinHst.Add(fw);
             fw.Title = "Window ";
             fcSearch.Closed += new EventHandler(frmSearchLgsItmSub_Closed);
             fcSearch.ShowAndCloseIfOneRowFound();
@@ -297,8 +295,8 @@ namespace RENVAREX.Silverlight.Lgs
             cols.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_ID", ColWidth = 0 });
             // RowNo, like the Id, is fetched with width 0, which keeps it out of view.
             cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NAME_A", ColNameE = "LGS_CNT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true, IsFocused = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NAME_A", ColNameE = "LGS_CNT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 fw = new FloatingWindow1();
             SearchLargeData fcSearch = null;
@@ -317,7 +315,7 @@ namespace RENVAREX.Silverlight.Lgs
             fw.rootGrid.Children.Add(fcSearch);
             fw.Width = 400;
             fw.Height = 400;
-            Index.FloatingWinHst.Add(fw);
+            FloatingWinHst.Add(fw);
             fw.Title = "Window ";
             fcSearch.Closed += new EventHandler(frmSearchCnt_Closed);
             fcSearch.ShowAndCloseIfOneRowFound();
@@ -421,7 +419,7 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 // Number search matches from the start of CLN_NUM, while the name search uses the
                 // default mode.
-                cols.Add(new SearchColumnInfo() { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 cols.Add(new SearchColumnInfo() { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200});
 
                 if (ToolsShare.Nvl(clnType, "").ToUpper() == "FORWARDER".ToUpper())
@@ -465,7 +463,7 @@ namespace RENVAREX.Silverlight.Lgs
             fw.rootGrid.Children.Add(fcSearch);
             fw.Width = 400;
             fw.Height = 400;
-            Index.FloatingWinHst.Add(fw);
+            FloatingWinHst.Add(fw);
             fw.Title = "Window ";
             fcSearch.Closed += new EventHandler(frmSearchCln_Closed);
             fcSearch.ShowAndCloseIfOneRowFound();
@@ -557,10 +555,10 @@ namespace RENVAREX.Silverlight.Lgs
             // COM_ID_WARMTH is fetched hidden alongside the visible cooling name.
             cols.Add(new SearchColumnInfo() { ColNameA = "COM_ID_WARMTH", ColWidth = 0 });
             cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LENGTH", ColHeaderA = "الطول", ColHeaderE = "Length", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_WIDTH", ColHeaderA = "عرض", ColHeaderE = "Width", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_HEIGHT", ColHeaderA = "ارتفاع", ColHeaderE = "Height", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
-            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LOADING_WEIGHT", ColHeaderA = "وزن الحمولة", ColHeaderE = "Loading weight", ColWidth = 100, SearchMode = SearchMode.Both, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LENGTH", ColHeaderA = "الطول", ColHeaderE = "Length", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_WIDTH", ColHeaderA = "عرض", ColHeaderE = "Width", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_HEIGHT", ColHeaderA = "ارتفاع", ColHeaderE = "Height", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LOADING_WEIGHT", ColHeaderA = "وزن الحمولة", ColHeaderE = "Loading weight", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
             cols.Add(new SearchColumnInfo() { ColNameA = "COM_NAME_A", ColNameE = "COM_NAME_E", ColHeaderA = "التبريد", ColHeaderE = "Cooling", ColWidth = 100 });
 
             FloatingWindow1 fw = new FloatingWindow1();
@@ -575,7 +573,7 @@ namespace RENVAREX.Silverlight.Lgs
             fw.rootGrid.Children.Add(fcSearch);
             fw.Width = 400;
             fw.Height = 400;
-            Index.FloatingWinHst.Add(fw);
+            FloatingWinHst.Add(fw);
             fw.Title = "Window ";
             fcSearch.Closed += new EventHandler(frmSearchTrck_Closed);
             // ShowAndCloseIfOneRowFound can close without showing the window when only one row

@@ -9,7 +9,6 @@ using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Requests;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -59,8 +58,8 @@ namespace RENVAREX.Silverlight.Lgs
             List<SearchColumnInfo> columns = new List<SearchColumnInfo>();
             columns.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_ID", ColWidth = 0 });
             columns.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            columns.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true });
-            columns.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NAME_A", ColNameE = "LGS_PLT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+            columns.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            columns.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NAME_A", ColNameE = "LGS_PLT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             FloatingWindow1 win = new FloatingWindow1();
 
             SearchLargeData search = null;
@@ -370,7 +369,7 @@ namespace RENVAREX.Silverlight.Lgs
             };
             // Only the Yes result deletes. No and Cancel both leave the row and the edit panel
             // untouched.
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
         }
         private void btnCancelRow6_Click(object sender, RoutedEventArgs e)
         {

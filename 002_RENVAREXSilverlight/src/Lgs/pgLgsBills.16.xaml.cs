@@ -11,7 +11,6 @@ using System.Windows.Browser;
 using RENVAREX.Silverlight.Search;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Cor.Ser;
 using RENVAREX.Entities.Car;
 using RENVAREX.Silverlight.Utilities;
 

@@ -5,7 +5,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Lgs
 {

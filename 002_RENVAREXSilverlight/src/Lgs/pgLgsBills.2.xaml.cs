@@ -1,17 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
-using Microsoft.Windows.Data;
-using Microsoft.Threading.Tasks;
-using RENVAREX.Silverlight.Bsc;
 using System.Windows.Controls.Primitives;
 using System.Net.Http;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Adm;
-using RENVAREX.Silverlight.Modules;
-using RENVAREX.Silverlight.ServiceReferences20;
 using Newtonsoft.Json;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Lgs
@@ -56,43 +48,43 @@ namespace RENVAREX.Silverlight.Lgs
 			CustomValidation CR = new CustomValidation();
 			// The discount field is the only one that uses DecimalGreaterThanZias. Price and the
 			// item amounts use DecimalGreaterThanEqualZero, which accepts zero.
-			txtLgsBlDiscount.SetValidation(CR, ValidationType.DecimalGreaterThanZias);
-			txtLgsBlNum.SetValidation(CR, ValidationType.MaxSize);
+			txtLgsBlDiscount.SetValidation(CR, ValidationType.Numeric);
+			txtLgsBlNum.SetValidation(CR, ValidationType.NotNullOnSave);
 			// The date picker uses SetValidationDtp rather than SetValidation, while still
 			// applying the same MaxSize rule.
-			dtpLgsBlDate.SetValidationDtp(CR, ValidationType.MaxSize);
-			txtLgsRefNum.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsBlPrice.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			txtClnNumClient.SetValidation(CR, ValidationType.MaxSize);
-			txtClnNumConsignee.SetValidation(CR, ValidationType.MaxSize);
-			txtClnNumForwarder.SetValidation(CR, ValidationType.MaxSize);
-			txtClnNameClient.SetValidation(CR, ValidationType.MaxSize);
-			txtClnNameConsignee.SetValidation(CR, ValidationType.MaxSize);
-			txtClnNameForwarder.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsTrnsNum.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsTrnsName.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsLdUnldNumLd.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsLdUnldNumUnld.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsLdUnldNameLd.SetValidation(CR, ValidationType.MaxSize);
-			txtLgsLdUnldNameUnld.SetValidation(CR, ValidationType.MaxSize);
+			dtpLgsBlDate.SetValidationDtp(CR, ValidationType.NotNullOnSave);
+			txtLgsRefNum.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsBlPrice.SetValidation(CR, ValidationType.Numeric);
+			txtClnNumClient.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtClnNumConsignee.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtClnNumForwarder.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtClnNameClient.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtClnNameConsignee.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtClnNameForwarder.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsTrnsNum.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsTrnsName.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsLdUnldNumLd.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsLdUnldNumUnld.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsLdUnldNameLd.SetValidation(CR, ValidationType.NotNullOnSave);
+			txtLgsLdUnldNameUnld.SetValidation(CR, ValidationType.NotNullOnSave);
 			// Of the cargo inputs, only the truck height and the item number fields get a MaxSize
 			// check. The other cargo text fields are left unchecked.
-			sp3txtLgsTrckSpsHeight.SetValidation(CR, ValidationType.MaxSize);
-			sp6txtLgsItmNum.SetValidation(CR, ValidationType.MaxSize);
-			sp6txtLgsItmSubNum.SetValidation(CR, ValidationType.MaxSize);
+			sp3txtLgsTrckSpsHeight.SetValidation(CR, ValidationType.NotNullOnSave);
+			sp6txtLgsItmNum.SetValidation(CR, ValidationType.NotNullOnSave);
+			sp6txtLgsItmSubNum.SetValidation(CR, ValidationType.NotNullOnSave);
 			// Weights, total amount, packings and quantities must be zero or greater. An empty or
 			// zero item row therefore still passes.
-			sp6txtLgsBldItmSpsNetWeight.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsUprightWeight.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsAmountTotal.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsPacking1.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsPacking2.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsPacking3.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsPacking4.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsQuantity1.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsQuantity2.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsQuantity3.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
-			sp6txtLgsBldItmSpsQuantity4.SetValidation(CR, ValidationType.DecimalGreaterThanEqualZero);
+			sp6txtLgsBldItmSpsNetWeight.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsUprightWeight.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsAmountTotal.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsPacking1.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsPacking2.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsPacking3.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsPacking4.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsQuantity1.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsQuantity2.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsQuantity3.SetValidation(CR, ValidationType.Numeric);
+			sp6txtLgsBldItmSpsQuantity4.SetValidation(CR, ValidationType.Numeric);
 		}
 
 		private void TabOrder()

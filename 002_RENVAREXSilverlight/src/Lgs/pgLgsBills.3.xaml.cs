@@ -9,16 +9,10 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.SysSysService;
 using System.ComponentModel;
-using RENVAREX.Silverlight.FinFinService;
-using RENVAREX.Silverlight.Pop;
 using RENVAREX.Silverlight;
-using System.Data.Services.Client;
 using System.Windows.Browser;
 using System.Windows.Threading;
-using RENVAREX.Entities.OtherEntities.CustomEntities;
-using RENVAREX.Entities.OtherEntities.ReportParameters;
 
 namespace RENVAREX.Silverlight.Lgs
 {

@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
 using System.Linq;
-using RENVAREX.Entities.OtherEntities.Process;
 using RENVAREX.UI.Lng;
 using RENVAREX.Silverlight.Utilities;
 
@@ -18,7 +17,7 @@ namespace RENVAREX.Silverlight.Lgs
         #region OxyLgsService
 
         #region NavigationLgsBill
-        private void NavigationLgsBill_Completed(object sender, NavigationLgsBillCompletedEventArgs e)
+        private void NavigationLgsBill_Completed(object sender, LgsLgsService.NavigationLgsBillCompletedEventArgs e)
         {
             try
             {

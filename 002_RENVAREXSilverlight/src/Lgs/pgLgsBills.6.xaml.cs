@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LgsLgsService;
-using RENVAREX.Silverlight.GnrlGnrlService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Data;

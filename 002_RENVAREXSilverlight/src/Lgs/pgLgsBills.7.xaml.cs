@@ -5,26 +5,16 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Reports;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Controls.Data.DataForm;
 using System.Windows.Controls.Primitives;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Navigation;
-using Microsoft.Windows.Data.DomainServices;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.ItmTransService;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.AccLegalService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.AccVouchersService;
-using HIT.CommonResources;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Controls.DataVisualization.Charting;
 
 #endregion
 

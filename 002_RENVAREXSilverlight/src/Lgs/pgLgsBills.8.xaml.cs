@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Extras;
-using RENVAREX.Silverlight.ExtraWindows;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LgsLgsService;
@@ -13,7 +11,6 @@ using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Controls.MethodExtensions;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -39,7 +36,7 @@ namespace RENVAREX.Silverlight.Lgs
                 ColHeaderA = "رقم العميل",
                 ColHeaderE = "Acc no.",
                 ColWidth = 100,
-                SearchMode = SearchMode.Numeric,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
 
@@ -84,7 +81,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "رقم الفاتورة",
                     ColHeaderE = "Inv no.",
                     ColWidth = 90,
-                    SearchMode = SearchMode.Numeric,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
             }
@@ -97,7 +94,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "رقم الفاتورة",
                     ColHeaderE = "Inv no.",
                     ColWidth = 90,
-                    SearchMode = SearchMode.Numeric,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -253,7 +250,7 @@ namespace RENVAREX.Silverlight.Lgs
                 ColHeaderA = "رقم العميل",
                 ColHeaderE = "Acc no.",
                 ColWidth = 100,
-                SearchMode = SearchMode.Numeric,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
 
@@ -315,7 +312,7 @@ namespace RENVAREX.Silverlight.Lgs
                 ColHeaderA = "رقم العرض",
                 ColHeaderE = "Inv no.",
                 ColWidth = 90,
-                SearchMode = SearchMode.Numeric,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             obsColumnsInfo.Add(new SearchColumnInfo()

@@ -1,21 +1,14 @@
 #region
 
 using System;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Services.Client;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Services.Client.Web;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Lgs.AUCtrls;
-using RENVAREX.Patterns;
-using RENVAREX.Patterns.Behaviors;
 
 
 #endregion

@@ -1,4 +1,3 @@
-using Microsoft.Threading.Tasks;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Net.Http;
@@ -10,21 +9,14 @@ using System.Windows.Controls.Primitives;
 using Newtonsoft.Json;
 using System.Windows.Browser;
 
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.DataStored;
-using RENVAREX.Entities.Soap;
 
 using RENVAREX.Entities.LGS;
 
-using RENVAREX.Silverlight.CommonWebReference;
-using RENVAREX.Silverlight.LgsWebReference;
 using SilverFlow.Controls;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.Lgs;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Controls.Base;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Lgs
@@ -34,15 +26,9 @@ namespace RENVAREX.Silverlight.Lgs
 
         #region Private Fields
 
-        private LgsBillAccounts _LgsBillAccountsOne;
         private LgsBills _LgsBillsOne;
 
-        private ConnectScrolls ScrollViewConnect3;
-        private ConnectScrolls ScrollViewConnect2;
-        private ConnectScrolls ScrollViewConnect4;
-        private ConnectScrolls ScrollViewConnect6;
 
-        private ObservableCollection<LgsBillDAccounts> _obsLgsBillDAccountsShow;
         private List<ListOfCombo> _lstBranch;
 
         private List<ListOfCombo> _obsAccIdCashAccounts;
@@ -86,7 +72,6 @@ namespace RENVAREX.Silverlight.Lgs
         private decimal? _LgsLdUnldIdLd = null;
         private decimal? _LgsLdUnldIdUnld = null;
         private decimal _ClnIdClient;
-        private decimal _LgsLdUnldId;
 
         /// <summary>
         /// Each of these three fields also starts at -1, not 0.
@@ -95,10 +80,6 @@ namespace RENVAREX.Silverlight.Lgs
         private decimal _sp3LgsBldTrckSpsId = -1;
         private decimal _sp4LgsBldPltSpsId = -1;
 
-        bool _EnableBtnFields;
-        string _Type;
-        int _StartInput = 0;
-        int _FirtTime = 0;
         private int _IsLoaded = 0;
         private decimal? _LgsTrnsId = null;
 
@@ -111,26 +92,10 @@ namespace RENVAREX.Silverlight.Lgs
         private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
-        private int _changCmbValue = 0;
         private int _ChangeBlNum = 0;
 
         #endregion
 
-        /// <summary>
-        /// This field is public, unlike the other fields, so code outside the class can read and
-        /// replace it.
-        /// </summary>
-        public FloatingWindowHost FloatingWinHst;
-        private RENVAREX.Silverlight.Controls.FloatingWindow1 _FloatingWindowHosted;
-        /// <summary>
-        /// These six int fields, numbered 1 to 6, all start at 0.
-        /// </summary>
-        int _IsUpdatedTab1 = 0;
-        int _IsUpdatedTab2 = 0;
-        int _IsUpdatedTab3 = 0;
-        int _IsUpdatedTab4 = 0;
-        int _IsUpdatedTab5 = 0;
-        int _IsUpdatedTab6 = 0;
 
     }
 }

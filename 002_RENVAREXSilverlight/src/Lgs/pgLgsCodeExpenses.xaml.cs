@@ -1,4 +1,3 @@
-using RENVAREX.UI.Lng.Silver;
 using System;
 using System.Linq;
 using System.Windows;
@@ -9,7 +8,6 @@ using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Entities.LGS;
 using SilverFlow.Controls;
 using System.Collections.Generic;
-using HIT.Persentation.Silverlight.Support;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 
@@ -209,8 +207,8 @@ namespace RENVAREX.Silverlight.Lgs
             CustomValidation val = new CustomValidation();
            
             txtLgsCodExpNum.SetValidation(val, ValidationType.Integer);
-            txtLgsCodExpNameA.SetValidation(val, ValidationType.Required);
-            txtLgsCodExpNameE.SetValidation(val, ValidationType.Required);
+            txtLgsCodExpNameA.SetValidation(val, ValidationType.NotNullOnSave);
+            txtLgsCodExpNameE.SetValidation(val, ValidationType.NotNullOnSave);
         }
         #endregion
 
@@ -329,7 +327,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (vType.ToUpper() == "Num".ToUpper())
             {
 
-                _SrchLst.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Num, IsSerchable = true });
+                _SrchLst.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 _SrchLst.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearchOneColumn = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _SrchLst);
 

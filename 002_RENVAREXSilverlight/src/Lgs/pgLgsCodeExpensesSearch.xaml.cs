@@ -94,7 +94,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             _LangPermSetting.FillLanuagesControls();
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             // FORM_WIDTH and FORM_HEIGHT are read from Scrn_Set_Field_Width; a missing setting
             // keeps the hosted window's current size, and a null value becomes 0.
             var width = _LangPermSetting.ScreenSetting.Where(p => p.Scrn_Set_Field_Name == "FORM_WIDTH").FirstOrDefault();

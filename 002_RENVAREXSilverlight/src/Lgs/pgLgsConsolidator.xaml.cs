@@ -86,7 +86,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             _LangPermSetting.FillLanuagesControls();
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             // Uses the window size set by the caller, since this page applies no
             // FORM_WIDTH/FORM_HEIGHT setting.
             FloatingWindowHosted.Position = new Point((FloatingWindowHosted.FloatingWindowHost.ActualWidth - FloatingWindowHosted.Width) / 2,
@@ -150,10 +150,10 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            txtLgsCnsdrNum.SetValidation(customValidation, ValidationType.IsRequiredCustomValidation);
+            txtLgsCnsdrNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
             // Both name boxes get the same IsArText validation.
-            txtLgsCnsdrNameA.SetValidation(customValidation, ValidationType.IsArText);
-            txtLgsCnsdrNameE.SetValidation(customValidation, ValidationType.IsArText);
+            txtLgsCnsdrNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtLgsCnsdrNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

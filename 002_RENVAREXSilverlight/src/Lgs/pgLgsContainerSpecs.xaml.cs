@@ -157,9 +157,9 @@ namespace RENVAREX.Silverlight.Lgs
             CustomValidation cusVal = new CustomValidation();
             // The number must be an Int32; both names are marked required here, but only one is
             // checked on save.
-            txtLgsCntSpsNum.SetValidation(cusVal, ValidationType.RequiredAndInt32);
-            txtLgsCntSpsNameA.SetValidation(cusVal, ValidationType.Required);
-            txtLgsCntSpsNameE.SetValidation(cusVal, ValidationType.Required);
+            txtLgsCntSpsNum.SetValidation(cusVal, ValidationType.Integer_NotNullOnSave);
+            txtLgsCntSpsNameA.SetValidation(cusVal, ValidationType.NotNullOnSave);
+            txtLgsCntSpsNameE.SetValidation(cusVal, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

@@ -1,5 +1,4 @@
 using RENVAREX.Entities.LGS;
-using RENVAREX.Silverlight.LgsInquiryVirutalService;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -12,10 +11,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.General.GenTables;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.ValidationMessage;
-using RENVAREX.Entities.LGS.Vessels;
 
 namespace RENVAREX.Silverlight.Lgs
 {

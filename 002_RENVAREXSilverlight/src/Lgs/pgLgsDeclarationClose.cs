@@ -1,11 +1,7 @@
-using RENVAREX.Entities.Crm.CrmCommon;
-using RENVAREX.Entities.General.Pub;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LgsCrmFinancialGeneralVirtualService;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using System;
 using System.ComponentModel;
@@ -111,9 +107,9 @@ namespace RENVAREX.Silverlight.Lgs
             CustomValidation customCtVal = new CustomValidation();
             // The number must be a whole number with no sign or decimals. Both names are marked as
             // required.
-            txtLgsDecClsNum.SetValidation(customCtVal, ValidationType.RequiredNumUnsignedNoDecimal);
-            txtLgsDecClsNameA.SetValidation(customCtVal, ValidationType.Required);
-            txtLgsDecClsNameE.SetValidation(customCtVal, ValidationType.Required);
+            txtLgsDecClsNum.SetValidation(customCtVal, ValidationType.Integer_NotNullOnSave);
+            txtLgsDecClsNameA.SetValidation(customCtVal, ValidationType.NotNullOnSave);
+            txtLgsDecClsNameE.SetValidation(customCtVal, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

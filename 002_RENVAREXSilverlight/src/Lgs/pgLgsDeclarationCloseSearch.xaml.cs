@@ -9,8 +9,6 @@ using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.UI.Lng;
-using RENVAREX.Entities.Silver.SilverEntities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.LgsLgsService;
 using SilverFlow.Controls;
 

@@ -8,7 +8,6 @@ using RENVAREX.BasicEntities;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using Lng = RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -77,7 +76,7 @@ namespace RENVAREX.Silverlight.Lgs
         #region Language && Permissions && ... Defenition
         ObservableCollection<DeletedEntityInfo> _ObsDeletedEntityInfo;
 
-        private Lng.RENVAREXLaneguage _Lng;
+        private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
         #endregion Language && Permissions && ... Defenition
 
@@ -95,7 +94,7 @@ namespace RENVAREX.Silverlight.Lgs
 
 
 
-            this._Lng = RENVAREX.Silverlight.Utilities.CommonValues.Lng;
+            this._Lng = CommonValues.Lng;
 
             InitializeComponent();
 
@@ -112,12 +111,12 @@ namespace RENVAREX.Silverlight.Lgs
 
             // LayoutRoot exists only after InitializeComponent, so the flow direction has to be
             // set after that call.
-            if (this._Lng == Lng.RENVAREXLaneguage.Arabic)
+            if (this._Lng == RENVAREXLaneguage.Arabic)
             {
 
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (this._Lng == Lng.RENVAREXLaneguage.English)
+            else if (this._Lng == RENVAREXLaneguage.English)
             {
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }
@@ -216,12 +215,12 @@ namespace RENVAREX.Silverlight.Lgs
 
 			// Only Arabic and English pick a display column. Any other language leaves
 			// DisplayMemberPath unset.
-			if (this._Lng == RENVAREX.UI.Lng.Silver.RENVAREXLaneguage.Arabic)
+			if (this._Lng == RENVAREXLaneguage.Arabic)
 			{
 				cmbComIdLicense.DisplayMemberPath = "NameA";
 				cmbCountryId.DisplayMemberPath = "NameA";
 			}
-			else if (this._Lng == RENVAREX.UI.Lng.Silver.RENVAREXLaneguage.English)
+			else if (this._Lng == RENVAREXLaneguage.English)
 			{
 				cmbComIdLicense.DisplayMemberPath = "NameE";
 				cmbCountryId.DisplayMemberPath = "NameE";
@@ -378,24 +377,24 @@ namespace RENVAREX.Silverlight.Lgs
 
             RENVAREX.Silverlight.Controls.CustomValidation txtValid = new Controls.CustomValidation();
 
-            txtLgsDrvNum.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required_MinimumLength);
+            txtLgsDrvNum.SetValidation(txtValid, ValidationType.NotNullOnSave);
 
 
-            txtLgsDrvNameA.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            txtLgsDrvNameE.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            txtLgsDrvNtNum.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            txtLgsDrvLicenseNum.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            txtLgsDrvNameA.SetValidation(txtValid, ValidationType.NotNullOnSave);
+            txtLgsDrvNameE.SetValidation(txtValid, ValidationType.NotNullOnSave);
+            txtLgsDrvNtNum.SetValidation(txtValid, ValidationType.NotNullOnSave);
+            txtLgsDrvLicenseNum.SetValidation(txtValid, ValidationType.NotNullOnSave);
 
 
 
-           cmbCountryId.SetValidationCmb(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
-           cmbComIdLicense.SetValidationCmb(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
+           cmbCountryId.SetValidationCmb(txtValid, ValidationType.NotNullOnSaveCmb);
+           cmbComIdLicense.SetValidationCmb(txtValid, ValidationType.NotNullOnSaveCmb);
           
           
 
             // The phone box is validated here too. Its errors appear in the same validationSummary
             // that btnSave_Click checks.
-            this.sp1txtLgsDrvPhnNum.SetValidation(txtValid, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            this.sp1txtLgsDrvPhnNum.SetValidation(txtValid, ValidationType.NotNullOnSave);
 
         }
 
@@ -421,11 +420,11 @@ namespace RENVAREX.Silverlight.Lgs
             this.txtLgsDrvLicenseNum.RaiseValidationError();
             this.cmbCountryId.RaiseValidationErrorCmb();
             this.cmbComIdLicense.RaiseValidationErrorCmb();
-            if (_Lng == Lng.RENVAREXLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.txtLgsDrvNameA.RaiseValidationError();
             }
-             else if (_Lng == Lng.RENVAREXLaneguage.English)
+             else if (_Lng == RENVAREXLaneguage.English)
              {
                   this.txtLgsDrvNameE.RaiseValidationError();
              }

@@ -10,12 +10,10 @@ using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SaleServices;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Silverlight.Controls;
     #region ROUND
-using RENVAREX.UI.Lng.Silver;
 using System.Diagnostics.CodeAnalysis;
     #endregion
 namespace RENVAREX.Silverlight.Lgs
@@ -287,7 +285,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = Utilities.SearchMode.Equalable, IsSerchable = true });
+                lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = ToolsShare.ArabicEnglish("الاسم"), ColHeaderE = ToolsShare.ArabicEnglish("الاسم"), ColWidth = 200 });
                 sd = new SearchLargeData("INV_REF", Table, "CLN_ID", lstCols, WhereClause);
                 if (!isEmpty)
@@ -301,7 +299,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "NEW".ToUpper())
             {
-                lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = Utilities.SearchMode.Equalable, IsSerchable = true });
+                lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = ToolsShare.ArabicEnglish("الاسم"), ColHeaderE = ToolsShare.ArabicEnglish("الاسم"), ColWidth = 200 });
                 // The "NEW" search is restricted to the known _ClnId, so it returns at most that
                 // one client. ShowAndCloseIfOneRowFound can then fill the fields without showing
@@ -348,9 +346,9 @@ namespace RENVAREX.Silverlight.Lgs
             lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_EXP_ID", ColWidth = 0 });
             lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_ID", ColWidth = 0 });
             lstCols.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = Utilities.SearchMode.Equalable, ColWidth = 100, IsSerchable = true });
-            lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = Utilities.SearchMode.Dateable, ColWidth = 100, IsSerchable = true });
-            lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = "رقم السائق", ColHeaderE = "Driver no", SearchMode = Utilities.SearchMode.Equalable,ColWidth = 100, IsSerchable = true });
+            lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = SearchMode.Number, ColWidth = 100, IsSerchable = true });
+            lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Date, ColWidth = 100, IsSerchable = true });
+            lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = "رقم السائق", ColHeaderE = "Driver no", SearchMode = SearchMode.Number,ColWidth = 100, IsSerchable = true });
             lstCols.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "اسم السائق", ColHeaderE = "Driver name", ColWidth = 200, IsSerchable = true });
 
             SearchLargeData sd = new SearchLargeData("LGS", "EXPENSES", "LGS_EXP_ID", lstCols);
@@ -414,7 +412,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_COD_EXP_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = Utilities.SearchMode.Equalable, IsSerchable = true });
+                lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_COD_EXP_NUM", ColHeaderA = ToolsShare.ArabicEnglish("الرقم"), ColHeaderE = ToolsShare.ArabicEnglish("الرقم"), ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstCols.Add(new SearchColumnInfo { ColNameA = "LGS_COD_EXP_NAME_A", ColNameE = "LGS_COD_EXP_NAME_E", ColHeaderA = ToolsShare.ArabicEnglish("الاسم"), ColHeaderE = ToolsShare.ArabicEnglish("الاسم"), ColWidth = 200 });
                 sd = new SearchLargeData("LGS", "CODE_EXPENSES", "LGS_COD_EXP_ID", lstCols);
                 if (!isEmpty)
@@ -517,14 +515,14 @@ namespace RENVAREX.Silverlight.Lgs
         {
             CustomValidation valMAIN = new CustomValidation();
 
-            txtClnNum.SetValidation(valMAIN, ValidationType.Text);
-            txtClnName.SetValidation(valMAIN, ValidationType.Text);
-            txtLgsExpNum.SetValidation(valMAIN, ValidationType.Text);
-            dtpLgsExpDate.SetValidationDtp(valMAIN, ValidationType.Text);
+            txtClnNum.SetValidation(valMAIN, ValidationType.NotNullOnSave);
+            txtClnName.SetValidation(valMAIN, ValidationType.NotNullOnSave);
+            txtLgsExpNum.SetValidation(valMAIN, ValidationType.NotNullOnSave);
+            dtpLgsExpDate.SetValidationDtp(valMAIN, ValidationType.NotNullOnSave);
 
-            sp1txtLgsCodExpNum.SetValidation(valMAIN, ValidationType.Text);
-            sp1txtLgsCodExpName.SetValidation(valMAIN, ValidationType.Text);
-            sp1txtLgsExpdAmount.SetValidation(valMAIN, ValidationType.Decimal);
+            sp1txtLgsCodExpNum.SetValidation(valMAIN, ValidationType.NotNullOnSave);
+            sp1txtLgsCodExpName.SetValidation(valMAIN, ValidationType.NotNullOnSave);
+            sp1txtLgsExpdAmount.SetValidation(valMAIN, ValidationType.Numeric);
         }
             #region "local row events & properties"
 
@@ -635,7 +633,7 @@ namespace RENVAREX.Silverlight.Lgs
             };
 
             //Shows the Message Box
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
         }
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
@@ -1090,7 +1088,7 @@ namespace RENVAREX.Silverlight.Lgs
             };
 
             //Shows the Message Box
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
 
         }
         private void DeleteExpenses_Completed(object sender, DeleteExpensesCompletedEventArgs e)

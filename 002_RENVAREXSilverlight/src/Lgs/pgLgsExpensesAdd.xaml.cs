@@ -8,10 +8,8 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Security;
 using SilverFlow.Controls;
 using System.Windows.Navigation;
-using System.Windows.Controls.Navigation;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Controls;
 

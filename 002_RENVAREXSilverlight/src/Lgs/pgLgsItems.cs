@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             _LangPermSetting.FillLanuagesControls();
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             // Centres the window inside its host. FloatingWindowHosted must be assigned by the
             // time permissions arrive, or this line throws.
             FloatingWindowHosted.Position = new Point((this.FloatingWindowHosted.FloatingWindowHost.ActualWidth - this.FloatingWindowHosted.Width) / 2, (this.FloatingWindowHosted.FloatingWindowHost.ActualHeight - this.FloatingWindowHosted.Height) / 2);
@@ -228,15 +228,15 @@ namespace RENVAREX.Silverlight.Lgs
         {
             var customerVal = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            Extensions.SetValidation(this.txtLgsItmNum, customerVal, ValidationType.Mendatory);
-            Extensions.SetValidation(this.txtLgsItmNameA, customerVal, ValidationType.Text);
-            Extensions.SetValidation(this.txtLgsItmNameE, customerVal, ValidationType.Text);
+            Extensions.SetValidation(this.txtLgsItmNum, customerVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(this.txtLgsItmNameA, customerVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(this.txtLgsItmNameE, customerVal, ValidationType.NotNullOnSave);
 
 
 
-            Extensions.SetValidation(this.sp1txtLgsItmSubNum, customerVal, ValidationType.Mendatory);
-            Extensions.SetValidation(this.sp1txtLgsItmSubNameA, customerVal, ValidationType.Text);
-            Extensions.SetValidation(this.sp1txtLgsItmSubNameE, customerVal, ValidationType.Text);
+            Extensions.SetValidation(this.sp1txtLgsItmSubNum, customerVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(this.sp1txtLgsItmSubNameA, customerVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(this.sp1txtLgsItmSubNameE, customerVal, ValidationType.NotNullOnSave);
 
 
         }

@@ -4,24 +4,15 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.Messages;
 using RENVAREX.Silverlight.Utilities;
 
-using HITGeneralService;
-using HITCommonService;
-using RENVAREX.Entities.GNRL;
-using RENVAREX.Entities.SY;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using DataTable = RENVAREX.Entities.SY.DataTable;
-using Column = RENVAREX.Entities.SY.Column;
 using ToolTipService = System.Windows.Controls.ToolTipService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.LgsLgsService;
-using ToolBoxService;
 namespace RENVAREX.Silverlight.Lgs
 {
     public partial class pgLgsItemsSearch : Page

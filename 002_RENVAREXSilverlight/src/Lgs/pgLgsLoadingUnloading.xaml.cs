@@ -2,18 +2,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
-using RENVAREX.Silverlight.Messages;
 using RENVAREX.Silverlight.Utilities;
 
-using HITGeneralService;
-using HITCommonService;
-using RENVAREX.Entities.GNRL;
-using RENVAREX.Entities.SY;
 using RENVAREX.BasicEntities;
-using DataTable = RENVAREX.Entities.SY.DataTable;
-using Column = RENVAREX.Entities.SY.Column;
 using ToolTipService = System.Windows.Controls.ToolTipService;
-using RENVAREX.UI.Lng.Silver;  
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Silverlight.LgsLgsService;
@@ -134,9 +126,9 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation customValid = new CustomValidation();
-            txtLgsLdUnldNum.SetValidation(customValid, ValidationType.IsInteger);
-            txtLgsLdUnldNameA.SetValidation(customValid, ValidationType.TextBox);
-            txtLgsLdUnldNameE.SetValidation(customValid, ValidationType.TextBox);
+            txtLgsLdUnldNum.SetValidation(customValid, ValidationType.Integer);
+            txtLgsLdUnldNameA.SetValidation(customValid, ValidationType.NotNullOnSave);
+            txtLgsLdUnldNameE.SetValidation(customValid, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

@@ -12,17 +12,11 @@ using RENVAREX.Silverlight.LgsLgsService;
 using System.ComponentModel;
 using System.Windows.Browser;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Controls.Data.Validation;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Common;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
-using System.Windows.Browser.Net;
-using System.Net.Browser;
-using Microsoft.Threading.Tasks;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -94,10 +88,10 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation cusValid = new CustomValidation();
-            sp1txtLgsLdUnldCodSerial.SetValidation(cusValid, ValidationType.Text | ValidationType.NotEmpty);
-            sp1txtLgsLdUnldCodName.SetValidation(cusValid, ValidationType.Text | ValidationType.NotEmpty);
-            sp1txtAccNum.SetValidation(cusValid, ValidationType.Text | ValidationType.NotEmpty);
-            sp1txtAccName.SetValidation(cusValid, ValidationType.Text | ValidationType.NotEmpty);
+            sp1txtLgsLdUnldCodSerial.SetValidation(cusValid, ValidationType.NotNullOnSave);
+            sp1txtLgsLdUnldCodName.SetValidation(cusValid, ValidationType.NotNullOnSave);
+            sp1txtAccNum.SetValidation(cusValid, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(cusValid, ValidationType.NotNullOnSave);
         }
         #endregion
 
@@ -569,7 +563,7 @@ namespace RENVAREX.Silverlight.Lgs
             SearchLargeData cmb = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                cmb = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Prefix, "ACC_ID", _SearchColumnInfoStp1);
+                cmb = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.NumberBeginning, "ACC_ID", _SearchColumnInfoStp1);
                 // When searching by name, the typed text is only passed on in Arabic. In English
                 // the search opens without a starting value.
                 if (vIsEmpty == false)
@@ -589,7 +583,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                cmb = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Prefix, "ACC_ID", _SearchColumnInfoStp1);
+                cmb = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.NumberBeginning, "ACC_ID", _SearchColumnInfoStp1);
                 if (vIsEmpty == false)
                 {
                     //in if for account

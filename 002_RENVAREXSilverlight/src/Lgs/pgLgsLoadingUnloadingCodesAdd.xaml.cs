@@ -8,16 +8,12 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Shapes;
 using System.ComponentModel;
-using System.Data.Services.Client;
 using System.Windows.Navigation;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Setting;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Lgs;
-using RENVAREX.Silverlight.Sal;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LgsLgsService;
-using RENVAREX.Silverlight.ACCAccountService;
 
 using RENVAREX.Silverlight.Controls;
 

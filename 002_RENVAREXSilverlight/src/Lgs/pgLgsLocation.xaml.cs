@@ -107,9 +107,9 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             RENVAREX.Silverlight.Controls.CustomValidation _CustomValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
-            txtLgsLctnNum.SetValidation(_CustomValidation, ValidationType.ZeroAndPositive);
-            txtLgsLctnNameA.SetValidation(_CustomValidation, ValidationType.SmalllString);
-            txtLgsLctnNameE.SetValidation(_CustomValidation, ValidationType.SmalllString);
+            txtLgsLctnNum.SetValidation(_CustomValidation, ValidationType.Numeric);
+            txtLgsLctnNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtLgsLctnNameE.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

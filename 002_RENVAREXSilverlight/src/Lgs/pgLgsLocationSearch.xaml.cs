@@ -5,15 +5,11 @@ using System.Windows;
 using System.Windows.Controls;
 
 using SilverFlow.Controls;
-using RENVAREX.Entities.SearchEntities;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using SilverFlow.Controls.Behaviors;
-using RENVAREX.Silverlight.ConstValuesService;
-using RENVAREX.ConstValues;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.LanguageResources.Lgs;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -142,7 +138,7 @@ namespace RENVAREX.Silverlight.Lgs
                     _OneDicStringObj = (RowDic)this.dg1.SelectedItem;
                     // Stops when the row is still loading or was already deleted, so a placeholder
                     // row cannot be sent for deletion.
-                    if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != eErrorDelete.NoLoadingOrDeleted)
+                    if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)
                     {
                         return;
                     }

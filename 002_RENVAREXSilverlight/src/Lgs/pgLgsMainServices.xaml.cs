@@ -5,9 +5,7 @@ using System.Windows.Controls;
 
 using System.Windows.Controls.Primitives;
 
-using RENVAREX.ConstValues;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.SYSTEM;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.LGS;
@@ -16,15 +14,7 @@ using RENVAREX.Silverlight.LgsLgsService;
 
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.LoadingService;
-using RENVAREX.Silverlight.ConstValuesService;
-using RENVAREX.Silverlight.GnlGnlService;
 
-using SlidingMenusLib;
-using RENVAREX.Entities.GNL;
-using RENVAREX.BasicBusinessLogic;
-using RENVAREX.LanguageResources.SecSec;
-using RENVAREX.LanguageResources.Lgs;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -112,7 +102,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             _LangPermSetting.FillLanuagesControls();
             _LangPermSetting.GetScreenSetting();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             // Centers the window in its host, for example a host 1000 wide and a window 350 wide
             // gives x = 325.
             FloatingWindowHosted.Position = new Point(((FloatingWindowHosted.FloatingWindowHost.ActualWidth - FloatingWindowHosted.Width) / 2), ((FloatingWindowHosted.FloatingWindowHost.ActualHeight - FloatingWindowHosted.Height) / 2));
@@ -144,9 +134,9 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation custVali = new CustomValidation();
-            this.txtLgsSrvNum.SetValidation(custVali, ValidationType.IntNotNull);
-            this.txtLgsSrvNameA.SetValidation(custVali, ValidationType.DesTextNotNull);
-            this.txtLgsSrvNameE.SetValidation(custVali, ValidationType.DesTextNotNull);
+            this.txtLgsSrvNum.SetValidation(custVali, ValidationType.Integer_NotNullOnSave);
+            this.txtLgsSrvNameA.SetValidation(custVali, ValidationType.NotNullOnSave);
+            this.txtLgsSrvNameE.SetValidation(custVali, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

@@ -5,13 +5,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using RENVAREX.Resources.ACC;
-using RENVAREX.Resources.HSP;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.WagesAndWorkSecurity;
-using RENVAREX.Entities.HSP;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.LgsLgsService;
@@ -161,10 +157,10 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation customValidator = new CustomValidation();
-            sp1txtLgsCodSerial.SetValidation(customValidator, ValidationType.IsTextFrom0to9andaz09);
-            sp1txtLgsCodName.SetValidation(customValidator, ValidationType.IsTextFrom0to9andaz09);
-            sp1txtAccNum.SetValidation(customValidator, ValidationType.IsTextFrom0to9andaz09);
-            sp1txtAccName.SetValidation(customValidator, ValidationType.IsTextFrom0to9andaz09);
+            sp1txtLgsCodSerial.SetValidation(customValidator, ValidationType.NotNullOnSave);
+            sp1txtLgsCodName.SetValidation(customValidator, ValidationType.NotNullOnSave);
+            sp1txtAccNum.SetValidation(customValidator, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(customValidator, ValidationType.NotNullOnSave);
         }
         
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
@@ -479,7 +475,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 frmSearch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name",
-                    SearchMode.EqualStart, "ACC_ID", lstCols);
+                    SearchMode.NumberBeginning, "ACC_ID", lstCols);
 
                 if (!vIsEmpty)
                 {
@@ -500,7 +496,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 frmSearch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No",
-                    SearchMode.EqualStart, "ACC_ID", lstCols);
+                    SearchMode.NumberBeginning, "ACC_ID", lstCols);
                 if (!vIsEmpty)
                 {
                     if (vExpOrIn.ToUpper() == "In".ToUpper())

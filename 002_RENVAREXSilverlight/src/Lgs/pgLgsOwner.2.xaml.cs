@@ -9,11 +9,7 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.GSO;
-using Settings = RENVAREX.Silverlight.Controls.Properties.Settings;
-using RENVAREX.Silverlight.Sec;
 using System.ComponentModel;
-using System.Windows.Resources;
 using System.IO;
 using System.Windows.Controls.Primitives;
 
@@ -405,9 +401,9 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RENVAREX.Silverlight.Controls.CustomValidation EmptyVal = new RENVAREX.Silverlight.Controls.CustomValidation();
             //-------------------------
-            txtLgsPacNum.SetValidation(EmptyVal, ValidationType.NumUniqueOnDbSearchable);
-            txtLgsPacNameA.SetValidation(EmptyVal, ValidationType.Unique);
-            txtLgsPacNameE.SetValidation(EmptyVal, ValidationType.Unique);
+            txtLgsPacNum.SetValidation(EmptyVal, ValidationType.NotNullOnSave);
+            txtLgsPacNameA.SetValidation(EmptyVal, ValidationType.NotNullOnSave);
+            txtLgsPacNameE.SetValidation(EmptyVal, ValidationType.NotNullOnSave);
             //-------------------------
         }
 

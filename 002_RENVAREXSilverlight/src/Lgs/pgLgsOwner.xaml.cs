@@ -169,11 +169,11 @@ namespace RENVAREX.Silverlight.Lgs
         {
             CustomValidation ctmValidation = new CustomValidation();
             //Num
-            txtLgsOwnerNum.SetValidation(ctmValidation, ValidationType.InvalidData);
+            txtLgsOwnerNum.SetValidation(ctmValidation, ValidationType.NotNullOnSave);
             //NameA
-            txtLgsOwnerNameA.SetValidation(ctmValidation, ValidationType.IsStringNull);
+            txtLgsOwnerNameA.SetValidation(ctmValidation, ValidationType.NotNullOnSave);
             //NameE
-            txtLgsOwnerNameE.SetValidation(ctmValidation, ValidationType.IsStringNull);
+            txtLgsOwnerNameE.SetValidation(ctmValidation, ValidationType.NotNullOnSave);
         }
 
         #endregion

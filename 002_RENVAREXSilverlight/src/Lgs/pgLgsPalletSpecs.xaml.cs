@@ -128,8 +128,8 @@ namespace RENVAREX.Silverlight.Lgs
         {
             CustomValidation CustVali = new CustomValidation();
             txtLgsPltSpsNum.SetValidation(CustVali, ValidationType.Integer);
-            txtLgsPltSpsNameA.SetValidation(CustVali, ValidationType.Alphabetical);
-            txtLgsPltSpsNameE.SetValidation(CustVali, ValidationType.Alphabetical);
+            txtLgsPltSpsNameA.SetValidation(CustVali, ValidationType.NotNullOnSave);
+            txtLgsPltSpsNameE.SetValidation(CustVali, ValidationType.NotNullOnSave);
 
         }
         private void MyToolTips()

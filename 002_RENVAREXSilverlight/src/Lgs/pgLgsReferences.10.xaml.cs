@@ -7,9 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Lanugage.Silver;
-using HIT.Model.OtherClasses;
-using HIT.Service.ObjectServiceClient;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Inv;
 using RENVAREX.Silverlight.Search;
@@ -211,7 +208,7 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 // Number search matches from the start of CLN_NUM, so typing "12" finds "120" and
                 // "1234".
-                lstScinfo.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                lstScinfo.Add(new SearchColumnInfo { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 lstScinfo.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 if (ToolsShare.Nvl(clnType, "").ToUpper() == "FORWARDER".ToUpper())

@@ -4,28 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Browser;
 
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.Lists;
-using RENVAREX.Lib.Silver;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Soa.Silver;
-using RENVAREX.Silverlight.Controls.Validation;
-using RENVAREX.Silverlight.MasterDataWindow.Contact;
-using RENVAREX.Silverlight.Logistic.Declaration;
-using RENVAREX.Silverlight.Controls.Vehicles;
-using RENVAREX.Silverlight.Logistic.TransitTime;
-using RENVAREX.Silverlight.Invloice.Invoice;
-using RENVAREX.Silverlight.MT.Material;
-using RENVAREX.Silverlight.Controls.Documents;
-using RENVAREX.Silverlight.Controls.Selections;
-using System.Windows.Printing;
-using RENVAREX.Silverlight.Controls.Packing;
-using RENVAREX.Silverlight.Controls.Shipping;
-using RENVAREX.Entities.Silver.Lgs;
-using RENVAREX.Entities.Silver.Surface;
-using RENVAREX.Soa.Silver.Lgs;
-using RENVAREX.Silverlight.Controls.Networking;
 
 
 
@@ -239,77 +218,77 @@ namespace RENVAREX.Silverlight.Lgs
             CustomValidation customValidation1 = new CustomValidation();
 
             //Добавление Validation
-            txtLgsRefNum.SetValidation(customValidation1, ValidationType.Text);
+            txtLgsRefNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
             // Date pickers are registered with SetValidationDtp rather than SetValidation, yet
-            // they are still given ValidationType.Text.
-            dtpLgsRefDate.SetValidationDtp(customValidation1, ValidationType.Text);
-            txtClnNumClient.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNumConsignee.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNumForwarder.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNameClient.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNameConsignee.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNameForwarder.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsDecClsNum.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsDecClsName.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsTrnsNum.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsTrnsName.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNameConsider.SetValidation(customValidation1, ValidationType.Text);
-            txtClnNumConsider.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsLdUnldNumLd.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsLdUnldNameLd.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsLdUnldNumUnld.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsLdUnldNameUnld.SetValidation(customValidation1, ValidationType.Text);
+            // they are still given ValidationType.NotNullOnSave.
+            dtpLgsRefDate.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNumClient.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNumConsignee.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNumForwarder.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNameClient.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNameConsignee.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNameForwarder.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsDecClsNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsDecClsName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsTrnsNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsTrnsName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNameConsider.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtClnNumConsider.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsLdUnldNumLd.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsLdUnldNameLd.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsLdUnldNumUnld.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsLdUnldNameUnld.SetValidation(customValidation1, ValidationType.NotNullOnSave);
 
-            txtLgsPacNum.SetValidation(customValidation1, ValidationType.Text);
-            txtLgsPacName.SetValidation(customValidation1, ValidationType.Text);
+            txtLgsPacNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtLgsPacName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
 
             //sp1
-            sp1txtLgsRefdNetWeight.SetValidation(customValidation1, ValidationType.Decimal);
-            sp1txtLgsRefdUprightWeight.SetValidation(customValidation1, ValidationType.Decimal);
-            sp1txtLgsRefdQuantity.SetValidation(customValidation1, ValidationType.Decimal);
+            sp1txtLgsRefdNetWeight.SetValidation(customValidation1, ValidationType.Numeric);
+            sp1txtLgsRefdUprightWeight.SetValidation(customValidation1, ValidationType.Numeric);
+            sp1txtLgsRefdQuantity.SetValidation(customValidation1, ValidationType.Numeric);
 
             //sp2
-            sp2txtLgsTrukNum.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsRefdTrukBillOfLading.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsTrukNum.SetValidation(customValidation1, ValidationType.Text);
+            sp2txtLgsTrukNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsRefdTrukBillOfLading.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsTrukNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
             // sp2txtClnName and sp2txtLgsOwnerName are validated but are not part of the tab order
             // set in TabOrder.
-            sp2txtClnName.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsOwnerName.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsLdUnldNameALd.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsLdUnldNameAUnld.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsLdUnldNameAGoods.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsLdUnldNameATruk.SetValidation(customValidation1, ValidationType.Text);
-            sp2txtLgsLdUnldNameAArvd.SetValidation(customValidation1, ValidationType.Text);
+            sp2txtClnName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsOwnerName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsLdUnldNameALd.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsLdUnldNameAUnld.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsLdUnldNameAGoods.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsLdUnldNameATruk.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsLdUnldNameAArvd.SetValidation(customValidation1, ValidationType.NotNullOnSave);
             // Every truck date field goes through SetValidationDtp, in the same way as the main
             // reference date.
-            sp2txtLgsRefdTrukArvdDate.SetValidationDtp(customValidation1, ValidationType.Text);
-            sp2txtLgsRefdTrukCrdntnDate.SetValidationDtp(customValidation1, ValidationType.Text);
-            sp2txtLgsRefdTrukUnldDate.SetValidationDtp(customValidation1, ValidationType.Text);
-            sp2txtLgsRefdTrukLdDate.SetValidationDtp(customValidation1, ValidationType.Text);
+            sp2txtLgsRefdTrukArvdDate.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsRefdTrukCrdntnDate.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsRefdTrukUnldDate.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
+            sp2txtLgsRefdTrukLdDate.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
 
 
 
             //sp6
-            sp6txtLgsItmNum.SetValidation(customValidation1, ValidationType.Text);
+            sp6txtLgsItmNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
 
-            sp6txtLgsItmSubNum.SetValidation(customValidation1, ValidationType.Text);
+            sp6txtLgsItmSubNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
             // Packing, quantity, weight and total fields in the item section are decimal. The item
             // number and sub-number are text.
-            sp6txtLgsRefdItmSpsPacking1.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsPacking2.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsPacking3.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsPacking4.SetValidation(customValidation1, ValidationType.Decimal);
+            sp6txtLgsRefdItmSpsPacking1.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsPacking2.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsPacking3.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsPacking4.SetValidation(customValidation1, ValidationType.Numeric);
 
 
-            sp6txtLgsRefdItmSpsQuantity1.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsQuantity2.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsQuantity3.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsQuantity4.SetValidation(customValidation1, ValidationType.Decimal);
+            sp6txtLgsRefdItmSpsQuantity1.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsQuantity2.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsQuantity3.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsQuantity4.SetValidation(customValidation1, ValidationType.Numeric);
 
-            sp6txtLgsRefdItmSpsNetWeight.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsUprightWeight.SetValidation(customValidation1, ValidationType.Decimal);
-            sp6txtLgsRefdItmSpsAmountTotal.SetValidation(customValidation1, ValidationType.Decimal);
+            sp6txtLgsRefdItmSpsNetWeight.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsUprightWeight.SetValidation(customValidation1, ValidationType.Numeric);
+            sp6txtLgsRefdItmSpsAmountTotal.SetValidation(customValidation1, ValidationType.Numeric);
 
         }
 

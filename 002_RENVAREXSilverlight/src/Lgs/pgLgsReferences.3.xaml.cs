@@ -9,16 +9,8 @@ using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Utilities;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.LgsRefdStatuss;
 using RENVAREX.BasicEntities;
-using Archy.Silverlight.MultilingualXAML;
-using Resources = RENVAREX.UI.Lng.Silver.UILanguageResources.LeadsLan;
-using RENVAREX.Silverlight.KgmKgmService;
-using RENVAREX.Silverlight.LgsLgsRefdItmQlts;
 using System.Windows.Data;
-using RENVAREX.Silverlight.LgsRefSpsGooses;
-using RENVAREX.Silverlight.LgsRefSpsProducts;
-using RENVAREX.Silverlight.GnLovService;
 
 
 namespace RENVAREX.Silverlight.Lgs

@@ -1,7 +1,6 @@
 using RENVAREX.Entities;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Shared;
 using RENVAREX.Silverlight.Utilities;
 using System;
 using System.Collections.ObjectModel;

@@ -8,12 +8,8 @@ namespace RENVAREX.Silverlight.Lgs
     using RENVAREX.Silverlight.LgsLgsService;
     using RENVAREX.Silverlight.Controls;
     using System.Windows.Controls.Primitives;
-    using RENVAREX.Silverlight.Cln;
     using RENVAREX.Entities.LGS;
-    using RENVAREX.Entities.Security;
     using RENVAREX.Entities.OtherEntities;
-    using RENVAREX.Entities.BasicTables;
-    using RENVAREX.Entities.UL;
     using RENVAREX.Silverlight.Utilities;
     /// <summary>
     /// ReferencesTblOpr

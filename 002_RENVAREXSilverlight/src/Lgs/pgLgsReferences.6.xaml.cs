@@ -4,11 +4,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.LgsHrService;
 using Sf = SilverFlow.Controls;
 using System.Windows.Browser;
 using System.Text;
@@ -62,14 +60,14 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NAME_A", ColNameE = "LGS_DEC_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NAME_A", ColNameE = "LGS_DEC_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
                 Search = new SearchLargeData("LGS", "DECLARATION_CLOSE", "LGS_DEC_CLS_ID", lstColumns);
                 Search.SearchValue = txtLgsDecClsName.Text.Trim();
                 Search.FocusedControlAfterClosed = txtLgsDecClsName;
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NAME_A", ColNameE = "LGS_DEC_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 Search = new SearchLargeData("LGS", "DECLARATION_CLOSE", "LGS_DEC_CLS_ID", lstColumns);
                 Search.SearchValue = txtLgsDecClsNum.Text.Trim();
@@ -77,8 +75,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NAME_A", ColNameE = "LGS_DEC_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_DEC_CLS_NAME_A", ColNameE = "LGS_DEC_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
                 Search = new SearchLargeData("LGS", "DECLARATION_CLOSE", "LGS_DEC_CLS_ID", lstColumns);
                 Search.FocusedControlAfterClosed = txtLgsDecClsName;
             }
@@ -130,7 +128,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (searchType.ToUpper() == "Name".ToUpper())
             {
                 lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
                 Search = new SearchLargeData("LGS", "LOADING_UNLOADING", "LGS_LD_UNLD_ID", lstColumns);
                 if (lctnType.ToUpper() == "LD".ToUpper())
                 {
@@ -172,7 +170,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (searchType.ToUpper() == "Num".ToUpper())
             {
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 Search = new SearchLargeData("LGS", "LOADING_UNLOADING", "LGS_LD_UNLD_ID", lstColumns);
                 // In this branch and the "Btn" branch, lctnType is upper-cased and compared with
@@ -191,8 +189,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (searchType.ToUpper() == "Btn".ToUpper())
             {
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
-                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_LD_UNLD_NAME_A", ColNameE = "LGS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
                 Search = new SearchLargeData("LGS", "LOADING_UNLOADING", "LGS_LD_UNLD_ID", lstColumns);
                 if (lctnType.ToUpper() == "LD")
                 { Search.FocusedControlAfterClosed = txtLgsLdUnldNameLd; }
@@ -319,7 +317,7 @@ namespace RENVAREX.Silverlight.Lgs
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_OWNER_ID", ColWidth = 0 });
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "CLN_ID", ColWidth = 0 });
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_TRUK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
+            lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_TRUK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 120 });
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_OWNER_NAME_A", ColNameE = "LGS_OWNER_NAME_E", ColHeaderA = "المالك", ColHeaderE = "Owner", ColWidth = 120 });
             lstColumns.Add(new SearchColumnInfo() { ColNameA = "LGS_TRUK_TYPE_NAME_A", ColNameE = "LGS_TRUK_TYPE_NAME_E", ColHeaderA = "نوع السيارة", ColHeaderE = "Truck type", ColWidth = 120 });

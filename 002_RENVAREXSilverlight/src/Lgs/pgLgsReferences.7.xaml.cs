@@ -8,17 +8,11 @@ using System.Collections.ObjectModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Lgs;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver.ClnS;
-using RENVAREX.Entities.Silver.GnrlS;
 using RENVAREX.Silverlight.Search;
 using System.Linq;
-using Microsoft.Threading.Tasks;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using HIT.Service;
 using RENVAREX.BasicEntities;
 
 namespace RENVAREX.Silverlight.Lgs
@@ -26,7 +20,6 @@ namespace RENVAREX.Silverlight.Lgs
     public partial class pgLgsReferences : Page
     {
         public FloatingWindowHost FloatingWinHst;
-        public FloatingWindow1 FloatingWindowHosted { get; set; }
 
         #region Declarations
         RENVAREXLaneguage _Lng;
@@ -37,14 +30,11 @@ namespace RENVAREX.Silverlight.Lgs
         ConnectScrolls ScrollViewConnect5;
         public bool IsClosed;
         LgsRefAccounts _LgsRefAccountsOne = new LgsRefAccounts();
-        ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
         decimal? _sp1LgsRefdId = null;
-        string _sp1RowIndex = "";
         decimal? _LgsPacId;
         bool _EnableBtnFields = false;
         int _IsUpdatedTab1 = 0;
         int _IsUpdatedTab2 = 0;
-        RefBool _TextChangedFlag = new RefBool();
         #endregion
 
 
@@ -358,14 +348,14 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NAME_A", ColNameE = "LGS_PAC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContentStartsWith, IsSerchable = true });
+                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NAME_A", ColNameE = "LGS_PAC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 dlg = new SearchLargeData("LGS", "PACKING", "LGS_PAC_ID", collist);
                 dlg.SearchValue = txtLgsPacName.Text.Trim();
                 dlg.FocusedControlAfterClosed = txtLgsPacName;
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContentStartsWith, IsSerchable = true });
+                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NAME_A", ColNameE = "LGS_PAC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 dlg = new SearchLargeData("LGS", "PACKING", "LGS_PAC_ID", collist);
                 dlg.SearchValue = txtLgsPacNum.Text.Trim();
@@ -373,8 +363,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContentStartsWith, IsSerchable = true });
-                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NAME_A", ColNameE = "LGS_PAC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContentStartsWith, IsSerchable = true });
+                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                collist.Add(new SearchColumnInfo { ColNameA = "LGS_PAC_NAME_A", ColNameE = "LGS_PAC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 dlg = new SearchLargeData("LGS", "PACKING", "LGS_PAC_ID", collist);
                 dlg.FocusedControlAfterClosed = txtLgsPacName;
             }

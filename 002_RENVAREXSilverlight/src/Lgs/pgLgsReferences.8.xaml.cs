@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using RENVAREX.Silverlight.WCFServices;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Search;
@@ -281,15 +279,15 @@ namespace RENVAREX.Silverlight.Lgs
             // Width 0 hides this column in the search grid. It still has to stay in the list,
             // because the close handler reads the chosen bill's key from ReValueDic["LGS_BL_ID"].
             SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_ID", ColNameE = "LGS_BL_ID", ColWidth = 0 });
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_CLIENT", ColHeaderA = "رقم العميل", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.ByNumber, IsSerchable = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_CLIENT", ColNameE = "CLN_NAME_E_CLIENT", ColHeaderA = "اسم العميل", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.ByText, IsSerchable = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_FOR", ColNameE = "CLN_NUM_FOR", ColHeaderA = "رقم المرسل", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.ByNumber, IsSerchable = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_FOR", ColNameE = "CLN_NAME_E_FOR", ColHeaderA = "المرسل", ColHeaderE = "Forworder", ColWidth = 150, SearchMode = SearchMode.ByText, IsSerchable = true, IsFocused = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_CON", ColNameE = "CLN_NUM_CON", ColHeaderA = "رقم المرسل اليه", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.ByNumber, IsSerchable = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_CON", ColNameE = "CLN_NAME_E_CON", ColHeaderA = "المرسل اليه", ColHeaderE = "Consgnee", ColWidth = 150, SearchMode = SearchMode.ByText, IsSerchable = true});
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_DATE", ColNameE = "LGS_BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.ByDate, IsSerchable = true });
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_CLIENT", ColHeaderA = "رقم العميل", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_CLIENT", ColNameE = "CLN_NAME_E_CLIENT", ColHeaderA = "اسم العميل", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_FOR", ColNameE = "CLN_NUM_FOR", ColHeaderA = "رقم المرسل", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_FOR", ColNameE = "CLN_NAME_E_FOR", ColHeaderA = "المرسل", ColHeaderE = "Forworder", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NUM_CON", ColNameE = "CLN_NUM_CON", ColHeaderA = "رقم المرسل اليه", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "CLN_NAME_A_CON", ColNameE = "CLN_NAME_E_CON", ColHeaderA = "المرسل اليه", ColHeaderE = "Consgnee", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_DATE", ColNameE = "LGS_BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
             SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_TOTAL", ColNameE = "LGS_BL_TOTAL", ColHeaderA = "قيمة الفاتورة", ColHeaderE = "Inv no.", ColWidth = 80 });
-            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_NOTE", ColNameE = "LGS_BL_NOTE", ColHeaderA = "البيان", ColHeaderE = "Note", ColWidth = 150, SearchMode = SearchMode.ByText, IsSerchable =true});
+            SearchVisibleFiledColumnList.Add(new SearchColumnInfo { ColNameA = "LGS_BL_NOTE", ColNameE = "LGS_BL_NOTE", ColHeaderA = "البيان", ColHeaderE = "Note", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable =true});
             // The bill search only offers bills of type OFFER. Unless "search all" is ticked, it
             // also limits them to bills with no reference yet, where LGS_REF_ID is null or 0.
             string Condition = " AND ISNULL(LGS_BL_TYPE,'')='OFFER'";

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Service;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -80,8 +79,8 @@ namespace RENVAREX.Silverlight.Lgs
             List<SearchColumnInfo> SerachInfo = new List<SearchColumnInfo>();
             SerachInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_ID", ColWidth = 0 });
             SerachInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            SerachInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.CONTAINS, IsSerchable = true });
-            SerachInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NAME_A", ColNameE = "LGS_PLT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.CONTAINS, IsSerchable = true, IsFocused = true });
+            SerachInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            SerachInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_PLT_SPS_NAME_A", ColNameE = "LGS_PLT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 fw = new FloatingWindow1();
             SearchLargeData search = null;
@@ -216,14 +215,14 @@ namespace RENVAREX.Silverlight.Lgs
             if (type.ToUpper() == "Name".ToUpper())
             {
                 LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.CONTAINS, IsSerchable = true });
+                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 subSearch = new SearchLargeData("LGS", "ITEMS_SUB", "LGS_ITM_SUB_ID", LgsItemsSub, cnd);
                 subSearch.SearchValue = sp6txtLgsItmSubName.Text.Trim();
                 subSearch.FocusedControlAfterClosed = sp6txtLgsItmSubName;
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.CONTAINS, IsSerchable = true });
+                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 subSearch = new SearchLargeData("LGS", "ITEMS_SUB", "LGS_ITM_SUB_ID", LgsItemsSub, cnd);
                 subSearch.SearchValue = sp6txtLgsItmSubNum.Text.Trim();
@@ -232,8 +231,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (type.ToUpper() == "Btn".ToUpper())
             {
-                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.CONTAINS, IsSerchable = true });
-                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.CONTAINS, IsSerchable = true });
+                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 subSearch = new SearchLargeData("LGS", "ITEMS_SUB", "LGS_ITM_SUB_ID", LgsItemsSub, cnd);
                 subSearch.FocusedControlAfterClosed = sp6txtLgsItmSubName;
             }

@@ -7,15 +7,10 @@ using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.LgsLgsService;
-using RENVAREX.Silverlight.ShrdLookupService;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Reporting;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.BasicEntities;
 using System.Windows.Threading;
-using RENVAREX.Silverlight.Shared;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 
@@ -249,8 +244,8 @@ namespace RENVAREX.Silverlight.Lgs
             // id column name must match the key read in frmSearchCnt_Closed.
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_ID", ColWidth = 0 });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Starts, IsSerchable = true });
-            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NAME_A", ColNameE = "LGS_CNT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.Starts, IsSerchable = true, IsFocused = true });
+            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_CNT_SPS_NAME_A", ColNameE = "LGS_CNT_SPS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 SearchFloatingW = new FloatingWindow1();
 
@@ -472,7 +467,7 @@ namespace RENVAREX.Silverlight.Lgs
 
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_ID", ColWidth = 0 });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Starts, IsSerchable = true });
+            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LENGTH", ColHeaderA = "الطول", ColHeaderE = "Length", ColWidth = 100 });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_WIDTH", ColHeaderA = "عرض", ColHeaderE = "Width", ColWidth = 100 });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_HEIGHT", ColHeaderA = "ارتفاع", ColHeaderE = "Height", ColWidth = 100 });

@@ -6,22 +6,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using SilverFlow.Controls;
-using RENVAREX.Entities.DataEntities.Common;
-using RENVAREX.Entities.DataEntities.CST;
-using RENVAREX.Entities.DataEntities.WMS;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Sis;
-using RENVAREX.Entities.WsComp.Lgs;
-using RENVAREX.Silverlight.Communications.WcfServices.EF;
-using RENVAREX.Silverlight.EntityMgmt;
-using RENVAREX.Silverlight.Entitys.Common;
-using RENVAREX.Silverlight.Entitys.CST;
-using RENVAREX.Silverlight.Entitys.Lgs;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using Silver.UI.Lng.IFace.Tlbr;
-using RENVAREX.UI.Lng.Silver;
 
 #endregion
 
@@ -29,27 +17,14 @@ namespace RENVAREX.Silverlight.Lgs
 {
     public partial class pgLgsReferences : Page
     {
-        public FloatingWindowHost FloatingWinHst;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
-        private RENVAREXLaneguage _Lng;
-        /// <summary>
-        /// Each ConnectScrolls instance is created once with the page and, being readonly, can
-        /// never be replaced afterwards.
-        /// </summary>
-        private readonly ConnectScrolls ScrollViewConnect1 = new ConnectScrolls();
-        private readonly ConnectScrolls ScrollViewConnect2 = new ConnectScrolls();
-        private readonly ConnectScrolls ScrollViewConnect3 = new ConnectScrolls();
-        private readonly ConnectScrolls ScrollViewConnect4 = new ConnectScrolls();
-        private readonly ConnectScrolls ScrollViewConnect5 = new ConnectScrolls();
-        private readonly ConnectScrolls ScrollViewConnect6 = new ConnectScrolls();
+        private ConnectScrolls ScrollViewConnect6;
 
         private bool _Result;
         private decimal _ReVal;
 
-        public bool IsClosed;
         #region Search
-        private LgsRefAccounts _LgsRefAccountsOne;
         #endregion
 
         #region Variable
@@ -65,14 +40,12 @@ namespace RENVAREX.Silverlight.Lgs
         private decimal? _LgsBlId;
         private decimal? _ClnIdConsignee;
         private decimal? _ClnIdForwarder;
-        private decimal? _sp1LgsRefdId;
         private decimal? _LgsTrnsId;
         private decimal? _LgsLdUnldIdLd;
         private decimal? _LgsLdUnldIdUnld;
         private decimal? _LgsDecClsId;
         private decimal? _sp6LgsItmId;
         private decimal? _sp6LgsItmSubId;
-        private decimal? _LgsPacId;
 
         private decimal? _ClnIdConsider;
         private decimal? _sp2LdUnUnldId;
@@ -101,7 +74,6 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private int _MybusyIndicatorCount;
 
-        private bool _EnableBtnFields;
 
         private List<ListOfCombo> _LstLgsWarmth;
         private List<ListOfCombo> _LstUnitId;
@@ -113,8 +85,6 @@ namespace RENVAREX.Silverlight.Lgs
         /// count.
         /// </summary>
         private int _IsUpdatedTab6;
-        private int _IsUpdatedTab1;
-        private int _IsUpdatedTab2;
         private int _IsUpdatedTab3;
         private int _IsUpdatedTab4;
         private int _IsUpdatedTab5;

@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Cln.ClnClnService;
-using RENVAREX.Entities.Silver;
 using SilverFlow;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Sys.SysSettingService;
-using RENVAREX.Silverlight.Lgs.LgsReferencesDomainContext;
-using RENVAREX.Silverlight.ClnServices;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Silver.OtherEntities;
 using RENVAREX.Silverlight.LgsLgsService;
-using RENVAREX.Entities.Silver.Lgs;
 
 namespace RENVAREX.Silverlight.Lgs
 {
@@ -45,21 +38,21 @@ namespace RENVAREX.Silverlight.Lgs
                      new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_REF_ID",ColNameE="LGS_REF_ID"
                      },
                      
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "CLN_NUM_CLIENT",ColHeaderA="رقم العميل",ColHeaderE="Acc no.", ColWidth=100,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.StartWith,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "CLN_NUM_CLIENT",ColHeaderA="رقم العميل",ColHeaderE="Acc no.", ColWidth=100,SearchMode=SearchMode.NumberBeginning,IsSerchable=true
                      },
 
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "CLN_NAME_A_CLIENT",ColNameE="CLN_NAME_E_CLIENT",ColHeaderA="اسم العميل",ColHeaderE="Acc name", ColWidth=150,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "CLN_NAME_A_CLIENT",ColNameE="CLN_NAME_E_CLIENT",ColHeaderA="اسم العميل",ColHeaderE="Acc name", ColWidth=150,SearchMode=SearchMode.Text,IsSerchable=true
                      },
 
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_BL_NUM",ColNameE="LGS_BL_NUM",ColHeaderA="رقم الفاتورة",ColHeaderE="Inv no.", ColWidth=90,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.StartWith,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_BL_NUM",ColNameE="LGS_BL_NUM",ColHeaderA="رقم الفاتورة",ColHeaderE="Inv no.", ColWidth=90,SearchMode=SearchMode.NumberBeginning,IsSerchable=true
                      },
                      
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_BL_DATE",ColNameE="LGS_BL_DATE",ColHeaderA="تاريخ الفاتورة",ColHeaderE="Inv date", ColWidth=100,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.Date,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_BL_DATE",ColNameE="LGS_BL_DATE",ColHeaderA="تاريخ الفاتورة",ColHeaderE="Inv date", ColWidth=100,SearchMode=SearchMode.Date,IsSerchable=true
                     },
 
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_REF_NUM",ColNameE="LGS_REF_NUM",ColHeaderA="رقم الاشارة",ColHeaderE="Ref no.", ColWidth=150,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_REF_NUM",ColNameE="LGS_REF_NUM",ColHeaderA="رقم الاشارة",ColHeaderE="Ref no.", ColWidth=150,SearchMode=SearchMode.Text,IsSerchable=true
                      },
-                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_REF_DATE",ColNameE="LGS_REF_DATE",ColHeaderA="تاريخ الاشارة",ColHeaderE="Ref date", ColWidth=100,SearchMode=RENVAREX.Entities.OtherEntities.SearchMode.Date,IsSerchable=true
+                     new RENVAREX.Entities.OtherEntities.SearchColumnInfo(){ ColNameA = "LGS_REF_DATE",ColNameE="LGS_REF_DATE",ColHeaderA="تاريخ الاشارة",ColHeaderE="Ref date", ColWidth=100,SearchMode=SearchMode.Date,IsSerchable=true
                      }
                    
                  };

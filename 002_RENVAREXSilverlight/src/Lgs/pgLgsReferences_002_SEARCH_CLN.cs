@@ -1,15 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Cln.ClnClnService;
-using RENVAREX.Entities.Silver;
 using SilverFlow;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Sys.SysSettingService;
-using RENVAREX.Silverlight.Lgs.LgsReferencesDomainContext;
-using RENVAREX.Silverlight.ClnServices;
 using SilverFlow.Controls;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
@@ -48,7 +47,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 frm = new RENVAREX.Silverlight.Search.SearchLargeData("LGS", "ITEMS", "LGS_ITM_ID", cols2);
@@ -64,7 +63,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 cols2.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
@@ -88,7 +87,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 cols2.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
@@ -98,7 +97,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 frm = new RENVAREX.Silverlight.Search.SearchLargeData("LGS", "ITEMS", "LGS_ITM_ID", cols2);
@@ -187,7 +186,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 frm = new RENVAREX.Silverlight.Search.SearchLargeData("LGS", "TRANSFER_TYPE", "LGS_TRNS_ID", cols2);
@@ -203,7 +202,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 cols2.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
@@ -226,7 +225,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 cols2.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
@@ -236,7 +235,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AnyWord,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 frm = new RENVAREX.Silverlight.Search.SearchLargeData("LGS", "TRANSFER_TYPE", "LGS_TRNS_ID", cols2);

@@ -120,9 +120,9 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation custVal = new CustomValidation();
-            Extensions.SetValidation(this.txtLgsSrvTypeNum, custVal, ValidationType.NotZero);
-            Extensions.SetValidation(this.txtLgsSrvTypeNameA, custVal, ValidationType.Text);
-            Extensions.SetValidation(this.txtLgsSrvTypeNameE, custVal, ValidationType.Text);
+            Extensions.SetValidation(this.txtLgsSrvTypeNum, custVal, ValidationType.Numeric_NotNullOnSave);
+            Extensions.SetValidation(this.txtLgsSrvTypeNameA, custVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(this.txtLgsSrvTypeNameE, custVal, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.LGS;
-using RENVAREX.Silverlight.SetService;
 using RENVAREX.BasicEntities;
 //عملية تسجيل واضافة انواع النقل 
 namespace RENVAREX.Silverlight.Lgs
@@ -169,8 +168,8 @@ namespace RENVAREX.Silverlight.Lgs
             CustomValidation customV = new CustomValidation();
 
             txtLgsTrnsNum.SetValidation(customV, ValidationType.Integer);
-            txtLgsTrnsNameA.SetValidation(customV, ValidationType.NotEmpty);
-            txtLgsTrnsNameE.SetValidation(customV, ValidationType.NotEmpty);
+            txtLgsTrnsNameA.SetValidation(customV, ValidationType.NotNullOnSave);
+            txtLgsTrnsNameE.SetValidation(customV, ValidationType.NotNullOnSave);
           
         }
         private void MyToolTips()

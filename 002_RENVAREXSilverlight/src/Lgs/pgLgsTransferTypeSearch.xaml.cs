@@ -9,7 +9,6 @@ using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.SetService;
 //عملية بحث واضافة وحذف عن انواع النقل
 namespace RENVAREX.Silverlight.Lgs
 {

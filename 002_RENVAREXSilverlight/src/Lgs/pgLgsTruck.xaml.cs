@@ -110,7 +110,7 @@ namespace RENVAREX.Silverlight.Lgs
                 if (result != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    Controls.MessageBoxPopUp.Show(result);
+                    MessageBoxPopUp.Show(result);
                     return;
                 }
 
@@ -172,7 +172,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (result != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
-                Controls.MessageBoxPopUp.Show(result);
+                MessageBoxPopUp.Show(result);
                 return;
             }
 
@@ -216,21 +216,21 @@ namespace RENVAREX.Silverlight.Lgs
         void MyValidation()
         {
             CustomValidation _MyValidation = new CustomValidation();
-            txtLgsTrukNum.SetValidation(_MyValidation, ValidationType.Req);
-            txtLgsOwnerNum.SetValidation(_MyValidation, ValidationType.Req);
-            txtLgsOwnerNameA.SetValidation(_MyValidation, ValidationType.Req);
+            txtLgsTrukNum.SetValidation(_MyValidation, ValidationType.NotNullOnSave);
+            txtLgsOwnerNum.SetValidation(_MyValidation, ValidationType.NotNullOnSave);
+            txtLgsOwnerNameA.SetValidation(_MyValidation, ValidationType.NotNullOnSave);
             // The client number uses Calc rather than Req, while the client name is required. A
             // client therefore counts as chosen through its name box.
-            txtClnNum.SetValidation(_MyValidation, ValidationType.Calc);
-            txtClnName.SetValidation(_MyValidation, ValidationType.Req);
-            cmbLgsTrukTypeId.SetValidationCmb(_MyValidation, ValidationType.Req);
+            txtClnNum.SetValidation(_MyValidation, ValidationType.Numeric);
+            txtClnName.SetValidation(_MyValidation, ValidationType.NotNullOnSave);
+            cmbLgsTrukTypeId.SetValidationCmb(_MyValidation, ValidationType.NotNullOnSaveCmb);
             // The specification is checked through its read-only length box, since that box is
             // filled only when a specification is selected.
-            txtLgsTrckSpsLength.SetValidation(_MyValidation, ValidationType.Calc);
-            txtLgsTrukLength.SetValidation(_MyValidation, ValidationType.Double);
-            txtLgsTrukWeight.SetValidation(_MyValidation, ValidationType.Double);
-            txtLgsTrukWidth.SetValidation(_MyValidation, ValidationType.Double);
-            txtLgsTrukHeight.SetValidation(_MyValidation, ValidationType.Double);
+            txtLgsTrckSpsLength.SetValidation(_MyValidation, ValidationType.Numeric);
+            txtLgsTrukLength.SetValidation(_MyValidation, ValidationType.Numeric);
+            txtLgsTrukWeight.SetValidation(_MyValidation, ValidationType.Numeric);
+            txtLgsTrukWidth.SetValidation(_MyValidation, ValidationType.Numeric);
+            txtLgsTrukHeight.SetValidation(_MyValidation, ValidationType.Numeric);
         }
         void MyToolTips()
         {
@@ -289,7 +289,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (result != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
-                Controls.MessageBoxPopUp.Show(result);
+                MessageBoxPopUp.Show(result);
                 return;
             }
             MybusyIndicator.IsBusy = false;
@@ -348,7 +348,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 fSearch = new SearchLargeData("INV_REF", "CLIENT_V", "CLN_ID", List, Where);
                 // A lookup with vIsEmpty true opens with no prefilled value and no control to
                 // refocus afterwards.
@@ -364,7 +364,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLN_NAME_A", ColNameE = "CLN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 fSearch = new SearchLargeData("INV_REF", "CLIENT_V", "CLN_ID", List, Where);
                 if (!vIsEmpty)
@@ -458,7 +458,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 // Account lookups are not restricted by any where fragment.
                 fSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", List);
                 if (!vIsEmpty)
@@ -470,7 +470,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 fSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", List);
                 if (!vIsEmpty)
@@ -532,7 +532,7 @@ namespace RENVAREX.Silverlight.Lgs
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NAME_A", ColNameE = "LGS_OWNER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NAME_A", ColNameE = "LGS_OWNER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 // Owners come from the LGS OWNER source, keyed by LGS_OWNER_ID.
                 fSearch = new SearchLargeData("LGS", "OWNER", "LGS_OWNER_ID", List);
                 if (!vIsEmpty)
@@ -544,7 +544,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+                List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_OWNER_NAME_A", ColNameE = "LGS_OWNER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 fSearch = new SearchLargeData("LGS", "OWNER", "LGS_OWNER_ID", List);
                 if (!vIsEmpty)
@@ -654,7 +654,7 @@ namespace RENVAREX.Silverlight.Lgs
             List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             // Numeric search mode applies to this column only. The dimension columns are for
             // display only.
-            List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode=Entities.OtherEntities.SearchMode.Numeric, IsSerchable= true });
+            List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode=SearchMode.Number, IsSerchable= true });
             List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_LENGTH", ColHeaderA = "الطول", ColHeaderE = "Length", ColWidth = 100 });
             List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_WIDTH", ColHeaderA = "عرض", ColHeaderE = "Width", ColWidth = 100 });
             List.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "LGS_TRCK_SPS_HEIGHT", ColHeaderA = "ارتفاع", ColHeaderE = "Height", ColWidth = 100 });

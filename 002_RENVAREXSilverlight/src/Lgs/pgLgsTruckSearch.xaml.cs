@@ -6,13 +6,11 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Lng.Silver.UI;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.Entities.LGS;
-using RENVAREX.Entities.GNR;
 
 #endregion
 

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.LGS;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Lng.Silver.UI;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Utilities;
@@ -223,12 +222,12 @@ namespace RENVAREX.Silverlight.Lgs
         private void MyValidation()
         {
             CustomValidation validationCheck = new CustomValidation();
-            txtLgsTrckSpsNum.SetValidation(validationCheck, ValidationType.Zero);
-            txtLgsTrckSpsLength.SetValidation(validationCheck, ValidationType.Empty);
-            txtLgsTrckSpsWidth.SetValidation(validationCheck, ValidationType.Empty);
-            txtLgsTrckSpsHeight.SetValidation(validationCheck, ValidationType.Empty);
-            txtLgsTrckSpsLoadingWeight.SetValidation(validationCheck, ValidationType.Empty);
-            cmbComIdWarmth.SetValidationCmb(validationCheck, ValidationType.Empty);
+            txtLgsTrckSpsNum.SetValidation(validationCheck, ValidationType.Numeric_NotNullOnSave);
+            txtLgsTrckSpsLength.SetValidation(validationCheck, ValidationType.NotNullOnSave);
+            txtLgsTrckSpsWidth.SetValidation(validationCheck, ValidationType.NotNullOnSave);
+            txtLgsTrckSpsHeight.SetValidation(validationCheck, ValidationType.NotNullOnSave);
+            txtLgsTrckSpsLoadingWeight.SetValidation(validationCheck, ValidationType.NotNullOnSave);
+            cmbComIdWarmth.SetValidationCmb(validationCheck, ValidationType.NotNullOnSaveCmb);
 
         }
         private void MyToolTips()

@@ -9,14 +9,11 @@ using RENVAREX.BasicEntities;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Lgs.LgsArrivalVessTransService;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.UI.LngSilver;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.LGS;
-using RENVAREX.Silverlight.Sys.SysUserLevels;
 
 namespace RENVAREX.Silverlight.Lgs
 {

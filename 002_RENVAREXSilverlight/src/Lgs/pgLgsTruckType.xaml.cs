@@ -2,13 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Lgs.LgsArrivalVessTransService;
 using RENVAREX.Silverlight.LgsLgsService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.LngSilver;
-using RENVAREX.Silverlight.Sys.SysUserLevels;
 using RENVAREX.Entities.LGS;
-using RENVAREX.Silverlight.Sys;
 using System.ComponentModel.DataAnnotations;
 
 namespace RENVAREX.Silverlight.Lgs
@@ -170,9 +166,9 @@ namespace RENVAREX.Silverlight.Lgs
         {
 
             RENVAREX.Silverlight.Controls.CustomValidation cvsnotEmpty = new RENVAREX.Silverlight.Controls.CustomValidation();
-            Extensions.SetValidation(txtLgsTrukTypeNum, cvsnotEmpty, ValidationType.SelectNotEmpty);
-            Extensions.SetValidation(txtLgsTrukTypeNameA, cvsnotEmpty, ValidationType.TyperNotEmpty);
-            Extensions.SetValidation(txtLgsTrukTypeNameE, cvsnotEmpty, ValidationType.TyperNotEmpty);
+            Extensions.SetValidation(txtLgsTrukTypeNum, cvsnotEmpty, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtLgsTrukTypeNameA, cvsnotEmpty, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtLgsTrukTypeNameE, cvsnotEmpty, ValidationType.NotNullOnSave);
 
 
         }

@@ -7,18 +7,13 @@ using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Microsoft.Threading.Tasks;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.UserService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Controls.Data.Input;
 using System.Windows.Browser;
-using System.Data.Services.Client;
 
 namespace RENVAREX.Silverlight.Lgs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
 using System.Windows.Input;
 using System.ComponentModel;
 using System.ServiceModel;
@@ -10,7 +9,6 @@ using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Microsoft.Threading.Tasks;
 using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
 using SilverFlow.Controls;
