@@ -266,6 +266,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.CarShipping.pgCarShipPriceListCopy();
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 680, 200);
                     }
@@ -357,6 +358,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpensesAdd(173, 0, 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 600, 350);
                     }
@@ -529,6 +531,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpenses(173, 0, 0, 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
@@ -571,6 +574,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpensesDet(0, "", 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 500, 350);
                     }
@@ -680,6 +684,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgPrintBasedOn();
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 450, 350);
                     }
@@ -690,6 +695,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsReferences(0, "");
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 650);
                     }

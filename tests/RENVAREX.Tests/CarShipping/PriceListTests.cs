@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.CarShipping;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.CarShipping
+{
+    /// <summary>
+    /// The car shipping price list's job: the first country and the sale prices are chosen from svcCarShipping
+    /// FillComboes and its fixed price types, and their prices listed (GetCShPriceList); only the per-client type shows
+    /// the client account; Copy opens the copy dialog in a window on the host.
+    /// </summary>
+    [Collection("Module screens")]
+    public class PriceListTests
+    {
+        [Fact]
+        public void ThePricesOfTheChosenCountryAndTypeAreListedAndOnlyClientPricesAskForTheClient()
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            FloatingWindowHost host = null;
+            pgCarShipPriceList page = null;
+            UiThread.Run(() =>
+            {
+                host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                page = new pgCarShipPriceList();
+                page.FloatingWinHst = host;
+                window.rootGrid.Children.Add(page);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            ComboBox type = User.FindAll<ComboBox>(page, c => c.Name == "cmbCarShipPrcType").Single();
+            TextBox client = User.FindAll<TextBox>(page, t => t.Name == "txtAccName").Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("الأردن", ((ListOfCombo)User.FindAll<ComboBox>(page, c => c.Name == "cmbCountryId").Single().SelectedItem).NameA);
+                Assert.Equal("اسعار", ((ListOfCombo)type.SelectedItem).NameA);
+                DataGrid grid = User.FindAll<DataGrid>(page, g => g.Name == "dg1").Single();
+                Assert.Equal(new[] { "ماركا" }, ((IEnumerable<CShPriceList>)grid.ItemsSource).Select(p => p.Car_Ship_Prc_City));
+                Assert.Equal(Visibility.Collapsed, client.Visibility);
+                type.SelectedIndex = 2;
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(Visibility.Visible, client.Visibility));
+
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnCopyFormPriceList").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal(2, host.Windows.Count);
+                Assert.Single(User.FindAll<pgCarShipPriceListCopy>(host.Windows.Last()));
+            });
+        }
+    }
+}
