@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.CarShipping;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.CarShipping
+{
+    /// <summary>
+    /// The Car shipping menu's Car ship cars item opens the shipped cars screen (ShowMnuScreen, no history id): with
+    /// its lists from svcCarShipping FillComboes it goes to the last car (NavigationCars, then
+    /// GetCShCarsFromCarShipCarId) and shows it.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class CarShipCarsMenuTests
+    {
+        [Fact]
+        public void TheItemOpensTheLastShippedCar()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+
+            MainMenuApp.ClickMenu(page, 0, "Car shipping");
+            MainMenuApp.ClickMenu(page, 1, "Car ship cars");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => host.Windows.Single());
+            pgCarShipCars cars = User.FindAll<pgCarShipCars>(window).Single();
+            Func<string, string> text = name => User.FindAll<TextBox>(cars, t => t.Name == name).Single().Text;
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Car ship cars", window.Title);
+                Assert.Equal("12", text("txtCarShipCarNum"));
+                Assert.Equal("JT123456", text("txtCarShipCarChassis"));
+                Assert.Equal("Al Noor Co.", text("txtAccName"));
+                Assert.Equal(350d, double.Parse(text("txtCarShipCarTransferPrice")));
+            });
+        }
+    }
+}
