@@ -22,24 +22,32 @@ namespace RENVAREX.Tests.CarShipping
     [Collection("Module screens")]
     public class PriceListTests
     {
-        [Fact]
-        public void ThePricesOfTheChosenCountryAndTypeAreListedAndOnlyClientPricesAskForTheClient()
+        private static pgCarShipPriceList Open(out FloatingWindowHost host)
         {
             CoreApp.Start();
             CommonValues.Lng = RENVAREXLaneguage.Arabic;
-            FloatingWindowHost host = null;
+            FloatingWindowHost windows = null;
             pgCarShipPriceList page = null;
             UiThread.Run(() =>
             {
-                host = new FloatingWindowHost();
+                windows = new FloatingWindowHost();
                 FloatingWindow1 window = new FloatingWindow1();
                 page = new pgCarShipPriceList();
-                page.FloatingWinHst = host;
+                page.FloatingWinHst = windows;
                 window.rootGrid.Children.Add(page);
-                host.Add(window);
+                windows.Add(window);
                 window.Show();
             });
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            host = windows;
+            return page;
+        }
+
+        [Fact]
+        public void ThePricesOfTheChosenCountryAndTypeAreListedAndOnlyClientPricesAskForTheClient()
+        {
+            FloatingWindowHost host;
+            pgCarShipPriceList page = Open(out host);
 
             ComboBox type = User.FindAll<ComboBox>(page, c => c.Name == "cmbCarShipPrcType").Single();
             TextBox client = User.FindAll<TextBox>(page, t => t.Name == "txtAccName").Single();
@@ -61,6 +69,39 @@ namespace RENVAREX.Tests.CarShipping
             {
                 Assert.Equal(2, host.Windows.Count);
                 Assert.Single(User.FindAll<pgCarShipPriceListCopy>(host.Windows.Last()));
+            });
+        }
+
+        /// <summary>
+        /// A price row is added only with its city (the save-time rule); a complete row saves through SavePriceList and,
+        /// on the id answered, the list is reloaded and the entry row cleared for the next price.
+        /// </summary>
+        [Fact]
+        public void APriceRowNeedsItsCityAndIsSavedAndClearedOnceComplete()
+        {
+            FloatingWindowHost host;
+            pgCarShipPriceList page = Open(out host);
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(page, t => t.Name == name).Single();
+            Button add = User.FindAll<Button>(page, b => b.Name == "btnAddRow").Single();
+            User.Type(box("sp1txtCarShipPrcProvince"), "الزرقاء");
+            User.Type(box("sp1txtCarShipPrcPort"), "العقبة");
+            User.Type(box("sp1txtCarShipPrcTransferPrice"), "400");
+            User.Click(add);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal(HITMessages.ThisFieldMustBeFill, User.FindAll<ValidationSummary>(page).Single().DisplayedErrors.Single().Message);
+                Assert.Equal("الزرقاء", box("sp1txtCarShipPrcProvince").Text);
+            });
+
+            User.Type(box("sp1txtCarShipPrcCity"), "الرصيفة");
+            User.Click(add);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal("", box("sp1txtCarShipPrcProvince").Text);
+                Assert.Equal("", box("sp1txtCarShipPrcCity").Text);
+                Assert.False(User.FindAll<BusyIndicator>(page).Single().IsBusy);
             });
         }
     }
