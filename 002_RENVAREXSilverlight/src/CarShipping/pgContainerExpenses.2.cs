@@ -362,8 +362,8 @@ namespace RENVAREX.Silverlight.CarShipping
                 // gets 600.
                 foreach (CShContExpdPartion cShContExpdPartion in _CShContainerExpOne.ObsCShContExpdPartion)
                 {
-                    cShContExpdPartion.Car_Ship_Cont_Exp_Prt_Amount = ToolsShare.Nvl(ToolsShare.Nvl(txtCarShipContExpExpTotal.Text, 0) / ToolsShare.Nvl(txtCarShipContExpPartsNum.Text, 0)
-                                                                                     * ToolsShare.Nvl(cShContExpdPartion.Car_Ship_Cont_Exp_Prt_Part, 0), 0);
+                    cShContExpdPartion.Car_Ship_Cont_Exp_Prt_Amount = ToolsShare.Nvl(ToolsShare.Nvl(txtCarShipContExpExpTotal.Text, 0d) / ToolsShare.Nvl(txtCarShipContExpPartsNum.Text, 0d)
+                                                                                     * ToolsShare.Nvl(cShContExpdPartion.Car_Ship_Cont_Exp_Prt_Part, 0d), 0d);
                 }
             }
 
