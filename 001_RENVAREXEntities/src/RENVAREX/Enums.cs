@@ -139,4 +139,21 @@ namespace RENVAREX
         Numeric_NotNullOnSave = 5,
         Integer_NotNullOnSave = 6,
     }
+
+    /// <summary>
+    /// Tables a combo can be filled from, by name (Tools.AddCombo takes the member's name).
+    /// </summary>
+    public enum StaticComboTables
+    {
+        GEN_YEARS,
+    }
+
+    /// <summary>
+    /// Columns of the StaticComboTables, by name.
+    /// </summary>
+    public enum StaticComboTablesColumns
+    {
+        YEAR_ID,
+        YEAR_DESCRIPTION,
+    }
 }

@@ -713,9 +713,9 @@ namespace RENVAREX.Silverlight.Acc
             List<SearchColumnInfo> vLstCol = new List<SearchColumnInfo>();
             FloatingWindow1 flw1 = new FloatingWindow1();
             SearchLargeData s = null;
-            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE="No.", ColWidth = 100, SearchMode = SearchMode.BeginData, IsSerchable = true });
-            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم",ColHeaderE="Name", ColWidth = 200, SearchMode = SearchMode.AnyData, IsSerchable = true });
-            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي",ColHeaderE="Name foreign", ColWidth = 200, SearchMode = SearchMode.AnyData, IsSerchable = true });
+            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE="No.", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم",ColHeaderE="Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            vLstCol.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي",ColHeaderE="Name foreign", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             s = new SearchLargeData("ACC_BLNC", "ALL", "ACC_BLNC_NUM", vLstCol);
             s.FocusedControlAfterClosed = this.btnEdit;
             s.SearchValue = "";
@@ -1095,7 +1095,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم",ColHeaderE="Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.BeginDataInArab, IsSerchable = true });
+                vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم",ColHeaderE="Name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.NumberBeginning, IsSerchable = true });
                 s = new RENVAREX.Silverlight.Search.SearchLargeData("ACC", "ALL", "ACC_ID", vLstCol);
                 if (!vIsEmpty)
                 {
@@ -1112,9 +1112,9 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.BeginData, IsSerchable = true });
+                vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.SearchMode.NumberBeginning, IsSerchable = true });
                 vLstCol.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم",ColHeaderE="Name", ColWidth = 200 });
-                s = new RENVAREX.Silverlight.Search.SearchLargeData("ACC", "ALL", "ACC_NUM@الرقم","ACC_NUM@No", RENVAREX.Entities.OtherEntities.SearchMode.AnyData, "ACC_ID", vLstCol);
+                s = new RENVAREX.Silverlight.Search.SearchLargeData("ACC", "ALL", "ACC_NUM@الرقم","ACC_NUM@No", RENVAREX.SearchMode.Text, "ACC_ID", vLstCol);
                 if (!vIsEmpty)
                 {
                     s.SearchValue = ToolsShare.Nvl(_obsAccBalanceShtMapAccounts[dg1.SelectedIndex].Acc_Num, "");
@@ -1452,8 +1452,8 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             RENVAREX.Silverlight.Controls.CustomValidation vValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
-            this.txtAccBlncNameA.SetValidation(vValidation, ValidationType.DefaultControlValidation);
-            this.txtAccBlncNameE.SetValidation(vValidation, ValidationType.DefaultControlValidation);
+            this.txtAccBlncNameA.SetValidation(vValidation, ValidationType.NotNullOnSave);
+            this.txtAccBlncNameE.SetValidation(vValidation, ValidationType.NotNullOnSave);
         }
     }
 }

@@ -546,7 +546,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
 
@@ -592,7 +592,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 SearchColumnInfoList.Add(new SearchColumnInfo
@@ -602,7 +602,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
 
@@ -834,9 +834,9 @@ namespace RENVAREX.Silverlight.Acc
             var customValidation = new CustomValidation();
 
 
-            sp1txtAccExpStngSerial.SetValidation(customValidation, ValidationType.EmptyStringValidation);
-            sp1txtAccNum1.SetValidation(customValidation, ValidationType.EmptyStringValidation);
-            sp1txtAccNum2.SetValidation(customValidation, ValidationType.EmptyStringValidation);
+            sp1txtAccExpStngSerial.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtAccNum1.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtAccNum2.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
 
         #endregion

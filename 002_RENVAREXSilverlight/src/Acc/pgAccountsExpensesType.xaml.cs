@@ -148,15 +148,15 @@ namespace RENVAREX.Silverlight.Acc
         #region "Validation"
 
         /// <summary>
-        /// Validation rules: the number may not be zero, and both names accept text only. The rules
-        /// only fire when RaiseValidationError is called in btnSave_Click.
+        /// Validation rules: the number is a whole number and, like both names, may not be empty on
+        /// save. The rules only fire when RaiseValidationError is called in btnSave_Click.
         /// </summary>
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            txtAccExpTypeNum.SetValidation(customValidation, ValidationType.CannotBeZero);
-            txtAccExpTypeNameA.SetValidation(customValidation, ValidationType.TextOnly);
-            txtAccExpTypeNameE.SetValidation(customValidation, ValidationType.TextOnly);
+            txtAccExpTypeNum.SetValidation(customValidation, ValidationType.Integer_NotNullOnSave);
+            txtAccExpTypeNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtAccExpTypeNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
         #endregion
 

@@ -168,7 +168,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 // The search filters on the Arabic name column for Arabic and on the English name
                 // column for English.
-                oSearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", RENVAREX.Silverlight.Search.SearchMode.Mode1, "ACC_ID", ListSearchColumns);
+                oSearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Number, "ACC_ID", ListSearchColumns);
                 if (!vIsEmpty)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())
@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                oSearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", RENVAREX.Silverlight.Search.SearchMode.Mode1, "ACC_ID", ListSearchColumns);
+                oSearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Number, "ACC_ID", ListSearchColumns);
                 if (!vIsEmpty)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())

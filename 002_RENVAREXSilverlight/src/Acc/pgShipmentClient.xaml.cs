@@ -345,7 +345,7 @@ namespace RENVAREX.Silverlight.Acc
                     }
                 }
             };
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
 
 
         }
