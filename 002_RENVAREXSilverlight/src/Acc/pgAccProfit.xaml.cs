@@ -7,8 +7,6 @@ using System.Text;
 using System.Windows.Media.Imaging;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using HIT.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.Acc
 {
@@ -88,7 +86,7 @@ namespace RENVAREX.Silverlight.Acc
          private void MyValidation()
         {
             CustomValidation DateValidation = new CustomValidation();
-            dtpDateTo.SetValidationDtp(DateValidation, ValidationType.DateRequired);
+            dtpDateTo.SetValidationDtp(DateValidation, ValidationType.NotNullOnSave);
         }
 
          private void ckbToExcel_Checked(object sender, RoutedEventArgs e)

@@ -12,7 +12,6 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
@@ -270,11 +269,11 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation vald = new CustomValidation();
-            cmbSalesManId.SetValidationCmb(vald, ValidationType.NotAnEmptyString);
-            cmbComIdDays.SetValidationCmb(vald, ValidationType.NotAnEmptyString);
-            sp1txtAccNameA.SetValidation(vald, ValidationType.NotAnEmptyString);
-            sp1txtAccPhone1.SetValidation(vald, ValidationType.Phone);
-            sp1txtAccResponsibleName.SetValidation(vald, ValidationType.NotAnEmptyString);
+            cmbSalesManId.SetValidationCmb(vald, ValidationType.NotNullOnSaveCmb);
+            cmbComIdDays.SetValidationCmb(vald, ValidationType.NotNullOnSaveCmb);
+            sp1txtAccNameA.SetValidation(vald, ValidationType.NotNullOnSave);
+            sp1txtAccPhone1.SetValidation(vald, ValidationType.Integer);
+            sp1txtAccResponsibleName.SetValidation(vald, ValidationType.NotNullOnSave);
 
             CustomValidationHIT valdDtp = new CustomValidationHIT();
             valdDtp.customDel += new CustomValidationHIT.CustomDel(dtpSalesRndDate_Validation);
@@ -483,8 +482,8 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                // The search matches the typed name with SearchMode.Equal on the ACC_SUB source.
-                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Equal, "ACC_ID", xSearchColumnsInfo);
+                // The search matches the typed name with SearchMode.Number on the ACC_SUB source.
+                frmSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Number, "ACC_ID", xSearchColumnsInfo);
                 if (!vIsEmpty)
                 {
                     frmSearch.SearchValue = sp1txtAccNameA.Text.Trim();
@@ -498,7 +497,7 @@ namespace RENVAREX.Silverlight.Acc
             FloatingWinHst.Add(win);
             string t = "Window ";
             // The window is numbered from the TabIndex of the first hosted window.
-            win.Title = t + (FloatingWinHst.List.FirstOrDefault().TabIndex + 1);
+            win.Title = t + (FloatingWinHst.Windows.FirstOrDefault().TabIndex + 1);
             frmSearch.Closed += new EventHandler(frmSearchOneColumn_Closed);
             // When only one row matches, the window closes by itself and frmSearchOneColumn_Closed
             // still runs.

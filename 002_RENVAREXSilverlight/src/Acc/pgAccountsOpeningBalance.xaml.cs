@@ -16,10 +16,8 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.Controls.Classes;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
-using System.Windows.Controls.Data;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.ACC;
 using System.ComponentModel;
@@ -570,7 +568,7 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, IsSerchable = true, SearchMode = SearchMode.EndsWith});
+                listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, IsSerchable = true, SearchMode = SearchMode.FullText});
                 listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0 });
                 searchLargeDataUser = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", listSrchColAccId);
 
@@ -584,7 +582,7 @@ namespace RENVAREX.Silverlight.Acc
              else if (vType.ToUpper() == "Name".ToUpper())
              {
                  listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0 });
-                 listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, IsSerchable = true, SearchMode = SearchMode.Contains });
+                 listSrchColAccId.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, IsSerchable = true, SearchMode = SearchMode.Text });
                  searchLargeDataUser = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", listSrchColAccId);
 
                  if (!vIsEmpty)
@@ -715,7 +713,7 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType == "NAME")
             {
-                searchLargeDataUser = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Contains, "COST_CENTER_ID", listSrchColAccId);
+                searchLargeDataUser = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Number, "COST_CENTER_ID", listSrchColAccId);
                 if (!vIsEmpty)
                 {
                     searchLargeDataUser.SearchValue = sp1txtCOST_CENTER_NAME.Text.Trim();
@@ -725,7 +723,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType == "NUM")
             {
-                searchLargeDataUser = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.Contains, "COST_CENTER_ID", listSrchColAccId);
+                searchLargeDataUser = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", listSrchColAccId);
 
                 if (!vIsEmpty)
                 {

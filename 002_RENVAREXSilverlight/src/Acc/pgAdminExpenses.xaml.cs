@@ -6,7 +6,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
-using System.Windows.Resources;
 using System.Windows.Browser;
 
 using System.Text;
@@ -18,7 +17,6 @@ using System.ServiceModel.Channels;
 
 using System.ComponentModel.DataAnnotations;
 
-using System.Windows.Controls.Navigation;
 
 using SilverFlow.Controls;
 

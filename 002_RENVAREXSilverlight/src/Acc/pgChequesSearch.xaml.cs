@@ -11,19 +11,12 @@ using System.Windows.Navigation;
 using System.Windows.Data;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.General;
-using RENVAREX.Entities.Sales;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Purchases;
-using RENVAREX.Entities.GenService;
-using RENVAREX.Entities.Inventory;
 using System.Windows.Input;
-using RENVAREX.Entities.SysAdmin;
 using System.Threading;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 using RENVAREX.Silverlight.AccChequesSearchService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
@@ -1426,7 +1419,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.SearchInPartOfStartWords, IsSerchable = true });
+                searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 wSerch = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", searchColumnInfo);
                 if (!vIsEmpty)
                 {
@@ -1436,7 +1429,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.SearchInStartColumn, IsSerchable = true });
+                searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 searchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 wSerch = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", searchColumnInfo);
                 if (!vIsEmpty)

@@ -5,14 +5,12 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
-using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.AccClearCodesService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.Security;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
@@ -93,10 +91,10 @@ namespace RENVAREX.Silverlight.Acc
         {
             var custom = new CustomValidation();
 
-            sp1txtClrCodSerial.SetValidation(custom, ValidationType.NotEmpty);
-            sp1txtClrCodName.SetValidation(custom, ValidationType.NotEmpty);
-            sp1txtAccNum.SetValidation(custom, ValidationType.NotEmpty);
-            sp1txtAccName.SetValidation(custom, ValidationType.NotEmpty);
+            sp1txtClrCodSerial.SetValidation(custom, ValidationType.NotNullOnSave);
+            sp1txtClrCodName.SetValidation(custom, ValidationType.NotNullOnSave);
+            sp1txtAccNum.SetValidation(custom, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(custom, ValidationType.NotNullOnSave);
         }
 
         #endregion
@@ -607,7 +605,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.ExactPointStart,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 sch1 = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", columnsInfo);
@@ -633,7 +631,7 @@ namespace RENVAREX.Silverlight.Acc
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.SearchFromStartOff,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 columnsInfo.Add(new SearchColumnInfo

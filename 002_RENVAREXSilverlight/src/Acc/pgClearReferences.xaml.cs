@@ -13,7 +13,6 @@ using RENVAREX.Entities.ACC;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Silverlight.SlsBillsService;
 using RENVAREX.Silverlight.AccClearCodesService;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;

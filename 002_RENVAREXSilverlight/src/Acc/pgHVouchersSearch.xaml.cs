@@ -18,7 +18,6 @@ using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.ACC;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.AccVouchersService;
-using System.Windows.Resources;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Acc

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using System.Windows.Browser;
 using System.Text;
 using System.ComponentModel.DataAnnotations;
-using System.Windows.Controls.Data.DataForms;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Collections.Generic;
@@ -16,9 +15,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.SYS;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Common.Silverlight;
 using SilverFlow.Controls;
 using RENVAREX.Reference.Silverlight.Views.RefGenImages;
 
@@ -271,15 +268,15 @@ namespace RENVAREX.Silverlight.Acc
             RENVAREX.Silverlight.Controls.CustomValidation cv;
 
             cv = new RENVAREX.Silverlight.Controls.CustomValidation();
-            txtVchrNum.SetValidation(cv, ValidationType.IsEmpty);
+            txtVchrNum.SetValidation(cv, ValidationType.NotNullOnSave);
 
-            txtAccNum.SetValidation(cv, ValidationType.IsEmpty);
-            txtAccName.SetValidation(cv, ValidationType.IsEmpty);
+            txtAccNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(cv, ValidationType.NotNullOnSave);
 
-            sp1txtAccNum.SetValidation(cv, ValidationType.IsEmpty);
-            sp1txtAccName.SetValidation(cv, ValidationType.IsEmpty);
-            sp1txtVchrdDebit.SetValidation(cv, ValidationType.IsNumeric);
-            sp1txtVchrdCredit.SetValidation(cv, ValidationType.IsNumeric);
+            sp1txtAccNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(cv, ValidationType.NotNullOnSave);
+            sp1txtVchrdDebit.SetValidation(cv, ValidationType.Numeric);
+            sp1txtVchrdCredit.SetValidation(cv, ValidationType.Numeric);
 
             CustomValidationRENVAREX cvh;
             cvh = new CustomValidationRENVAREX();
@@ -334,8 +331,8 @@ namespace RENVAREX.Silverlight.Acc
 
             if (txtType.ToUpper() == "Num".ToUpper())
             {
-                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualStarting, IsSerchable = true });
-                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainStarting });
+                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text });
 
                 s = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", col);
                 if (searchType.ToUpper() == "SP1_T".ToUpper())
@@ -355,8 +352,8 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (txtType.ToUpper() == "Name".ToUpper())
             {
-                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = SearchMode.EqualStarting, ColWidth = 100 });
-                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainStarting, IsSerchable = true });
+                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = SearchMode.NumberBeginning, ColWidth = 100 });
+                col.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 s = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", col);
 
@@ -1031,7 +1028,7 @@ namespace RENVAREX.Silverlight.Acc
             // The main account rows are taken out of the loaded lines so the grid shows only the
             // counter-accounts. Every line on that account is removed, including grid lines that
             // use the same account.
-            Tools.RemoveAllRenvarex<VouchersD_Cheques>(obs, c => c.Acc_Id == ToolsShare.Nvl(_AccId, decimal.Zero));
+            Tools.RemoveAllHit<VouchersD_Cheques>(obs, c => c.Acc_Id == ToolsShare.Nvl(_AccId, decimal.Zero));
 
             _ObsVouchersD_Cheques = obs;
             dg1.ItemsSource = _ObsVouchersD_Cheques;
@@ -1334,7 +1331,7 @@ namespace RENVAREX.Silverlight.Acc
                 vLstvVchrType.Add(new ListOfCombo() { EntityName = "lstVchrType", Id = vCheque, IdName = "Vchr_Type_Id", Num = vCheque, NameA = "إشعار دائن", NameE = "NoticeOfTheCredit" });
             }
             RENVAREX.Silverlight.Controls.ChildWindow1 w = new ChildWindow1();
-            RENVAREX.Silverlight.Search.pgVoucherSearch F = new RENVAREX.Silverlight.Search.pgVoucherSearch(new pgVoucherSearchArg(vLstvVchrType, "pgVoucherSearch", ToolsShare.Nvl(_VchrTypeId, 0)));
+            RENVAREX.Silverlight.Search.pgVoucherSearch F = new RENVAREX.Silverlight.Search.pgVoucherSearch(new pgVoucherSearchArg(vLstvVchrType, "pgVoucherSearch", ToolsShare.Nvl(_VchrTypeId, 0), "", "", "", 0, false, ""));
             F.ChildWindowHosted = w;
             w.rootGrid.Children.Add(F);
             w.Width = 800;
@@ -1473,10 +1470,10 @@ namespace RENVAREX.Silverlight.Acc
             RENVAREX.Silverlight.Search.SearchLargeData s = null;
             if (type == "NAME")
             {
-                col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualStarting });
+                col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning });
                 col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth =200, IsSerchable = true });
               
-                s = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.ContainStarting, "COST_CENTER_ID", col);
+                s = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Number, "COST_CENTER_ID", col);
 
                 if (!isEmpty)
                 {
@@ -1492,9 +1489,9 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (type == "NUM")
             {
-                col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualStarting, IsSerchable = true });
+                col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 col.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                s = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.ContainStarting, "COST_CENTER_ID", col);
+                s = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", col);
 
                 if (!isEmpty)
                 {

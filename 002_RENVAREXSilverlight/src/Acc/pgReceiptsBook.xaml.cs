@@ -3,22 +3,15 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Navigation;
 
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.FilesService;
-using RENVAREX.Silverlight.Common;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight;
 using Newtonsoft.Json;
 using SilverFlow.Controls;
 
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.AccCashService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Silverlight.AccReceiptsService;
-using Microsoft.Threading.Tasks;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgReceiptsBook : Page

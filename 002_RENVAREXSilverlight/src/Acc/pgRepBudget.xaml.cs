@@ -6,18 +6,13 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.ComponentModel;
 using System.Text;
-using System.Windows.Controls.Data2.JuneWork;
 using System.Windows.Media.Imaging;
-using RENVAREX.Entities.Silver.BasicData;
 using System.Globalization;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Acc.ComService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.Acc.Results;
 namespace RENVAREX.Silverlight.Acc
 {
     public partial class pgRepBudget : Page
@@ -128,8 +123,8 @@ namespace RENVAREX.Silverlight.Acc
         void MyValidation()
         {
             CustomValidation CommonValidation = new CustomValidation();
-            txtCostCenterNum.SetValidation(CommonValidation, ValidationType.Empty);
-            txtCostCenterNameA.SetValidation(CommonValidation, ValidationType.Empty);
+            txtCostCenterNum.SetValidation(CommonValidation, ValidationType.NotNullOnSave);
+            txtCostCenterNameA.SetValidation(CommonValidation, ValidationType.NotNullOnSave);
         }
 
         #region OnNavigatedTo ......
@@ -215,7 +210,7 @@ namespace RENVAREX.Silverlight.Acc
             RENVAREX.Silverlight.Search.SearchLargeData SearchSendProcessBarCode = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم#COST_CENTER_NAME_E@No", "COST_CENTER_NAME_E@No", SearchMode.SingleRow, "COST_CENTER_ID");
+                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم#COST_CENTER_NAME_E@No", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID");
                 if (!vIsEmpty)
                 {
                     SearchSendProcessBarCode.SearchValue = txtCostCenterNameA.Text.Trim();
@@ -223,7 +218,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم#COST_CENTER_NUM@No", "COST_CENTER_NUM@No", SearchMode.SingleRow, "COST_CENTER_ID");
+                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم#COST_CENTER_NUM@No", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID");
                 if (!vIsEmpty)
                 {
                     SearchSendProcessBarCode.SearchValue = txtCostCenterNum.Text.Trim();

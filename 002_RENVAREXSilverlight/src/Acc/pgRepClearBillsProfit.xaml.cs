@@ -6,12 +6,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.AccClearCodesService;
-using RENVAREX.Silverlight.Acc.Popup;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.ADMINISTRATOR;
 using RENVAREX.Silverlight.Controls;
-using System.Windows.Printing;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
@@ -331,7 +327,7 @@ namespace RENVAREX.Silverlight.Acc
                                 "ACC_SUB",
                                 "ALL",
                                 "ACC_NAME_A@الاسم", "ACC_NAME_E@Name",
-                                SearchMode.Contain,
+                                SearchMode.Number,
                                 "ACC_ID", SchColInfoLst);
                 if (!vIsEmpty)
                 {
@@ -345,7 +341,7 @@ namespace RENVAREX.Silverlight.Acc
                                 "ACC_SUB",
                                 "ALL",
                                 "ACC_NUM@الرقم", "ACC_NUM@No",
-                                 SearchMode.Contain,
+                                 SearchMode.Number,
                                 "ACC_ID", SchColInfoLst);
                 if (!vIsEmpty)
                 {

@@ -14,12 +14,9 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Setting;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.RefTrucksService;
 using Newtonsoft.Json;
 using RENVAREX.Silverlight.Search;
 using System.Globalization;
-using RENVAREX.Entities.Default;
-using RENVAREX.Entities.GenVchr;
 using RENVAREX.Entities.ACC;
 
 

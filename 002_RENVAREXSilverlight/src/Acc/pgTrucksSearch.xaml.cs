@@ -2,7 +2,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using System;
 using System.Collections.Generic;
@@ -58,7 +57,7 @@ namespace RENVAREX.Silverlight.Acc
                 LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight;
             }
             //Permissions
-            _LangPermSetting = new RENVAREX.Silverlight.Utilities.LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting = new RENVAREX.Silverlight.LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();

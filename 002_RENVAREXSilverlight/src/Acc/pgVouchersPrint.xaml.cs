@@ -14,16 +14,11 @@ using System.Text;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SearchWCF;
 using RENVAREX.Silverlight.Search;
 
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
 using RENVAREX.Silverlight.Models;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Reference.Print;
 
 namespace RENVAREX.Silverlight.Acc
 {
