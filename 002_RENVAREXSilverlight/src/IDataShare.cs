@@ -20,6 +20,13 @@ namespace RENVAREX.Silverlight
         /// entries.
         /// </summary>
         public static Dictionary<string, int> SpecialSetting = new Dictionary<string, int>();
+
+        /// <summary>
+        /// The user-defined code lists by name (such as COST_CENTER_TYPE), with Arabic and English
+        /// captions.
+        /// </summary>
+        public static Dictionary<string, object> Udc_A = new Dictionary<string, object>();
+        public static Dictionary<string, object> Udc_E = new Dictionary<string, object>();
     }
 
     /// <summary>

@@ -66,6 +66,10 @@ namespace RENVAREX.Entities.OtherEntities
 
         public HtmlType HtmlType { get { return _HtmlType; } set { SetProperty(ref _HtmlType, value); } }
 
+        object _Tag;
+
+        public object Tag { get { return _Tag; } set { SetProperty(ref _Tag, value); } }
+
         /// <summary>
         /// True only when the column is searchable and its trimmed value is neither null nor empty,
         /// per IsNullOrEmptyHit; a null srchCol throws.

@@ -361,16 +361,16 @@ namespace RENVAREX.Silverlight.Acc
 
             CustomValidation xCustomValidation = new CustomValidation();
 
-            txtAccAdminExpNum.SetValidation(xCustomValidation, ValidationType.IsInteger);
+            txtAccAdminExpNum.SetValidation(xCustomValidation, ValidationType.Integer);
             
             //=======
-            txtAccAdminExpChequAmount.SetValidation(xCustomValidation, ValidationType.IsDouble);
-            txtAccAdminExpChequTotal.SetValidation(xCustomValidation, ValidationType.IsDouble);
+            txtAccAdminExpChequAmount.SetValidation(xCustomValidation, ValidationType.Numeric);
+            txtAccAdminExpChequTotal.SetValidation(xCustomValidation, ValidationType.Numeric);
             //=======
-            txtAccAdminExpChequNum.SetValidation(xCustomValidation, ValidationType.IsInteger);
-            txtBankName.SetValidation(xCustomValidation, ValidationType.IsNull);
+            txtAccAdminExpChequNum.SetValidation(xCustomValidation, ValidationType.Integer);
+            txtBankName.SetValidation(xCustomValidation, ValidationType.NotNullOnSave);
 
-            dtpAccAdminExpChequCollectingDate.SetValidationDtp(xCustomValidation, ValidationType.IsNull);
+            dtpAccAdminExpChequCollectingDate.SetValidationDtp(xCustomValidation, ValidationType.NotNullOnSave);
 
             //-----
 
@@ -821,11 +821,11 @@ namespace RENVAREX.Silverlight.Acc
             // reads back from ReValueDic.
             lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ADMIN_EXP_ID", ColWidth = 0 });
             lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ADMIN_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.ByStart, IsSerchable = true });
-            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ADMIN_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.ByExact, IsSerchable = true });
-            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "اسم البنك", ColHeaderE = "Bank name", ColWidth = 100, SearchMode = SearchMode.ByStart, IsSerchable = true});
+            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ADMIN_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ADMIN_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
+            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "اسم البنك", ColHeaderE = "Bank name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true});
             
-            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الحساب المستلم", ColHeaderE = "Recipient's account", ColWidth = 100, SearchMode = SearchMode.ByStart, IsSerchable = true});
+            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الحساب المستلم", ColHeaderE = "Recipient's account", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true});
 
 
             ChildWindow1 winSearch = new ChildWindow1();
@@ -1138,7 +1138,7 @@ namespace RENVAREX.Silverlight.Acc
             lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_ID", ColWidth = 0 });
             lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ByStart, IsSerchable = true, IsFocused = true });
+            lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
             // Floating
             FloatingWindow1 winSearch = new FloatingWindow1();

@@ -211,17 +211,17 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             var cValidation = new CustomValidation();
-            txtCostCenterNum.SetValidation(cValidation, ValidationType.Text);
-            txtCostCenterName.SetValidation(cValidation, ValidationType.Text);
+            txtCostCenterNum.SetValidation(cValidation, ValidationType.NotNullOnSave);
+            txtCostCenterName.SetValidation(cValidation, ValidationType.NotNullOnSave);
 
-            sp1txtAccNum.SetValidation(cValidation, ValidationType.Text);
-            sp1txtAccName.SetValidation(cValidation, ValidationType.Text);
-            sp1txtBdgDebit.SetValidation(cValidation, ValidationType.Text | ValidationType.Decimal);
-            sp1txtBdgCredit.SetValidation(cValidation, ValidationType.Text | ValidationType.Decimal);
-            sp2txtItmNum.SetValidation(cValidation, ValidationType.Text);
-            sp2txtItmName.SetValidation(cValidation, ValidationType.Text);
-            sp2txtBdgItmQuantity.SetValidation(cValidation, ValidationType.Text | ValidationType.Decimal);
-            sp2cmbUnitId.SetValidationCmb(cValidation, ValidationType.Text | ValidationType.Decimal);
+            sp1txtAccNum.SetValidation(cValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(cValidation, ValidationType.NotNullOnSave);
+            sp1txtBdgDebit.SetValidation(cValidation, ValidationType.Numeric_NotNullOnSave);
+            sp1txtBdgCredit.SetValidation(cValidation, ValidationType.Numeric_NotNullOnSave);
+            sp2txtItmNum.SetValidation(cValidation, ValidationType.NotNullOnSave);
+            sp2txtItmName.SetValidation(cValidation, ValidationType.NotNullOnSave);
+            sp2txtBdgItmQuantity.SetValidation(cValidation, ValidationType.Numeric_NotNullOnSave);
+            sp2cmbUnitId.SetValidationCmb(cValidation, ValidationType.NotNullOnSaveCmb);
 
         }
 
@@ -266,7 +266,7 @@ namespace RENVAREX.Silverlight.Acc
                                                                                        , "ALL"
                                                                                        , "ACC_NAME_A@الاسم"
                                                                                        , "ACC_NAME_E@Name"
-                                                                                       , SearchMode.Contains
+                                                                                       , SearchMode.Text
                                                                                        , "ACC_ID"
                                                                                        , _LstNeededCols);
 
@@ -281,7 +281,7 @@ namespace RENVAREX.Silverlight.Acc
                                                                                        , "ALL"
                                                                                        , "ACC_NUM@الرقم"
                                                                                        , "ACC_NUM@No"
-                                                                                       , SearchMode.Contains
+                                                                                       , SearchMode.Text
                                                                                        , "ACC_ID"
                                                                                        , _LstNeededCols);
                 if (!vIsEmpty)
@@ -341,7 +341,7 @@ namespace RENVAREX.Silverlight.Acc
                                                                                        , "ALL"
                                                                                        , "COST_CENTER_NAME_A@الاسم"
                                                                                        , "COST_CENTER_NAME_E@No"
-                                                                                       , SearchMode.Contains
+                                                                                       , SearchMode.Text
                                                                                        , "COST_CENTER_ID"
                                                                                        , _LstNeededCols);
 
@@ -356,7 +356,7 @@ namespace RENVAREX.Silverlight.Acc
                                                                                        , "ALL"
                                                                                        , "COST_CENTER_NUM@الاسم"
                                                                                        , "COST_CENTER_NUM@No"
-                                                                                       , SearchMode.Contains
+                                                                                       , SearchMode.Text
                                                                                        , "COST_CENTER_ID"
                                                                                        , _LstNeededCols);
                 if (!vIsEmpty)
@@ -1040,7 +1040,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 // The column with IsSerchable set decides whether the item search matches on
                 // number or on name.
-                _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Contains, IsSerchable = true, ColWidth = 100 });
+                _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 100 });
                 _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 search = new Search.SearchLargeData("INV_ITEM"
                                                                                        , "SUB"
@@ -1051,7 +1051,7 @@ namespace RENVAREX.Silverlight.Acc
             else if (vType.ToUpper() == "NAME".ToUpper())
             {
                 _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Contains, IsSerchable = true, ColWidth = 200 });
+                _LstNeededCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 search = new Search.SearchLargeData("INV_ITEM"
                                                                                        , "SUB"
                                                                                        , "ITM_ID"

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
+using System.Windows.Data;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccClearReferencesService;
@@ -159,19 +160,19 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation vCustomValidation = new CustomValidation();
-            txtClrRefNum.SetValidation(vCustomValidation, ValidationType.IsRequired);
-            dtpClrRefDate.SetValidationDtp(vCustomValidation, ValidationType.IsRequired);
-            txtAccNum.SetValidation(vCustomValidation, ValidationType.IsRequired);
-            txtAccNameA.SetValidation(vCustomValidation, ValidationType.IsRequired);
+            txtClrRefNum.SetValidation(vCustomValidation, ValidationType.NotNullOnSave);
+            dtpClrRefDate.SetValidationDtp(vCustomValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(vCustomValidation, ValidationType.NotNullOnSave);
+            txtAccNameA.SetValidation(vCustomValidation, ValidationType.NotNullOnSave);
 
-            sp2txtGoodsDetQuantity.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetGrossWeight.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetLength.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetWidth.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetHeight.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetCbm.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetCw.SetValidation(vCustomValidation, ValidationType.IsNumber);
-            sp2txtGoodsDetContNum.SetValidation(vCustomValidation, ValidationType.IsRequired);
+            sp2txtGoodsDetQuantity.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetGrossWeight.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetLength.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetWidth.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetHeight.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetCbm.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetCw.SetValidation(vCustomValidation, ValidationType.Numeric);
+            sp2txtGoodsDetContNum.SetValidation(vCustomValidation, ValidationType.NotNullOnSave);
 
             CustomValidationHIT vCustomValidationCustom = new CustomValidationHIT();
             vCustomValidationCustom.customDel = new CustomValidationHIT.CustomDel(dtpClrRefDate_Validation);
@@ -819,12 +820,12 @@ namespace RENVAREX.Silverlight.Acc
             
 
             svcClearReferencesClient vsvcClearReferencesClient = HitWcfFactory.Create<svcClearReferencesClient>();
-            vsvcClearReferencesClient.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            vsvcClearReferencesClient.SaveCompleted += new EventHandler<AccClearReferencesService.SaveCompletedEventArgs>(Save_Completed);
             vsvcClearReferencesClient.SaveAsync(_obsClrReferences, _ObsGenGoodsDetails, _obsDeletedEntitiesInfo);
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
         }
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, AccClearReferencesService.SaveCompletedEventArgs e)
         {
             int _IsSaved = 0;
             string vRst = "";
@@ -974,11 +975,11 @@ namespace RENVAREX.Silverlight.Acc
                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
                 svcClearReferencesClient vsvcClearReferencesClient = HitWcfFactory.Create<svcClearReferencesClient>();
-                vsvcClearReferencesClient.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                vsvcClearReferencesClient.DeleteCompleted += new EventHandler<AccClearReferencesService.DeleteCompletedEventArgs>(Delete_Completed);
                 vsvcClearReferencesClient.DeleteAsync(_obsDeletedEntitiesInfo);
             }
         }
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, AccClearReferencesService.DeleteCompletedEventArgs e)
         {
             string vRst = Tools.IsErrorEntity(e.Result);
             if (vRst != "CONTINUE")
@@ -1044,14 +1045,14 @@ namespace RENVAREX.Silverlight.Acc
 
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_ID", ColNameE = "CLR_REF_ID"});
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
-            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.Words, IsSerchable = true });
+            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "BL_NUM", ColNameE = "BL_NUM", ColHeaderA = "رقم الفاتورة", ColHeaderE = "Inv no.", ColWidth = 90, SearchMode = SearchMode.Number, IsSerchable = true });
-            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "BL_DATE", ColNameE = "BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.Dates, IsSerchable = true });
+            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "BL_DATE", ColNameE = "BL_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Inv date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING", ColNameE = "CLR_REF_BILL_OF_LADING", ColHeaderA = "البوليصة", ColHeaderE = "Bill", ColWidth = 100 });
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_BILL_OF_LADING_SUB", ColNameE = "CLR_REF_BILL_OF_LADING_SUB", ColHeaderA = "البوليصة فرعي", ColHeaderE = "Bill sub", ColWidth = 100 });
 
-            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Words, IsSerchable = true });
-            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_DATE", ColNameE = "CLR_REF_DATE", ColHeaderA = "تاريخ الاشارة", ColHeaderE = "Ref date", ColWidth = 100, SearchMode = SearchMode.Dates, IsSerchable = true });
+            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_NUM", ColNameE = "CLR_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
+            _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_DATE", ColNameE = "CLR_REF_DATE", ColHeaderA = "تاريخ الاشارة", ColHeaderE = "Ref date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
 
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_DEC_NUM", ColNameE = "CLR_REF_DEC_NUM", ColHeaderA = "رقم البيان", ColHeaderE = "Dec no.", ColWidth = 90 });
             _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CLR_REF_DEC_DATE", ColNameE = "CLR_REF_DEC_DATE", ColHeaderA = "تاريخ البيان", ColHeaderE = "Dec date", ColWidth = 90 });
@@ -1286,7 +1287,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.WordsLike, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 winSearchLargeData = new SearchLargeData("ACC_SUB","ALL", "ACC_ID", _lstSearchColumnInfo);
                 if (vIsEmpty == false)
                 {
@@ -1299,7 +1300,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Words, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 winSearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _lstSearchColumnInfo);
                 if (vIsEmpty == false)
@@ -1347,7 +1348,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.WordsLike, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 winSearchLargeData = new SearchLargeData("ACC", "ACC_CLIENT", "ACC_ID", _lstSearchColumnInfo);
                 if (vIsEmpty == false)
                 {
@@ -1360,7 +1361,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Words, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 winSearchLargeData = new SearchLargeData("ACC", "ACC_CLIENT", "ACC_ID", _lstSearchColumnInfo);
                 if (vIsEmpty == false)
@@ -1516,7 +1517,7 @@ namespace RENVAREX.Silverlight.Acc
             HtmlDocument doc = HtmlPage.Document;
             HtmlElement body = doc.Body;
 
-            StringBuilder urlRequest = new StringBuilder(App.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
+            StringBuilder urlRequest = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             urlRequest.AppendFormat("{0}={1}&", "RepScreen", "pgClearBills");
             urlRequest.AppendFormat("{0}={1}&", "IsToExcel", "false");
             urlRequest.AppendFormat("{0}={1}&", "RefId", Tools.Nvl(_ClrRefAccountsOne.Clr_Ref_Id, 0m));

@@ -16,6 +16,7 @@ using RENVAREX.Silverlight.Acc;
 using System.Windows.Interop;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.INV;
 
 namespace RENVAREX.Silverlight.Acc
@@ -196,9 +197,9 @@ namespace RENVAREX.Silverlight.Acc
         {
               List<SearchColumnInfo> Columns = new List<SearchColumnInfo>();
               SearchLargeData Search = null;
-              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE = "No.", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true });
-              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.English, IsSerchable = true });
-              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي", ColHeaderE = "Name foreign", ColWidth = 200, SearchMode = SearchMode.English, IsSerchable = true });
+              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE = "No.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+              Columns.Add(new SearchColumnInfo { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي", ColHeaderE = "Name foreign", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
               Search = new SearchLargeData("ACC_BLNC", "ALL", "ACC_BLNC_NUM", Columns);
               Search.FocusedControlAfterClosed = txtAccBlncNameA;//Focus on control on Closed
               Search.SearchValue = "";//First Search
@@ -689,7 +690,7 @@ namespace RENVAREX.Silverlight.Acc
             SearchLargeData Search = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                Search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@" + " الاسم ", "COST_CENTER_NAME_E@No", SearchMode.English, "COST_CENTER_ID", Columns);
+                Search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@" + " الاسم ", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID", Columns);
                 if (vIsEmpty == false)
                 {
                     Search.SearchValue = txtCostCenterName.Text.Trim();//First Search
@@ -697,7 +698,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                Search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@" + " الاسم ", "COST_CENTER_NUM@No", SearchMode.English, "COST_CENTER_ID", Columns);
+                Search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@" + " الاسم ", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", Columns);
                 if (vIsEmpty == false)
                 {
                     Search.SearchValue = txtCostCenterNum.Text.Trim();//First Search

@@ -99,11 +99,11 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation cv = new CustomValidation();
-            txtAccNum.SetValidation(cv, ValidationType.NotEmpty);
+            txtAccNum.SetValidation(cv, ValidationType.NotNullOnSave);
             // Only the account number and name are marked NotEmpty; salesman and area may be left
             // blank, and the report then gets an empty value for them.
-            txtAccName.SetValidation(cv, ValidationType.NotEmpty);
-            dtpDateTo.SetValidationDtp(cv, ValidationType.NotEmpty);
+            txtAccName.SetValidation(cv, ValidationType.NotNullOnSave);
+            dtpDateTo.SetValidationDtp(cv, ValidationType.NotNullOnSave);
         }
 
         private void txtAccNum_LostFocus(object sender, RoutedEventArgs e)
@@ -149,13 +149,13 @@ namespace RENVAREX.Silverlight.Acc
             // vType adds no number or name columns at all.
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartingWith, IsSerchable = true, IsFocused = true });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 _FloatingWindow = new FloatingWindow1();
@@ -290,7 +290,7 @@ namespace RENVAREX.Silverlight.Acc
             _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+            _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             FloatingWindow1 _FloatingWindow = new FloatingWindow1();

@@ -208,9 +208,12 @@ namespace RENVAREX.Silverlight.Acc
         {
             FloatingWindow1 LockLink = new FloatingWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData SearchSendProcessBarCode = null;
+            List<SearchColumnInfo> vLstCol = new List<SearchColumnInfo>();
+            vLstCol.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            vLstCol.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم#COST_CENTER_NAME_E@No", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID");
+                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم#COST_CENTER_NAME_E@No", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID", vLstCol);
                 if (!vIsEmpty)
                 {
                     SearchSendProcessBarCode.SearchValue = txtCostCenterNameA.Text.Trim();
@@ -218,7 +221,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم#COST_CENTER_NUM@No", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID");
+                SearchSendProcessBarCode = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم#COST_CENTER_NUM@No", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", vLstCol);
                 if (!vIsEmpty)
                 {
                     SearchSendProcessBarCode.SearchValue = txtCostCenterNum.Text.Trim();

@@ -270,7 +270,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
                 _MybusyIndicatorCount += 1;
-                _proxyAcc.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                _proxyAcc.FillComboesCompleted += new EventHandler<AccVouchersPrintService.FillComboesCompletedEventArgs>(FillComboes_Completed);
                 _proxyAcc.FillComboesAsync(0);
 
                 _MybusyIndicatorCount += 1;
@@ -304,7 +304,7 @@ namespace RENVAREX.Silverlight.Acc
 
         #region FillComboes_Completed
 
-        private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+        private void FillComboes_Completed(object sender, AccVouchersPrintService.FillComboesCompletedEventArgs e)
         {
             try
             {

@@ -604,7 +604,7 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.StartWithAny, "COST_CENTER_ID", lstSearch);
+                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID", lstSearch);
                 if (vIsEmpty == false)
                 {
                     ucControlLngrg.SearchValue = dsptxtCostCenterName.Text.Trim();
@@ -612,7 +612,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.StartWithAny, "COST_CENTER_ID", lstSearch);
+                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", lstSearch);
                 if (vIsEmpty == false)
                 {
                     ucControlLngrg.SearchValue = dsptxtCostCenterNum.Text.Trim();
@@ -773,8 +773,8 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWithFirstCharOnly });
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ContainsAny, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
 
                 ucControlLngrg = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearch);
 
@@ -803,8 +803,8 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWithFirstCharOnly, IsFocused = true });
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ContainsAny });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
                 ucControlLngrg = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearch);
 
