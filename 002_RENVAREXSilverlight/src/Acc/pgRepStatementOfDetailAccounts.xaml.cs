@@ -15,6 +15,7 @@ using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.SettingRenvarexToolsService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefCurrenciesService;
+using RENVAREX.Silverlight.Reference.Print;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Imaging;

@@ -19,6 +19,7 @@ using RENVAREX.Silverlight.Search;
 
 using RENVAREX.Silverlight.Models;
 using SilverFlow.Controls;
+using RENVAREX.Silverlight.Reference.Print;
 
 namespace RENVAREX.Silverlight.Acc
 {
