@@ -288,7 +288,7 @@ namespace RENVAREX.MainMenu
                 case "mnuPrintChecks":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgPrintCheques("", "", "");
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgPrintCheques(System.DateTime.Today.ToString(), "", "");
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
                         pg1.FloatingWinHst = host;

@@ -63,21 +63,36 @@ namespace SilverFlow.Controls
         {
         }
 
+        private bool _Closing;
+
+        /// <summary>A Close called from a Closing or Closed handler ends in the Close already under way.</summary>
         public void Close()
         {
-            CancelEventArgs e = new CancelEventArgs();
-            if (Closing != null) Closing(this, e);
-            if (e.Cancel)
+            if (_Closing)
             {
                 return;
             }
-            IsOpen = false;
-            SetLive(false);
-            if (FloatingWindowHost != null)
+            _Closing = true;
+            try
             {
-                FloatingWindowHost.Remove(this);
+                CancelEventArgs e = new CancelEventArgs();
+                if (Closing != null) Closing(this, e);
+                if (e.Cancel)
+                {
+                    return;
+                }
+                IsOpen = false;
+                SetLive(false);
+                if (FloatingWindowHost != null)
+                {
+                    FloatingWindowHost.Remove(this);
+                }
+                if (Closed != null) Closed(this, EventArgs.Empty);
             }
-            if (Closed != null) Closed(this, EventArgs.Empty);
+            finally
+            {
+                _Closing = false;
+            }
         }
     }
 }
