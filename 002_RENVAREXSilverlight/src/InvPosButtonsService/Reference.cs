@@ -3,53 +3,6 @@ namespace RENVAREX.Silverlight.InvPosButtonsService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="InvPosButtonsService.svcInvPosButtons")]
-    public interface svcInvPosButtons {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/DoWork", ReplyAction="http://tempuri.org/IInvPosButtonsService/DoWorkResponse")]
-        System.IAsyncResult BeginDoWork(System.AsyncCallback callback, object asyncState);
-        
-        void EndDoWork(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/FillComboes", ReplyAction="http://tempuri.org/IInvPosButtonsService/FillComboesResponse")]
-        System.IAsyncResult BeginFillComboes(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboes(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/SaveM", ReplyAction="http://tempuri.org/IInvPosButtonsService/SaveMResponse")]
-        System.IAsyncResult BeginSaveM(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.INV.InvPosButtons> obsInvPosButtons, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> vObsDeletedEntityInfo, System.AsyncCallback callback, object asyncState);
-        
-        System.Nullable<decimal> EndSaveM(System.IAsyncResult result);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/SaveD", ReplyAction="http://tempuri.org/IInvPosButtonsService/SaveDResponse")]
-        System.IAsyncResult BeginSaveD(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.INV.InvPosButtonsD> obsInvPosButtonsD, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> vObsDeletedEntityInfo, System.AsyncCallback callback, object asyncState);
-        
-        System.Nullable<decimal> EndSaveD(System.IAsyncResult result);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/GetInvPosButtonsAll", ReplyAction="http://tempuri.org/IInvPosButtonsService/GetInvPosButtonsAllResponse")]
-        System.IAsyncResult BeginGetInvPosButtonsAll(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.INV.InvPosButtons> EndGetInvPosButtonsAll(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/GetInvPosButtonsFromStorId", ReplyAction="http://tempuri.org/IInvPosButtonsService/GetInvPosButtonsFromStorIdResponse")]
-        System.IAsyncResult BeginGetInvPosButtonsFromStorId(decimal storId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.INV.InvPosButtons> EndGetInvPosButtonsFromStorId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/GetPosBttnD_Items_UnitsFromPosBttnId", ReplyAction="http://tempuri.org/IInvPosButtonsService/GetPosBttnD_Items_UnitsFromPosBttnIdRe" +
-            "sponse")]
-        System.IAsyncResult BeginGetPosBttnD_Items_UnitsFromPosBttnId(decimal posBttnId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.PosBttnD_Items_Units> EndGetPosBttnD_Items_UnitsFromPosBttnId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IInvPosButtonsService/GetPosBttnD_Items_UnitsFromPosBttnIdAndStorId", ReplyAction="http://tempuri.org/IInvPosButtonsService/GetPosBttnD_Items_UnitsFromPosBttnIdAndSt" +
-            "orIdResponse")]
-        System.IAsyncResult BeginGetPosBttnD_Items_UnitsFromPosBttnIdAndStorId(decimal posBttnId, decimal storId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.PosBttnD_Items_Units> EndGetPosBttnD_Items_UnitsFromPosBttnIdAndStorId(System.IAsyncResult result);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface svcInvPosButtonsChannel : RENVAREX.Silverlight.InvPosButtonsService.svcInvPosButtons, System.ServiceModel.IClientChannel {
     }
     

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Net;
 using System.ServiceModel;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.COMMON;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.InvRepInventoryService {

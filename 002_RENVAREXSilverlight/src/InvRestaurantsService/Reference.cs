@@ -3,54 +3,6 @@
 namespace RENVAREX.Silverlight.InvRestaurantsService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.ServiceModel.ServiceContractAttribute(ConfigurationName="InvRestaurantsService.svcRestaurants")]
-    public interface svcRestaurants {
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/DoWork", ReplyAction="http://tempuri.org/svcRestaurants/DoWorkResponse")]
-        System.IAsyncResult BeginDoWork(System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        void EndDoWork(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/GetRestaurantTables", ReplyAction="http://tempuri.org/svcRestaurants/GetRestaurantTablesResponse")]
-        System.IAsyncResult BeginGetRestaurantTables(System.Nullable<decimal> lgsCnsdrId, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        RENVAREX.Entities.INV.InvRestaurantTables EndGetRestaurantTables(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/SaveRestaurantTables", ReplyAction="http://tempuri.org/svcRestaurants/SaveRestaurantTablesResponse")]
-        System.IAsyncResult BeginSaveRestaurantTables(RENVAREX.Entities.INV.InvRestaurantTables invRestaurantTables, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        System.Nullable<decimal> EndSaveRestaurantTables(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/DeleteRestaurantTables", ReplyAction="http://tempuri.org/svcRestaurants/DeleteRestaurantTablesResponse")]
-        System.IAsyncResult BeginDeleteRestaurantTables(System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> deletedEntitiesInfo, System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        System.Nullable<decimal> EndDeleteRestaurantTables(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/GetAllRestaurantTables", ReplyAction="http://tempuri.org/svcRestaurants/GetAllRestaurantTablesResponse")]
-        System.IAsyncResult BeginGetAllRestaurantTables(System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.INV.InvRestaurantTables> EndGetAllRestaurantTables(System.IAsyncResult result);
-        
-        /// <remarks/>
-        [global::System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcRestaurants/GetMaxRestaurantTablesNum", ReplyAction="http://tempuri.org/svcRestaurants/GetMaxRestaurantTablesNumResponse")]
-        System.IAsyncResult BeginGetMaxRestaurantTablesNum(System.AsyncCallback callback, object asyncState);
-        
-        /// <remarks/>
-        string EndGetMaxRestaurantTablesNum(System.IAsyncResult result);
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetRestaurantTablesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {

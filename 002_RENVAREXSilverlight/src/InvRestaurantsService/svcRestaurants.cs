@@ -2,15 +2,10 @@ namespace RENVAREX.Silverlight.InvRestaurantsService
 {
     using System.ServiceModel;
     using System.Collections.ObjectModel;
-    using RENVAREX.Silverlight.InventoryServiceReference;
     using RENVAREX.Entities.INV;
-    using RENVAREX.Entities.PUR;
-    using RENVAREX.Entities.DefTyp;
     using RENVAREX.BasicEntities;
     using RENVAREX.Entities.LGS;
-    using RENVAREX.HITss.Entities.LGS;
     using RENVAREX.Entities.OtherEntities;
-    using RENVAREX.Entities.OtherEntities.Repositories;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="", ConfigurationName="InvRestaurantsService.svcRestaurants")]
