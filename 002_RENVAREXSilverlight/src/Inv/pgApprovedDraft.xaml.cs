@@ -28,7 +28,6 @@ using RENVAREX.BasicEntities;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvService;
-using Microsoft.Runtime.CompilerServices;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -276,8 +276,8 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation cv = new CustomValidation();
-            cmbPayment.SetValidationCmb(cv, ValidationType.MustSelectFromList);
-            cmbReceipt.SetValidationCmb(cv, ValidationType.MustSelectFromList);
+            cmbPayment.SetValidationCmb(cv, ValidationType.NotNullOnSaveCmb);
+            cmbReceipt.SetValidationCmb(cv, ValidationType.NotNullOnSaveCmb);
         }
 
         private void btnReceipt_Click(object sender, RoutedEventArgs e)
@@ -461,13 +461,13 @@ namespace RENVAREX.Silverlight.Inv
             //Open search screen in arabic or english to search using ( cost center name in arabic or english )
             if (vType == "NAME")
             {
-                search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.StartWith, "COST_CENTER_ID", _ReqColumns); 
+                search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.NumberBeginning, "COST_CENTER_ID", _ReqColumns); 
                 if (vIsEmpty == false) { search.SearchValue = txtCostCenterName.Text.Trim(); }
                 search.FocusedControlAfterClosed = this.txtCostCenterName;
             }
             else if (vType == "NUM")
             {
-                search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.StartWith, "COST_CENTER_ID", _ReqColumns); 
+                search = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.NumberBeginning, "COST_CENTER_ID", _ReqColumns); 
                 if (vIsEmpty == false) { search.SearchValue = txtCostCenterNum.Text.Trim(); }
                 // Both search modes return focus to the name box, not the number box.
                 search.FocusedControlAfterClosed = this.txtCostCenterName;

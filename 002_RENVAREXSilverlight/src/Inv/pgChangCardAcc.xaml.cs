@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Client;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Input.Manipulations;
 using System.ComponentModel;
 
 using SilverFlow.Controls;
@@ -179,22 +178,22 @@ namespace RENVAREX.Silverlight.Inv
             CustomValidation valid = new CustomValidation();
 
 
-            txtAccFromNum.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
-            txtAccFromName.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
+            txtAccFromNum.SetValidation(valid, ValidationType.NotNullOnSave);
+            txtAccFromName.SetValidation(valid, ValidationType.NotNullOnSave);
 
-            txtAccToNum.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
-            txtAccToName.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
+            txtAccToNum.SetValidation(valid, ValidationType.NotNullOnSave);
+            txtAccToName.SetValidation(valid, ValidationType.NotNullOnSave);
 
-            txtAcc2FromNum.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
-            txtAcc2FromName.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
+            txtAcc2FromNum.SetValidation(valid, ValidationType.NotNullOnSave);
+            txtAcc2FromName.SetValidation(valid, ValidationType.NotNullOnSave);
 
-            txtAcc2ToNum.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
-            txtAcc2ToName.SetValidation(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
+            txtAcc2ToNum.SetValidation(valid, ValidationType.NotNullOnSave);
+            txtAcc2ToName.SetValidation(valid, ValidationType.NotNullOnSave);
 
-            txtAccId2Percent.SetValidation(valid, ValidationType.None);
+            txtAccId2Percent.SetValidation(valid, ValidationType.Numeric);
 
-            this.dtpFromDate.SetValidationDtp(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
-            this.dtpToDate.SetValidationDtp(valid, ValidationType.NotEmpty | ValidationType.MinLengthIsZero);
+            this.dtpFromDate.SetValidationDtp(valid, ValidationType.NotNullOnSave);
+            this.dtpToDate.SetValidationDtp(valid, ValidationType.NotNullOnSave);
         }
 
 
@@ -221,7 +220,7 @@ namespace RENVAREX.Silverlight.Inv
             // differ: names in this branch, ACC_NUM in the other.
             if (type.ToUpper() == "Name".ToUpper())
             {
-                frmsrch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Contains, "ACC_ID", listCol);
+                frmsrch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", listCol);
 
                 // For a typed lookup, the trimmed box text becomes the search value. Focus goes
                 // back to that box when the search closes.
@@ -252,7 +251,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                frmsrch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الاسم", "ACC_NUM@Name", SearchMode.Contains, "ACC_ID", listCol);
+                frmsrch = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الاسم", "ACC_NUM@Name", SearchMode.Text, "ACC_ID", listCol);
 
                 if (!isEmpty)
                 {

@@ -163,8 +163,8 @@ namespace RENVAREX.Silverlight.Inv
         {
             CustomValidation myValidation = new CustomValidation();
 
-            (this.txtCmsnCmsnAmount).SetValidation(myValidation, ValidationType.IsNullOrNotDouble);
-            (this.txtCmsnCmsnPrcnt).SetValidation(myValidation, ValidationType.IsNullOrNotDouble);
+            (this.txtCmsnCmsnAmount).SetValidation(myValidation, ValidationType.Numeric_NotNullOnSave);
+            (this.txtCmsnCmsnPrcnt).SetValidation(myValidation, ValidationType.Numeric_NotNullOnSave);
 
         }
 

@@ -136,17 +136,17 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation MyCustomValidation = new CustomValidation();
-            txtDropItmNum.SetValidation(MyCustomValidation, ValidationType.IsValid);
-            dtpDropItmDate.SetValidationDtp(MyCustomValidation, ValidationType.IsValid);
-            dtpDropItmGetSerialDateFrom.SetValidationDtp(MyCustomValidation, ValidationType.IsValid);
-            dtpDropItmGetSerialDateTo.SetValidationDtp(MyCustomValidation, ValidationType.IsValid);
-            dtpDropItmFromDate.SetValidationDtp(MyCustomValidation, ValidationType.IsValid);
-            dtpDropItmToDate.SetValidationDtp(MyCustomValidation, ValidationType.IsValid);
+            txtDropItmNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpDropItmDate.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpDropItmGetSerialDateFrom.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpDropItmGetSerialDateTo.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpDropItmFromDate.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpDropItmToDate.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
 
 
-            sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.IsValid);
-            sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.IsValid);
-            sp1txtDropItmDAmount.SetValidation(MyCustomValidation, ValidationType.IsValid);
+            sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtDropItmDAmount.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
 
         }
         /* -------------------------------------------------------------------------*/
@@ -264,7 +264,7 @@ namespace RENVAREX.Silverlight.Inv
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.ScrollV, ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             sv1.IsEnabled = vIsEnabled;
@@ -606,7 +606,7 @@ namespace RENVAREX.Silverlight.Inv
                     try
                     {
                         /* using premade scrooll that connect this dg with height bar of sv1*/
-                        dg1.ScrollToPercent(ScrollMode.ScrollH, ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Horizontal, ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch { }
                 }
@@ -934,7 +934,7 @@ namespace RENVAREX.Silverlight.Inv
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_ID" });
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
 
-            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Int, IsSerchable = true, IsFocused = true });
+            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_DATE", ColNameE = "DROP_ITM_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_GET_SERIAL_DATE_FROM", ColNameE = "DROP_ITM_GET_SERIAL_DATE_FROM", ColHeaderA = "من التاريخ قبول", ColHeaderE = "From date accept", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_GET_SERIAL_DATE_TO", ColNameE = "DROP_ITM_GET_SERIAL_DATE_TO", ColHeaderA = "الى التاريخ قبول", ColHeaderE = "To date accept", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
@@ -942,9 +942,9 @@ namespace RENVAREX.Silverlight.Inv
             ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_TO_DATE", ColNameE = "DROP_ITM_TO_DATE", ColHeaderA = "الى التاريخ", ColHeaderE = "To date", ColWidth = 100, SearchMode = SearchMode.Date });
 
             
-            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_D_AMOUNT", ColHeaderA = "المبلغ", ColHeaderE = "Amount", ColWidth = 100, SearchMode = SearchMode.Int });
-            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.SearchAsString });
-            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColHeaderA = "الاسم المادة", ColHeaderE = "Item name", ColWidth = 120, SearchMode = SearchMode.NVarChar });
+            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "DROP_ITM_D_AMOUNT", ColHeaderA = "المبلغ", ColHeaderE = "Amount", ColWidth = 100, SearchMode = SearchMode.Number });
+            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.Text });
+            ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColHeaderA = "الاسم المادة", ColHeaderE = "Item name", ColWidth = 120, SearchMode = SearchMode.Text });
 
 
             /* pass floating window to search in it */
@@ -1079,13 +1079,13 @@ namespace RENVAREX.Silverlight.Inv
                 // integers.
                 if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
                 {
-                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchAsString });
+                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
                 }
                 else
                 {
-                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Int });
+                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number });
                 }
-                ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.NVarChar, IsFocused = true });
+                ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                 vVal = sp1txtItmName.Text.Trim();
             }
 
@@ -1093,13 +1093,13 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
                 {
-                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchAsString, IsFocused = true });
+                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                 }
                 else
                 {
-                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Int, IsFocused = true });
+                    ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
                 }
-                ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.NVarChar });
+                ListOfSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
                 vVal = sp1txtItmNum.Text.Trim();
             }
 

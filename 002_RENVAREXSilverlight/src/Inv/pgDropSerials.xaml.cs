@@ -194,11 +194,11 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            txtDropSerialNum.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            dtpDropSerialDate.SetValidationDtp(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            txtAccNum.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            txtAccName.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            sp1txtDropSerialDSerialDesc.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
+            txtDropSerialNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            dtpDropSerialDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtDropSerialDSerialDesc.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
         }
 
         /// <summary>
@@ -891,7 +891,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 70,
-                SearchMode = SearchMode.INT,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -902,7 +902,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 100,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _lstHeader.Add(new SearchColumnInfo
@@ -912,7 +912,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "رقم الحساب",
                 ColHeaderE = "Acc no",
                 ColWidth = 100,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _lstHeader.Add(new SearchColumnInfo
@@ -922,7 +922,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Acc name",
                 ColWidth = 200,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
 
@@ -1038,7 +1038,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.INT,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
                 _lstHeader.Add(new SearchColumnInfo
@@ -1048,7 +1048,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.STR,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1065,7 +1065,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.INT,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1076,7 +1076,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.STR,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
 

@@ -6,7 +6,6 @@ using System.Windows.Data;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvInvoicesService;
-using RENVAREX.Silverlight.Lang;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
@@ -304,7 +303,7 @@ namespace RENVAREX.Silverlight.Inv
             lstCols.Add(new SearchColumnInfo() { ColNameA = "LOG_GROUP_USER_ID", ColWidth = 0 });
             lstCols.Add(new SearchColumnInfo() { ColNameA = "LOG_USER_ID", ColWidth = 0 });
             lstCols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            lstCols.Add(new SearchColumnInfo() { ColNameA = "USERNAME", ColNameE = "USERNAME", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Equal, IsSerchable = true, ColWidth = 200 });
+            lstCols.Add(new SearchColumnInfo() { ColNameA = "USERNAME", ColNameE = "USERNAME", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 200 });
             ChildWindow1 w1 = new ChildWindow1();
             SearchLargeData _objfrmSearch = null;
 

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.InvService;
 namespace RENVAREX.Silverlight.Inv
@@ -153,9 +151,9 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             var customValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
-            txtInvEmpNum.SetValidation(customValidation, ValidationType.OnlyPositive);
-            txtInvEmpNameA.SetValidation(customValidation, ValidationType.NotRequired);
-            txtInvEmpNameE.SetValidation(customValidation, ValidationType.NotRequired);
+            txtInvEmpNum.SetValidation(customValidation, ValidationType.Numeric);
+            txtInvEmpNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtInvEmpNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
         }
 

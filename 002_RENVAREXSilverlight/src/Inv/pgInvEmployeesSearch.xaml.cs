@@ -7,7 +7,6 @@ using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvService;
 namespace RENVAREX.Silverlight.Inv

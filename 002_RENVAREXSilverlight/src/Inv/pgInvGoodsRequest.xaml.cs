@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Inv
             var T = ((RENVAREX.Entities.INV.InvInvoices)(dg1.SelectedItem));
             RENVAREX.Silverlight.Controls.FloatingWindow1 AccWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             // A null Inv_Id is passed as 0.
-            pgInvoices pgIn = new pgInvoices("mnuPrepareRequest", 182, Utilities.ToolsShare.Nvl(T.Inv_Id, (decimal)0M), null, 0);
+            pgInvoices pgIn = new pgInvoices("mnuPrepareRequest", 182, ToolsShare.Nvl(T.Inv_Id, (decimal)0M), null, 0);
             AccWin.rootGrid.Children.Add(pgIn);
             AccWin.Width = 866;
             AccWin.Height = 550;
@@ -225,7 +225,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 pgInvoices pgIn = (sender as pgInvoices);
                 // A null Result counts as false.
-                if (RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(pgIn.Result, false))
+                if (ToolsShare.Nvl(pgIn.Result, false))
                 {
                     var DicReVal = pgIn.DicReVal;
                 }

@@ -251,7 +251,7 @@ namespace RENVAREX.Silverlight.Inv
             txtInsrncBillIncomeTaxPercent.SetValidation(_CustomValidation, ValidationType.Integer);
             txtInsrncBillNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             txtInsrncBillCardNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
-            cmbComIdDegree.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSave);
+            cmbComIdDegree.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSaveCmb);
             txtInsrncdBillClncPercent.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             dtpInsrncBillPrdctnDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
             dtpInsrncBillExpiryDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);

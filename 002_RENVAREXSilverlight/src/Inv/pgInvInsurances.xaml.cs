@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.FIN;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.INV;
 using System.Linq;
@@ -16,9 +15,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvService;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
-using RENVAREX.Entities.HUM;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Resources;
 namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgInvInsurances : Page
@@ -56,7 +52,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             // A null or zero Id opens the screen for a new insurance company. Any other value
             // loads that record.
-            _InsrncId = ToolsShare.Nvl<decimal>(insrncId, 0);
+            _InsrncId = ToolsShare.Nvl(insrncId, 0m);
             _AccId = default(decimal);
             _Lng = CommonValues.Lng;
             _TextChangedFlag = new RefBool(false);
@@ -156,12 +152,12 @@ namespace RENVAREX.Silverlight.Inv
             svcInvClient proxyReq = HitWcfFactory.Create<svcInvClient>();
             // A non-zero Id loads the saved record. Otherwise the next free number is requested
             // for a new record.
-            if (ToolsShare.Nvl<decimal>(_InsrncId, 0) != 0)
+            if (ToolsShare.Nvl(_InsrncId, 0m) != 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
                 proxyReq.GetInvInsurancesEntityCompleted += GetInvInsurancesEntity_Completed;
-                proxyReq.GetInvInsurancesEntityAsync(ToolsShare.Nvl<decimal>(_InsrncId, 0));
+                proxyReq.GetInvInsurancesEntityAsync(ToolsShare.Nvl(_InsrncId, 0m));
             }
             else
             {
@@ -236,14 +232,14 @@ namespace RENVAREX.Silverlight.Inv
             if (e.Result != null)
             {
                 _InvInsurancesEntity = e.Result;
-                _AccId = ToolsShare.Nvl<decimal>(_InvInsurancesEntity.Acc_Id, 0);
+                _AccId = ToolsShare.Nvl(_InvInsurancesEntity.Acc_Id, 0m);
                 txtInsrncNum.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Num, "");
                 txtInsrncNameA.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Name_A, "");
                 txtInsrncNameE.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Name_E, "");
                 txtAccNum.Text = ToolsShare.Nvl(_InvInsurancesEntity.Acc_Num, "");
                 txtAccName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_A, "") : ToolsShare.Nvl(_InvInsurancesEntity.Acc_Name_E, "");
-                txtInsrncDisPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.Insrnc_Dis_Percent, 0).ToString(CommonValues.DigitFormat);
-                txtInsrncIncomeTaxPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.Insrnc_Income_Tax_Percent, 0).ToString(CommonValues.DigitFormat);
+                txtInsrncDisPercent.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Dis_Percent, 0.0).ToString(CommonValues.DigitFormat);
+                txtInsrncIncomeTaxPercent.Text = ToolsShare.Nvl(_InvInsurancesEntity.Insrnc_Income_Tax_Percent, 0.0).ToString(CommonValues.DigitFormat);
             }
             else
             {
@@ -260,16 +256,16 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             var vCV = new CustomValidation();
-            txtInsrncNum.SetValidation(vCV, ValidationType.IntegerOnly);
-            txtInsrncNameA.SetValidation(vCV, ValidationType.StringRequired);
-            txtInsrncNameE.SetValidation(vCV, ValidationType.StringRequired);
-            txtAccNum.SetValidation(vCV, ValidationType.StringRequired);
-            txtAccName.SetValidation(vCV, ValidationType.StringRequired);
-            txtInsrncDisPercent.SetValidation(vCV, ValidationType.Double);
-            txtInsrncIncomeTaxPercent.SetValidation(vCV, ValidationType.Labels);
-            sp1cmbComIdDegree.SetValidationCmb(vCV, ValidationType.StringRequired);
-            sp1txtInsrncdClncPercent.SetValidation(vCV, ValidationType.Double);
-            sp1txtInsrncdHosPercent.SetValidation(vCV, ValidationType.Double);
+            txtInsrncNum.SetValidation(vCV, ValidationType.Integer);
+            txtInsrncNameA.SetValidation(vCV, ValidationType.NotNullOnSave);
+            txtInsrncNameE.SetValidation(vCV, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(vCV, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(vCV, ValidationType.NotNullOnSave);
+            txtInsrncDisPercent.SetValidation(vCV, ValidationType.Numeric);
+            txtInsrncIncomeTaxPercent.SetValidation(vCV, ValidationType.Numeric);
+            sp1cmbComIdDegree.SetValidationCmb(vCV, ValidationType.NotNullOnSaveCmb);
+            sp1txtInsrncdClncPercent.SetValidation(vCV, ValidationType.Numeric);
+            sp1txtInsrncdHosPercent.SetValidation(vCV, ValidationType.Numeric);
 
         }
         private void MyToolTips()
@@ -296,9 +292,9 @@ namespace RENVAREX.Silverlight.Inv
             InvInsurances vInsurances = new InvInsurances();
             // Insrnc_Id is set only for an existing record. Leaving it unset marks the save as an
             // insert.
-            if (ToolsShare.Nvl<decimal>(_InsrncId, 0) > 0)
+            if (ToolsShare.Nvl(_InsrncId, 0m) > 0)
             {
-                vInsurances.Insrnc_Id = ToolsShare.Nvl<decimal>(_InsrncId, 0);
+                vInsurances.Insrnc_Id = ToolsShare.Nvl(_InsrncId, 0m);
 
             }
             vInsurances.Insrnc_Num = ToolsShare.Nvl(txtInsrncNum.Text, "");
@@ -306,9 +302,9 @@ namespace RENVAREX.Silverlight.Inv
             vInsurances.Insrnc_Name_E = ToolsShare.Nvl(txtInsrncNameE.Text, "");
             // The account is saved by the Id picked in the search, not by the text typed in the
             // boxes.
-            vInsurances.Acc_Id = ToolsShare.Nvl<decimal>(_AccId, 0);
-            vInsurances.Insrnc_Dis_Percent = ToolsShare.Nvl<double>(txtInsrncDisPercent.Text, 0);
-            vInsurances.Insrnc_Income_Tax_Percent = ToolsShare.Nvl<double>(txtInsrncIncomeTaxPercent.Text, 0);
+            vInsurances.Acc_Id = ToolsShare.Nvl(_AccId, 0m);
+            vInsurances.Insrnc_Dis_Percent = ToolsShare.Nvl(txtInsrncDisPercent.Text, 0.0);
+            vInsurances.Insrnc_Income_Tax_Percent = ToolsShare.Nvl(txtInsrncIncomeTaxPercent.Text, 0.0);
 
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
@@ -408,9 +404,9 @@ namespace RENVAREX.Silverlight.Inv
                 // When a row is being edited, that row is skipped, so it may keep its own degree;
                 // any other row with the same degree blocks the add. An empty _sp1RowIndex means a
                 // new row, and then every existing row is checked.
-                if (ToolsShare.Nvl<string>(_sp1RowIndex, "").Length == 0 || ToolsShare.Nvl<int>(_sp1RowIndex, 0) != _InvInsurancesEntity.ObsInvInsurancesD.IndexOf(vItem))
+                if (ToolsShare.Nvl(_sp1RowIndex, "").Length == 0 || ToolsShare.Nvl(_sp1RowIndex, 0) != _InvInsurancesEntity.ObsInvInsurancesD.IndexOf(vItem))
                 {
-                    if (ToolsShare.Nvl<decimal>(vItem.Com_Id_Degree, 0) == ToolsShare.Nvl<decimal>(sp1cmbComIdDegree.SelectedValue, 0))
+                    if (ToolsShare.Nvl(vItem.Com_Id_Degree, 0m) == ToolsShare.Nvl(sp1cmbComIdDegree.SelectedValue, 0m))
                     {
                         MessageBoxPopUp mb = new MessageBoxPopUp();
                         mb.Show(HITMessages.Alert, HITMessages.MultipleInsuranceDegree, Buttons.Ok);
@@ -425,11 +421,11 @@ namespace RENVAREX.Silverlight.Inv
             InvInsurancesD vInsurancesD = new InvInsurancesD();
             // This is zero for a new row, taken from the cleared _sp1InsrncdId, and the row's own
             // Id when editing.
-            vInsurancesD.Insrncd_Id = ToolsShare.Nvl<decimal>(_sp1InsrncdId, 0);
-            vInsurancesD.Insrnc_Id = ToolsShare.Nvl<decimal>(_InsrncId, 0);
-            vInsurancesD.Insrncd_Clnc_Percent = ToolsShare.Nvl<double>(sp1txtInsrncdClncPercent.Text, 0);
-            vInsurancesD.Insrncd_Hos_Percent = ToolsShare.Nvl<double>(sp1txtInsrncdHosPercent.Text, 0);
-            vInsurancesD.Com_Id_Degree = ToolsShare.Nvl<decimal>(sp1cmbComIdDegree.SelectedValue, 0);
+            vInsurancesD.Insrncd_Id = ToolsShare.Nvl(_sp1InsrncdId, 0m);
+            vInsurancesD.Insrnc_Id = ToolsShare.Nvl(_InsrncId, 0m);
+            vInsurancesD.Insrncd_Clnc_Percent = ToolsShare.Nvl(sp1txtInsrncdClncPercent.Text, 0.0);
+            vInsurancesD.Insrncd_Hos_Percent = ToolsShare.Nvl(sp1txtInsrncdHosPercent.Text, 0.0);
+            vInsurancesD.Com_Id_Degree = ToolsShare.Nvl(sp1cmbComIdDegree.SelectedValue, 0m);
             if (_sp1RowIndex.Length == 0)
             {
 
@@ -440,7 +436,7 @@ namespace RENVAREX.Silverlight.Inv
 
             if (_sp1RowIndex.Length > 0)
             {
-                int vRwindx = ToolsShare.Nvl<int>(_sp1RowIndex, 0);
+                int vRwindx = ToolsShare.Nvl(_sp1RowIndex, 0);
                 // The slot is cleared and then refilled at the same index, so the edited row keeps
                 // its place in the grid and in the collection sent on save.
                 _InvInsurancesEntity.ObsInvInsurancesD[vRwindx] = null;
@@ -479,12 +475,12 @@ namespace RENVAREX.Silverlight.Inv
                     // Only rows with an Id above zero already exist on the server. They are queued
                     // in _ObsDeletedEntityInfo and deleted when the screen is saved. Rows added in
                     // this session are only removed from the collection.
-                    if (ToolsShare.Nvl<decimal>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0) > 0)
+                    if (ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0m) > 0)
                     {
                         var vDEI = new DeletedEntityInfo();
                         vDEI.EntityName = "InvInsurancesD";
                         vDEI.ColumnName = "Insrncd_Id";
-                        vDEI.ColumnData = ToolsShare.Nvl<decimal>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0);
+                        vDEI.ColumnData = ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0m);
                         _ObsDeletedEntityInfo.Add(vDEI);
                     }
 
@@ -506,13 +502,13 @@ namespace RENVAREX.Silverlight.Inv
         {
             // The index is kept as a string, and an empty string means "adding". btnAddRow_Click
             // depends on that difference to choose between Add and replace.
-            _sp1RowIndex = ToolsShare.Nvl<string>(dg1.SelectedIndex.ToString(), "");
+            _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
             // The existing detail Id is carried into the edited row, so the server updates that
             // row and does not insert a new one.
-            _sp1InsrncdId = ToolsShare.Nvl<decimal>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0);
-            sp1cmbComIdDegree.SelectedValue = ToolsShare.Nvl<decimal>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Com_Id_Degree, 0);
-            sp1txtInsrncdClncPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Clnc_Percent, 0).ToString(CommonValues.DigitFormat);
-            sp1txtInsrncdHosPercent.Text = ToolsShare.Nvl<double>(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Hos_Percent, 0).ToString(CommonValues.DigitFormat);
+            _sp1InsrncdId = ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Id, 0m);
+            sp1cmbComIdDegree.SelectedValue = ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Com_Id_Degree, 0m);
+            sp1txtInsrncdClncPercent.Text = ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Clnc_Percent, 0.0).ToString(CommonValues.DigitFormat);
+            sp1txtInsrncdHosPercent.Text = ToolsShare.Nvl(_InvInsurancesEntity.ObsInvInsurancesD[dg1.SelectedIndex].Insrncd_Hos_Percent, 0.0).ToString(CommonValues.DigitFormat);
             // The caption changes to show that Add Row will now replace the selected row.
             btlAddRow.Text = HITMessages.Edit;
 
@@ -591,9 +587,9 @@ namespace RENVAREX.Silverlight.Inv
             var vfrmSearchOne = sender as SearchBasic;
             if (vfrmSearchOne.DialogResult == true)
             {
-                _AccId = ToolsShare.Nvl<decimal>(vfrmSearchOne.ReValueDic["ACC_ID"], 0);
-                txtAccNum.Text = ToolsShare.Nvl<string>(vfrmSearchOne.ReValueDic["ACC_NUM"], "");
-                txtAccName.Text = ToolsShare.Nvl<string>(vfrmSearchOne.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
+                _AccId = ToolsShare.Nvl(vfrmSearchOne.ReValueDic["ACC_ID"], 0m);
+                txtAccNum.Text = ToolsShare.Nvl(vfrmSearchOne.ReValueDic["ACC_NUM"], "");
+                txtAccName.Text = ToolsShare.Nvl(vfrmSearchOne.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
 
 
 

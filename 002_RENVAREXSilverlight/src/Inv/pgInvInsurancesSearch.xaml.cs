@@ -167,7 +167,7 @@ namespace RENVAREX.Silverlight.Inv
                     _OneDicStringObj = (RowDic)dg1.SelectedItem;
                     // A row that is still loading or already marked deleted is ignored, so no
                     // delete request is sent for it.
-                    if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != Tables.Nothing)
+                    if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)
                         return;
                     // The list is reused across deletions, so it is cleared to keep only the
                     // current record.

@@ -18,7 +18,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.Acc;
 using SilverFlow.Controls;
-using luCommon;
 using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Inv
@@ -734,7 +733,7 @@ namespace RENVAREX.Silverlight.Inv
             SearchLargeData frm = null;
             ColumnsList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             ColumnsList.Add(new SearchColumnInfo { ColNameA = "UNIT_ID", ColNameE = "UNIT_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-            ColumnsList.Add(new SearchColumnInfo { ColNameA = "UNIT_NAME_A", ColNameE = "UNIT_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Begin, IsSerchable = true });
+            ColumnsList.Add(new SearchColumnInfo { ColNameA = "UNIT_NAME_A", ColNameE = "UNIT_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             frm = new SearchLargeData("UNITS_PRICE", "ALL", "UNIT_ID", ColumnsList, "");
             frm.ChildWindowHosted = win;
 
@@ -1130,15 +1129,15 @@ namespace RENVAREX.Silverlight.Inv
             whereStr = " ITM_MAIN_FLAG = 1 ";
             if (vType.ToUpper() == "NUM")
             {
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Begin, IsFocused = true });
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contain });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
                 strSearchNum = txtItemMainNum.Text.Trim();
                 tb = txtItemMainNum;
             }
             else
             {
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Begin });
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contain, IsFocused = true });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                 strSearchNum = txtItemMainName.Text.Trim();
                 tb = txtItemMainName;
             }
@@ -1216,9 +1215,9 @@ namespace RENVAREX.Silverlight.Inv
             ChildWindow1 win = new ChildWindow1();
             SearchLargeData frm = null;
             System.Windows.Controls.Control tb = null;
-            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Barcode, IsFocused = true });
-            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColNameE = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "NNUM", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Barcode });
-            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contain });
+            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
+            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColNameE = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "NNUM", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number });
+            ColumnsList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
 
             tb = txtItemName;
@@ -1470,14 +1469,14 @@ namespace RENVAREX.Silverlight.Inv
 
             if (type.ToUpper() == "Num".ToUpper())
             {
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NAME_A", ColNameE = "REF_CARD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else
                  if (type.ToUpper() == "Name".ToUpper())
             {
                 ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NAME_A", ColNameE = "REF_CARD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Begin, IsSerchable = true, IsFocused = true });
+                ColumnsList.Add(new SearchColumnInfo { ColNameA = "REF_CARD_NAME_A", ColNameE = "REF_CARD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
             }
 

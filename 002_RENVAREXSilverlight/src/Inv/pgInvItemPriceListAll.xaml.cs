@@ -6,7 +6,6 @@ using System.Windows.Data;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.LookupServices;
 using System.ComponentModel;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
@@ -244,7 +243,7 @@ namespace RENVAREX.Silverlight.Inv
             SearchLargeData sld = null;
             if (type.ToUpper() == ("NUM").ToUpper())
             {
-                _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Both, IsSerchable = true, ColWidth = 100 });
+                _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.TextArEn, IsSerchable = true, ColWidth = 100 });
                 _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
 
                 sld = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", _ColumnsInfo);
@@ -264,7 +263,7 @@ namespace RENVAREX.Silverlight.Inv
             else if (type.ToUpper() == ("NAME").ToUpper())
             {
                 _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.ArPartE, IsSerchable = true, ColWidth = 200 });
+                _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.TextArEn, IsSerchable = true, ColWidth = 200 });
                 sld = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", _ColumnsInfo);
                 if (!isEmpty)
                 {
@@ -430,8 +429,8 @@ namespace RENVAREX.Silverlight.Inv
             _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_ID", ColWidth = 0 });
             _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             
-            _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Exact, IsFocused = true });
-            _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ArPartE });
+            _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
+            _ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.TextArEn });
             sld = new SearchLargeData("ITM", "BARCODE", "ITM_ID", _ColumnsInfo);
 
 

@@ -4,19 +4,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.SchEntities;
-using RENVAREX.Silverlight.StudentService;
-using RENVAREX.Silverlight.SearchService;
 using RENVAREX.BasicEntities;
 using System.Linq;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Lookup;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.UI.Lng;
 using System.Windows.Data;
 using SilverFlow.Controls;
-using RENVAREX.Entities.COST;
 using RENVAREX.Entities.INV;
 
 namespace RENVAREX.Silverlight.Inv
@@ -251,23 +246,23 @@ namespace RENVAREX.Silverlight.Inv
         {
             RENVAREX.Silverlight.Controls.CustomValidation myCustomValidtaion = new CustomValidation();
 
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNum1F, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNameA1F, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtItmContPer1F, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNum2F, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNameA2F, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtItmContPer2F, myCustomValidtaion, ValidationType.EmptyString);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNum1F, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNameA1F, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtItmContPer1F, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNum2F, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtAccNameA2F, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtItmContPer2F, myCustomValidtaion, ValidationType.NotNullOnSave);
 
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmNum, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmNameA, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPrice, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContCost, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNum1, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNameA1, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPer1, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNum2, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNameA2, myCustomValidtaion, ValidationType.EmptyString);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPer2, myCustomValidtaion, ValidationType.EmptyString);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmNum, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmNameA, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPrice, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContCost, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNum1, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNameA1, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPer1, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNum2, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtAccNameA2, myCustomValidtaion, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtItmContPer2, myCustomValidtaion, ValidationType.NotNullOnSave);
 
             CustomValidationRENVAREX valdateItmContFromDateG = new CustomValidationRENVAREX();
             valdateItmContFromDateG.customDel = dtpItmContFromDateG_Validation;
@@ -488,7 +483,7 @@ namespace RENVAREX.Silverlight.Inv
                 // empty catch keeps Add working.
                 try
                 {
-                    dg1.ScrollToPercent(RENVAREX.Silverlight.Utilities.DataGridScrollExtensions.ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -1038,7 +1033,7 @@ namespace RENVAREX.Silverlight.Inv
             // against.
             if (txtType.ToUpper() == "Num".ToUpper())
             {
-                searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Silverlight.Search.SearchMode.End , IsSerchable = true});
+                searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text , IsSerchable = true});
                 searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 //---------------------
                 searchAccLarg = new RENVAREX.Silverlight.Search.SearchLargeData("ACCAccountTree", "ACCOUNT", "ACC_ID", searchCols);
@@ -1076,7 +1071,7 @@ namespace RENVAREX.Silverlight.Inv
             if (txtType.ToUpper() == "Name".ToUpper())
             {
                 searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Silverlight.Search.SearchMode.End, IsSerchable = true });
+                searchCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 //---------------------
                 searchAccLarg = new RENVAREX.Silverlight.Search.SearchLargeData("ACCAccountTree", "ACCOUNT", "ACC_ID", searchCols);
                 if (searchType.ToUpper() == "TXT".ToUpper())
@@ -1218,7 +1213,7 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType.ToUpper() == "NUM".ToUpper())
             {
-                searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = RENVAREX.Silverlight.Search.SearchMode.End, IsSerchable = true, ColWidth = 100 });
+                searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 100 });
                 searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 //---------------------
                 searchItmLarg = new RENVAREX.Silverlight.Search.SearchLargeData("INV_ITEM", "SUB", "ITM_ID", searchCols);
@@ -1227,7 +1222,7 @@ namespace RENVAREX.Silverlight.Inv
             else if (vType.ToUpper() == "NAME".ToUpper())
             {
                 searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = RENVAREX.Silverlight.Search.SearchMode.Anywhere, IsSerchable = true, ColWidth = 200 });
+                searchCols.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 //---------------------
                 searchItmLarg = new RENVAREX.Silverlight.Search.SearchLargeData("INV_ITEM", "SUB", "ITM_ID", searchCols);
                 searchItmLarg.SearchValue = sp1txtItmNameA.Text.Trim();

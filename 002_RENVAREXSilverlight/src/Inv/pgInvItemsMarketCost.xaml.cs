@@ -225,7 +225,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     strRst += " AND ITM_MAIN_ID= " + _ItmIdMain;
                 }
-                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Value, IsSerchable = true, ColWidth = 100 });
+                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 100 });
                 objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 frm = new SearchLargeData("INV_ITEM", "SUB", "ITM_ID", objLst, strRst);
                 if (!isEmpty)
@@ -242,7 +242,7 @@ namespace RENVAREX.Silverlight.Inv
                     strRst += " AND ITM_MAIN_ID= " + _ItmIdMain;
                 }
                 objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Word, IsSerchable = true, ColWidth = 200 });
+                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 frm = new SearchLargeData("INV_ITEM", "SUB", "ITM_ID", objLst, strRst);
                 if (!isEmpty)
                 {
@@ -252,7 +252,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (type.ToUpper() == "NUM_M".ToUpper())
             {
-                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Value, IsSerchable = true, ColWidth = 100 });
+                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 100 });
                 objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 frm = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", objLst);
                 if (!isEmpty)
@@ -264,7 +264,7 @@ namespace RENVAREX.Silverlight.Inv
             else if (type.ToUpper() == "NAME_M".ToUpper())
             {
                 objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Word, IsSerchable = true, ColWidth = 200 });
+                objLst.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 frm = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", objLst);
                 if (!isEmpty)
                 {

@@ -8,16 +8,14 @@ using System.Windows.Data;
 using System.Windows.Input;
 using RENVAREX.Silverlight.InvService;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.Parameters;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Silverlight.GenReportServiceRef;
-using RENVAREX.Silverlight.GenReportService;
 using Newtonsoft.Json;
 using RENVAREX.Entities.Setting;
 
@@ -734,13 +732,13 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType.ToUpper() == "NUM".ToUpper())
             {
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NUM", ColHeaderA = "الرقم", ColHeaderE = "No", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NAME_A", ColNameE = "ITM_GRP_NAME_E", ColHeaderA = "اسم المجموعة", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FULLTEXT });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NUM", ColHeaderA = "الرقم", ColHeaderE = "No", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NAME_A", ColNameE = "ITM_GRP_NAME_E", ColHeaderA = "اسم المجموعة", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FullText });
             }
             else
             {
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NUM", ColHeaderA = "الرقم", ColHeaderE = "No", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FULLTEXT });
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NAME_A", ColNameE = "ITM_GRP_NAME_E", ColHeaderA = "اسم المجموعة", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NUM", ColHeaderA = "الرقم", ColHeaderE = "No", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FullText });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_GRP_NAME_A", ColNameE = "ITM_GRP_NAME_E", ColHeaderA = "اسم المجموعة", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
             }
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "UNIT_NAME_A", ColHeaderA = "الوحدة", ColHeaderE = "Unit", ColWidth = 100 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "UNIT_ID", ColHeaderA = "الوحدة", ColHeaderE = "Unit", ColWidth = 0 });
@@ -869,23 +867,23 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (vType.ToUpper() == "NUM".ToUpper() || vType.ToUpper() == "BothNumAndBarcode".ToUpper())
                 {
-                    lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
+                    lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
                 }
                 if (vType.ToUpper() == "NumBarcode".ToUpper())
                 {
-                    lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
+                    lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
                     lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70 });
                 }
                 else if (vType.ToUpper() == "BothNumAndBarcode".ToUpper())
                 {
                     lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120 });
                 }
-                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.PARTIAL });
+                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.Text });
             }
             else
             {
-                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FULLTEXT });
-                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.PARTIAL, IsFocused = true });
+                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.FullText });
+                lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
             }
             lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "UNIT_NAME_A", ColHeaderA = "الوحــدة", ColHeaderE = "Unit", ColWidth = 100 });
             lstSearchColumnInfos.Add(new SearchColumnInfo() { ColNameA = "UNIT_ID", ColHeaderA = "UNIT_ID", ColHeaderE = "UNIT_IT", ColWidth = 0 });
@@ -1849,10 +1847,10 @@ namespace RENVAREX.Silverlight.Inv
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_START_DATE", ColWidth = 0 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_END_DATE", ColWidth = 0 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_START_DATE_D", ColHeaderA = "تاريخ بداية العرض", ColHeaderE = "Offer start date", ColWidth = 100 });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_END_DATE_D", ColHeaderA = "تاريخ نهاية العرض", ColHeaderE = "Offer end date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_END_DATE_D", ColHeaderA = "تاريخ نهاية العرض", ColHeaderE = "Offer end date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColWidth = 0 });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc nam", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name a", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FULLTEXT });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc nam", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name a", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FullText });
             if (RENVAREXCommonDic.SpecialSetting["ActiveDepartmentInPriceListAndOffers"] == 1)
             {
                 lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "DEPART_ID", ColWidth = 0 });
@@ -1945,8 +1943,8 @@ namespace RENVAREX.Silverlight.Inv
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_START_DATE", ColWidth = 0 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_END_DATE", ColWidth = 0 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColWidth = 0 });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc nam", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name a", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FULLTEXT });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Acc nam", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Acc name a", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.FullText });
             if (RENVAREXCommonDic.SpecialSetting["ActiveDepartmentInPriceListAndOffers"] == 1)
             {
                 lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "DEPART_ID", ColWidth = 0 });
@@ -1959,7 +1957,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_START_DATE_D", ColHeaderA = "تاريخ بداية العرض", ColHeaderE = "Offer start date", ColWidth = 100 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_END_DATE_D", ColHeaderA = "تاريخ نهاية العرض", ColHeaderE = "Offer end date", ColWidth = 100 });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_NAME", ColHeaderA = "اسم العرض", ColHeaderE = "Offer name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FULLTEXT, IsFocused = true });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_NAME", ColHeaderA = "اسم العرض", ColHeaderE = "Offer name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.FullText, IsFocused = true });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "OFFER_PRICE", ColHeaderA = "سعر العرض", ColHeaderE = "Offer price", ColWidth = 80 });
 
 
@@ -2286,8 +2284,8 @@ namespace RENVAREX.Silverlight.Inv
 
             RENVAREX.Silverlight.Controls.CustomValidation _val = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            dtpOfferStartDate.SetValidationDtp(_val, ValidationType.NotEmptyDateWithYearTwoDigit);
-            dtpOfferEndDate.SetValidationDtp(_val, ValidationType.NotEmptyDateWithYearTwoDigit);
+            dtpOfferStartDate.SetValidationDtp(_val, ValidationType.NotNullOnSave);
+            dtpOfferEndDate.SetValidationDtp(_val, ValidationType.NotNullOnSave);
         }
         private void btnEditDate_Click(object sender, RoutedEventArgs e)
         {
@@ -2479,7 +2477,7 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> lstSearchColumnInfosAcc = new List<SearchColumnInfo>();
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_ID", ColWidth = 0 });
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true });
-            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.PARTIAL });
+            lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             RENVAREX.Silverlight.Controls.FloatingWindow1 win = new RENVAREX.Silverlight.Controls.FloatingWindow1();
@@ -2863,13 +2861,13 @@ namespace RENVAREX.Silverlight.Inv
             lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             if (type.ToUpper() == "Num".ToUpper())
             {
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.STARTWITH, IsSerchable = true, IsFocused = true });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.FULLTEXT, IsSerchable = true, IsFocused = true });
+                lstSearchColumnInfosAcc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.FullText, IsSerchable = true, IsFocused = true });
             }
 
             RENVAREX.Silverlight.Controls.FloatingWindow1 win = new RENVAREX.Silverlight.Controls.FloatingWindow1();

@@ -186,11 +186,11 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            txtGrpOfrPrice.SetValidation(customValidation, ValidationType.ReqAndNoSpaces);
-            txtGrpOfrQuantity.SetValidation(customValidation, ValidationType.ReqAndNoSpaces);
-            txtGrpOfrDiscount.SetValidation(customValidation, ValidationType.ReqAndNoSpaces);
-            txtGrpOfrTotal.SetValidation(customValidation, ValidationType.ReqAndNoSpaces);
-            sp1txtItmNum.SetValidation(customValidation, ValidationType.ReqAndNoSpaces);
+            txtGrpOfrPrice.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtGrpOfrQuantity.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtGrpOfrDiscount.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtGrpOfrTotal.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtItmNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
         } 
         #endregion
 
@@ -242,7 +242,7 @@ namespace RENVAREX.Silverlight.Inv
             if (type.ToUpper() == "NUM".ToUpper())
             {
                 #region Add Cols
-                searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.StartsWith, IsSerchable = true, ColWidth = 100 });
+                searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 100 });
                 searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 #endregion
                 searchMainItmOneColumn = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", searchColumnInfo);
@@ -254,7 +254,7 @@ namespace RENVAREX.Silverlight.Inv
             {  
                 #region Add Cols
                 searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Contains, IsSerchable = true, ColWidth = 200 });
+                searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 #endregion
                 searchMainItmOneColumn = new SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", searchColumnInfo);
                 if (!isEmpty && txtOrSp.ToUpper() == "SP1".ToUpper()) { searchMainItmOneColumn.SearchValue = sp1txtItmName.Text.Trim(); }
@@ -266,7 +266,7 @@ namespace RENVAREX.Silverlight.Inv
             frmSearchMainItmOneColumn.Width = 400;
             frmSearchMainItmOneColumn.Height = 400;
 
-            string Window = "Window " + WindowManager.IncrementCounter();
+            string Window = "Window " + FloatingWindow.WindowsCreated;
             frmSearchMainItmOneColumn.Title = Window;
 
             searchMainItmOneColumn.Closed += new EventHandler(frmSearchMainItmOneColumn_Closed);
@@ -383,14 +383,14 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> searchColumnInfo = new List<SearchColumnInfo>();
             searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_ID", ColWidth = 0 });
             searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_FROM_BARCODE", ColHeaderA = "من باركود", ColHeaderE = "From Barcode", ColWidth = 100, SearchMode = SearchMode.StartsWith, IsSerchable = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_TO_BARCODE", ColHeaderA = "إلى باركود", ColHeaderE = "To Barcode", ColWidth = 100, SearchMode = SearchMode.StartsWith, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_FROM_BARCODE", ColHeaderA = "من باركود", ColHeaderE = "From Barcode", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_TO_BARCODE", ColHeaderA = "إلى باركود", ColHeaderE = "To Barcode", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_FROM_DATE", ColHeaderA = "من تاريخ", ColHeaderE = "From date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true, IsFocused = true });
             searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_TO_DATE", ColHeaderA = "إلى تاريخ", ColHeaderE = "To date", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_PRICE", ColHeaderA = "السعر", ColHeaderE = "Price", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_QUANTITY", ColHeaderA = "الكمية", ColHeaderE = "Quantity", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_DISCOUNT", ColHeaderA = "الخصم", ColHeaderE = "Dis", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_TOTAL", ColHeaderA = "الاجمالي", ColHeaderE = "Total", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_PRICE", ColHeaderA = "السعر", ColHeaderE = "Price", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_QUANTITY", ColHeaderA = "الكمية", ColHeaderE = "Quantity", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_DISCOUNT", ColHeaderA = "الخصم", ColHeaderE = "Dis", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "OFFER_ALL_TOTAL", ColHeaderA = "الاجمالي", ColHeaderE = "Total", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
             #endregion
             FloatingWindow1 frmSearchPallet = new FloatingWindow1();
             SearchLargeData searchPallet = null;
@@ -467,8 +467,8 @@ namespace RENVAREX.Silverlight.Inv
 
             ChildWindow1 frmSearchItemBarCode = new ChildWindow1();
             SearchLargeData searchItemBarCode = null;
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Equal, IsFocused = true });
-            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contains });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
+            searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
             searchItemBarCode = new SearchLargeData("ITM", "BARCODE", "ITM_ID", searchColumnInfo);
 
             // The type picks which barcode box gives the search text and which box gets focus

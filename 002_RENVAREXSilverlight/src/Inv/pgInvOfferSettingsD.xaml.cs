@@ -10,7 +10,6 @@ using System.Windows.Navigation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.ClientIPService;
 using SilverFlow.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
@@ -20,12 +19,7 @@ using System.Windows.Data;
 using System.Linq;
 using System.Data;
 using System.Windows.Threading;
-using System.Data.Services;
-using System.Data.Services.Client;
 using RENVAREX.Silverlight.InvService;
-using RENVAREX.Entities.OTHER;
-using RENVAREX.Entities.Service;
-using RENVAREX.Silverlight.Lookup;
 using RENVAREX.Entities.INV;
 using System.Windows.Controls.Primitives;
 
@@ -260,11 +254,11 @@ namespace RENVAREX.Silverlight.Inv
             CustomValidation rcv;
 
             rcv = new CustomValidation();
-            sp1txtItmNum.SetValidation(rcv, ValidationType.Mendatory);
-            sp1txtItmName.SetValidation(rcv, ValidationType.Mendatory);
-            sp1txtInvdQuantity.SetValidation(rcv, ValidationType.Quantity);
-            sp1cmbUnitId.SetValidationCmb(rcv, ValidationType.Mendatory);
-            txtOfferBonusQuantity.SetValidation(rcv, ValidationType.Mendatory);
+            sp1txtItmNum.SetValidation(rcv, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(rcv, ValidationType.NotNullOnSave);
+            sp1txtInvdQuantity.SetValidation(rcv, ValidationType.Numeric);
+            sp1cmbUnitId.SetValidationCmb(rcv, ValidationType.NotNullOnSaveCmb);
+            txtOfferBonusQuantity.SetValidation(rcv, ValidationType.NotNullOnSave);
         }
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
@@ -302,8 +296,8 @@ namespace RENVAREX.Silverlight.Inv
             // seeds the search. Both modes search the same item source.
             if (type.ToUpper() == ("num").ToUpper())
             {
-                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
-                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.AnyWord, IsSerchable = true });
+                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
+                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 _ScreenLkp = new SearchLargeData("INV_ITEM", "SUB_HAVE_BARCODE", "ITM_ID", _SearchLstCol);
 
                 if (!ToolsShare.Nvl(isEmpty, false))
@@ -314,8 +308,8 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (ToolsShare.Nvl(type, "").ToUpper() == ("name").ToUpper())
             {
-                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
-                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.AnyWord, IsSerchable = true, IsFocused = true });
+                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item no", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                _SearchLstCol.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 _ScreenLkp = new SearchLargeData("INV_ITEM", "SUB_HAVE_BARCODE", "ITM_ID", _SearchLstCol);
 
                 if (!ToolsShare.Nvl(isEmpty, false))

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.WcfFilling;
 using System.Windows.Data;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.Controls;

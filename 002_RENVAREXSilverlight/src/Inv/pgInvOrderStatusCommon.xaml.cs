@@ -84,8 +84,8 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation cv = new CustomValidation();
-            Extensions.SetValidation(txtOrdrComNum, cv, ValidationType.All);
-            Extensions.SetValidation(txtOrdrComNameA, cv, ValidationType.All);
+            Extensions.SetValidation(txtOrdrComNum, cv, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtOrdrComNameA, cv, ValidationType.NotNullOnSave);
         }
 
         private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)

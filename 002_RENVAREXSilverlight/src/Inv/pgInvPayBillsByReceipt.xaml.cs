@@ -10,7 +10,6 @@ using System.Windows.Navigation;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
-using HIT.Lng;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
@@ -131,13 +130,13 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Entities.OtherEntities.SearchMode.BeginWith, IsSerchable = true, IsFocused = true });
+                lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.OtherEntities.SearchMode.Contained, IsSerchable = true, IsFocused = true });
+                lstCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 F = new FloatingWindow1();

@@ -3,18 +3,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Entities;
-using RENVAREX.Entities.SLDashBoard;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Help;
-using RENVAREX.Silverlight.Reports;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.SelreRexDashBoardService;
 using SilverFlow.Controls;
 using RENVAREX.Entities.INV;
 

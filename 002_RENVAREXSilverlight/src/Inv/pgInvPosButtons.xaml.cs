@@ -107,7 +107,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (isError != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    MessageBoxPopUp.Show(isError);
+                    MessageBoxPopUp.Show(Tools.IsErrorEntity(isError));
                     return;
                 }
             }
@@ -187,7 +187,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (isError != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    MessageBoxPopUp.Show(isError);
+                    MessageBoxPopUp.Show(Tools.IsErrorEntity(isError));
                     return;
                 }
             }
@@ -263,8 +263,8 @@ namespace RENVAREX.Silverlight.Inv
 
             CustomValidation tCustomValid = new CustomValidation();
             Extensions.SetValidation(sp1txtPosBttnSerial, tCustomValid, ValidationType.Integer);
-            Extensions.SetValidation(sp1txtPosBttnNameA, tCustomValid, ValidationType.StringEmpty);
-            Extensions.SetValidation(sp1txtPosBttnNameE, tCustomValid, ValidationType.StringEmpty);
+            Extensions.SetValidation(sp1txtPosBttnNameA, tCustomValid, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtPosBttnNameE, tCustomValid, ValidationType.NotNullOnSave);
         }
 
 
@@ -502,11 +502,11 @@ namespace RENVAREX.Silverlight.Inv
                 // passed through the usual error check before the list is reloaded.
                 if (ToolsShare.Nvl(e.Result, 0) != -999)
                 {
-                    string isError = e.Result;
+                    decimal? isError = e.Result;
                     if (Tools.IsErrorEntity(isError) != "CONTINUE")
                     {
                         MybusyIndicator.IsBusy = false;
-                        MessageBoxPopUp.Show(isError);
+                        MessageBoxPopUp.Show(Tools.IsErrorEntity(isError));
                         return;
                     }
                 }
@@ -580,7 +580,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (isError != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    MessageBoxPopUp.Show(isError);
+                    MessageBoxPopUp.Show(Tools.IsErrorEntity(isError));
                     return;
                 }
             }

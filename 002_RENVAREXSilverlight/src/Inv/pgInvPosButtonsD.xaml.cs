@@ -16,7 +16,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.INV;
 
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Basic;
 
 using System.Threading;
 
@@ -109,7 +108,7 @@ namespace RENVAREX.Silverlight.Inv
             _sp1RowIndex = "";
             // A null button id becomes 0. Saves and loads then send 0 rather than null to the
             // service.
-            _PosBttnId = RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(posBttnId, 0);
+            _PosBttnId = ToolsShare.Nvl(posBttnId, 0);
             _ItmId = default(decimal);
             _PosBttndId = default(decimal);
             _ObsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
@@ -215,7 +214,7 @@ namespace RENVAREX.Silverlight.Inv
                 // The first returned row may be an error entity. Anything other than "CONTINUE"
                 // stops the load and shows the message. When the list is empty or null, the call
                 // throws, and the catch only hides the busy indicator.
-                string strePerError = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                string strePerError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strePerError != "CONTINUE")
                 {
                     this.MybusyIndicator.IsBusy = false;
@@ -295,10 +294,10 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            sp1txtItmNum.SetValidation(customValidation, ValidationType.RequiredWithSendMsgOnceIfEmpty);
-            sp1txtItmNameA.SetValidation(customValidation, ValidationType.RequiredWithSendMsgOnceIfEmpty);
+            sp1txtItmNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtItmNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
-            sp1cmbUnitId.SetValidationCmb(customValidation, ValidationType.RequiredWithSendMsgOnceIfEmpty);
+            sp1cmbUnitId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
         }
         
 
@@ -315,7 +314,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // Scrolling to the start is only a cosmetic adjustment. The catch keeps a failure
                 // here from stopping the page load.
-                sv1.ScrollToPercentSV(ScrollMode.Both, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
 
@@ -606,7 +605,7 @@ namespace RENVAREX.Silverlight.Inv
                 // "CONTINUE" lets the save go on.
                 if (ToolsShare.Nvl(e.Result, 0) != -999)
                 {
-                    string strErrorMessage = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+                    string strErrorMessage = Tools.IsErrorEntity(e.Result);
                     if (strErrorMessage != "CONTINUE")
                     {
                         this.MybusyIndicator.IsBusy = false;
@@ -725,7 +724,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColNameA = "ITM_NUM",
                     ColHeaderA = "رقم المادة",
                     ColHeaderE = "Number",
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     ColWidth = 100
                 });
@@ -762,7 +761,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColNameE = "ITM_NAME_E",
                     ColHeaderA = "اسم المادة",
                     ColHeaderE = "Name",
-                    SearchMode = SearchMode.Contain,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     ColWidth = 200
                 });
@@ -840,7 +839,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // This runs the same error check and empty-result handling as the load by button
                 // id alone. The two handlers must stay in step.
-                string strePerError = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                string strePerError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strePerError != "CONTINUE")
                 {
                     this.MybusyIndicator.IsBusy = false;

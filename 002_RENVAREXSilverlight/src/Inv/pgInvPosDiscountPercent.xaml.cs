@@ -189,7 +189,7 @@ namespace RENVAREX.Silverlight.Inv
             RENVAREX.Silverlight.Controls.CustomValidation MyCustomValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
             txtPosDisPerNum.SetValidation(MyCustomValidation, ValidationType.Numeric);
 
-            txtPosDisPerPercent.SetValidation(MyCustomValidation, ValidationType.Double);
+            txtPosDisPerPercent.SetValidation(MyCustomValidation, ValidationType.Numeric);
 
 
         }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Controls;
 using System.Windows;
 using System.Collections.Generic;
-using RENVAREX.Entities.Account;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.OtherEntities;
@@ -64,7 +63,7 @@ namespace RENVAREX.Silverlight.Inv
             mysearc.Add(new SearchColumnInfo() { ColNameA = "YEAR_ID", ColWidth = 0 });
             mysearc.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
             mysearc.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = dspColumn1ToSearch.Width });
-            mysearc.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Date", SearchMode = SearchMode.MaskedTextBoxDate });
+            mysearc.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخ الفاتورة", ColHeaderE = "Date", SearchMode = SearchMode.Date });
 
             mysearc.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Acc Name", ColWidth = dspColumn2ToSearch.Width });
             mysearc.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColWidth = 0 });

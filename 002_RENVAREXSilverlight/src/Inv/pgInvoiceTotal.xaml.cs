@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 
-using RENVAREX.Silverlight.SystemUserService;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
@@ -400,9 +399,9 @@ namespace RENVAREX.Silverlight.Inv
         {
             CustomValidation _CustomValidation = new CustomValidation();
 
-            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.Select);
-            cmbStorId.SetValidationCmb(_CustomValidation, ValidationType.Select);
-            cmbBrnchId.SetValidationCmb(_CustomValidation, ValidationType.Select);
+            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
+            cmbStorId.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSaveCmb);
+            cmbBrnchId.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSaveCmb);
 
 
             CustomValidationHIT _CustomValidationDtpHIT = new CustomValidationHIT();
@@ -865,7 +864,7 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType == "NAME")
             {
-                _SearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Like, "COST_CENTER_ID", _SearchColumnInfo);
+                _SearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Text, "COST_CENTER_ID", _SearchColumnInfo);
                 if (!vIsEmpty)
                     _SearchLargeData.SearchValue = txtCostCenterName.Text.Trim();
 
@@ -873,7 +872,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (vType == "NUM")
             {
-                _SearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.Like, "COST_CENTER_ID", _SearchColumnInfo);
+                _SearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الرقم", "COST_CENTER_NUM@No", SearchMode.Text, "COST_CENTER_ID", _SearchColumnInfo);
                 if (!vIsEmpty)
                     _SearchLargeData.SearchValue = txtCostCenterNum.Text.Trim();
 

@@ -225,11 +225,11 @@ namespace RENVAREX.Silverlight.Inv
                     // skipped only by the screen type.
                     if (_VchrTypeWindowScreen != 63)
                     {
-                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
+                        sp1cmbStorIdDetails.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
                     }
                     if ((_VchrTypeWindowScreen == 63) || (_VchrTypeIdOriginal == 63))
                     {
-                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSave);
+                        sp1cmbStorIdDetails2.SetValidationCmb(ValidationNo, ValidationType.NotNullOnSaveCmb);
                     }
                 }
 

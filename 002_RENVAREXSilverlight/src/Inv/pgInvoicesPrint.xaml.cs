@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.Windows.Media.Imaging;
-using System.Windows.Resources;
 using System.Windows.Navigation;
 
 using System.Windows.Threading;
@@ -17,8 +16,6 @@ using System.Collections.ObjectModel;
 
 
 using System.ServiceModel;
-using RENVAREX.Silverlight.ReportService;
-using System.Windows.Printing;
 
 
 using System.Windows.Controls.Primitives;
@@ -26,14 +23,10 @@ using System.Windows.Controls.Primitives;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.FrmImagesLookup;
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
-using SilverFlow.Controls.MenuBuilder;
 using System.ComponentModel;
-using RENVAREX.UI.Lng.Silver;
 
 
 
@@ -323,8 +316,8 @@ namespace RENVAREX.Silverlight.Inv
             SearchLargeData sch = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith }); //2.
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contains, IsFocused = true }); //3.
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning }); //2.
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true }); //3.
                 sch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearchColInfo);
                 if (vIsEmpty == false)
                 {
@@ -350,8 +343,8 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith, IsFocused = true }); //2.
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Contains }); //3.
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true }); //2.
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text }); //3.
                 sch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearchColInfo);
                 if (vIsEmpty == false)
                 {

@@ -135,7 +135,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (dtpFromDate.Text.Trim().Length == 0)
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.ThisFieldMustBeFill);
+                throw new ValidationException(RENVAREXMessages.ThisFieldMustBeFill);
             }
             // The date becomes a yyyyMMdd integer, so integer comparison follows calendar order
             // (year first, then month, then day). A null SelectedDate goes through
@@ -145,14 +145,14 @@ namespace RENVAREX.Silverlight.Inv
             // (CommonValues.FromDate..ToDate), inclusive at both ends.
             if (vDtpFromDate < ToolsShare.Nvl(CommonValues.FromDate, 0) || vDtpFromDate > ToolsShare.Nvl(CommonValues.ToDate, 0))
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.TheEnterDateOutofDate);
+                throw new ValidationException(RENVAREXMessages.TheEnterDateOutofDate);
             }
             // The second check keeps the date inside the editing period
             // (FromDateEdit..ToDateEdit), inclusive. It is checked after the financial period, so
             // the out-of-period message takes precedence.
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpFromDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpFromDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.CantEditOutEditPeriod);
+                throw new ValidationException(RENVAREXMessages.CantEditOutEditPeriod);
             }
             return vStrValue;
         }
@@ -161,18 +161,18 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (dtpToDate.Text.Trim().Length == 0)
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.ThisFieldMustBeFill);
+                throw new ValidationException(RENVAREXMessages.ThisFieldMustBeFill);
             }
             // Same rules as the from-date: required, inside the financial period, then inside the
             // editing period.
             int vDtpToDate = ToolsShare.Nvl(Convert.ToDateTime(dtpToDate.SelectedDate).ToString("yyyyMMdd"), 0);
             if (vDtpToDate < ToolsShare.Nvl(CommonValues.FromDate, 0) || vDtpToDate > ToolsShare.Nvl(CommonValues.ToDate, 0))
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.TheEnterDateOutofDate);
+                throw new ValidationException(RENVAREXMessages.TheEnterDateOutofDate);
             }
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpToDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEdit, 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpToDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEdit, 0))
             {
-                throw new ValidationException(RENVAREX.Silverlight.Utilities.RENVAREXMessages.CantEditOutEditPeriod);
+                throw new ValidationException(RENVAREXMessages.CantEditOutEditPeriod);
             }
             return vStrValue;
         }
@@ -215,12 +215,12 @@ namespace RENVAREX.Silverlight.Inv
             if (_SBInvTransferred.Length == 0 && _SBInvReversed.Length == 0)
             {
                 MessageBoxPopUp msgBox = new MessageBoxPopUp();
-                msgBox.Show(RENVAREX.Silverlight.Utilities.RENVAREXMessages.Alert, RENVAREX.Silverlight.Utilities.RENVAREXMessages.NothingToSave, Buttons.Ok);
+                msgBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.NothingToSave, Buttons.Ok);
                 MybusyIndicator.IsBusy = false;
                 return;
             }
           
-            MybusyIndicator.BusyContent = RENVAREX.Silverlight.Utilities.RENVAREXMessages.SaveingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             #region SAVE
             Silverlight.InvService.svcInvClient _DbClient = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<Silverlight.InvService.svcInvClient>();
@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Inv
             // list.
             if (ToolsShare.Nvl(e.Result, 0) == 1)
             {
-                MybusyIndicator.BusyContent = RENVAREX.Silverlight.Utilities.RENVAREXMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
                 GetData(_Type);
             }
@@ -277,7 +277,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (messageBox.DialogResult == true)
                     { GetData("Transferred"); }
                 };
-                messageBox.Show(RENVAREX.Silverlight.Utilities.RENVAREXMessages.Alert, RENVAREX.Silverlight.Utilities.RENVAREXMessages.DgWillByEmptying, Buttons.YesNoCancel);
+                messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DgWillByEmptying, Buttons.YesNoCancel);
             }
             else
             {
@@ -306,7 +306,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             // Stored upper-cased so that btnSave_Click can compare it without regard to case.
             _Type = ToolsShare.Nvl(type, "").ToUpper();
-            MybusyIndicator.BusyContent = RENVAREX.Silverlight.Utilities.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
            MybusyIndicator.IsBusy = true;
             InvService.svcInvClient _DbClient = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<Silverlight.InvService.svcInvClient>();
             _DbClient.GetInvInvoicesForTransferredCompleted += new EventHandler<InvService.GetInvInvoicesForTransferredCompletedEventArgs>(GetInvInvoicesForTransferred_Completed);
@@ -404,7 +404,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (messageBox.DialogResult == true)
                     { GetData("Reverse"); }
                 };
-                messageBox.Show(RENVAREX.Silverlight.Utilities.RENVAREXMessages.Alert, RENVAREX.Silverlight.Utilities.RENVAREXMessages.DgWillByEmptying, Buttons.YesNoCancel);
+                messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DgWillByEmptying, Buttons.YesNoCancel);
             }
             else
             {

@@ -848,7 +848,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (one != null)
                     {
                         one.IsSerchable = true;
-                        one.SearchMode = SearchMode.LogOperatorLike;
+                        one.SearchMode = SearchMode.Text;
                     }
                     string filter = "";
                     if (vTxtType.ToUpper() == "TXT_ITM".ToUpper())
@@ -887,7 +887,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (one != null)
                     {
                         one.IsSerchable = true;
-                        one.SearchMode = SearchMode.StartWith;
+                        one.SearchMode = SearchMode.NumberBeginning;
                     }
                     string filter = "";
                     if (vTxtType.ToUpper() == "TXT_ITM".ToUpper())
@@ -924,7 +924,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (one != null)
                     {
                         one.IsSerchable = true;
-                        one.SearchMode = SearchMode.LogOperatorLike;
+                        one.SearchMode = SearchMode.Text;
                     }
                     // Component rows are filtered only by ITM_MAIN_FLAG, so any such item can be a
                     // component.
@@ -956,7 +956,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (one != null)
                     {
                         one.IsSerchable = true;
-                        one.SearchMode = SearchMode.StartWith;
+                        one.SearchMode = SearchMode.NumberBeginning;
                     }
                     string filter = string.Format("  ITM_MAIN_FLAG = {0}", 2);
                     searchUserControl = new SearchLargeData("ITM", "ALL", "ITM_ID", lstSchClmInf, filter);
@@ -987,13 +987,13 @@ namespace RENVAREX.Silverlight.Inv
                 if (one != null)
                 {
                     one.IsSerchable = true;
-                    one.SearchMode = SearchMode.StartWith;
+                    one.SearchMode = SearchMode.NumberBeginning;
                 }
                 SearchColumnInfo one2 = lstSchClmInf.Where(s => s.ColNameA == "ITM_NAME_A").SingleOrDefault();
                 if (one2 != null)
                 {
                     one2.IsSerchable = true;
-                    one2.SearchMode = SearchMode.LogOperatorLike;
+                    one2.SearchMode = SearchMode.Text;
                 }
                 string filter = string.Format("  (ITM_MAIN_FLAG={0}) AND  (ITM_COLLECTING_ITEM = 1 OR ITM_COLLECTING_ITEM_DIRECT = 1) ", 2);
                 searchUserControl = new SearchLargeData("ITM", "ALL", "ITM_ID", lstSchClmInf, filter);
@@ -1351,16 +1351,16 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation myCustomValidation = new CustomValidation();
-            txtClctClassification.SetValidation(myCustomValidation, ValidationType.Text_Empty);
-            txtItmNum.SetValidation(myCustomValidation, ValidationType.Text_Empty);
-            txtItmNameA.SetValidation(myCustomValidation, ValidationType.Text_Empty);
-            txtClctQuantity.SetValidation(myCustomValidation, ValidationType.DecimalPositive);
-            txtClctQuantityDamage.SetValidation(myCustomValidation, ValidationType.DecimalPositive);
-            sp1txtItmNum.SetValidation(myCustomValidation, ValidationType.Text_Empty);
-            sp1txtItmNameA.SetValidation(myCustomValidation, ValidationType.Text_Empty);
-            sp1txtClctdQuantity.SetValidation(myCustomValidation, ValidationType.DecimalPositive);
-            sp1txtClctdQuantityDamage.SetValidation(myCustomValidation, ValidationType.DecimalPositive);
-            cmbUnitId.SetValidationCmb(myCustomValidation, ValidationType.ID_Valid);
+            txtClctClassification.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtItmNum.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtItmNameA.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtClctQuantity.SetValidation(myCustomValidation, ValidationType.Numeric);
+            txtClctQuantityDamage.SetValidation(myCustomValidation, ValidationType.Numeric);
+            sp1txtItmNum.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtItmNameA.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtClctdQuantity.SetValidation(myCustomValidation, ValidationType.Numeric);
+            sp1txtClctdQuantityDamage.SetValidation(myCustomValidation, ValidationType.Numeric);
+            cmbUnitId.SetValidationCmb(myCustomValidation, ValidationType.NotNullOnSaveCmb);
         }
         //------
         private void TabOrder()
@@ -2080,8 +2080,8 @@ namespace RENVAREX.Silverlight.Inv
         {
             List<SearchColumnInfo> lstSchClmInf = new List<SearchColumnInfo>();
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_MAIN_ID", ColWidth = 0 });
-            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item No", ColWidth = 100, SearchMode = SearchMode.EndWith, IsSerchable = true, IsFocused = true });
-            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 200, SearchMode = SearchMode.LogOperatorLike, IsSerchable = true });
+            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Item No", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Item name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_LEVEL_NAME_A", ColNameE = "ITM_LEVEL_NAME_E", ColHeaderA = "المستوى", ColHeaderE = "LEVEL", ColWidth = 60 });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "UNIT_NAME_A", ColNameE = "UNIT_NAME_E", ColHeaderA = "الوحدة", ColHeaderE = "Unit", ColWidth = 60 });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "UNIT_PACKET", ColHeaderA = "التعبئة", ColHeaderE = "Packet", ColWidth = 50 });
@@ -2090,8 +2090,8 @@ namespace RENVAREX.Silverlight.Inv
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A_DAMAGE", ColNameE = "ITM_NAME_E_DAMAGE", ColHeaderA = "اسم المادة تالف", ColHeaderE = "item name damage", ColWidth = 200});
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "UNIT_NAME_A_DAMAGE", ColNameE = "UNIT_NAME_E_DAMAGE", ColHeaderA = "الوحدة تالف", ColHeaderE = "Unit damage", ColWidth = 60 });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "CLCT_QUANTITY_DAMAGE", ColHeaderA = "الكمية تالف", ColHeaderE = "Quantity damage", ColWidth = 60 });
-            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NUM_D", ColHeaderA = "رقم المادة ج", ColHeaderE = "Item No D", ColWidth = 100, SearchMode = SearchMode.EndWith, IsSerchable = true});
-            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A_D", ColNameE = "ITM_NAME_E_D", ColHeaderA = "اسم المادة ج", ColHeaderE = "Item name D", ColWidth = 200, SearchMode = SearchMode.LogOperatorLike, IsSerchable = true });
+            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NUM_D", ColHeaderA = "رقم المادة ج", ColHeaderE = "Item No D", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true});
+            lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A_D", ColNameE = "ITM_NAME_E_D", ColHeaderA = "اسم المادة ج", ColHeaderE = "Item name D", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "UNIT_NAME_A_D", ColNameE = "UNIT_NAME_E_D", ColHeaderA = "الوحدة ج", ColHeaderE = "Unit D", ColWidth = 60 });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "ITM_LEVEL_NAME_A_D", ColNameE = "ITM_LEVEL_NAME_E_D", ColHeaderA = "المستوى", ColHeaderE = "LEVEL", ColWidth = 60 });
             lstSchClmInf.Add(new SearchColumnInfo { ColNameA = "UNIT_PACKET_D", ColHeaderA = "التعبئة ج", ColHeaderE = "Packet D", ColWidth = 50 });

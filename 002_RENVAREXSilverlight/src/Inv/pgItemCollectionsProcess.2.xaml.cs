@@ -17,7 +17,6 @@ using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvItemCollectionsProcessService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 #endregion

@@ -86,17 +86,17 @@ namespace RENVAREX.Silverlight.Inv
 
             // The process number, item number and Arabic item name are required text. The damage
             // quantity and both store combos are required values.
-            this.txtClctPrcNum.SetValidation(customValidation, ValidationType.MandatoryString);
-            this.txtItmNum.SetValidation(customValidation, ValidationType.MandatoryString);
+            this.txtClctPrcNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            this.txtItmNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
 
-            this.txtItmNameA.SetValidation(customValidation, ValidationType.MandatoryString);
+            this.txtItmNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
-            this.txtClctPrcQuantityDamage.SetValidation(customValidation, ValidationType.Mandatory);
+            this.txtClctPrcQuantityDamage.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
 
-            cmbStorId.SetValidationCmb(customValidation, ValidationType.Mandatory);
-            cmbStorIdDamage.SetValidationCmb(customValidation, ValidationType.Mandatory);
+            cmbStorId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            cmbStorIdDamage.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
         }
 
         private void SearchItem(bool vIsEmpty, string vType, string vTxtType, string vBtn)
@@ -158,7 +158,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
 
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
@@ -191,7 +191,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty && !IsFromSearchButton && vBtn.ToUpper() != "btn".ToUpper())
@@ -223,7 +223,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
 
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
@@ -241,7 +241,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)
@@ -259,7 +259,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)
@@ -274,7 +274,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)

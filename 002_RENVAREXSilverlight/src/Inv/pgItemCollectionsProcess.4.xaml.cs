@@ -4,14 +4,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.Windows.Browser;
-using RENVAREX.Entities.MDM;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.SYSTEM;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

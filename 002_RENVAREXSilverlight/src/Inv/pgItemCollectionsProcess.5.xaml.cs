@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.HRRService;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.InvItemCollectionsProcessService;

@@ -10,10 +10,8 @@ using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.Basic;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LookUp;
 using RENVAREX.Silverlight.Search;
 #endregion
 
@@ -262,22 +260,22 @@ namespace RENVAREX.Silverlight.Inv
             // Searchable columns and their match modes are set by name after the list is built. A
             // column that is not found is skipped.
             SearchColumnInfo ColNum = SColInfo.Where(s => s.ColNameA == "CLCT_PRC_NUM").SingleOrDefault();
-            if (ColNum != null) { ColNum.IsSerchable = true; ColNum.SearchMode = SearchMode.Equal; }
+            if (ColNum != null) { ColNum.IsSerchable = true; ColNum.SearchMode = SearchMode.Number; }
 
             SearchColumnInfo ColDate = SColInfo.Where(s => s.ColNameA == "CLCT_PRC_DATE").SingleOrDefault();
-            if (ColDate != null) { ColDate.IsSerchable = true; ColDate.SearchMode = SearchMode.BigEqual; }
+            if (ColDate != null) { ColDate.IsSerchable = true; ColDate.SearchMode = SearchMode.Date; }
 
             SearchColumnInfo ColItmNum = SColInfo.Where(s => s.ColNameA == "ITM_NUM").SingleOrDefault();
-            if (ColItmNum != null) { ColItmNum.IsSerchable = true; ColItmNum.SearchMode = SearchMode.Equal; }
+            if (ColItmNum != null) { ColItmNum.IsSerchable = true; ColItmNum.SearchMode = SearchMode.Number; }
 
             SearchColumnInfo ColItmName = SColInfo.Where(s => s.ColNameA == "ITM_NAME_A").SingleOrDefault();
-            if (ColItmName != null) { ColItmName.IsSerchable = true; ColItmName.SearchMode = SearchMode.BigAndSmallAndMixed; }
+            if (ColItmName != null) { ColItmName.IsSerchable = true; ColItmName.SearchMode = SearchMode.Text; }
 
             SearchColumnInfo ColMchnName = SColInfo.Where(s => s.ColNameA == "MCHN_NAME_A").SingleOrDefault();
-            if (ColMchnName != null) { ColMchnName.IsSerchable = true; ColMchnName.SearchMode = SearchMode.BigAndSmall; }
+            if (ColMchnName != null) { ColMchnName.IsSerchable = true; ColMchnName.SearchMode = SearchMode.Text; }
 
             SearchColumnInfo ColNote = SColInfo.Where(s => s.ColNameA == "CLCT_PRC_NOTE").SingleOrDefault();
-            if (ColNote != null) { ColNote.IsSerchable = true; ColNote.SearchMode = SearchMode.BigAndSmall; }
+            if (ColNote != null) { ColNote.IsSerchable = true; ColNote.SearchMode = SearchMode.Text; }
 
             FloatingWindow1 Fwin = new FloatingWindow1(); SearchLargeData frmSearch = null;
             // Results are limited to the voucher type selected in cmbVchrType. No selection

@@ -7,8 +7,6 @@ using System.ServiceModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;
 using System.Windows.Browser;
-using RENVAREX.Service.INV;
-using RENVAREX.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 

@@ -5,21 +5,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 
-using RENVAREX.Entities.Lab;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.LAB;
-using RENVAREX.Silverlight.General_References;
-using RENVAREX.Entities.SYS;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;
-using RENVAREX.UI.Lng.Silver;
-using System.Windows.Resources;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using RENVAREX.Silverlight.HITServices;
-using RENVAREX.Silverlight.ReportViewerWindows;
 using RENVAREX.Entities.OtherEntities;
 
 using System.Net.Http.Headers;
@@ -27,7 +19,6 @@ using System.Net.Http;
 using System.ComponentModel.DataAnnotations;
 
 using System.Windows.Media.Imaging;
-using RENVAREX.Silverlight.IncomingMessages;
 using RENVAREX.BasicEntities;
 
 

@@ -3,11 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
-using HIT.Cls.ClsWcfSL;
-using HIT.Cls.SharedSLandC;
-using HIT.Cls.CommonSL;
 using RENVAREX.Silverlight.Utilities;
-using MessageBox = SilverFlow.Controls.MessageBox;
 using System.IO;
 
 namespace RENVAREX.Silverlight.Inv

@@ -10,7 +10,6 @@ using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Inv.ViewModels;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -148,7 +147,7 @@ namespace RENVAREX.Silverlight.Inv
             _ListColInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_ID", ColWidth=0 });
             _ListColInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             _ListColInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true });
-            _ListColInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode= Entities.OtherEntities.SearchMode.EqualStartsWith });
+            _ListColInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode= SearchMode.Text });
 
             FloatingWindow1 fwDocs = new FloatingWindow1();
             Search.SearchLargeData _serachLargeData = null;

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using HIT.Cls.SharedSLandC;
-using HIT.Cls.CommonSL;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using System.ComponentModel;
-using MessageBox = SilverFlow.Controls.MessageBox;
 
 namespace RENVAREX.Silverlight.Inv
 {

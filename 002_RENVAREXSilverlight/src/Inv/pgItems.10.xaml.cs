@@ -5,17 +5,10 @@ using System.Windows.Controls.Primitives;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.ApplicationLayer.INV;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.Lookups;
-using RENVAREX.Silverlight.Pages.ACC;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
-using HITControls.layout.Silverlight.HITControls;
 using System.Collections.Generic;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Reports;
 
 namespace RENVAREX.Silverlight.Inv
 {

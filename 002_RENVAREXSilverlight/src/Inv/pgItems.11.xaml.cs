@@ -156,7 +156,7 @@ namespace RENVAREX.Silverlight.Inv
             // the searchable column follows which box the user typed in.
             if (vType.ToUpper() == "Num".ToUpper() || vType.ToUpper() == "Num2".ToUpper() || vType.ToUpper() == "NumExp".ToUpper() || vType.ToUpper() == "NumExp2".ToUpper())
             {
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.starswith, IsSerchable = true });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 ctlSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumnInfo);
                 if (vType.ToUpper() == "Num".ToUpper())
@@ -181,7 +181,7 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "Name".ToUpper() || vType.ToUpper() == "Name2".ToUpper() || vType.ToUpper() == "NameExp".ToUpper() || vType.ToUpper() == "NameExp2".ToUpper())
             {
                 lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StarsAndContainsReplaceSpace, IsSerchable = true });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StarsAndContainsReplaceSpace, IsSerchable = true });
                 ctlSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumnInfo);
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
@@ -673,13 +673,13 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "NUM".ToUpper())
             {
                 // The initial focus goes to the column that matches the box the user typed in.
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.starswith, IsFocused = true });
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.StarsAndContainsWithBreakReplaceSpace });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.Text });
             }
             else
             {
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.starswith });
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.StarsAndContainsWithBreakReplaceSpace, IsFocused = true });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
             }
             lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "UNIT_NAME_A", ColHeaderA = "الوحــدة", ColHeaderE = "UNIT", ColWidth = 100 });
             lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "UNIT_ID", ColHeaderA = "UNIT_ID", ColHeaderE = "UNIT_IT", ColWidth = 0 });

@@ -7,7 +7,6 @@ using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

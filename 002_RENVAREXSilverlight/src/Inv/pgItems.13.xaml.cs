@@ -1,13 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Reference.Silverlight.Views.RefGenImages;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using HIT.Web.Silver;
-using HIT.Shell.Pop.ModalDialogRef;
-using UserPermissions;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;
 

@@ -5,12 +5,10 @@ using System.Windows.Data;
 using System.Windows.Browser;
 using System.IO;
 using System.Collections.Generic;
-using System.Windows.Printing;
 using System.Windows.Media.Imaging;
 using Microsoft.Win32;
 using System.Windows.Threading;
 
-using RENVAREX.Silverlight.PosCntTouchService;
 
 using RENVAREX.Silverlight.Utilities;
 
@@ -18,11 +16,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Entities.CUS;
-using RENVAREX.Entities.SAL;
-using RENVAREX.Entities.COM;
-using RENVAREX.Entities.GLO;
-using RENVAREX.Entities.BRA;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Inv

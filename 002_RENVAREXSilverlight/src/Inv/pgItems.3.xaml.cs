@@ -7,9 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.ORG;
-using RENVAREX.Entities.HMS;
-using RENVAREX.Entities.FINC;
 using RENVAREX.Entities.OtherEntities;
 
 using System.Windows.Data;
@@ -19,9 +16,7 @@ using System.ServiceModel;
 
 using RENVAREX.Silverlight.InvItemsService;
 using SilverFlow.Controls;
-using System.Windows.Controls.Input;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.HelperClasses;
 
 namespace RENVAREX.Silverlight.Inv
 {

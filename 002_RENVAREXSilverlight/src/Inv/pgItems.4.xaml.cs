@@ -5,13 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Utilities;
-using HIT.Lng.Master.Utilities;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.Controls;
-using HIT.Common.Utilities;
-using HIT.Common.MDLoad;
-using RENVAREX.Entities.Sys;
-using RENVAREX.Entities.Master;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.Generic;
@@ -329,7 +324,7 @@ namespace RENVAREX.Silverlight.Inv
         }
         /// <summary>
         /// MyValidation Used Silverlight property valuation
-        /// ex:txtBoxname.SetValidation(myvalidation, ValidationType.RequiredField);
+        /// ex:txtBoxname.SetValidation(myvalidation, ValidationType.NotNullOnSave);
         /// </summary>
         private void MyValidation()
         {
@@ -339,35 +334,35 @@ namespace RENVAREX.Silverlight.Inv
 
             #region TabItem "SP0"
             myvalidation = new CustomValidation(); 
-            txtItmNum.SetValidation(myvalidation, ValidationType.RequiredField);
-            txtItmNameA.SetValidation(myvalidation, ValidationType.RequiredField);
-            txtItmMainNum.SetValidation(myvalidation, ValidationType.RequiredField);
-            txtItmMainNameA.SetValidation(myvalidation, ValidationType.RequiredField);
-            txtItmAddAmntPercent.SetValidation(myvalidation, ValidationType.StringValidDout);
-            cmbComIdItemClass.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            cmbUnitId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            cmbUnitIdStor.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            sp1cmbUnitId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            sp1txtItmUnitPacket.SetValidation(myvalidation, ValidationType.RequiredField);
+            txtItmNum.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtItmNameA.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtItmMainNum.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtItmMainNameA.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtItmAddAmntPercent.SetValidation(myvalidation, ValidationType.Numeric);
+            cmbComIdItemClass.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            cmbUnitId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            cmbUnitIdStor.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            sp1cmbUnitId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            sp1txtItmUnitPacket.SetValidation(myvalidation, ValidationType.NotNullOnSave);
             #endregion
 
             #region TabItem "SP3"
-            sp3txtAccNum.SetValidation(myvalidation, ValidationType.RequiredField);
-            sp3txtAccName.SetValidation(myvalidation, ValidationType.RequiredField);
-            sp3txtItmAccRefAmount.SetValidation(myvalidation, ValidationType.StringValidLng);
+            sp3txtAccNum.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            sp3txtAccName.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            sp3txtItmAccRefAmount.SetValidation(myvalidation, ValidationType.NotNullOnSave);
             #endregion
 
             #region TabItem "SP4"
-            sp4txtAddItmNum.SetValidation(myvalidation, ValidationType.RequiredField);
-            sp4txtAddItmName.SetValidation(myvalidation, ValidationType.RequiredField);
-            sp4txtAddItmPrice.SetValidation(myvalidation, ValidationType.StringValidDout);
-            sp4txtAddItmQuantity.SetValidation(myvalidation, ValidationType.StringValidLng);
+            sp4txtAddItmNum.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            sp4txtAddItmName.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            sp4txtAddItmPrice.SetValidation(myvalidation, ValidationType.Numeric);
+            sp4txtAddItmQuantity.SetValidation(myvalidation, ValidationType.NotNullOnSave);
             #endregion
 
             #region TabItem "SP5"
-            sp5txtItmOfrQuantity.SetValidation(myvalidation, ValidationType.StringValidDout);
-            sp5txtItmOfrDisPoint.SetValidation(myvalidation, ValidationType.StringValidDout);
-            sp5txtItmOfrDisAmount.SetValidation(myvalidation, ValidationType.StringValidDout);
+            sp5txtItmOfrQuantity.SetValidation(myvalidation, ValidationType.Numeric);
+            sp5txtItmOfrDisPoint.SetValidation(myvalidation, ValidationType.Numeric);
+            sp5txtItmOfrDisAmount.SetValidation(myvalidation, ValidationType.Numeric);
             // Custom Validation Rule
             CustomValidationHIT myvalidationSp5 = new CustomValidationHIT();
             myvalidationSp5.customDel = new CustomValidationHIT.CustomDel(sp5dtpItmOfrStartDate_Validation);
@@ -378,19 +373,19 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
 
             #region TabItem "SP6"
-            sp6txtItmOrdrLmtQuantityMin.SetValidation(myvalidation, ValidationType.StringValidDout);
-            sp6txtItmOrdrLmtQuantityMax.SetValidation(myvalidation, ValidationType.StringValidDout);
-            sp6cmbStorId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            sp6cmbUnitId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
+            sp6txtItmOrdrLmtQuantityMin.SetValidation(myvalidation, ValidationType.Numeric);
+            sp6txtItmOrdrLmtQuantityMax.SetValidation(myvalidation, ValidationType.Numeric);
+            sp6cmbStorId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            sp6cmbUnitId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
             #endregion
 
             #region TabItem "SP7"
-            sp7cmbUnitId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
-            sp7txtItmUnitBcdBarcode.SetValidation(myvalidation, ValidationType.RequiredField);
+            sp7cmbUnitId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
+            sp7txtItmUnitBcdBarcode.SetValidation(myvalidation, ValidationType.NotNullOnSave);
             #endregion
 
             #region TabItem "SP8"
-            sp8cmbUnitId.SetValidationCmb(myvalidation, ValidationType.SelectedValueValidLng);
+            sp8cmbUnitId.SetValidationCmb(myvalidation, ValidationType.NotNullOnSaveCmb);
             #endregion
         }
 

@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Utilities;
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.BasicsDS_Ser;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
 using System.Windows.Data;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
-using System.Windows.Printing;
 using System.Windows.Browser;
 
 
@@ -13,19 +12,10 @@ using System.Windows.Browser;
 
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.GLC;
 using RENVAREX.BasicEntities;
-using HIT.Utilities;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.SecurityService;
-using RENVAREX.Silverlight.Utilities.MastersService;
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.GlcAccountsService;
-using RENVAREX.Silverlight.InvItemsStoresService;
-using RENVAREX.Silverlight.ShopService;
-using RENVAREX.Silverlight.FinalAccountsService;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Inv

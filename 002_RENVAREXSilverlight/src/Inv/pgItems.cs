@@ -4,24 +4,19 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Browser;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Entities;
 using RENVAREX.Entities.INV;
 
 
 
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.InvAutoSearchService;
-using JalreraApplication.Utilities2012;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
-using System.Windows.Printing;
 using System.ServiceModel;
 using System.Windows.Threading;
 using System.Windows.Controls.Primitives;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.UserSecurity;
 namespace RENVAREX.Silverlight.Inv
 {
     public partial class pgItems : Page
@@ -414,13 +409,13 @@ namespace RENVAREX.Silverlight.Inv
             if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
             {
                 inf.Add(new SearchColumnInfo()
-                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Search.SearchMode.String, IsSerchable = true });
+                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.String, IsSerchable = true });
             }
             else
             {
 
                 inf.Add(new SearchColumnInfo()
-                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Search.SearchMode.Numeric, IsSerchable = true });
+                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true });
             }
             inf.Add(new SearchColumnInfo()
             {
@@ -428,7 +423,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم ع",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = Search.SearchMode.String,
+                SearchMode = SearchMode.String,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -438,7 +433,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم ن",
                 ColHeaderE = "Name",
                 ColWidth = 150,
-                SearchMode = Search.SearchMode.String,
+                SearchMode = SearchMode.String,
                 IsSerchable = true,
             });
             if (RENVAREXCommonDic.SpecialSetting["Appear_Org_Item_Num"] == 1)
@@ -450,7 +445,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم الاصلي",
                     ColHeaderE = "Original no",
                     ColWidth = 100,
-                    SearchMode = Search.SearchMode.Numeric,
+                    SearchMode = SearchMode.Numeric,
                     IsSerchable = true,
                 });
             }
@@ -464,16 +459,16 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "تاريخ",
                     ColHeaderE = "date",
                     ColWidth = 100,
-                    SearchMode = Search.SearchMode.DateTime,
+                    SearchMode = SearchMode.DateTime,
                     IsSerchable = true,
                 });
                 inf.Add(new SearchColumnInfo()
-                { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, SearchMode = Search.SearchMode.Barcode, IsSerchable = true });
+                { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, SearchMode = SearchMode.Number, IsSerchable = true });
                 frmLarge = new SearchLargeData("ITM", "BARCODE", "ITM_ID", inf);
             }
             else if (ckbSearchSerial.IsChecked == true)
             {
-                inf.Add(new SearchColumnInfo() { ColNameA = "INV_ITM_SERIAL_DESC", ColHeaderA = "الرقم التسلسلي", ColHeaderE = "Serial", ColWidth = 120, SearchMode = Search.SearchMode.Numeric, IsSerchable = true });
+                inf.Add(new SearchColumnInfo() { ColNameA = "INV_ITM_SERIAL_DESC", ColHeaderA = "الرقم التسلسلي", ColHeaderE = "Serial", ColWidth = 120, SearchMode = SearchMode.Numeric, IsSerchable = true });
                 inf.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم المستند", ColHeaderE = "Vchr no", ColWidth = 70 });
                 inf.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخ المستند", ColHeaderE = "Vchr date", ColWidth = 80 });
                 inf.Add(new SearchColumnInfo() { ColNameA = "VCHR_TYPE_NAME_A", ColHeaderA = "نوع مستند", ColHeaderE = "Vchr type", ColWidth = 80 });
@@ -495,7 +490,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "تاريخ",
                     ColHeaderE = "date",
                     ColWidth = 100,
-                    SearchMode = Search.SearchMode.DateTime,
+                    SearchMode = SearchMode.DateTime,
                     IsSerchable = true,
                 });
                 // The ALLNOTCNCL search is constructed before ITM_TYPE is added to inf. Any column

@@ -3,13 +3,7 @@ using System.Runtime.Serialization.Json;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Printing;
-using System.Windows.Resources;
 using System.Windows.Navigation;
-using RENVAREX.UI.Lng.Silver;
-using HIT.Lvl.Pos.Enterprise;
-using RENVAREX.Entities.Silver;
-using HIT.Session.Pos.Enterprise;
 
 namespace RENVAREX.Silverlight.Inv
 {

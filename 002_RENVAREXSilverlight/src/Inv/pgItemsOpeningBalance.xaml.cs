@@ -18,10 +18,8 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.InvInvoicesService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.InvUnitsService;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Entities.INV;
-using RENVAREX.Silverlight.InvUnitPricesService;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
 
@@ -134,7 +132,7 @@ namespace RENVAREX.Silverlight.Inv
             lock (this)
             {
                 RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient svcObj = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient>();
-                svcObj.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                svcObj.FillComboesCompleted += new EventHandler<InvInvoicesService.FillComboesCompletedEventArgs>(FillComboes_Completed);
                 svcObj.FillComboesAsync(_VchrTypeWindowScreen, null,0);
             }
             #endregion
@@ -145,13 +143,13 @@ namespace RENVAREX.Silverlight.Inv
         {
             CustomValidation val = new CustomValidation();
             CustomValidationHIT vh = new CustomValidationHIT();
-            sp1txtItmNum.SetValidation(val, ValidationType.sRequired);
-            sp1txtItmName.SetValidation(val, ValidationType.sRequired);
-            sp1dtpInvdExpDate.SetValidationDtp(val, ValidationType.sRequired);
-            sp1txtInvdPNum.SetValidation(val, ValidationType.sRequired);
-            sp1txtInvdQuantity.SetValidation(val, ValidationType.Decimal);
-            sp1txtInvdBeginCost.SetValidation(val, ValidationType.Decimal);
-            sp1cmbStorIdDetails.SetValidationCmb(val, ValidationType.ComboValueRequired);
+            sp1txtItmNum.SetValidation(val, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(val, ValidationType.NotNullOnSave);
+            sp1dtpInvdExpDate.SetValidationDtp(val, ValidationType.NotNullOnSave);
+            sp1txtInvdPNum.SetValidation(val, ValidationType.NotNullOnSave);
+            sp1txtInvdQuantity.SetValidation(val, ValidationType.Numeric);
+            sp1txtInvdBeginCost.SetValidation(val, ValidationType.Numeric);
+            sp1cmbStorIdDetails.SetValidationCmb(val, ValidationType.NotNullOnSaveCmb);
         }
         #endregion
 
@@ -386,13 +384,13 @@ namespace RENVAREX.Silverlight.Inv
             toolsSearch.FillColumnNameInDataGridInfoDic(lst);
             #endregion
             #region Validation
-            if (HITCommonDic.SpecialSetting["Active_Barcode"] != 1) toolsSearch.asyncVirtualC.AddValidation("ITM_NUM", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["ITM_NUM"].ColHeaderA);
-            toolsSearch.asyncVirtualC.AddValidation(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E", ValidationType.Required, _Lng == RENVAREXLaneguage.Arabic ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
-            toolsSearch.asyncVirtualC.AddValidation("STOR_NUM_DETAILS", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["STOR_NUM_DETAILS"].ColHeaderA);
+            if (HITCommonDic.SpecialSetting["Active_Barcode"] != 1) toolsSearch.asyncVirtualC.AddValidation("ITM_NUM", Utilities.ValidationType.Notnull, toolsSearch.ColumnNameInDataGridInfoDic["ITM_NUM"].ColHeaderA);
+            toolsSearch.asyncVirtualC.AddValidation(_Lng == RENVAREXLaneguage.Arabic ? "ITM_NAME_A" : "ITM_NAME_E", Utilities.ValidationType.Notnull, _Lng == RENVAREXLaneguage.Arabic ? toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_A"].ColHeaderA : toolsSearch.ColumnNameInDataGridInfoDic["ITM_NAME_E"].ColHeaderE);
+            toolsSearch.asyncVirtualC.AddValidation("STOR_NUM_DETAILS", Utilities.ValidationType.Notnull, toolsSearch.ColumnNameInDataGridInfoDic["STOR_NUM_DETAILS"].ColHeaderA);
             if (ToolsShare.Nvl(vActiveExpirationDate, 0) == 1)
             {
-                toolsSearch.asyncVirtualC.AddValidation("INVD_EXP_DATE", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["INVD_EXP_DATE"].ColHeaderA);
-                toolsSearch.asyncVirtualC.AddValidation("INVD_P_NUM", ValidationType.Required, toolsSearch.ColumnNameInDataGridInfoDic["INVD_P_NUM"].ColHeaderA);
+                toolsSearch.asyncVirtualC.AddValidation("INVD_EXP_DATE", Utilities.ValidationType.Notnull, toolsSearch.ColumnNameInDataGridInfoDic["INVD_EXP_DATE"].ColHeaderA);
+                toolsSearch.asyncVirtualC.AddValidation("INVD_P_NUM", Utilities.ValidationType.Notnull, toolsSearch.ColumnNameInDataGridInfoDic["INVD_P_NUM"].ColHeaderA);
             }
             #endregion
         }
@@ -772,7 +770,7 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType.ToUpper() == "BarCodeNum".ToUpper() || vType.ToUpper() == "BarCodeNumDG".ToUpper())
             {
-                vLstCustomButtons.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.ExactBeginningWithOutPrmSign, IsFocused = true });
+                vLstCustomButtons.Add(new SearchColumnInfo { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
             }
             else vLstCustomButtons.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
 
@@ -788,14 +786,14 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (vType.ToUpper() == "NameDG".ToUpper())
                     {
-                        vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Containing, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                        vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Text, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
                         vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_A"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_NAME_E"], "").Trim();
                         vSrchPrt.FocusedControlAfterClosed = dg1;
                     }
                     else if (vType.ToUpper() == "Name".ToUpper())
                     {
-                        if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 1 || ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 2) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Containing, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
-                        else if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 3) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Containing, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
+                        if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 1 || ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 2) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Text, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                        else if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 3) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NAME_A" + '@' + "الاسم", "ITM_NAME_E" + '@' + "Name", SearchMode.Text, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
                         vSrchPrt.SearchValue = ToolsShare.Nvl(sp1txtItmName.Text, "").Trim();
                         vSrchPrt.FocusedControlAfterClosed = sp1txtItmName;
                     }
@@ -808,8 +806,8 @@ namespace RENVAREX.Silverlight.Inv
                     if (vType.ToUpper() == "NumDG".ToUpper() || vType.ToUpper() == "BarCodeNumDG".ToUpper())
                     {
                         if (vType.ToUpper() == "BarCodeNumDG".ToUpper()) vSrchPrt = new SearchLargeData("ITM", "BARCODE", "ITM_ID", vLstCustomButtons);
-                        else if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
-                        else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactBeginningWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                        else if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.Number, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                        else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.NumberBeginning, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
                         if (vType.ToUpper() == "BarCodeNumDG".ToUpper())
                         {
                             vSrchPrt.SearchValue = ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["ITM_UNIT_BCD_BARCODE"], "").Trim();
@@ -825,13 +823,13 @@ namespace RENVAREX.Silverlight.Inv
                         if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 1 || ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 2)
                         {
                             if (vType.ToUpper() == "BarCodeNum".ToUpper()) vSrchPrt = new SearchLargeData("ITM", "BARCODE", "ITM_ID", vLstCustomButtons);
-                            else if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
-                            else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactBeginningWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                            else if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.Number, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
+                            else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.NumberBeginning, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =2");
                         }
                         else if (ToolsShare.Nvl(cmbInputType.SelectedValue, 0) == 3)
                         {
-                            if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
-                            else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.ExactBeginningWithOutPrmSign, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
+                            if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.Number, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
+                            else vSrchPrt = new SearchLargeData("INV_ITEM", "ALL", "ITM_NUM" + '@' + "الرقم", "ITM_NUM" + '@' + "No", SearchMode.NumberBeginning, "ITM_ID", vLstCustomButtons, "ITM_MAIN_FLAG =1");
                         }
                         vSrchPrt.SearchValue = ToolsShare.Nvl(sp1txtItmNum.Text, "").Trim();
                         vSrchPrt.FocusedControlAfterClosed = sp1txtItmName;
@@ -965,12 +963,12 @@ namespace RENVAREX.Silverlight.Inv
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NAME_A" + '@' + "الاسم", "STOR_NAME_E" + '@' + "Name", SearchMode.ExactWithOutPrmSign, "STOR_ID", vLstCustomButtons);
+                vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NAME_A" + '@' + "الاسم", "STOR_NAME_E" + '@' + "Name", SearchMode.Number, "STOR_ID", vLstCustomButtons);
                 if (!vIsEmpty) vSrchPrt.SearchValue = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_A_DETAILS"], "").Trim() : ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NAME_E_DETAILS"], "").Trim();
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NUM" + '@' + "الرقم", "STOR_NUM" + '@' + "No", SearchMode.ExactWithOutPrmSign, "STOR_ID", vLstCustomButtons);
+                vSrchPrt = new SearchLargeData("INV_REF", "SOTRES", "STOR_NUM" + '@' + "الرقم", "STOR_NUM" + '@' + "No", SearchMode.Number, "STOR_ID", vLstCustomButtons);
                 if (!vIsEmpty) vSrchPrt.SearchValue = ToolsShare.Nvl(((RowDic)dg1.SelectedItem)["STOR_NUM_DETAILS"], "").Trim();
             }
             vSrchPrt.UserState = vType.ToUpper();
@@ -1225,7 +1223,7 @@ namespace RENVAREX.Silverlight.Inv
                 #region WCF.Delete
 
                 RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient svcObj = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient>();
-                svcObj.DeleteCompleted +=new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                svcObj.DeleteCompleted +=new EventHandler<InvInvoicesService.DeleteCompletedEventArgs>(Delete_Completed);
                 svcObj.DeleteAsync(_obsDeletedEntitiesInfo,null);
                 MybusyIndicator.BusyContent =  HITMessages.DeletingInProcess ;
                 MybusyIndicator.IsBusy = true;
@@ -1234,7 +1232,7 @@ namespace RENVAREX.Silverlight.Inv
             }
 
         }
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, InvInvoicesService.DeleteCompletedEventArgs e)
         {
             int vDeletingConfirmation=1;
             string s;

@@ -171,10 +171,10 @@ namespace RENVAREX.Silverlight.Inv
         void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            txtItmKeyNum.SetValidation(customValidation, ValidationType.Text);
-            txtItmKeyNameA.SetValidation(customValidation, ValidationType.Text);
-            txtItmKeyMainNum.SetValidation(customValidation, ValidationType.Text);
-            txtItmKeyMainNameA.SetValidation(customValidation, ValidationType.Text);
+            txtItmKeyNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmKeyNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmKeyMainNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmKeyMainNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
         }
 

@@ -7,23 +7,15 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;
-using Microsoft.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.BasicEntities;
-using RENVAREX.BasicEntities.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.AccRef;
-using RENVAREX.Entities.SAL;
 using RENVAREX.Entities.INV;
-using RENVAREX.Silverlight.Import;
-using RENVAREX.Silverlight.AccRefService;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.ToolsPgs;
-using ApplicationService = RENVAREX.Silverlight.ApplicationService;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -474,7 +466,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColNameE = "ITM_GRP_NAME_E",
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
-                SearchMode = SearchMode.BeginsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 ColWidth = 200
             });
@@ -544,7 +536,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.BeginsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
             FloatingWindow1 childWindow = new FloatingWindow1();

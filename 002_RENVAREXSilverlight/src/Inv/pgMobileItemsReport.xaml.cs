@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -70,7 +69,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             Controls.CustomValidation val = new Controls.CustomValidation();
-            this.dtpDate.SetValidationDtp(val, ValidationType.Date);
+            this.dtpDate.SetValidationDtp(val, ValidationType.NotNullOnSave);
 
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -162,7 +161,7 @@ namespace RENVAREX.Silverlight.Inv
             // fails at the UserState assignment below.
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                MySearch = new Search.SearchLargeData("INV_ITEM", "SUB", "ITM_NAME_A@الاسم", "ITM_NAME_E@Name", SearchMode.StartWithAnd, "ITM_ID", ColumnsToView, "ITM_MAIN_FLAG=2");
+                MySearch = new Search.SearchLargeData("INV_ITEM", "SUB", "ITM_NAME_A@الاسم", "ITM_NAME_E@Name", SearchMode.NumberBeginning, "ITM_ID", ColumnsToView, "ITM_MAIN_FLAG=2");
 
                 // With vIsEmpty true no search value or focus target is set, so the search opens
                 // unfiltered.
@@ -184,7 +183,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                MySearch = new Search.SearchLargeData("ITM", "ALL", "ITM_NUM@الرقم", "ITM_NUM@No", SearchMode.StartWithOr, "ITM_ID", ColumnsToView, "ITM_MAIN_FLAG=2");
+                MySearch = new Search.SearchLargeData("ITM", "ALL", "ITM_NUM@الرقم", "ITM_NUM@No", SearchMode.NumberBeginning, "ITM_ID", ColumnsToView, "ITM_MAIN_FLAG=2");
 
 
                 if (!vIsEmpty)

@@ -12,7 +12,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.GnrlService;
 using System.Windows.Data;
 using RENVAREX.Entities.INV;
 
@@ -181,7 +180,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             try
             {
-                String msg = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+                String msg = Tools.IsErrorEntity(e.Result);
                 if (msg != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;

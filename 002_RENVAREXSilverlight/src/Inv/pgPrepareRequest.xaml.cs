@@ -9,25 +9,18 @@ using System.Windows.Controls.Primitives;
 using System.ServiceModel;
 using System.Windows.Data;
 using System.ComponentModel;
-using System.Windows.Printing;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.InvService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.PublicService;
-using RENVAREX.Silverlight.Tim;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Shared.UiServies;
-using RENVAREX.Shared.Equations;
-using RENVAREX.Entities.BasicEntities;
 using RENVAREX.Silverlight.Search;
 using System.Windows.Navigation;
 using RENVAREX.Entities;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.Setting;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.Veh;
-using RENVAREX.Silverlight.Validation;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -359,8 +352,8 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            Extensions.SetValidationDtp(dtpVchrDate, customValidation, ValidationType.NotEmpty);
-            Extensions.SetValidationCmb(cmbSalesManId, customValidation, ValidationType.NotEmpty);
+            Extensions.SetValidationDtp(dtpVchrDate, customValidation, ValidationType.NotNullOnSave);
+            Extensions.SetValidationCmb(cmbSalesManId, customValidation, ValidationType.NotNullOnSaveCmb);
 
             CustomValidationRENVAREX customValidationDtpVchrDate = new CustomValidationRENVAREX();
             customValidationDtpVchrDate.customDel = dtpVchrDate_Validation;
@@ -1116,7 +1109,7 @@ namespace RENVAREX.Silverlight.Inv
             if (type.ToUpper() == "Name".ToUpper())
             {
                 columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 SearchControl = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", columnInfo);
                 if (!isEmpty)
@@ -1127,10 +1120,10 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (type.ToUpper() == "Num".ToUpper())
             {
-                columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualsTo, IsSerchable = true });
+                columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 columnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
-                SearchControl = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.EqualsTo, "ACC_ID", columnInfo);
+                SearchControl = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Number, "ACC_ID", columnInfo);
                 if (!isEmpty)
                 {
                     SearchControl.SearchValue = ToolsShare.Nvl(_obsPrepareRequest[dg1.SelectedIndex].Acc_Num, "");

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Text;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Navigation;
 using System.ComponentModel;
 using System.Windows.Browser;

@@ -3,11 +3,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Text;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Navigation;
 using System.Windows.Browser;
 using System.Windows.Media.Imaging;
-using RENVAREX.Silverlight.RepSer;
 using SilverFlow.Controls;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
@@ -117,8 +115,8 @@ namespace RENVAREX.Silverlight.Inv
             CustomValidation Validation = new CustomValidation();
             CustomValidationRENVAREX ValidationRENVAREX = new CustomValidationRENVAREX();
 
-            dtpFromDate.SetValidationDtp(Validation, ValidationType.IsEmpty_Date);
-            dtpToDate.SetValidationDtp(Validation, ValidationType.IsEmpty_Date);
+            dtpFromDate.SetValidationDtp(Validation, ValidationType.NotNullOnSave);
+            dtpToDate.SetValidationDtp(Validation, ValidationType.NotNullOnSave);
         }
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)

@@ -495,7 +495,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(CommonValues.FromDateEditAll, 0) > 0 && ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpFromDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEditAll, 0)
                 || ToolsShare.Nvl(CommonValues.ToDateEditAll, 0) > 0 && ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpFromDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEditAll, 0))
             {
-                if (RENVAREXCommonDic.SpecialSetting["ShowMessageDateOutOfPeriodInReports"] == 1) { Controls.MessageBoxPopUp.Show(RENVAREXMessages.CantEditOutEditPeriod); }
+                if (RENVAREXCommonDic.SpecialSetting["ShowMessageDateOutOfPeriodInReports"] == 1) { MessageBoxPopUp.Show(RENVAREXMessages.CantEditOutEditPeriod); }
                 dtpFromDate.Text = Tools.Char_To_Date(CommonValues.FromDate);
             }
         }
@@ -509,7 +509,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(CommonValues.FromDateEditAll, 0) > 0 && ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpToDate.Text), 0) < ToolsShare.Nvl(CommonValues.FromDateEditAll, 0)
                 || ToolsShare.Nvl(CommonValues.ToDateEditAll, 0) > 0 && ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpToDate.Text), 0) > ToolsShare.Nvl(CommonValues.ToDateEditAll, 0))
             {
-                if (RENVAREXCommonDic.SpecialSetting["ShowMessageDateOutOfPeriodInReports"] == 1) { Controls.MessageBoxPopUp.Show(RENVAREXMessages.CantEditOutEditPeriod); }
+                if (RENVAREXCommonDic.SpecialSetting["ShowMessageDateOutOfPeriodInReports"] == 1) { MessageBoxPopUp.Show(RENVAREXMessages.CantEditOutEditPeriod); }
                 dtpToDate.Text = Tools.Char_To_Date(CommonValues.ToDate);
             }
         }

@@ -6,7 +6,6 @@ using System.Windows.Navigation;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.Silver.Hr;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;

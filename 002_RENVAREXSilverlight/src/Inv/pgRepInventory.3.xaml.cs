@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -10,7 +10,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using System.Windows.Printing;
 using System.IO.IsolatedStorage;
 
 
@@ -18,14 +17,9 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
-using RENVAREX.Silverlight.Reference.Print;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Security;
-using RENVAREX.Silverlight.Tabs;
-using RENVAREX.Silverlight.UserAccounts;
 
 
 namespace RENVAREX.Silverlight.Inv
@@ -488,7 +482,7 @@ namespace RENVAREX.Silverlight.Inv
             lst.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             lst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             lst.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            lst.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+            lst.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             lst.Add(new SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
 

@@ -3,28 +3,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.WebCommon;
-using RENVAREX.Silverlight.RefAccountingService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Validation;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.RepDTO;
 
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Silverlight.RefStoresService;
 using System.Linq;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Inventory;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.WebCommon;
-using RENVAREX.Silverlight.PriceOffersService;
-using RENVAREX.Entities.Acc;
-using RENVAREX.Silverlight.DTO.Rep;
 
 
 
@@ -136,7 +126,7 @@ namespace RENVAREX.Silverlight.Inv
                         lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_Start, IsFocused = true });
                 }
                 if (vType.ToUpper() == "BarCodeNum".ToUpper())
-                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Equal, IsFocused = true });
+                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
                 else if (vType.ToUpper() == "BothNumAndBarcode".ToUpper())
                     lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120 });
                 lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Like_ByComma });

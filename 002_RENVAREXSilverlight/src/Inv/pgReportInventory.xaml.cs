@@ -1,11 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
-using RENVAREX.Entities.Silver;
 using System.Windows.Media.Imaging;
-using RENVAREX.Entities.Service.Silver;
 using System.ServiceModel;
-using ForSilverlight = RENVAREX.Entities.Service.Silver;
 
 namespace RENVAREX.Silverlight.Inv
 {

@@ -203,7 +203,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            txtRstTblNum.SetValidation(customValidation, ValidationType.REQUIRED);
+            txtRstTblNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
 
         #endregion

@@ -4,18 +4,15 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Data;
 using System.Windows.Data;
 using System.Linq;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.InvEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.InvRestaurantsService;
-using RENVAREX.Silverlight.Reports.SalesReportService;
-using RENVAREX.Silverlight.Reports;
 using RENVAREX.Silverlight.SrchSearchVirualService;
+using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Inv
 {

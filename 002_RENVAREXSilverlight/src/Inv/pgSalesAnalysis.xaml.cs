@@ -122,9 +122,9 @@ namespace RENVAREX.Silverlight.Inv
             //الصحة
             
             CustomValidation val1 = new CustomValidation();
-            Extensions.SetValidationDtp(dtpDateFrom, val1, ValidationType.DateISNull);
+            Extensions.SetValidationDtp(dtpDateFrom, val1, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidationDtp(dtpDateTo, val1, ValidationType.DateISNull);
+            Extensions.SetValidationDtp(dtpDateTo, val1, ValidationType.NotNullOnSave);
         }
 
         void FillComboes_Completed(object sender, RefSalesManService.FillComboesCompletedEventArgs e)
@@ -306,13 +306,13 @@ namespace RENVAREX.Silverlight.Inv
             _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_ORDERKEY", ColWidth = 0 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                _lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
             }
             _Search = new SearchLargeData("ACC", "ORDERKEY", "ACC_ID", _lstCol);
             if (!vIsEmpty)
@@ -499,10 +499,10 @@ namespace RENVAREX.Silverlight.Inv
                 // The Items_Search_Num_As_String setting switches item-number matching from prefix
                 // search to exact match.
                 if(HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
-                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true ,SearchMode=SearchMode.Equal});
+                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true ,SearchMode=SearchMode.Number});
                 else
-                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith });
-                _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.SearchTaps, IsFocused = true });
+                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
 
                 if (!vIsEmpty)
                 {
@@ -536,10 +536,10 @@ namespace RENVAREX.Silverlight.Inv
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 if (HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
-                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Equal, IsFocused = true });
+                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
                 else
-                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith, IsFocused = true });
-                _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.SearchTaps });
+                    _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                _lstCol.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
                 if (!vIsEmpty)
                 {

@@ -7,7 +7,6 @@ using System.Windows.Media.Imaging;
 using System.Windows.Input;
 using System.Collections.ObjectModel;
 using System.Linq;
-using ASP;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.Utilities;

@@ -143,10 +143,10 @@ namespace RENVAREX.Silverlight.Inv
         {
             #region TextBox Validation
             CustomValidation myValidationStackPanel = new CustomValidation();
-            sp1txtSalesManInvChqAprvVchrNum.SetValidation(myValidationStackPanel, ValidationType.Required);
-            sp1txtSalesManInvChqAprvChqNum.SetValidation(myValidationStackPanel, ValidationType.Required);
-            sp1dtpSalesManInvChqAprvChqDate.SetValidationDtp(myValidationStackPanel, ValidationType.Required);
-            sp1dtpSalesManInvChqAprvDate.SetValidationDtp(myValidationStackPanel, ValidationType.Required);
+            sp1txtSalesManInvChqAprvVchrNum.SetValidation(myValidationStackPanel, ValidationType.NotNullOnSave);
+            sp1txtSalesManInvChqAprvChqNum.SetValidation(myValidationStackPanel, ValidationType.NotNullOnSave);
+            sp1dtpSalesManInvChqAprvChqDate.SetValidationDtp(myValidationStackPanel, ValidationType.NotNullOnSave);
+            sp1dtpSalesManInvChqAprvDate.SetValidationDtp(myValidationStackPanel, ValidationType.NotNullOnSave);
             #endregion
         }
 
@@ -171,8 +171,8 @@ namespace RENVAREX.Silverlight.Inv
             _InvSalesManChequesApprove = new InvSalesManChequesApprove();
             _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Id = _SalesManInvChqAprvId.Nvl(0m);
             _InvSalesManChequesApprove.Sales_Man_Id = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).Id.Nvl(0m);
-            _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Vchr_Num = sp1txtSalesManInvChqAprvVchrNum.Text.Nvl();
-            _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Num = sp1txtSalesManInvChqAprvChqNum.Text.Nvl();
+            _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Vchr_Num = sp1txtSalesManInvChqAprvVchrNum.Text.Nvl("");
+            _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Num = sp1txtSalesManInvChqAprvChqNum.Text.Nvl("");
             _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Date = ToolsShare.Date_To_Char(sp1dtpSalesManInvChqAprvChqDate.Text);
             _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Date = ToolsShare.Date_To_Char(sp1dtpSalesManInvChqAprvDate.Text);
 
@@ -198,14 +198,14 @@ namespace RENVAREX.Silverlight.Inv
             _OneDicStringObj = _ToolsSearch.asyncVirtualC.NewEmptyDic();
             _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_ID"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Id.Nvl(0m);
             _OneDicStringObj["SALES_MAN_ID"] = _InvSalesManChequesApprove.Sales_Man_Id.Nvl(0m);
-            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_VCHR_NUM"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Vchr_Num.Nvl();
-            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Num.Nvl();
-            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Date.Nvl();
-            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Date.Nvl();
+            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_VCHR_NUM"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Vchr_Num.Nvl("");
+            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Num.Nvl("");
+            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Chq_Date.Nvl("");
+            _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_DATE"] = _InvSalesManChequesApprove.Sales_Man_Inv_Chq_Aprv_Date.Nvl("");
             if (_Lng == RENVAREXLaneguage.Arabic)
-            { _OneDicStringObj["SALES_MAN_NAME_A"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameA.Nvl(); }
+            { _OneDicStringObj["SALES_MAN_NAME_A"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameA.Nvl(""); }
             else if (_Lng == RENVAREXLaneguage.English)
-            { _OneDicStringObj["SALES_MAN_NAME_E"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameE.Nvl(); }
+            { _OneDicStringObj["SALES_MAN_NAME_E"] = ((ListOfCombo)sp1cbmSalesManId.SelectedItem).NameE.Nvl(""); }
 
             if (_RowIndex == -1)
             {
@@ -308,10 +308,10 @@ namespace RENVAREX.Silverlight.Inv
             _SalesManInvChqAprvId = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_ID"].Nvl(0m);
 
             sp1cbmSalesManId.SelectedValue = _OneDicStringObj["SALES_MAN_ID"].Nvl(0m);
-            sp1txtSalesManInvChqAprvVchrNum.Text = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_VCHR_NUM"].Nvl();
-            sp1txtSalesManInvChqAprvChqNum.Text = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"].Nvl();
-            sp1dtpSalesManInvChqAprvChqDate.Text = Tools.Char_To_Date(_OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_DATE"].Nvl());
-            sp1dtpSalesManInvChqAprvDate.Text = Tools.Char_To_Date(_OneDicStringObj["SALES_MAN_INV_CHQ_APRV_DATE"].Nvl());
+            sp1txtSalesManInvChqAprvVchrNum.Text = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_VCHR_NUM"].Nvl("");
+            sp1txtSalesManInvChqAprvChqNum.Text = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"].Nvl("");
+            sp1dtpSalesManInvChqAprvChqDate.Text = Tools.Char_To_Date(_OneDicStringObj["SALES_MAN_INV_CHQ_APRV_CHQ_DATE"].Nvl(""));
+            sp1dtpSalesManInvChqAprvDate.Text = Tools.Char_To_Date(_OneDicStringObj["SALES_MAN_INV_CHQ_APRV_DATE"].Nvl(""));
             txbAddRow.Text = RENVAREXMessages.Edit;
             sp1cbmSalesManId.Focus();
         }
@@ -415,7 +415,7 @@ namespace RENVAREX.Silverlight.Inv
 
         void SearchTable_Completed(object sender, SearchTableCompletedEventArgs e)
         {
-            if (e.UserState.Nvl() == "Binding" && _ToolsSearch.FlagFirstTime == true)
+            if (e.UserState.Nvl("") == "Binding" && _ToolsSearch.FlagFirstTime == true)
             {
                 dg1.Columns.Clear();
                 dg1.Columns.Add(_ArrDataGridColumn[0]);

@@ -14,7 +14,6 @@ using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using System.Text;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.UI.RenvarexMessage;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -328,13 +327,13 @@ namespace RENVAREX.Silverlight.Inv
             // trim-percent mode on the name column instead.
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.OneValueInexact, IsSerchable = true, IsFocused = true });
+                ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.OneValueInexactTrimPercent, IsSerchable = true, IsFocused = true });
+                ListOfSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             }
             var nw = new Controls.FloatingWindow1();

@@ -124,8 +124,8 @@ namespace RENVAREX.Silverlight.Inv
         {
             CustomValidation cvld = new CustomValidation();
 
-            Extensions.SetValidation(sp1txtSalesManAprvInvVchrNum, cvld, ValidationType.All);
-            Extensions.SetValidationDtp(sp1dtpSalesManInvAprvDate, cvld, ValidationType.All);
+            Extensions.SetValidation(sp1txtSalesManAprvInvVchrNum, cvld, ValidationType.NotNullOnSave);
+            Extensions.SetValidationDtp(sp1dtpSalesManInvAprvDate, cvld, ValidationType.NotNullOnSave);
         }
         #endregion
 

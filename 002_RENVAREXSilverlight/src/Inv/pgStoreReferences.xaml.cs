@@ -4,9 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.Windows.Controls.Primitives;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
@@ -170,9 +168,9 @@ namespace RENVAREX.Silverlight.Inv
         {
 
             CustomValidation MyCustomValidation = new CustomValidation();
-            txtInvStorRefNum.SetValidation(MyCustomValidation, ValidationType.Text_EmptyCheck);
-            txtInvStorRefNameA.SetValidation(MyCustomValidation, ValidationType.Text_ArabicCharcterCheck);
-            txtInvStorRefNameE.SetValidation(MyCustomValidation, ValidationType.Text_ArabicCharcterCheck);
+            txtInvStorRefNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtInvStorRefNameA.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtInvStorRefNameE.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

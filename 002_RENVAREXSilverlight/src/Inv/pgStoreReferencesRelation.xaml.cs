@@ -447,9 +447,9 @@ namespace RENVAREX.Silverlight.Inv
             // when the validation summary shows any.
             RENVAREX.Silverlight.Controls.CustomValidation temp_Validate = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            cmbStorIdMain.SetValidationCmb(temp_Validate, RENVAREX.Silverlight.Controls.ValidationType.Default);
-            sp1cmbInvStorRefId.SetValidationCmb(temp_Validate, RENVAREX.Silverlight.Controls.ValidationType.Default);
-            sp1cmbStorIdSub.SetValidationCmb(temp_Validate, RENVAREX.Silverlight.Controls.ValidationType.Default);
+            cmbStorIdMain.SetValidationCmb(temp_Validate, ValidationType.NotNullOnSaveCmb);
+            sp1cmbInvStorRefId.SetValidationCmb(temp_Validate, ValidationType.NotNullOnSaveCmb);
+            sp1cmbStorIdSub.SetValidationCmb(temp_Validate, ValidationType.NotNullOnSaveCmb);
         }
         #endregion Control Validation
     }

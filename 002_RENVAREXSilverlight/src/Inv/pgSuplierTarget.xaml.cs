@@ -109,12 +109,12 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             var cstmValidation = new CustomValidation();
-            this.sp1txtItmNum.SetValidation(cstmValidation, ValidationType.Mandatory);
-            this.sp1txtItmName.SetValidation(cstmValidation, ValidationType.Mandatory);
-            this.sp1txtInvSplrAmount.SetValidation(cstmValidation, ValidationType.Amount);
+            this.sp1txtItmNum.SetValidation(cstmValidation, ValidationType.NotNullOnSave);
+            this.sp1txtItmName.SetValidation(cstmValidation, ValidationType.NotNullOnSave);
+            this.sp1txtInvSplrAmount.SetValidation(cstmValidation, ValidationType.Numeric);
 
-            this.txtAccNum.SetValidation(cstmValidation, ValidationType.Mandatory);
-            this.txtAccName.SetValidation(cstmValidation, ValidationType.Mandatory);
+            this.txtAccNum.SetValidation(cstmValidation, ValidationType.NotNullOnSave);
+            this.txtAccName.SetValidation(cstmValidation, ValidationType.NotNullOnSave);
         }
 
         #region txtAccNum_LostFocus / btnAccSearch_Click
@@ -157,7 +157,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Star_At_EndValue,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -187,7 +187,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.AllWords,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -379,7 +379,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Star_At_EndValue,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -413,7 +413,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.AllWords,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });

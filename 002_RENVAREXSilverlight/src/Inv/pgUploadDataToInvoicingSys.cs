@@ -151,9 +151,9 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation cv = new CustomValidation();
-            dtpDateFrom.SetValidationDtp(cv, ValidationType.Required);
-            dtpDateTo.SetValidationDtp(cv, ValidationType.Required);
-            cmbVchrTypeId.SetValidationCmb(cv, ValidationType.Required);
+            dtpDateFrom.SetValidationDtp(cv, ValidationType.NotNullOnSave);
+            dtpDateTo.SetValidationDtp(cv, ValidationType.NotNullOnSave);
+            cmbVchrTypeId.SetValidationCmb(cv, ValidationType.NotNullOnSaveCmb);
 
         }
         #endregion
@@ -412,7 +412,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // Success needs both a successful call and the ACCEPTED status in the returned
             // results.
-            if (xResulttt.IsSuccess && xResulttt.Val.EINV_RESULTS.status == RENVAREX.FixStrings.IntegrationDeviceToJofotaraSystem.ACCEPTED_VALUE)
+            if (xResulttt.IsSuccess && xResulttt.Val.EINV_RESULTS.status == RENVAREX.FixStrings.IntegrationDeviceToJofotaraSystem.PASS)
             {
                 ////check UUID not equal ,geneerate error back
                 if (!ToolsShare.IsNullOrEmptyRenvarex(xResulttt.Val.EINV_INV_UUID) && xResulttt.Val.EINV_INV_UUID != xSubmitXmlGov.Inv_Key)

@@ -158,6 +158,9 @@ namespace RENVAREX.Silverlight.Search
                 _SrchBsic.SearchValue = value;
             }
         }
+
+        /// <summary>Set by an opener that loads the search without attachments; the search shows none.</summary>
+        public bool LoadWithAttach { get; set; }
         public ChildWindow ChildWindowHosted
         {
             get

@@ -27,6 +27,14 @@ namespace SilverFlow.Controls
 
         public FloatingWindowHost FloatingWindowHost { get; internal set; }
 
+        /// <summary>How many windows have been created so far.</summary>
+        public static int WindowsCreated { get; private set; }
+
+        public FloatingWindow()
+        {
+            WindowsCreated++;
+        }
+
         public Point Position { get; set; }
 
         /// <summary>The window's place in its host's stacking order (a window added later lies above).</summary>

@@ -45,6 +45,15 @@ namespace System.Windows.Controls
 
         public string SortMemberPath { get; set; }
 
+        private System.Windows.Data.Binding _ClipboardContentBinding;
+
+        /// <summary>The binding that gives a cell's content for the clipboard; a bound column's own binding unless set.</summary>
+        public System.Windows.Data.Binding ClipboardContentBinding
+        {
+            get { return _ClipboardContentBinding ?? ((this as DataGridBoundColumn)?.Binding); }
+            set { _ClipboardContentBinding = value; }
+        }
+
         public bool IsFrozen
         {
             get { return OwningGrid != null && DisplayIndex < OwningGrid.FrozenColumnCount; }
