@@ -2,8 +2,6 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcHospital4Client : System.ServiceModel.ClientBase<svcHospital4>, svcHospital4 {
         
         public void GetItmFromItmIdAsync(System.Nullable<decimal> vItmId) {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Silver.Hospital.Accounts.Payments;
-using RENVAREX.Entities.Silver.Hospital.Process;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

@@ -7,8 +7,6 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
     using System.ServiceModel;
     using RENVAREX.BasicEntities;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcHospital4Client : System.ServiceModel.ClientBase<svcHospital4>, svcHospital4 {
         public void GetMPriceListMAsync(decimal? _LstId, object userState) {
             if ((this.onBeginGetMPriceListMDelegate == null)) {

@@ -1,7 +1,5 @@
 namespace RENVAREX.Silverlight.HosHospitalService4 {
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcHospital4Client : System.ServiceModel.ClientBase<svcHospital4>, svcHospital4 {
         /// <remarks/>
         public void GetInvoiceInvPayExistenceAsync(System.Nullable<decimal> vPInvmId, object userState) {

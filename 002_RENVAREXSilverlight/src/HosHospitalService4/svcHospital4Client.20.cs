@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using RENVAREX.Entities.HOS;
 using RENVAREX.Entities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.INV;

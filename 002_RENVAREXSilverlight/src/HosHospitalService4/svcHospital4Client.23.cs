@@ -1,7 +1,5 @@
 namespace RENVAREX.Silverlight.HosHospitalService4 {
     using System;
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class svcHospital4Client : System.ServiceModel.ClientBase<RENVAREX.Silverlight.HosHospitalService4.svcHospital4>, RENVAREX.Silverlight.HosHospitalService4.svcHospital4 {
         private partial class svcHospital4ClientChannel : System.ServiceModel.ClientBase<RENVAREX.Silverlight.HosHospitalService4.svcHospital4>.ChannelBase<RENVAREX.Silverlight.HosHospitalService4.svcHospital4>, RENVAREX.Silverlight.HosHospitalService4.svcHospital4 {
             public System.IAsyncResult BeginSaveDInvoice(RENVAREX.Silverlight.HosHospitalService4.HosPinvoices vHosPinvoices, System.AsyncCallback callback, object asyncState) {

@@ -508,7 +508,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult svcHospital4.BeginSaveDRemittanceDoctor(RENVAREX.Entities.HosInsBilling.HosRemittanceDoctor vHosRemittanceDoctor, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult svcHospital4.BeginSaveDRemittanceDoctor(HosRemittanceDoctor vHosRemittanceDoctor, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveDRemittanceDoctor(vHosRemittanceDoctor, callback, asyncState);
         }
         
@@ -520,7 +520,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
         private System.IAsyncResult OnBeginSaveDRemittanceDoctor(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // A reference cast. A null entity passes through to the service without an exception
             // here.
-            RENVAREX.Entities.HosInsBilling.HosRemittanceDoctor vHosRemittanceDoctor = ((RENVAREX.Entities.HosInsBilling.HosRemittanceDoctor)(inValues[0]));
+            HosRemittanceDoctor vHosRemittanceDoctor = ((HosRemittanceDoctor)(inValues[0]));
             return ((svcHospital4)(this)).BeginSaveDRemittanceDoctor(vHosRemittanceDoctor, callback, asyncState);
         }
         
@@ -541,7 +541,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
             }
         }
         
-        public void SaveDRemittanceDoctorAsync(RENVAREX.Entities.HosInsBilling.HosRemittanceDoctor vHosRemittanceDoctor) {
+        public void SaveDRemittanceDoctorAsync(HosRemittanceDoctor vHosRemittanceDoctor) {
             this.SaveDRemittanceDoctorAsync(vHosRemittanceDoctor, null);
         }
         
@@ -549,7 +549,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4 {
         /// The delegate fields are shared by every call of this operation on the client, so
         /// concurrent saves reuse the same callbacks. The calls are told apart only by userState.
         /// </summary>
-        public void SaveDRemittanceDoctorAsync(RENVAREX.Entities.HosInsBilling.HosRemittanceDoctor vHosRemittanceDoctor, object userState) {
+        public void SaveDRemittanceDoctorAsync(HosRemittanceDoctor vHosRemittanceDoctor, object userState) {
             if ((this.onBeginSaveDRemittanceDoctorDelegate == null)) {
                 this.onBeginSaveDRemittanceDoctorDelegate = new BeginOperationDelegate(this.OnBeginSaveDRemittanceDoctor);
             }

@@ -43,7 +43,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Entities.HosPatients RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetPatientByPId(System.IAsyncResult result) {
+        HosPatients RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetPatientByPId(System.IAsyncResult result) {
             return base.Channel.EndGetPatientByPId(result);
         }
         
@@ -65,7 +65,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// </summary>
         private object[] OnEndGetPatientByPId(System.IAsyncResult result)
         {
-            RENVAREX.Entities.HosPatients retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetPatientByPId(result);
+            HosPatients retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetPatientByPId(result);
             return new object[] {
                     retVal};
         }
@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Entities.HosPatients RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetPatientByPNum(System.IAsyncResult result) {
+        HosPatients RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetPatientByPNum(System.IAsyncResult result) {
             return base.Channel.EndGetPatientByPNum(result);
         }
         
@@ -139,7 +139,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// </summary>
         private object[] OnEndGetPatientByPNum(System.IAsyncResult result)
         {
-            RENVAREX.Entities.HosPatients retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetPatientByPNum(result);
+            HosPatients retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetPatientByPNum(result);
             return new object[] {
                     retVal};
         }
@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// call.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.HosHospitalService4.svcHospital4.BeginSavePatient(RENVAREX.Entities.HosPatients patient, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> lstPatientDoctores, RENVAREX.Entities.HosInsContract insContract, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult RENVAREX.Silverlight.HosHospitalService4.svcHospital4.BeginSavePatient(HosPatients patient, System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> lstPatientDoctores, HosInsContract insContract, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginSavePatient(patient, lstPatientDoctores, insContract, callback, asyncState);
         }
@@ -203,9 +203,9 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// </summary>
         private System.IAsyncResult OnBeginSavePatient(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            RENVAREX.Entities.HosPatients patient = ((RENVAREX.Entities.HosPatients)(inValues[0]));
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> lstPatientDoctores = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores>)(inValues[1]));
-            RENVAREX.Entities.HosInsContract insContract = ((RENVAREX.Entities.HosInsContract)(inValues[2]));
+            HosPatients patient = ((HosPatients)(inValues[0]));
+            System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> lstPatientDoctores = ((System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores>)(inValues[1]));
+            HosInsContract insContract = ((HosInsContract)(inValues[2]));
             return ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).BeginSavePatient(patient, lstPatientDoctores, insContract, callback, asyncState);
         }
         
@@ -228,7 +228,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
             }
         }
         
-        public void SavePatientAsync(RENVAREX.Entities.HosPatients patient, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> lstPatientDoctores, RENVAREX.Entities.HosInsContract insContract) {
+        public void SavePatientAsync(HosPatients patient, System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> lstPatientDoctores, HosInsContract insContract) {
             this.SavePatientAsync(patient, lstPatientDoctores, insContract, null);
         }
         
@@ -236,7 +236,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// The three objects travel together in one request, so the service receives the patient,
         /// its doctors and its contract in the same call.
         /// </summary>
-        public void SavePatientAsync(RENVAREX.Entities.HosPatients patient, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> lstPatientDoctores, RENVAREX.Entities.HosInsContract insContract, object userState) {
+        public void SavePatientAsync(HosPatients patient, System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> lstPatientDoctores, HosInsContract insContract, object userState) {
             if ((this.onBeginSavePatientDelegate == null)) {
                 this.onBeginSavePatientDelegate = new BeginOperationDelegate(this.OnBeginSavePatient);
             }
@@ -325,7 +325,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListPatientDoctoresByPId(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListPatientDoctoresByPId(System.IAsyncResult result) {
             return base.Channel.EndListPatientDoctoresByPId(result);
         }
         
@@ -342,7 +342,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         {
             // The collection that the service returns is handed on as is. Handlers get whatever
             // the service sent, which may be empty.
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosPatientDoctores> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListPatientDoctoresByPId(result);
+            System.Collections.ObjectModel.ObservableCollection<HosPatientDoctores> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListPatientDoctoresByPId(result);
             return new object[] {
                     retVal};
         }
@@ -386,7 +386,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosDrTypes> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListAllDrTypes(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<HosDrTypes> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListAllDrTypes(System.IAsyncResult result) {
             return base.Channel.EndListAllDrTypes(result);
         }
         
@@ -401,7 +401,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         
         private object[] OnEndListAllDrTypes(System.IAsyncResult result)
         {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosDrTypes> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListAllDrTypes(result);
+            System.Collections.ObjectModel.ObservableCollection<HosDrTypes> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListAllDrTypes(result);
             return new object[] {
                     retVal};
         }
@@ -447,7 +447,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosInsContract> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListHosInsContractByPId(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<HosInsContract> RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndListHosInsContractByPId(System.IAsyncResult result) {
             return base.Channel.EndListHosInsContractByPId(result);
         }
         
@@ -466,7 +466,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// </summary>
         private object[] OnEndListHosInsContractByPId(System.IAsyncResult result)
         {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HosInsContract> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListHosInsContractByPId(result);
+            System.Collections.ObjectModel.ObservableCollection<HosInsContract> retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndListHosInsContractByPId(result);
             return new object[] {
                     retVal};
         }
@@ -508,7 +508,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// Saves one insurance contract. The reply is a nullable decimal.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.HosHospitalService4.svcHospital4.BeginSaveIHosInsContract(RENVAREX.Entities.HosInsContract entity, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult RENVAREX.Silverlight.HosHospitalService4.svcHospital4.BeginSaveIHosInsContract(HosInsContract entity, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginSaveIHosInsContract(entity, callback, asyncState);
         }
@@ -523,7 +523,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         /// </summary>
         private System.IAsyncResult OnBeginSaveIHosInsContract(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
-            RENVAREX.Entities.HosInsContract entity = ((RENVAREX.Entities.HosInsContract)(inValues[0]));
+            HosInsContract entity = ((HosInsContract)(inValues[0]));
             return ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).BeginSaveIHosInsContract(entity, callback, asyncState);
         }
         
@@ -544,14 +544,14 @@ namespace RENVAREX.Silverlight.HosHospitalService4
             }
         }
         
-        public void SaveIHosInsContractAsync(RENVAREX.Entities.HosInsContract entity) {
+        public void SaveIHosInsContractAsync(HosInsContract entity) {
             this.SaveIHosInsContractAsync(entity, null);
         }
         
         /// <summary>
         /// entity is the only argument and sits at index 0.
         /// </summary>
-        public void SaveIHosInsContractAsync(RENVAREX.Entities.HosInsContract entity, object userState) {
+        public void SaveIHosInsContractAsync(HosInsContract entity, object userState) {
             if ((this.onBeginSaveIHosInsContractDelegate == null)) {
                 this.onBeginSaveIHosInsContractDelegate = new BeginOperationDelegate(this.OnBeginSaveIHosInsContract);
             }
@@ -635,7 +635,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Entities.HosInsContract RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetHosInsContractById(System.IAsyncResult result) {
+        HosInsContract RENVAREX.Silverlight.HosHospitalService4.svcHospital4.EndGetHosInsContractById(System.IAsyncResult result) {
             return base.Channel.EndGetHosInsContractById(result);
         }
         
@@ -651,7 +651,7 @@ namespace RENVAREX.Silverlight.HosHospitalService4
         private object[] OnEndGetHosInsContractById(System.IAsyncResult result)
         {
             // The contract that the service returns is handed on unchanged; it may be null.
-            RENVAREX.Entities.HosInsContract retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetHosInsContractById(result);
+            HosInsContract retVal = ((RENVAREX.Silverlight.HosHospitalService4.svcHospital4)(this)).EndGetHosInsContractById(result);
             return new object[] {
                     retVal};
         }
