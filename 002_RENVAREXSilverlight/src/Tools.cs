@@ -32,6 +32,9 @@ namespace RENVAREX.Silverlight
         /// </summary>
         public static string vDateFormat = "yyyy/MM/dd";
 
+        /// <summary>The search grids' row-number column.</summary>
+        public const string RowNo = "RowNo";
+
         private static string _AppLogIn = "";
         public static string AppLogIn
         {

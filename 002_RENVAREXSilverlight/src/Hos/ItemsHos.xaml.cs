@@ -166,17 +166,17 @@ namespace RENVAREX.Silverlight.Hos
     void MyValidation()
         {
         CustomValidation CustomVal1 = new CustomValidation();
-        txtItmNum.SetValidation(CustomVal1, ValidationType.Text);
-        txtItmNameA.SetValidation(CustomVal1, ValidationType.Text);
-        txtItmMainNum.SetValidation(CustomVal1, ValidationType.Text);
-        txtItmMainNameA.SetValidation(CustomVal1, ValidationType.Text);
+        txtItmNum.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        txtItmNameA.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        txtItmMainNum.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        txtItmMainNameA.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
         cmbComIdItemClass.SetValidationCmb(CustomVal1, ValidationType.Combo);
         cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.Combo);
         sp1cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.Combo);
-        sp1txtItmUnitPacket.SetValidation(CustomVal1, ValidationType.Text);
-        sp3txtAccNum.SetValidation(CustomVal1, ValidationType.Text);
-        sp3txtAccName.SetValidation(CustomVal1, ValidationType.Text);
-        sp3txtItmAccRefAmount.SetValidation(CustomVal1, ValidationType.Number);
+        sp1txtItmUnitPacket.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        sp3txtAccNum.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        sp3txtAccName.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
+        sp3txtItmAccRefAmount.SetValidation(CustomVal1, ValidationType.Numeric);
          }         
     private void TabOrder()
         {

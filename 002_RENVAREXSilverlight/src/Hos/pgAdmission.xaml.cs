@@ -9,18 +9,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using SilverFlow.Controls;
-using HIT.Controls;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Silverlight.Bill;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.GenExportService;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -417,13 +413,13 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation CValid = new CustomValidation();
-            txtPNum.SetValidation(CValid, ValidationType.Text);
-            txtPNameA.SetValidation(CValid, ValidationType.NotEmpty);
-            sp1dtpPBirthDay.SetValidationDtp(CValid, ValidationType.NotEmpty);
-            txtPPhone.SetValidation(CValid, ValidationType.NoBlank);
-            txtPMobile.SetValidation(CValid, ValidationType.NoBlank);
-            txtPNatNum.SetValidation(CValid, ValidationType.NoBlank);
-            txtPPassportNum.SetValidation(CValid, ValidationType.NoBlank);
+            txtPNum.SetValidation(CValid, ValidationType.NotNullOnSave);
+            txtPNameA.SetValidation(CValid, ValidationType.NotNullOnSave);
+            sp1dtpPBirthDay.SetValidationDtp(CValid, ValidationType.NotNullOnSave);
+            txtPPhone.SetValidation(CValid, ValidationType.NotNullOnSave);
+            txtPMobile.SetValidation(CValid, ValidationType.NotNullOnSave);
+            txtPNatNum.SetValidation(CValid, ValidationType.NotNullOnSave);
+            txtPPassportNum.SetValidation(CValid, ValidationType.NotNullOnSave);
 
             CustomValidationHIT CValidHIT = new CustomValidationHIT();
             CValidHIT.customDel = new CustomValidationHIT.CustomDel(sp1dtpPReleaseDate_Validation);
@@ -432,8 +428,8 @@ namespace RENVAREX.Silverlight.Hos
             CustomValidationHIT CValidHIT1 = new CustomValidationHIT();
             CValidHIT1.customDel = new CustomValidationHIT.CustomDel(sp1dtpPEndDate_Validation);
             sp1dtpPEndDate.SetValidationDtp(CValidHIT1);
-            sp1txtPCarrying.SetValidation(CValid, ValidationType.Text);
-            sp1txtInsCarring.SetValidation(CValid, ValidationType.Text);
+            sp1txtPCarrying.SetValidation(CValid, ValidationType.NotNullOnSave);
+            sp1txtInsCarring.SetValidation(CValid, ValidationType.NotNullOnSave);
         }
 
         public string sp1dtpPReleaseDate_Validation(string vStrValue)
@@ -675,7 +671,7 @@ namespace RENVAREX.Silverlight.Hos
             columns.Add(new SearchColumnInfo { ColNameA = "DR_ID", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columns.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columns.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Auto, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             ChildWindow1 SerControl = new ChildWindow1();
             SearchLargeData frmSearch = new SearchLargeData("DOCTORS", "NAME", "DR_ID", columns, " DR_ID <> 0");
             frmSearch.ChildWindowHosted = SerControl;
@@ -768,7 +764,7 @@ namespace RENVAREX.Silverlight.Hos
             columns.Add(new SearchColumnInfo { ColNameA = "DIS_ID", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columns.Add(new SearchColumnInfo { ColNameA = "DIS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columns.Add(new SearchColumnInfo { ColNameA = "DIS_NAME_A", ColNameE = "DIS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Auto, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "DIS_NAME_A", ColNameE = "DIS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             ChildWindow1 SerControl = new ChildWindow1();
             SearchLargeData frmSearch = new SearchLargeData("DISEASE", "NAME", "DIS_ID", columns, " DIS_ID <> 0");
             frmSearch.ChildWindowHosted = SerControl;
@@ -974,7 +970,7 @@ namespace RENVAREX.Silverlight.Hos
             columns.Add(new SearchColumnInfo { ColNameA = "INS_ID", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columns.Add(new SearchColumnInfo { ColNameA = "INS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columns.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Auto, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             ChildWindow1 SerControl = new ChildWindow1();
             SearchLargeData frmSearch = new SearchLargeData("INSURANCES", "NAME", "INS_ID", columns, " INS_ID <> 0");
             frmSearch.ChildWindowHosted = SerControl;
@@ -997,8 +993,8 @@ namespace RENVAREX.Silverlight.Hos
             columns.Add(new SearchColumnInfo { ColNameA = "P_ID", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columns.Add(new SearchColumnInfo { ColNameA = "P_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columns.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.Auto, IsSerchable = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE = "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode = SearchMode.Auto, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE = "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             ChildWindow1 SerControl = new ChildWindow1();
             SearchLargeData frmSearch = new SearchLargeData("PATIENTS", "ALL", "P_ID", columns);
             frmSearch.ChildWindowHosted = SerControl;

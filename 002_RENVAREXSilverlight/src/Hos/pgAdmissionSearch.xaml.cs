@@ -5,16 +5,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using HIT.Constants.ClientWidth;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Presentation;
-using RENVAREX.Silverlight.CammonService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.HosHospitalService;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {

@@ -4,12 +4,10 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using System.Linq.Expressions;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.HosHospitalService;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -57,7 +55,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             RENVAREX.Silverlight.Controls.CustomValidation V = new Controls.CustomValidation();
 
-            txtAppInsPName.SetValidation(V, ValidationType.Mandatory);
+            txtAppInsPName.SetValidation(V, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

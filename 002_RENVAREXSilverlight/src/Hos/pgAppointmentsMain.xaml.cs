@@ -13,8 +13,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.Entities.HosEntitiesSilver;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -701,7 +699,7 @@ namespace RENVAREX.Silverlight.Hos
             columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_INS_P_NAME", ColNameE = "APP_INS_P_NAME", ColHeaderA = @"الاسم", ColHeaderE = @"Name", ColWidth = 200 });
             columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_TIME_MINUTE", ColNameE = "APP_TIME_MINUTE", ColHeaderA = @"الدقيقة", ColHeaderE = @"Minute", ColWidth = 70 });
             columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_TIME_HOUR", ColNameE = "APP_TIME_HOUR", ColHeaderA = @"الساعة", ColHeaderE = @"Hour", ColWidth = 70 });
-            columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_DATE", ColNameE = "APP_DATE", ColHeaderA = @"التاريخ", ColHeaderE = @"Date", SearchMode = SearchMode.DateTime, ColWidth = 120 });
+            columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_DATE", ColNameE = "APP_DATE", ColHeaderA = @"التاريخ", ColHeaderE = @"Date", SearchMode = SearchMode.Date, ColWidth = 120 });
             columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_IS_BOOKING_CONFIRMATION", ColNameE = "APP_IS_BOOKING_CONFIRMATION", ColHeaderA = @"تأكيد الحجز", ColHeaderE = @"Confirm App.", ColWidth = 100 });
             columnSearch.Add(new SearchColumnInfo() { ColNameA = "APP_NOTE", ColNameE = "APP_NOTE", ColHeaderA = @"الملاحظات", ColHeaderE = @"Note", ColWidth = 200 });
 
@@ -711,7 +709,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // APP_ID is the key column, and it is given width 0 so it is not visible. The result
             // dictionary is read by column name in the closed handler below.
-            xSearchLargeData = new SearchLargeData("APPIONTMENTS", "ALL", "APP_INS_P_NAME@الاسم", "APP_INS_P_NAME@Name", SearchMode.String, "APP_ID", columnSearch, "");
+            xSearchLargeData = new SearchLargeData("APPIONTMENTS", "ALL", "APP_INS_P_NAME@الاسم", "APP_INS_P_NAME@Name", SearchMode.Text, "APP_ID", columnSearch, "");
             
             xSearchLargeData.ChildWindowHosted = ssearch;
             ssearch.rootGrid.Children.Add(xSearchLargeData);

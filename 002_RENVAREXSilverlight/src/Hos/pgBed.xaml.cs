@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.HosHospitalService4;
@@ -38,7 +37,7 @@ namespace RENVAREX.Silverlight.Hos
         void MyValidation()
         {
             CustomValidation myValidator = new CustomValidation();
-            txtBedNum.SetValidation(myValidator, ValidationType.Text);
+            txtBedNum.SetValidation(myValidator, ValidationType.NotNullOnSave);
         }
  
         void GetBed_Completed(object sender, GetBedCompletedEventArgs e)

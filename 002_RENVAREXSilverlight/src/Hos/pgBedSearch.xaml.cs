@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
 using SilverFlow.Controls;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.Generic;
@@ -51,7 +50,7 @@ namespace RENVAREX.Silverlight.Hos
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = txtBedNum.Width,
-                SearchMode = SearchMode.AtTheBeginingOfColumn,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
             });
             lstCols.Add(new SearchColumnInfo

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using SilverFlow.Controls;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Messages;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;
@@ -132,7 +130,7 @@ namespace RENVAREX.Silverlight.Hos
                 ColHeaderA = "الطبيب",
                 ColHeaderE = "Doctor",
                 ColWidth = 150,
-                SearchMode = SearchMode.AtTheBeginingOfColumn,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
             });
             

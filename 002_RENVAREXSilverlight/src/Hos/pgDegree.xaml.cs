@@ -1,22 +1,13 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Text;
-using RENVAREX.Entities.Utilitiles.Util;
-using RENVAREX.Entities.HosEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.C1;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Security;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.ReportSrvRefrence;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.Entities.Silver.HosEntities;
-using RENVAREX.Silverlight.Controls.DataPager4;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -96,8 +87,8 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            txtDegNameA.SetValidation(_CustomValidation, ValidationType.Text);
-            txtDegNameE.SetValidation(_CustomValidation, ValidationType.Text);
+            txtDegNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtDegNameE.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
         }
         #endregion   
         #region MyToolTips

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Utilitiles.Util;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Security;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.Entities.Silver.HosEntities;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -198,7 +194,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 frmS = new SearchLargeData("DIS_MAIN", "ALL",             
                     "DIS_NAME_A@الاسم", "DIS_NAME_A@Name", //text , value
-                    SearchMode.StartsWith, "DIS_ID", Lst, vWhereStr);
+                    SearchMode.NumberBeginning, "DIS_ID", Lst, vWhereStr);
                 if (vIsEmpty == false)
                 {
                     frmS.SearchValue = this.txtDisNameA.Text;
@@ -208,7 +204,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 frmS = new SearchLargeData("DIS_MAIN", "ALL",
                 "DIS_NUM@الرقم", "DIS_NUM@Num", //text , value
-                SearchMode.StartsWith, "DIS_ID", Lst, vWhereStr);
+                SearchMode.NumberBeginning, "DIS_ID", Lst, vWhereStr);
                 if (vIsEmpty == false)
                 {
                     frmS.SearchValue = (this.disId.ToString());

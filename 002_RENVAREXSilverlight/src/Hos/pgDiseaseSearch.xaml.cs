@@ -1,17 +1,12 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Utilitiles.Util;
 using System.Collections.Generic;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Security;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Key;
-using RENVAREX.Silverlight.ReportSrvRefrence;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Hos;
 

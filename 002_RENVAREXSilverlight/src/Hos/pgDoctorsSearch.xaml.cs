@@ -8,12 +8,9 @@ using System.Windows.Data;
 
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.Alerts.AlertsService;
-using RENVAREX.Silverlight.CgVisitService2;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 namespace RENVAREX.Silverlight.Hos
 {

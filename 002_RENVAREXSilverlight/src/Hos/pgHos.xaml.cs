@@ -3,11 +3,9 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-using RENVAREX.Silverlight.Congifg;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Hos
@@ -61,7 +59,7 @@ namespace RENVAREX.Silverlight.Hos
             if (ErrMsg1 != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
-                RENVAREX.Silverlight.Controls.MessageBoxPopUp.Show(ErrMsg1);
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(ErrMsg1);
                 return;
             }
             if (e.Result != null)
@@ -83,13 +81,13 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation CustomValidation1 = new CustomValidation();
-            txtHosNum.SetValidation(CustomValidation1, ValidationType.Required);
+            txtHosNum.SetValidation(CustomValidation1, ValidationType.NotNullOnSave);
             // Only the name box for the current language is validated; the other name is saved as
             // entered, empty allowed.
             if (_Lng == RENVAREXLaneguage.Arabic)
-                txtHosNameA.SetValidation(CustomValidation1, ValidationType.ArabicText);
+                txtHosNameA.SetValidation(CustomValidation1, ValidationType.NotNullOnSave);
             else if (_Lng == RENVAREXLaneguage.English)
-                txtHosNameE.SetValidation(CustomValidation1, ValidationType.ArabicText);
+                txtHosNameE.SetValidation(CustomValidation1, ValidationType.NotNullOnSave);
         }//MyValidation
         #endregion
 
@@ -131,7 +129,7 @@ namespace RENVAREX.Silverlight.Hos
             if (ErrMsg2 != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
-                RENVAREX.Silverlight.Controls.MessageBoxPopUp.Show(ErrMsg2);
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(ErrMsg2);
                 return;
             }
 

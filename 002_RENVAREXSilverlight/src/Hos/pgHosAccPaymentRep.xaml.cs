@@ -9,7 +9,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
 

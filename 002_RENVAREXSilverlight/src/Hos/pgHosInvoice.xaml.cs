@@ -7,7 +7,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Hospital;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
@@ -731,24 +730,24 @@ namespace RENVAREX.Silverlight.Hos
         {
             CustomValidation vtxtPinvmDiscount = new CustomValidation();
 
-            dtpPinvmDate.SetValidationDtp(vtxtPinvmDiscount, ValidationType.IsNotNull);
+            dtpPinvmDate.SetValidationDtp(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
 
             if (_PInvmType == 2)
             {
-                txtPinvmInsuranceForm.SetValidation(vtxtPinvmDiscount, ValidationType.IsEmpty);
-                dtpPinvmInsPaymentDate.SetValidationDtp(vtxtPinvmDiscount, ValidationType.IsNotNull);
+                txtPinvmInsuranceForm.SetValidation(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
+                dtpPinvmInsPaymentDate.SetValidationDtp(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
             }
             else if (_PInvmType == 1)
             {
-                txtHosNameA.SetValidation(vtxtPinvmDiscount, ValidationType.IsNotNull);
-                txtPinvmHosPayment.SetValidation(vtxtPinvmDiscount, ValidationType.IsNumeric);
+                txtHosNameA.SetValidation(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
+                txtPinvmHosPayment.SetValidation(vtxtPinvmDiscount, ValidationType.Numeric);
             }
 
-            txtPinvmDiscont.SetValidation(vtxtPinvmDiscount, ValidationType.IsEmpty);
-            sp1txtProcNum.SetValidation(vtxtPinvmDiscount, ValidationType.IsEmpty);
-            sp1txtProcName.SetValidation(vtxtPinvmDiscount, ValidationType.IsNotNull);
-            sp1txtPinvQuant.SetValidation(vtxtPinvmDiscount, ValidationType.IsEmpty);
-            sp1txtPinvPoint.SetValidation(vtxtPinvmDiscount, ValidationType.IsEmpty);
+            txtPinvmDiscont.SetValidation(vtxtPinvmDiscount, ValidationType.Numeric);
+            sp1txtProcNum.SetValidation(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
+            sp1txtProcName.SetValidation(vtxtPinvmDiscount, ValidationType.NotNullOnSave);
+            sp1txtPinvQuant.SetValidation(vtxtPinvmDiscount, ValidationType.Numeric);
+            sp1txtPinvPoint.SetValidation(vtxtPinvmDiscount, ValidationType.Numeric);
 
             CustomValidationRENVAREX vtxtPinvmDateIn = new CustomValidationRENVAREX();
             vtxtPinvmDateIn.customDel = new CustomValidationRENVAREX.CustomDel(dtpPinvmDateIn_Validation);
@@ -1023,13 +1022,13 @@ namespace RENVAREX.Silverlight.Hos
 
             if (vType.ToUpper() == ("Num").ToUpper())
             {
-                vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 60, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 400 });
             }
             else if (vType.ToUpper() == ("Name").ToUpper())
             {
                 vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 60 });
-                vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 400, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 400, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
             }
             ChildWindow1 childWindwHos = new ChildWindow1();
@@ -1475,8 +1474,8 @@ namespace RENVAREX.Silverlight.Hos
             {
                 vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "INS_P_CONT_CARRYING_HOS", ColWidth = 0 });
             }
-            vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "INS_P_CONT_NUM", ColHeaderA = "رقم البطاقة",  ColHeaderE = "Card num", ColWidth = 150, SearchMode = SearchMode.StartWith, IsSerchable = true });
-            vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "شركة التأمين", ColHeaderE = "Insurance com", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+            vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "INS_P_CONT_NUM", ColHeaderA = "رقم البطاقة",  ColHeaderE = "Card num", ColWidth = 150, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            vLstSerPInf.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "شركة التأمين", ColHeaderE = "Insurance com", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             ChildWindow1 childWindwPopProc = new ChildWindow1();
             SearchLargeData frmSearchOneColumnPopProc = null;
@@ -1541,7 +1540,7 @@ namespace RENVAREX.Silverlight.Hos
             vLstSerPInfHos.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
 
             vLstSerPInfHos.Add(new SearchColumnInfo { ColNameA = "HOS_NUM",  ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            vLstSerPInfHos.Add(new SearchColumnInfo { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name" , ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+            vLstSerPInfHos.Add(new SearchColumnInfo { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name" , ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             ChildWindow1 childWindwHos = new ChildWindow1();
 

@@ -8,10 +8,8 @@ using System.IO;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Silver;
 using System.Text;
 using System.Windows.Browser;
-using RENVAREX.UI.Lng.Silver;
 using System.ServiceModel;
 using System.Windows.Controls.Primitives;
 

@@ -6,12 +6,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Accounts;
-using RENVAREX.Entities.BSC;
-using RENVAREX.Entities.ENM;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.POS;
 using RENVAREX.Silverlight.HosInvoices2Service;
 using RENVAREX.Silverlight.Utilities;
 

@@ -2,22 +2,13 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel.DomainServices.Client;
-using RENVAREX.Silverlight.Includes;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Entities.Silver;
-using Microsoft.Windows.Data.DomainServices;
-using System.ServiceModel.DomainServices.Server;
-using RENVAREX.Silverlight.HosService;
 using System.Windows.Threading;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.SystemService;
 using System.Diagnostics;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.HosService.HosWebService;
 using System.Windows.Markup;
-using Microsoft.Practices.ServiceLocation;
 using System.Reflection.Emit;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;
@@ -25,7 +16,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Json;
 
 namespace RENVAREX.Silverlight.Hos
 {

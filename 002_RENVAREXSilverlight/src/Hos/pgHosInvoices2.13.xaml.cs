@@ -2,16 +2,11 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Resources;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
-using RENVAREX.Silverlight.Web.Controllers;
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Silverlight.Data;
 using System.Xml.Serialization;
 using Microsoft.Win32;
-using RENVAREX.Silverlight.Ser;
-using RENVAREX.Silverlight.ResourseCs;
  
 
 namespace RENVAREX.Silverlight.Hos

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.RESTful.Factory.BLL;
 
 namespace RENVAREX.Silverlight.Hos
 {

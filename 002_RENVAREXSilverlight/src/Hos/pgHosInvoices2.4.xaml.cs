@@ -8,11 +8,9 @@ using System.Windows.Input;
 using System.Windows.Navigation;
 
 
-using RENVAREX.Entities.Silver;
 
 using System.ComponentModel.DataAnnotations;
 
-using System.Windows.Resources;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;

@@ -4,18 +4,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Uti;
 #region RENVAREX.Silverlight
 
-using RENVAREX.Silverlight.BaseWindow;
 
 #endregion
 
 #region RENVAREX.Entities.Silver
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Base;
 
 #endregion
 

@@ -4,10 +4,8 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Linq;
 using System.ServiceModel;
-using System.Windows.Controls.Data.DataForm;
 using System.Windows.Browser;
 
-using Microsoft.Threading.Tasks;
 
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,18 +14,13 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.BasicEntities;
 
-using RENVAREX.Silverlight.ServiceProviderCallBack;
 using RENVAREX.Silverlight.InvGetInvoicesService;
 using RENVAREX.Silverlight.HosInvoices2Service;
-using RENVAREX.Silverlight.ActiveCommunService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Resources;
 using RENVAREX.Silverlight.Utilities;
 
-using System.Windows.Resources;
 using System.Windows.Controls.Primitives;
 
-using RENVAREX.LNG.Silver.UI.HosInvoices;
 using System.Xml.Linq;
 
 namespace RENVAREX.Silverlight.Hos

@@ -9,18 +9,12 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using System.Linq;
 using System.Windows.Data;
-using RENVAREX.Silverlight.ChartOfAccountsService;
 using RENVAREX.Silverlight.HosInvoices2Service;
 using RENVAREX.Silverlight.Utilities;
 using System.IO;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using System.IO.IsolatedStorage;
 using System.ServiceModel;
-using RENVAREX.Silverlight.HosColLkpService;
-using RENVAREX.Silverlight.ItemsService;
-using RENVAREX.Silverlight.Helpers;
-using MyLib;
 
 namespace RENVAREX.Silverlight.Hos
 {

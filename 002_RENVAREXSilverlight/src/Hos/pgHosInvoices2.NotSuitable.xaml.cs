@@ -13,7 +13,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosInvoices2Service;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 #endregion
 

@@ -5,19 +5,13 @@ using System.Windows.Controls.Primitives;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Messaging;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.OtherEntities;
 using System.Linq;
 using System.Linq.Expressions;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.RefServiceOperation;
-using RENVAREX.Silverlight.RefFillComboService;
-using RENVAREX.Silverlight.RefIFBSystemVariablesService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Threading;
 using System.Windows.Media.Imaging;
 using Microsoft.Win32;
@@ -26,14 +20,6 @@ using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Hos;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using Microsoft.Practices.Prism.Regions;
-using RENVAREX.Silverlight.Hos.Events;
-using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Prism.PubSubEvents;
-using RENVAREX.Silverlight.ShellService;
-using Microsoft.Practices.Prism.Mef;
 
 namespace RENVAREX.Silverlight.Hos
 {

@@ -9,13 +9,10 @@ using System.Windows.Browser;
 using System.Windows.Controls.Primitives;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 
-using Common = RENVAREX.Silverlight.Utilities.Common;
 using RENVAREX.Silverlight.HosInvoices2Service;
 using RENVAREX.Silverlight.RefRatesService;
-using RENVAREX.Silverlight.HosMedicalHistoryService;
 
 namespace RENVAREX.Silverlight.Hos
 {

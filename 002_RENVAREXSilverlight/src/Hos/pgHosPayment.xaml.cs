@@ -22,7 +22,7 @@ using RENVAREX.Entities.OtherEntities;
 
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Lng;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.BasicEntities;
 
 
@@ -170,34 +170,34 @@ namespace RENVAREX.Silverlight.Hos
         {
             RENVAREX.Silverlight.Controls.CustomValidation val = new Silverlight.Controls.CustomValidation();
 
-            txtInsNameSearch.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            txtHosNameSearch.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            txtDrNameSearch.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            txtInsNameSearch.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
+            txtHosNameSearch.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
+            txtDrNameSearch.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
 
-            sp2txtPayMStamps.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp2txtPayMOther.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
+            sp2txtPayMStamps.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp2txtPayMOther.SetValidation(val, RENVAREX.ValidationType.Numeric);
 
-            sp3txtBankName.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            sp3txtPayMChequNum.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.NumericFromOne);
-            sp3txtPayMAmount.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp3dtpPayMCollectionDate.SetValidationDtp(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            sp3txtBankName.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
+            sp3txtPayMChequNum.SetValidation(val, RENVAREX.ValidationType.Integer);
+            sp3txtPayMAmount.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp3dtpPayMCollectionDate.SetValidationDtp(val, RENVAREX.ValidationType.NotNullOnSave);
 
-            sp4dtpPayMDate.SetValidationDtp(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            sp4dtpPayMDate.SetValidationDtp(val, RENVAREX.ValidationType.NotNullOnSave);
 
 
-            sp6txtInsPContNum.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp6txtInsPNatNum.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp6txtInsPNameFull.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            sp6txtPinvmInsuranceForm.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp6txtPinvmAdmitionNum.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax);
-            sp6txtPinvmTotalIns.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FloatFrom0To9Point9999);
-            sp6txtPinvmCarryingAmount.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FloatFrom0To9Point9999);
-            sp6txtPinvmNetAmount.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FloatFrom0To9Point9999);
-            sp6txtPayPayment.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FloatFrom0To9Point9999);
-            sp6txtPayDifference.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.FloatFrom0To9Point9999);
+            sp6txtInsPContNum.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtInsPNatNum.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtInsPNameFull.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
+            sp6txtPinvmInsuranceForm.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPinvmAdmitionNum.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPinvmTotalIns.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPinvmCarryingAmount.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPinvmNetAmount.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPayPayment.SetValidation(val, RENVAREX.ValidationType.Numeric);
+            sp6txtPayDifference.SetValidation(val, RENVAREX.ValidationType.Numeric);
 
-            sp6txtInsName.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
-            sp6txtHosName.SetValidation(val, RENVAREX.Silverlight.Controls.ValidationType.Required);
+            sp6txtInsName.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
+            sp6txtHosName.SetValidation(val, RENVAREX.ValidationType.NotNullOnSave);
         }
         void MyToolTips()
         {
@@ -340,7 +340,7 @@ namespace RENVAREX.Silverlight.Hos
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_ID", ColWidth = 0 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = Tools.RowNo, ColWidth = 20 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.OneValue, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchOneColumn = new Silverlight.Controls.ChildWindow1();
             var SearchOneColumn = new Search.SearchLargeData("INSURANCES", "NAME", "INS_ID", SearchColumnInfos, "");
@@ -429,7 +429,7 @@ namespace RENVAREX.Silverlight.Hos
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "HOS_ID", ColWidth = 0 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = Tools.RowNo, ColWidth = 20 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "HOS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "المستشفى", ColHeaderE = "Hospital", ColWidth = 150, SearchMode = SearchMode.OneValue, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "المستشفى", ColHeaderE = "Hospital", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchOneColumn = new Silverlight.Controls.ChildWindow1();
             var SearchOneColumn = new Search.SearchLargeData("HOSPITALS", "NAME", "HOS_ID", SearchColumnInfos, " ");
@@ -517,7 +517,7 @@ namespace RENVAREX.Silverlight.Hos
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "DR_ID", ColWidth = 0 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = Tools.RowNo, ColWidth = 20 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.OneValue, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchOneColumn = new Silverlight.Controls.ChildWindow1();
              var SearchOneColumn = new Search.SearchLargeData("DOCTORS", "NAME", "DR_ID", SearchColumnInfos, " ");
@@ -571,7 +571,7 @@ namespace RENVAREX.Silverlight.Hos
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_ID", ColWidth = 0 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = Tools.RowNo, ColWidth = 20 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "البنك", ColHeaderE = "Bank", ColWidth = 150, SearchMode = SearchMode.OneValue, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "البنك", ColHeaderE = "Bank", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchOneColumn = new Silverlight.Controls.ChildWindow1();
             var SearchOneColumn = new Search.SearchLargeData("GEN_REF", "BANKS", "BANK_ID", SearchColumnInfos, " ");
@@ -620,7 +620,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         void GetMaxNumPayment_Completed(object sender, GetMaxNumPaymentCompletedEventArgs e)
         {
-            string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+            string CompleteResult = Tools.IsErrorEntity(e.Result);
             if (CompleteResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -830,7 +830,7 @@ namespace RENVAREX.Silverlight.Hos
             const int _CANCEL_SERVER_CODE = -999;
             if (e.Result != _CANCEL_SERVER_CODE)
             {
-                string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+                string CompleteResult = Tools.IsErrorEntity(e.Result);
                 if (CompleteResult != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -972,7 +972,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         void DeletePayment_Completed(object sender, DeletePaymentCompletedEventArgs e)
         {
-            string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+            string CompleteResult = Tools.IsErrorEntity(e.Result);
             if (CompleteResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -1030,16 +1030,16 @@ namespace RENVAREX.Silverlight.Hos
             //Search Columns
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_ID", ColWidth = 0 });
             SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = Tools.RowNo, ColWidth = 30 });
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColNameE = "PAY_M_NUM", ColHeaderA = "رقم التسديد", ColHeaderE = "Payment num", SearchMode = SearchMode.OneValue, ColWidth = 100, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColNameE = "PAY_M_NUM", ColHeaderA = "رقم التسديد", ColHeaderE = "Payment num", SearchMode = SearchMode.Number, ColWidth = 100, IsSerchable = true });
             if (_PageMode != "InsHosPay")
             {
-                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_CHEQU_NUM", ColNameE = "PAY_M_CHEQU_NUM", ColHeaderA = "رقم الشك", ColHeaderE = "Chequ num", SearchMode = SearchMode.OneValue, ColWidth = 100, IsSerchable = true });
-                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "البنك", ColHeaderE = "Bank", SearchMode = SearchMode.OneValue, ColWidth = 150, IsSerchable = true });
+                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_CHEQU_NUM", ColNameE = "PAY_M_CHEQU_NUM", ColHeaderA = "رقم الشك", ColHeaderE = "Chequ num", SearchMode = SearchMode.Number, ColWidth = 100, IsSerchable = true });
+                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "البنك", ColHeaderE = "Bank", SearchMode = SearchMode.Text, ColWidth = 150, IsSerchable = true });
             }
-            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.TwoDates, IsSerchable = true });
+            SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.Date, IsSerchable = true });
             if (_PageMode == "HosDrPay")
             {
-                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "شركة التأمين", ColHeaderE = "Ins Name", SearchMode = SearchMode.OneValue, ColWidth = 150, IsSerchable = true });
+                SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "شركة التأمين", ColHeaderE = "Ins Name", SearchMode = SearchMode.Text, ColWidth = 150, IsSerchable = true });
             }
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchOneColumn = new Silverlight.Controls.ChildWindow1();
@@ -1156,7 +1156,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         void GetSummationPayment_Completed(object sender, GetSummationPaymentCompletedEventArgs e)
         {
-            string CompleteResult = Tools.IsErrorEntity<RowDic>(e.Result);
+            string CompleteResult = Tools.IsErrorEntity(e.Result);
             if (CompleteResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -1290,7 +1290,7 @@ namespace RENVAREX.Silverlight.Hos
             const int _CANCEL_SERVER_CODE = -999;
             if (e.Result != _CANCEL_SERVER_CODE)
             {
-                string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+                string CompleteResult = Tools.IsErrorEntity(e.Result);
                 if (CompleteResult != "CONTINUE")
                 {
                     if (ToolsShare.Nvl(e.UserState, "") == "D_StackPanel")
@@ -1453,7 +1453,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         void SavedFlagClinicEntryInsPayment_Completed(object sender, SavedFlagClinicEntryInsPaymentCompletedEventArgs e)
         {
-            string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+            string CompleteResult = Tools.IsErrorEntity(e.Result);
             if (CompleteResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -1587,13 +1587,13 @@ namespace RENVAREX.Silverlight.Hos
             if (_PageMode == "ClinicPay")
             {
                 scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_INSURANCE_FORM", ColHeaderA = "# النموذج", ColHeaderE = "Form num", ColWidth = 70 });
-                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_INS_PAYMENT_DATE", ColHeaderA = "تاريخ النموذج", ColHeaderE = "Form Date", ColWidth = 120, SearchMode = SearchMode.TwoDates });
+                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_INS_PAYMENT_DATE", ColHeaderA = "تاريخ النموذج", ColHeaderE = "Form Date", ColWidth = 120, SearchMode = SearchMode.Date });
             }
             else
             {
                 scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_ADMISSION_NUM", ColHeaderA = "# الإدخال", ColHeaderE = "Form num", ColWidth = 70 });
-                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_DATE_IN", ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date In", ColWidth = 120, SearchMode = SearchMode.TwoDates });
-                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_DATE_OUT", ColHeaderA = "تاريخ الخروج", ColHeaderE = "Date Out", ColWidth = 120, SearchMode = SearchMode.TwoDates });
+                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_DATE_IN", ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date In", ColWidth = 120, SearchMode = SearchMode.Date });
+                scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_DATE_OUT", ColHeaderA = "تاريخ الخروج", ColHeaderE = "Date Out", ColWidth = 120, SearchMode = SearchMode.Date });
             }
             scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_TOTAL_INS", ColHeaderA = "مبلغ المطالبة", ColHeaderE = "Claim amount", ColWidth = 70 });
             scBoth.Add(new SearchColumnInfo { ColNameA = "PINVM_CARRYING_AMOUNT", ColHeaderA = "قيمة التحمل", ColHeaderE = "Carrying value", ColWidth = 70 });
@@ -1614,10 +1614,10 @@ namespace RENVAREX.Silverlight.Hos
 
 
             _ToolsSearch1.FillColumnNameInDataGridInfoDic(scUp);
-            _ToolsSearch1.asyncVirtualC.AddValidation("my_PAY_PAYMENT", RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax, _ToolsSearch1.ColumnNameInDataGridInfoDic["my_PAY_PAYMENT"].ColHeaderA);
+            _ToolsSearch1.asyncVirtualC.AddValidation("my_PAY_PAYMENT", RENVAREX.Silverlight.Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["my_PAY_PAYMENT"].ColHeaderA);
 
             _ToolsSearch2.FillColumnNameInDataGridInfoDic(scDown);
-            _ToolsSearch2.asyncVirtualC.AddValidation("my_PAY_PAYMENT", RENVAREX.Silverlight.Controls.ValidationType.FromZeroToMax, _ToolsSearch2.ColumnNameInDataGridInfoDic["my_PAY_PAYMENT"].ColHeaderA);
+            _ToolsSearch2.asyncVirtualC.AddValidation("my_PAY_PAYMENT", RENVAREX.Silverlight.Utilities.ValidationType.Numeric, _ToolsSearch2.ColumnNameInDataGridInfoDic["my_PAY_PAYMENT"].ColHeaderA);
 
         }
 
@@ -2288,7 +2288,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         void GetMaxNumInvoice_Completed(object sender, GetMaxNumInvoiceCompletedEventArgs e)
         {
-            string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+            string CompleteResult = Tools.IsErrorEntity(e.Result);
             if (CompleteResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -2309,7 +2309,7 @@ namespace RENVAREX.Silverlight.Hos
             const int _CANCEL_SERVER_CODE = -999;
             if (e.Result != _CANCEL_SERVER_CODE)
             {
-                string CompleteResult = Tools.IsErrorEntity<decimal?>(e.Result);
+                string CompleteResult = Tools.IsErrorEntity(e.Result);
                 if (CompleteResult != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Collections.Generic;
 
 
-using RENVAREX.Entities.DBEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;

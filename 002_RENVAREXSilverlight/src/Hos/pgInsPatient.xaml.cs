@@ -8,14 +8,12 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
 using System.Windows.Data;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Search;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -336,18 +334,18 @@ namespace RENVAREX.Silverlight.Hos
         {
             CustomValidation customValidation1 = new CustomValidation();
 
-            txtInsPNameA1.SetValidation(customValidation1, ValidationType.EnglishExAlphabetic);
-            txtInsPNameA2.SetValidation(customValidation1, ValidationType.EnglishExAlphabetic);
-            txtInsPNameA3.SetValidation(customValidation1, ValidationType.EnglishExAlphabetic);
-            txtInsPNameA4.SetValidation(customValidation1, ValidationType.EnglishExAlphabetic);
-            dtpInsPBirthDay.SetValidationDtp(customValidation1, ValidationType.EnglishExAlphabetic);
-            txtInsPPhone.SetValidation(customValidation1, ValidationType.NoValidation);
-            txtInsPMobile.SetValidation(customValidation1, ValidationType.NoValidation);
-            txtInsPNatNum.SetValidation(customValidation1, ValidationType.NoValidation);
-            txtInsPPassportNum.SetValidation(customValidation1, ValidationType.NoValidation);
+            txtInsPNameA1.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPNameA2.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPNameA3.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPNameA4.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            dtpInsPBirthDay.SetValidationDtp(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPPhone.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPMobile.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPNatNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            txtInsPPassportNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
 
-            sp1txtInsPContNum.SetValidation(customValidation1, ValidationType.EnglishExAlphabeticOrNumeric);
-            sp1txtInsName.SetValidation(customValidation1, ValidationType.EnglishExAlphabetic);
+            sp1txtInsPContNum.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp1txtInsName.SetValidation(customValidation1, ValidationType.NotNullOnSave);
 
             CustomValidationHIT customValidation2 = new CustomValidationHIT();
             customValidation2.customDel = sp1dtpInsPContReleaseDate_Validation;
@@ -357,8 +355,8 @@ namespace RENVAREX.Silverlight.Hos
             customValidation3.customDel = sp1dtpInsPContEndDate_Validation;
             sp1dtpInsPContEndDate.SetValidationDtp(customValidation3);
 
-            sp1txtInsPContCarryingClinic.SetValidation(customValidation1, ValidationType.EnglishExAlphabeticOrNumeric);
-            sp1txtInsPContCarryingHos.SetValidation(customValidation1, ValidationType.EnglishExAlphabeticOrNumeric);
+            sp1txtInsPContCarryingClinic.SetValidation(customValidation1, ValidationType.NotNullOnSave);
+            sp1txtInsPContCarryingHos.SetValidation(customValidation1, ValidationType.NotNullOnSave);
         }
 
         /// <summary>
@@ -370,17 +368,17 @@ namespace RENVAREX.Silverlight.Hos
             // Dates are compared as the numbers produced by Date_To_Char; an empty date becomes 0
             // through Nvl.
             if (Tools.Date_To_Char(sp1dtpInsPContReleaseDate.Text).Nvl( 0) > Tools.Date_To_Char(sp1dtpInsPContEndDate.Text).Nvl( 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.HITMessages.FromDateGreaterToDate);
+                throw new ValidationException(HITMessages.FromDateGreaterToDate);
             if (sp1dtpInsPContReleaseDate.Text.Trim().Length == 0)
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.HITMessages.NotNullOnSave);
+                throw new ValidationException(HITMessages.NotNullOnSave);
              return vStrValue;
         }
         public string sp1dtpInsPContEndDate_Validation(string vStrValue)
         {
             if (Tools.Date_To_Char(sp1dtpInsPContReleaseDate.Text).Nvl( 0) > Tools.Date_To_Char(sp1dtpInsPContEndDate.Text).Nvl( 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.HITMessages.FromDateGreaterToDate);
+                throw new ValidationException(HITMessages.FromDateGreaterToDate);
             if (sp1dtpInsPContEndDate.Text.Trim().Length == 0)
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.HITMessages.NotNullOnSave);
+                throw new ValidationException(HITMessages.NotNullOnSave);
             return vStrValue;
         }
         private void MyToolTips()
@@ -473,7 +471,7 @@ namespace RENVAREX.Silverlight.Hos
             SouLstArgu.Add(new SearchColumnInfo { ColNameA = "INS_FUND_FLAG", ColWidth = 0 });
             SouLstArgu.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             SouLstArgu.Add(new SearchColumnInfo { ColNameA = "INS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SouLstArgu.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
+            SouLstArgu.Add(new SearchColumnInfo { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 window = new ChildWindow1();
             SearchLargeData Searchctrl = null;
@@ -673,7 +671,7 @@ namespace RENVAREX.Silverlight.Hos
                     client.DeleteInsPatientAsync(_obsDeletedEntitiesInfo);
                 }
             };
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.OkCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
 
         }
         /// <summary>

@@ -402,12 +402,12 @@ namespace RENVAREX.Silverlight.Hos
                     Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_NUM", ColWidth = 50, ColHeaderA = "الرقم", ColHeaderE = "Number" });
                     if (_IsOpenAsPInvoicesSearch)
                     {
-                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE", ColWidth = 150, ColHeaderA = "تاريخ الزيارة", ColHeaderE = "Visiting date", SearchMode = SearchMode.DATE, IsSerchable = true });
+                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE", ColWidth = 150, ColHeaderA = "تاريخ الزيارة", ColHeaderE = "Visiting date", SearchMode = SearchMode.Date, IsSerchable = true });
                     }
                     else if (_IsOpenAsPatientInSearch)
                     {
-                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_IN", ColWidth = 150, ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date in", SearchMode = SearchMode.DATE, IsSerchable = true });
-                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_OUT", ColWidth = 150, ColHeaderA = "تاريخ الخروج", ColHeaderE = "Date out", SearchMode = SearchMode.DATE, IsSerchable = true });
+                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_IN", ColWidth = 150, ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date in", SearchMode = SearchMode.Date, IsSerchable = true });
+                        Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_OUT", ColWidth = 150, ColHeaderA = "تاريخ الخروج", ColHeaderE = "Date out", SearchMode = SearchMode.Date, IsSerchable = true });
                     }
 
                     ChildWindow1 cw1 = new ChildWindow1();
@@ -511,7 +511,7 @@ namespace RENVAREX.Silverlight.Hos
                 Info.Add(new SearchColumnInfo() { ColNameA = "INS_P_NAT_NUM", ColWidth = 0 });
                 Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_ADMISSION_NUM", ColHeaderA = "رقم الإدخال", ColHeaderE = "Admittion Num", ColWidth = txtAdmNum.Width });
                 Info.Add(new SearchColumnInfo() { ColNameA = "INS_P_NAME_A_FULL", ColNameE = "INS_P_NAME_E_FULL", ColHeaderA = "الاسم الكامل", ColHeaderE = "Full Name", ColWidth = txtInsPNameFull.Width });
-                Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_IN", ColNameE = "PINVM_DATE_IN", ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date In", ColWidth = dtpPinvmDateIn.Width, SearchMode = SearchMode.DATE });
+                Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_IN", ColNameE = "PINVM_DATE_IN", ColHeaderA = "تاريخ الدخول", ColHeaderE = "Date In", ColWidth = dtpPinvmDateIn.Width, SearchMode = SearchMode.Date });
                 Info.Add(new SearchColumnInfo() { ColNameA = "PINVM_DATE_OUT", ColNameE = "PINVM_DATE_OUT", ColHeaderA = "تاريخ الخروج", ColHeaderE = "Date Out", ColWidth = dtpPinvmDateIn.Width });
             }
 

@@ -4,26 +4,11 @@ namespace RENVAREX.Silverlight.Hos {
     using System;
     using System.ServiceModel;
     using System.Windows;
-    using System.Windows.Automation;
-    using System.Windows.Automation.Peers;
-    using System.Windows.Automation.Provider;
     using System.Windows.Browser;
     using System.Windows.Controls;
-    using System.Windows.Controls.Data;
-    using System.Windows.Controls.Data.DataForm;
-    using System.Windows.Controls.Data.DataForm.Toolkit;
-    using System.Windows.Controls.Data.Design;
-    using System.Windows.Controls.DataVisualization;
-    using System.Windows.Controls.DataVisualization.Charting;
-    using System.Windows.Controls.DataVisualization.Charting.Compatible;
-    using System.Windows.Controls.DataVisualization.Charting.Primitives;
-    using System.Windows.Controls.Extended;
-    using System.Windows.Controls.Input;
-    using System.Windows.Controls.Navigation;
     using System.Windows.Controls.Primitives;
     using System.Windows.Interop;
     using System.Windows.Markup;
-    using System.Windows.Resources;
     
     
     public partial class pgInsurance : System.Windows.Controls.ChildWindow {

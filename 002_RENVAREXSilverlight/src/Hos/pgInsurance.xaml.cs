@@ -103,8 +103,8 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation _CustomVal = new CustomValidation();
-            txtInsNum.SetValidation(_CustomVal, ValidationType.Number);
-            txtInsNameA.SetValidation(_CustomVal, ValidationType.LettersNumbers);
+            txtInsNum.SetValidation(_CustomVal, ValidationType.Numeric);
+            txtInsNameA.SetValidation(_CustomVal, ValidationType.NotNullOnSave);
         }
         private void MyToolTips()
         {

@@ -584,7 +584,7 @@ namespace RENVAREX.Silverlight.Hos
             ChildWindow1 vCw = new ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData vFrmRgn = null;
             // Search Procedures
-            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("PROCEDURE_DR", "NAME", "PROC_NAME_A@الاسم", "PROC_NAME_E@Name", RENVAREX.Silverlight.Search.SearchMode.Panel, "PROC_ID", vLstColInfo, "");
+            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("PROCEDURE_DR", "NAME", "PROC_NAME_A@الاسم", "PROC_NAME_E@Name", RENVAREX.SearchMode.Text, "PROC_ID", vLstColInfo, "");
             vFrmRgn.ChildWindowHosted = vCw;
             vCw.rootGrid.Children.Add(vFrmRgn);
 
@@ -1214,7 +1214,7 @@ namespace RENVAREX.Silverlight.Hos
             ChildWindow1 vCw = new ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData vFrmRgn = null;
             // Search Insurance
-            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("INS_P_CONT", "All", "INS_NAME_A@شركة التأمين", "INS_NAME_E@Insurance com", RENVAREX.Silverlight.Search.SearchMode.Panel, "INS_P_CONT_ID", vLstColInfo, "INS_P_ID=" + _InsPId);
+            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("INS_P_CONT", "All", "INS_NAME_A@شركة التأمين", "INS_NAME_E@Insurance com", RENVAREX.SearchMode.Text, "INS_P_CONT_ID", vLstColInfo, "INS_P_ID=" + _InsPId);
             vFrmRgn.ChildWindowHosted = vCw;
             vCw.rootGrid.Children.Add(vFrmRgn);
 
@@ -1284,7 +1284,7 @@ namespace RENVAREX.Silverlight.Hos
             ChildWindow1 vCw = new ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData vFrmRgn = null;
             // Search Hospitals
-            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("HOSPITALS", "NAME", "HOS_NAME_A@الاسم", "HOS_NAME_E@Name", RENVAREX.Silverlight.Search.SearchMode.Panel, "HOS_ID", vLstColInfo, " ");
+            vFrmRgn = new RENVAREX.Silverlight.Search.SearchLargeData("HOSPITALS", "NAME", "HOS_NAME_A@الاسم", "HOS_NAME_E@Name", RENVAREX.SearchMode.Text, "HOS_ID", vLstColInfo, " ");
             vFrmRgn.ChildWindowHosted = vCw;
             vCw.rootGrid.Children.Add(vFrmRgn);
 

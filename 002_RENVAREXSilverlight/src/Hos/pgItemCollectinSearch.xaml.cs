@@ -9,15 +9,10 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
-using HIT.Lib.ExceptionManager;
-using RENVAREX.Silverlight.CacheManagement;
-using RENVAREX.Silverlight.DataForm;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Security;
 using System.Windows.Data;
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using HIT.Security.JwtRequest;
 
 
 namespace RENVAREX.Silverlight.Hos

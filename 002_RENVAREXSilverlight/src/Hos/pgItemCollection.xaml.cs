@@ -5,13 +5,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
-using HIT.Lib.ExceptionManager;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using System.ComponentModel;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.DataForm;
 using SilverFlow.Controls;
 
 
@@ -155,7 +153,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             if (_ItemCollection == null)
             {
-                RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(HITMessages.DataError);
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(HITMessages.DataError);
                 return;
             }
             svcHospital4Client _Service = HitWcfFactory.Create<svcHospital4Client>();
@@ -179,7 +177,7 @@ namespace RENVAREX.Silverlight.Hos
                 return;
             }
 
-            RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(HITMessages.DuoblicateData);
+            RENVAREX.Silverlight.MessageBoxPopUp.Show(HITMessages.DuoblicateData);
         }
 
         private void SaveItemCollection_Completed(object sender, SaveItemCollectionCompletedEventArgs e)
@@ -204,7 +202,7 @@ namespace RENVAREX.Silverlight.Hos
         #region DG
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RENVAREX.Silverlight.Utilities.MessageBoxPopUp xMsg = new RENVAREX.Silverlight.Utilities.MessageBoxPopUp();
+            RENVAREX.Silverlight.MessageBoxPopUp xMsg = new RENVAREX.Silverlight.MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
             {
@@ -226,7 +224,7 @@ namespace RENVAREX.Silverlight.Hos
         }
         private void DeleteHosItemCollectionCompleted(object sender, DeleteHosItemCollectionCompletedEventArgs e)
         {
-            RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(HITMessages.Deleted);
+            RENVAREX.Silverlight.MessageBoxPopUp.Show(HITMessages.Deleted);
             LoadDg1();
         }
 
@@ -342,7 +340,7 @@ namespace RENVAREX.Silverlight.Hos
             cols.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
             // ITM_NAME_A is the only searchable column; UNIT_ID has width 0 and is returned only
             // so the default unit can be filled in.
-            cols.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.LIKE_2P, IsSerchable = true });
+            cols.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.Text, IsSerchable = true });
             cols.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "UNIT_ID", ColWidth = 0 });
 
 

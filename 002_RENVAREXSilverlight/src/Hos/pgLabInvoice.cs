@@ -580,7 +580,7 @@ namespace RENVAREX.Silverlight.Hos
                 , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "UNIT_ID",ColWidth=0}
                 , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "RowNo",ColWidth=20}
                 , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "ITM_NUM",ColHeaderA="الرقم",ColHeaderE="Number",ColWidth=100}
-                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "ITM_NAME_A",ColNameE="ITM_NAME_E",ColHeaderA="الاسم",ColHeaderE="Name",ColWidth=200,SearchMode=SearchMode.Contains,IsSerchable=true}
+                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "ITM_NAME_A",ColNameE="ITM_NAME_E",ColHeaderA="الاسم",ColHeaderE="Name",ColWidth=200,SearchMode=SearchMode.Text,IsSerchable=true}
             };
             Controls.ChildWindow1 _ChildWindow1 = new Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData fdt = null;
@@ -690,9 +690,9 @@ namespace RENVAREX.Silverlight.Hos
             List<RENVAREX.Entities.OtherEntities.SearchColumnInfo> _SearchColumnsInfo = new List<RENVAREX.Entities.OtherEntities.SearchColumnInfo> { 
                 new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "INV_ID",ColWidth=0}
                 ,new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "RowNo",ColWidth=20}
-                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "INV_VCHR_DATE",ColWidth=100,SearchMode=SearchMode.Exact}
+                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "INV_VCHR_DATE",ColWidth=100,SearchMode=SearchMode.Date}
                 , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "INV_VCHR_NUM",ColHeaderA="الرقم",ColHeaderE="Number",ColWidth=100}
-                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "ACC_NAME_A",ColNameE="ACC_NAME_E",ColHeaderA="الاسم",ColHeaderE="Name",ColWidth=200,SearchMode=SearchMode.Contains,IsSerchable=true}
+                , new RENVAREX.Entities.OtherEntities.SearchColumnInfo{ ColNameA = "ACC_NAME_A",ColNameE="ACC_NAME_E",ColHeaderA="الاسم",ColHeaderE="Name",ColWidth=200,SearchMode=SearchMode.Text,IsSerchable=true}
             };
             Controls.ChildWindow1 _ChildWindow1 = new Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData fdt = null;

@@ -13,11 +13,7 @@ using System.Linq;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Service.HosService;
-using RENVAREX.Silverlight.UCAttachments;
-using RENVAREX.Silverlight.OPSchedulesService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Entities.Silver.Service.OPService;
 
 namespace RENVAREX.Silverlight.Hos
 {

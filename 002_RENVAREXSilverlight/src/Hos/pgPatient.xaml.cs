@@ -6,17 +6,12 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 
 using System.IO;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.ConstructionDepartmentService;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.ExController;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -804,7 +799,7 @@ namespace RENVAREX.Silverlight.Hos
           "DR_NAME_E@Name",
 
 
-                SearchMode.Equal,
+                SearchMode.Number,
                 "DR_ID",
                 colsNames,
                 " "
@@ -896,7 +891,7 @@ namespace RENVAREX.Silverlight.Hos
           "DIS_NAME_E@Name",
 
 
-                SearchMode.Equal,
+                SearchMode.Number,
                 "DIS_ID",
                 colsNames,
                 " "
@@ -983,7 +978,7 @@ namespace RENVAREX.Silverlight.Hos
           "ADM_NAME_E@Name",
 
 
-                SearchMode.Equal,
+                SearchMode.Number,
                 "ADM_ID",
                 colsNames,
                 " "
@@ -1070,7 +1065,7 @@ namespace RENVAREX.Silverlight.Hos
           "INS_NAME_E@Name",
 
 
-                SearchMode.Equal,
+                SearchMode.Number,
                 "INS_ID",
                 colsNames,
                 " "

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.HosFileSrv;
 
 
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.ScrubEntities;
 
 
 namespace RENVAREX.Silverlight.Hos

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using RENVAREX.Silverlight.HosFileSrv;
 
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.ScrubEntities;
 
 
 namespace RENVAREX.Silverlight.Hos
@@ -68,7 +66,7 @@ namespace RENVAREX.Silverlight.Hos
             _SrchBsic.AddTextBoxToSearchLst(txtAdmNum);
             _SrchBsic.AddTextBoxToSearchLst(txtPName);
 
-            _SrchBsic.AddControlToSearchLst(dtpPinvmDateIn, SearchMode.StartringWith, false);
+            _SrchBsic.AddControlToSearchLst(dtpPinvmDateIn, SearchMode.Date, false);
 
 
             _SrchBsic.mySearchOneColumn("PINVOICES", "ALL", "PINVM_ID", _LstCol, " (PINVM_DATE_OUT IS NULL OR PINVM_DATE_OUT='' ) AND PINVM_TYPE=" + _PInvmType + " AND DR_ID=" + _DrId);

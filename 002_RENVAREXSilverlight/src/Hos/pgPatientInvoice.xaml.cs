@@ -16,7 +16,6 @@ using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight;
 
 #endregion
@@ -406,9 +405,9 @@ namespace RENVAREX.Silverlight.Hos
             lstColMaster.Add(new SearchColumnInfo() { ColNameA = "PINV_ID", ColWidth = 0 });
             lstColMaster.Add(new SearchColumnInfo() { ColNameA = "P_ID", ColWidth = 0 });
             lstColMaster.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            lstColMaster.Add(new SearchColumnInfo() { ColNameA = "PINV_DATE", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.DateBef });
+            lstColMaster.Add(new SearchColumnInfo() { ColNameA = "PINV_DATE", ColWidth = 100, SearchMode = RENVAREX.SearchMode.Date });
             lstColMaster.Add(new SearchColumnInfo() { ColNameA = "PINV_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstColMaster.Add(new SearchColumnInfo() { ColNameA = "P_NAME", ColNameE = "P_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.AllText, IsSerchable = true });
+            lstColMaster.Add(new SearchColumnInfo() { ColNameA = "P_NAME", ColNameE = "P_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 childWin = new ChildWindow1();
             SearchLargeData srcMem = null;

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 

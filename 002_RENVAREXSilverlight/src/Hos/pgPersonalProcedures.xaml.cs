@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using System.Data.Services.Client;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosProceduresService;
@@ -116,8 +115,8 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation objCustomValidation = new CustomValidation();
-            sp1txtProcNameA.SetValidation(objCustomValidation, ValidationType.Required);
-            sp1txtProcNameE.SetValidation(objCustomValidation, ValidationType.Required);
+            sp1txtProcNameA.SetValidation(objCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtProcNameE.SetValidation(objCustomValidation, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

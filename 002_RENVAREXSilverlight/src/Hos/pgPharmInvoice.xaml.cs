@@ -10,28 +10,16 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using System.ServiceModel; 
-using Microsoft.Threading.Tasks;
 
 
-using RENVAREX.Entities.HOS;
-using RENVAREX.Entities.PUB;
-using RENVAREX.Entities.DeviceParameter;
-using RENVAREX.Entities.ADM;
-using RENVAREX.Entities.REF;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.STR;
-using RENVAREX.Entities.ALM;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.SVC;
-using RENVAREX.Entities.RPT;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
 
 
-using RENVAREX.UI.Lng.Silver;  
 using RENVAREX.Silverlight.HosHospitalService4 ;
-using RENVAREX.Silverlight.SearchController  ;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 
@@ -341,7 +329,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private InvInvoicesD FillInvInvoiceD2(InvItemsUnits item, InvInvoicesD vInvInvoiceD)
         {
-            vInvInvoiceD.Itm_Id = Utilities.ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
+            vInvInvoiceD.Itm_Id = ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
             vInvInvoiceD.Invd_Price = item.Itm_Unit_Price1;
             vInvInvoiceD.Unit_Id = item.Unit_Id;
             vInvInvoiceD.Itm_Main_Id = _InvInvoiceD.Itm_Main_Id;
@@ -351,7 +339,7 @@ namespace RENVAREX.Silverlight.Hos
             // Quantity is forced to 1, so a new line's total equals the unit price. For example,
             // quantity 1 and price 12.5 give a total of 12.5. A missing quantity or price counts
             // as 0.
-            vInvInvoiceD.Invd_Price_All = Utilities.ToolsShare.Nvl((object)vInvInvoiceD.Invd_Quantity, (Double)0) * Utilities.ToolsShare.Nvl((object)vInvInvoiceD.Invd_Price, (Double)0);
+            vInvInvoiceD.Invd_Price_All = ToolsShare.Nvl((object)vInvInvoiceD.Invd_Quantity, (Double)0) * ToolsShare.Nvl((object)vInvInvoiceD.Invd_Price, (Double)0);
             return vInvInvoiceD;
         }
 
@@ -361,7 +349,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 _InvInvoiceD = new InvInvoicesD();
             }
-            _InvInvoiceD.Itm_Id = Utilities.ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
+            _InvInvoiceD.Itm_Id = ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
             _InvInvoiceD.Invd_Price = item.Itm_Unit_Price1;
             _InvInvoiceD.Unit_Id = item.Unit_Id;
         }
@@ -635,7 +623,7 @@ namespace RENVAREX.Silverlight.Hos
 
             s6.ColWidth = 200;
 
-            s6.SearchMode = SearchMode.FreeText;
+            s6.SearchMode = SearchMode.Text;
             s6.IsSerchable = true;
             lst.Add(s6);
 
@@ -754,7 +742,7 @@ namespace RENVAREX.Silverlight.Hos
             s6.ColHeaderA = "الاسم";
             s6.ColHeaderE = "Name";
             s6.ColWidth = 200;
-            s6.SearchMode = SearchMode.FreeText;
+            s6.SearchMode = SearchMode.Text;
             s6.IsSerchable = true;
             lst.Add(s6);
 

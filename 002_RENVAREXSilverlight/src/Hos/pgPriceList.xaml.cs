@@ -13,15 +13,11 @@ using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
-using SilverFlow.Controls.DataSources;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 
-using RENVAREX.Silverlight.Pages;
-using RENVAREX.Silverlight.Collections;
 using System.Windows.Controls.Primitives;
 
 namespace RENVAREX.Silverlight.Hos
@@ -91,8 +87,8 @@ namespace RENVAREX.Silverlight.Hos
         {
             //Required
             CustomValidation cus1 = new CustomValidation();
-            Extensions.SetValidation(sp1txtProcNum, cus1, ValidationType.RequiredNumeric);
-            Extensions.SetValidation(sp1txtProcNameA, cus1, ValidationType.Required);
+            Extensions.SetValidation(sp1txtProcNum, cus1, ValidationType.Numeric_NotNullOnSave);
+            Extensions.SetValidation(sp1txtProcNameA, cus1, ValidationType.NotNullOnSave);
 
             //Custom Delegate
             CustomValidationHIT cus2 = new CustomValidationHIT();
@@ -328,13 +324,13 @@ namespace RENVAREX.Silverlight.Hos
             searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Wildcard, IsSerchable = true, IsFocused = true });
+                searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Wildcard, IsSerchable = true, IsFocused = true });
+                searchShortsInfo.Add(new SearchColumnInfo() { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             ChildWindow1 Search = new ChildWindow1();
@@ -394,7 +390,7 @@ namespace RENVAREX.Silverlight.Hos
             searchShorts.Add(new SearchColumnInfo() { ColNameA = "LST_ID", ColWidth = 0 });
             searchShorts.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             searchShorts.Add(new SearchColumnInfo() { ColNameA = "LST_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            searchShorts.Add(new SearchColumnInfo() { ColNameA = "LST_NAME_A", ColNameE = "LST_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Wildcard, IsSerchable = true, IsFocused = true });
+            searchShorts.Add(new SearchColumnInfo() { ColNameA = "LST_NAME_A", ColNameE = "LST_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             ChildWindow1 Search = new ChildWindow1();
             SearchLargeData srcSharedShorts1 = null;

@@ -297,9 +297,9 @@ namespace RENVAREX.Silverlight.Hos
         private void MyValidation()
         {
             CustomValidation textCustomValidation = new CustomValidation();
-            sp1txtProcName.SetValidation(textCustomValidation, ValidationType.Text);
-            sp1txtPrcDrPrice.SetValidation(textCustomValidation, ValidationType.DecimalMinimumZero);
-            sp1txtPrcDrPoint.SetValidation(textCustomValidation, ValidationType.NumericNotMandatory);
+            sp1txtProcName.SetValidation(textCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtPrcDrPrice.SetValidation(textCustomValidation, ValidationType.Numeric);
+            sp1txtPrcDrPoint.SetValidation(textCustomValidation, ValidationType.Numeric);
         }
 
         private void ClearStackPanelFields()
@@ -334,7 +334,7 @@ namespace RENVAREX.Silverlight.Hos
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Contains,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
 

@@ -9,8 +9,6 @@ using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Entities.Silver;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;

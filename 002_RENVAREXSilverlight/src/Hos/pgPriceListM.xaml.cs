@@ -3,14 +3,13 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Controls;
-using HITTextBlock = RENVAREX.UI.Lng.Silver.HITTextBlock; 
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.Hos
 {
     public partial class pgPriceListM : ChildWindow
     {
         public event EventHandler SubmitClicked;
-        public FloatingWindowHost FloatingWinHst;
+        public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         HosPriceListM _HosPriceListM;
         private RENVAREXLaneguage _Lng;
         private decimal? _LstId = 0;

@@ -12,7 +12,7 @@ namespace RENVAREX.Silverlight.Hos
     public partial class pgPriceListMData : ChildWindow
     {
         public event EventHandler SubmitClicked;
-        public FloatingWindowHost FloatingWinHst;
+        public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
        
         #region<Public Variables>
         /// <summary>

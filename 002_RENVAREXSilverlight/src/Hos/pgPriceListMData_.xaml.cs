@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Hos

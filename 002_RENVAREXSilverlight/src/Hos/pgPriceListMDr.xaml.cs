@@ -11,7 +11,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -317,14 +316,14 @@ namespace RENVAREX.Silverlight.Hos
         {
             //Validate Required Fields
             CustomValidation NotEmptyValidator = new CustomValidation();
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtInsNum, NotEmptyValidator, ValidationType.NotEmpty);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtInsName, NotEmptyValidator, ValidationType.NotEmpty);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstNum, NotEmptyValidator, ValidationType.NotEmpty);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstName, NotEmptyValidator, ValidationType.NotEmpty);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidationDtp(sp1dtpLstMdrDateFrom, NotEmptyValidator, ValidationType.NotEmpty);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidationDtp(sp1dtpLstMdrDateTo, NotEmptyValidator, ValidationType.NotEmpty);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtInsNum, NotEmptyValidator, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtInsName, NotEmptyValidator, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstNum, NotEmptyValidator, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstName, NotEmptyValidator, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidationDtp(sp1dtpLstMdrDateFrom, NotEmptyValidator, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidationDtp(sp1dtpLstMdrDateTo, NotEmptyValidator, ValidationType.NotNullOnSave);
 
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstMdrPointPrice, NotEmptyValidator, ValidationType.DataTypeConstraints);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtLstMdrPointPrice, NotEmptyValidator, ValidationType.Numeric);
         }
 
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
@@ -448,7 +447,7 @@ namespace RENVAREX.Silverlight.Hos
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "INS_ID", ColWidth = 0 });
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "INS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.SearchMode.FTS, IsSerchable = true });
+            vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "INS_NAME_A", ColNameE = "INS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 childWindow = new ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData vSearchSalesData = null;
@@ -515,7 +514,7 @@ namespace RENVAREX.Silverlight.Hos
                     }
                 }
             };
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
         }
 
         private void DeletePriceListMdr_Completed(object sender, DeletePriceListMdrCompletedEventArgs e)
@@ -607,7 +606,7 @@ namespace RENVAREX.Silverlight.Hos
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "LST_ID", ColWidth = 0 });
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "LST_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "LST_NAME_A", ColNameE = "LST_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Entities.SearchMode.FTS, IsSerchable = true });
+            vSearchColInfoLst.Add(new SearchColumnInfo() { ColNameA = "LST_NAME_A", ColNameE = "LST_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 childWindow = new ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData vSearchSalesData = null;

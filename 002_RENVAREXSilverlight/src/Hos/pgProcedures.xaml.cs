@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Threading;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosProceduresService;
 using RENVAREX.Silverlight.Search;
@@ -225,10 +224,10 @@ namespace RENVAREX.Silverlight.Hos{
         private void MyValidation()
         {
             CustomValidation myCustomValidator = new CustomValidation();
-            txtProcNum.SetValidation(myCustomValidator, ValidationType.IsEmptyValidator);
-            txtProcNameA.SetValidation(myCustomValidator, ValidationType.IsEmptyValidator);
-            txtProcMainNum.SetValidation(myCustomValidator, ValidationType.IsEmptyValidator);
-            txtProcMainNameA.SetValidation(myCustomValidator, ValidationType.IsEmptyValidator);
+            txtProcNum.SetValidation(myCustomValidator, ValidationType.NotNullOnSave);
+            txtProcNameA.SetValidation(myCustomValidator, ValidationType.NotNullOnSave);
+            txtProcMainNum.SetValidation(myCustomValidator, ValidationType.NotNullOnSave);
+            txtProcMainNameA.SetValidation(myCustomValidator, ValidationType.NotNullOnSave);
         }
         TabInexOrder tabOrder = new TabInexOrder();
         private void TabOrder()
@@ -1304,7 +1303,7 @@ namespace RENVAREX.Silverlight.Hos{
             l_ColumnsInfos.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
             RENVAREX.Silverlight.Controls.ChildWindow1 win = new Controls.ChildWindow1();
-            SearchLargeData l_search = new SearchLargeData("PROCEDURE", "ALL", "PROC_NAME_A@الاسم", "PROC_NAME_E@Name", SearchMode.Virtual, "PROC_ID", l_ColumnsInfos);
+            SearchLargeData l_search = new SearchLargeData("PROCEDURE", "ALL", "PROC_NAME_A@الاسم", "PROC_NAME_E@Name", SearchMode.Text, "PROC_ID", l_ColumnsInfos);
             l_search.SearchValue = "";
             l_search.ChildWindowHosted = win;
             win.rootGrid.Children.Add(l_search);

@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Input;
 using System;
-using HIT.ErrorType.Hos;
 
 using RENVAREX.Entities;
 using System.Collections.Generic;
@@ -88,11 +87,11 @@ namespace RENVAREX.Silverlight.Hos
         {
             CustomValidation objCustVal = new CustomValidation();
 
-            sp1dtpRmncDate.SetValidationDtp(objCustVal, ValidationType.Str2Required);
+            sp1dtpRmncDate.SetValidationDtp(objCustVal, ValidationType.NotNullOnSave);
 
-            sp1txtDrName.SetValidation(objCustVal, ValidationType.Str2Required);
-            sp1txtRmncAmount.SetValidation(objCustVal, ValidationType.Double);
-            sp1txtBankName.SetValidation(objCustVal, ValidationType.Str2Required);
+            sp1txtDrName.SetValidation(objCustVal, ValidationType.NotNullOnSave);
+            sp1txtRmncAmount.SetValidation(objCustVal, ValidationType.Numeric);
+            sp1txtBankName.SetValidation(objCustVal, ValidationType.NotNullOnSave);
 
             CustomValidationHIT CustomValidationHITRmncChequeNum = new CustomValidationHIT();
             CustomValidationHITRmncChequeNum.customDel += new CustomValidationHIT.CustomDel(sp1txtRmncChequeNum_Validation);
@@ -269,13 +268,13 @@ namespace RENVAREX.Silverlight.Hos
             lstInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContainWithAsterisk, IsSerchable = true, IsFocused = true });
-                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.ContainWithAsterisk, IsSerchable = true });
+                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
-                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContainWithAsterisk, IsSerchable = true });
-                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.ContainWithAsterisk, IsSerchable = true, IsFocused = true });
+                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+                lstInfo.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الطبيب", ColHeaderE = "Doctor", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 fltWinFrmSearch = new FloatingWindow1();
             Search.SearchLargeData frmSearchOneColumn = null;
@@ -378,7 +377,7 @@ namespace RENVAREX.Silverlight.Hos
             lstInfo.Add(new SearchColumnInfo { ColNameA = "BANK_ID", ColWidth = 0 });
             lstInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             lstInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainWithAsterisk, IsSerchable = true, IsFocused = true });
+            lstInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             FloatingWindow1 fltWinFrmSearch = new FloatingWindow1();
             Search.SearchLargeData frmSearchOneColumn = null;
             frmSearchOneColumn = new Search.SearchLargeData("GEN_REF", "BANKS"

@@ -8,10 +8,7 @@ using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.Silver;
 
-using System.Windows.Controls.Data.Utilities;
-using RENVAREX.Silverlight.Culture;
 using RENVAREX.Silverlight.HosHospitalService4;
 
 namespace RENVAREX.Silverlight.Hos
@@ -155,8 +152,8 @@ namespace RENVAREX.Silverlight.Hos
                 // closed handler reads "HOS_ID". Renaming a ColNameA here breaks that lookup.
                 cols.Add(new SearchColumnInfo() { ColNameA = "HOS_ID", ColWidth = 0 });
                 cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-                cols.Add(new SearchColumnInfo() { ColNameA = "HOS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Fill, IsSerchable = true });
-                cols.Add(new SearchColumnInfo() { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Fill, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "HOS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "HOS_NAME_A", ColNameE = "HOS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 ChildWindow1 cwSearchChildWindow = new ChildWindow1();
                 SearchLargeData search = null;
@@ -183,8 +180,8 @@ namespace RENVAREX.Silverlight.Hos
             // frmSearchOneColumn_ClosedDegree.
             cols.Add(new SearchColumnInfo() { ColNameA = "DEG_ID", ColWidth = 0 });
             cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            cols.Add(new SearchColumnInfo() { ColNameA = "DEG_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Fill, IsSerchable = true });
-            cols.Add(new SearchColumnInfo() { ColNameA = "DEG_NAME_A", ColNameE = "DEG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Fill, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "DEG_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            cols.Add(new SearchColumnInfo() { ColNameA = "DEG_NAME_A", ColNameE = "DEG_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 cwSearchChildWindow = new ChildWindow1();
             SearchLargeData search = null;

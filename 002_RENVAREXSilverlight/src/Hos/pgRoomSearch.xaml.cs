@@ -2,15 +2,12 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
-using RENVAREX.Silverlight.Culture;
 using SilverFlow.Controls;
 
 using RENVAREX.Silverlight.Utilities;
 using System.Linq;
 
-using System.Windows.Controls.Data.Utilities;
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 

@@ -5,16 +5,11 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using RENVAREX.Silverlight.UI.Lng;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.Service;
-using RENVAREX.Entities.Hospital.Datatypes;
-using RENVAREX.Entities.Hospital.Contracts;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Hospital;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 
@@ -248,7 +243,7 @@ namespace RENVAREX.Silverlight.Hos
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "DR_ID", ColWidth = 0 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "DR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "DR_NAME_A", ColNameE = "DR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             RENVAREX.Silverlight.Controls.ChildWindow1 _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = null;
             frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("DOCTORS", "NAME", "DR_ID", _searchColInfoList);
@@ -319,7 +314,7 @@ namespace RENVAREX.Silverlight.Hos
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "UNIT_ID", ColWidth = 0 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             RENVAREX.Silverlight.Controls.ChildWindow1 _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = null;
             // The item search lists only items of type 11 with main flag 2.
@@ -428,8 +423,8 @@ namespace RENVAREX.Silverlight.Hos
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_ID", ColWidth = 0 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.Like, IsSerchable = true });
-            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE= "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode=SearchMode.Like, IsSerchable = true});
+            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE= "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode=SearchMode.Text, IsSerchable = true});
             RENVAREX.Silverlight.Controls.ChildWindow1 _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = null;
             frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("PATIENTS", "ALL", "P_ID", _searchColInfoList);
@@ -1333,7 +1328,7 @@ namespace RENVAREX.Silverlight.Hos
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "PROC_ID", ColWidth = 0 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "PROC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+            _searchColInfoList.Add(new SearchColumnInfo { ColNameA = "PROC_NAME_A", ColNameE = "PROC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             RENVAREX.Silverlight.Controls.ChildWindow1 _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = null;
             frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("PROCEDURE", "NAME", "PROC_ID", _searchColInfoList);

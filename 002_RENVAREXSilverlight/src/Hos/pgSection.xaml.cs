@@ -179,14 +179,14 @@ namespace RENVAREX.Silverlight.Hos
                 // Each "column@header" argument pairs a field with its Arabic or English header.
                 wSrchLarge = new Search.SearchLargeData("SCTN_MAIN", "ALL", "SCTN_NAME_A@الاسم",
                                                                         "SCTN_NAME_E@Name",
-                                                                        SearchMode.BeginWith, "SCTN_ID", SearchCriteria, vWhereStr);
+                                                                        SearchMode.NumberBeginning, "SCTN_ID", SearchCriteria, vWhereStr);
                 if (!vIsEmpty)
                     wSrchLarge.SearchValue = txtSctnNameA.Text;
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 wSrchLarge = new Search.SearchLargeData("SCTN_MAIN", "ALL", "SCTN_NUM@الرقم", "SCTN_NUM@No",
-                                                                        SearchMode.BeginWith, "SCTN_ID", SearchCriteria, vWhereStr);
+                                                                        SearchMode.NumberBeginning, "SCTN_ID", SearchCriteria, vWhereStr);
                 if (!vIsEmpty)
                     wSrchLarge.SearchValue = sctnId.ToString();
             }

@@ -156,14 +156,14 @@ namespace RENVAREX.Silverlight.Hos
             {
                 wSrchLarge = new Search.SearchLargeData("SPLT_MAIN", "ALL", "SPLT_NAME_A@الاسم",
                                                                         "SPLT_NAME_E@Name",
-                                                                        SearchMode.BeginWith, "SPLT_ID", SearchCriteria, vWhereStr);
+                                                                        SearchMode.NumberBeginning, "SPLT_ID", SearchCriteria, vWhereStr);
                 if (!vIsEmpty)
                     wSrchLarge.SearchValue = txtSpltNameA.Text;
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 wSrchLarge = new Search.SearchLargeData("SPLT_MAIN", "ALL", "SPLT_NUM@الرقم", "SPLT_NUM@Num",
-                                                                        SearchMode.BeginWith, "SPLT_ID", SearchCriteria, vWhereStr);
+                                                                        SearchMode.NumberBeginning, "SPLT_ID", SearchCriteria, vWhereStr);
                 if (!vIsEmpty)
                     wSrchLarge.SearchValue = spltId.ToString();
             }

@@ -5,17 +5,10 @@ using System;
 using System.Windows.Data;
 using System.Windows.Browser ;
 using System.ServiceModel;
-using RENVAREX.Silverlight.AppStart;
-using RENVAREX.Silverlight.Def;
-using RENVAREX.Silverlight.Windows;
 using System.Collections.Generic;
 using RENVAREX.Silverlight.Hos;
-using RENVAREX.Silverlight.Perm ;  
-using RENVAREX.Silverlight.MainHms ;
 using RENVAREX.Entities.OtherEntities ;
 using RENVAREX.Silverlight.Utilities ;
-using RENVAREX.Entities.SilverEntities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Hos

@@ -5,15 +5,11 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Browser;
 using System.ComponentModel;
-using System.Data.Services.Client;
-using System.Data.Services;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.HOS;
-using RENVAREX.Silverlight.RefGetComboEntityService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HosHospitalService4;
 
@@ -24,7 +20,7 @@ namespace RENVAREX.Silverlight.Hos
     {
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private RENVAREXLaneguage _Lng;
-        private Hit.Util.LangPermSetting _LangPermSetting;
+        private LangPermSetting _LangPermSetting;
         private String _ScreenPerm;
         private ConnectScrolls _ScrollViewConnect;
         private HosHospitalService4.HosPatients _HosPatient;
@@ -50,7 +46,7 @@ namespace RENVAREX.Silverlight.Hos
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
-            _LangPermSetting = new Hit.Util.LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             _LangPermSetting.AddDG(dg1, "");
             _LangPermSetting.GetPermCompleted += new AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();
@@ -466,7 +462,7 @@ namespace RENVAREX.Silverlight.Hos
             _Columns.Add(new SearchColumnInfo { ColNameA = "UNIT_ID", ColWidth = 0 });
             _Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             _Columns.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _Columns.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+            _Columns.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             Controls.ChildWindow1 frmSearchInvitem = new Controls.ChildWindow1();
             Search.SearchLargeData ctlSearchLargeData = null;
             string filter = "";
@@ -537,9 +533,9 @@ namespace RENVAREX.Silverlight.Hos
             List<SearchColumnInfo> _Columns = new List<SearchColumnInfo>();
             _Columns.Add(new SearchColumnInfo { ColNameA = "INV_ID", ColWidth = 0 });
             _Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            _Columns.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColWidth = 100, SearchMode = SearchMode.Equals });
+            _Columns.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColWidth = 100, SearchMode = SearchMode.Date });
             _Columns.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+            _Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             Controls.ChildWindow1 frmSearchInvoice = new Controls.ChildWindow1();
             Search.SearchLargeData ctlSearchLargeData = null;
             string filter = "";

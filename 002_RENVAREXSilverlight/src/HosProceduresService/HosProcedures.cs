@@ -2,10 +2,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
     using System.Runtime.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="HosProcedures", Namespace="http://schemas.datacontract.org/2004/07/HIT.Entities.HOS")]
-    public class HosProcedures : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class HosProcedures : object, System.ComponentModel.INotifyPropertyChanged {
         
         private bool Check_FlagField;
         
@@ -186,8 +183,6 @@ namespace RENVAREX.Silverlight.HosProceduresService {
                 }
             }
         }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
