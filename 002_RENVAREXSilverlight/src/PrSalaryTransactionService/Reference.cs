@@ -6,9 +6,6 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ArgGetSalaryCodesAmountsAndSum", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.SalarySystemWCF.DC.PR")]
     public partial class ArgGetSalaryCodesAmountsAndSum : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int monthOfSelectedVoucherField;
@@ -55,133 +52,11 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
                 }
             }
         }
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 }
-
-
-namespace RENVAREX.Entities.OtherEntities {
-    using System.Runtime.Serialization;
-    using System;
-    
-    
-    /// <summary>
-    /// useful class to be used for combo boxes that need a list of text and their values comproed of Description &amp; ID.
-    /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ListOfCombo", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities.OtherEntities")]
-    public partial class ListOfCombo : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string DescriptionField;
-        
-        private decimal IdField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public string Description {
-            get {
-                return this.DescriptionField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
-                    this.DescriptionField = value;
-                    this.RaisePropertyChanged("Description");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public decimal Id {
-            get {
-                return this.IdField;
-            }
-            set {
-                if ((this.IdField.Equals(value) != true)) {
-                    this.IdField = value;
-                    this.RaisePropertyChanged("Id");
-                }
-            }
-        }
-
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-
-        [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-}
-
 
 namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="PrSalaryTransactionService.svcSalaryTransaction")]
-    public interface svcSalaryTransaction {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/UpdateEmp_OT_Percents1", ReplyAction="http://tempuri.org/svcSalaryTransaction/UpdateEmp_OT_PercentsResponse")]
-        System.IAsyncResult BeginUpdateEmp_OT_Percents(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HR.HrEmployees> vList, System.AsyncCallback callback, object asyncState);
-        
-        void EndUpdateEmp_OT_Percents(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/CreateSalaryVoucherDet1", ReplyAction="http://tempuri.org/svcSalaryTransaction/CreateSalaryVoucherDetResponse")]
-        System.IAsyncResult BeginCreateSalaryVoucherDet(int month, decimal vchrTypeId, decimal paymentAccId, int vYear, decimal vDepId, bool vSummationFlag, bool vCostCenterFlag, System.AsyncCallback callback, object asyncState);
-        
-        string EndCreateSalaryVoucherDet(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/CreateEmpBankVchr1", ReplyAction="http://tempuri.org/svcSalaryTransaction/CreateEmpBankVchrResponse")]
-        System.IAsyncResult BeginCreateEmpBankVchr(int month, decimal vchrTypeId, decimal paymentAccId, int vYear, bool vSummationFlag, bool vCostCenterFlag, System.AsyncCallback callback, object asyncState);
-        
-        string EndCreateEmpBankVchr(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/TestIfExistRepMain1", ReplyAction="http://tempuri.org/svcSalaryTransaction/TestIfExistRepMainResponse")]
-        System.IAsyncResult BeginTestIfExistRepMain(decimal vRepMId, System.AsyncCallback callback, object asyncState);
-        
-        string EndTestIfExistRepMain(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/GetSalaryCodesAmountsAndSum1", ReplyAction="http://tempuri.org/svcSalaryTransaction/GetSalaryCodesAmountsAndSumResponse")]
-        System.IAsyncResult BeginGetSalaryCodesAmountsAndSum(RENVAREX.Silverlight.PrSalaryTransactionService.ArgGetSalaryCodesAmountsAndSum vArg, System.AsyncCallback callback, object asyncState);
-        
-        string EndGetSalaryCodesAmountsAndSum(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/FillComboes1", ReplyAction="http://tempuri.org/svcSalaryTransaction/FillComboesResponse")]
-        System.IAsyncResult BeginFillComboes(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboes(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/GetSalaryMonthCodes", ReplyAction="http://tempuri.org/svcSalaryTransaction/GetSalaryMonthCodesResponse")]
-        System.IAsyncResult BeginGetSalaryMonthCodes(int year, int month, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.Generic.Dictionary<int, string> EndGetSalaryMonthCodes(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/GetSalaryMonthlyList", ReplyAction="http://tempuri.org/svcSalaryTransaction/GetSalaryMonthlyListResponse")]
-        System.IAsyncResult BeginGetSalaryMonthlyList(System.Collections.Generic.Dictionary<string, string> vPar1, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<System.Collections.Generic.Dictionary<string, string>> EndGetSalaryMonthlyList(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/ListSalaryBanks", ReplyAction="http://tempuri.org/svcSalaryTransaction/ListSalaryBanksResponse")]
-        System.IAsyncResult BeginListSalaryBanks(int vYear, int vMonth, System.Nullable<decimal> vBankId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<System.Collections.Generic.Dictionary<string, string>> EndListSalaryBanks(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcSalaryTransaction/ListOvertimeBanks", ReplyAction="http://tempuri.org/svcSalaryTransaction/ListOvertimeBanksResponse")]
-        System.IAsyncResult BeginListOvertimeBanks(int vYear, int vMonth, System.Nullable<decimal> vBankId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<System.Collections.Generic.Dictionary<string, string>> EndListOvertimeBanks(System.IAsyncResult result);
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface svcSalaryTransactionChannel : RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction, System.ServiceModel.IClientChannel {
@@ -195,6 +70,13 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
         public UpdateEmp_OT_PercentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
     
@@ -360,8 +242,6 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcSalaryTransactionClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>, RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction {
         
         public void UpdateEmp_OT_PercentsAsync(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.HR.HrEmployees> vList, object userState) {

@@ -6,8 +6,6 @@ using System.Collections.ObjectModel;
 
 
 namespace RENVAREX.Silverlight.PrSalaryTransactionService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcSalaryTransactionClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>, RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction {
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         System.Collections.Generic.Dictionary<decimal, string> RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction.EndTestAllEmployees(System.IAsyncResult result) {

@@ -4,8 +4,6 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcSalaryTransactionClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>, RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction {
         private partial class svcSalaryTransactionClientChannel : System.ServiceModel.ClientBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>.ChannelBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>, RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction {
             public System.Collections.ObjectModel.ObservableCollection<PrSalariesTransactions_O> EndGetPrSalariesTransactionsByEmpIdDate1(System.IAsyncResult result) {

@@ -13,33 +13,7 @@ namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class svcSalaryTransactionClient : System.ServiceModel.ClientBase<svcSalaryTransaction>, svcSalaryTransaction {
-        
-        private BeginOperationDelegate onBeginDeleteSalaryCodeDelegate;
-        
-        private EndOperationDelegate onEndDeleteSalaryCodeDelegate;
-        
-        private System.Threading.SendOrPostCallback onDeleteSalaryCodeCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSalaryToInvoiceDelegate;
-        
-        private EndOperationDelegate onEndSalaryToInvoiceDelegate;
-        
-        private System.Threading.SendOrPostCallback onSalaryToInvoiceCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginTestDouplicateOTDelegate;
-        
-        private EndOperationDelegate onEndTestDouplicateOTDelegate;
-        
-        private System.Threading.SendOrPostCallback onTestDouplicateOTCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSaveListPrSalaryMonthDelegate;
-        
-        private EndOperationDelegate onEndSaveListPrSalaryMonthDelegate;
-        
-        private System.Threading.SendOrPostCallback onSaveListPrSalaryMonthCompletedDelegate;
         
         public svcSalaryTransactionClient() {
         }

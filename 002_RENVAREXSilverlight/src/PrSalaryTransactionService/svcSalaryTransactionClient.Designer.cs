@@ -1,8 +1,6 @@
 namespace RENVAREX.Silverlight.PrSalaryTransactionService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class svcSalaryTransactionClient : System.ServiceModel.ClientBase<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction>, RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransaction {
         
         private System.IAsyncResult OnBeginListAllEmployees(object[] inValues, System.AsyncCallback callback, object asyncState) {
