@@ -385,6 +385,7 @@ namespace RENVAREX.MainMenu
         private void svcPerm_GetLanuagesCompleted(object sender, GetLanuagesCompletedEventArgs e)
         {
             _LngLst = e.Result;
+            ToolsShare.MenuLanguages = _LngLst;
             svcPermissionSettingClient ws = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<svcPermissionSettingClient>();
             ws.GetHiddenPermSettingFromStartOfLpNameCompleted += new EventHandler<GetHiddenPermSettingFromStartOfLpNameCompletedEventArgs>(GetHiddenPermSettingFromStartOfLpName_Completed);
             ws.GetHiddenPermSettingFromStartOfLpNameAsync("mnu");

@@ -23,6 +23,21 @@ namespace RENVAREX
         /// Global language for GetNameTrans. It is separate from TransStruct.Lng.
         /// </summary>
         public static RENVAREXLaneguage Lng { get; set; }
+        /// <summary>
+        /// The menu rows the main page loaded (GetLanuages("mnu")): each screen's caption under its menu name.
+        /// </summary>
+        public static IEnumerable<RENVAREX.Entities.Setting.GenLanguages> MenuLanguages { get; set; }
+
+        /// <summary>
+        /// A menu screen's caption: vLngIndex 1 its Arabic caption (Lng_1), else its English one (Lng_2);
+        /// the screen name itself while the menu holds no row for it.
+        /// </summary>
+        public static string GetPageInfo(string vScreenName, int vLngIndex)
+        {
+            var row = (MenuLanguages ?? Enumerable.Empty<RENVAREX.Entities.Setting.GenLanguages>()).FirstOrDefault(p => p.Lng_Control_Name == vScreenName);
+            if (row == null) return vScreenName;
+            return vLngIndex == 1 ? row.Lng_1 : row.Lng_2;
+        }
         #region (1) Extension Methods for Do Some Operations
         public static string ToJson(this object obj)
         {

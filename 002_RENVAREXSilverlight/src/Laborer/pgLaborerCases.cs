@@ -185,13 +185,13 @@ namespace RENVAREX.Silverlight.Laborer {
 
         private void MyValidation() {
             CustomValidation customValidation = new CustomValidation();
-            this.cmbComIdCase.SetValidationCmb(customValidation, ValidationType.ReadyOnly);
-            this.sp1txtAccNum2.SetValidation(customValidation, ValidationType.ReadyOnly);
-            this.sp1txtAccName2.SetValidation(customValidation, ValidationType.ReadyOnly);
-            this.sp1txtAccNum.SetValidation(customValidation, ValidationType.ReadyOnly);
-            this.sp1txtAccName.SetValidation(customValidation, ValidationType.ReadyOnly);
-            this.sp1dtpLbrDate.SetValidationDtp(customValidation, ValidationType.ReadyOnly);
-            this.sp1txtLbrAmount.SetValidation(customValidation, ValidationType.Valid | ValidationType.Numeric);
+            this.cmbComIdCase.SetValidationCmb(customValidation, RENVAREX.ValidationType.NotNullOnSaveCmb);
+            this.sp1txtAccNum2.SetValidation(customValidation, RENVAREX.ValidationType.NotNullOnSave);
+            this.sp1txtAccName2.SetValidation(customValidation, RENVAREX.ValidationType.NotNullOnSave);
+            this.sp1txtAccNum.SetValidation(customValidation, RENVAREX.ValidationType.NotNullOnSave);
+            this.sp1txtAccName.SetValidation(customValidation, RENVAREX.ValidationType.NotNullOnSave);
+            this.sp1dtpLbrDate.SetValidationDtp(customValidation, RENVAREX.ValidationType.NotNullOnSave);
+            this.sp1txtLbrAmount.SetValidation(customValidation, RENVAREX.ValidationType.Numeric_NotNullOnSave);
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ namespace RENVAREX.Silverlight.Laborer {
                 if (ToolsShare.Nvl(this._sp1RowIndex, "").Length == 0) {
                     // After an add, the grid scrolls to the bottom so the new row is visible.
                     // Scrolling failures are ignored.
-                    try { dg1.ScrollToPercent(ScrollMode.Absolute, ScrollViewConnect.sbVDataGrid.Maximum); } catch { }
+                    try { dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum); } catch { }
                 }
                 // Clear sp1 colsAccId
                 this.ClearSp1();

@@ -23,13 +23,12 @@ using RENVAREX.Entities.PR;
 
 using RENVAREX.Entities.Setting;
 
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using System.Threading;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.PrGeneralTablesService;
+using RENVAREX.Silverlight.SerSServeService;
 
 namespace RENVAREX.Silverlight.Pr
 {

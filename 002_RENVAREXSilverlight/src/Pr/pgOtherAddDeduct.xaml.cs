@@ -1118,7 +1118,7 @@ namespace RENVAREX.Silverlight.Pr
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200, 
-                SearchMode = SearchMode.LikeConcat,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
             });
 

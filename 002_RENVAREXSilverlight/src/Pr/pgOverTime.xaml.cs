@@ -11,7 +11,6 @@ using RENVAREX.Silverlight;
 using System.ComponentModel;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using HIT.ReferenceData;
 using RENVAREX.Entities.Reference;
 using SilverFlow.Controls;
 using RENVAREX.Entities.HR;
@@ -1435,7 +1434,7 @@ namespace RENVAREX.Silverlight.Pr
             info4.ColHeaderA = "الاسم";
             info4.ColHeaderE = "Name";
             info4.ColWidth = 200;
-            info4.SearchMode = SearchMode.Contains;
+            info4.SearchMode = SearchMode.Text;
             info4.IsSerchable = true;
             colms.Add(info4);
             SearchControl = new Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", colms, _WhereStr);

@@ -6,11 +6,8 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Pr;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.SecService;
 using System.Globalization;
 using System.Resources;
  
@@ -450,7 +447,7 @@ namespace RENVAREX.Silverlight.Pr
             {
 
                 columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.StartSearching, IsSerchable = true });
+                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 // Only searching by name limits the lookup to DEP_ID>0.
                 searchData = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", columnInfo, " DEP_ID>0");
                 searchData.SearchValue = txtDepName.Text.Trim();
@@ -458,7 +455,7 @@ namespace RENVAREX.Silverlight.Pr
             }
             else if (vField.ToUpper() == "DEP_ID".ToUpper())
             {
-                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.StartSearching, IsSerchable = true });
+                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
                 searchData = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", columnInfo, " ");
                 searchData.SearchValue = txtDepId.Text.Trim();
@@ -466,8 +463,8 @@ namespace RENVAREX.Silverlight.Pr
             }
             else
             {
-                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.StartSearching, IsSerchable = true });
-                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.StartSearching, IsSerchable = true });
+                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                columnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 searchData = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", columnInfo, " ");
                 searchData.FocusedControlAfterClosed = txtDepName;            
             }

@@ -6,13 +6,11 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using RENVAREX.Entities.Setting;
 using SilverFlow.Controls;
 using System.Xml.Linq;
 using System.Windows.Controls.Primitives;
-using HITDAL.Classes;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using System.ComponentModel;
 using RENVAREX.Entities.PR;
@@ -21,6 +19,7 @@ using System.Windows.Browser;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.SerSServeService;
 
 namespace RENVAREX.Silverlight.Pr
 {

@@ -239,18 +239,18 @@ namespace RENVAREX.Silverlight.Pr
         private void LoadHolyDayAndOTRate()
         {
             svcSalaryTransactionClient serv = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
-            serv.FindVacationWeekCompleted += new EventHandler<FindVacationWeekCompletedEventArgs>(FindVacationWeek_Completed);
+            serv.FindVacationWeekCompleted += new EventHandler<PrSalaryTransactionService.FindVacationWeekCompletedEventArgs>(FindVacationWeek_Completed);
             serv.FindVacationWeekAsync(decimal.Zero);
-            serv.ListHolydaysCompleted += new EventHandler<ListHolydaysCompletedEventArgs>(ListHolydays_Completed);
+            serv.ListHolydaysCompleted += new EventHandler<PrSalaryTransactionService.ListHolydaysCompletedEventArgs>(ListHolydays_Completed);
             serv.ListHolydaysAsync();
         }
 
-        private void ListHolydays_Completed(object sender, ListHolydaysCompletedEventArgs e)
+        private void ListHolydays_Completed(object sender, PrSalaryTransactionService.ListHolydaysCompletedEventArgs e)
         {
             _Holydays = e.Result;
         }
 
-        private void FindVacationWeek_Completed(object sender, FindVacationWeekCompletedEventArgs e)
+        private void FindVacationWeek_Completed(object sender, PrSalaryTransactionService.FindVacationWeekCompletedEventArgs e)
         {
             _VacationWeek = e.Result;
         }
@@ -370,7 +370,7 @@ namespace RENVAREX.Silverlight.Pr
 
         #region Get Employee
 
-        private void GetEmployeeByNum_Completed(object sender, GetEmployeeByNumCompletedEventArgs e)
+        private void GetEmployeeByNum_Completed(object sender, HrEmployeesService.GetEmployeeByNumCompletedEventArgs e)
         {
             try
             {
@@ -680,7 +680,7 @@ namespace RENVAREX.Silverlight.Pr
         private void FindEmpNum()
         {
             svcEmployeesClient serv = RenvarexWcfFactory.Create<svcEmployeesClient>();
-            serv.GetEmployeeByNumCompleted += new EventHandler<GetEmployeeByNumCompletedEventArgs>(GetEmployeeByNum_Completed);
+            serv.GetEmployeeByNumCompleted += new EventHandler<HrEmployeesService.GetEmployeeByNumCompletedEventArgs>(GetEmployeeByNum_Completed);
             serv.GetEmployeeByNumAsync(sp1txtEmpNum.Text.Trim());
         }
 
@@ -760,7 +760,7 @@ namespace RENVAREX.Silverlight.Pr
             RENVAREX.Silverlight.Controls.ChildWindow1 xChildWindow = new RENVAREX.Silverlight.Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData xSearch = null;
             xFilters.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            xFilters.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Content, IsSerchable = true });
+            xFilters.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             xSearch = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", xFilters, _WhereStr);
             xSearch.SearchValue = this.sp1txtEmpName.Text.Trim();
             xSearch.FocusedControlAfterClosed = this.sp1txtEmpName;

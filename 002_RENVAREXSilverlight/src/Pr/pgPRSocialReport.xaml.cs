@@ -8,16 +8,13 @@ using System.Text;
 
 
 using RENVAREX.Entities.HR;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.UI.BetterChildWindow;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.WcfClient;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Admin;
 using System.IO;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
+using RENVAREX.Silverlight.SerSServeService;
 
 
 namespace RENVAREX.Silverlight.Pr

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using _Resources;
 using RENVAREX.Entities.PR;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
@@ -321,7 +320,7 @@ namespace RENVAREX.Silverlight.Pr
             _proxy.SaveSalaryCodeTypesCompleted += new EventHandler<SaveSalaryCodeTypesCompletedEventArgs>(SaveSalaryCodeTypes_Completed);
             // Rows are saved under the salary code selected at save time, not the one they were
             // added under.
-            _proxy.SaveSalaryCodeTypesAsync(_ListSalaryCodeTypes, ToolsShare.Nvl<decimal>(this.cmbSalaryCode.SelectedValue, 0));
+            _proxy.SaveSalaryCodeTypesAsync(_ListSalaryCodeTypes, ToolsShare.Nvl(this.cmbSalaryCode.SelectedValue, 0M));
         }
 
         private void SaveSalaryCodeTypes_Completed(object sender, SaveSalaryCodeTypesCompletedEventArgs e)

@@ -8,10 +8,8 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using System;
 using System.Collections;
@@ -24,6 +22,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
+using RENVAREX.Silverlight.SerSServeService;
 
 namespace RENVAREX.Silverlight.Pr
 {
@@ -810,17 +809,17 @@ namespace RENVAREX.Silverlight.Pr
       this.tabOrder.ClearDics();
       this.tabOrder.ScrollWidth = 96.0;
       this.tabOrder.TabOderedCount = 1;
-      this.tabOrder.ControlLstAdd((object) this.cmbAllEmp, "");
-      this.tabOrder.ControlLstAdd((object) this.txtEmpNum1, "");
-      this.tabOrder.ControlLstAdd((object) this.txtEmpName1, "");
-      this.tabOrder.ControlLstAdd((object) this.txtEmpNum2, "");
-      this.tabOrder.ControlLstAdd((object) this.txtEmpName2, "");
-      this.tabOrder.ControlLstAdd((object) this.cmbMonth, "");
-      this.tabOrder.ControlLstAdd((object) this.cmbYear, "");
-      this.tabOrder.ControlLstAdd((object) this.btnCalculate, "");
+      this.tabOrder.ControlLstAdd(this.cmbAllEmp, "");
+      this.tabOrder.ControlLstAdd(this.txtEmpNum1, "");
+      this.tabOrder.ControlLstAdd(this.txtEmpName1, "");
+      this.tabOrder.ControlLstAdd(this.txtEmpNum2, "");
+      this.tabOrder.ControlLstAdd(this.txtEmpName2, "");
+      this.tabOrder.ControlLstAdd(this.cmbMonth, "");
+      this.tabOrder.ControlLstAdd(this.cmbYear, "");
+      this.tabOrder.ControlLstAdd(this.btnCalculate, "");
       // The "#1" entry after the button points back to the first control, so tabbing wraps.
-      this.tabOrder.ControlLstAdd((object) this.cmbAllEmp, "#1");
-      this.tabOrder.ControlLstAdd((object) this.dg1, "");
+      this.tabOrder.ControlLstAdd(this.cmbAllEmp, "#1");
+      this.tabOrder.ControlLstAdd(this.dg1, "");
       --this.tabOrder.TabOderedCount;
     }
 
@@ -829,11 +828,11 @@ namespace RENVAREX.Silverlight.Pr
       this.tabOrder3.ClearDics();
       this.tabOrder3.ScrollWidth = 96.0;
       this.tabOrder3.TabOderedCount = 1;
-      this.tabOrder3.ControlLstAdd((object) this.txtEmpNum3, "");
-      this.tabOrder3.ControlLstAdd((object) this.txtEmpName3, "");
-      this.tabOrder3.ControlLstAdd((object) this.txtNote, "");
+      this.tabOrder3.ControlLstAdd(this.txtEmpNum3, "");
+      this.tabOrder3.ControlLstAdd(this.txtEmpName3, "");
+      this.tabOrder3.ControlLstAdd(this.txtNote, "");
       // The "#1" entry wraps tabbing from the note box back to the employee number box.
-      this.tabOrder3.ControlLstAdd((object) this.txtEmpNum3, "#1");
+      this.tabOrder3.ControlLstAdd(this.txtEmpNum3, "#1");
       --this.tabOrder3.TabOderedCount;
     }
 
@@ -958,7 +957,7 @@ namespace RENVAREX.Silverlight.Pr
         ColHeaderA = "الاسم",
         ColHeaderE = "Name",
         ColWidth = 200.0,
-        SearchMode = SearchMode.WORDS,
+        SearchMode = SearchMode.Text,
         IsSerchable = true
       });
       list.Add(new SearchColumnInfo()
@@ -972,17 +971,17 @@ namespace RENVAREX.Silverlight.Pr
       if (vType.Equals("Name1"))
       {
         search.SearchValue = this.txtEmpName1.Text.Trim();
-        search.FocusedControlAfterClosed = (UIElement) this.txtEmpName1;
+        search.FocusedControlAfterClosed = this.txtEmpName1;
       }
       else if (vType.Equals("Name2"))
       {
         search.SearchValue = this.txtEmpName2.Text.Trim();
-        search.FocusedControlAfterClosed = (UIElement) this.txtEmpName2;
+        search.FocusedControlAfterClosed = this.txtEmpName2;
       }
       else if (vType.Equals("Name3"))
       {
         search.SearchValue = this.txtEmpName3.Text.Trim();
-        search.FocusedControlAfterClosed = (UIElement) this.txtEmpName3;
+        search.FocusedControlAfterClosed = this.txtEmpName3;
       }
       search.ChildWindowHosted = (ChildWindow) cw;
       ((PresentationFrameworkCollection<UIElement>) ((Panel) cw.rootGrid).Children).Add((UIElement) search);

@@ -8,13 +8,12 @@ using System.ComponentModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.ServiceMessages;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.HR;
+using RENVAREX.Silverlight.SerSServeService;
 
 namespace RENVAREX.Silverlight.Pr
 {
@@ -257,7 +256,7 @@ namespace RENVAREX.Silverlight.Pr
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Exact,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             _UCSearchEmp = new SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", _SearchColumn);

@@ -17,25 +17,14 @@ using SilverFlow.Controls;
 
 using RENVAREX.Silverlight.Utilities;
 
-using RENVAREX.Entities.Shared;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.PR;
-using RENVAREX.Entities.Payroll;
-using RENVAREX.Entities.SY;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Org;
 using RENVAREX.Entities.OtherEntities;
 
-using RENVAREX.Silverlight.AuthenticationService;
-using RENVAREX.Silverlight.UsersService;
 using RENVAREX.Silverlight.HrEmployeesService;
-using RENVAREX.Silverlight.HrEmpHistoryService;
-using RENVAREX.Silverlight.OrganizationStructureService;
-using RENVAREX.Silverlight.PrAccountYearsService;
 using RENVAREX.Silverlight.RefCurrenciesService;
-using RENVAREX.Silverlight.RefExchangeRatesService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.Silverlight.DataEntryService;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 
 namespace RENVAREX.Silverlight.Pr

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.UI.Lng;
 using System.Text;
-using RENVAREX.Entities.Pr;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.PR;
 using System.Linq;

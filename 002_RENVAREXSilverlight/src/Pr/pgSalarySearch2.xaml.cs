@@ -4,9 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 
 namespace RENVAREX.Silverlight.Pr

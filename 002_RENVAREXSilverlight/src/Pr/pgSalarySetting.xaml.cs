@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.WebService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
@@ -17,13 +16,13 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.Setting;
 using SilverFlow.Controls;
 using RENVAREX.Entities;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Search;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.ACC;
+using RENVAREX.Silverlight.SerSServeService;
 namespace RENVAREX.Silverlight.Pr
 {
     public partial class pgSalarySetting : Page
@@ -1309,7 +1308,7 @@ namespace RENVAREX.Silverlight.Pr
             SearchLargeData frmSearchAccount =null;
             if (vType.Equals("Num"))
             {
-                 frmSearchAccount = new SearchLargeData("ACC_SUB", "ACC_NUM", "ACC_NUM", "ACC_NUM", SearchMode.ByCodeAndName, "ACC_ID", _lstSearchColumnInfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ")
+                 frmSearchAccount = new SearchLargeData("ACC_SUB", "ACC_NUM", "ACC_NUM", "ACC_NUM", SearchMode.Text, "ACC_ID", _lstSearchColumnInfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ")
                 {
                     SearchValue = txtAccNum.Text,
                     FloatingWindowHosted = FloatingWin
@@ -1317,7 +1316,7 @@ namespace RENVAREX.Silverlight.Pr
             }
             else 	
             {
-                 frmSearchAccount = new SearchLargeData("ACC_SUB", "ACC_NAME_A", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.ByCodeAndName, "ACC_ID", _lstSearchColumnInfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ")
+                 frmSearchAccount = new SearchLargeData("ACC_SUB", "ACC_NAME_A", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", _lstSearchColumnInfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ")
                 {
                     SearchValue = txtAccName.Text,
                     FloatingWindowHosted = FloatingWin

@@ -7,7 +7,6 @@ using System.Windows.Navigation;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
@@ -15,6 +14,7 @@ using System.Windows.Browser;
 using System.Windows.Data;
 using System.Globalization;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.SerSServeService;
 
 namespace RENVAREX.Silverlight.Pr
 {

@@ -4,21 +4,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.WCFValues;
 using System.Windows.Navigation;
 using RENVAREX.Entities.Setting;
 
-using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.PR;
-using RENVAREX.Entities.XR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.HR;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.SerSServeService;
 
 
 namespace RENVAREX.Silverlight.Pr

@@ -8,12 +8,8 @@ using SilverFlow.Controls;
 using DataGridTextColumn = System.Windows.Controls.DataGridTextColumn;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.Common;
-using RENVAREX.Silverlight.Resource;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.PR;
-using RENVAREX.Silverlight.Resource.UserControls;
-using RENVAREX.Silverlight.LoginService;
 using System.Windows.Controls.Primitives;
 
 namespace RENVAREX.Silverlight.Pr

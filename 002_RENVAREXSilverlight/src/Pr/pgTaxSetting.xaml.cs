@@ -9,14 +9,10 @@ using System.Windows.Controls.Primitives;
 using System.ComponentModel;
 using System.Windows.Browser;
 using DataGridTextColumn = System.Windows.Controls.DataGridTextColumn;
-using RENVAREX.Silverlight.Controls.Common;
-using RENVAREX.Silverlight.Resource;
-using RENVAREX.Silverlight.Resource.UserControls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.PR;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LoginService;
 
 namespace RENVAREX.Silverlight.Pr
 {

@@ -63,7 +63,27 @@ namespace SilverFlow.Controls
         {
         }
 
+        private bool _Closing;
+
+        /// <summary>A Close from a Closing or Closed handler of the same close does nothing (the window is already going).</summary>
         public void Close()
+        {
+            if (_Closing)
+            {
+                return;
+            }
+            _Closing = true;
+            try
+            {
+                CloseWindow();
+            }
+            finally
+            {
+                _Closing = false;
+            }
+        }
+
+        private void CloseWindow()
         {
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace System.Windows.Controls
 {
-    public sealed class UIElementCollection : Collection<UIElement>
+    public sealed class UIElementCollection : PresentationFrameworkCollection<UIElement>
     {
         private readonly UIElement _Owner;
 
