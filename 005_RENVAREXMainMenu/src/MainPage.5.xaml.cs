@@ -177,6 +177,7 @@ namespace RENVAREX.MainMenu
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Pr.pgCloseMonth();
                         window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
@@ -269,6 +270,8 @@ namespace RENVAREX.MainMenu
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Pr.pgSlipReport();
                         window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
@@ -429,6 +432,8 @@ namespace RENVAREX.MainMenu
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Laborer.pgLaborerCases(vScreenName);
                         window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
