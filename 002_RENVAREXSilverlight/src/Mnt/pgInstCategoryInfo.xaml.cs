@@ -2,13 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using RENVAREXHelper;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Setting;
-using RENVAREXMessageManager;
-using RENVAREXMessageManager.MessageBox;
-using TeltavikTechnolgy.Converter;
 using RENVAREX.Entities.MNT;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.MntMaintenanceService;
@@ -21,7 +17,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
-using Microsoft.Threading.Tasks;
 using SilverFlow.Controls;
 namespace RENVAREX.Silverlight.Mnt
 {
@@ -607,16 +602,16 @@ namespace RENVAREX.Silverlight.Mnt
         {
             CustomValidation cl = new CustomValidation();
 
-            txtInstCtgryNum.SetValidation(cl, ValidationType.NonEmptyString);
-            txtInstCtgryNameA.SetValidation(cl, ValidationType.NonEmptyString);
-            txtInstCtgryNameE.SetValidation(cl, ValidationType.NonEmptyString);
-            cmbInstRefIdSchool.SetValidationCmb(cl, ValidationType.NonEmptyString);
-            sp1cmbInstRefIdStatement.SetValidationCmb(cl, ValidationType.NonEmptyString);
-            sp1cmbComIdStatementCaseStatement.SetValidationCmb(cl, ValidationType.NonEmptyString);
-            sp1txtInstCtgrydAmountStatement.SetValidation(cl, ValidationType.NonZeroNumber);
-            sp2cmbInstRefIdDiscount.SetValidationCmb(cl, ValidationType.NonEmptyString);
-            sp2cmbInstRefIdDiscount.SetValidationCmb(cl, ValidationType.NonEmptyString);
-            sp3cmbInstRefIdSections.SetValidationCmb(cl, ValidationType.NonZeroNumber);
+            txtInstCtgryNum.SetValidation(cl, ValidationType.NotNullOnSave);
+            txtInstCtgryNameA.SetValidation(cl, ValidationType.NotNullOnSave);
+            txtInstCtgryNameE.SetValidation(cl, ValidationType.NotNullOnSave);
+            cmbInstRefIdSchool.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
+            sp1cmbInstRefIdStatement.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
+            sp1cmbComIdStatementCaseStatement.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
+            sp1txtInstCtgrydAmountStatement.SetValidation(cl, ValidationType.Numeric);
+            sp2cmbInstRefIdDiscount.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
+            sp2cmbInstRefIdDiscount.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
+            sp3cmbInstRefIdSections.SetValidationCmb(cl, ValidationType.NotNullOnSaveCmb);
         }
 
         #endregion Validation

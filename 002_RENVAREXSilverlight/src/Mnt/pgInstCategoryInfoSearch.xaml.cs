@@ -6,13 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Dmn.Ut;
 using RENVAREX.Entities.OtherEntities;
 using System.Windows.Data;
 using System.ServiceModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.Ise;
 
 namespace RENVAREX.Silverlight.Mnt
 {

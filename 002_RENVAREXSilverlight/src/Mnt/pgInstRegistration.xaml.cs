@@ -8,7 +8,6 @@ using System.Windows.Media.Imaging;
 using System.ComponentModel;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using System.ServiceModel;
-using Microsoft.Threading.Tasks;
 using System.Text;
 
 using RENVAREX.Silverlight.Utilities;
@@ -25,7 +24,7 @@ using System.Windows.Controls.Primitives;
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.DtoModels.Reports;
+using SilverFlow.Controls;
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
@@ -290,16 +289,16 @@ namespace RENVAREX.Silverlight.Mnt
         private void MyValidation()
         {
             CustomValidation vld = new CustomValidation();
-            txtInstRegNum.SetValidation(vld, ValidationType.Required);
-            dtpInstRegDate.SetValidationDtp(vld, ValidationType.Required);
-            dtpInstRegFirstInstDate.SetValidationDtp(vld, ValidationType.Required);
-            dtpInstRegLastInstDate.SetValidationDtp(vld, ValidationType.Required);
-            txtAccName.SetValidation(vld, ValidationType.Required);
-            txtAccPhone1.SetValidation(vld, ValidationType.Required);
+            txtInstRegNum.SetValidation(vld, ValidationType.NotNullOnSave);
+            dtpInstRegDate.SetValidationDtp(vld, ValidationType.NotNullOnSave);
+            dtpInstRegFirstInstDate.SetValidationDtp(vld, ValidationType.NotNullOnSave);
+            dtpInstRegLastInstDate.SetValidationDtp(vld, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(vld, ValidationType.NotNullOnSave);
+            txtAccPhone1.SetValidation(vld, ValidationType.NotNullOnSave);
             // Sp1  
-            sp1txtInstRegdName.SetValidation(vld, ValidationType.Required);
-            sp1txtInstCtgryName.SetValidation(vld, ValidationType.Required);
-            sp1cmbInstRefIdSection.SetValidationCmb(vld, ValidationType.Required);
+            sp1txtInstRegdName.SetValidation(vld, ValidationType.NotNullOnSave);
+            sp1txtInstCtgryName.SetValidation(vld, ValidationType.NotNullOnSave);
+            sp1cmbInstRefIdSection.SetValidationCmb(vld, ValidationType.NotNullOnSaveCmb);
 
             CustomValidationHIT vldHIT = new CustomValidationHIT();
             vldHIT.customDel = new CustomValidationHIT.CustomDel(dtpInstRegDate_Validation);
@@ -341,7 +340,7 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         dtpInstRegDate.Focus();
                     };
-                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, MessageBoxPopUp.Buttons.Ok);
+                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                     return;
                 }
             }
@@ -508,7 +507,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchColumnInfo.SearchModeEnum.Start,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -537,7 +536,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchColumnInfo.SearchModeEnum.Any,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -649,7 +648,7 @@ namespace RENVAREX.Silverlight.Mnt
                     _ObsInstRegistrationDRowEntity.Remove(_ObsInstRegistrationDRowEntity[dg1.SelectedIndex]);
                 }
             };
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
@@ -755,7 +754,7 @@ namespace RENVAREX.Silverlight.Mnt
                         {
                             btnEdit.Focus();
                         };
-                        MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, MessageBoxPopUp.Buttons.Ok);
+                        MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                         return;
                     }
                 }
@@ -779,7 +778,7 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         dtpInstRegDate.Focus();
                     };
-                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, MessageBoxPopUp.Buttons.Ok);
+                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                     return;
                 }
             }
@@ -807,7 +806,7 @@ namespace RENVAREX.Silverlight.Mnt
                         Save();
                     }
                 };
-                messageBox.Show(HITMessages.Alert, HITMessages.NewAccountWillBeCreate, MessageBoxPopUp.Buttons.YesNoCancel);
+                messageBox.Show(HITMessages.Alert, HITMessages.NewAccountWillBeCreate, Buttons.YesNoCancel);
 
             }
             else
@@ -950,7 +949,7 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         btnDelete.Focus();
                     };
-                    messageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, MessageBoxPopUp.Buttons.Ok);
+                    messageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                     return;
                 }
             }
@@ -979,7 +978,7 @@ namespace RENVAREX.Silverlight.Mnt
                     DeleteInstRegistration();
                 }
             };
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
         }
 
         private void btnSearch_Click(object sender, RoutedEventArgs e)
@@ -1006,7 +1005,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 100,
-                SearchMode = SearchColumnInfo.SearchModeEnum.Start,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -1017,7 +1016,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "ولي الامر",
                 ColHeaderE = "Guardian Name",
                 ColWidth = 200,
-                SearchMode = SearchColumnInfo.SearchModeEnum.Any,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
             });
             lstSearchColumnWidth.Add(new SearchColumnInfo()
@@ -1027,7 +1026,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الطالب",
                 ColHeaderE = "Student Name",
                 ColWidth = 200,
-                SearchMode = SearchColumnInfo.SearchModeEnum.Any,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
             });
             lstSearchColumnWidth.Add(new SearchColumnInfo()
@@ -1036,7 +1035,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 100,
-                SearchMode = SearchColumnInfo.SearchModeEnum.DateMap,
+                SearchMode = SearchMode.Date,
                 IsSerchable = true,
             });
             FloatingWindow1 float1 = new FloatingWindow1();
@@ -1361,7 +1360,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchColumnInfo.SearchModeEnum.Any,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -1503,7 +1502,7 @@ namespace RENVAREX.Silverlight.Mnt
                     {
                         dtpInstRegDate.Focus();
                     };
-                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, MessageBoxPopUp.Buttons.Ok);
+                    MessageBox.Show(HITMessages.Alert, HITMessages.CantEditOutEditPeriod, Buttons.Ok);
                     return;
                 }
             }

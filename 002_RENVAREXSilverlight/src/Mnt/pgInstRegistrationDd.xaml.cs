@@ -324,9 +324,9 @@ namespace RENVAREX.Silverlight.Mnt
         {
             CustomValidation Cv = new CustomValidation();
 
-            txtInstRegdName.SetValidation(Cv, ValidationType.RequiredField);
-            txtInstCtgryName.SetValidation (Cv, ValidationType.RequiredField);
-            CmbComIdStabilizationState.SetValidationCmb(Cv, ValidationType.RequiredField);
+            txtInstRegdName.SetValidation(Cv, ValidationType.NotNullOnSave);
+            txtInstCtgryName.SetValidation (Cv, ValidationType.NotNullOnSave);
+            CmbComIdStabilizationState.SetValidationCmb(Cv, ValidationType.NotNullOnSaveCmb);
         }
 
         private void btnOK_Click(object sender, RoutedEventArgs e)
@@ -577,7 +577,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             Columns.Add(new SearchColumnInfo { ColNameA = "INST_CTGRY_ID", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            Columns.Add(new SearchColumnInfo { ColNameA = "INST_CTGRY_NAME_A", ColNameE = "INST_CTGRY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.SubString, IsSerchable = true, IsFocused = true });
+            Columns.Add(new SearchColumnInfo { ColNameA = "INST_CTGRY_NAME_A", ColNameE = "INST_CTGRY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 floatingWinHst = new FloatingWindow1();
             SearchLargeData frm = new SearchLargeData("INST", "CATEGORY_INFO", "INST_CTGRY_ID", Columns);
@@ -915,13 +915,13 @@ namespace RENVAREX.Silverlight.Mnt
             Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (type.ToUpper() == "Num".ToUpper())
             {
-                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.SubString, IsSerchable = true, IsFocused = true });
+                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             }
             String Whereclause = "";

@@ -7,7 +7,6 @@ using RENVAREX.Silverlight.Models;
 using RENVAREX.Silverlight.Reference.Print;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Runtime.CompilerServices;
 using SilverFlow.Controls;
 using System;
 using System.Collections.Generic;
@@ -288,8 +287,8 @@ namespace RENVAREX.Silverlight.Mnt
         private void MyValidation()
         {
             CustomValidation val = new CustomValidation();
-            txtFromPercent.SetValidation(val, ValidationType.DecNumber);
-            txtToPercent.SetValidation(val, ValidationType.DecNumber);
+            txtFromPercent.SetValidation(val, ValidationType.Numeric);
+            txtToPercent.SetValidation(val, ValidationType.Numeric);
         }
 
         #endregion MyValidation
@@ -305,13 +304,13 @@ namespace RENVAREX.Silverlight.Mnt
             };
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                DataColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
 
             var frm = new FloatingWindow1();
@@ -491,7 +490,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 new SearchColumnInfo() {ColNameA="INST_CTGRY_ID", ColWidth=0}
                ,new SearchColumnInfo() {ColNameA="RowNo", ColWidth=20}
-               ,new SearchColumnInfo() { ColNameA = "INST_CTGRY_NAME_A", ColNameE = "INST_CTGRY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true }
+               ,new SearchColumnInfo() { ColNameA = "INST_CTGRY_NAME_A", ColNameE = "INST_CTGRY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true }
             };
             var frm = new FloatingWindow1();
 
@@ -558,7 +557,7 @@ namespace RENVAREX.Silverlight.Mnt
                 new SearchColumnInfo() {ColNameA="MY_AREA_ID", ColWidth=0}
                ,new SearchColumnInfo() {ColNameA="RowNo", ColWidth=20}
                ,new SearchColumnInfo() {ColNameA="MY_AREA_NUM", ColHeaderA="رقم المنطقة", ColHeaderE="Area no", ColWidth=100 }
-               ,new SearchColumnInfo() {ColNameA="MY_AREA_NAME_A",ColNameE="MY_AREA_NAME_E", ColHeaderA="اسم المنطقة", ColHeaderE="Area name", ColWidth=200, SearchMode=SearchMode.StartWith, IsSerchable=true, IsFocused=true }
+               ,new SearchColumnInfo() {ColNameA="MY_AREA_NAME_A",ColNameE="MY_AREA_NAME_E", ColHeaderA="اسم المنطقة", ColHeaderE="Area name", ColWidth=200, SearchMode=SearchMode.NumberBeginning, IsSerchable=true, IsFocused=true }
                ,new SearchColumnInfo() {ColNameA="MAIN_NAME_A",ColNameE="MAIN_NAME_E", ColHeaderA="اسم الرئيسي", ColHeaderE="Main name", ColWidth=200 }
             };
             var frm = new FloatingWindow1();

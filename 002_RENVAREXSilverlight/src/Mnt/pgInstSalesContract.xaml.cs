@@ -1,10 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Sys;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.UI.Mnt;
 using RENVAREX.Entities.MNT;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -15,9 +13,7 @@ using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.Reports;
 using System.Text;
-using RENVAREXTools_IW;
 using System.Windows.Browser;
 using System.Windows;
 using RENVAREX.UI.Lng;
@@ -239,16 +235,16 @@ namespace RENVAREX.Silverlight.Mnt
         private void MyValidation()
         {
             CustomValidation CustomValidationObj = new CustomValidation();
-            Extensions.SetValidation(txtAccName, CustomValidationObj, ValidationType.ComboBox);
+            Extensions.SetValidation(txtAccName, CustomValidationObj, ValidationType.NotNullOnSave);
             Extensions.SetValidation(txtInstSalesContPartConut, CustomValidationObj, ValidationType.Integer);
-            Extensions.SetValidation(txtInstSalesContTotal, CustomValidationObj, ValidationType.Number);
-            Extensions.SetValidation(txtInstSalesContFirstPay, CustomValidationObj, ValidationType.Number);
-            Extensions.SetValidation(txtInstSalesContFirstPayPaied, CustomValidationObj, ValidationType.Number);
-            Extensions.SetValidation(txtInstSalesContFirstPayRem, CustomValidationObj, ValidationType.Number);
+            Extensions.SetValidation(txtInstSalesContTotal, CustomValidationObj, ValidationType.Numeric);
+            Extensions.SetValidation(txtInstSalesContFirstPay, CustomValidationObj, ValidationType.Numeric);
+            Extensions.SetValidation(txtInstSalesContFirstPayPaied, CustomValidationObj, ValidationType.Numeric);
+            Extensions.SetValidation(txtInstSalesContFirstPayRem, CustomValidationObj, ValidationType.Numeric);
             Extensions.SetValidation(txtInstSalesContFirstPayRemCount, CustomValidationObj, ValidationType.Integer);
-            Extensions.SetValidation(txtInstSalesContInstTotal, CustomValidationObj, ValidationType.Number);
+            Extensions.SetValidation(txtInstSalesContInstTotal, CustomValidationObj, ValidationType.Numeric);
             Extensions.SetValidation(txtInstSalesContInstCount, CustomValidationObj, ValidationType.Integer);
-            Extensions.SetValidation(txtInstSalesContInstValue, CustomValidationObj, ValidationType.Number);
+            Extensions.SetValidation(txtInstSalesContInstValue, CustomValidationObj, ValidationType.Numeric);
             CustomValidationRENVAREX CustomValidationObjRENVAREX = new CustomValidationRENVAREX();
             CustomValidationObjRENVAREX.customDel = new CustomValidationRENVAREX.CustomDel(txtInstSalesContEmial_Validation);
             Extensions.SetValidation(txtInstSalesContEmial, CustomValidationObjRENVAREX);
@@ -302,7 +298,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الرقم",
                 ColHeaderE = @"Number",
                 ColWidth = 100,
-                SearchMode = SearchMode.Like,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             // ColNameA and ColNameE give the Arabic and English name columns. The closed handler
@@ -314,7 +310,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الاسم",
                 ColHeaderE = @"Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Like,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -832,7 +828,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "رقم العقد",
                 ColHeaderE = @"Contract no.",
                 ColWidth = 80,
-                SearchMode = SearchMode.Like,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _SearchColumnInfoLst.Add(new SearchColumnInfo()
@@ -851,7 +847,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الطرف الثاني",
                 ColHeaderE = @"Second party",
                 ColWidth = 150,
-                SearchMode = SearchMode.Like,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
 

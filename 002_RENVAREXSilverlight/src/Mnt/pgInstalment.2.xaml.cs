@@ -8,9 +8,7 @@ using System.Windows.Data;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Helpers.Npoi;
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.Reports;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 
@@ -64,29 +62,29 @@ namespace RENVAREX.Silverlight.Mnt
             CustomValidation _SpecCust = new CustomValidation();
 
 
-            txtInstNum.SetValidation(_SpecCust, ValidationType.Text);
-            dtpInstDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
-            txtInvVchrNum.SetValidation(_SpecCust, ValidationType.TextRo);
-            txtInstRegNum.SetValidation(_SpecCust, ValidationType.TextRo);
-            txtInstSalesContNum.SetValidation(_SpecCust, ValidationType.Text);
+            txtInstNum.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            dtpInstDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
+            txtInvVchrNum.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            txtInstRegNum.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            txtInstSalesContNum.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
 
-            dtpInvVchrDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
-            dtpInstSalesContDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
-            txtAccNum.SetValidation(_SpecCust, ValidationType.TextRo);
-            txtAccName.SetValidation(_SpecCust, ValidationType.TextRo);
-            txtInstSalesContFirstPayRem.SetValidation(_SpecCust, ValidationType.None);
+            dtpInvVchrDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
+            dtpInstSalesContDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            txtInstSalesContFirstPayRem.SetValidation(_SpecCust, ValidationType.Numeric);
             txtInstSalesContFirstPayRemCount.SetValidation(_SpecCust, ValidationType.Numeric);
-            txtInstTotal.SetValidation(_SpecCust, ValidationType.Float);
-            txtInstFirstPayment.SetValidation(_SpecCust, ValidationType.Float);
-            dtpInstFirstPaymentDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
-            txtInstCount.SetValidation(_SpecCust, ValidationType.Text);
-            txtInstValue.SetValidation(_SpecCust, ValidationType.Float);
+            txtInstTotal.SetValidation(_SpecCust, ValidationType.Numeric);
+            txtInstFirstPayment.SetValidation(_SpecCust, ValidationType.Numeric);
+            dtpInstFirstPaymentDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
+            txtInstCount.SetValidation(_SpecCust, ValidationType.NotNullOnSave);
+            txtInstValue.SetValidation(_SpecCust, ValidationType.Numeric);
 
             // sp1 Grid
 
-            sp1txtInstDValue.SetValidation(_SpecCust, ValidationType.Float);
-            sp1dtpInstDDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
-            sp1dtpInstDNextPayDate.SetValidationDtp(_SpecCust, ValidationType.TextRo);
+            sp1txtInstDValue.SetValidation(_SpecCust, ValidationType.Numeric);
+            sp1dtpInstDDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
+            sp1dtpInstDNextPayDate.SetValidationDtp(_SpecCust, ValidationType.NotNullOnSave);
 
 
 
@@ -137,7 +135,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 100,
-                SearchMode = SearchMode.Equal,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true,
                 IsFocused = true
 
@@ -149,7 +147,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 120,
-                SearchMode = SearchMode.GreaterThanOrEqual,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             columns.Add(new SearchColumnInfo()
@@ -159,7 +157,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "نوع الفاتورة",
                 ColHeaderE = "Invoice type",
                 ColWidth = 100,
-                SearchMode = SearchMode.Equal,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             columns.Add(new SearchColumnInfo()
@@ -169,7 +167,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Account name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Equal,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             
@@ -305,7 +303,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 100,
-                SearchMode = SearchMode.Equal,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -315,7 +313,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 120,
-                SearchMode = SearchMode.GreaterThanOrEqual,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
             
@@ -327,7 +325,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Account name",
                 ColWidth = 200,
-                SearchMode = SearchMode.Equal,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true
             });
 

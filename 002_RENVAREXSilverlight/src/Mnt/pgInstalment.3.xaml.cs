@@ -4,20 +4,11 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.Csh_CashierService;
-using RENVAREX.Silverlight.CodCodesService;
-using RENVAREX.Silverlight.SlsSalesService;
-using RENVAREX.Silverlight.SlsReportService;
 
-using RENVAREX.Silverlight.Csh_CashierReports;
-using RENVAREX.Silverlight.PrcReceiptsService;
-using RENVAREX.Silverlight.Gen_Service;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 
 using RENVAREX.Entities.MNT;
-using RENVAREX.Entities.SLS;
-using RENVAREX.Entities.CSH;
 using RENVAREX.BasicEntities;
 
 namespace RENVAREX.Silverlight.Mnt

@@ -3,20 +3,16 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using RENVAREX.Silverlight;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.AccAccountsService;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
-using Microsoft.Threading.Tasks;
 using System.Collections.Generic;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Silverlight.Utilities;
 using System.Linq;
-using RENVAREX.Silverlight.Lookups;
 using RENVAREX.Entities.ACC;
 using RENVAREX.BasicEntities;
 
@@ -407,7 +403,7 @@ namespace RENVAREX.Silverlight.Mnt
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE="Area no", ColWidth = 100 });
-            searchColDB.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE="Area name", ColWidth = 200, SearchMode = SearchMode.Beginning, IsSerchable = true, IsFocused = true });
+            searchColDB.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE="Area name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE="Main name", ColWidth = 200});
             FloatingWindow1 FloatingWindow1 = new FloatingWindow1();
             SearchLargeData frmSearch = null;
@@ -474,13 +470,13 @@ namespace RENVAREX.Silverlight.Mnt
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "INST_REG_ID", ColWidth = 0 });
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "INST_REG_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100,
-            SearchMode = SearchMode.From,IsSerchable = true, IsFocused = true});
+            SearchMode = SearchMode.NumberBeginning,IsSerchable = true, IsFocused = true});
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A_REG", ColNameE = "ACC_NAME_E_REG", ColHeaderA = "ولي الامر", ColHeaderE = "Guardian Name", ColWidth = 200,
-            SearchMode = SearchMode.Beginning, IsSerchable = true});
+            SearchMode = SearchMode.NumberBeginning, IsSerchable = true});
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A_REGD", ColNameE = "ACC_NAME_E_REGD", ColHeaderA = "الطالب", ColHeaderE = "Student Name", ColWidth = 200,
-            SearchMode = SearchMode.Beginning, IsSerchable = true});
+            SearchMode = SearchMode.NumberBeginning, IsSerchable = true});
             searchColDB.Add(new SearchColumnInfo() { ColNameA = "INST_REG_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100 ,
-            SearchMode = SearchMode.Equals, IsSerchable = true});
+            SearchMode = SearchMode.Date, IsSerchable = true});
 
             FloatingWindow1 FloatingWindow1 = new FloatingWindow1();
             SearchLargeData frmSearch = new SearchLargeData("INST", "INST_REGISTRATION", "INST_REG_ID", searchColDB);
@@ -597,7 +593,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (type.ToUpper() == "Num".ToUpper())
             {
                 searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100,
-                SearchMode = SearchMode.From, IsSerchable = true, IsFocused = true});
+                SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true});
                 searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             
             }
@@ -605,7 +601,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                 searchColDB.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200,
-                SearchMode = SearchMode.Beginning, IsSerchable = true, IsFocused = true 
+                SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true 
                 });
             }
 

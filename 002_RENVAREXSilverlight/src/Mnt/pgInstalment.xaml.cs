@@ -11,10 +11,8 @@ using System.Windows.Controls;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.MntEntitiesService;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using System.Windows.Data;
 #endregion

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using RENVAREX.Entities.Login;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.MntMaintenanceService;
@@ -15,7 +14,6 @@ using System.Windows.Input;
 using System.ComponentModel;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.SettingMaintenanceService;
 using RENVAREX.Entities.Setting;
 using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
@@ -32,7 +30,7 @@ namespace RENVAREX.Silverlight.Mnt
         ObservableCollection<InstReceipts> _ObsInstReceipts;
 
         LangPermSetting _LangPermSetting;
-        RENVAREX.UI.Lng.Silver.RENVAREXLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
         public event EventHandler Closed;
         public bool IsClosed;
         private Control _FocusedControlAfterClosed;
@@ -74,11 +72,11 @@ namespace RENVAREX.Silverlight.Mnt
 
             _Lng = CommonValues.Lng;
             this.InitializeComponent();
-            if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
             }
-            else if (_Lng == UI.Lng.Silver.RENVAREXLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 this.LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
             }

@@ -257,7 +257,7 @@ namespace RENVAREX.Silverlight.Mnt
                 ColHeaderE = "Area name",
                 ColWidth = 200,
 
-                SearchMode = SearchMode.Begin,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -351,7 +351,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Equal,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -381,7 +381,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Begin,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });

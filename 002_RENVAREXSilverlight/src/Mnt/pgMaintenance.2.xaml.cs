@@ -182,21 +182,21 @@ namespace RENVAREX.Silverlight.Mnt
 
             CustomValidation myVal = new CustomValidation();
 
-            Extensions.SetValidation(txtMntNum, myVal, ValidationType.RequiredDecimal);
-            Extensions.SetValidationDtp(dtpMntDate, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidation(txtInvVchrNum, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidationDtp(dtpInvVchrDate, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidation(txtAccNum, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidation(txtAccName, myVal, ValidationType.RequiredDate);
+            Extensions.SetValidation(txtMntNum, myVal, ValidationType.Numeric_NotNullOnSave);
+            Extensions.SetValidationDtp(dtpMntDate, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtInvVchrNum, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidationDtp(dtpInvVchrDate, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtAccNum, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtAccName, myVal, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(txtMntAmount, myVal, ValidationType.requiredNumeric);
-            Extensions.SetValidation(sp2txtMntTypePeriod, myVal, ValidationType.requiredNumeric);
+            Extensions.SetValidation(txtMntAmount, myVal, ValidationType.Numeric_NotNullOnSave);
+            Extensions.SetValidation(sp2txtMntTypePeriod, myVal, ValidationType.Numeric_NotNullOnSave);
 
-            Extensions.SetValidationDtp(sp1dtpMntDDate, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidation(sp1txtMntDAmount, myVal, ValidationType.requiredNumeric);
+            Extensions.SetValidationDtp(sp1dtpMntDDate, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtMntDAmount, myVal, ValidationType.Numeric_NotNullOnSave);
 
-            Extensions.SetValidation(sp3txtInvVchrNum, myVal, ValidationType.RequiredDate);
-            Extensions.SetValidationDtp(sp3dtpInvVchrDate, myVal, ValidationType.RequiredDate);
+            Extensions.SetValidation(sp3txtInvVchrNum, myVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidationDtp(sp3dtpInvVchrDate, myVal, ValidationType.NotNullOnSave);
 
 
 
@@ -289,13 +289,13 @@ namespace RENVAREX.Silverlight.Mnt
             // searches by prefix, the name by exact words.
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                F1.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                F1.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 F1.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 F1.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                F1.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ExactWords, IsSerchable = true, IsFocused = true });
+                F1.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 winF1 = new FloatingWindow1();
@@ -413,10 +413,10 @@ namespace RENVAREX.Silverlight.Mnt
             List<SearchColumnInfo> F1 = new List<SearchColumnInfo>();
             F1.Add(new SearchColumnInfo { ColNameA = "INV_ID", ColWidth = 0 });
             F1.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            F1.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+            F1.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             F1.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
-            F1.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوع الفاتورة", ColHeaderE = "Invoice type", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
-            F1.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Account name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+            F1.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوع الفاتورة", ColHeaderE = "Invoice type", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            F1.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Account name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             FloatingWindow1 winF1 = new FloatingWindow1();
             SearchLargeData frm1 = null;

@@ -6,12 +6,9 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities;
-using RENVAREX.Entities.HActivity;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.PRJ;
 using RENVAREX.Entities.Reference;
-using HIT.Memberships;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 
@@ -314,7 +311,7 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             };
             // Deletion runs only when the user answers Yes. No and Cancel do nothing.
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNoCancel);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
             #endregion
 
         }

@@ -8,21 +8,15 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Media.Imaging;
-using System.Windows.Printing;
 using System.IO;
-using Silverlight.Security.Cryptography;
 
 
 using RENVAREX.Entities.MNT;
-using RENVAREX.Entities.CTRL;
 
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.MntTypeService;
-using RENVAREX.Silverlight.MntMaintenanceRefTypesService;
-using RENVAREX.Silverlight.Search.SearchServiceReference;
 
 namespace RENVAREX.Silverlight.Mnt
 {
@@ -435,15 +429,15 @@ namespace RENVAREX.Silverlight.Mnt
             // after selection to load the card.
             _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ID" ,ColWidth   =0});
             _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "RowNo" , ColWidth = 0 });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = SearchMode.Numeric, IsSerchable = true });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColHeaderA = "المنطقة", ColHeaderE = "Area", ColWidth = 120, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 90, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColHeaderA = "المنطقة", ColHeaderE = "Area", ColWidth = 120, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 90, SearchMode = SearchMode.Number, IsSerchable = true });
             _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_PHONE2", ColHeaderA = "تلفون2", ColHeaderE = "Phone2", ColWidth = 90 });
             _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_ACC_PHONE3", ColHeaderA = "تلفون3", ColHeaderE = "Phone3", ColWidth = 90 });
-            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_NOTE", ColHeaderA = "ملاحظات", ColHeaderE = "Note", ColWidth = 120, SearchMode = SearchMode.NumberOnly, IsSerchable = true });
+            _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_NOTE", ColHeaderA = "ملاحظات", ColHeaderE = "Note", ColWidth = 120, SearchMode = SearchMode.Number, IsSerchable = true });
             _SearchColumnInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "MNT_INSTALL_DATE", ColHeaderA = "تاريخ التركيب", ColHeaderE = "Note", ColWidth = 100, SearchMode = SearchMode.Date, IsSerchable = true });
 
 

@@ -1,7 +1,6 @@
 namespace RENVAREX.Silverlight.Mnt
 {
     using RENVAREX.Entities.OtherEntities;
-    using RENVAREX.UI.Framework.Silver;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -11,12 +11,9 @@ using RENVAREX.Entities;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Service;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.MNT;
-using RENVAREX.Silverlight.Permissions;
-using RENVAREX.Entities.GEN;
 using RENVAREX.Silverlight.Search;
 #endregion
 
@@ -227,7 +224,7 @@ namespace RENVAREX.Silverlight.Mnt
             ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Description, IsSerchable = true, IsFocused = true });
+            ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             ColumnInfo1ViewA.Add(new SearchColumnInfo { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             FloatingWindow1 WindowHostedForm1 = new FloatingWindow1();

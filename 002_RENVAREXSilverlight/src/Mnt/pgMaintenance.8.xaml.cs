@@ -1,9 +1,6 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Navigation;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Mnt
 {

@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
 
@@ -144,9 +143,9 @@ namespace RENVAREX.Silverlight.Mnt
         private void MyValidation()
         {
             CustomValidation vCustomValidation = new CustomValidation();
-            sp1txtMntNum.SetValidation(vCustomValidation, ValidationType.IsNumerical);//اجباري 
-            sp1txtAccNum.SetValidation(vCustomValidation, ValidationType.IsNumerical);//اجباري 
-            sp1txtAccName.SetValidation(vCustomValidation, ValidationType.IsText);//اجباري 
+            sp1txtMntNum.SetValidation(vCustomValidation, ValidationType.Numeric_NotNullOnSave);//اجباري 
+            sp1txtAccNum.SetValidation(vCustomValidation, ValidationType.Numeric_NotNullOnSave);//اجباري 
+            sp1txtAccName.SetValidation(vCustomValidation, ValidationType.NotNullOnSave);//اجباري 
         }
         ///////////////// Start Form Event /////////////////
         #region "Main Event and Methods"
@@ -294,21 +293,21 @@ namespace RENVAREX.Silverlight.Mnt
             Lst.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "MntNum".ToUpper()) // "البحث بعدد محدد من الصيانة"
             {
-                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             }
             else if (vType.ToUpper() == "AccNum".ToUpper()) // "البحث برقم الحساب"
             {
-                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.StartWith, IsSerchable = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true, IsFocused = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             }
             else if (vType.ToUpper() == "AccName".ToUpper()) // "البحث باسم الحساب  الفرعي"
             {
-                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.StartWith, IsSerchable = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true });
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 flwSearch = new FloatingWindow1();
            Search.SearchLargeData frmSearchOneColumn = null;
@@ -470,7 +469,7 @@ namespace RENVAREX.Silverlight.Mnt
             Lst.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             Lst.Add(new SearchColumnInfo { ColNameA = "MY_AREA_ORDERKEY", ColWidth = 0 });
             Lst.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            Lst.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+            Lst.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             Lst.Add(new SearchColumnInfo { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
             FloatingWindow1 flwSearch = new FloatingWindow1();
             Search.SearchLargeData frmSearchOneColumn = null;
@@ -743,7 +742,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100});
-                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.AnyWhere, IsSerchable = true });
+                Lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 frmSearchOneColumn = new Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", Lst, "");
                 if (!vIsEmpty)
                 {

@@ -72,8 +72,8 @@ namespace RENVAREX.Silverlight.Mnt
         void MyValidation()
         {
             CustomValidation _vldationFormat = new CustomValidation();
-            Extensions.SetValidationDtp(dtpMntDDateFrom, _vldationFormat, ValidationType.Format);
-            Extensions.SetValidationDtp(dtpMntDDateTo, _vldationFormat, ValidationType.Format);
+            Extensions.SetValidationDtp(dtpMntDDateFrom, _vldationFormat, ValidationType.NotNullOnSave);
+            Extensions.SetValidationDtp(dtpMntDDateTo, _vldationFormat, ValidationType.NotNullOnSave);
         }
 
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
@@ -203,7 +203,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "اسم المنطقة",
                     ColHeaderE = "Area name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Wild,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });

@@ -9,23 +9,11 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using RENVAREX.Silverlight.DataGridHelpers;
-using RENVAREX.Silverlight.VobEntites;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.ServiceBllSec;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.COM;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.GEN;
-using RENVAREX.Entities.SLS;
 using RENVAREX.Entities.MNT;
-using RENVAREX.Entities.CRM;
-using RENVAREX.Entities.WMS;
-using RENVAREX.Entities.COM.RepClasses;
-using RENVAREX.Entities.SLS.RepClasses;
-using RENVAREX.Entities.GEN.RepClasses;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Repository;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.Search;
@@ -834,7 +822,7 @@ namespace RENVAREX.Silverlight.Mnt
                 HtmlDocument vHtmlDocument = System.Windows.Browser.HtmlPage.Document;
                 HtmlElement vHtmlBody = vHtmlDocument.Body;
 
-                StringBuilder sb = new StringBuilder(App.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
+                StringBuilder sb = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
 
                 sb.AppendFormat("{0}={1}&", "RepScreen", "SearchToExcel");
 
@@ -970,21 +958,21 @@ namespace RENVAREX.Silverlight.Mnt
             #region == Variable
             if (vType.ToUpper() == "MntNum".ToUpper())
             {
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Num, IsSerchable = true, IsFocused = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Num, IsSerchable = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.String, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             else if (vType.ToUpper() == "AccNum".ToUpper())
             {
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Num, IsSerchable = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Num, IsSerchable = true, IsFocused = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.String, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             else if (vType.ToUpper() == "AccName".ToUpper())
             {
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Num, IsSerchable = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Num, IsSerchable = true });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.String, IsSerchable = true, IsFocused = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "MNT_NUM", ColHeaderA = "رقم كرت الصيانة", ColHeaderE = "Maintenance card no.", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             #endregion
 
@@ -1074,7 +1062,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             #region == Variable
             obsColumn.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            obsColumn.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.String, IsSerchable = true, IsFocused = true });
+            obsColumn.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             obsColumn.Add(new SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
             #endregion
 
@@ -1555,13 +1543,13 @@ namespace RENVAREX.Silverlight.Mnt
             #region == Variable
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Num, IsSerchable = true, IsFocused = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.String, IsSerchable = true, IsFocused = true });
+                obsColumn.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             #endregion
 
@@ -1687,7 +1675,7 @@ namespace RENVAREX.Silverlight.Mnt
             MntIds += _ToolsSearch.asyncVirtualC[dg1.SelectedIndex]["MNT_ID"].Nvl(0m).ToString() + ",";
            
 
-            StringBuilder sb = new StringBuilder(App.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
+            StringBuilder sb = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
 
             sb.AppendFormat("{0}={1}&", "RepScreen", "pgMaintenancePrint");
 

@@ -338,7 +338,7 @@ namespace RENVAREX.Silverlight.Mnt
         {
             // Validation sp1:
             RENVAREX.Silverlight.Controls.CustomValidation Customsp1txtMntDInvAccNum = new RENVAREX.Silverlight.Controls.CustomValidation();
-            Extensions.SetValidation(sp1txtMntDInvAccNum, Customsp1txtMntDInvAccNum, ValidationType.MaintenanceInvAccNumRequired);
+            Extensions.SetValidation(sp1txtMntDInvAccNum, Customsp1txtMntDInvAccNum, ValidationType.NotNullOnSave);
         }
         #endregion
 
@@ -514,10 +514,10 @@ namespace RENVAREX.Silverlight.Mnt
             obs.Add(new SearchColumnInfo { ColNameA = "INV_TOTAL", ColWidth = 0 });
             obs.Add(new SearchColumnInfo { ColNameA = "INV_NOTE", ColWidth = 0 });
             obs.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            obs.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Normal, IsSerchable = true, IsFocused = true });
+            obs.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             obs.Add(new SearchColumnInfo { ColNameA = "INV_VCHR_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
-            obs.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوع الفاتورة", ColHeaderE = "Invoice type", ColWidth = 100, SearchMode = SearchMode.Normal, IsSerchable = true });
-            obs.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Account name", ColWidth = 200, SearchMode = SearchMode.Normal, IsSerchable = true });
+            obs.Add(new SearchColumnInfo { ColNameA = "VCHR_TYPE_SUB_NAME_A", ColNameE = "VCHR_TYPE_SUB_NAME_E", ColHeaderA = "نوع الفاتورة", ColHeaderE = "Invoice type", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            obs.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم الحساب", ColHeaderE = "Account name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             RENVAREX.Silverlight.Controls.FloatingWindow1 winFloating = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             SearchLargeData frm = null;
@@ -588,7 +588,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             RENVAREX.Silverlight.Controls.ChildWindow1 frmgVoucherSearchW = new RENVAREX.Silverlight.Controls.ChildWindow1();
 
-            RENVAREX.Silverlight.Search.pgVoucherSearch frmgVoucherSearch = new RENVAREX.Silverlight.Search.pgVoucherSearch(new RENVAREX.Silverlight.Search.pgVoucherSearchArg(PlstVchr, DefaultVoucherType: ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, Decimal.Zero),IDPrgPermForm: "pgVoucherSearch"));
+            RENVAREX.Silverlight.Search.pgVoucherSearch frmgVoucherSearch = new RENVAREX.Silverlight.Search.pgVoucherSearch(new RENVAREX.Silverlight.Search.pgVoucherSearchArg(PlstVchr, "pgVoucherSearch", ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, Decimal.Zero), "", "", "", 0, false, ""));
 
             frmgVoucherSearch.ChildWindowHosted = frmgVoucherSearchW;
             frmgVoucherSearchW.rootGrid.Children.Add(frmgVoucherSearch);

@@ -11,18 +11,12 @@ using RENVAREX.Entities.MNT;
 using SilverFlow.Controls;
 using Microsoft.Win32;
 using System.IO;
-using System.Windows.Automation.Provider;
 
-using RENVAREX.Entities.GEN;
-using RENVAREX.Entities.SalesMnt;
-using RENVAREX.Entities.Common;
 using System.Linq;
-using System.Windows.Automation;
 using RENVAREX.Entities.Setting;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 
 
@@ -179,7 +173,7 @@ namespace RENVAREX.Silverlight.Mnt
         private void MyValidation()
         {
             CustomValidation cVal = new CustomValidation();
-            sp1txtMntNote.SetValidation(cVal, ValidationType.All);
+            sp1txtMntNote.SetValidation(cVal, ValidationType.NotNullOnSave);
         }
 
         //save entities

@@ -1,16 +1,13 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Resources;
 using System.Collections.Generic;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Silverlight.GeneralSettingsService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.BasicEntities;
 
 namespace RENVAREX.Silverlight.Mnt {
@@ -393,13 +390,13 @@ namespace RENVAREX.Silverlight.Mnt {
                 // The validations look up headers by name in the dictionary just filled, so they
                 // must run after FillColumnNameInDataGridInfoDic and need those columns to be in
                 // cols1.
-                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_D_AMOUNT", ValidationType.Decimal, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_D_AMOUNT"].ColHeaderA);
-                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_PAY_PAYMENT", ValidationType.Decimal, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_PAY_PAYMENT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_D_AMOUNT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_D_AMOUNT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_PAY_PAYMENT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_PAY_PAYMENT"].ColHeaderA);
                 _ToolsSearch2.FillColumnNameInDataGridInfoDic(cols2);
             }
             else {
                 _ToolsSearch1.FillColumnNameInDataGridInfoDic(cols1);
-                _ToolsSearch1.asyncVirtualC.AddValidation("INST_PAY_PAYMENT", ValidationType.Decimal, _ToolsSearch1.ColumnNameInDataGridInfoDic["INST_PAY_PAYMENT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("INST_PAY_PAYMENT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["INST_PAY_PAYMENT"].ColHeaderA);
                 _ToolsSearch2.FillColumnNameInDataGridInfoDic(cols2);
             }
         }

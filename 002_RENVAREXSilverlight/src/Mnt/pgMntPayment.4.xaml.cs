@@ -7,22 +7,14 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.ComponentModel.DataAnnotations;
 
-using RENVAREX.Silverlight.ACCService;
-using RENVAREX.Silverlight.WebUtilities;
-using RENVAREX.Silverlight.CommonKeywordsC;
 using RENVAREX.Silverlight.MntMaintenanceService; 
 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Ctools.Validate;
-using RENVAREX.Silverlight.CPayService;
 
-using RENVAREX.Silverlight.Common_Keyword_Services;
 
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.ErrorServiece;
 using RENVAREX.Silverlight.FixStrings;
-using RENVAREX.Silverlight.SysConfigService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Acc;
 namespace RENVAREX.Silverlight.Mnt

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 
 using RENVAREX.Entities.DtoModels;
 using RENVAREX.Entities.MNT;
-using RENVAREX.Silverlight.Service;
 
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;

@@ -6,12 +6,9 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Silver.Maintenance;
 using System.Windows;
 using System.Windows.Data;
 using System.IO;
-using System.Windows.Printing;
-using System.Windows.Resources;
 
 namespace RENVAREX.Silverlight.Mnt
 {

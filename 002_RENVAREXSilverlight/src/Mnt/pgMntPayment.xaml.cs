@@ -8,13 +8,8 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.USR;
-using RENVAREX.Entities.SECURITY;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.USR;
-using RENVAREX.Silverlight.RENVAREXGeneralService;
 using RENVAREX.Silverlight.Search;
-using SLData = System.Windows.Controls.Data;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.BasicEntities;
@@ -22,7 +17,6 @@ using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Account;
 
 
 #endregion Using Directives
@@ -458,7 +452,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.StartWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -489,7 +483,7 @@ namespace RENVAREX.Silverlight.Mnt
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.ContainWith,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });

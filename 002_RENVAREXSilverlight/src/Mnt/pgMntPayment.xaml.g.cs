@@ -3,13 +3,9 @@
 namespace RENVAREX.Silverlight.Mnt {
     using System;
     using System.Windows;
-    using System.Windows.Automation;
-    using System.Windows.Automation.Peers;
-    using System.Windows.Automation.Provider;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using System.Windows.Markup;
-    using System.Windows.Resources;
     using RENVAREX.Silverlight.Utilities;
     
     

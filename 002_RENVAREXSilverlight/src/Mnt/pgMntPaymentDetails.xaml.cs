@@ -8,7 +8,6 @@ using System.Windows.Browser;
 using System.Text;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.Silver;
 using System.Windows.Data;
 using RENVAREX.Entities.OtherEntities;
 namespace RENVAREX.Silverlight.Mnt

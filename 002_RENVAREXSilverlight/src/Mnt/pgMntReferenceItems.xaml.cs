@@ -7,11 +7,9 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.ComponentModel;
-using System.Windows.Interactivity;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Browser;
-using System.Windows.Resources;
 
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight;
@@ -21,8 +19,6 @@ using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using System.IO;
 
-using RENVAREX.Lib;
-using RENVAREX.Lib.Security;
 using RENVAREX.Entities;
 using RENVAREX.BasicEntities;
 using SilverFlow.Controls;
@@ -32,13 +28,11 @@ using RENVAREX.Silverlight.Search;
 using System.IO.IsolatedStorage;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Entities.RENVAREX;
 
 using System.Xml;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Silverlight.MntMaintenanceService;
-using RENVAREX.Entities.Riskfile;
 namespace RENVAREX.Silverlight.Mnt
 {
     public partial class pgMntReferenceItems : Page
@@ -408,13 +402,13 @@ namespace RENVAREX.Silverlight.Mnt
         void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            sp1txtItmNum.SetValidation(customValidation, ValidationType.Text_NonEmpty);
-            sp1txtItmName.SetValidation(customValidation, ValidationType.Text_NonEmpty);
-            sp1cmbUnitId.SetValidationCmb(customValidation, ValidationType.Text_NonEmpty);
-            sp1txtMntTypeRefDItmPaket.SetValidation(customValidation, ValidationType.Grt_N_Zero);
-            sp1txtMntTypeRefDItmQuantity.SetValidation(customValidation, ValidationType.Grt_N_Zero);
-            sp1txtMntDItmPaket.SetValidation(customValidation, ValidationType.Grt_N_Zero);
-            sp1txtMntDItmQuantity.SetValidation(customValidation, ValidationType.Grt_N_Zero);
+            sp1txtItmNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1cmbUnitId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            sp1txtMntTypeRefDItmPaket.SetValidation(customValidation, ValidationType.Numeric);
+            sp1txtMntTypeRefDItmQuantity.SetValidation(customValidation, ValidationType.Numeric);
+            sp1txtMntDItmPaket.SetValidation(customValidation, ValidationType.Numeric);
+            sp1txtMntDItmQuantity.SetValidation(customValidation, ValidationType.Numeric);
         }
         #endregion
 
@@ -539,14 +533,14 @@ namespace RENVAREX.Silverlight.Mnt
             if (ToolsShare.Nvl(type, "").ToUpper() == "NUM".ToUpper())
             {
                 lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true });
-                lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains });
+                lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text });
                 search = new SearchLargeData("ITM", "ALL", "ITM_ID", lst, " ITM_MAIN_FLAG = 2");
                 search.SearchValue = this.sp1txtItmNum.Text.Trim();
             }
             else if (ToolsShare.Nvl(type, "").ToUpper() == "NAME".ToUpper())
             {
                 lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 search = new SearchLargeData("ITM", "ALL", "ITM_ID", lst, " ITM_MAIN_FLAG = 2");
                 search.SearchValue = this.sp1txtItmName.Text.Trim();
             }
@@ -676,8 +670,8 @@ namespace RENVAREX.Silverlight.Mnt
             List<SearchColumnInfo> lst = new List<SearchColumnInfo>();
             lst.Add(new SearchColumnInfo() { ColNameA = "MNT_TYPE_REF_D_ID", ColWidth = 0 });
             lst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            lst.Add(new SearchColumnInfo() { ColNameA = "MNT_TYPE_REF_NUM", ColHeaderA = "رقم صنف ", ColHeaderE = "Refrence no.", ColWidth = 80, SearchMode = SearchMode.Contains, IsSerchable = true });
-            lst.Add(new SearchColumnInfo() { ColNameA = "MNT_TYPE_REF_D_NAME_A", ColNameE = "MNT_TYPE_REF_D_NAME_E", ColHeaderA = "اسم صنف", ColHeaderE = "Refrence name", ColWidth = 150, SearchMode = SearchMode.Contains, IsSerchable = true });
+            lst.Add(new SearchColumnInfo() { ColNameA = "MNT_TYPE_REF_NUM", ColHeaderA = "رقم صنف ", ColHeaderE = "Refrence no.", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            lst.Add(new SearchColumnInfo() { ColNameA = "MNT_TYPE_REF_D_NAME_A", ColNameE = "MNT_TYPE_REF_D_NAME_E", ColHeaderA = "اسم صنف", ColHeaderE = "Refrence name", ColWidth = 150, SearchMode = SearchMode.Text, IsSerchable = true });
 
             ChildWindow1 childWindow = new ChildWindow1();
             SearchLargeData search = null;

@@ -8,14 +8,12 @@ using System.Threading.Tasks;
 using RENVAREX.Silverlight.MntMaintenanceService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using HIT.ERPLaneguage;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccChartOfAccountsService;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Silverlight.GeneralService;
 using SilverFlow;
 using System.Windows.Data;
 namespace RENVAREX.Silverlight.Mnt
@@ -1299,7 +1297,7 @@ namespace RENVAREX.Silverlight.Mnt
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             FloatingWindow1 FloatingWinTree = new FloatingWindow1(); Search.SearchLargeData Sr = null;
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true });
-            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = Search.SearchMode.Contains });
+            ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_E", ColHeaderA = "المندوب", ColHeaderE = "Sales Man", ColWidth = 150 });
             ColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_ACCOUNTS.SALES_MAN_ID", ColNameE = "ACC_ACCOUNTS.SALES_MAN_ID", ColWidth = 0 });

@@ -156,6 +156,16 @@ namespace RENVAREX.BasicEntities
         ///  Gets or sets the ColumnDataStr
         /// </summary>
         public string ColumnDataStr { get; set; }
+
+        /// <summary>
+        /// The tables a delete names by EntityName (the member's name is sent).
+        /// </summary>
+        public enum DeleteEntityTable
+        {
+            InstRegistration,
+            InstRegistrationD,
+            InstRegistrationDAll,
+        }
     }
 
     /// <summary>

@@ -10,8 +10,6 @@ using System.Windows.Input;
 using System.Windows.Navigation;
 using System.Windows.Threading;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Entities;
-using RENVAREX.Silverlight.LookupServiceRef;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
