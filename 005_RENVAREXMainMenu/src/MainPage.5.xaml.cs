@@ -174,6 +174,26 @@ namespace RENVAREX.MainMenu
                 // Menu group: Vehicle movement
 
                 // Menu group: Maintenance and instalments
+                case "mnuInstCategoryInfo":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgInstCategoryInfo(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 550, 500);
+                    }
+                    break;
+                case "mnuInstCategoryInfoSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgInstCategoryInfoSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
                 case "mnuInstReference":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
@@ -221,6 +241,15 @@ namespace RENVAREX.MainMenu
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuInstalment":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgInstalment(null, null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1051, 516);
                     }
                     break;
                 case "mnuInstalmentDDetails":

@@ -657,7 +657,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // ScrollViewConnect1 is still null, and the row is already added by then.
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.Both, ScrollViewConnect1.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -719,7 +719,7 @@ namespace RENVAREX.Silverlight.Mnt
                 _ObsInstCategoryInfoDDiscount.Add(ICID);
                 try
                 {
-                    dg2.ScrollToPercent(ScrollMode.Both, ScrollViewConnect2.sbVDataGrid.Maximum);
+                    dg2.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect2.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -771,7 +771,7 @@ namespace RENVAREX.Silverlight.Mnt
                 _ObsInstCategoryInfoDSections.Add(ICID);
                 try
                 {
-                    dg3.ScrollToPercent(ScrollMode.Both, ScrollViewConnect3.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect3.sbVDataGrid.Maximum);
                 }
                 catch { }
             }

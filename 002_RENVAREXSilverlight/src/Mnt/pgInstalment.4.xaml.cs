@@ -80,29 +80,29 @@ namespace RENVAREX.Silverlight.Mnt
             // close handler reads it back from ReValueDic. RowNo is hidden as well.
             ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ID", ColWidth = 0 });
             ObColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_NUM", ColHeaderA = "رقم القسط", ColHeaderE = "Instalment card no.", ColWidth = 50, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
+            ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_NUM", ColHeaderA = "رقم القسط", ColHeaderE = "Instalment card no.", ColWidth = 50, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             // The contract number column appears only when sales contracts are active.
             if (RENVAREXCommonDic.SpecialSetting["Activate_Sales_Contracts"] == 1)
             {
-                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_SALES_CONT_NUM", ColHeaderA = "رقم العقد", ColHeaderE = "Contract no.", ColWidth = 50, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
+                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_SALES_CONT_NUM", ColHeaderA = "رقم العقد", ColHeaderE = "Contract no.", ColWidth = 50, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             }
-            ObColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = Utilities.SearchMode.Number, IsSerchable = true });
-            ObColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
+            ObColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 80, SearchMode = SearchMode.Number, IsSerchable = true });
+            ObColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             // The student-registration setting is checked before the sales-contract setting. The
             // same precedence is used when the search source is chosen and when the record is
             // built for saving.
             if (RENVAREXCommonDic.SpecialSetting["ActiveStudentsContractsInInst"] == 1)
             {
-                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
-                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 70, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
+                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 70, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE2", ColHeaderA = "تلفون2", ColHeaderE = "Phone2", ColWidth = 70 });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE3", ColHeaderA = "تلفون3", ColHeaderE = "Phone3", ColWidth = 70 });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "YEAR_DESCRIPTION", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 40 });
             }
             else if (RENVAREXCommonDic.SpecialSetting["Activate_Sales_Contracts"] == 0)
             {
-                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
-                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 70, SearchMode = Utilities.SearchMode.NumberBeginning, IsSerchable = true });
+                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_ADDRESS", ColHeaderA = "العنوان", ColHeaderE = "Address", ColWidth = 300, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE1", ColHeaderA = "تلفون1", ColHeaderE = "Phone1", ColWidth = 70, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE2", ColHeaderA = "تلفون2", ColHeaderE = "Phone2", ColWidth = 70 });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "INST_ACC_PHONE3", ColHeaderA = "تلفون3", ColHeaderE = "Phone3", ColWidth = 70 });
                 ObColumns.Add(new SearchColumnInfo { ColNameA = "YEAR_DESCRIPTION", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 40 });
@@ -514,7 +514,7 @@ namespace RENVAREX.Silverlight.Mnt
             // Empty or non-numeric text is saved as 0 and dates go through Date_To_Char. For
             // example, a blank count field gives Inst_Count = 0.
             _InstInstalment.Inst_Num = ToolsShare.Nvl(txtInstNum.Text, 0);
-            _InstInstalment.Inst_Date = Utilities.ToolsShare.Date_To_Char(dtpInstDate.Text);
+            _InstInstalment.Inst_Date = ToolsShare.Date_To_Char(dtpInstDate.Text);
 
             _InstInstalment.Inst_First_Pay_Rem = ToolsShare.Nvl(txtInstSalesContFirstPayRem.Text, 0d);
             _InstInstalment.Inst_First_Pay_Rem_Count = ToolsShare.Nvl(txtInstSalesContFirstPayRemCount.Text, 0);

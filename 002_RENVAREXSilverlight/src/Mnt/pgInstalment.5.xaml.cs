@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Mnt
         private void ClearStackPanelFields(string vStackPanelName)
         {
             validationSummary.Errors.Clear();
-            string stackPanelName = ToolsShare.Nvl(vStackPanelName).ToString();
+            string stackPanelName = ToolsShare.Nvl(vStackPanelName, "");
             if (stackPanelName == "sp1")
             {
                 sp1txtInstDValue.Text = 0.ToString(CommonValues.DigitFormat);
@@ -76,18 +76,18 @@ namespace RENVAREX.Silverlight.Mnt
 
             // Nvl guards against a null user state, so ToString and ToUpper do not throw. An
             // unknown state falls through the switch and only lowers the busy count.
-            userState = ToolsShare.Nvl(e.UserState).ToString().ToUpper();
+            userState = ToolsShare.Nvl(e.UserState, "").ToUpper();
             switch (userState)
             {
                 case "D":
                     // _RowIndex1 must still hold the grid index of the deleted row at this point.
                     // A value of -1 here would make RemoveAt throw.
-                    rowIndex = ToolsShare.Nvl(_RowIndex1).ToInt32();
+                    rowIndex = ToolsShare.Nvl(_RowIndex1, 0);
                     _obsInstInstalmentD.RemoveAt(rowIndex);
                     dg1.ItemsSource = _obsInstInstalmentD;
                     // Keeps the instalment count in step with the grid. For example, a count of 12
                     // becomes 11 after one row is deleted.
-                    txtInstCount.Text = ToolsShare.Nvl(ToolsShare.Nvl(txtInstCount.Text.Trim()).ToDecimal() - (decimal)1, "");
+                    txtInstCount.Text = ToolsShare.Nvl(ToolsShare.Nvl(txtInstCount.Text.Trim(), 0m) - (decimal)1, "");
                     // When the last row is gone, EnablePrivetFields lets the header fields be
                     // edited again.
                     EnablePrivetFields(true);
@@ -296,7 +296,7 @@ namespace RENVAREX.Silverlight.Mnt
             // are looked up by row.
             decimal? _vInstalmentId = 0;
             // dg1.SelectedIndex must be valid. With no selected row (-1) the indexer throws.
-            decimal? _instalmentDId = ToolsShare.Nvl(_obsInstInstalmentD[dg1.SelectedIndex].Inst_D_Id).ToDecimal();
+            decimal? _instalmentDId = ToolsShare.Nvl(_obsInstInstalmentD[dg1.SelectedIndex].Inst_D_Id, 0m);
             pgMntPaymentDetails PaymentDetailsRow = new pgMntPaymentDetails(_vInstalmentId, _instalmentDId);
             PaymentDetailsRow.Title = HITMessages.pgMntPaymentDetails;
             PaymentDetailsRow.Show();
@@ -386,10 +386,10 @@ namespace RENVAREX.Silverlight.Mnt
                 return;
             // The instalment value is the total minus the first payment, divided by the count. For
             // example, (1200 - 200) / 4 gives 250.
-            decimal value = ToolsShare.Nvl(txtInstTotal.Text.Trim()).ToDecimal() - ToolsShare.Nvl(txtInstFirstPayment.Text.Trim()).ToDecimal();
+            decimal value = ToolsShare.Nvl(txtInstTotal.Text.Trim(), 0m) - ToolsShare.Nvl(txtInstFirstPayment.Text.Trim(), 0m);
              // The division is done in double, so a count of 0 gives Infinity or NaN rather than
              // throwing. The validation above is what stops a bad count from reaching this line.
-             txtInstValue.Text = ToolsShare.Nvl(ToolsShare.Nvl(value).ToDouble() / ToolsShare.Nvl(txtInstCount.Text.Trim()).ToDouble(), 0d).ToString(CommonValues.CostDigitFormat);
+             txtInstValue.Text = ToolsShare.Nvl(ToolsShare.Nvl(value, 0d) / ToolsShare.Nvl(txtInstCount.Text.Trim(), 0d), 0d).ToString(CommonValues.CostDigitFormat);
         }
 
         private void txtInstValue_LostFocus(object sender, RoutedEventArgs e)
@@ -433,7 +433,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 // Cancelling the search clears both the area id and the name, so the text never
                 // shows an area that was not picked.
-                _MyAreaId = ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ID"], 0).ToDecimal();
+                _MyAreaId = ToolsShare.Nvl(frmSearch.ReValueDic["MY_AREA_ID"], 0m);
                 txtAreaName.Text = ToolsShare.Nvl(frmSearch.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "").ToString();
             }
             else
@@ -497,7 +497,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (frmSearch.DialogResult == true)
             {
                 // Choosing a registration reloads the invoice data linked to that registration.
-                _InstRegId = ToolsShare.Nvl(frmSearch.ReValueDic["INST_REG_ID"]).ToDecimal();
+                _InstRegId = ToolsShare.Nvl(frmSearch.ReValueDic["INST_REG_ID"], 0m);
                 await GetInvoiceHierarchyAsync();
             }
         }
@@ -509,12 +509,12 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void btnInstRegEdit_Click(object sender, RoutedEventArgs e)
         {
-            if (ToolsShare.Nvl(_InstRegId, 0).ToDecimal() == 0)
+            if (ToolsShare.Nvl(_InstRegId, 0m) == 0)
             {
                 MessageBoxPopUp.Show(HITMessages.NothingToEdit);
                 return;
             }
-            OpenpgInstRegistration(ToolsShare.Nvl(_InstRegId, 0).ToDecimal(), true);
+            OpenpgInstRegistration(ToolsShare.Nvl(_InstRegId, 0m), true);
         }
 
         private void OpenpgInstRegistration(decimal instRegId, bool fromOtherScreen)
@@ -534,14 +534,14 @@ namespace RENVAREX.Silverlight.Mnt
 
         /// <summary>
         /// When the registration screen closes with success, the saved registration becomes the
-        /// current one. A new registration's id comes from _vInstRegistration.
+        /// current one. A new registration's id comes back in Reval.
         /// </summary>
         private async void pgReg_SubmitClicked(object sender, EventArgs e)
         {
             pgInstRegistration pgReg = sender as pgInstRegistration;
             if (pgReg.DialogResult == true)
             {
-                _InstRegId = pgReg._vInstRegistration.Inst_Reg_Id;
+                _InstRegId = ToolsShare.Nvl(pgReg.Reval["InstRegId"], 0m);
                 await GetInvoiceHierarchyAsync();
             }
         }
@@ -549,7 +549,7 @@ namespace RENVAREX.Silverlight.Mnt
         private void btnAccSearch_Click(object sender, RoutedEventArgs e)
         {
             // Looking up an account needs a registration to be chosen first.
-            if (ToolsShare.Nvl(_InstRegId, 0).ToDecimal() > 0)
+            if (ToolsShare.Nvl(_InstRegId, 0m) > 0)
             {
                 SearchAcc(true, "Name");
             }
@@ -562,7 +562,7 @@ namespace RENVAREX.Silverlight.Mnt
             // is chosen and the text was edited.
             if (HITCommonDic.SpecialSetting["ActiveStudentsContractsInInst"] == 1)
             {
-                if (ToolsShare.Nvl(_InstRegId, 0).ToDecimal() > 0 &&  _TextChangedFlag.Value)
+                if (ToolsShare.Nvl(_InstRegId, 0m) > 0 &&  _TextChangedFlag.Value)
                 {
                     SearchAcc(false, "Name");
                 }
@@ -573,7 +573,7 @@ namespace RENVAREX.Silverlight.Mnt
         {
             if (HITCommonDic.SpecialSetting["ActiveStudentsContractsInInst"] == 1)
             {
-                if (ToolsShare.Nvl(_InstRegId, 0).ToDecimal() > 0 &&  _TextChangedFlag.Value)
+                if (ToolsShare.Nvl(_InstRegId, 0m) > 0 &&  _TextChangedFlag.Value)
                 {
                     SearchAcc(false, "Num");
                 }
@@ -610,7 +610,7 @@ namespace RENVAREX.Silverlight.Mnt
             string joinType = "";
             if (HITCommonDic.SpecialSetting["ActiveStudentsContractsInInst"] == 1)
             {
-                if (ToolsShare.Nvl(_InstRegId, 0).ToDecimal() > 0)
+                if (ToolsShare.Nvl(_InstRegId, 0m) > 0)
                 {
                     // Limits the accounts to those listed in the detail rows of the chosen
                     // registration. _InstRegId is put directly into the SQL text.
@@ -651,7 +651,7 @@ namespace RENVAREX.Silverlight.Mnt
             if (frmSearch.DialogResult == true)
             {
                 // The chosen account is loaded by its ACC_ID. A null value is passed as 0.
-                await LoadInstAccBySerial(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"]).ToDecimal());
+                await LoadInstAccBySerial(ToolsShare.Nvl(frmSearch.ReValueDic["ACC_ID"], 0m));
             }
         }
 

@@ -77,6 +77,29 @@ namespace RENVAREX.Silverlight.Mnt
         }
         #endregion
 
+       #region GetInvoiceHierarchyAsync
+        /// <summary>
+        /// Shows the registration just chosen (_InstRegId) for the current account, as a chosen
+        /// account is shown.
+        /// </summary>
+        private async Task GetInvoiceHierarchyAsync()
+        {
+            prcMaintenance_GetInstRegistrationArg arg = new prcMaintenance_GetInstRegistrationArg();
+            arg.Inst_Reg_Id = ToolsShare.Nvl(_InstRegId, decimal.Zero);
+            arg.Acc_Id = ToolsShare.Nvl(_AccId, decimal.Zero);
+            await GetInstRegistrationAsync(arg);
+        }
+
+        /// <summary>
+        /// Makes the chosen account the current one and shows it with the chosen registration.
+        /// </summary>
+        private async Task LoadInstAccBySerial(decimal accId)
+        {
+            _AccId = accId;
+            await GetInvoiceHierarchyAsync();
+        }
+        #endregion
+
        #region GetVchrIdRegAsync
         private async Task GetVchrIdRegAsync(decimal instRegId)
         {

@@ -112,10 +112,10 @@ namespace System.Windows.Controls
 
         public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
-        /// <summary>Moves the keyboard focus here (an enabled, visible control), raising LostFocus and GotFocus.</summary>
+        /// <summary>Moves the keyboard focus here (an enabled, visible control in the live tree), raising LostFocus and GotFocus.</summary>
         public bool Focus()
         {
-            if (!IsEnabled || Visibility != Visibility.Visible)
+            if (!IsLive || !IsEnabled || Visibility != Visibility.Visible)
             {
                 return false;
             }
