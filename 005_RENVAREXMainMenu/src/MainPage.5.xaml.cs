@@ -270,6 +270,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuMaintenance":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgMaintenance(null, null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1150, 473);
+                    }
+                    break;
                 case "mnuMaintenancePrint":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();

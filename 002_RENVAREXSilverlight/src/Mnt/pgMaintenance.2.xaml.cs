@@ -117,10 +117,10 @@ namespace RENVAREX.Silverlight.Mnt
                 _MybusyIndicatorCount--;
                 // A nonzero UserState carries an id to load once the lists are ready; that load
                 // then owns the busy indicator, so it is not cleared here.
-                if (ToolsShare.Nvl(e.UserState) != 0)
+                if (ToolsShare.Nvl(e.UserState, 0m) != 0)
                 {
                     //بحث عن عقد عميل
-                    GetAllPage(ToolsShare.Nvl(e.UserState));
+                    GetAllPage(ToolsShare.Nvl(e.UserState, 0m));
                 }
                 else if (_MybusyIndicatorCount == 0)
                 {
@@ -338,7 +338,7 @@ namespace RENVAREX.Silverlight.Mnt
             SearchBasic frmName = sender as SearchBasic;
             if (frmName.DialogResult == true)
             {
-                _AccId = ToolsShare.Nvl(frmName.ReValueDic["ACC_ID"]);
+                _AccId = ToolsShare.Nvl(frmName.ReValueDic["ACC_ID"], 0m);
                 txtAccNum.Text = ToolsShare.Nvl(frmName.ReValueDic["ACC_NUM"], "");
                 txtAccName.Text = ToolsShare.Nvl(frmName.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "ACC_NAME_A" : "ACC_NAME_E"], "");
                 txtAccAddress.Text = ToolsShare.Nvl(frmName.ReValueDic["ACC_ADDRESS"], "");
@@ -347,12 +347,12 @@ namespace RENVAREX.Silverlight.Mnt
                 txtAccPhone3.Text = ToolsShare.Nvl(frmName.ReValueDic["ACC_PHONE3"], "");
 
 
-                _MyAreaId = ToolsShare.Nvl(frmName.ReValueDic["MY_AREA_ID"]);
+                _MyAreaId = ToolsShare.Nvl(frmName.ReValueDic["MY_AREA_ID"], 0m);
                 txtAreaName.Text = ToolsShare.Nvl(frmName.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "MY_AREA_NAME_A" : "MY_AREA_NAME_E"], "");
 
                 // The salesman becomes the account's own. A value missing from the combo list
                 // leaves it unselected.
-                cmbSalesManId.SelectedValue = ToolsShare.Nvl(frmName.ReValueDic["SALES_MAN_ID"]);
+                cmbSalesManId.SelectedValue = ToolsShare.Nvl(frmName.ReValueDic["SALES_MAN_ID"], 0m);
 
 
                 _PosLatitude = ToolsShare.Nvl(frmName.ReValueDic["POS_LATITUDE"], "");

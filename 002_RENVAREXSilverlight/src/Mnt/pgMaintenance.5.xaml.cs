@@ -328,7 +328,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 // A result of -999 means the number was already taken. The UserState tag is passed
                 // on so that, once a free number is fetched, the save resumes at the same step.
-                _MntMaintenance.Mnt_Id = e.Result.Nvl();
+                _MntMaintenance.Mnt_Id = e.Result.Nvl(0m);
             }
 
 
@@ -386,19 +386,19 @@ namespace RENVAREX.Silverlight.Mnt
                     DeletedEntityInfo drMaintenance = new DeletedEntityInfo();
                     drMaintenance.EntityName = "ALL_D";
                     drMaintenance.ColumnName = "Mnt_Id";
-                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl();
+                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(drMaintenance);
 
                     drMaintenance = new DeletedEntityInfo();
                     drMaintenance.EntityName = "MntMaintenanceInvoicesAll";
                     drMaintenance.ColumnName = "Mnt_Id";
-                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl();
+                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(drMaintenance);
 
                     drMaintenance = new DeletedEntityInfo();
                     drMaintenance.EntityName = "M";
                     drMaintenance.ColumnName = "Mnt_Id";
-                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl();
+                    drMaintenance.ColumnData = _MntMaintenance.Mnt_Id.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(drMaintenance);
 
 
@@ -468,7 +468,7 @@ namespace RENVAREX.Silverlight.Mnt
             // The card is reloaded only when a row was chosen. Closing the search without a choice
             // keeps the current page as it is.
             if (_Search.DialogResult == true)
-                GetAllPage(_Search.ReValueDic["MNT_ID"].Nvl());
+                GetAllPage(_Search.ReValueDic["MNT_ID"].Nvl(0m));
         }
         #endregion
 

@@ -555,16 +555,16 @@ namespace RENVAREX.Silverlight.Mnt
             // An empty next payment date is filled with the visit date.
             if (ToolsShare.Nvl(this.sp1dtpMntDNextPayDate.Text, "").Trim().Length == 0)
             {
-                this.sp1dtpMntDNextPayDate.Text = ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text);
+                this.sp1dtpMntDNextPayDate.Text = ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text, "");
                 return;
             }
 
             // Dates are compared as numbers after Date_To_Char, so they must be in a sortable
             // form; an earlier payment date is moved up to the visit date, e.g. visit 20240510 and
             // payment 20240501 becomes 20240510.
-            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDNextPayDate.Text)), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text)), 0))
+            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDNextPayDate.Text, "")), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text, "")), 0))
             {
-                this.sp1dtpMntDNextPayDate.Text = ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text);
+                this.sp1dtpMntDNextPayDate.Text = ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text, "");
             }
         }
 
@@ -578,7 +578,7 @@ namespace RENVAREX.Silverlight.Mnt
         {
             // A next payment date earlier than the visit date is rejected and the value from when
             // the field got focus is restored.
-            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDNextPayDate.Text)), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text)), 0))
+            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDNextPayDate.Text, "")), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(this.sp1dtpMntDVisitDate.Text, "")), 0))
             {
                 this.sp1dtpMntDNextPayDate.Text = this._sp1dtpMntDNextPayDateTemp;
             }
