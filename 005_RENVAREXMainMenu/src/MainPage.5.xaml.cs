@@ -178,6 +178,43 @@ namespace RENVAREX.MainMenu
                 // Menu group: Assets
 
                 // Menu group: Tourism
+                case "mnuCreateFlight":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgCreateFlight(0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        ShowMnuWindow(window1, vScreenName, 910, 620);
+                    }
+                    break;
+                case "mnuHotelsSales":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgHotelsSales();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuPassengersPerm":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgPassengersPerm();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuSetup":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgSetup();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        window1.Closed += pg1.Event_Closed;
+                        ShowMnuWindow(window1, vScreenName, 644, 310);
+                    }
+                    break;
 
                 // Menu group: Education
 

@@ -7,6 +7,9 @@ namespace RENVAREX.Silverlight.Controls
     /// </summary>
     public class myButton : Button
     {
+        /// <summary>The name of the picture the button shows (Search, AddRow, DelRow, EditRow, Refresh).</summary>
+        public string ButtonImage { get; set; }
+
         protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e)
         {
             if (e.Key != System.Windows.Input.Key.Enter) //stop enter key

@@ -101,10 +101,15 @@ namespace RENVAREX.Silverlight.Controls
             set { _DoubleClickTime = value; }
         }
 
+        /// <summary>
+        /// Whether two quick clicks on the grid count as a double click (true unless the markup says not).
+        /// </summary>
+        public bool IsDoubleTap { get; set; } = true;
+
         private void DoubleClickDataGridClick(object sender, MouseButtonEventArgs e)
         {
             DateTime newClick = DateTime.Now;
-            bool isDouble = newClick.Subtract(_LastClick) <= TimeSpan.FromMilliseconds(_DoubleClickTime);
+            bool isDouble = IsDoubleTap && newClick.Subtract(_LastClick) <= TimeSpan.FromMilliseconds(_DoubleClickTime);
             // For virtualized sources, a double click is reported only on a selected row that
             // IsLoadingOrDeleted returns 0 for.
             if (this.ItemsSource is AsyncVirtualizingCollection)

@@ -14,7 +14,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using System.Globalization;
 using System.Threading;
-using RENVAREX.Entities.SRCH;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 
@@ -86,11 +85,11 @@ namespace RENVAREX.Silverlight.Trm
         private void MyValidation()
         {
             Controls.CustomValidation vPlaneFlightDesc = new Controls.CustomValidation();
-            txtPlaneFlightDesc.SetValidation(vPlaneFlightDesc, ValidationType.C_NotEmptyOrSpace);
+            txtPlaneFlightDesc.SetValidation(vPlaneFlightDesc, ValidationType.NotNullOnSave);
 
             Controls.CustomValidation vPlaneFlightDate = new Controls.CustomValidation();
-            dtpPlaneFlightDateGo.SetValidationDtp(vPlaneFlightDate, ValidationType.C_NotEmptyOrSpace);
-            dtpPlaneFlightDateBack.SetValidationDtp(vPlaneFlightDate, ValidationType.C_NotEmptyOrSpace);
+            dtpPlaneFlightDateGo.SetValidationDtp(vPlaneFlightDate, ValidationType.NotNullOnSave);
+            dtpPlaneFlightDateBack.SetValidationDtp(vPlaneFlightDate, ValidationType.NotNullOnSave);
         }
 
         #endregion

@@ -7,14 +7,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Converters;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.TrmEOrderNumService;
 using RENVAREX.Silverlight.TrmPassengersService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Validation;
 
 namespace RENVAREX.Silverlight.Trm
 {

@@ -15,7 +15,6 @@ using System.Windows.Navigation;
 using SilverFlow.Controls;
 using System.ComponentModel.DataAnnotations;
 using System.Threading;
-using RENVAREX.Entities.Trm.Extension;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Search;
 using System.Globalization;
@@ -202,9 +201,9 @@ namespace RENVAREX.Silverlight.Trm
 
             CustomValidation customVal = new CustomValidation();
             // Seats, price and total all accept whole numbers only.
-            this.sp1txtFlightSalesSeatsNum.SetValidation(customVal, ValidationType.Numeric_without_Decimal);
-            this.sp1txtFlightSalesSeatsPrice.SetValidation(customVal, ValidationType.Numeric_without_Decimal);
-            this.sp1txtFlightSalesSeatsTotals.SetValidation(customVal, ValidationType.Numeric_without_Decimal);
+            this.sp1txtFlightSalesSeatsNum.SetValidation(customVal, ValidationType.Integer);
+            this.sp1txtFlightSalesSeatsPrice.SetValidation(customVal, ValidationType.Integer);
+            this.sp1txtFlightSalesSeatsTotals.SetValidation(customVal, ValidationType.Integer);
         }
 
         public string sp1txtFlightSalesDebitNameA_Validation(string vStrValue)
@@ -578,7 +577,7 @@ namespace RENVAREX.Silverlight.Trm
                     _SearchColumnInfoList.Add(new SearchColumnInfo { ColNameA = "SOURCE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                     _SearchColumnInfoList.Add(new SearchColumnInfo { ColNameA = "SOURCE_NAME_A", ColNameE = "SOURCE_NAME_E", ColHeaderA = "اسم المصدر", ColHeaderE = "Name", ColWidth =200 });
 
-                    frmSearchOneColumnSen = new SearchLargeData("SOURCES", "ALL", "SOURCE_NAME_A@الاسم","SOURCE_NAME_E@Name", SearchMode.SingleChoice_Contains, "SOURCE_ID", _SearchColumnInfoList);
+                    frmSearchOneColumnSen = new SearchLargeData("SOURCES", "ALL", "SOURCE_NAME_A@الاسم","SOURCE_NAME_E@Name", SearchMode.Text, "SOURCE_ID", _SearchColumnInfoList);
                 }
                 else if (ToolsShare.Nvl(sp1cmbComIdDebitType.SelectedValue, 0M) == 47M)
                 {
@@ -589,7 +588,7 @@ namespace RENVAREX.Silverlight.Trm
                     _SearchColumnInfoList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
 
-                    frmSearchOneColumnSen = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم","ACC_NAME_E@Name", SearchMode.SingleChoice_Contains, "ACC_ID", _SearchColumnInfoList);
+                    frmSearchOneColumnSen = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم","ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", _SearchColumnInfoList);
                 }
 
                 Controls.ChildWindow1 window = new Controls.ChildWindow1();

@@ -694,7 +694,7 @@ namespace RENVAREX.Silverlight.Trm
             
 
             RENVAREX.Silverlight.Controls.CustomValidation txtHRsrvPerNightNum = new RENVAREX.Silverlight.Controls.CustomValidation();
-            sp1txtHRsrvPerNightNum.SetValidation(txtHRsrvPerNightNum, RENVAREX.Silverlight.Controls.ValidationType.Mandatory);
+            sp1txtHRsrvPerNightNum.SetValidation(txtHRsrvPerNightNum, ValidationType.NotNullOnSave);
 
         }
         public string sp1dtpHRsrvPerFromDate_Validation(string vStr)

@@ -15,7 +15,6 @@ using RENVAREX.Silverlight.RefHotelsService;
 using RENVAREX.Silverlight.Utilities;
 
 
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Trm
 {
@@ -49,13 +48,13 @@ namespace RENVAREX.Silverlight.Trm
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             var svc = HitWcfFactory.Create<svcHotelReservationsClient>();
-            svc.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+            svc.FillComboesCompleted += new EventHandler<TrmHotelReservationsService.FillComboesCompletedEventArgs>(FillComboes_Completed);
             svc.FillComboesAsync();
 
             _Lng = CommonValues.Lng;
         }
 
-        private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+        private void FillComboes_Completed(object sender, TrmHotelReservationsService.FillComboesCompletedEventArgs e)
         {
             // The first element of every reply is checked for an error entity, and "CONTINUE"
             // means the reply holds data. This branch returns before the try, so the finally never

@@ -149,10 +149,10 @@ namespace RENVAREX.Silverlight.Trm
         {
             CustomValidation _myValidation = new CustomValidation();
             // Master
-            Extensions.SetValidation(txtHRsrvContract, _myValidation, ValidationType.Text);
+            Extensions.SetValidation(txtHRsrvContract, _myValidation, ValidationType.NotNullOnSave);
 
             // RowPart
-            Extensions.SetValidation(sp1txtHRsrvdRoomNum, _myValidation, ValidationType.Text);
+            Extensions.SetValidation(sp1txtHRsrvdRoomNum, _myValidation, ValidationType.NotNullOnSave);
         }
         #endregion
 

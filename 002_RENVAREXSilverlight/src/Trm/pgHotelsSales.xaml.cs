@@ -297,12 +297,12 @@ namespace RENVAREX.Silverlight.Trm
 
             CustomValidation IsNumber = new CustomValidation();
 
-            sp1txtHotelSaleRoomNum.SetValidation(IsNumber);
-            sp1txtHotelSaleExtraBed.SetValidation(IsNumber);
-            sp1txtHotelSaleSofa.SetValidation(IsNumber);
+            sp1txtHotelSaleRoomNum.SetValidation(IsNumber, ValidationType.Numeric);
+            sp1txtHotelSaleExtraBed.SetValidation(IsNumber, ValidationType.Numeric);
+            sp1txtHotelSaleSofa.SetValidation(IsNumber, ValidationType.Numeric);
 
-            sp1txtHotelSalePrice.SetValidation(IsNumber);
-            sp1txtHotelSaleCost.SetValidation(IsNumber);
+            sp1txtHotelSalePrice.SetValidation(IsNumber, ValidationType.Numeric);
+            sp1txtHotelSaleCost.SetValidation(IsNumber, ValidationType.Numeric);
         }
 
         public string sp1cmbCountryId_Validation(string vStrValue)
@@ -700,7 +700,7 @@ namespace RENVAREX.Silverlight.Trm
             try
             {
                 // A scroll failure is ignored so that it never blocks the save.
-                sv1.ScrollToPercentSV(ScrollMode.Bottom, ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             AddRow();
@@ -847,7 +847,7 @@ namespace RENVAREX.Silverlight.Trm
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "SOURCE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "SOURCE_NAME_A", ColNameE = "SOURCE_NAME_E", ColHeaderA = "اسم المصدر", ColHeaderE = "Name", ColWidth = 200 });
-                    _SearchLargeData = new SearchLargeData("SOURCES", "ALL", "SOURCE_NAME_A@الاسم", "SOURCE_NAME_E@Name", SearchMode.Screen, "SOURCE_ID", SearchColumnsInfo);
+                    _SearchLargeData = new SearchLargeData("SOURCES", "ALL", "SOURCE_NAME_A@الاسم", "SOURCE_NAME_E@Name", SearchMode.Text, "SOURCE_ID", SearchColumnsInfo);
                 }
                 else if (ToolsShare.Nvl(sp1cmbComIdDebitType.SelectedValue,(decimal)0) == 47)
                 {
@@ -855,7 +855,7 @@ namespace RENVAREX.Silverlight.Trm
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                     SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                    _SearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Screen, "ACC_ID", SearchColumnsInfo);
+                    _SearchLargeData = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", SearchColumnsInfo);
                 }
 
 

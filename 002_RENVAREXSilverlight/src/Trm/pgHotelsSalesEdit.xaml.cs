@@ -1583,7 +1583,7 @@ namespace RENVAREX.Silverlight.Trm
                     lst.Add(new SearchColumnInfo { ColNameA = "SOURCE_NAME_A", ColNameE = "SOURCE_NAME_E", ColHeaderA = "اسم المصدر", ColHeaderE = "Name", ColWidth = 200 });
 
                     frm = new SearchLargeData("SOURCES", "ALL", "SOURCE_NAME_A@الاسم", "SOURCE_NAME_E@Name",
-                                                                SearchMode.Where, "SOURCE_ID", lst);
+                                                                SearchMode.Text, "SOURCE_ID", lst);
                 }
                 else if (ToolsShare.Nvl(sp1cmbComIdDebitType.SelectedValue, (decimal)0) == 47)
                 {
@@ -1593,7 +1593,7 @@ namespace RENVAREX.Silverlight.Trm
                     lst.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                     frm = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name",
-                                                                SearchMode.Where, "ACC_ID", lst);
+                                                                SearchMode.Text, "ACC_ID", lst);
                 }
 
                 ChildWindow1 ChdWinHosted = new ChildWindow1();

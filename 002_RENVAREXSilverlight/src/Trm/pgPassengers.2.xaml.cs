@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Controls.Primitives;
 
@@ -133,21 +132,21 @@ namespace RENVAREX.Silverlight.Trm
 
            
 
-            txtPsgName1A.SetValidation(myCustomValidation, ValidationType.Custom);
-            txtPsgName4A.SetValidation(myCustomValidation, ValidationType.Custom);
+            txtPsgName1A.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgName4A.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
 
-            txtPsgName1E.SetValidation(myCustomValidation, ValidationType.Custom);
-            txtPsgName4E.SetValidation(myCustomValidation, ValidationType.Custom);
+            txtPsgName1E.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgName4E.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
 
-            dtpPsgEnterDate.SetValidationDtp(myCustomValidation, ValidationType.Custom);
-            dtpPsgPassportExpired.SetValidationDtp(myCustomValidation, ValidationType.Custom);
-            txtPsgPassportNum.SetValidation(myCustomValidation, ValidationType.Custom);
+            dtpPsgEnterDate.SetValidationDtp(myCustomValidation, ValidationType.NotNullOnSave);
+            dtpPsgPassportExpired.SetValidationDtp(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgPassportNum.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
 
-            txtPsgCty.SetValidation(myCustomValidation, ValidationType.Custom);
-            txtPsgCtyBirth.SetValidation(myCustomValidation, ValidationType.Custom);
-            txtPsgJob.SetValidation(myCustomValidation, ValidationType.Custom);
-            txtPsgCtyPassport.SetValidation(myCustomValidation, ValidationType.Custom);
-            sp1txtPsgAttachCty.SetValidation(myCustomValidation, ValidationType.Custom);
+            txtPsgCty.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgCtyBirth.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgJob.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            txtPsgCtyPassport.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtPsgAttachCty.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
         }
 
         public string dtpPsgPassportExpired_Validation(string vStrValue)

@@ -6,14 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Shapes;
 using System.Windows.Data;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.ReportModels;
-using RENVAREXLaneguage = RENVAREX.UI.Lng.Silver.RENVAREXLaneguage;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Silverlight.TrmPassengersService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Trm
 {

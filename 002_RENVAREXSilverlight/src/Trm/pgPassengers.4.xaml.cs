@@ -8,20 +8,14 @@ using System.Windows.Controls.Primitives;
 
 using RENVAREX.Silverlight.Controls;
 
-using RENVAREX.Silverlight.Security;
-using RENVAREX.UI.Lng.Silver;
 
-using RENVAREX.Entities.Silver;
 
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.TRM;
 
 using RENVAREX.Silverlight.TrmPassengersService;
-using RENVAREX.Silverlight.TrmRoomTransferService;
-using RENVAREX.Silverlight.TrmTourTransferService;
 using RENVAREX.Silverlight.RefCountriesService;
 using RENVAREX.Silverlight.RefSourcesService;
-using RENVAREX.Silverlight.TourHotelService;
 
 using RENVAREX.Silverlight.Utilities;
 

@@ -12,26 +12,18 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
-using Microsoft.Threading.Tasks;
 using Newtonsoft.Json;
 #endregion
 
 #region HitBasicEntities
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.SAC;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Silverlight.TrmPassengersService;
 #endregion
 
 #region HITSilverlight
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.RefGovernmentalServicesService;
-using RENVAREX.Silverlight.SecDepartmentsService;
 using RENVAREX.Silverlight.SettingUsersService;
-using RENVAREX.Silverlight.SyfCompaniesService;
-using RENVAREX.Silverlight.SysPeriodicTypesService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 
 
@@ -105,7 +97,7 @@ namespace RENVAREX.Silverlight.Trm
                     // ignored since the row is already added.
                     try
                     {
-                        dg1.ScrollToPercent(ScrollMode.BothDirections, _ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch { }
                 }

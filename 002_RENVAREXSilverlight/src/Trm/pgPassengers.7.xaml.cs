@@ -8,51 +8,21 @@ using System.Windows.Browser;
 using System.IO;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.TrmEntities;
-using RENVAREX.Entities.RefEntities;
 using RENVAREX.BasicEntities; 
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.UserControls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.TrmPassengersService;
-using RENVAREX.Silverlight.SerCitiesService;
-using RENVAREX.Silverlight.RefCategoriesCopyService;
-using RENVAREX.Silverlight.RefAgentsService;
 using RENVAREX.Silverlight.SerSServeService;
-using RENVAREX.Silverlight.LogLoggingService;
-using RENVAREX.Silverlight.TrmPassengerAttachesService;
-using RENVAREX.Silverlight.TrmPassengerOtherService;
 
-using RENVAREX.Silverlight.RefRelationshipsService;
-using RENVAREX.Silverlight.QumMarriagesService;
 
 using RENVAREX.Silverlight.RefSourcesService;
-using RENVAREX.Silverlight.LogLoggingService;
-using RENVAREX.Silverlight.RefUnmarriageablesService;
-using RENVAREX.Silverlight.PerPermissionsService;
-using RENVAREX.Silverlight.TrmPassengerGroupsService;
 using SilverFlow.Controls;
 using System.IO.IsolatedStorage;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.TrmPassengerOtherFilesService;
-using RENVAREX.Silverlight.TrmDiscountsService;
-using RENVAREX.Silverlight.TrmLottarySheetsService;
 
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.RepProPassengersReceiptForGroupService;
 using System.Net.NetworkInformation;
 using System.Xml.Serialization;
-using RENVAREX.Silverlight.SerStatusesProcessingService;
-using RENVAREX.Silverlight.RepProPassengersReceiptsService;
-using RENVAREX.Silverlight.RepPassengersSearchesService;
-using RENVAREX.Silverlight.PerRoleMenuesService;
-using RENVAREX.Silverlight.NewNationalitysService;
-using RENVAREX.Silverlight.PerRepPermissionsService;
-using RENVAREX.Silverlight.RefPurchasesService;
-using RENVAREX.Silverlight.TrmTempCardsService;
-using RENVAREX.Silverlight.TrmLocationsService;
-using RENVAREX.Silverlight.RepPayPassengerSearchesService;
-using RENVAREX.Silverlight.RepProMovingPassengersService;
 #endregion
 
 namespace RENVAREX.Silverlight.Trm
@@ -226,11 +196,11 @@ namespace RENVAREX.Silverlight.Trm
                 MybusyIndicator.IsBusy = true;
 
                 svcPassengersClient client = RenvarexWcfFactory.Create<svcPassengersClient>();
-                client.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                client.DeleteCompleted += new EventHandler<TrmPassengersService.DeleteCompletedEventArgs>(Delete_Completed);
                 client.DeleteAsync(_ObsDeletedEntitiesInfo);
             }
         }
-        public void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        public void Delete_Completed(object sender, TrmPassengersService.DeleteCompletedEventArgs e)
         {
             try
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Trm.Behavior;
 using RENVAREX.Silverlight.SettingUsersService;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;

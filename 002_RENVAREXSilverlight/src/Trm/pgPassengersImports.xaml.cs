@@ -10,7 +10,6 @@ using RENVAREX.Silverlight.TrmPassengersSearchService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Lngs.Silver;
 using RENVAREX.Silverlight.RefSourcesService;
 using RENVAREX.Silverlight;
 using System.Windows.Browser;
@@ -204,8 +203,8 @@ namespace RENVAREX.Silverlight.Trm
             }
 
 
-            cmbComIdTransportation.SelectedValue = 0.GetDecimal();
-            cmbSourceId.SelectedValue = 0.GetDecimal();
+            cmbComIdTransportation.SelectedValue = 0.To<decimal>();
+            cmbSourceId.SelectedValue = 0.To<decimal>();
         
         }
 
@@ -231,7 +230,7 @@ namespace RENVAREX.Silverlight.Trm
                 this.cmbExportType.DisplayMemberPath = "NameE";
             }
 
-            cmbExportType.SelectedValue = 0.GetDecimal();
+            cmbExportType.SelectedValue = 0.To<decimal>();
 
             MybusyIndicator.IsBusy = false;
 
@@ -248,13 +247,13 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         // Attachments are cached per source id, so each source is fetched from the
                         // server only once.
-                        if (!(DicSourceAttaches.ContainsKey(SelectedItem.Id.Nvl(0.GetDecimal()))))
+                        if (!(DicSourceAttaches.ContainsKey(SelectedItem.Id.Nvl(0.To<decimal>()))))
                         {
                             var WcfClient2 = RenvarexWcfFactory.Create<RENVAREX.Silverlight.RefSourcesService.svcSourcesClient>();
                             WcfClient2.GetSourceAttachFromSourceIdCompleted += new EventHandler<GetSourceAttachFromSourceIdCompletedEventArgs>(GetSourceAttachFromSourceId_Completed);
                             // The source id is passed as the user state so the completion handler
                             // can store the result under the right key.
-                            WcfClient2.GetSourceAttachFromSourceIdAsync(SelectedItem.Id.Nvl(0.GetDecimal()), SelectedItem.Id.Nvl(""));
+                            WcfClient2.GetSourceAttachFromSourceIdAsync(SelectedItem.Id.Nvl(0.To<decimal>()), SelectedItem.Id.Nvl(""));
 
                             return;
                         }
@@ -262,7 +261,7 @@ namespace RENVAREX.Silverlight.Trm
                         // Reading .Value here assumes the Id is not null, while the check above
                         // falls back to 0 when it is.
                         cmbSourceAttachId.ItemsSource = DicSourceAttaches[SelectedItem.Id.Value];
-                        cmbSourceAttachId.SelectedValue = 0.GetDecimal();
+                        cmbSourceAttachId.SelectedValue = 0.To<decimal>();
 
                     }
 
@@ -284,14 +283,14 @@ namespace RENVAREX.Silverlight.Trm
 
                      // Checked again because two quick selections can both miss the cache before
                      // either reply arrives. Add would throw on the second one.
-                     if (!(DicSourceAttaches.ContainsKey(e.UserState.Nvl(0.GetDecimal()))))
+                     if (!(DicSourceAttaches.ContainsKey(e.UserState.Nvl(0.To<decimal>()))))
                         {
-                            DicSourceAttaches.Add(e.UserState.Nvl(0.GetDecimal()), e.Result.ToList());
+                            DicSourceAttaches.Add(e.UserState.Nvl(0.To<decimal>()), e.Result.ToList());
 
                         }
 
-                        cmbSourceAttachId.ItemsSource = DicSourceAttaches[e.UserState.Nvl(0.GetDecimal())];
-                        cmbSourceAttachId.SelectedValue = 0.GetDecimal();
+                        cmbSourceAttachId.ItemsSource = DicSourceAttaches[e.UserState.Nvl(0.To<decimal>())];
+                        cmbSourceAttachId.SelectedValue = 0.To<decimal>();
 
 
 
@@ -367,14 +366,14 @@ namespace RENVAREX.Silverlight.Trm
             {
             // In Get_File mode, a source and a transport company must be chosen before any file is
             // picked.
-            if (cmbSourceId.SelectedValue.Nvl(0.GetDecimal()) == 0.GetDecimal())
+            if (cmbSourceId.SelectedValue.Nvl(0.To<decimal>()) == 0.To<decimal>())
             {
                 MsgBox.Show("Alert", RENVAREXMessages.NoSource, Buttons.Ok);
 
                 return;
             }
 
-            if (cmbComIdTransportation.SelectedValue.Nvl(0.GetDecimal()) == 0.GetDecimal())
+            if (cmbComIdTransportation.SelectedValue.Nvl(0.To<decimal>()) == 0.To<decimal>())
             {
                 MsgBox.Show("Alert", RENVAREXMessages.NoComTransportation, Buttons.Ok);
 
@@ -382,7 +381,7 @@ namespace RENVAREX.Silverlight.Trm
             }
             }
             // An import type of 0, or none at all, is not allowed in any mode.
-            if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 0.GetDecimal())
+            if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 0.To<decimal>())
             {
                 MsgBox.Show("Alert", RENVAREXMessages.NoInterNetSelected, Buttons.Ok);
 
@@ -477,23 +476,23 @@ namespace RENVAREX.Silverlight.Trm
             // The selected import type must match one of the ids coming from the combo list. The
             // value 10 is the Excel entry that this page inserts for Get_File. Any other value
             // stops the import after the upload has already finished.
-            if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 85.GetDecimal())
+            if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 85.To<decimal>())
             {
                 WebSiteCode = "YH";
             }
-            else if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 86.GetDecimal())
+            else if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 86.To<decimal>())
             {
                 WebSiteCode = "BU";
             }
-                else if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 88.GetDecimal())
+                else if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 88.To<decimal>())
             {
                 WebSiteCode = "UW";
             }
-                else if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 87.GetDecimal())
+                else if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 87.To<decimal>())
             {
                 WebSiteCode = "TF";
             }
-            else if (cmbExportType.SelectedValue.Nvl(0.GetDecimal()) == 10.GetDecimal())
+            else if (cmbExportType.SelectedValue.Nvl(0.To<decimal>()) == 10.To<decimal>())
             {
                 WebSiteCode = "EXCEL";
             }
@@ -511,7 +510,7 @@ namespace RENVAREX.Silverlight.Trm
             Wcf.StartImportsCompleted += new EventHandler<RENVAREX.Silverlight.TrmPassengersImportsService.StartImportsCompletedEventArgs>(StartImports_Completed);
             // Zero is sent for the transport company, the source and the attachment when they are
             // hidden or have no selection.
-            Wcf.StartImportsAsync(uploadControl.FileName, WebSiteCode,_ScreenName,cmbComIdTransportation.SelectedValue.Nvl(0.GetDecimal()),cmbSourceId.SelectedValue.Nvl(0.GetDecimal()),cmbSourceAttachId.SelectedValue.Nvl(0.GetDecimal()),_ToursType, new object[] { uploadControl, e });
+            Wcf.StartImportsAsync(uploadControl.FileName, WebSiteCode,_ScreenName,cmbComIdTransportation.SelectedValue.Nvl(0.To<decimal>()),cmbSourceId.SelectedValue.Nvl(0.To<decimal>()),cmbSourceAttachId.SelectedValue.Nvl(0.To<decimal>()),_ToursType, new object[] { uploadControl, e });
 
 
         }

@@ -268,7 +268,7 @@ namespace RENVAREX.Silverlight.Trm
 
         private void btnCancelRow_Click(object sender, RoutedEventArgs e)
         {
-            sp1.ClearStackPanelFields();
+            Tools.ClearStackPanelFields(sp1);
             ClearFields();
             txbAddRow.Text = "اضافة";
         }

@@ -11,16 +11,10 @@ using System.ComponentModel;
 using RENVAREX.Entities.Reference;
 using SilverFlow.Controls;
 using System.Windows.Media.Imaging;
-using System.Runtime.InteropServices.Automation;
 using System.Windows.Browser;
 using System.IO;
 using System.ServiceModel;
-using System.Data.Services.Client;
 using System.Resources;
-using RENVAREX.UI.Lng.Silverlight.Resources.Help;
-using RENVAREX.UI.Lng.Silverlight;
-using RENVAREX.UI.Lng.Silverlight.Resources.Controls;
-using RENVAREX.UI.Lng.Silverlight.Resources.SmartSearchAndReport;
 
 namespace RENVAREX.Silverlight.Trm
 {
@@ -1031,7 +1025,7 @@ namespace RENVAREX.Silverlight.Trm
                 }
                 else
                 {
-                    foreach (var item in selectedItems)
+                    foreach (RowDic item in selectedItems)
                     {
                         idsToPrint = idsToPrint + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
                     }
@@ -1287,7 +1281,7 @@ namespace RENVAREX.Silverlight.Trm
                         }
                         else
                         {
-                            foreach (var item in selectedItems)
+                            foreach (RowDic item in selectedItems)
                             {
                                 numOfChild = numOfChild + 1;
                                 idsToPrint2.Add(ToolsShare.Nvl(item["PSG_ID"], 0));
@@ -1343,7 +1337,7 @@ namespace RENVAREX.Silverlight.Trm
                         }
                         else
                         {
-                            foreach (var item in selectedItems)
+                            foreach (RowDic item in selectedItems)
                             {
                                 numOfChild = numOfChild + 1;
                                 idsToPrint = idsToPrint + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
@@ -1379,7 +1373,7 @@ namespace RENVAREX.Silverlight.Trm
                         }
                         else
                         {
-                            foreach (var item in selectedItems)
+                            foreach (RowDic item in selectedItems)
                             {
                                 numOfChild = numOfChild + 1;
                                 idsToPrint2.Add(ToolsShare.Nvl(item["PSG_ID"], 0));
@@ -1426,7 +1420,7 @@ namespace RENVAREX.Silverlight.Trm
                     }
                     else
                     {
-                        foreach (var item in selectedItems1)
+                        foreach (RowDic item in selectedItems1)
                         {
                             numOfChild1 = numOfChild1 + 1;
                             idsToPrint3 = idsToPrint3 + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
@@ -1525,7 +1519,7 @@ namespace RENVAREX.Silverlight.Trm
                     }
                     else
                     {
-                        foreach (var item in selectedItems)
+                        foreach (RowDic item in selectedItems)
                         {
                             idsToPrint = idsToPrint + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
                         }
@@ -1571,7 +1565,7 @@ namespace RENVAREX.Silverlight.Trm
                 }
                 else
                 {
-                    foreach (var item in selectedItems)
+                    foreach (RowDic item in selectedItems)
                     {
                         idsToPrint = idsToPrint + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
                     }
@@ -1739,7 +1733,7 @@ namespace RENVAREX.Silverlight.Trm
                     }
                     else
                     {
-                        foreach (var item in selectedItems)
+                        foreach (RowDic item in selectedItems)
                         {
                             idsToPrint = idsToPrint + ToolsShare.Nvl(item["PSG_ID"], 0).ToString() + ",";
                         }

@@ -13,8 +13,6 @@ using System.Globalization;
 
 using SilverFlow.Controls;
 
-using System.Windows.Controls.DataVisualization.Charting;
-using System.Windows.Controls.DataVisualization.Charting.Primitives;
 
 
 using RENVAREX.BasicEntities;
@@ -23,15 +21,11 @@ using RENVAREX.Silverlight.Controls;
 
 using RENVAREX.Silverlight.Utilities;
 
-using RENVAREX.Silverlight.CmnCmnUser;
-using RENVAREX.Silverlight.CmnCmnGroup;
 
-using RENVAREX.Silverlight.CmnLogTracing;
 
 using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Entities.Setting;
 
-using RENVAREX.Silverlight.CmnSrchSearchVirtual;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 
 using RENVAREX.Silverlight.TrmPlaneFlightsRootsService;
@@ -44,7 +38,6 @@ using System.ServiceModel;
 using SilverFlow.Controls;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using Microsoft.Threading.Tasks;
 using System.Threading;
 using System.Net.Http;
 using Newtonsoft.Json;
@@ -786,7 +779,7 @@ namespace RENVAREX.Silverlight.Trm
 
                     try
                     {
-                        dg1.ScrollToPercent(ScrollMode.AbsoluteVertical, ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch
                     {

@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.TrmPlaneReservationsService;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Trm
 {

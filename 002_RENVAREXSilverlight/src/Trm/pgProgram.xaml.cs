@@ -14,7 +14,6 @@ using RENVAREX.Entities.OtherEntities;
 using System.Xml.Serialization;
 using System.Windows.Browser;
 
-using Microsoft.Windows.Controls;
 using RENVAREX.Entities.Reference;
 using System.Reflection.Emit;
 using System.Globalization;
@@ -735,7 +734,7 @@ namespace RENVAREX.Silverlight.Trm
                 // focused and the scroll bars are connected, is ignored so the line stays added.
                 try
                 {
-                    dg2.ScrollToPercent(ScrollMode.Asynchronous, tiPrgHotelScrollViewConnect.sbVDataGrid.Maximum);
+                    dg2.ScrollToPercent(ScrollMode.Vertical, tiPrgHotelScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -809,7 +808,7 @@ namespace RENVAREX.Silverlight.Trm
                 TrmProgramExtraService.Add(vTrmProgramExtraServiceOne);
                 try
                 {
-                    dg3.ScrollToPercent(ScrollMode.Asynchronous, tiPrgExtraServiceScrollViewConnect.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, tiPrgExtraServiceScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -887,7 +886,7 @@ namespace RENVAREX.Silverlight.Trm
                 TrmProgramFlight.Add(vTrmProgramFlightOne);
                 try
                 {
-                    dg4.ScrollToPercent(ScrollMode.Asynchronous, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
+                    dg4.ScrollToPercent(ScrollMode.Vertical, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -962,7 +961,7 @@ namespace RENVAREX.Silverlight.Trm
                 TrmProgramTran.Add(vTrmProgramTranOne);
                 try
                 {
-                    dg5.ScrollToPercent(ScrollMode.Asynchronous, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
+                    dg5.ScrollToPercent(ScrollMode.Vertical, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -1040,7 +1039,7 @@ namespace RENVAREX.Silverlight.Trm
                 TrmProgramApartment.Add(vTrmProgramApartmentOne);
                 try
                 {
-                    dg6.ScrollToPercent(ScrollMode.Asynchronous, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
+                    dg6.ScrollToPercent(ScrollMode.Vertical, tiPrgFlightScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }

@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.TrmSetupService;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.PRM;
 using System;
 
 namespace RENVAREX.Silverlight.Trm

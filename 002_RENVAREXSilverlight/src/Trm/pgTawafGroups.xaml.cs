@@ -6,18 +6,14 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.TrmTawafGroupsService;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.ReportService;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.SYS;
 using System.Windows.Browser;
-using RENVAREX.Entities.Views;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Silverlight.TrmPassengersService;
 using RENVAREX.Silverlight.RefCountriesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Trm
 {
@@ -251,7 +247,7 @@ namespace RENVAREX.Silverlight.Trm
         void MyValidation()
         {
             CustomValidation cmValid = new CustomValidation();
-            txtGroupTfName.SetValidation(cmValid, ValidationType.Text);
+            txtGroupTfName.SetValidation(cmValid, ValidationType.NotNullOnSave);
 
             CustomValidationHIT objValidationCmb2 = new CustomValidationHIT();
             objValidationCmb2.customDel = new CustomValidationHIT.CustomDel(cmbEmbsId_Validation);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Trm;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Silverlight.Utilities;

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Navigation;
-using RENVAREX.Entities.Trm;
 using SilverFlow.Controls;
 using System.ComponentModel;
 using RENVAREX.Silverlight.Controls;
