@@ -452,6 +452,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuChangePassword":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgChangePassword(RENVAREX.Silverlight.Setting.pgChangePassword.Change, App.Current.Host.InitParams["un"]);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 443, 218);
+                    }
+                    break;
             }
         }
 

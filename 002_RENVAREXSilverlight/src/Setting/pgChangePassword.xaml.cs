@@ -46,6 +46,7 @@ namespace RENVAREX.Silverlight.Setting
             _LangPermSetting.GetPermCompleted += new AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();
             LayoutRoot.Opacity = 0;
+            MyValidation();
         }
         void GetPerm_Completed(object sender, AsyncCompletedEventArgs e)
         {
@@ -256,7 +257,7 @@ namespace RENVAREX.Silverlight.Setting
                 txtOldPassword.Visibility = Visibility.Collapsed;
             }
             else
-                lblUserName.Content = App.Current.Host.InitParams["un"];
+                lblUserName.Content = Application.Current.Host.InitParams["un"];
 
             _Lng = CommonValues.Lng;
 

@@ -7,7 +7,7 @@ namespace System.Windows.Controls
 
         public string Password
         {
-            get { return (string)GetValue(PasswordProperty); }
+            get { return (string)GetValue(PasswordProperty) ?? ""; }
             set { SetValue(PasswordProperty, value ?? ""); }
         }
 
