@@ -2763,6 +2763,14 @@ namespace RENVAREX.Silverlight
         }
 
         /// <summary>
+        /// Converts a value to int (null gives 0).
+        /// </summary>
+        public static int ToInt(this Object vValue)
+        {
+            return vValue.To<int>();
+        }
+
+        /// <summary>
         /// Selects row vIndex of the grid and brings it into view (pgInvoices' quantity check).
         /// </summary>
         public static void SelectRowItemInDataGrid(DataGrid vDG, int vIndex)

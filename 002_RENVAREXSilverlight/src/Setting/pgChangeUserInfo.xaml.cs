@@ -7,14 +7,11 @@ using System.Windows.Navigation;
 using SilverFlow.Controls;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.TablesEntities;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.SettingUsersService;
 using System.Windows.Controls.Primitives;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using HIT.Feature.LngModel;
 
 namespace RENVAREX.Silverlight.Setting
 {

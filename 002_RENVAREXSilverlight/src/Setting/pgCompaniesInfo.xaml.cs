@@ -17,8 +17,6 @@ using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.UI.Lng.Silver.LngCtrls;
 using RENVAREX.Silverlight.Controls;
 namespace RENVAREX.Silverlight.Setting
 {
@@ -326,7 +324,7 @@ namespace RENVAREX.Silverlight.Setting
             // save started above. The indicator hides only when every one of them has completed.
             lock (this) { _MybusyIndicatorCount += 1; }
             SettingCompanyInfoService.svcCompanyInfoClient svcCom2 = HitWcfFactory.Create<SettingCompanyInfoService.svcCompanyInfoClient>();
-            svcCom2.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            svcCom2.SaveCompleted += new EventHandler<SettingCompanyInfoService.SaveCompletedEventArgs>(Save_Completed);
             svcCom2.SaveAsync(Save());
         }
         //انتهاءالحفظ
@@ -378,7 +376,7 @@ namespace RENVAREX.Silverlight.Setting
 
             
         }
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, SettingCompanyInfoService.SaveCompletedEventArgs e)
         {
 
             lock (this) { _MybusyIndicatorCount -= 1; }

@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
-using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Controls;
 
 

@@ -14,7 +14,7 @@ namespace SilverlightStandIn
     {
         private static readonly Queue<string> _Files = new Queue<string>();
 
-        /// <summary>The file the next open-file dialog gets (without one the dialog is cancelled).</summary>
+        /// <summary>The file the next open-file or save-file dialog gets (without one the dialog is cancelled).</summary>
         public static void ChooseFile(string path)
         {
             lock (_Files) { _Files.Enqueue(path); }
