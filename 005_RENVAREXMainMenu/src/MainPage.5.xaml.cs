@@ -506,6 +506,88 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 500, 250);
                     }
                     break;
+                case "mnuGroups":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgGroups("Com");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuGroupsScheduale":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgGroupsScheduale(null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 495, 420);
+                    }
+                    break;
+                case "mnuGroupsSchedualeOut":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgGroupsSchedualeOut(null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 545, 420);
+                    }
+                    break;
+                case "mnuUsersEnters":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgUsersEnters();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 442, 150);
+                    }
+                    break;
+                case "mnuUsersGroups":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgUsersGroups();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuYearAndDateUpdate":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgYearAndDateUpdate("", 0, "", "");
+                        pg1.FloatingWindowHosted = window1;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 300, 250);
+                    }
+                    break;
+                case "mnuYearClose":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgYearClose();
+                        window1.rootGrid.Children.Add(pg1);
+                        ShowMnuWindow(window1, vScreenName, 500, 300);
+                    }
+                    break;
+                case "mnuYears":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgYears();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuYearsOutPeriod":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgYearsOutPeriod();
+                        pg1.FloatingWindowHosted = window1;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 820, 500);
+                    }
+                    break;
             }
         }
 

@@ -13,7 +13,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.SettingGroupsService;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.BasicServiceReference;
 using System.Threading.Tasks;
 using RENVAREX.Silverlight.SettingYearsService;
 using System.Windows.Threading;
@@ -63,8 +62,8 @@ namespace RENVAREX.Silverlight.Setting
         private void MyValidation()
         {
             CustomValidation vCust = new CustomValidation();
-            txtLogGroupName.SetValidation(vCust, ValidationType.EmptyText);
-            cmbComIdShipName.SetValidationCmb(vCust, ValidationType.IsSelected);
+            txtLogGroupName.SetValidation(vCust, ValidationType.NotNullOnSave);
+            cmbComIdShipName.SetValidationCmb(vCust, ValidationType.NotNullOnSaveCmb);
         }
         #endregion
         #region Constructor ..................................................
@@ -104,10 +103,10 @@ namespace RENVAREX.Silverlight.Setting
             MybusyIndicator.IsBusy = true;
             //......................................................
             svcGroupsClient proxy = HitWcfFactory.Create<svcGroupsClient>();
-            proxy.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+            proxy.FillComboesCompleted += new EventHandler<SettingGroupsService.FillComboesCompletedEventArgs>(FillComboes_Completed);
             proxy.FillComboesAsync(new ObservableCollection<string>());
         }
-        private async void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+        private async void FillComboes_Completed(object sender, SettingGroupsService.FillComboesCompletedEventArgs e)
         {
             try
             {
@@ -343,13 +342,13 @@ namespace RENVAREX.Silverlight.Setting
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     svcGroupsClient proxy = HitWcfFactory.Create<svcGroupsClient>();
-                    proxy.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                    proxy.DeleteCompleted += new EventHandler<SettingGroupsService.DeleteCompletedEventArgs>(Delete_Completed);
                     proxy.DeleteAsync(DeletedEntitiesInfo);
 
                 }
         }
 
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, SettingGroupsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             // The form is cleared only when the service reports deleted rows. Otherwise the record
@@ -384,7 +383,7 @@ namespace RENVAREX.Silverlight.Setting
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "LOG_GROUP_COM_NAME_A", ColNameE = "LOG_GROUP_COM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 // In "Com" mode the search covers company groups. The name column depends on the
                 // language, and the id column is the key that is returned.
-                frmSearchLargeData = new SearchLargeData("LOG_GROUP", "ALL", "LOG_GROUP_COM_NAME_A@الاسم", "LOG_GROUP_COM_NAME_E@Name", SearchMode.Contains, "LOG_GROUP_COM_ID", lstColumnSearch);
+                frmSearchLargeData = new SearchLargeData("LOG_GROUP", "ALL", "LOG_GROUP_COM_NAME_A@الاسم", "LOG_GROUP_COM_NAME_E@Name", SearchMode.Text, "LOG_GROUP_COM_ID", lstColumnSearch);
                 #endregion
             }
             if (_ScreenMode.ToUpper() == "Hit".ToUpper())
@@ -392,7 +391,7 @@ namespace RENVAREX.Silverlight.Setting
                 #region .... Hit ....
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "LOG_GROUP_HIT_ID" });
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "LOG_GROUP_HIT_NAME_A", ColNameE = "LOG_GROUP_HIT_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
-                frmSearchLargeData = new SearchLargeData("LOG_GROUP", "ALL", "LOG_GROUP_HIT_NAME_A@الاسم", "LOG_GROUP_HIT_NAME_E@Name", SearchMode.Contains, "LOG_GROUP_HIT_ID", lstColumnSearch);
+                frmSearchLargeData = new SearchLargeData("LOG_GROUP", "ALL", "LOG_GROUP_HIT_NAME_A@الاسم", "LOG_GROUP_HIT_NAME_E@Name", SearchMode.Text, "LOG_GROUP_HIT_ID", lstColumnSearch);
                 #endregion
             }
 
@@ -569,7 +568,7 @@ namespace RENVAREX.Silverlight.Setting
             lstColumnSearch.Add(new SearchColumnInfo { ColNameA = "YEAR_ID", ColWidth = 0 });
             lstColumnSearch.Add(new SearchColumnInfo { ColNameA = "YEAR_NUM", ColWidth = 0 });
             lstColumnSearch.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstColumnSearch.Add(new SearchColumnInfo { ColNameA = "YEAR_DESCRIPTION", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+            lstColumnSearch.Add(new SearchColumnInfo { ColNameA = "YEAR_DESCRIPTION", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
             FloatingWindow1 floatWindow = new FloatingWindow1();
             SearchLargeData frmSearchLargeData = null;

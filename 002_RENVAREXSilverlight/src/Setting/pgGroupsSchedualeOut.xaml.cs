@@ -11,13 +11,12 @@ using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.SettingGroupsService;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Setting
 {
     public partial class pgGroupsSchedualeOut : Page
     {
-        public FloatingWindowHost FloatingWinHst;
+        public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private ObservableCollection<LogGroupsSchedualeOut> _obsLogGroupsSchedualeOut;
@@ -106,7 +105,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             CustomValidation customValidation = new CustomValidation();
 
-            sp1dtpGroupSchdlOutDate.SetValidationDtp(customValidation, ValidationType.Text);
+            sp1dtpGroupSchdlOutDate.SetValidationDtp(customValidation, ValidationType.NotNullOnSave);
             sp1txtGroupSchdlOutFromMinute.SetValidation(customValidation, ValidationType.Integer);
             sp1txtGroupSchdlOutFromHour.SetValidation(customValidation, ValidationType.Integer);
             sp1txtGroupSchdlOutToMinute.SetValidation(customValidation, ValidationType.Integer);

@@ -175,8 +175,8 @@ namespace RENVAREX.Silverlight.Setting
         {
             var _CustomValidation = new CustomValidation();
 
-            cmbYearId.SetValidationCmb(_CustomValidation, ValidationType.IsRequired);
-            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.IsRequired);
+            cmbYearId.SetValidationCmb(_CustomValidation, ValidationType.NotNullOnSaveCmb);
+            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
         }
 
         protected override void OnNavigatedTo(NavigationEventArgs e)

@@ -13,7 +13,6 @@ using System.Threading;
 using System.Collections.ObjectModel;
 using System.Globalization;
 
-using RENVAREX.Silverlight.InitialWCF;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.SettingYearsService;
 

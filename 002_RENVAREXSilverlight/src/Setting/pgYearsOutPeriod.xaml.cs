@@ -4,22 +4,16 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using System.Data.Services.Client;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.SettingYearsService;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
-using RENVAREX.Silverlight.AccountingsService;
-using RENVAREX.Silverlight.SettingBankkService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.RepGenaricService;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.Setting.UserPermessionsService;
 #endregion
 namespace RENVAREX.Silverlight.Setting
 {
@@ -163,7 +157,7 @@ namespace RENVAREX.Silverlight.Setting
             {
                 // A null result gives an empty collection, so the grid shows no rows instead of
                 // keeping stale ones.
-                _ObsYearsOutPeriodEntity = new DataServiceCollection<YearsOutPeriodEntity>();
+                _ObsYearsOutPeriodEntity = new ObservableCollection<YearsOutPeriodEntity>();
             }
 
             // The grid is rebound to the new collection on every load, because each reload
