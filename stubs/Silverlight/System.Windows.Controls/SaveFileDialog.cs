@@ -11,6 +11,8 @@ namespace System.Windows.Controls
 
         public string DefaultExt { get; set; }
 
+        public string DefaultFileName { get; set; }
+
         public string Filter { get; set; }
 
         public int FilterIndex { get; set; }
