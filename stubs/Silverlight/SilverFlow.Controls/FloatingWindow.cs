@@ -27,6 +27,14 @@ namespace SilverFlow.Controls
 
         public FloatingWindowHost FloatingWindowHost { get; internal set; }
 
+        /// <summary>How many windows have been created so far.</summary>
+        public static int WindowsCreated { get; private set; }
+
+        public FloatingWindow()
+        {
+            WindowsCreated++;
+        }
+
         public Point Position { get; set; }
 
         /// <summary>The window's place in its host's stacking order (a window added later lies above).</summary>
@@ -65,7 +73,7 @@ namespace SilverFlow.Controls
 
         private bool _Closing;
 
-        /// <summary>A Close called from a Closing or Closed handler ends in the Close already under way.</summary>
+        /// <summary>A Close from a Closing or Closed handler of the same close does nothing (the window is already going).</summary>
         public void Close()
         {
             if (_Closing)
@@ -75,24 +83,29 @@ namespace SilverFlow.Controls
             _Closing = true;
             try
             {
-                CancelEventArgs e = new CancelEventArgs();
-                if (Closing != null) Closing(this, e);
-                if (e.Cancel)
-                {
-                    return;
-                }
-                IsOpen = false;
-                SetLive(false);
-                if (FloatingWindowHost != null)
-                {
-                    FloatingWindowHost.Remove(this);
-                }
-                if (Closed != null) Closed(this, EventArgs.Empty);
+                CloseWindow();
             }
             finally
             {
                 _Closing = false;
             }
+        }
+
+        private void CloseWindow()
+        {
+            CancelEventArgs e = new CancelEventArgs();
+            if (Closing != null) Closing(this, e);
+            if (e.Cancel)
+            {
+                return;
+            }
+            IsOpen = false;
+            SetLive(false);
+            if (FloatingWindowHost != null)
+            {
+                FloatingWindowHost.Remove(this);
+            }
+            if (Closed != null) Closed(this, EventArgs.Empty);
         }
     }
 }
