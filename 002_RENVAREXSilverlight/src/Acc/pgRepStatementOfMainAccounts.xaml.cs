@@ -7,6 +7,7 @@ using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.SerSServeService;
 using System.Collections.Generic;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;
