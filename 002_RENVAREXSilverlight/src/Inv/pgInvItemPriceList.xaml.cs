@@ -326,7 +326,7 @@ namespace RENVAREX.Silverlight.Inv
                     // Sorting by id puts -1 "select" ahead of the real entries, and the combo
                     // starts on it, so nothing loads until the user picks a department.
                     this.cmbDepartId.ItemsSource = _ListComboDepartId.OrderBy(x => x.id);
-                    this.cmbDepartId.SelectedValue = -1;
+                    this.cmbDepartId.SelectedValue = (decimal)-1;
                 }
                 else
                 {
@@ -376,7 +376,7 @@ namespace RENVAREX.Silverlight.Inv
                     // After sorting, the order is -2 total, -1 select, 0 all, then the stores.
                     // Selecting -1 here fires cmbStore_SelectionChanged, which clears the grid.
                     this.cmbStore.ItemsSource = _ListComboStores.OrderBy(x => x.id);
-                    this.cmbStore.SelectedValue = -1;
+                    this.cmbStore.SelectedValue = (decimal)-1;
 
                     // This assumes the SelectedValue of -1 matched an item. If no item matched,
                     // SelectedItem is null and the cast throws.
@@ -1418,9 +1418,9 @@ namespace RENVAREX.Silverlight.Inv
             _ApplicationId = 0;
             this.txtApplicationName.Text = "";
             if (RENVAREXCommonDic.SpecialSetting["ActiveDepartmentInPriceListAndOffers"] == 1)
-                this.cmbDepartId.SelectedValue = -1;
+                this.cmbDepartId.SelectedValue = (decimal)-1;
             else
-                this.cmbStore.SelectedValue = -1;
+                this.cmbStore.SelectedValue = (decimal)-1;
             ClearDg();
             this.txtApplicationName.Focus();
         }
@@ -1432,9 +1432,9 @@ namespace RENVAREX.Silverlight.Inv
             _ApplicationId = 0;
             this.txtApplicationName.Text = "";
             if (RENVAREXCommonDic.SpecialSetting["ActiveDepartmentInPriceListAndOffers"] == 1)
-                this.cmbDepartId.SelectedValue = -1;
+                this.cmbDepartId.SelectedValue = (decimal)-1;
             else
-                this.cmbStore.SelectedValue = -1;
+                this.cmbStore.SelectedValue = (decimal)-1;
             ClearDg();
         }
 
@@ -1531,9 +1531,9 @@ namespace RENVAREX.Silverlight.Inv
                 this.txtApplicationName.Text = "";
             }
             if (RENVAREXCommonDic.SpecialSetting["ActiveDepartmentInPriceListAndOffers"] == 1)
-                this.cmbDepartId.SelectedValue = -1;
+                this.cmbDepartId.SelectedValue = (decimal)-1;
             else
-                this.cmbStore.SelectedValue = -1;
+                this.cmbStore.SelectedValue = (decimal)-1;
             ClearDg();
             this.MybusyIndicator.IsBusy = false;
         }
