@@ -42,6 +42,10 @@ namespace RENVAREX.Silverlight.Inv
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")]).Visibility = Visibility.Collapsed;
             }
             this.lblItemDesc.Content = "";
+            _ScreenPerm = "mnuDropSerials";
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting.GetPermCompleted += new AsyncCompletedEventHandler(GetPerm_Completed);
+            _LangPermSetting.GetPermAsync();
             this.sp1txtItmNum.IsEnabled = false;
             this.sp1txtItmName.IsEnabled = false;
             // Both account fields share one changed-flag, so editing either triggers the account

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -21,6 +22,9 @@ namespace RENVAREX.Silverlight.Inv
         public pgMobileItemsReport()
         {
             InitializeComponent();
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting.GetPermCompleted += GetPerm_Completed;
+            _LangPermSetting.GetPermAsync();
             dtpDate.SelectedDate = DateTime.Now;
             MyToolTips();
             TabOrder();

@@ -122,7 +122,7 @@ namespace RENVAREX.Silverlight.Inv
             // record.
             if (((decimal?)_RstTblId).Nvl(0) != 0)
             {
-                MybusyIndicator.BusyContent = RENVAREX.Silverlight.UI.Lng.RENVAREXMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
                 RENVAREX.Silverlight.InvRestaurantsService.svcRestaurantsClient svc = RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvRestaurantsService.svcRestaurantsClient>();
@@ -211,7 +211,7 @@ namespace RENVAREX.Silverlight.Inv
         #region ToolTips events
         private void MyToolTips()
         {
-            ToolTipService.SetToolTip(btnSave, RENVAREX.Silverlight.UI.Lng.RENVAREXMessages.btnSave);
+            ToolTipService.SetToolTip(btnSave, RENVAREXMessages.btnSave);
         }
         #endregion ToolTips events
 
@@ -238,7 +238,7 @@ namespace RENVAREX.Silverlight.Inv
             // No selection saves centre 0, the entry added to the combo.
             _InvRestaurantTables.Pos_Center_Id = ((decimal?)cmbPosCenterId.SelectedValue).Nvl(0);
 
-            MybusyIndicator.BusyContent = RENVAREX.Silverlight.UI.Lng.RENVAREXMessages.SaveingInProcess;
+            MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
             RENVAREX.Silverlight.InvRestaurantsService.svcRestaurantsClient svc = RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvRestaurantsService.svcRestaurantsClient>();
