@@ -598,6 +598,33 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuWhItems":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgItems(0, "Wh");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 990, 550);
+                    }
+                    break;
+                case "mnuItemCollectionsProcess":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgItemCollectionsProcess();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuItemsSearchKey ":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgItemsSearchKey(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 990, 550);
+                    }
+                    break;
 
                 // Menu group: Gold
 

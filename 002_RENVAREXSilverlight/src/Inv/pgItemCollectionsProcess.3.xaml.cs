@@ -150,7 +150,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // The main item search is limited to items with the given main flag that are
                     // also marked as collecting items. The damage search has no such filter.
-                    strWhere += string.Format("   (ITM_MAIN_FLAG={0}) AND  (ITM_COLLECTING_ITEM = 1 ) ", (byte)RENVAREX.Entities.ITMMainFlag.__Comptn_Itm);
+                    strWhere += string.Format("   (ITM_MAIN_FLAG={0}) AND  (ITM_COLLECTING_ITEM = 1 ) ", (byte)RENVAREXConstant.ItmMainFlag.IsSub);
                 }
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
@@ -344,7 +344,7 @@ namespace RENVAREX.Silverlight.Inv
                     }
                     else
                     {
-                        RENVAREX.Silverlight.Controls.MessageBoxPopUp messageBox = new RENVAREX.Silverlight.Controls.MessageBoxPopUp();
+                        MessageBoxPopUp messageBox = new MessageBoxPopUp();
 
                         messageBox.Closed += delegate(object sender1, System.EventArgs e1)
                         {
@@ -391,7 +391,7 @@ namespace RENVAREX.Silverlight.Inv
                         };
                         // Only a Yes answer (DialogResult true) runs the delete. No and Cancel
                         // leave the previous item, its texts and the stored process as they were.
-                        messageBox.Show(HITMessages.Alert, HITMessages.DeleteSurePrcClt, RENVAREX.Silverlight.Controls.Buttons.YesNoCancel);
+                        messageBox.Show(HITMessages.Alert, HITMessages.DeleteSurePrcClt, Buttons.YesNoCancel);
                     }
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "") == "TXT_ITM_DAMAGE")
@@ -478,7 +478,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (m_ErrCode != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Controls.MessageBoxPopUp.Show(m_ErrCode);
+                    MessageBoxPopUp.Show(m_ErrCode);
                     return;
                 }
             }

@@ -67,7 +67,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         Dictionary<Decimal, Dictionary<Decimal, Decimal>> _DicRefStore = new Dictionary<Decimal,Dictionary<Decimal,Decimal>>(); //البند/المخزن/الكمية
         Dictionary<Decimal, String> _DicStoreName = new Dictionary<Decimal,string>();
-        RENVAREXLaneguage _Lng = null;  //To Language
+        RENVAREXLaneguage _Lng;  //To Language
         String _ScreenPerm = null;
         LangPermSetting _LangPermSetting;
      

@@ -335,7 +335,7 @@ namespace RENVAREX.Silverlight.Inv
                 // undo the add.
                 try
                 {
-                    dg3.ScrollToPercent(RENVAREX.Silverlight.Utilities.ScrollMode.Bottom, ScrollViewConnect3.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect3.sbVDataGrid.Maximum);
                 }
                 catch
                 {

@@ -181,7 +181,7 @@ namespace RENVAREX.Silverlight.Inv
             if (vType.ToUpper() == "Name".ToUpper() || vType.ToUpper() == "Name2".ToUpper() || vType.ToUpper() == "NameExp".ToUpper() || vType.ToUpper() == "NameExp2".ToUpper())
             {
                 lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StarsAndContainsReplaceSpace, IsSerchable = true });
+                lstColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 ctlSearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumnInfo);
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
@@ -696,7 +696,7 @@ namespace RENVAREX.Silverlight.Inv
                 strSearchItmValue = sp4txtAddItmNum.Text.Trim();
                 FocasConnId = sp4txtAddItmNum;
             }
-            ctlSearch = new SearchLargeData(CommonValues.ViewSearch04, "BARCODE", "ITM_UNIT_ID", lstColumnInfo, strCondition);
+            ctlSearch = new SearchLargeData("ITM", "BARCODE", "ITM_UNIT_ID", lstColumnInfo, strCondition);
             ctlSearch.SearchValue = strSearchItmValue;
             // After the search closes, focus returns to the box the search started from.
             ctlSearch.FocusedControlAfterClosed = FocasConnId;

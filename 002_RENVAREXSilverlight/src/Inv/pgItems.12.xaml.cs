@@ -41,7 +41,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (ToolsShare.Nvl(item.Add_Itm_Id, 0M) != ToolsShare.Nvl(_Sp4AddItmId, 0M))
                     {
                         MessageBoxPopUp MessageBox = new MessageBoxPopUp();
-                        MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateItm, RENVAREX.BasicEntities.Buttons.Ok);
+                        MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateItm, Buttons.Ok);
                         return;
                     }
                 }
@@ -51,7 +51,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(sp4txtAddItmQuantity.Text, 0.0) == 0.0)
             {
                 MessageBoxPopUp MessageBoxEmptyAddItem = new MessageBoxPopUp();
-                MessageBoxEmptyAddItem.Show(RENVAREXMessages.Alert, RENVAREXMessages.EmptyAddItemQuantity, RENVAREX.BasicEntities.Buttons.Ok);
+                MessageBoxEmptyAddItem.Show(RENVAREXMessages.Alert, RENVAREXMessages.EmptyAddItemQuantity, Buttons.Ok);
                 return;
             }
 
@@ -81,7 +81,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // Scroll the grid so the new last row shows; any failure here, for example
                     // when the scroll link is not built yet, is ignored so the add still succeeds.
-                    dg4.ScrollToPercent(ScrollMode.VerticalOnly, ScrollViewConnect4.sbVDataGrid.Maximum);
+                    dg4.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect4.sbVDataGrid.Maximum);
                 }
                 catch
                 {
@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Inv
             // the end; equal dates give a one-day offer and pass.
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(sp5dtpItmOfrStartDate.Text), 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(sp5dtpItmOfrEndDate.Text), 0))
             {
-                MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.Date2GraterThanDate1, RENVAREX.BasicEntities.Buttons.Ok);
+                MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.Date2GraterThanDate1, Buttons.Ok);
                 return;
             }
             //check items to duplicate
@@ -169,7 +169,7 @@ namespace RENVAREX.Silverlight.Inv
                         ToolsShare.Nvl(ToolsShare.Date_To_Char(sp5dtpItmOfrEndDate.Text), 0) == ToolsShare.Nvl(item.Itm_Ofr_Start_Date, 0) ||
                         ToolsShare.Nvl(ToolsShare.Date_To_Char(sp5dtpItmOfrEndDate.Text), 0) == ToolsShare.Nvl(item.Itm_Ofr_End_Date, 0)))
                     {
-                        MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateItm, RENVAREX.BasicEntities.Buttons.Ok);
+                        MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateItm, Buttons.Ok);
                         return;
                     }
                 }
@@ -384,7 +384,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (item.Stor_Id == ToolsShare.Nvl(sp6cmbStorId.SelectedValue, 0M))
                 {
                     MessageBoxPopUp MessageBox = new MessageBoxPopUp();
-                    MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateStor, RENVAREX.BasicEntities.Buttons.Ok);
+                    MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateStor, Buttons.Ok);
                     return;
                 }
             }
@@ -445,7 +445,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (_EnableBtnFields == true)
             {
-                RENVAREX.Silverlight.Controls.MessageBoxPopUp messageBox = new RENVAREX.Silverlight.Controls.MessageBoxPopUp();
+                MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 // The row is removed only after the user confirms, inside the dialog's Closed
                 // handler, so the index is read from the grid at that moment.
                 messageBox.Closed += (object sender1, System.EventArgs e1) =>
@@ -469,12 +469,12 @@ namespace RENVAREX.Silverlight.Inv
                 // Only one of the two prompts is shown, picked by the current language.
                 if (_Lng == RENVAREXLaneguage.Arabic)
                 {
-                    messageBox.Show("تحذير", "هل انت متأكد من الحذف", RENVAREX.BasicEntities.Buttons.YesNoCancel);
+                    messageBox.Show("تحذير", "هل انت متأكد من الحذف", Buttons.YesNoCancel);
                 }
 
                 if (_Lng == RENVAREXLaneguage.English)
                 {
-                    messageBox.Show("Alert", "Are you sure from delete", RENVAREX.BasicEntities.Buttons.YesNoCancel);
+                    messageBox.Show("Alert", "Are you sure from delete", Buttons.YesNoCancel);
                 }
 
             }

@@ -97,7 +97,7 @@ namespace RENVAREX.Silverlight.Inv
                 // When updating, the stored flag becomes the expected value, while the radio
                 // buttons give the current one. Other code can compare the two to see if the user
                 // changed the grouping.
-                _CorrectMainFlag = Convert.ToInt32(RENVAREX.Silverlight.Utilities.ToolsShare.Nvl(e.Result, 0)); 
+                _CorrectMainFlag = Convert.ToInt32(ToolsShare.Nvl(e.Result, 0)); 
                 if ((rdbItmMainFlagM.IsChecked == true))
                 {
                     _CurrentMainFlag = 1;

@@ -306,7 +306,7 @@ namespace RENVAREX.Silverlight.Inv
         private void btnEdit_Click(object sender, RoutedEventArgs e)
         {
             // Editing needs a loaded item. Both the displayed number and the id must be present.
-            if (txtItmNum.Text.Trim().Length == 0 || _ItmId.Nvl() == 0)
+            if (txtItmNum.Text.Trim().Length == 0 || _ItmId.Nvl(0m) == 0)
             {
                 MessageBox.Show(RENVAREXMessages.NothingToEdit);
                 return;
@@ -374,7 +374,7 @@ namespace RENVAREX.Silverlight.Inv
                 // entries that would be sent with this request.
                 _obsDeletedEntitiesInfo.Clear();
 
-                if (_ItmId.Nvl() != 0)
+                if (_ItmId.Nvl(0m) != 0)
                 {
 
                     // A local copy of the tree count is used so the field itself is not changed.
@@ -413,37 +413,37 @@ namespace RENVAREX.Silverlight.Inv
                     DeletedEntityInfo dltInvItemsUnitsAll = new DeletedEntityInfo();
                     dltInvItemsUnitsAll.EntityName = "InvItemsUnitsAll";
                     dltInvItemsUnitsAll.ColumnName = "Itm_Id";
-                    dltInvItemsUnitsAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemsUnitsAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsUnitsAll);
 
 
                     DeletedEntityInfo dltInvItemsInv102All = new DeletedEntityInfo();
                     dltInvItemsInv102All.EntityName = "InvItemsInv102All";
                     dltInvItemsInv102All.ColumnName = "Itm_Id";
-                    dltInvItemsInv102All.ColumnData = _ItmId.Nvl();
+                    dltInvItemsInv102All.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsInv102All);
                     DeletedEntityInfo dltInvItemsAccRefAll = new DeletedEntityInfo();
                     dltInvItemsAccRefAll.EntityName = "InvItemsAccRefAll";
                     dltInvItemsAccRefAll.ColumnName = "Itm_Id";
-                    dltInvItemsAccRefAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemsAccRefAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsAccRefAll);
 
                     DeletedEntityInfo dltInvAdditionalItemsAll = new DeletedEntityInfo();
                     dltInvAdditionalItemsAll.EntityName = "InvAdditionalItemsAll";
                     dltInvAdditionalItemsAll.ColumnName = "Itm_Main_Id";
-                    dltInvAdditionalItemsAll.ColumnData = _ItmId.Nvl();
+                    dltInvAdditionalItemsAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvAdditionalItemsAll);
 
                     DeletedEntityInfo dltInvItemsOfferAll = new DeletedEntityInfo();
                     dltInvItemsOfferAll.EntityName = "InvItemsOfferAll";
                     dltInvItemsOfferAll.ColumnName = "Itm_Id";
-                    dltInvItemsOfferAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemsOfferAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsOfferAll);
 
                     DeletedEntityInfo dltInvItemStorePricesAll = new DeletedEntityInfo();
                     dltInvItemStorePricesAll.EntityName = "InvItemStorePricesAll";
                     dltInvItemStorePricesAll.ColumnName = "Itm_Id";
-                    dltInvItemStorePricesAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemStorePricesAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemStorePricesAll);
 
 
@@ -451,7 +451,7 @@ namespace RENVAREX.Silverlight.Inv
                     DeletedEntityInfo dltInvItemsOrderLimitAll = new DeletedEntityInfo();
                     dltInvItemsOrderLimitAll.EntityName = "InvItemsOrderLimitAll";
                     dltInvItemsOrderLimitAll.ColumnName = "Itm_Id";
-                    dltInvItemsOrderLimitAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemsOrderLimitAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsOrderLimitAll);
 
 
@@ -459,13 +459,13 @@ namespace RENVAREX.Silverlight.Inv
                     DeletedEntityInfo dltInvItemsUnitsBarcode = new DeletedEntityInfo();
                     dltInvItemsUnitsBarcode.EntityName = "InvItemsUnitsBarcodeAll";
                     dltInvItemsUnitsBarcode.ColumnName = "Itm_Id";
-                    dltInvItemsUnitsBarcode.ColumnData = _ItmId.Nvl();
+                    dltInvItemsUnitsBarcode.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsUnitsBarcode);
 
                     DeletedEntityInfo dltInvItemsOfferUnitsAll = new DeletedEntityInfo();
                     dltInvItemsOfferUnitsAll.EntityName = "InvItemsOfferUnitsAll";
                     dltInvItemsOfferUnitsAll.ColumnName = "Itm_Id";
-                    dltInvItemsOfferUnitsAll.ColumnData = _ItmId.Nvl();
+                    dltInvItemsOfferUnitsAll.ColumnData = _ItmId.Nvl(0m);
                     _obsDeletedEntitiesInfo.Add(dltInvItemsOfferUnitsAll);
 
 

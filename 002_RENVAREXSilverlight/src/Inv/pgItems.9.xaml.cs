@@ -15,6 +15,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvItemsService;
 
 
@@ -187,7 +188,7 @@ namespace RENVAREX.Silverlight.Inv
                 _InvItemsEntity.ObsInvItemsUnits.Add(_OneInvItemsUnits);
                 // Scrolls to the new last row. Any failure is swallowed, for example when tab 1
                 // has not been opened and ScrollViewConnect1 is still null.
-                try {dg1.ScrollToPercent(ScrollMode.Vert, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
+                try {dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
             }
             else if (ToolsShare.Nvl(_sp1RowIndex,"").Length > 0)
             {
@@ -325,7 +326,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(_sp1RowIndex,"").Length == 0)
             {
                 _InvItemsEntity.ObsInvItemsUnits.Add(_OneInvItemsUnits);
-                try {dg1.ScrollToPercent(ScrollMode.Vert, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
+                try {dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
             }
             else if (ToolsShare.Nvl(_sp1RowIndex,"").Length > 0)
             {

@@ -409,13 +409,13 @@ namespace RENVAREX.Silverlight.Inv
             if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
             {
                 inf.Add(new SearchColumnInfo()
-                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.String, IsSerchable = true });
+                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
             }
             else
             {
 
                 inf.Add(new SearchColumnInfo()
-                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Numeric, IsSerchable = true });
+                { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
             }
             inf.Add(new SearchColumnInfo()
             {
@@ -423,7 +423,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم ع",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.String,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -433,7 +433,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم ن",
                 ColHeaderE = "Name",
                 ColWidth = 150,
-                SearchMode = SearchMode.String,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
             });
             if (RENVAREXCommonDic.SpecialSetting["Appear_Org_Item_Num"] == 1)
@@ -445,7 +445,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم الاصلي",
                     ColHeaderE = "Original no",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Numeric,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                 });
             }
@@ -459,7 +459,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "تاريخ",
                     ColHeaderE = "date",
                     ColWidth = 100,
-                    SearchMode = SearchMode.DateTime,
+                    SearchMode = SearchMode.Date,
                     IsSerchable = true,
                 });
                 inf.Add(new SearchColumnInfo()
@@ -468,7 +468,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (ckbSearchSerial.IsChecked == true)
             {
-                inf.Add(new SearchColumnInfo() { ColNameA = "INV_ITM_SERIAL_DESC", ColHeaderA = "الرقم التسلسلي", ColHeaderE = "Serial", ColWidth = 120, SearchMode = SearchMode.Numeric, IsSerchable = true });
+                inf.Add(new SearchColumnInfo() { ColNameA = "INV_ITM_SERIAL_DESC", ColHeaderA = "الرقم التسلسلي", ColHeaderE = "Serial", ColWidth = 120, SearchMode = SearchMode.Number, IsSerchable = true });
                 inf.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_NUM", ColHeaderA = "رقم المستند", ColHeaderE = "Vchr no", ColWidth = 70 });
                 inf.Add(new SearchColumnInfo() { ColNameA = "INV_VCHR_DATE", ColHeaderA = "تاريخ المستند", ColHeaderE = "Vchr date", ColWidth = 80 });
                 inf.Add(new SearchColumnInfo() { ColNameA = "VCHR_TYPE_NAME_A", ColHeaderA = "نوع مستند", ColHeaderE = "Vchr type", ColWidth = 80 });
@@ -490,7 +490,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "تاريخ",
                     ColHeaderE = "date",
                     ColWidth = 100,
-                    SearchMode = SearchMode.DateTime,
+                    SearchMode = SearchMode.Date,
                     IsSerchable = true,
                 });
                 // The ALLNOTCNCL search is constructed before ITM_TYPE is added to inf. Any column

@@ -88,7 +88,7 @@ namespace RENVAREX.Silverlight.Inv
         string _CreationDate = "";
         int _CanceledFlag = 0;
 
-        RENVAREXLaneguage _Lng = null;
+        RENVAREXLaneguage _Lng;
 
         bool _EnableBtnFields = true;
 

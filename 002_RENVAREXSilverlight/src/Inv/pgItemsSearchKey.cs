@@ -254,7 +254,7 @@ namespace RENVAREX.Silverlight.Inv
             // server value in place.
             _GetItmKeyMainFlag = true;
 
-            if (e.UserState.ToString().Nz("") == "New")
+            if (e.UserState.ToString().Nvl("") == "New")
             {
                 if (e.Result.Length > 0)
                 {
@@ -294,11 +294,11 @@ namespace RENVAREX.Silverlight.Inv
                 MybusyIndicator.IsBusy = false;
                 txtItmKeyNum.Focus();
             }
-            else if (e.UserState.ToString().Nz("") == "Update")
+            else if (e.UserState.ToString().Nvl("") == "Update")
             {
                 if (e.Result.Length > 0)
                 {
-                    _CorrectMainFlag = e.Result.Nz(0);
+                    _CorrectMainFlag = e.Result.Nvl(0);
 
                     if (rdbItmKeyMainFlagM.IsChecked == true)
                     {
@@ -325,7 +325,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (e.Result.Count > 0)
             {
-                _ItmKeyOrderkeyScreen = e.Result[0].Itm_Key_Orderkey.Nz("");
+                _ItmKeyOrderkeyScreen = e.Result[0].Itm_Key_Orderkey.Nvl("");
             }
         }
         #endregion 
@@ -522,7 +522,7 @@ namespace RENVAREX.Silverlight.Inv
                 SubItmKeyCountS.SubItmKeyCountCompleted += new EventHandler<SubItmKeyCountCompletedEventArgs>(SubItmKeyCount_Completed);
                 // First of two chained counts: the children of the main key. The second count, for
                 // the current key, starts from SubItmKeyCount_Completed.
-                SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyMainId.Nz(0));
+                SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyMainId.Nvl(0m));
             }
             _TreeViewItemMainItem = null;
             _FoundTreeItemFlag = 0;
@@ -535,11 +535,11 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         void SubItmKeyCount_Completed(object sender, SubItmKeyCountCompletedEventArgs e)
         {
-            _TreeViewItemMainItemCount = e.Result.Nz(0);
+            _TreeViewItemMainItemCount = e.Result.Nvl(0);
 
             InvItemsSearchKeyService.svcItemsSearchKeyClient SubItmKeyCountS = HitWcfFactory.Create<svcItemsSearchKeyClient>();
             SubItmKeyCountS.SubItmKeyCountCompleted += new EventHandler<SubItmKeyCountCompletedEventArgs>(SubItmKeyCountSub_Completed);
-            SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyId.Nz(0), e.UserState.Nz(""));
+            SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyId.Nvl(0m), e.UserState.Nvl(""));
 
         }
 
@@ -550,10 +550,10 @@ namespace RENVAREX.Silverlight.Inv
         void SubItmKeyCountSub_Completed(object sender, SubItmKeyCountCompletedEventArgs e)
         {
 
-            _TreeViewItemCount = e.Result.Nz(0);
+            _TreeViewItemCount = e.Result.Nvl(0);
             MybusyIndicator.IsBusy = false;
 
-            if (e.UserState.Nz("") == "Save")
+            if (e.UserState.Nvl("") == "Save")
             {
                 EnableBtnFields(false);
                 btnNew.Focus();
@@ -615,7 +615,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else
             {
-                if (e.UserState.ToString().Nz("") == "ItmKeyMainNum")
+                if (e.UserState.ToString().Nvl("") == "ItmKeyMainNum")
                 {
                     _ItmKeyMainId = 0;
                     _OrderKeyMain = "";
@@ -638,11 +638,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             MybusyIndicator.IsBusy = false;
 
-            if (e.UserState.ToString().Nz("") == "ItmKeyMainNum")
+            if (e.UserState.ToString().Nvl("") == "ItmKeyMainNum")
             {
                 txtItmKeyMainNameA.Focus(); ;
             }
-            else if (e.UserState.ToString().Nz("") == "ItmKeyNum")
+            else if (e.UserState.ToString().Nvl("") == "ItmKeyNum")
             {
                 txtItmKeyNameA.Focus();
             }
@@ -675,30 +675,30 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void FillData(InvItemsSearchKey itmKey)
         {
-            _ItmKeyId = itmKey.Itm_Key_Id.Nz(0);
+            _ItmKeyId = itmKey.Itm_Key_Id.Nvl(0m);
             _OldItmKeyId = _ItmKeyId;
             // Remembered so that a save can tell whether the key was moved under another main key.
-            _ItmKeyMainIdFirstEditValue = itmKey.Itm_Key_Main_Id.Nz(0);
+            _ItmKeyMainIdFirstEditValue = itmKey.Itm_Key_Main_Id.Nvl(0m);
 
-            txtItmKeyNum.Text = itmKey.Itm_Key_Num.Nz("");
-            txtItmKeyNameA.Text = itmKey.Itm_Key_Name_A.Nz("");
-            txtItmKeyNameE.Text = itmKey.Itm_Key_Name_E.Nz("");
+            txtItmKeyNum.Text = itmKey.Itm_Key_Num.Nvl("");
+            txtItmKeyNameA.Text = itmKey.Itm_Key_Name_A.Nvl("");
+            txtItmKeyNameE.Text = itmKey.Itm_Key_Name_E.Nvl("");
 
-            _ItmKeyMainId = itmKey.Itm_Key_Main_Id.ToString().Nz(0);
+            _ItmKeyMainId = itmKey.Itm_Key_Main_Id.ToString().Nvl(0);
             _OldItmKeyMainId = _ItmKeyMainId;
             GetTreeViewItemMainItem();
 
-            _ItmKeyLevel = itmKey.Itm_Key_Level.Nz(0);
-            _ItmKeyOrderkey = itmKey.Itm_Key_Orderkey.Nz("");
+            _ItmKeyLevel = itmKey.Itm_Key_Level.Nvl(0);
+            _ItmKeyOrderkey = itmKey.Itm_Key_Orderkey.Nvl("");
 
-            if (itmKey.Itm_Key_Main_Flag.Nz(0) == 1)
+            if (itmKey.Itm_Key_Main_Flag.Nvl(0) == 1)
             {
                 rdbItmKeyMainFlagM.IsChecked = true;
                 rdbItmKeyMainFlagS.IsChecked = false;
                 _CurrentMainFlag = 1;
                 _CorrectMainFlag = 1;
             }
-            else if (itmKey.Itm_Key_Main_Flag.Nz(0) == 2)
+            else if (itmKey.Itm_Key_Main_Flag.Nvl(0) == 2)
             {
                 rdbItmKeyMainFlagM.IsChecked = false;
                 rdbItmKeyMainFlagS.IsChecked = true;
@@ -706,8 +706,8 @@ namespace RENVAREX.Silverlight.Inv
                 _CorrectMainFlag = 2;
             }
 
-            _EnabledFlag = itmKey.Enabled_Flag.Nz(1);
-            _CreationDate = itmKey.Creation_Date.Nz("");
+            _EnabledFlag = itmKey.Enabled_Flag.Nvl(1);
+            _CreationDate = itmKey.Creation_Date.Nvl("");
 
             InvItemsSearchKeyService.svcItemsSearchKeyClient GetRowOfItmKeyMainS =
                 HitWcfFactory.Create<InvItemsSearchKeyService.svcItemsSearchKeyClient>();
@@ -727,39 +727,39 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (_ItmKeyMainIdScreen == 0)
             {
-                _ItmKeyMainId = _ItemsSearchKey.Itm_Key_Id.Nz(0);
+                _ItmKeyMainId = _ItemsSearchKey.Itm_Key_Id.Nvl(0m);
                 _OldItmKeyMainId = _ItmKeyMainId;
-                txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nz("");
+                txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nvl("");
 
                 if (_Lng == RENVAREXLaneguage.Arabic)
                 {
-                    txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nz("");
+                    txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nvl("");
                 }
                 else if (_Lng == RENVAREXLaneguage.English)
                 {
-                    txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nz("");
+                    txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nvl("");
                 }
 
-                _OrderKeyMain = itmKey.Itm_Key_Orderkey.Nz("");
+                _OrderKeyMain = itmKey.Itm_Key_Orderkey.Nvl("");
             }
             else if (_ItmKeyMainIdScreen != 0)
             {
-                if (itmKey.Itm_Key_Orderkey.Nz("").Substring(0, _ItmKeyOrderkeyScreen.Length) == _ItmKeyOrderkeyScreen)
+                if (itmKey.Itm_Key_Orderkey.Nvl("").Substring(0, _ItmKeyOrderkeyScreen.Length) == _ItmKeyOrderkeyScreen)
                 {
-                    _ItmKeyMainId = _ItemsSearchKey.Itm_Key_Id.Nz(0);
+                    _ItmKeyMainId = _ItemsSearchKey.Itm_Key_Id.Nvl(0m);
                     _OldItmKeyMainId = _ItmKeyMainId;
-                    txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nz("");
+                    txtItmKeyMainNum.Text = itmKey.Itm_Key_Num.Nvl("");
 
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nz("");
+                        txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_A.Nvl("");
                     }
                     else if (_Lng == RENVAREXLaneguage.English)
                     {
-                        txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nz("");
+                        txtItmKeyMainNameA.Text = itmKey.Itm_Key_Name_E.Nvl("");
                     }
 
-                    _OrderKeyMain = itmKey.Itm_Key_Orderkey.Nz("");
+                    _OrderKeyMain = itmKey.Itm_Key_Orderkey.Nvl("");
                 }
                 else
                 {
@@ -869,7 +869,7 @@ namespace RENVAREX.Silverlight.Inv
 
            
             _ItemsSearchKey = new InvItemsSearchKey();
-            _ItemsSearchKey.Itm_Key_Id = _ItmKeyId.Nz(0);
+            _ItemsSearchKey.Itm_Key_Id = _ItmKeyId.Nvl(0m);
 
             #region Fill Parameters
             if (_ItemsSearchKey.Itm_Key_Id == 0)
@@ -931,11 +931,11 @@ namespace RENVAREX.Silverlight.Inv
                 }
             }
 
-            _ItemsSearchKey.Itm_Key_Num = txtItmKeyNum.Text.Trim().Nz("");
-            _ItemsSearchKey.Itm_Key_Name_A = txtItmKeyNameA.Text.Trim().Nz("");
-            _ItemsSearchKey.Itm_Key_Name_E = txtItmKeyNameE.Text.Trim().Nz("");
+            _ItemsSearchKey.Itm_Key_Num = txtItmKeyNum.Text.Trim().Nvl("");
+            _ItemsSearchKey.Itm_Key_Name_A = txtItmKeyNameA.Text.Trim().Nvl("");
+            _ItemsSearchKey.Itm_Key_Name_E = txtItmKeyNameE.Text.Trim().Nvl("");
 
-            _ItemsSearchKey.Itm_Key_Main_Id = _ItmKeyMainId.Nz(0);
+            _ItemsSearchKey.Itm_Key_Main_Id = _ItmKeyMainId.Nvl(0m);
 
             if (rdbItmKeyMainFlagM.IsChecked == true)
             {
@@ -946,11 +946,11 @@ namespace RENVAREX.Silverlight.Inv
                 _ItemsSearchKey.Itm_Key_Main_Flag = 2;
             }
 
-            _ItemsSearchKey.Itm_Key_Level = _ItmKeyLevel.Nz(0);
-            _ItemsSearchKey.Itm_Key_Orderkey = _ItmKeyOrderkey.Nz("");
-            _ItemsSearchKey.Enabled_Flag = _EnabledFlag.Nz(1);
+            _ItemsSearchKey.Itm_Key_Level = _ItmKeyLevel.Nvl(0);
+            _ItemsSearchKey.Itm_Key_Orderkey = _ItmKeyOrderkey.Nvl("");
+            _ItemsSearchKey.Enabled_Flag = _EnabledFlag.Nvl(1);
             // Nz supplies today's date, formatted yyyyMMdd, as the fallback creation date.
-            _ItemsSearchKey.Creation_Date = _CreationDate.Nz(DateTime.Now.ToString("yyyyMMdd"));
+            _ItemsSearchKey.Creation_Date = _CreationDate.Nvl(DateTime.Now.ToString("yyyyMMdd"));
             #endregion Fill Parameters
 
 
@@ -1023,7 +1023,7 @@ namespace RENVAREX.Silverlight.Inv
                             idBinding = 1;
                             InvItemsSearchKeyService.svcItemsSearchKeyClient SubItmKeyCountS = HitWcfFactory.Create<svcItemsSearchKeyClient>();
                             SubItmKeyCountS.SubItmKeyCountCompleted += new EventHandler<SubItmKeyCountCompletedEventArgs>(SubItmKeyCount_Completed);
-                            SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyMainId.Nz(0), "Save");
+                            SubItmKeyCountS.SubItmKeyCountAsync(_ItmKeyMainId.Nvl(0m), "Save");
                         }
 
                         _TreeViewItemMainItem = null;
@@ -1034,7 +1034,7 @@ namespace RENVAREX.Silverlight.Inv
 
                 if (rdbItmKeyMainFlagS.IsChecked == true)
                 {
-                    Binding(_ItmKeyMainId.Nz(0));
+                    Binding(_ItmKeyMainId.Nvl(0m));
                 }
                 #endregion 
 
@@ -1290,7 +1290,7 @@ namespace RENVAREX.Silverlight.Inv
             SearchBasic Sender = sender as SearchBasic;
             if (Sender.DialogResult == true)
             {
-                _ItmKeyId = Sender.ReValue.Nz(0);
+                _ItmKeyId = Sender.ReValue.Nvl(0m);
                 _OldItmKeyId = _ItmKeyId;
 
                 InvItemsSearchKeyService.svcItemsSearchKeyClient GetRowOfItmKeyS =
@@ -1383,7 +1383,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private void btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            if (txtItmKeyNum.Text.Trim().Length == 0 || _ItmKeyId.Nz(0) == 0)
+            if (txtItmKeyNum.Text.Trim().Length == 0 || _ItmKeyId.Nvl(0m) == 0)
             {
                 MessageBox.Show("لا يوجد شيئ للتعديل");
                 return;
@@ -1399,7 +1399,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-            if (_ItmKeyId.Nz(0) != 0)
+            if (_ItmKeyId.Nvl(0m) != 0)
             {
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 messageBox.Closed += new EventHandler(messageBox_Closed);
@@ -1483,7 +1483,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else if (rdbItmKeyMainFlagS.IsChecked == true)
                 {
-                    Binding(_ItmKeyMainId.Nz(0));
+                    Binding(_ItmKeyMainId.Nvl(0m));
                 }
 
                 txtItmKeyNum.Text = "";
@@ -1666,7 +1666,7 @@ namespace RENVAREX.Silverlight.Inv
         #region Search Virual
         void SearchTable_Completed(object sender, SearchTableCompletedEventArgs e)
         {
-            if (e.UserState.Nz("") == "Binding")
+            if (e.UserState.Nvl("") == "Binding")
             {
                 // Columns are added from the first result only. Later results reuse them.
                 if (toolsSearch.FlagFirstTime)
@@ -1712,7 +1712,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             string Where = "";
             // itmKeyId is a decimal, so the formatted text is numeric.
-            Where += string.Format(" AND {0} = {1} AND ITM_KEY_MAIN_FLAG = 2  ", "ITM_KEY_MAIN_ID", itmKeyId.Nz(0));
+            Where += string.Format(" AND {0} = {1} AND ITM_KEY_MAIN_FLAG = 2  ", "ITM_KEY_MAIN_ID", itmKeyId.Nvl(0m));
            
             toolsSearch.WhereStatement = Where;
 
@@ -1742,7 +1742,7 @@ namespace RENVAREX.Silverlight.Inv
                 InvItemsSearchKeyService.svcItemsSearchKeyClient GetRowOfItmKeyS =
                 HitWcfFactory.Create<InvItemsSearchKeyService.svcItemsSearchKeyClient>();
                 GetRowOfItmKeyS.GetRowOfItmKeyCompleted += new EventHandler<InvItemsSearchKeyService.GetRowOfItmKeyCompletedEventArgs>(GetRowOfItmKey_Completed);
-                GetRowOfItmKeyS.GetRowOfItmKeyAsync(((RowDic)dataGrid1.SelectedItem)[toolsSearch.IDColumnName].Nz(0), "treeView1_SelectedItemChanged");
+                GetRowOfItmKeyS.GetRowOfItmKeyAsync(((RowDic)dataGrid1.SelectedItem)[toolsSearch.IDColumnName].Nvl(0), "treeView1_SelectedItemChanged");
             }
         }
 
@@ -1756,7 +1756,7 @@ namespace RENVAREX.Silverlight.Inv
             InvItemsSearchKeyService.svcItemsSearchKeyClient GetRowOfItmKeyS =
             HitWcfFactory.Create<InvItemsSearchKeyService.svcItemsSearchKeyClient>();
             GetRowOfItmKeyS.GetRowOfItmKeyCompleted += new EventHandler<InvItemsSearchKeyService.GetRowOfItmKeyCompletedEventArgs>(GetRowOfItmKey_Completed);
-            GetRowOfItmKeyS.GetRowOfItmKeyAsync(((RowDic)dataGrid1.SelectedItem)[toolsSearch.IDColumnName].Nz(0), "treeView1_SelectedItemChanged");
+            GetRowOfItmKeyS.GetRowOfItmKeyAsync(((RowDic)dataGrid1.SelectedItem)[toolsSearch.IDColumnName].Nvl(0), "treeView1_SelectedItemChanged");
         }
 
         /// <summary>
@@ -1767,7 +1767,7 @@ namespace RENVAREX.Silverlight.Inv
         {
             if (treeView1.SelectedItem != null)
             {
-                Binding(((TreeViewItem)treeView1.SelectedItem).Tag.ToString().Nz(0));
+                Binding(((TreeViewItem)treeView1.SelectedItem).Tag.ToString().Nvl(0));
                 _TreeViewItemCurrentItem = (TreeViewItem)treeView1.SelectedItem;
 
                 EnableBtnFields(false);
@@ -1777,7 +1777,7 @@ namespace RENVAREX.Silverlight.Inv
                 InvItemsSearchKeyService.svcItemsSearchKeyClient GetRowOfItmKeyS =
                 HitWcfFactory.Create<InvItemsSearchKeyService.svcItemsSearchKeyClient>();
                 GetRowOfItmKeyS.GetRowOfItmKeyCompleted += new EventHandler<InvItemsSearchKeyService.GetRowOfItmKeyCompletedEventArgs>(GetRowOfItmKey_Completed);
-                GetRowOfItmKeyS.GetRowOfItmKeyAsync(((TreeViewItem)treeView1.SelectedItem).Tag.ToString().Nz(0), "treeView1_SelectedItemChanged");
+                GetRowOfItmKeyS.GetRowOfItmKeyAsync(((TreeViewItem)treeView1.SelectedItem).Tag.ToString().Nvl(0), "treeView1_SelectedItemChanged");
             }
         }
 

@@ -91,7 +91,7 @@ namespace RENVAREX.Silverlight.Inv
                 unitsbarcode.Unit_Id = ToolsShare.Nvl(sp7cmbUnitId.SelectedValue, 0);
                 unitsbarcode.Itm_Unit_Bcd_Barcode = ToolsShare.Nvl(sp7txtItmUnitBcdBarcode.Text, "").Trim();
                 unitsbarcode.Itm_Unit_Bcd_Note = ToolsShare.Nvl(sp7txtItmUnitBcdNote.Text, "");
-                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked);
+                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked, 0);
                 unitsbarcode.Unit_Name_A = ToolsShare.Nvl((sp7cmbUnitId.SelectedItem as ListOfCombo).NameA, "");
                 // Only one barcode per unit may be the default, so every other row for the same
                 // unit is cleared before this one is added or stored.
@@ -114,7 +114,7 @@ namespace RENVAREX.Silverlight.Inv
                 unitsbarcode.Unit_Id = ToolsShare.Nvl(sp7cmbUnitId.SelectedValue, 0);
                 unitsbarcode.Itm_Unit_Bcd_Barcode = ToolsShare.Nvl(sp7txtItmUnitBcdBarcode.Text, "").Trim();
                 unitsbarcode.Itm_Unit_Bcd_Note = ToolsShare.Nvl(sp7txtItmUnitBcdNote.Text, "");
-                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked);
+                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked, 0);
                 unitsbarcode.Unit_Name_A = ToolsShare.Nvl((sp7cmbUnitId.SelectedItem as ListOfCombo).NameA, "");
                 if (ToolsShare.Nvl(unitsbarcode.Itm_Unit_Bcd_Default_Flag, 0) == 1)
                 {
