@@ -7,6 +7,7 @@ namespace RENVAREX.Silverlight
     public static class MessagesCenter
     {
         public const string CONTINUE = "CONTINUE";
+        public const string DUPLICATE_KEY = "DUPLICATE_KEY";
         public const string ADD_ROW = "ADD_ROW";
         public const string ADD_ROW_WITH_REPEAT = "ADD_ROW_WITH_REPEAT";
         public const string LOAD = "LOAD";

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Data;
-using HIT.BasicInterface;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.BasicEntities;

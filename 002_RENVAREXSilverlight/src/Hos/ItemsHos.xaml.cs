@@ -11,7 +11,6 @@ using System.Windows.Browser;
 using System.Net.NetworkInformation;
 using System.IO;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Hos.Reports;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;

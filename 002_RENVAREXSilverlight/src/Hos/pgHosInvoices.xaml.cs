@@ -8,14 +8,9 @@ using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Services.INV;
-using RENVAREX.Silverlight.Services.ACC;
 using RENVAREX.Silverlight;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.Services.BSC;
 using System.Windows.Browser;
-using RENVAREX.Entities.Silver;
-using System.Windows.Controls.Data;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 namespace RENVAREX.Silverlight.Hos
@@ -112,7 +107,7 @@ namespace RENVAREX.Silverlight.Hos
         private ListOfCombo _AccIdCashAccountsDebitAccount;
 
         private Invoice_Acc _OneInvoiceAcc;
-        private INV.InvInvoicesD _OneInvD;
+        private Entities.INV.InvInvoicesD _OneInvD;
         /// <summary>
         /// The same type as _OneInvoiceAcc, declared as a separate field so the two objects can
         /// hold different values at once.
@@ -137,7 +132,7 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private decimal _AccIdTaxOnSalesOne;
 
-        INV.InvInvoices _InvoiceMainAccRef;
+        Entities.INV.InvInvoices _InvoiceMainAccRef;
         ObservableCollection<InvInvoicesD_Serial> _ObsInvInvoicesDMainAccRef;
 
         private int _CostCalculatFlagMainAccRef;

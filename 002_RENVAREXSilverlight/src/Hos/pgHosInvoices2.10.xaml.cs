@@ -68,16 +68,16 @@ namespace RENVAREX.Silverlight.Hos {
                 strb.AppendFormat("{0}={1}&", "RepScreen", "pgInvoices");
 
                 if (ckbToExcel.IsChecked == true)
-                    strb.AppendFormat("{0}={1}&", "IsToExcel", Tools.Nvl(Tools.NvlBoolToInt(ckbToExcel.IsChecked), ""));
+                    strb.AppendFormat("{0}={1}&", "IsToExcel", Tools.Nvl(Tools.NvlBoolToInt(ckbToExcel.IsChecked, 0), ""));
 
                 if (ckbPrintOtherLng.IsChecked == true)
-                    strb.AppendFormat("{0}={1}&", "IsPrintOtherLng", Tools.Nvl(Tools.NvlBoolToInt(ckbPrintOtherLng.IsChecked), ""));
+                    strb.AppendFormat("{0}={1}&", "IsPrintOtherLng", Tools.Nvl(Tools.NvlBoolToInt(ckbPrintOtherLng.IsChecked, 0), ""));
 
                 if (ckbPrint2.IsChecked == true)
-                    strb.AppendFormat("{0}={1}&", "Print2", Tools.Nvl(Tools.NvlBoolToInt(ckbPrint2.IsChecked), ""));
+                    strb.AppendFormat("{0}={1}&", "Print2", Tools.Nvl(Tools.NvlBoolToInt(ckbPrint2.IsChecked, 0), ""));
 
                 if (ckbPrint3.IsChecked == true)
-                    strb.AppendFormat("{0}={1}&", "Print3", Tools.Nvl(Tools.NvlBoolToInt(ckbPrint3.IsChecked), ""));
+                    strb.AppendFormat("{0}={1}&", "Print3", Tools.Nvl(Tools.NvlBoolToInt(ckbPrint3.IsChecked, 0), ""));
 
                 strb.AppendFormat("{0}={1}&", "InvId", Tools.Nvl(_OneInvoiceAcc.Inv_Id, 0));
                 strb.AppendFormat("{0}={1}&", "FromDate", CommonValues.FromDate);
@@ -352,7 +352,7 @@ namespace RENVAREX.Silverlight.Hos {
                 MessageBoxPopUp.Show(xRet);
             } else {
                 int IDrows = (from OneRow in _obsVouchersD
-                              select OneRow.Vchr_Id_D).Count();
+                              select OneRow.Vchrd_Id).Count();
 
                 CalculatDetailAll("");
                 CalculatMain("");

@@ -443,7 +443,7 @@ namespace RENVAREX.Silverlight.Hos
                 // The source invoice is fetched asynchronously, after the grid is already bound. A
                 // null Inv_Id is sent as 0.
                 svcGetInvoicesClient _svcService2 = HitWcfFactory.Create<svcGetInvoicesClient>();
-                _svcService2.GetInvoiceCompleted += new EventHandler<GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
+                _svcService2.GetInvoiceCompleted += new EventHandler<InvGetInvoicesService.GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
                 _svcService2.GetInvoiceAsync(ToolsShare.Nvl(vInvInvoiceAcc.Inv_Id, 0M));
             }
         }

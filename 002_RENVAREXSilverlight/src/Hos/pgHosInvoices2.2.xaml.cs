@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Hos
 {
     public partial class pgHosInvoices2 : Page {
 
-        private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e) {
+        private void FillComboes_Completed(object sender, HosInvoices2Service.FillComboesCompletedEventArgs e) {
             // The first returned entity holds the error check; any key other than "CONTINUE"
             // resets the busy counter to zero and shows that key to the user instead of filling
             // any list.
@@ -335,8 +335,8 @@ namespace RENVAREX.Silverlight.Hos
             vColumns.Add(new SearchColumnInfo { ColNameA = "P_ID", ColHeaderA = "رقم الدخول", ColHeaderE = "Enter Number", ColWidth = 20 });
             vColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             vColumns.Add(new SearchColumnInfo { ColNameA = "P_NUM", ColWidth = 0 });
-            vColumns.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.Begin, IsSerchable = true });
-            vColumns.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE = "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode = SearchMode.Begin, IsSerchable = true });
+            vColumns.Add(new SearchColumnInfo { ColNameA = "P_FILE_NUM", ColHeaderA = "رقم الملف", ColHeaderE = "File Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            vColumns.Add(new SearchColumnInfo { ColNameA = "P_NAME_A", ColNameE = "P_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Patient Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
 
 

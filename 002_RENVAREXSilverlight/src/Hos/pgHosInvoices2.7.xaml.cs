@@ -46,7 +46,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             // An error also hides the busy indicator, because no save call will follow.
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(strError);
@@ -192,7 +192,7 @@ namespace RENVAREX.Silverlight.Hos
             string strError = Tools.IsErrorEntity(e.Result);
             // DUPLICATE_KEY is let through here on purpose so the renumbering branch below can
             // handle it. Every other error ends the save and releases one busy count.
-            if (strError != RENVAREXMessages.CONTINUE && strError != RENVAREXMessages.DUPLICATE_KEY)
+            if (strError != MessagesCenter.CONTINUE && strError != MessagesCenter.DUPLICATE_KEY)
             {
                 lock (this)
                 {
@@ -208,7 +208,7 @@ namespace RENVAREX.Silverlight.Hos
             }
 
             Dictionary<string, object> _returnData = e.Result;
-            if (strError == RENVAREXMessages.CONTINUE)
+            if (strError == MessagesCenter.CONTINUE)
             {
 
                 if (ToolsShare.Nvl(_returnData["ID"],0M) > 0)
@@ -365,7 +365,7 @@ namespace RENVAREX.Silverlight.Hos
                     }
                 }
             }
-            else if (strError == RENVAREXMessages.DUPLICATE_KEY)
+            else if (strError == MessagesCenter.DUPLICATE_KEY)
             {
                 if (ToolsShare.IsNumeric(txtInvVchrNum.Text))
                 {
@@ -411,7 +411,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxInvVchrNum_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetMaxInvVchrNumCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -441,7 +441,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxInvVchrSubNum_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetMaxInvVchrSubNumCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -463,7 +463,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetInvoice_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetInvoiceCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -536,7 +536,7 @@ namespace RENVAREX.Silverlight.Hos
             // The error check looks only at the first element. An empty result gives null to
             // IsErrorEntity.
             string strError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 MessageBoxPopUp.Show(strError);
                 return;

@@ -67,7 +67,7 @@ namespace RENVAREX.Silverlight.Hos
             if (xAccDetailStr.Length > 0)
             {
                 xAccDetailStr = xAccDetailStr.Substring(1);
-                xAccDetail = (int)AccountFormulaTypeAdv.AttachedNumber;
+                xAccDetail = 1;
                 // Dictionary.Add throws on a duplicate key. _AttachedNo is cleared above, so each
                 // key is added at most once per load.
                 _AttachedNo.Add(xAccDetail.Nvl(""), xAccDetailStr);
@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Hos
             if (xAccDetailSerialStr.Length > 0)
             {
                 xAccDetailSerialStr = xAccDetailSerialStr.Substring(1);
-                xAccDetail = (int)AccountFormulaTypeAdv.AttachedSerial;
+                xAccDetail = 2;
                 _AttachedNo.Add(xAccDetail.Nvl(""), xAccDetailSerialStr);
             }
 
@@ -360,7 +360,7 @@ namespace RENVAREX.Silverlight.Hos
                             else
                             {
                                 svcHosInvoices2Client xSvcClient = RenvarexWcfFactory.Create<svcHosInvoices2Client>();
-                                xSvcClient.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                                xSvcClient.DeleteCompleted += new EventHandler<HosInvoices2Service.DeleteCompletedEventArgs>(Delete_Completed);
                                 // The last argument comes back as UserState, and Delete_Completed
                                 // uses it to choose the local cleanup. DET means a single row and
                                 // PACKAG means a package.
@@ -383,7 +383,7 @@ namespace RENVAREX.Silverlight.Hos
             sv1.IsEnabled = true;
             try
             {
-            sv1.ScrollToPercentSV(ScrollMode.HORIZ, _ScrollViewConnect.sbSV.Minimum);
+            sv1.ScrollToPercentSV(ScrollMode.Horizontal, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
 
@@ -453,7 +453,7 @@ namespace RENVAREX.Silverlight.Hos
             Navigation("LAST");
         }
 
-        public void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        public void Delete_Completed(object sender, HosInvoices2Service.DeleteCompletedEventArgs e)
         {
             string xErrMsg = Tools.IsErrorEntity(e.Result);
 
@@ -605,11 +605,11 @@ namespace RENVAREX.Silverlight.Hos
             // types listed below.
             if (cmbAccIdCashAccount.SelectedValue.Nvl(0m) == -1)
             {
-                if (_VchrTypeWindowScreen != (Int32)HosInvoices.hosInvInvoices01DependencyType.RecycleBin &&
-                     _VchrTypeWindowScreen != (Int32)HosInvoices.hosInvInvoices01DependencyType.Credit &&
-                     _VchrTypeWindowScreen != (Int32)HosInvoices.hosInvInvoices01DependencyType.OffersDiscounts &&
-                     _VchrTypeWindowScreen != (Int32)HosInvoices.hosInvInvoices01DependencyType.ReturnSalesInvoice &&
-                     _VchrTypeWindowScreen != (Int32)HosInvoices.hosInvInvoices01DependencyType.SalesServviceInvoice)
+                if (_VchrTypeWindowScreen != 61 &&
+                     _VchrTypeWindowScreen != 68 &&
+                     _VchrTypeWindowScreen != 62 &&
+                     _VchrTypeWindowScreen != 63 &&
+                     _VchrTypeWindowScreen != 83)
                 {
                     txtPatientNum.RaiseValidationError();
                     txtPatientName.RaiseValidationError();

@@ -119,7 +119,7 @@ namespace RENVAREX.Silverlight.Hos
 				if (srcCol2 != null)
 				{
 					srcCol2.IsSerchable = true;
-					srcCol2.SearchMode = SearchMode.Like;
+					srcCol2.SearchMode = SearchMode.Text;
 				}
 				dynSrch2 = new SearchLargeData("INV_ITEM", "ALL", "ITM_ID", arrGlsc);
 				if (!vIsEmpty && !haveShar)
@@ -136,7 +136,7 @@ namespace RENVAREX.Silverlight.Hos
 					srcCol.IsSerchable = true;
 					// Number search is exact unless Items_Search_Num_As_String is 1, in which case
 					// partial matches are allowed as with names.
-					srcCol.SearchMode = (((int)HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) ? SearchMode.Like : SearchMode.Exact);
+					srcCol.SearchMode = (((int)HITCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1) ? SearchMode.Text : SearchMode.Number);
 				}
 				// Number search is limited to ITM_MAIN_FLAG = 2 rows under "SUB", while name
 				// search uses "ALL" without that filter.

@@ -269,7 +269,7 @@ namespace RENVAREX.Silverlight.Hos
                     _MybusyIndicatorCount++;
                     svcHosInvoices2Client client = HitWcfFactory.Create<svcHosInvoices2Client>();
                     client.FillComboesCompleted +=
-                        new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                        new EventHandler<HosInvoices2Service.FillComboesCompletedEventArgs>(FillComboes_Completed);
                     // The second argument of FillComboesAsync is 1 only when
                     // Active_Salesman_Sub_Num is switched on, and 0 otherwise.
                     if (HITCommonDic.SpecialSetting["Active_Salesman_Sub_Num"] == 1)
@@ -386,19 +386,19 @@ namespace RENVAREX.Silverlight.Hos
             CustomValidationHIT myCustomValidationHIT = new CustomValidationHIT();
 
             // work on combo controles
-            this.cmbStorId.SetValidationCmb(MyCustomValidation, ValidationType.Selection);
+            this.cmbStorId.SetValidationCmb(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
             // Both store lists are validated even when the second store is hidden for the current
             // voucher type.
-            this.cmbStorId2.SetValidationCmb(MyCustomValidation, ValidationType.Selection);
+            this.cmbStorId2.SetValidationCmb(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
 
             //work on edit control
-            this.txtPatientNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.txtPatientName.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.txtInvVchrNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.Required);
+            this.txtPatientNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.txtPatientName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.txtInvVchrNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
             // Quantity uses the Selection rule rather than Required, unlike the other item fields.
-            this.sp1txtInvdQuantity.SetValidation(MyCustomValidation, ValidationType.Selection);
+            this.sp1txtInvdQuantity.SetValidation(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
 
             myCustomValidationHIT = new CustomValidationHIT();
             // The date picker gets its own delegate-based validation because its rule depends on
@@ -575,7 +575,7 @@ namespace RENVAREX.Silverlight.Hos
                         _MybusyIndicatorCount++;
                         svcHosInvoices2Client client = HitWcfFactory.Create<svcHosInvoices2Client>();
                         client.FillComboesCompleted +=
-                            new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                            new EventHandler<HosInvoices2Service.FillComboesCompletedEventArgs>(FillComboes_Completed);
                     if (HITCommonDic.SpecialSetting["Active_Salesman_Sub_Num"] == 1)
                         client.FillComboesAsync(_VchrTypeWindowScreen, 1, 0);
                     else

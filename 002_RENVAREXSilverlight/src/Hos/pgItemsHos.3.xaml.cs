@@ -5,7 +5,6 @@ using System.Windows.Data;
 using System.Windows.Input; 
 using System.Windows.Threading;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Entities.Hospital;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.BasicEntities;

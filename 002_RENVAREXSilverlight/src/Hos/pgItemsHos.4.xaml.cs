@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Connect;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.MOB;
-using RENVAREX.Entities.SUP;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Entities;
 using RENVAREX.Silverlight.HosHospitalService4;
 using System.Windows.Controls.Primitives;
 

@@ -12,7 +12,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.HosHospitalService4;
 #endregion
 namespace RENVAREX.Silverlight.Hos // حيز الأسماء

@@ -8,18 +8,12 @@ using RENVAREX.Silverlight.Utilities;
 using System.Linq.Expressions ;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.INVInventoryService ;
 using RENVAREX.Entities.OtherEntities ;
-using RENVAREX.BackOffice.Reports.INVReports ;
-using RENVAREX.Silverlight.INVInventoryService4;
 using RENVAREX.Entities.INV;
-using RENVAREX.Silverlight.SearchControls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.AccAccountsService;
 using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.Silverlight.HosHospitalService;
 
 namespace RENVAREX.Silverlight.Hos
 {
