@@ -7,7 +7,6 @@ using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SerSServeService;
 using System.Collections.Generic;
 using System.Windows.Browser;
 using RENVAREX.Entities.OtherEntities;
@@ -15,7 +14,6 @@ using RENVAREX.Silverlight.AccChartOfAccountsService;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Modules.Shared.Common;
 using System.Globalization;
 using System.Threading;
 using RENVAREX.Silverlight.AccVouchersPrintService;
@@ -272,7 +270,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
                 _MybusyIndicatorCount += 1;
-                _proxyAcc.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                _proxyAcc.FillComboesCompleted += new EventHandler<AccVouchersPrintService.FillComboesCompletedEventArgs>(FillComboes_Completed);
                 _proxyAcc.FillComboesAsync(0);
 
                 _MybusyIndicatorCount += 1;
@@ -306,7 +304,7 @@ namespace RENVAREX.Silverlight.Acc
 
         #region FillComboes_Completed
 
-        private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
+        private void FillComboes_Completed(object sender, AccVouchersPrintService.FillComboesCompletedEventArgs e)
         {
             try
             {

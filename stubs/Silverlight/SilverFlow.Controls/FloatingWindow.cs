@@ -27,6 +27,14 @@ namespace SilverFlow.Controls
 
         public FloatingWindowHost FloatingWindowHost { get; internal set; }
 
+        /// <summary>How many windows have been created so far.</summary>
+        public static int WindowsCreated { get; private set; }
+
+        public FloatingWindow()
+        {
+            WindowsCreated++;
+        }
+
         public Point Position { get; set; }
 
         /// <summary>The window's place in its host's stacking order (a window added later lies above).</summary>
@@ -63,7 +71,27 @@ namespace SilverFlow.Controls
         {
         }
 
+        private bool _Closing;
+
+        /// <summary>A Close from a Closing or Closed handler of the same close does nothing (the window is already going).</summary>
         public void Close()
+        {
+            if (_Closing)
+            {
+                return;
+            }
+            _Closing = true;
+            try
+            {
+                CloseWindow();
+            }
+            finally
+            {
+                _Closing = false;
+            }
+        }
+
+        private void CloseWindow()
         {
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);
