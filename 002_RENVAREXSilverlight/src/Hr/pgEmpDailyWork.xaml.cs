@@ -1,5 +1,3 @@
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Silver.Hr;
 using SilverFlow.Controls;
 using System.Windows;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.Text;
-using RENVAREX.UI.Core.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;
@@ -13,7 +12,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Globalization;
-using Microsoft.Runtime.CompilerServices;
 using RENVAREX.Entities.PR;
 using RENVAREX.Silverlight.Utilities;
 

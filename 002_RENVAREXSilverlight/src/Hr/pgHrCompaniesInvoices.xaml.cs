@@ -13,28 +13,20 @@ namespace RENVAREX.Silverlight.Hr
     using System.Text;
     using System.Threading;
     using System.Windows;
-    using System.Windows.Automation;
     using System.Windows.Browser;
     using System.Windows.Controls;
     using RENVAREX.Entities.HR;
     using RENVAREX.Entities.OtherEntities;
     using RENVAREX.Entities.PR;
     using RENVAREX.Entities.Reference;
-    using RENVAREX.Entities.Security;
     using RENVAREX.Entities.Setting;
-    using RENVAREX.Entities.SysConsts;
-    using HIT.Lookup;
-    using HIT.Security;
     using RENVAREX.Silverlight;
-    using RENVAREX.Silverlight.ControlUser;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.Silverlight.HrEmployeesService;
-    using RENVAREX.Silverlight.PrGroupsIndependAllowanceService;
     using RENVAREX.Silverlight.PrSalaryTransactionService;
     using RENVAREX.Silverlight.RefFillComboEntityService;
     using RENVAREX.Silverlight.Search;
     using RENVAREX.Silverlight.SerSServeService;
-    using RENVAREX.Silverlight.SseBrowsePrivilegeService;
     using RENVAREX.Silverlight.Utilities;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
@@ -594,7 +586,7 @@ namespace RENVAREX.Silverlight.Hr
             if (vField.ToUpper() == "SEC_NAME".ToUpper())
             {
                 SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Begin, IsSerchable = true });
+                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 srchSec = new SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", SearchColumns, " SEC_ID>0");
                 srchSec.SearchValue = txtSecName.Text.Trim();
@@ -602,7 +594,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             else if (vField.ToUpper() == "SEC_ID".ToUpper())
             {
-                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 , SearchMode = SearchMode.Begin, IsSerchable = true });
+                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 , SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
 
                 srchSec = new SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", SearchColumns, " SEC_ID>0");
@@ -611,8 +603,8 @@ namespace RENVAREX.Silverlight.Hr
             }
             else
             {
-                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.Begin, IsSerchable = true });
-                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Begin, IsSerchable = true });
+                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                SearchColumns.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 srchSec = new SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", SearchColumns, " SEC_ID>0");
                 srchSec.FocusedControlAfterClosed = txtSecName;

@@ -8,7 +8,6 @@ using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using System.Threading.Tasks;
-using RENVAREX.Entities.Classes;
 using System.ServiceModel;
 
 namespace RENVAREX.Silverlight.Hr
@@ -107,8 +106,8 @@ namespace RENVAREX.Silverlight.Hr
         void MyValidation()
         {
             CustomValidation myValidation = new CustomValidation();
-            this.txtHrCourseNameA.SetValidation(myValidation, ValidationType.IsRequiered);
-            this.txtHrCourseNameE.SetValidation(myValidation, ValidationType.IsRequiered);
+            this.txtHrCourseNameA.SetValidation(myValidation, ValidationType.NotNullOnSave);
+            this.txtHrCourseNameE.SetValidation(myValidation, ValidationType.NotNullOnSave);
         }
 
         void MyToolTips()

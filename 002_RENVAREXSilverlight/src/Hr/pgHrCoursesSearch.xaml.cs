@@ -11,7 +11,6 @@ using RENVAREX.Silverlight.Utilities;
 using System.Threading.Tasks;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Classes;
 using System.ServiceModel;
 
 namespace RENVAREX.Silverlight.Hr

@@ -5,14 +5,12 @@ using System.Windows.Controls;
 using RENVAREX.Entities;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Libraries;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.HR;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using RENVAREX.UI.Lng;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SystemAdministration;
 
 namespace RENVAREX.Silverlight.Hr
 {

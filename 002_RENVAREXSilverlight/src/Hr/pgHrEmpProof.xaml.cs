@@ -214,7 +214,7 @@ namespace RENVAREX.Silverlight.Hr
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.StartWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 srch = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NUM", "EMP_ID", RtnCols);
@@ -227,7 +227,7 @@ namespace RENVAREX.Silverlight.Hr
                   ColHeaderA = "الرقم",
                   ColHeaderE = "Number",
                   ColWidth = 100,
-                  SearchMode = SearchMode.StartWith,
+                  SearchMode = SearchMode.NumberBeginning,
                   IsSerchable = true
               });
                 RtnCols.Add(new SearchColumnInfo()

@@ -478,7 +478,7 @@ namespace RENVAREX.Silverlight.Hr
             if (vField.ToUpper() == "DEP_NAME".ToUpper())
             {
                 lst.Add(new SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 SrchWin =
                  new SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", lst, " DEP_ID>0");
@@ -489,7 +489,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             else if (vField.ToUpper() == "DEP_ID".ToUpper())
             {
-                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 lst.Add(new SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
 
                 SrchWin =
@@ -499,8 +499,8 @@ namespace RENVAREX.Silverlight.Hr
                 SrchWin.FocusedControlAfterClosed = txtDepName;
             }
             else{
-                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.PrefixText, IsSerchable = true });
-                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 SrchWin =
                  new SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", lst, " DEP_ID>0");
@@ -553,7 +553,7 @@ namespace RENVAREX.Silverlight.Hr
             {
 
                 lst.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
 
                 SrchWin =
@@ -565,7 +565,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             else if (vField.ToUpper() == "SEC_ID".ToUpper())
             {
-                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 lst.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
                 SrchWin =
                  new SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", lst, " SEC_ID>0");
@@ -575,8 +575,8 @@ namespace RENVAREX.Silverlight.Hr
             }
             else
             {
-                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.PrefixText, IsSerchable = true });
-                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.PrefixText, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                lst.Add(new SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 SrchWin =
                  new SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", lst, " SEC_ID>0");
                 SrchWin.FocusedControlAfterClosed = txtSecName;

@@ -2,12 +2,10 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Libraries;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.HR;
 using RENVAREX.UI.Lng;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SystemAdministration;
 
 namespace RENVAREX.Silverlight.Hr
 {

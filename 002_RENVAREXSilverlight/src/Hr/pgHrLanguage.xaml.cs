@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HrEmployeesService;
-using RENVAREX.Entities.Attendance;
 using RENVAREX.Entities.Reference;
 
 namespace RENVAREX.Silverlight.Hr

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using RENVAREX.Entities.Hr;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.Reference;

@@ -284,7 +284,7 @@ namespace RENVAREX.Silverlight.Hr
             // The search is restricted to accounts with ACC_MAIN_FLAG=2 and a positive ACC_ID. It
             // opens pre-filled with the typed name.
             RENVAREX.Silverlight.Search.SearchLargeData frmSearchLargeDataAcc = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", 
-                                                                                                                        RENVAREX.Silverlight.Utilities.SearchMode.TopSearch, "ACC_ID", 
+                                                                                                                        SearchMode.Text, "ACC_ID", 
                                                                                                                         columnsInfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
             frmSearchLargeDataAcc.SearchValue = txtAccName.Text;
             frmSearchLargeDataAcc.FloatingWindowHosted = floatingWindow1;
@@ -351,7 +351,7 @@ namespace RENVAREX.Silverlight.Hr
             // The Arabic section name is the only required field. A blank or whitespace-only value
             // stops the save before any service call.
             if (ToolsShare.Nvl(txtSecNameA.Text, "").Trim().Length == 0)
-            { Controls.MessageBoxPopUp.Show(RENVAREXMessages.DataError); return; }
+            { MessageBoxPopUp.Show(RENVAREXMessages.DataError); return; }
 
             RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient proxy = RenvarexWcfFactory.Create<RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient>();
             proxy.saveHrSectionCompleted += new EventHandler<RENVAREX.Silverlight.HrEmployeesService.saveHrSectionCompletedEventArgs>(saveHrSection_Completed);

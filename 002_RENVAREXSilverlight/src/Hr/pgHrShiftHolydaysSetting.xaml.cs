@@ -14,7 +14,6 @@ using RENVAREX.Entities.HR;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.HrEmployeesService;
-using Microsoft.Threading.Tasks;
 using System.Threading.Tasks;
 
 namespace RENVAREX.Silverlight.Hr

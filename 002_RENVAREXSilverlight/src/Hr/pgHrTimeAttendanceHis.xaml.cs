@@ -1,5 +1,4 @@
 using System;
-using RenvarexBase;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
@@ -8,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Navigation;
-using RENVAREX.Silverlight.Classes;
 using RENVAREX.Silverlight.Utilities;
 using System.Globalization;
 using RENVAREX.Silverlight.HrEmployeesService;

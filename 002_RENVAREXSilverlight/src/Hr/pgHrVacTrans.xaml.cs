@@ -8,12 +8,10 @@ namespace RENVAREX.Silverlight.Hr
     using System.Windows.Controls;
     using System.Windows.Navigation;
     using RENVAREX.Entities.HR;
-    using RENVAREX.Entities.Payroll;
     using RENVAREX.Entities.Reference;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.Silverlight.HrEmployeesService;
     using RENVAREX.Silverlight.Utilities;
-    using RENVAREX.UI.Lng.Silver;
     using SilverFlow.Controls;
     using RENVAREX.Silverlight.RefFillComboEntityService;
 

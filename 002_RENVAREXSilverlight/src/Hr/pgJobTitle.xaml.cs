@@ -76,7 +76,7 @@ namespace RENVAREX.Silverlight.Hr
             void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
             {
                 this._LangPermSetting.FillLanuagesControls();
-                this._LangPermSetting.GetLogPermSettingScreen();
+                this._LangPermSetting.GetLogPermSettingScreen("HIDDEN");
                 // Shown only after the language texts and screen permissions have been applied.
                 this.LayoutRoot.Opacity = 1;
             }

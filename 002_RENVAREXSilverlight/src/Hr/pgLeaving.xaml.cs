@@ -791,7 +791,7 @@ public partial class pgLeaving : System.Windows.Controls.Page {
         ListSearchInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "EMP_ID", ColWidth = 0 });
         ListSearchInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
         ListSearchInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-        ListSearchInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.contains, IsSerchable = true });
+        ListSearchInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
         RENVAREX.Silverlight.Search.SearchLargeData XFrmSrch = null;
         RENVAREX.Silverlight.Controls.ChildWindow1 Container = new RENVAREX.Silverlight.Controls.ChildWindow1();
         XFrmSrch = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", ListSearchInfo);

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
-using System.Windows.Controls.Navigation;
 using System.Windows.Data;
 using RENVAREX.Entities;
 using RENVAREX.Entities.HR;
@@ -15,7 +13,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.UI.Lng;
-using Microsoft.Threading.Tasks;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Hr

@@ -82,8 +82,8 @@ namespace RENVAREX.Silverlight.Hr
         private void MyValidation()
         {
             CustomValidation cVal = new CustomValidation();
-            this.txtVacClassNameA.SetValidation(cVal, ValidationType.IsEmpty);
-            this.txtVacClassNameE.SetValidation(cVal, ValidationType.IsEmpty);
+            this.txtVacClassNameA.SetValidation(cVal, ValidationType.NotNullOnSave);
+            this.txtVacClassNameE.SetValidation(cVal, ValidationType.NotNullOnSave);
         }
         #endregion
 

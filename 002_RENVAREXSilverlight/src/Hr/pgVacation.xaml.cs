@@ -17,7 +17,6 @@ using RENVAREX.Entities.PR;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.PrSalaryTransactionService;
@@ -25,7 +24,6 @@ using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using System.Threading.Tasks;
-using Microsoft.Runtime.CompilerServices;
 
 namespace RENVAREX.Silverlight.Hr
 {
@@ -311,11 +309,11 @@ namespace RENVAREX.Silverlight.Hr
         private void LoadHolydays()
         {
             svcEmployeesClient ws = HitWcfFactory.Create<svcEmployeesClient>();
-            ws.ListHolydaysCompleted += new EventHandler<ListHolydaysCompletedEventArgs>(ListHolydays_Completed);
+            ws.ListHolydaysCompleted += new EventHandler<HrEmployeesService.ListHolydaysCompletedEventArgs>(ListHolydays_Completed);
             ws.ListHolydaysAsync();
 
         }
-        void ListHolydays_Completed(object sender, ListHolydaysCompletedEventArgs e)
+        void ListHolydays_Completed(object sender, HrEmployeesService.ListHolydaysCompletedEventArgs e)
         {
             try
             {
@@ -1131,7 +1129,7 @@ namespace RENVAREX.Silverlight.Hr
 
 
             lstColInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstColInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+            lstColInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             _SearchPage = new SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", lstColInfo);
             _SearchPage.SearchValue = sp1txtEmpName.Text.Trim();
