@@ -442,6 +442,24 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuEmpSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgEmpSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuEmployee":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgEmployee(0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1030, 550);
+                    }
+                    break;
 
                 // Menu group: Payroll
                 case "mnuBankOvertime":

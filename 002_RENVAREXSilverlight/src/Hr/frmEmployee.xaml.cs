@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls.Primitives;
@@ -11,13 +10,10 @@ using System.Collections.Generic;
 using System.IO;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.ErrorMessages;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Reference.Silverlight.WebSvcReference;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.Work;
 using RENVAREX.Silverlight.Hr;
 using System.Runtime.CompilerServices;
 
@@ -268,27 +264,6 @@ namespace RENVAREX.Silverlight.Hr
         }
 
         /// <summary>
-        /// Param0 collects one record per upload entry, and the insert is called inside the loop.
-        /// With several entries, earlier records would be sent again on each later call.
-        /// </summary>
-        private async void SaveGenImage()
-        {
-            ObservableCollection<GenImages> Param0 = new ObservableCollection<GenImages>();
-            foreach (var item in UploadingDic)
-            {
-                item.Value.FileName = _ImgFileName;
-                item.Value.Param0 = _ListGenImages;
-                item.Value.FileNameTable = "Img_Name_" + item.Value.FileName;
-                item.Value.IsSilver = Work.Queries.IsSilverLight();
-                item.Value.LogedUserId = Tools.gnrEmpId;
-                item.Value.IN_GenImageProcessType = (int)GenImageProcessType.Add;
-                Param0.Add(item.Value.Param0.FirstOrDefault());
-                await InvokeBaseServiceAsync.Call<GenImages>(Param0, (int)ContractOperationType.Insert);
-            }
-
-        }
-
-        /// <summary>
         /// Each 32-bit pixel is split high byte first. For example, 0xFF102030 gives the bytes FF,
         /// 10, 20, 30. The output is always 4 * width * height bytes long.
         /// </summary>
@@ -361,14 +336,14 @@ namespace RENVAREX.Silverlight.Hr
             if (vField.ToUpper() == "DEP_NAME".ToUpper())
             {
                 colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Text, IsSerchable = true });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", colColumns, " DEP_ID>0");
                 _frm.SearchValue = txtDepName.Text.Trim();
                 _frm.FocusedControlAfterClosed = txtDepName;
             }
             else if (vField.ToUpper() == "DEP_ID".ToUpper())
             {
-                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.Text, IsSerchable = true });
                 colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", colColumns, " DEP_ID>0");
                 _frm.SearchValue = txtDepId.Text.Trim();
@@ -376,8 +351,8 @@ namespace RENVAREX.Silverlight.Hr
             }
             else
             {
-                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
-                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.Text, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Text, IsSerchable = true });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_DEPARTMENTS", "DEP_NAME", "DEP_ID", colColumns, " DEP_ID>0");
                 _frm.FocusedControlAfterClosed = txtDepName;
             }
@@ -429,14 +404,14 @@ namespace RENVAREX.Silverlight.Hr
             if (vField.ToUpper() == "SEC_NAME".ToUpper())
             {
                 colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40 });
-                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Text, IsSerchable = true });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", colColumns, " SEC_ID>0");
                 _frm.SearchValue = txtSecName.Text.Trim();
                 _frm.FocusedControlAfterClosed = txtSecName;
             }
             else if (vField.ToUpper() == "SEC_ID".ToUpper())
             {
-                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.Text, IsSerchable = true });
                 colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250 });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", colColumns, " SEC_ID>0");
                 _frm.SearchValue = txtSecId.Text.Trim();
@@ -444,8 +419,8 @@ namespace RENVAREX.Silverlight.Hr
             }
             else
             {
-                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
-                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40, SearchMode = SearchMode.Text, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250, SearchMode = SearchMode.Text, IsSerchable = true });
                 _frm = new RENVAREX.Silverlight.Search.SearchLargeData("HR_SECTIONS", "SEC_NAME", "SEC_ID", colColumns, " SEC_ID>0");
                 _frm.FocusedControlAfterClosed = txtSecName;
             }
@@ -564,13 +539,13 @@ namespace RENVAREX.Silverlight.Hr
             if (vType.Equals("BOSS_NAME"))
             {
                 colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 pgListchc = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", colColumns);
                 pgListchc.SearchValue = txtBossName.Text.Trim();
             }
             else
             {
-                colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Silverlight.SearchMode.Contains, IsSerchable = true });
+                colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 colColumns.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 pgListchc = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NUM", "EMP_ID", colColumns);
                 pgListchc.SearchValue = txtBossNum.Text.Trim();

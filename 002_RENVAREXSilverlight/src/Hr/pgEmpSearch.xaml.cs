@@ -11,7 +11,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 

@@ -5,25 +5,12 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Silverlight.HrEmployeesService;
-using RENVAREX.Silverlight.BasicVacationSetupService;
-using RENVAREX.Silverlight.TreeUserControls;
-using RENVAREX.Silverlight.ColumnsDisplayService;
-using RENVAREX.Entities.SearchEntities;
-using RENVAREX.Entities.Attributions;
-using RENVAREX.Entities.Data;
-using RENVAREX.Entities.Users;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.VAC;
 using RENVAREX.Entities.HR;
 
-using BeltaRia.UI.InAppMessages;
-using RENVAREX.Silverlight.Messages;
 
 using RENVAREX.Entities.PR;
-using RENVAREX.Entities.TA;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.OtherWebResources;
-using RENVAREX.Silverlight.OtherWebResourcesService;
 
 namespace RENVAREX.Silverlight.Hr
 {
@@ -148,7 +135,7 @@ namespace RENVAREX.Silverlight.Hr
                 else
                 {
                     _PrSpecialSetting = e.Result;
-                    decimal Prev_Period_Balance = _PrSpecialSetting.Vac_Prev_Balance;
+                    decimal Prev_Period_Balance = ToolsShare.Nvl(_PrSpecialSetting.Vac_Prev_Balance, 0M);
                 }
             }
             catch

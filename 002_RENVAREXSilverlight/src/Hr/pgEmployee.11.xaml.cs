@@ -5,15 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.IO;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.Tools;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Admin.AyaNova;
-using RENVAREX.Silverlight.RptHR;
-using RENVAREX.Silverlight.NewTmHR;
-using RENVAREX.Silverlight.Shared;
 using System.ServiceModel;
-using MyWcfG;
-using  RENVAREX.UI.Lng.Silver.Message;
 using RENVAREX.Entities.Reference;
 
 using RENVAREX.Entities.OtherEntities;
@@ -22,8 +15,6 @@ using System.Windows.Controls.Primitives;
 
 using RENVAREX.Entities;
 
-using RENVAREX.Entities.AyaNova;
-using RENVAREX.Entities.AyaNova.Hr;
 using RENVAREX.Entities.OtherEntities.Others;
 
 
@@ -31,21 +22,15 @@ using RENVAREX.Entities.OtherEntities.Others;
 using RENVAREX.Entities.Reference;
 
 
-using RENVAREX.Entities.AyaNova.Shared;
 
 
 
-using RENVAREX.Entities.AyaNova.Admin;
-
-using RENVAREX.Entities.AyaNova.AyaNova;
 
 
-using RENVAREX.Entities.AyaNova.Tlm;
 
 
-using RENVAREX.Entities.AyaNova.NewTm;
 
-using RENVAREX.Entities.AyaNova.RptHR;
+
 
 namespace RENVAREX.Silverlight.Hr
 {

@@ -5,11 +5,7 @@ using System.Windows.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Entities.HR;
 using System.ServiceModel;
-using HIT.Service;
-using HIT.WCFMessage;
-using HIT.SLFramework;
 using Newtonsoft.Json;
-using Microsoft.Threading.Tasks;
 using RENVAREX.BasicEntities;
 
 namespace RENVAREX.Silverlight.Hr

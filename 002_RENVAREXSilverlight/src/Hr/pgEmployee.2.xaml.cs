@@ -17,17 +17,11 @@ using System.Windows.Browser;
 using System.Windows.Data;
 using RENVAREX.Entities.HR;
 using RENVAREX.Silverlight.HrEmployeesService;
-using RENVAREX.Silverlight.RefGridControlService;
 using RENVAREX.Entities.Reference;
-using RENVAREX.UI.Lng.Silver.Hr;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Payroll;
 using System.Globalization;
-using RENVAREX.Silverlight.HrReportsService;
-using RENVAREX.Entities.Security;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.Silverlight.RightsService;
 using RENVAREX.Entities;
 
 
@@ -325,14 +319,14 @@ namespace RENVAREX.Silverlight.Hr
         {
             // A number is fetched only for a new employee. An existing record keeps its own
             // number.
-            if (Utilities.ToolsShare.Nvl(_EmpId, (decimal)0) != 0)
+            if (ToolsShare.Nvl(_EmpId, (decimal)0) != 0)
                 return;
 
             svcEmployeesClient myService = Utilities.RenvarexWcfFactory.Create<svcEmployeesClient>();
 
             myService.GetMaxNumCompleted += new EventHandler<GetMaxNumCompletedEventArgs>(GetMaxNum_Completed);
 
-            if (Utilities.ToolsShare.Nvl(_EmpId, (decimal)0) == 0)
+            if (ToolsShare.Nvl(_EmpId, (decimal)0) == 0)
                 myService.GetMaxNumAsync("HR_EMPLOYEES", "EMP_NUM");
         }
 
@@ -340,7 +334,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             try
             {
-                txtEmpNum.Text = Utilities.ToolsShare.Nvl(e.Result, "");
+                txtEmpNum.Text = ToolsShare.Nvl(e.Result, "");
             }
             catch (Exception)
             {

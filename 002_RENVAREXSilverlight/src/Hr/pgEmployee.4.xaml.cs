@@ -3,13 +3,10 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.BellatecNetDotNetClientLibrary;
 using RENVAREX.UI.Lng;
-using Microsoft.Windows;
 using SilverFlow.Controls;
 using System;
 using System.Collections.Generic;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Net;
 using System.Windows;
@@ -17,16 +14,12 @@ using System.Windows.Controls;
 using System.IO;
 using System.Windows.Media.Imaging;
 using Microsoft.Win32;
-using RENVAREX.Silverlight.Utilities.BellatecNetDotNetClientLibrary2;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.BellatecNetDotNetClientLibrary;
-using RENVAREX.Silverlight.Utilities.BellatecNetDotNetClientLibrary2;
-using RENVAREX.Silverlight.Utilities.TnwerQueryService;
 using RENVAREX.UI.Lng;
 using System;
 using System.Collections.Generic;
@@ -534,115 +527,10 @@ namespace RENVAREX.Silverlight.Hr
             {
                  // This runs in finally, so the photo load is attempted even when deploying the
                  // employee throws.
-                 LoadEmpImage();
+                 getEmployeeImage();
             }
         }
 
-    private async void LoadEmpImage()
-    {
-       
-            // An image already held on the employee skips the download. Setting EmpImage to an
-            // empty array next means a later call takes the else branch instead of downloading
-            // again.
-            if (_Employee.EmpImage == null)
-            {
-                _Employee.EmpImage = new byte[0];
-                Uri uri = null;
-                try
-                {
-
-                    for (int i = 1; i <= 10; i++)
-                    {
-                        // Up to ten attempts are made. The timestamp query string makes every URL
-                        // differ, so a cached response is not reused from one attempt or call to
-                        // the next.
-                        uri = new Uri("http://" + RENVAREX.Silverlight.Utilities.BellatecNetDotNetClientLibrary.CPub.MainWebSite + @"/emp_pics/" + diWCF.key(13) + _Employee.EmpUniqueId + diWCF.key(int.Parse("87")) + ".jpg" + "?" + DateTime.Now.ToString("yyyyMMddHHmmssff"), UriKind.Absolute);
-
-                        WebClient wc = new WebClient();
-
-                        // imgBytes is cleared before each request so that the wait below can tell
-                        // a fresh result from a stale one.
-                        imgBytes = null;
-                        try
-                        {
-
-                             // This method never assigns imgBytes itself. The wait below ends only
-                             // when a completion handler does, and GetEmpImageCompleted assigns
-                             // only non-null results.
-                             wc.OpenReadAsync(uri);
-
-                            // The 100 ms delay yields to the UI thread, so the completion handler
-                            // can run while this loop polls.
-                            while (imgBytes == null)
-                            {
-           await System.Threading.Tasks.TaskEx.Delay(100);
-            
-                          
-                            }
-
-                            // A non-empty result is decoded and shown, and the loop stops. An
-                            // empty result falls through to the next attempt.
-                            imgBytes = imgBytes ?? new byte[0];
-                            _Employee.EmpImage = imgBytes;
-
-
-                            if (imgBytes != null && imgBytes.Count() > 0)
-                            {
-                                // imgBytes is reset to empty after its bytes are copied into
-                                // EmpImage, so a later call does not show this image again.
-                                imgBytes = new byte[0];
-                                var bitmapImage = new BitmapImage();
-
-                                using (MemoryStream _Stream = new MemoryStream(_Employee.EmpImage))
-                                {
-                                    bitmapImage.SetSource(_Stream);
-                                }
-                                imgEmp.Source = bitmapImage;
-                                break;
-
-                            }
-
-
-                        }
-                        catch (Exception)
-                        {
-
-                            // A failed request or decode counts as one used attempt, and the next
-                            // attempt follows.
-                            continue;
-
-                        }
-                    }// for 
-                }
-                catch
-                {
-                }
-
-            }
-            else
-            {
-                // Here EmpImage is replaced by whatever imgBytes holds. If that is empty, EmpImage
-                // becomes empty and imgEmp keeps its current source.
-                imgBytes = imgBytes ?? new byte[0];
-                _Employee.EmpImage = imgBytes;
-
-
-                if (imgBytes != null && imgBytes.Count() > 0)
-                {
-                    imgBytes = new byte[0];
-                    var bitmapImage = new BitmapImage();
-
-                    using (MemoryStream _Stream = new MemoryStream(_Employee.EmpImage))
-                    {
-                        bitmapImage.SetSource(_Stream);
-                    }
-                    imgEmp.Source = bitmapImage;
-
-                }
-            }
-
-     
-    }
 
 
         /// <summary>

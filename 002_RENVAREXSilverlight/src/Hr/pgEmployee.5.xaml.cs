@@ -12,11 +12,7 @@ using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.View;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Lists;
 using System.IO;
-using RENVAREX.Silverlight.CustomControls;
 
 //My Name Space = // وحدة إدارة شؤون العاملين
 namespace RENVAREX.Silverlight.Hr

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Authentication;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.FilesService;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Threading;
 using System.Linq;
@@ -14,8 +12,6 @@ using System.ServiceModel;
 using System.IO;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.CHR;
 using System.Windows.Browser;
 
 namespace RENVAREX.Silverlight.Hr

@@ -10,12 +10,8 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.HR.CodeBehind;
-using RENVAREX.Entities.HR.Querys;
 using RENVAREX.BasicEntities;
-using RENVAREX.Service;
 using RENVAREX.Silverlight.HrEmployeesService;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 
 

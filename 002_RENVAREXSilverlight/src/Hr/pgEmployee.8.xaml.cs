@@ -1,17 +1,13 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Data.Services.Client;
 
-using RENVAREX.Silverlight.ServiceReference;
 using System.ServiceModel;
 
 
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.SalaryCalculation;
-using RENVAREX.Silverlight.Hr.ServiceEntities;
 
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;

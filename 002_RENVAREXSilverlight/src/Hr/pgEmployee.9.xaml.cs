@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
-using System.Windows.Messaging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -17,13 +16,9 @@ using SilverFlow.Controls;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 
-using RENVAREX.Entities.Custom;
-using RENVAREX.Entities.Custom.HR;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
-using RENVAREX.Silverlight.HITRef;
-using RENVAREX.UI.Lng.Silverlight;
 
 #endregion
 

@@ -3,36 +3,14 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Resources;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Common;
 using RENVAREX.Entities.HR;
-using System.Windows.Shell;
-using RENVAREX.Silverlight.RefGendersService;
-using RENVAREX.Silverlight.RefBloodGroupsService;
 using RENVAREX.Silverlight.RefCountriesService;
-using RENVAREX.Silverlight.RefSocialStatusService;
-using RENVAREX.Silverlight.RefReligionsService;
-using RENVAREX.Silverlight.RefBankBranchesService;
-using RENVAREX.Silverlight.RefBanksService;
-using RENVAREX.Silverlight.RefEmpLicenseGradesService;
-using RENVAREX.Silverlight.RefAreasService;
-using RENVAREX.Silverlight.RefEmpStairsService;
 using RENVAREX.Silverlight.RefCitiesService;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.Silverlight.RefLanguagesService;
-using RENVAREX.Silverlight.RefCostCentersService;
-using RENVAREX.Silverlight.RefLangLevelsService;
-using RENVAREX.Silverlight.RefQualificationsService;
 using RENVAREX.Silverlight.SettingCompanyInfoService;
-using RENVAREX.Silverlight.RefJobsService;
-using RENVAREX.Silverlight.RefEmpFilterService;
-using RENVAREX.Silverlight.RefJobDescsService;
-using RENVAREX.Silverlight.RefBranchesService;
-using RENVAREX.Silverlight.RefVacClassesService;
 
 namespace RENVAREX.Silverlight.Hr
 {
@@ -266,7 +244,7 @@ namespace RENVAREX.Silverlight.Hr
 
                     _EmpId = ToolsShare.Nvl(e.Result, (decimal)0);
 
-                    SaveGenImage();
+                    redrawEmployeeImage();
 
                 }
                 else

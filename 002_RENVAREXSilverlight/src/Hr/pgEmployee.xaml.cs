@@ -8,16 +8,12 @@ using System.Collections.ObjectModel;
 using System.Windows.Threading;
 //Call Framework services
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Service.DayTakanaService;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Browser;
 using System.Windows.Media;
-using RENVAREX.Silverlight.Controls.Common;
 using RENVAREX.Entities.PR;
-using RENVAREX.Silverlight.Reports.PrintReport;
 using SilverFlow.Controls;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 #endregion //Using Directives
@@ -681,6 +677,15 @@ namespace RENVAREX.Silverlight.Hr
         /// </summary>
         private void InitializeComponent()
         {
+            // Each control and column takes its field's name, as a markup's x:Name would give it: the
+            // screen finds its columns and controls by name (GetColFromColName, the language and
+            // permission settings).
+            foreach (System.Reflection.FieldInfo field in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                DependencyObject element = field.GetValue(this) as DependencyObject;
+                if (element is FrameworkElement || element is DataGridColumn)
+                    element.SetValue(FrameworkElement.NameProperty, field.Name);
+            }
             border1.Child = lblFrmName;
             ArrangeInColumns(g2, lblEmpNum, txtEmpNum, lblNameA, txtEmpNameA, lblNameE, txtEmpNameE,
                 empImg, btnImg, lblImageLoad);
