@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -12,6 +13,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Media;
+using System.Xml.Serialization;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Entities.PR;
@@ -1774,6 +1776,33 @@ namespace RENVAREX.Silverlight
 
 
         #endregion
+
+        public static T FromXml<T>(T origin, string xml) where T : new()
+        {
+            string vTypeName = ToolsShare.Nvl(new T().GetType().Name, "");
+            // A fragment without the type name as its root gets wrapped in that element, so the
+            // serializer can read it. Text that is not XML leaves origin unchanged.
+            if (xml.IndexOf(vTypeName) == -1)
+                xml = "<" + vTypeName + ">" + ToolsShare.Nvl(xml, "") + "</" + vTypeName + ">";
+            try
+            {
+                using (TextReader reader = new StringReader(xml))
+                {
+                    try
+                    {
+                        origin = (T)(new XmlSerializer(typeof(T)).Deserialize(reader));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // String passed is not XML, simply return origin 
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+            return origin;
+        }
 
         #region CopyEntity
 

@@ -460,6 +460,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 1030, 550);
                     }
                     break;
+                case "mnuHHrEmployeesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgHHrEmployeesSearch("");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
 
                 // Menu group: Payroll
                 case "mnuBankOvertime":

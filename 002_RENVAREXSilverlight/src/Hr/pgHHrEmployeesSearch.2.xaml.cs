@@ -4,24 +4,15 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Data;
-using System.Windows.Controls.DataVisualization.Charting;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Security;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Settings;
 using RENVAREX.Silverlight.Utilities;
-using HIT.Lng.CSSilver;
-using System.Windows.Controls.Data.Input;
 using System.ServiceModel.DomainServices.Client;
-using RENVAREX.Entities.Accounting;
-using RENVAREX.Entities.Budgeting;
-using System.Windows.Printing;
-using RENVAREX.Entities.Payroll;
 using System.ServiceModel.DomainServices.Client.ApplicationServices;
+using RENVAREX.Vm;
 
 namespace RENVAREX.Silverlight.Hr
 {

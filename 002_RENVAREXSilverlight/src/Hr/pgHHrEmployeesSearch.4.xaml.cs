@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Hr

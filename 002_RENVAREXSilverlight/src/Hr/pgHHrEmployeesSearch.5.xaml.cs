@@ -10,6 +10,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.Reference;
+using RENVAREX.Vm;
 namespace RENVAREX.Silverlight.Hr
 {
     public partial class pgHHrEmployeesSearch : Page

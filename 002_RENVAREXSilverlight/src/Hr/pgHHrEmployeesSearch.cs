@@ -8,6 +8,7 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.HR;
+using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Hr
 {

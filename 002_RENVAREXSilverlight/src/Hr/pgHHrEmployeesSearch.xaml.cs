@@ -1,36 +1,18 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.HrEmployeesWcfService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Messages;
-using RENVAREX.Silverlight.RsReportWcfService;
-using RENVAREX.Silverlight.Validation;
+using RENVAREX.Vm;
 using RENVAREX.Entities.Reference;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Delay;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Delay.Searching;
 
-using RENVAREX.Silverlight.DataControl;
 
-using RENVAREX.Silverlight.BookPunishWcfService;
-using RENVAREX.Entities.HR.Searching;
-using RENVAREX.Silverlight.HrEmployeeLanguagesWcfService;
-using RENVAREX.Silverlight.HrEmployeeTrainWcfService;
-using RENVAREX.Silverlight.HrEmployeeExperienceWcfService;
-using RENVAREX.Silverlight.HrEmployeeQualificationWcfService;
-using RENVAREX.Silverlight.HrEmployeesAttWcfService;
 
-using RENVAREX.Silverlight.HrEmployeesVacationsWcfService;
-using RENVAREX.Silverlight.BookThanksWcfService;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Entities.Extrance;
 
 namespace RENVAREX.Silverlight.Hr
 {

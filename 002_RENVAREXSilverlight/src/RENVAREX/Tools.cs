@@ -1193,33 +1193,6 @@ namespace RENVAREX
         }
 
 
-        public static T FromXml<T>(T origin, string xml) where T : new()
-        {
-            string vTypeName = ToolsShare.Nvl(new T().GetType().Name, "");
-            // A fragment without the type name as its root gets wrapped in that element, so the
-            // serializer can read it. Text that is not XML leaves origin unchanged.
-            if (xml.IndexOf(vTypeName) == -1)
-                xml = "<" + vTypeName + ">" + ToolsShare.Nvl(xml, "") + "</" + vTypeName + ">";
-            try
-            {
-                using (TextReader reader = new StringReader(xml))
-                {
-                    try
-                    {
-                        origin = (T)(new XmlSerializer(typeof(T)).Deserialize(reader));
-                    }
-                    catch (InvalidOperationException)
-                    {
-                        // String passed is not XML, simply return origin 
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-            }
-            return origin;
-        }
-
 
         public static T CopyEntity<T>(this T vOrgenalEntity, T vNewEntity)
         {
