@@ -606,7 +606,7 @@ namespace RENVAREX.Silverlight.Hr {
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = RENVAREX.Entities.SearchMode.Ordinary,
+                SearchMode = RENVAREX.SearchMode.Text,
                 IsSerchable = true
             });
 
