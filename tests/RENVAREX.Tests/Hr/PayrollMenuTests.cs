@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Entities.Reference;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Laborer;
+using RENVAREX.Silverlight.Pr;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Hr
+{
+    /// <summary>
+    /// Payroll and laborer screens as the menu opens them (ShowMnuScreen), with the lists the server sends.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class PayrollMenuTests
+    {
+        private static T OpenFromMenu<T>(string group, string item) where T : Page
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, group);
+            MainMenuApp.ClickMenu(page, 1, item);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => host.Windows.Single());
+            Assert.Empty(User.OpenChildWindows());
+            return User.FindAll<T>(window).Single();
+        }
+
+        [Fact]
+        public void SalaryCalculationOpensWithTheDepartmentsAndAllDepartmentsChosen()
+        {
+            pgSalaryCalculation screen = OpenFromMenu<pgSalaryCalculation>("Payroll", "Salary calculation");
+
+            UiThread.Run(() =>
+            {
+                ComboBox departments = User.FindAll<ComboBox>(screen, c => c.Name == "cmbDepName").Single();
+                // The server's department 0 is renamed "all departments" and chosen first.
+                Assert.Equal(new[] { "جميع الدوائر", "الادارة" }, departments.Items.Cast<ComboEntity>().Select(c => c.nameA));
+                Assert.Equal(0m, departments.SelectedValue);
+            });
+        }
+
+        [Fact]
+        public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
+        {
+            pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
+
+            UiThread.Run(() =>
+            {
+                Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(screen, c => c.Name == name).Single();
+                // Complaints mode drops the cheque case types; the entry row also drops the filter's "all" row.
+                Assert.Equal(new[] { -1m, 3m }, combo("cmbComIdCase").Items.Cast<ListOfCombo>().Select(c => c.Id.Value));
+                Assert.Equal(new[] { 3m }, combo("sp1cmbComIdCase").Items.Cast<ListOfCombo>().Select(c => c.Id.Value));
+            });
+        }
+    }
+}
