@@ -8,11 +8,7 @@ using System.Windows.Controls;
 using RENVAREX.Entities;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.PR;
-using SilverFlow.Controls.WC;
-using SilverFlow.Controls.HR;
-using SilverFlow.Controls.WF;
 using Newtonsoft.Json;
-using RENVAREX.Shares.Silverlight;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
 
@@ -288,7 +284,6 @@ namespace RENVAREX.Silverlight.Hr
             ListBookPunishOldLate();
         }
 
-        bool firstTimeMsg;
         private void CalculateLate()
         {
             try

@@ -7,7 +7,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Acc;
-using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Inv;
@@ -17,7 +16,6 @@ using RENVAREX.Silverlight.Qu;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
 using SilverFlow.Controls;
 

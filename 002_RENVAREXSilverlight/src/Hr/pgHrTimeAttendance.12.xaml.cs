@@ -9,15 +9,10 @@ using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.HrSetupService;
 using System.ServiceModel;
 
 using System.ServiceModel.Channels;
-using RENVAREX.Silverlight.HolidayService;
-using Microsoft.Epm.SilverFlow.Controls;
-using Microsoft.Windows.Controls;
 using Newtonsoft.Json;
-using RENVAREX.Silverlight.PRsetupService;
 using RENVAREX.Entities.PR;
 using RENVAREX.Silverlight.Utilities;
 

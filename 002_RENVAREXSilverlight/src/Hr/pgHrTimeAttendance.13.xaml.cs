@@ -4,80 +4,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Admin;
-using RENVAREX.Entities.SecurityDataSetTableAdapters;
-using System.Windows.Controls.Data;
-using RENVAREX.Silverlight.Admin;
-using RENVAREX.Silverlight.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.HRDataSetTableAdapters;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.HrWorkingDayService;
-using RENVAREX.Silverlight.GeneralSettingsService;
 using System.Threading.Tasks;
 
 namespace RENVAREX.Silverlight.Hr
 {
     public partial class pgHrTimeAttendance : Page
     {
-        /// <summary>
-        /// Saves in two stages: rows imported from Excel first, then the grid's new, modified and
-        /// deleted rows. Any reply other than "OK" from the Excel save is shown to the user and
-        /// stops the second stage.
-        /// </summary>
-        private async void btnSave_Click(object sender, RoutedEventArgs e)
-        {
-            if (_ListWorkFromExcel != null && _ListWorkFromExcel.Count() > 0)
-            {
-                try
-                {
-                    svcEmployees svc = HitWcfFactory.CreateChannel<svcEmployeesClient, svcEmployees>();
-                    // Wraps the Begin/End pair of the channel contract in a Task so the Excel save
-                    // can be awaited before the grid save starts.
-                    string Result = await Task<string>.Factory.FromAsync(svc.BeginSaveListWorkingDayFromExcel, svc.EndSaveListWorkingDayFromExcel, _ListWorkFromExcel.ToObservableCollection(), null);
-                    if (!Result.ToString().Equals("OK"))
-                    {
-                        MessageBoxPopUp.Show(Result.ToString());
-                        return;
-                    }
-                }
-                catch (Exception)
-                {
-                    throw;
-                }
-            }
-
-            var wc = HitWcfFactory.Create<svcEmployeesClient>();
-            // Both timeouts are raised to twenty minutes because the grid save can send a whole
-            // period of working days in a single call.
-            wc.Endpoint.Binding.SendTimeout = new TimeSpan(0, 20, 0);
-            wc.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 20, 0);
-            // A Time_Att_Ot setting of 1 picks the save that handles overtime. Any other value,
-            // including null (read as 0), picks the WOT variant, which also gets the period
-            // bounds.
-            if (_PrSpecialSetting.Time_Att_Ot.Nvl(0) == 1)
-            {
-                wc.SaveListWorkingDayCompleted += new EventHandler<SaveListWorkingDayCompletedEventArgs>(SaveListWorkingDay_Completed);
-                // Only rows whose His_Status is "NEW" or "MODIFY" are sent. A null status is read
-                // as empty, so unchanged rows are skipped.
-                wc.SaveListWorkingDayAsync(_ListWorkingDay.Where(x => x.His_Status.Nvl("").Equals("NEW") || x.His_Status.Nvl("").Equals("MODIFY")).ToObservableCollection(), _ListWorkingDayDeleted);
-            }
-            else
-            {
-                wc.SaveListWorkingDayWOTCompleted += new EventHandler<SaveListWorkingDayWOTCompletedEventArgs>(SaveListWorkingDayWOT_Completed);
-                // Both date pickers must hold a value here, because .Value throws when a picker is
-                // empty. Dates go as yyyyMMdd text, for example 20240131.
-                wc.SaveListWorkingDayWOTAsync(_ListWorkingDay.Where(x => x.His_Status.Nvl("").Equals("NEW") || x.His_Status.Nvl("").Equals("MODIFY")).ToObservableCollection(), _ListWorkingDayDeleted,dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd"),dtpToDate.SelectedDate.Value.ToString("yyyyMMdd"));
-            }
-
-
-
-        }
-
         private async void SaveListWorkingDay_Completed(object sender, SaveListWorkingDayCompletedEventArgs e)
         {
             try

@@ -7,8 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.DSrvHR;
-using RENVAREX.Silverlight.Properties;
 
 namespace RENVAREX.Silverlight.Hr
 {

@@ -9,7 +9,6 @@ using RENVAREX.Entities.HR;
 using System.ServiceModel;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;
-using System.Windows.Automation.Peers;
 using System.Windows.Threading;
 using System.Globalization;
 

@@ -8,9 +8,6 @@ using RENVAREX.Silverlight.Hr;
 using RENVAREX.Entities.HR;
 using System.Collections.Generic;
 using System.Windows;
-using RENVAREX.Silverlight.Financials;
-using RENVAREX.Silverlight.Tools;
-using RENVAREX.Entities.Silver.Enum;
 
 namespace RENVAREX.Silverlight.Hr
 {

@@ -13,23 +13,17 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using HIT.Fx.BrClient;
-using UserModule.WebService;
 
-using jbValidation.Controls;
 
 using RENVAREX.Entities;
 
 using SilverFlow.Controls;
-using Microsoft.Windows.Controls;
-using Microsoft.Windows.Controls.Primitives;
 
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.PR;
 using RENVAREX.Entities.OtherEntities;
 
 using RENVAREX.UI.Lng;
-using LngEntity = RENVAREX.UI.Lng.Silver.LngEntity;
 
 namespace RENVAREX.Silverlight.Hr
 {

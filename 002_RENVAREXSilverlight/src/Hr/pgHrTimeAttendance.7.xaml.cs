@@ -10,9 +10,6 @@ using System.Windows.Controls;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.PR;
-using RENVAREX.Service.HrServiceReference;
-using RENVAREX.Service.PRServiceReference;
-using RENVAREX.Silverlight.ComboBoxService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 
@@ -22,8 +19,6 @@ namespace RENVAREX.Silverlight.Hr
 {
     public partial class pgHrTimeAttendance : Page
     {
-        private bool Is_Loaded;
-        private List<PrCloseMonth> _ListAllCloseMonths;
         private ObservableCollection<HrWorkingDays_O> _ListWorkingDay = new ObservableCollection<HrWorkingDays_O>();
         private ObservableCollection<HrEmpBooksPunishs_O> _ListBooksPunishsLate = new ObservableCollection<HrEmpBooksPunishs_O>();
         private ObservableCollection<HrEmpBooksPunishs_O> _ListBooksPunishsAbsent= new ObservableCollection<HrEmpBooksPunishs_O>();
@@ -193,13 +188,6 @@ namespace RENVAREX.Silverlight.Hr
             }
         }
 
-        private ObservableCollection<HrWorkingDays_O> _ListOutOut = new ObservableCollection<HrWorkingDays_O>();
-        private ObservableCollection<HrWorkingDays_O> _ListWorkingDayDeleted = new ObservableCollection<HrWorkingDays_O>();
-        private ObservableCollection<HrVacations_O> _ListHrVacations = new ObservableCollection<HrVacations_O>();
-        private ObservableCollection<HrVacations_O> _ListAbsenteezem = new ObservableCollection<HrVacations_O>();
-        private ObservableCollection<HrVacations_O> _ListVacLates = new ObservableCollection<HrVacations_O>();
-        private ObservableCollection<HrVacations_O> _ListVacHurrys = new ObservableCollection<HrVacations_O>();
-        private ObservableCollection<HrTimeattendanceSummary_O> _ListHrTimeattendanceSummary;
 
 
         private void rbOrderBy1_Click(object sender, RoutedEventArgs e)
@@ -207,8 +195,6 @@ namespace RENVAREX.Silverlight.Hr
             DgOrderBy();
         }
 
-        RefBool _TextChangedFlag = new RefBool(false);
-        bool _FirstMonthYear;
 
         /// <summary>
         /// Keeps the month and year combo boxes in step with a typed end date. It acts only when

@@ -7,19 +7,12 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Entities;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.EM;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Shared;
-using RENVAREX.Entities.H;
 using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
-using RENVAREX.UI.Commands;
-using RENVAREX.UI.Lng.Silver;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.IO;
-using System.Windows.Resources;
-using RENVAREX.Entities.SH;
 using RENVAREX.Entities.PR;
 namespace RENVAREX.Silverlight.Hr
 {
@@ -227,16 +220,6 @@ namespace RENVAREX.Silverlight.Hr
             }
         }
 
-        /// <summary>
-        /// This completion handler also moves on to the late save, the same as the await-based
-        /// path.
-        /// </summary>
-        private void SaveListWorkingDay_Completed(object sender, SaveListWorkingDayCompletedEventArgs e)
-        {
-            SaveListVactionWDelete();
-
-
-        }
         private void SaveListWorkingDayWOT_Completed(object sender, SaveListWorkingDayWOTCompletedEventArgs e)
         {
 

@@ -7,29 +7,16 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Account;
-using RENVAREX.Entities.DatabaseConfiguration;
-using RENVAREX.Entities.General;
 using RENVAREX.Entities.HR;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.PR;
-using RENVAREX.Silverlight.AccountService;
-using RENVAREX.Silverlight.Accounting;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.DataGridControl;
-using RENVAREX.Silverlight.Controls.TreeView;
-using RENVAREX.Silverlight.DatabaseConfigurationAdmin;
-using RENVAREX.Silverlight.DatabaseConfigurationService;
-using RENVAREX.Silverlight.GeneralService;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Pr;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Input;
-using RENVAREX.Silverlight.PrEmployees;
-using RENVAREX.Silverlight.Controls.HITCommon;
 using System.ServiceModel;
-using RENVAREX.Silverlight.HrEmployees;
 
 namespace RENVAREX.Silverlight.Hr
 {

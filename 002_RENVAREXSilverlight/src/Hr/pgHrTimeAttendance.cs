@@ -4,16 +4,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Application;
-using RENVAREX.Entities.Common;
-using RENVAREX.Entities.DTO.Common;
 using RENVAREX.Entities.HR;
-using RENVAREX.Entities.Hr;
-using RENVAREX.Entities.Hr.Administration;
-using RENVAREX.Entities.Hr.Calculation;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Service_factory.Silver;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Hr
 {

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.PSD.Rpt;
-using RENVAREX.Entities.Library.BaseForm;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 using System.Threading;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.RefPrSpecialSettingService;
 
 
 namespace RENVAREX.Silverlight.Hr
@@ -28,7 +24,7 @@ namespace RENVAREX.Silverlight.Hr
 
         List<RENVAREX.Entities.PR.PrCloseMonth> _ListAllCloseMonths;
 
-        ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O> _ListWorkingDay, _ListWorkingDayDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>(), _ListWorkFromExcel, _ListOutOut = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>();
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O> _ListWorkingDayDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>(), _ListWorkFromExcel, _ListOutOut = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrWorkingDays_O>();
         ObservableCollection<Dictionary<String, String>> _ListVactionBalance;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListHrVacationsOriginal;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O> _ListHrVacations = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>(), _ListVacDeleted = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrVacations_O>();
@@ -39,7 +35,7 @@ namespace RENVAREX.Silverlight.Hr
         ObservableCollection<RENVAREX.Entities.HR.HrHolyday> _ListHolydays;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmployees_O> _ListEmployees;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpShifts_O> _ListEmpShifts;
-        ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O> _ListBooksPunishsLate, _ListBooksPunishsAbsent, _ListBooksPunishsOldLate = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>(), _ListBooksPunishsOldAbsent = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>();
+        ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O> _ListBooksPunishsOldLate = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>(), _ListBooksPunishsOldAbsent = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrEmpBooksPunishs_O>();
         ObservableCollection<RENVAREX.Entities.Reference.GenCommons> _ListBookPunishTypes;
         ObservableCollection<RENVAREX.Entities.PR.PrSalariesTransactions> _ListSalariesTransactions;
         ObservableCollection<RENVAREX.Entities.OtherEntities.HrTimeattendanceSummary_O> _ListHrTimeattendanceSummary = new ObservableCollection<RENVAREX.Entities.OtherEntities.HrTimeattendanceSummary_O>();
