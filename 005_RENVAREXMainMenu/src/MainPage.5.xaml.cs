@@ -1097,6 +1097,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.CarShipping.pgCarShipPriceListCopy();
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 680, 200);
                     }
@@ -2060,6 +2061,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpensesAdd(173, 0, 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 600, 350);
                     }
@@ -2232,6 +2234,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpenses(173, 0, 0, 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
@@ -2274,6 +2277,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpensesDet(0, "", 0, 0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 500, 350);
                     }
@@ -2383,6 +2387,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgPrintBasedOn();
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 450, 350);
                     }
@@ -2393,6 +2398,7 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsReferences(0, "");
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 650);
                     }
