@@ -249,9 +249,7 @@ namespace RENVAREX.Silverlight.Mnt {
                     // The invoice update uses the item's INST_ID and the balance computed just
                     // above. The busy indicator is cleared only after this call finishes.
                     decimal Inst_Id = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[ind]["INST_ID"], 0);
-                    // The service client is created with false here, but with no argument for the
-                    // delete calls.
-                    var objSvcMaintenanceClient = RenvarexWcfFactory.Create<svcMaintenanceClient>(false);
+                    var objSvcMaintenanceClient = RenvarexWcfFactory.Create<svcMaintenanceClient>();
                     await objSvcMaintenanceClient.ActionUpdateInstInvoiceFromInstalmentsPaymentAsync(Inst_Id, Val2, Val1);
                     break;
                 }
@@ -390,13 +388,13 @@ namespace RENVAREX.Silverlight.Mnt {
                 // The validations look up headers by name in the dictionary just filled, so they
                 // must run after FillColumnNameInDataGridInfoDic and need those columns to be in
                 // cols1.
-                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_D_AMOUNT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_D_AMOUNT"].ColHeaderA);
-                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_PAY_PAYMENT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_PAY_PAYMENT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_D_AMOUNT", Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_D_AMOUNT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("MNT_PAY_PAYMENT", Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["MNT_PAY_PAYMENT"].ColHeaderA);
                 _ToolsSearch2.FillColumnNameInDataGridInfoDic(cols2);
             }
             else {
                 _ToolsSearch1.FillColumnNameInDataGridInfoDic(cols1);
-                _ToolsSearch1.asyncVirtualC.AddValidation("INST_PAY_PAYMENT", ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["INST_PAY_PAYMENT"].ColHeaderA);
+                _ToolsSearch1.asyncVirtualC.AddValidation("INST_PAY_PAYMENT", Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["INST_PAY_PAYMENT"].ColHeaderA);
                 _ToolsSearch2.FillColumnNameInDataGridInfoDic(cols2);
             }
         }

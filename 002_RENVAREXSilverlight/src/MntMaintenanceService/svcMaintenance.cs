@@ -316,6 +316,11 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
         
         System.Nullable<decimal> EndDeleteInstPayment(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcMaintenance/ActionUpdateInstInvoiceFromInstalmentsPayment", ReplyAction="urn:svcMaintenance/ActionUpdateInstInvoiceFromInstalmentsPaymentResponse")]
+        System.IAsyncResult BeginActionUpdateInstInvoiceFromInstalmentsPayment(decimal instId, decimal val2, decimal val1, System.AsyncCallback callback, object asyncState);
+        
+        void EndActionUpdateInstInvoiceFromInstalmentsPayment(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="urn:svcMaintenance/GetVchrIdInstPayment", ReplyAction="urn:svcMaintenance/GetVchrIdInstPaymentResponse")]
         System.IAsyncResult BeginGetVchrIdInstPayment(string vInstPayNum, decimal vchrTypeId, System.AsyncCallback callback, object asyncState);
         

@@ -258,6 +258,20 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
                 return _result;
             }
             
+            public System.IAsyncResult BeginActionUpdateInstInvoiceFromInstalmentsPayment(decimal instId, decimal val2, decimal val1, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[3];
+                _args[0] = instId;
+                _args[1] = val2;
+                _args[2] = val1;
+                System.IAsyncResult _result = base.BeginInvoke("ActionUpdateInstInvoiceFromInstalmentsPayment", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public void EndActionUpdateInstInvoiceFromInstalmentsPayment(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                base.EndInvoke("ActionUpdateInstInvoiceFromInstalmentsPayment", _args, result);
+            }
+            
             /// <summary>
             /// The vchrTypeId value is boxed as decimal. The contract parameter must stay
             /// non-nullable decimal, or binding changes.

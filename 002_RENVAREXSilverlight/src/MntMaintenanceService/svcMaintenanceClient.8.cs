@@ -388,6 +388,20 @@ namespace RENVAREX.Silverlight.MntMaintenanceService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult svcMaintenance.BeginActionUpdateInstInvoiceFromInstalmentsPayment(decimal instId, decimal val2, decimal val1, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginActionUpdateInstInvoiceFromInstalmentsPayment(instId, val2, val1, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void svcMaintenance.EndActionUpdateInstInvoiceFromInstalmentsPayment(System.IAsyncResult result) {
+            base.Channel.EndActionUpdateInstInvoiceFromInstalmentsPayment(result);
+        }
+        
+        public System.Threading.Tasks.Task ActionUpdateInstInvoiceFromInstalmentsPaymentAsync(decimal instId, decimal val2, decimal val1) {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((svcMaintenance)(this)).BeginActionUpdateInstInvoiceFromInstalmentsPayment, ((svcMaintenance)(this)).EndActionUpdateInstInvoiceFromInstalmentsPayment, instId, val2, val1, null);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult svcMaintenance.BeginDeleteInstPayment(System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> vDeletedEntitiesInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteInstPayment(vDeletedEntitiesInfo, callback, asyncState);
         }
