@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.MNT;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Mnt;
+using RENVAREX.Silverlight.Utilities;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Mnt
+{
+    /// <summary>
+    /// The instalment categories (classes): the search (svcSearchVirual INST#CATEGORY_INFO) lists them and its Add
+    /// opens a new card; the card takes its statements, discounts, sections and schools from svcMaintenance
+    /// FillComboesInstCategoryInfo, a statement row starts with the statement's own amount, and OK saves the category
+    /// with its rows (SaveInstCategoryInfoEntity) and closes.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class InstCategoryInfoTests
+    {
+        [Fact]
+        public void TheSearchListsTheCategoriesAndItsAddOpensANewCard()
+        {
+            pgInstCategoryInfoSearch search = MntMenu.Open<pgInstCategoryInfoSearch>("Instalments category info search");
+            UiThread.Run(() => Assert.Equal(new[] { "First grade" }, MntMenu.Part<myDataGrid>(search, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["INST_CTGRY_NAME_E"])));
+
+            User.Click(MntMenu.Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = search.FloatingWinHst;
+            pgInstCategoryInfo card = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgInstCategoryInfo>().Single());
+            UiThread.Run(() => Assert.Equal("1", MntMenu.Part<TextBox>(card, "txtInstCtgryNum").Text));
+        }
+
+        [Fact]
+        public void AStatementRowTakesTheStatementsAmountAndOkSavesTheCategory()
+        {
+            pgInstCategoryInfo card = MntMenu.Open<pgInstCategoryInfo>("Instalments category info");
+            myDataGrid statements = MntMenu.Part<myDataGrid>(card, "dg1");
+            UiThread.Run(() => Assert.Equal(150m, decimal.Parse(MntMenu.Part<TextBox>(card, "sp1txtInstCtgrydAmountStatement").Text)));
+
+            User.Click(MntMenu.Part<Button>(card, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                InstCategoryInfoD row = statements.ItemsSource.Cast<InstCategoryInfoD>().Single();
+                Assert.Equal(5m, row.Inst_Ref_Id);
+                Assert.Equal(150.0, row.Inst_Ctgryd_Amount);
+            });
+
+            // A new category has no school until one is picked: OK stops at the school (the save-time combo rule).
+            User.Type(MntMenu.Part<TextBox>(card, "txtInstCtgryNameE"), "Second grade");
+            User.Click(MntMenu.Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = UiThread.Run(() => card.FloatingWindowHosted.FloatingWindowHost);
+            UiThread.Run(() => Assert.Equal(HITMessages.ThisFieldMustBeFill, MntMenu.Part<ValidationSummary>(card, "validationSummary").DisplayedErrors.Single().Message));
+            Assert.Equal(1, UiThread.Run(() => host.Windows.Count));
+
+            UiThread.Run(() => MntMenu.Part<ComboBox>(card, "cmbInstRefIdSchool").SelectedIndex = 0);
+            User.Click(MntMenu.Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => host.Windows));
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Mnt
+{
+    /// <summary>
+    /// Opens an item of the menu group "Maintenance and instalments" as the user does (the English menu, a live
+    /// subscription) and hands back the page its window shows once the page has loaded.
+    /// </summary>
+    internal static class MntMenu
+    {
+        public static T Open<T>(string caption) where T : UIElement
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Maintenance and instalments");
+            MainMenuApp.ClickMenu(main, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => (T)((FloatingWindow1)host.Windows.Single()).rootGrid.Children.Single());
+        }
+
+        /// <summary>The single element of that type and name on the page.</summary>
+        public static T Part<T>(UIElement page, string name) where T : FrameworkElement
+        {
+            return User.FindAll<T>(page, e => e.Name == name).Single();
+        }
+    }
+}
