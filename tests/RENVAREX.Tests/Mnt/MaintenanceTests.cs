@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.MNT;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Mnt;
+using RENVAREX.Silverlight.Search;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Mnt
+{
+    /// <summary>
+    /// The maintenance card's job (menu Maintenance): Search lists the cards (svcSearchVirual MNT_MAINTENANCE_V#ALL)
+    /// and the one chosen loads from svcMaintenance GetMMaintenance (number, invoice, customer, amount) and
+    /// GetAllDMaintenanceD (its visits).
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class MaintenanceTests
+    {
+        [Fact]
+        public void SearchLoadsTheChosenCardWithItsInvoiceCustomerAndVisits()
+        {
+            pgMaintenance page = MntMenu.Open<pgMaintenance>("Maintenance");
+
+            User.Click(MntMenu.Part<Button>(page, "btnSearch"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            SearchLargeData search = UiThread.Run(() => ((ChildWindow1)User.OpenChildWindows().Single()).rootGrid.Children.OfType<SearchLargeData>().Single());
+            UiThread.Run(() => MntMenu.Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            User.Click(MntMenu.Part<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Func<string, string> text = name => MntMenu.Part<TextBox>(page, name).Text;
+            UiThread.Run(() =>
+            {
+                Assert.Equal("31", text("txtMntNum"));
+                Assert.Equal("77", text("txtInvVchrNum"));
+                Assert.Equal("Al Noor Co.", text("txtAccName"));
+                Assert.Equal(120m, decimal.Parse(text("txtMntAmount")));
+                Assert.Equal(new[] { 40.0, 40.0 }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceD>().Select(d => d.Mnt_D_Amount.Value));
+            });
+        }
+    }
+}
