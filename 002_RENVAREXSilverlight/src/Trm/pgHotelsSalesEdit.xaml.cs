@@ -1304,7 +1304,7 @@ namespace RENVAREX.Silverlight.Trm
 
             this.HotelSourceAccsForSave.Add(_TrmHotelsSalesOne);
 
-            TrmHotelsSalesService.svcHotelsSalesClient svc = new TrmHotelsSalesService.svcHotelsSalesClient();
+            TrmHotelsSalesService.svcHotelsSalesClient svc = HitWcfFactory.Create<TrmHotelsSalesService.svcHotelsSalesClient>();
             svc.SaveCompleted += new EventHandler<TrmHotelsSalesService.SaveCompletedEventArgs>(Save_Completed);
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;

@@ -17,7 +17,7 @@ namespace RENVAREX.Silverlight.Trm
         private LangPermSetting _LangPermSetting;
         string _ScreenPerm = "mnuPlaneFlightSearch";
         pgPlaneFlightsRoots cw;
-        private svcPlaneReservationsClient PlaneReservation = new svcPlaneReservationsClient();
+        private svcPlaneReservationsClient PlaneReservation = HitWcfFactory.Create<svcPlaneReservationsClient>();
         private System.Collections.ObjectModel.ObservableCollection<TrmPlaneReservations> trmPlaneReservations;
         private System.Collections.Generic.List<ListOfCombo> lstAirLines;
         private RowIDToNameConverter<ListOfCombo, TrmPlaneReservations> ConVerlstAirLine;

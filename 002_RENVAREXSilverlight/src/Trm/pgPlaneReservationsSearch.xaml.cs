@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Trm
 
         string _ScreenPerm = "mnuPlaneReservationsSearch";
 
-        svcPlaneReservationsClient PlaneReservation = new svcPlaneReservationsClient();
+        svcPlaneReservationsClient PlaneReservation = HitWcfFactory.Create<svcPlaneReservationsClient>();
         #endregion
 
         #region [Functions of the page]

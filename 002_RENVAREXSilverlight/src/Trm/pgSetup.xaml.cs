@@ -346,7 +346,7 @@ namespace RENVAREX.Silverlight.Trm
             // off.
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
-            svcSetupClient objSetup = new Silverlight.TrmSetupService.svcSetupClient();
+            svcSetupClient objSetup = HitWcfFactory.Create<Silverlight.TrmSetupService.svcSetupClient>();
             objSetup.SaveCompleted += new EventHandler<Silverlight.TrmSetupService.SaveCompletedEventArgs>(Save_Completed);
             objSetup.SaveAsync(objTrmSetup);
         }
