@@ -1,0 +1,139 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Entities.Reference;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Search;
+using RENVAREX.Silverlight.Trm;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Trm
+{
+    /// <summary>
+    /// The Tourism menu's screens, each opened through its menu item and driven on the server stand-in's answers.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class TourismScreensTests
+    {
+        private static T Open<T>(string caption) where T : FrameworkElement
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Tourism");
+            MainMenuApp.ClickMenu(page, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        private static T Named<T>(UIElement root, string name) where T : FrameworkElement
+        {
+            return User.FindAll<T>(root, e => e.Name == name).Single();
+        }
+
+        [Fact]
+        public void SetupShowsTheStoredRowWithItsAgentsAndAnEmptySaveAnswerIsASaveError()
+        {
+            pgSetup setup = Open<pgSetup>("Setup");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("شركة الرحلات", Named<TextBox>(setup, "txtSetupCustomerName").Text);
+                Assert.Equal("Umrah", ((ListOfCombo)Named<ComboBox>(setup, "cmbComIdToursType").SelectedItem).NameE);
+                // The KSA agent's address and licence come from the agent chosen, the outside agents are the KSA agent's.
+                Assert.Equal("مكة المكرمة", Named<TextBox>(setup, "txtAgentAddressKsa").Text);
+                Assert.Equal("KSA-551", Named<TextBox>(setup, "txtAgentAuthNumKsa").Text);
+                Assert.Equal(new[] { "Amman office" }, Named<ComboBox>(setup, "cmbAgentIdOut").Items.Cast<TrmAgents>().Select(a => a.Agent_Name_E));
+                Assert.Equal("JO-902", Named<TextBox>(setup, "txtAgentAuthNumOut").Text);
+            });
+
+            User.Click(Named<Button>(setup, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.Contains("خطاء بالحفظ"));
+        }
+
+        [Fact]
+        public void CreateFlightMovesAFlightRootIntoTheFlightOnceItIsNamed()
+        {
+            pgCreateFlight flight = Open<pgCreateFlight>("Create flight");
+            myDataGrid roots = Named<myDataGrid>(flight, "dg1");
+            myDataGrid legs = Named<myDataGrid>(flight, "dg2");
+            UiThread.Run(() => Assert.Equal(1, ((IList)roots.ItemsSource).Count));
+            Button move = User.FindAll<Button>(roots, b => (string)b.Content == ">").First();
+
+            // Unnamed, the flight takes no root.
+            UiThread.Run(() => roots.SelectedIndex = 0);
+            User.Click(move);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.True(Named<ValidationSummary>(flight, "validationSummary").HasDisplayedErrors, TreeText.Screen());
+                Assert.Empty((IEnumerable)legs.ItemsSource ?? new object[0]);
+            });
+
+            User.Type(Named<TextBox>(flight, "txtPlaneFlightDesc"), "Umrah March");
+            User.Click(move);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                var leg = ((IEnumerable)legs.ItemsSource).Cast<RENVAREX.Silverlight.TrmCreateFlightService.PlaneFlightsRoots_PlaneFlightsD>().Single();
+                Assert.Equal("RJ700", leg.Plane_Flight_Root_Desc);
+                Assert.Equal(61m, leg.Plane_Flight_D_Id);
+            });
+        }
+
+        [Fact]
+        public void HotelsSalesEditListsTheSalesOfTheSearchView()
+        {
+            pgHotelsSalesEdit edit = Open<pgHotelsSalesEdit>("Hotels sales edit");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", Named<Label>(edit, "lblResultCount").Content);
+                RowDic sale = ((IEnumerable)Named<myDataGrid>(edit, "dg1").ItemsSource).Cast<RowDic>().Single();
+                Assert.Equal("Safwa hotel", sale["HOTEL_NAME_E"]);
+            });
+        }
+
+        [Fact]
+        public void HotelsSalesAddsNoRowWhileItsFieldsAreEmpty()
+        {
+            pgHotelsSales sales = Open<pgHotelsSales>("Hotels sales");
+            UiThread.Run(() => Assert.Equal(new[] { "Saudi Arabia" }, Named<ComboBox>(sales, "sp1cmbCountryId").Items.Cast<ListOfCombo>().Select(c => c.NameE)));
+
+            User.Click(Named<Button>(sales, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.True(Named<ValidationSummary>(sales, "validationSummary").HasDisplayedErrors);
+                Assert.Null(Named<myDataGrid>(sales, "dg1").ItemsSource);
+            });
+        }
+
+        [Fact]
+        public void PassengersPermShowsTheSourcesOfTheUserPicked()
+        {
+            pgPassengersPerm perm = Open<pgPassengersPerm>("Passengers perm");
+            UiThread.Run(() => Assert.Equal(new[] { "All", "Al Noor office" }, Named<ComboBox>(perm, "cmbSourceId").Items.Cast<ListOfCombo>().Select(c => c.NameE)));
+
+            User.Click(Named<Button>(perm, "sp1btnUserNameSearch"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgUserSearch search = User.FindAll<pgUserSearch>(UiThread.Run(() => perm.FloatingWinHst.Windows.Last())).Single();
+            User.Click(Named<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal("sami", Named<TextBox>(perm, "sp1txtLogUserName").Text);
+                TrmPermSources source = ((IEnumerable)Named<myDataGrid>(perm, "dg1").ItemsSource).Cast<TrmPermSources>().Single();
+                Assert.Equal(4m, source.Source_Id);
+                Assert.Equal(4m, Named<ComboBox>(perm, "cmbSourceId").SelectedValue);
+            });
+        }
+    }
+}
