@@ -1,6 +1,7 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
-// Loaded); Close raises Closing (cancelable) then Closed and takes it off its host. No window states (minimized,
-// maximized) are drawn.
+// Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable)
+// then Closed and takes it off its host; closing a window that is not open does nothing. No window states
+// (minimized, maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -43,6 +44,8 @@ namespace SilverFlow.Controls
 
         public event EventHandler<CancelEventArgs> Closing;
         public event EventHandler Closed;
+        public event EventHandler Activated;
+        public event EventHandler Deactivated;
 
         public void Show()
         {
@@ -54,8 +57,15 @@ namespace SilverFlow.Controls
             {
                 return;
             }
+            FloatingWindow previous = null;
+            foreach (FloatingWindow w in FloatingWindowHost.Windows)
+            {
+                if (w != this && w.IsOpen) previous = w;
+            }
+            if (previous != null && previous.Deactivated != null) previous.Deactivated(previous, EventArgs.Empty);
             IsOpen = true;
             SetLive(true);
+            if (Activated != null) Activated(this, EventArgs.Empty);
         }
 
         /// <summary>Brings a minimized or maximized window back to its normal size; the stand-in draws no window states, so a window is always in its normal state.</summary>
@@ -65,6 +75,10 @@ namespace SilverFlow.Controls
 
         public void Close()
         {
+            if (!IsOpen)
+            {
+                return;
+            }
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);
             if (e.Cancel)

@@ -1,5 +1,6 @@
 // Stand-in for the Silverlight Toolkit's System.Windows.Controls.TimePicker: a time of day (Value) typed as text in
-// the current culture's short time pattern; text that is no time keeps the old value. ValueChanged fires on change.
+// the current culture's short time pattern (or the Format given); text that is no time keeps the old value.
+// ValueChanged fires on change.
 using System.Globalization;
 
 namespace System.Windows.Controls
@@ -37,6 +38,8 @@ namespace System.Windows.Controls
             set { SetValue(MaximumProperty, value); }
         }
 
+        public CustomTimeFormat Format { get; set; }
+
         public event RoutedPropertyChangedEventHandler<DateTime?> ValueChanged;
 
         protected virtual void OnValueChanged(RoutedPropertyChangedEventArgs<DateTime?> e)
@@ -44,9 +47,10 @@ namespace System.Windows.Controls
             if (ValueChanged != null) ValueChanged(this, e);
         }
 
-        private static string ToText(DateTime? value)
+        private string ToText(DateTime? value)
         {
-            return value == null ? "" : value.Value.ToString(CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern, CultureInfo.CurrentCulture);
+            string pattern = Format != null ? Format.Format : CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+            return value == null ? "" : value.Value.ToString(pattern, CultureInfo.CurrentCulture);
         }
 
         private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -55,7 +59,7 @@ namespace System.Windows.Controls
             if (!picker._Syncing)
             {
                 picker._Syncing = true;
-                try { picker.Text = ToText((DateTime?)e.NewValue); }
+                try { picker.Text = picker.ToText((DateTime?)e.NewValue); }
                 finally { picker._Syncing = false; }
             }
             picker.OnValueChanged(new RoutedPropertyChangedEventArgs<DateTime?>((DateTime?)e.OldValue, (DateTime?)e.NewValue));
@@ -81,7 +85,7 @@ namespace System.Windows.Controls
                 }
                 else
                 {
-                    picker.Text = ToText(picker.Value);
+                    picker.Text = picker.ToText(picker.Value);
                 }
             }
             finally
