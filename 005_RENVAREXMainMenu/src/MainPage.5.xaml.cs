@@ -588,6 +588,33 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 820, 500);
                     }
                     break;
+                case "mnuGenApprovedSetting":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgGenApprovedSetting();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuWorkflow":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgWorkflow();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 600);
+                    }
+                    break;
+                case "mnuWorkflowGroup":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgWorkflowGroup();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
             }
         }
 

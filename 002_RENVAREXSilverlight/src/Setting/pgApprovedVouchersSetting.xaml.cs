@@ -10,9 +10,7 @@ using System.Collections.ObjectModel;
 
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Reporting;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.ServiceLog;
 
 using CommonValues = RENVAREX.Silverlight.CommonValues;
 
@@ -360,25 +358,25 @@ namespace RENVAREX.Silverlight.Setting
             SearchLargeData ctrl = null;
             if (vType.Equals("Num"))
             {
-                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Silverlight.Search.SearchMode.contains, IsSerchable = true });
+                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
-                ctrl = new SearchLargeData("ACC_SUB", "ACC_NUM", "ACC_NUM", "ACC_NUM", RENVAREX.Silverlight.Search.SearchMode.contains, "ACC_ID", colsinfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
+                ctrl = new SearchLargeData("ACC_SUB", "ACC_NUM", "ACC_NUM", "ACC_NUM", SearchMode.Text, "ACC_ID", colsinfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
                 ctrl.SearchValue = txtAccNum.Text;
             }
             else if (vType.Equals("Name"))
             {
 
                 colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.contains, IsSerchable = true });
-                ctrl = new SearchLargeData("ACC_SUB", "ACC_NAME_A", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.contains, "ACC_ID", colsinfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
+                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+                ctrl = new SearchLargeData("ACC_SUB", "ACC_NAME_A", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", colsinfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
                 ctrl.SearchValue = txtAccName.Text;
 
             }
             else if (vType.Equals("All"))
             {
-                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.contains, IsSerchable = true });
-                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.contains, IsSerchable = true });
+                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+                colsinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 ctrl = new SearchLargeData("ACC_SUB", "ACC_NAME_A", "ACC_NUM", colsinfo, " ACC_MAIN_FLAG=2 AND ACC_ID>0 ");
 
             }

@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using RENVAREX.Entities.Setting;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.Generic;
 using RENVAREX.Entities.OtherEntities;
@@ -227,8 +228,8 @@ namespace RENVAREX.Silverlight.Setting
         {
             RENVAREX.Silverlight.Controls.CustomValidation vCustomValidation = new Controls.CustomValidation();
 
-            txtRepImgX.SetValidation(vCustomValidation, Controls.ValidationType.Numeric);
-            txtRepImgY.SetValidation(vCustomValidation, Controls.ValidationType.Numeric);
+            txtRepImgX.SetValidation(vCustomValidation, ValidationType.Numeric);
+            txtRepImgY.SetValidation(vCustomValidation, ValidationType.Numeric);
         }
         private void btnUpLaodLargFile_Click(object sender, RoutedEventArgs e)
         {

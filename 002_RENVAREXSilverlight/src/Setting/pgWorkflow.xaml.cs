@@ -56,13 +56,13 @@ namespace RENVAREX.Silverlight.Setting
         {
             //--  اخر تعديل : 9-9-2012 : تعديل
             CustomValidation cusVal = new CustomValidation();
-            txtWfNum.SetValidation(cusVal, ValidationType.StrNotNullOrEmpty);
-            txtWfNameA.SetValidation(cusVal, ValidationType.StrNotNullOrEmpty);
+            txtWfNum.SetValidation(cusVal, ValidationType.NotNullOnSave);
+            txtWfNameA.SetValidation(cusVal, ValidationType.NotNullOnSave);
 
-            sp1txtWfdNum.SetValidation(cusVal, ValidationType.IntNull);
-            sp1txtWfdNameA.SetValidation(cusVal, ValidationType.StrNotNullOrEmpty);
-            sp1txtWfdNameE.SetValidation(cusVal, ValidationType.StrNotNullOrEmpty);
-            sp1txtWfdBudget.SetValidation(cusVal, ValidationType.IntNull);
+            sp1txtWfdNum.SetValidation(cusVal, ValidationType.Integer);
+            sp1txtWfdNameA.SetValidation(cusVal, ValidationType.NotNullOnSave);
+            sp1txtWfdNameE.SetValidation(cusVal, ValidationType.NotNullOnSave);
+            sp1txtWfdBudget.SetValidation(cusVal, ValidationType.Integer);
 
             // ... mycombo
             CustomValidationRENVAREX cusValRENVAREX = new CustomValidationRENVAREX();
@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Setting
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.VHorizental, ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Horizontal, ScrollViewConnect.sbSV.Minimum);
             }
             catch 
             { }
@@ -924,7 +924,7 @@ namespace RENVAREX.Silverlight.Setting
 
             frmSearch = new SearchLargeData("WORK_FLOWS", "ALL",
                      "WF_NAME_A@الاسم", "WF_NAME_E@Name",
-                     SearchMode.ContainsStartWith, "WF_ID", SearchColumnsInfo);
+                     SearchMode.Text, "WF_ID", SearchColumnsInfo);
             frmSearch.SearchValue = "";
             frmSearch.FocusedControlAfterClosed = txtWfNum;
             frmSearch.FloatingWindowHosted = w1;
@@ -1044,7 +1044,7 @@ namespace RENVAREX.Silverlight.Setting
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.VHorizental, ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Horizontal, ScrollViewConnect.sbSV.Minimum);
             }
             catch
             { }

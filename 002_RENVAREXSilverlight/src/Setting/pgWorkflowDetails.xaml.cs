@@ -12,7 +12,6 @@ using System.ComponentModel;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Silver;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime;
@@ -108,9 +107,9 @@ namespace RENVAREX.Silverlight.Setting
         {
             CustomValidation vSpecialValidation = new CustomValidation();
 
-            sp1txtLogUserName.SetValidation(vSpecialValidation, Controls.ValidationType.NotEmpty);
-            sp2txtWfObjectPkValueNum.SetValidation(vSpecialValidation, Controls.ValidationType.NotEmpty);
-            sp2txtWfObjectPkValueName.SetValidation(vSpecialValidation, Controls.ValidationType.NotEmpty);
+            sp1txtLogUserName.SetValidation(vSpecialValidation, ValidationType.NotNull);
+            sp2txtWfObjectPkValueNum.SetValidation(vSpecialValidation, ValidationType.NotNull);
+            sp2txtWfObjectPkValueName.SetValidation(vSpecialValidation, ValidationType.NotNull);
 
         }
 
@@ -793,7 +792,7 @@ namespace RENVAREX.Silverlight.Setting
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 FormSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name",
-                                        SearchMode.Like, "ACC_ID", _lstSearchColumnInfo);
+                                        SearchMode.Text, "ACC_ID", _lstSearchColumnInfo);
                 if (!vIsEmpty)
                 {
                     FormSearchOneColumn.SearchValue = sp2txtWfObjectPkValueName.Text.Trim();
@@ -802,7 +801,7 @@ namespace RENVAREX.Silverlight.Setting
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 FormSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No",
-                                        SearchMode.Like, "ACC_ID", _lstSearchColumnInfo);
+                                        SearchMode.Text, "ACC_ID", _lstSearchColumnInfo);
                 if (!vIsEmpty)
                 {
                     FormSearchOneColumn.SearchValue = sp2txtWfObjectPkValueNum.Text.Trim();
@@ -960,7 +959,7 @@ namespace RENVAREX.Silverlight.Setting
                     {
                         // After an add, the grid scrolls to the end so the new row is visible. Any
                         // scrolling error is ignored.
-                        dg1.ScrollToPercent(ScrollMode.Begin, ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch { }
                 }
@@ -1069,7 +1068,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     try
                     {
-                        dg2.ScrollToPercent(ScrollMode.Begin, ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg2.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch { }
                 }

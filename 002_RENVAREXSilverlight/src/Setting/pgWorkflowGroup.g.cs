@@ -3,14 +3,10 @@
 namespace RENVAREX.Silverlight.Setting {
     using System;
     using System.Windows;
-    using System.Windows.Automation;
-    using System.Windows.Automation.Peers;
-    using System.Windows.Automation.Provider;
     using System.Windows.Browser;
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using System.Windows.Markup;
-    using System.Windows.Resources;
     
     
     public partial class pgWorkflowGroup : System.Windows.Controls.Page {

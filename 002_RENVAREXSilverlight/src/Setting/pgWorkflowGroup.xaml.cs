@@ -99,11 +99,11 @@ namespace RENVAREX.Silverlight.Setting {
 
         private void MyValidation() {
             CustomValidation validation = new CustomValidation();
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtWfMainNum, validation, ValidationType.Required);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtWfMainNameA, validation, ValidationType.Required);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtWfMainNum, validation, ValidationType.NotNullOnSave);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(txtWfMainNameA, validation, ValidationType.NotNullOnSave);
             RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtWfMainDNum, validation, ValidationType.Numeric);
             RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtWfNum, validation, ValidationType.Numeric);
-            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtWfName, validation, ValidationType.Required);
+            RENVAREX.Silverlight.Controls.Extensions.SetValidation(sp1txtWfName, validation, ValidationType.NotNullOnSave);
         }
 
         private void GetPerm_Completed(object sender, AsyncCompletedEventArgs e) {
@@ -530,7 +530,7 @@ namespace RENVAREX.Silverlight.Setting {
             columns.Add(new SearchColumnInfo() { ColNameA = "WF_MAIN_NAME_A", ColNameE = "WF_MAIN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200d });
             FloatingWindow1 window = new FloatingWindow1();
             SearchLargeData search = null;
-            search = new SearchLargeData("WF_MAINS", "ALL", "WF_MAIN_NAME_A@الاسم", "WF_MAIN_NAME_E@Name", SearchMode.Contains, "WF_MAIN_ID", columns);
+            search = new SearchLargeData("WF_MAINS", "ALL", "WF_MAIN_NAME_A@الاسم", "WF_MAIN_NAME_E@Name", SearchMode.Text, "WF_MAIN_ID", columns);
             search.SearchValue = "";
             search.FocusedControlAfterClosed = txtWfMainNum;
             search.UserState = "WFMains";
@@ -625,13 +625,13 @@ namespace RENVAREX.Silverlight.Setting {
             FloatingWindow1 window = new FloatingWindow1();
             SearchLargeData search = null;
             if (vType == "NAME") {
-                search = new SearchLargeData("WORK_FLOWS", "ALL", "WF_NAME_A@الاسم", "WF_NAME_E@Name", SearchMode.Contains, "WF_ID", columns);
+                search = new SearchLargeData("WORK_FLOWS", "ALL", "WF_NAME_A@الاسم", "WF_NAME_E@Name", SearchMode.Text, "WF_ID", columns);
                 if (!vIsEmpty) {
                     search.SearchValue = sp1txtWfName.Text.Trim();
                     search.FocusedControlAfterClosed = btnAddRow;
                 }
             } else if (vType == "NUM") {
-                search = new SearchLargeData("WORK_FLOWS", "ALL", "WF_NUM@الرقم", "WF_NUM@No", SearchMode.Contains, "WF_ID", columns);
+                search = new SearchLargeData("WORK_FLOWS", "ALL", "WF_NUM@الرقم", "WF_NUM@No", SearchMode.Text, "WF_ID", columns);
                 if (!vIsEmpty) {
                     search.SearchValue = sp1txtWfNum.Text.Trim();
                     search.FocusedControlAfterClosed = sp1txtWfName;
