@@ -1,0 +1,170 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Entities.Setting;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Setting;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Setting
+{
+    /// <summary>
+    /// The System menu group's screens, each opened by its menu item as a user would, driven against the server
+    /// stand-in's replies.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class SettingScreensTests
+    {
+        private static T Open<T>(MainPage page, string item) where T : FrameworkElement
+        {
+            MainMenuApp.ClickMenu(page, 0, "System");
+            MainMenuApp.ClickMenu(page, 1, item);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Func<T> screen = () => host.Windows.SelectMany(w => User.FindAll<T>(w)).SingleOrDefault();
+            Assert.True(MainMenuApp.WaitFor(() => screen() != null, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return UiThread.Run(screen);
+        }
+
+        private static T Part<T>(FrameworkElement screen, string name) where T : FrameworkElement
+        {
+            return User.FindAll<T>(screen, e => e.Name == name).Single();
+        }
+
+        private static string PopUpMessage()
+        {
+            MessageBoxPopUp box = User.OpenChildWindows().OfType<MessageBoxPopUp>().Last();
+            return UiThread.Run(() => box.Message);
+        }
+
+        [Fact]
+        public void ChangePasswordSendsTheOldAndNewPasswordsAndClearsTheBoxesOnSuccess()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgChangePassword screen = Open<pgChangePassword>(page, "Change password");
+            Assert.Equal("admin", UiThread.Run(() => Part<Label>(screen, "lblUserName").Content));
+
+            UiThread.Run(() =>
+            {
+                Part<PasswordBox>(screen, "txtOldPassword").Password = "Old#Pass1";
+                Part<PasswordBox>(screen, "txtPassword").Password = "New#Pass12";
+                Part<PasswordBox>(screen, "txtPassword2").Password = "New#Pass12";
+            });
+            User.Click(Part<myButton>(screen, "btnReset"));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Any(), 30), TreeText.Screen());
+
+            Assert.Equal("Change Password Done", PopUpMessage());
+            Assert.Equal("", UiThread.Run(() => Part<PasswordBox>(screen, "txtPassword").Password));
+        }
+
+        [Fact]
+        public void ChangePasswordRefusesAConfirmationThatDiffersFromThePassword()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgChangePassword screen = Open<pgChangePassword>(page, "Change password");
+
+            UiThread.Run(() =>
+            {
+                Part<PasswordBox>(screen, "txtOldPassword").Password = "Old#Pass1";
+                Part<PasswordBox>(screen, "txtPassword").Password = "New#Pass12";
+                Part<PasswordBox>(screen, "txtPassword2").Password = "New#Pass13";
+            });
+            User.Click(Part<myButton>(screen, "btnReset"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("كلمة السر والتاكيد غير متطابقة", PopUpMessage());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+            Assert.Equal("New#Pass12", UiThread.Run(() => Part<PasswordBox>(screen, "txtPassword").Password));
+        }
+
+        [Fact]
+        public void AccountDefaultSettingListsTheSectorsWithTheFirstChosenAndSaves()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgAccountDefaultSetting screen = Open<pgAccountDefaultSetting>(page, "Account default setting");
+
+            ComboBox category = Part<ComboBox>(screen, "cmbSectorCategory");
+            ComboBox classification = Part<ComboBox>(screen, "cmbSectorClassification");
+            Assert.Equal(new[] { "Commercial", "Industrial" }, UiThread.Run(() => category.Items.Cast<ListOfCombo>().Select(c => c.NameE).ToArray()));
+            Assert.Equal("Commercial", UiThread.Run(() => ((ListOfCombo)category.SelectedItem).NameE));
+            Assert.Equal("Private", UiThread.Run(() => ((ListOfCombo)classification.SelectedItem).NameE));
+
+            UiThread.Run(() => category.SelectedIndex = 1);
+            User.Click(Part<myButton>(screen, "btnSave"));
+            Assert.True(MainMenuApp.WaitFor(() => !Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy, 30));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+        }
+
+        [Fact]
+        public void CompaniesInfoShowsTheCompanyRecordItsCountryAndTheLogoSize()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgCompaniesInfo screen = Open<pgCompaniesInfo>(page, "Companies info");
+
+            Assert.Equal("RENVAREX Stand-in Company", UiThread.Run(() => Part<TextBox>(screen, "txtCopanyNameE").Text));
+            Assert.Equal("Jordan", UiThread.Run(() => ((ListOfCombo)Part<ComboBox>(screen, "cmbCountryId").SelectedItem).NameE));
+            Assert.Equal(200d, UiThread.Run(() => Part<Image>(screen, "imgCompanyLogoImge").Width));
+            Assert.Equal(100d, UiThread.Run(() => Part<Image>(screen, "imgCompanyLogoImge").Height));
+        }
+
+        [Fact]
+        public void CreateUserSendsTheFormAndTellsTheUserIsCreated()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgCreateUser screen = Open<pgCreateUser>(page, "Create user");
+
+            User.Type(Part<TextBox>(screen, "txtFirstName"), "Sami");
+            User.Type(Part<TextBox>(screen, "txtUserName"), "sami");
+            UiThread.Run(() => Part<PasswordBox>(screen, "txtPassword").Password = "Sami#Pass1");
+            User.Click(Part<myButton>(screen, "btnCreate"));
+            Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Contains("MessageBox: User Create"), 30), string.Join("\n", ShownMessages.Log));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void AGroupsPermissionsOpenFromItsEnterButtonAndSaveCloses()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgGroups screen = Open<pgGroups>(page, "Groups");
+            UiThread.Run(() =>
+            {
+                Part<TextBox>(screen, "txtLogGroupId").Text = "5";
+                Part<TextBox>(screen, "txtLogGroupName").Text = "Sales";
+            });
+
+            User.Click(Part<myButton>(screen, "btnEnter"));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().Count == 1, 30), TreeText.Screen());
+            ChildWindow window = User.OpenChildWindows().Single();
+            pgPermissionSetting permissions = User.FindAll<pgPermissionSetting>(window).Single();
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Sales", UiThread.Run(() => Part<Label>(permissions, "lblLogGroupName").Content));
+            DataGrid grid = Part<DataGrid>(permissions, "dg1");
+            Assert.Equal(new[] { "btnSave", "btnDelete" }, UiThread.Run(() => grid.ItemsSource.Cast<LogPermSettingCom>().Select(p => p.Lp_Name).ToArray()));
+
+            User.Click(Part<myButton>(permissions, "btnSave"));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().Count == 0, 30), TreeText.Screen());
+            Assert.True(UiThread.Run(() => window.DialogResult) == true);
+        }
+
+        [Fact]
+        public void GroupOnesPermissionsCannotBeEdited()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgGroups screen = Open<pgGroups>(page, "Groups");
+            UiThread.Run(() => Part<TextBox>(screen, "txtLogGroupId").Text = "1");
+
+            User.Click(Part<myButton>(screen, "btnEnter"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("Can not edit permission to group 1", PopUpMessage());
+            Assert.Empty(User.OpenChildWindows().Where(w => User.FindAll<pgPermissionSetting>(w).Any()));
+        }
+    }
+}
