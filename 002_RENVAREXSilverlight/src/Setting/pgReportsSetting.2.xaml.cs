@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel;
 using System.Linq;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.RepSettingService;

@@ -7,17 +7,12 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using RENVAREX.Entities.Silver;
 using System.ServiceModel;
 
-using System.Data.Services.Client;
-using System.Windows.Controls.Navigation;
 using RENVAREX.Silverlight.RepSettingService;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Attributes;
-using RENVAREX.Silverlight.WebServiceData;
 
 #endregion NameSpaces
 

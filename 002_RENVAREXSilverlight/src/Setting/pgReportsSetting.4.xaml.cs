@@ -194,7 +194,7 @@ namespace RENVAREX.Silverlight.Setting
                     {
                         // Scrolling to the new bottom row is best effort. A failure is ignored and
                         // the row stays added.
-                        dg1.ScrollToPercent(ScrollMode.VerticalBottom, RENVAREX.Silverlight.Utilities.ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch
                     {
@@ -299,23 +299,23 @@ namespace RENVAREX.Silverlight.Setting
         {
             CustomValidation xValidation = new CustomValidation();
             #region RepSetNum
-            txtRepSetNum.SetValidation(xValidation, ValidationType.Required);
-            txtRepSetNum.SetValidation(xValidation, ValidationType.Required);
+            txtRepSetNum.SetValidation(xValidation, ValidationType.NotNullOnSave);
+            txtRepSetNum.SetValidation(xValidation, ValidationType.NotNullOnSave);
             #endregion
             #region sp2txtRepImgW&H&X&Y
-            sp2txtRepImgWidth.SetValidation(xValidation, ValidationType.Number);
-            sp2txtRepImgHeight.SetValidation(xValidation, ValidationType.Number);
-            sp2txtRepImgX.SetValidation(xValidation, ValidationType.Number);
-            sp2txtRepImgY.SetValidation(xValidation, ValidationType.Number);
+            sp2txtRepImgWidth.SetValidation(xValidation, ValidationType.Numeric);
+            sp2txtRepImgHeight.SetValidation(xValidation, ValidationType.Numeric);
+            sp2txtRepImgX.SetValidation(xValidation, ValidationType.Numeric);
+            sp2txtRepImgY.SetValidation(xValidation, ValidationType.Numeric);
             #endregion
             // btnAddRow1_Click raises these two errors itself when its own check fails.
-            sp1txtRepdSetSerial.SetValidation(xValidation, ValidationType.Required);
-            sp1txtRepdSetDisplayNameA.SetValidation(xValidation, ValidationType.Required);
+            sp1txtRepdSetSerial.SetValidation(xValidation, ValidationType.NotNullOnSave);
+            sp1txtRepdSetDisplayNameA.SetValidation(xValidation, ValidationType.NotNullOnSave);
             
-            sp3txtRepImgX.SetValidation(xValidation, ValidationType.Required);
-            sp3txtRepImgY.SetValidation(xValidation, ValidationType.Required);
-            sp3txtRepImgLineXEnd.SetValidation(xValidation, ValidationType.Required);
-            sp3txtRepImgLineYEnd.SetValidation(xValidation, ValidationType.Required);
+            sp3txtRepImgX.SetValidation(xValidation, ValidationType.NotNullOnSave);
+            sp3txtRepImgY.SetValidation(xValidation, ValidationType.NotNullOnSave);
+            sp3txtRepImgLineXEnd.SetValidation(xValidation, ValidationType.NotNullOnSave);
+            sp3txtRepImgLineYEnd.SetValidation(xValidation, ValidationType.NotNullOnSave);
 
 
         }

@@ -13,8 +13,6 @@ using RENVAREX.Entities.OtherEntities;
 using System.Windows.Controls.Primitives;
 using RENVAREX.BasicEntities;
 using System.ServiceModel;
-using RENVAREX.Silverlight.DesignTimeDataService;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Setting
 {
@@ -309,7 +307,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             // The grid is scrolled back to the first row before validation is checked, so a row
             // that scrolled out of view is shown again.
-            dg1.ScrollToPercent(ScrollMode.ScrollRows, 0);
+            dg1.ScrollToPercent(ScrollMode.Vertical, 0);
 
             // Nothing is sent while the validation summary shows errors; the user has to clear
             // them and press Save again.
@@ -479,10 +477,10 @@ lock(this)
             var vListOfColumn = new List<SearchColumnInfo> { 
                            new SearchColumnInfo {ColNameA ="REP_SET_ID"},
                new SearchColumnInfo { ColNameA = "REP_SET_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 150.0, 
-                        SearchMode=RENVAREX.Silverlight.Utilities.SearchMode.StartWith, IsSerchable = true},
+                        SearchMode=SearchMode.NumberBeginning, IsSerchable = true},
 
-               new SearchColumnInfo { ColNameA = "REP_SET_NAME_DESC_A", ColNameE = "REP_SET_NAME_DESC_A", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200.0, SearchMode=RENVAREX.Silverlight.Utilities.SearchMode.StartWith, IsSerchable = true},
-               new SearchColumnInfo {ColNameA = "REP_SET_NAME_A",ColNameE = "REP_SET_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode=RENVAREX.Silverlight.Utilities.SearchMode.StartWith, IsSerchable = true}
+               new SearchColumnInfo { ColNameA = "REP_SET_NAME_DESC_A", ColNameE = "REP_SET_NAME_DESC_A", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200.0, SearchMode=SearchMode.NumberBeginning, IsSerchable = true},
+               new SearchColumnInfo {ColNameA = "REP_SET_NAME_A",ColNameE = "REP_SET_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode=SearchMode.NumberBeginning, IsSerchable = true}
 
             }; 
 

@@ -11,12 +11,8 @@ using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.RepSettingService;
-using RENVAREX.Silverlight.ListOfDataService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Security;
-using RENVAREX.Silverlight.Security;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.LabSetupService;
 using RENVAREX.Silverlight.Utilities;
 using System.Net.Http.Headers;
 
@@ -285,8 +281,8 @@ namespace RENVAREX.Silverlight.Setting
                 Rep_Img_Y = ToolsShare.Nvl(sp2txtRepImgY.Text, (float)0),
                 Rep_Img_Type = ToolsShare.Nvl(sp2cmbRepImgType.SelectedValue, ""),
                 Rep_Img_Reference = ToolsShare.Nvl(sp2cmbRepImgReference.SelectedValue, ""),
-                Rep_Img_Disable_Resize = ToolsShare.NvlBoolToInt(sp2ckbRepImgDisableResize.IsChecked),
-                Rep_Img_Is_Visiable = ToolsShare.NvlBoolToInt(sp2ckbRepImgIsVisiable.IsChecked),
+                Rep_Img_Disable_Resize = ToolsShare.NvlBoolToInt(sp2ckbRepImgDisableResize.IsChecked, 0),
+                Rep_Img_Is_Visiable = ToolsShare.NvlBoolToInt(sp2ckbRepImgIsVisiable.IsChecked, 0),
             };
 
             // Fields are validated before the dialog opens. The list itself is updated only in the

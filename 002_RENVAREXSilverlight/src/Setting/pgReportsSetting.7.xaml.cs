@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.ToolsPgs;
-using RENVAREX.Silverlight.Web.Service.DamActions;
 
 namespace RENVAREX.Silverlight.Setting
 {
@@ -35,7 +34,7 @@ namespace RENVAREX.Silverlight.Setting
                 }
             });
 
-            xMsgBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DoYouLikeToReSerialTable, MessageBoxPopUp.Buttons.YesNo);
+            xMsgBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DoYouLikeToReSerialTable, Buttons.YesNo);
         }
         #endregion
 

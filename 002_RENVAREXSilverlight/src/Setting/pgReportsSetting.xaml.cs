@@ -33,12 +33,11 @@ namespace RENVAREX.Silverlight.Setting
 
         private int _StartInputInDg1;
         /// <summary>
-        /// Created with the page instance, so this field and the next are non-null before any
-        /// constructor body runs.
+        /// Created with the page instance, so this field is set before any constructor body runs.
         /// </summary>
         RENVAREXLaneguage _Lng = new RENVAREXLaneguage();
 
-        LangPermSetting _LangPermSetting  = new LangPermSetting();
+        LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
 
         private bool _EnableBtnFields = false;
