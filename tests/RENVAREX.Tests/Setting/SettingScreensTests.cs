@@ -166,5 +166,35 @@ namespace RENVAREX.Tests.Setting
             Assert.Equal("Can not edit permission to group 1", PopUpMessage());
             Assert.Empty(User.OpenChildWindows().Where(w => User.FindAll<pgPermissionSetting>(w).Any()));
         }
+        [Fact]
+        public void ReportSettingOpensOnReportOneWithItsTableSectionAndPaperSize()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgReportsSetting screen = Open<pgReportsSetting>(page, "Report setting");
+
+            Assert.Equal("1", UiThread.Run(() => Part<TextBox>(screen, "txtRepSetNum").Text));
+            Assert.Equal("Sales invoice", UiThread.Run(() => Part<TextBox>(screen, "txtRepSetNameE").Text));
+            Assert.Equal("Table", UiThread.Run(() => Part<ComboBox>(screen, "cmbRepdSetHeaderFooter").SelectedValue));
+            Assert.Equal("A4", UiThread.Run(() => ((ListOfCombo)Part<ComboBox>(screen, "cmbRepPaperSize").SelectedItem).NameE));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void DataBackupDownloadsTheBackupTheServerMadeIntoTheChosenFile()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgDataBackup screen = Open<pgDataBackup>(page, "Data backup");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "renvarex-backup-" + Guid.NewGuid().ToString("N") + ".zip");
+
+            User.Click(Part<myButton>(screen, "btnCreateBackup"));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Any(), 30), TreeText.Screen());
+            MessageBoxPopUp ask = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            User.ChooseFile(file);
+            User.Click(User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single());
+
+            Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Contains("MessageBox: File downloaded successfully."), 30), string.Join("\n", ShownMessages.Log));
+            Assert.True(System.IO.File.Exists(file));
+            System.IO.File.Delete(file);
+        }
     }
 }
