@@ -121,10 +121,19 @@ namespace System.Windows.Data
                     value = string.Format(Culture, format.Contains("{") ? format : "{0:" + format + "}", value);
                 }
             }
+            // A value the target type cannot take leaves the target at its fallback, as Silverlight's binding does.
+            try
+            {
+                value = TypeConversion.To(value, _Property.PropertyType, Culture);
+            }
+            catch (FormatException)
+            {
+                value = ParentBinding.FallbackValue ?? _Property.Metadata.DefaultValue;
+            }
             _Updating = true;
             try
             {
-                _Target.SetValueCore(_Property, TypeConversion.To(value, _Property.PropertyType, Culture));
+                _Target.SetValueCore(_Property, value);
             }
             finally
             {

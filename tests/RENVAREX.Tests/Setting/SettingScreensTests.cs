@@ -196,5 +196,27 @@ namespace RENVAREX.Tests.Setting
             Assert.True(System.IO.File.Exists(file));
             System.IO.File.Delete(file);
         }
+
+        [Fact]
+        public void SpecialSettingListsTheSettingsTheSearchReturns()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgSpecialSetting screen = Open<pgSpecialSetting>(page, "Special setting");
+
+            Assert.True(MainMenuApp.WaitFor(() => TreeText.Of(screen).Contains("Active expiration date"), 30), TreeText.Screen());
+            Assert.Contains("Print directly", TreeText.Of(screen));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+        }
+
+        [Fact]
+        public void ApprovedListOpensForTheSignedInUserWithTheUserFixed()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgApprovedList screen = Open<pgApprovedList>(page, "Approved list");
+
+            Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser").IsEnabled));
+            Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser2").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+        }
     }
 }
