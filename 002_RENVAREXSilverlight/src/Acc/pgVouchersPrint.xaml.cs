@@ -14,13 +14,9 @@ using System.Text;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SilverEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SearchWCF;
 using RENVAREX.Silverlight.Search;
 
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
 using RENVAREX.Silverlight.Models;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Reference.Print;
@@ -609,7 +605,7 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.StartWithAny, "COST_CENTER_ID", lstSearch);
+                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.Number, "COST_CENTER_ID", lstSearch);
                 if (vIsEmpty == false)
                 {
                     ucControlLngrg.SearchValue = dsptxtCostCenterName.Text.Trim();
@@ -617,7 +613,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.StartWithAny, "COST_CENTER_ID", lstSearch);
+                ucControlLngrg = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", lstSearch);
                 if (vIsEmpty == false)
                 {
                     ucControlLngrg.SearchValue = dsptxtCostCenterNum.Text.Trim();
@@ -778,8 +774,8 @@ namespace RENVAREX.Silverlight.Acc
 
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWithFirstCharOnly });
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ContainsAny, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
 
                 ucControlLngrg = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearch);
 
@@ -808,8 +804,8 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWithFirstCharOnly, IsFocused = true });
-                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.ContainsAny });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
                 ucControlLngrg = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearch);
 

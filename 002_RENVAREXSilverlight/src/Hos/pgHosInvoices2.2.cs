@@ -6,29 +6,11 @@ using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Automation.Peers;
-using RENVAREX.Silverlight.Accountancy;
-using RENVAREX.Silverlight.AccMainService;
 using RENVAREX.Silverlight.AccVouchersService;
-using RENVAREX.Silverlight.Accountancy.RepAccounting;
-using RENVAREX.Silverlight.ActiveDirectoryServices;
-using RENVAREX.Silverlight.CPService;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.HosInvoices2Service;
-using RENVAREX.Silverlight.Hos.HosUsersService;
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.InvItemsStorService;
-using RENVAREX.Silverlight.Inventory;
-using RENVAREX.Silverlight.InvCustomerService;
 using RENVAREX.Silverlight.InvGetInvoicesService;
-using RENVAREX.Silverlight.InvGetSalesmanInvoicesSubService;
-using RENVAREX.Silverlight.InvSalesmanService;
-using RENVAREX.Silverlight.InvSalesmanSubService;
-using RENVAREX.Silverlight.Lookups;
-using RENVAREX.Silverlight.MainScreens;
-using RENVAREX.Silverlight.Pharmacy;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Windows;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
@@ -36,7 +18,6 @@ using System.Windows.Threading;
 using System.Windows.Controls.Primitives;
 using System.Windows.Browser;
 using System.Xml.Serialization;
-using RENVAREX.Silverlight.GenericLookup;
 using RENVAREX.Entities.OtherEntities;
 
 
@@ -462,7 +443,7 @@ namespace RENVAREX.Silverlight.Hos
                 // The source invoice is fetched asynchronously, after the grid is already bound. A
                 // null Inv_Id is sent as 0.
                 svcGetInvoicesClient _svcService2 = HitWcfFactory.Create<svcGetInvoicesClient>();
-                _svcService2.GetInvoiceCompleted += new EventHandler<GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
+                _svcService2.GetInvoiceCompleted += new EventHandler<InvGetInvoicesService.GetInvoiceCompletedEventArgs>(GetInvoice_Completed);
                 _svcService2.GetInvoiceAsync(ToolsShare.Nvl(vInvInvoiceAcc.Inv_Id, 0M));
             }
         }

@@ -11,14 +11,8 @@ using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.ACC;
-using RENVAREX.Entities.COM_B;
-using RENVAREX.Entities.REF;
-using RENVAREX.Entities.BNK;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.BasicEntities.Enums;
-using RENVAREX.Silverlight.SystemControlsServiceRefrence;
-using RENVAREX.Entities.Enums;
 using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Utilities;
 using System.ComponentModel.DataAnnotations;
@@ -52,7 +46,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             // An error also hides the busy indicator, because no save call will follow.
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(strError);
@@ -198,7 +192,7 @@ namespace RENVAREX.Silverlight.Hos
             string strError = Tools.IsErrorEntity(e.Result);
             // DUPLICATE_KEY is let through here on purpose so the renumbering branch below can
             // handle it. Every other error ends the save and releases one busy count.
-            if (strError != RENVAREXMessages.CONTINUE && strError != RENVAREXMessages.DUPLICATE_KEY)
+            if (strError != MessagesCenter.CONTINUE && strError != MessagesCenter.DUPLICATE_KEY)
             {
                 lock (this)
                 {
@@ -214,7 +208,7 @@ namespace RENVAREX.Silverlight.Hos
             }
 
             Dictionary<string, object> _returnData = e.Result;
-            if (strError == RENVAREXMessages.CONTINUE)
+            if (strError == MessagesCenter.CONTINUE)
             {
 
                 if (ToolsShare.Nvl(_returnData["ID"],0M) > 0)
@@ -371,7 +365,7 @@ namespace RENVAREX.Silverlight.Hos
                     }
                 }
             }
-            else if (strError == RENVAREXMessages.DUPLICATE_KEY)
+            else if (strError == MessagesCenter.DUPLICATE_KEY)
             {
                 if (ToolsShare.IsNumeric(txtInvVchrNum.Text))
                 {
@@ -417,7 +411,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxInvVchrNum_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetMaxInvVchrNumCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -447,7 +441,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxInvVchrSubNum_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetMaxInvVchrSubNumCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -469,7 +463,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetInvoice_Completed(object sender, RENVAREX.Silverlight.HosInvoices2Service.GetInvoiceCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
@@ -542,7 +536,7 @@ namespace RENVAREX.Silverlight.Hos
             // The error check looks only at the first element. An empty result gives null to
             // IsErrorEntity.
             string strError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
-            if (strError != RENVAREXMessages.CONTINUE)
+            if (strError != MessagesCenter.CONTINUE)
             {
                 MessageBoxPopUp.Show(strError);
                 return;

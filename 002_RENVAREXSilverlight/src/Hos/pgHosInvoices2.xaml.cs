@@ -5,19 +5,13 @@ using System.Windows.Controls.Primitives;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Messaging;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.OtherEntities;
 using System.Linq;
 using System.Linq.Expressions;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.RefServiceOperation;
-using RENVAREX.Silverlight.RefFillComboService;
-using RENVAREX.Silverlight.RefIFBSystemVariablesService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Threading;
 using System.Windows.Media.Imaging;
 using Microsoft.Win32;
@@ -26,14 +20,6 @@ using RENVAREX.Silverlight.AccVouchersService;
 using RENVAREX.Silverlight.Hos;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using Microsoft.Practices.Prism.Regions;
-using RENVAREX.Silverlight.Hos.Events;
-using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.ServiceLocation;
-using Microsoft.Practices.Prism.PubSubEvents;
-using RENVAREX.Silverlight.ShellService;
-using Microsoft.Practices.Prism.Mef;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -283,7 +269,7 @@ namespace RENVAREX.Silverlight.Hos
                     _MybusyIndicatorCount++;
                     svcHosInvoices2Client client = HitWcfFactory.Create<svcHosInvoices2Client>();
                     client.FillComboesCompleted +=
-                        new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                        new EventHandler<HosInvoices2Service.FillComboesCompletedEventArgs>(FillComboes_Completed);
                     // The second argument of FillComboesAsync is 1 only when
                     // Active_Salesman_Sub_Num is switched on, and 0 otherwise.
                     if (HITCommonDic.SpecialSetting["Active_Salesman_Sub_Num"] == 1)
@@ -400,19 +386,19 @@ namespace RENVAREX.Silverlight.Hos
             CustomValidationHIT myCustomValidationHIT = new CustomValidationHIT();
 
             // work on combo controles
-            this.cmbStorId.SetValidationCmb(MyCustomValidation, ValidationType.Selection);
+            this.cmbStorId.SetValidationCmb(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
             // Both store lists are validated even when the second store is hidden for the current
             // voucher type.
-            this.cmbStorId2.SetValidationCmb(MyCustomValidation, ValidationType.Selection);
+            this.cmbStorId2.SetValidationCmb(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
 
             //work on edit control
-            this.txtPatientNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.txtPatientName.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.txtInvVchrNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.Required);
-            this.sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.Required);
+            this.txtPatientNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.txtPatientName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.txtInvVchrNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtItmNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            this.sp1txtItmName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
             // Quantity uses the Selection rule rather than Required, unlike the other item fields.
-            this.sp1txtInvdQuantity.SetValidation(MyCustomValidation, ValidationType.Selection);
+            this.sp1txtInvdQuantity.SetValidation(MyCustomValidation, ValidationType.NotNullOnSaveCmb);
 
             myCustomValidationHIT = new CustomValidationHIT();
             // The date picker gets its own delegate-based validation because its rule depends on
@@ -589,7 +575,7 @@ namespace RENVAREX.Silverlight.Hos
                         _MybusyIndicatorCount++;
                         svcHosInvoices2Client client = HitWcfFactory.Create<svcHosInvoices2Client>();
                         client.FillComboesCompleted +=
-                            new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
+                            new EventHandler<HosInvoices2Service.FillComboesCompletedEventArgs>(FillComboes_Completed);
                     if (HITCommonDic.SpecialSetting["Active_Salesman_Sub_Num"] == 1)
                         client.FillComboesAsync(_VchrTypeWindowScreen, 1, 0);
                     else

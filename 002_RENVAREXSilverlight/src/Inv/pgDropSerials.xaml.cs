@@ -42,6 +42,10 @@ namespace RENVAREX.Silverlight.Inv
                 (dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtItmNameA")]).Visibility = Visibility.Collapsed;
             }
             this.lblItemDesc.Content = "";
+            _ScreenPerm = "mnuDropSerials";
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting.GetPermCompleted += new AsyncCompletedEventHandler(GetPerm_Completed);
+            _LangPermSetting.GetPermAsync();
             this.sp1txtItmNum.IsEnabled = false;
             this.sp1txtItmName.IsEnabled = false;
             // Both account fields share one changed-flag, so editing either triggers the account
@@ -194,11 +198,11 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            txtDropSerialNum.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            dtpDropSerialDate.SetValidationDtp(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            txtAccNum.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            txtAccName.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
-            sp1txtDropSerialDSerialDesc.SetValidation(_CustomValidation, ValidationType.Text | ValidationType.IsRequired);
+            txtDropSerialNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            dtpDropSerialDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtDropSerialDSerialDesc.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
         }
 
         /// <summary>
@@ -891,7 +895,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 70,
-                SearchMode = SearchMode.INT,
+                SearchMode = SearchMode.Number,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -902,7 +906,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 100,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _lstHeader.Add(new SearchColumnInfo
@@ -912,7 +916,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "رقم الحساب",
                 ColHeaderE = "Acc no",
                 ColWidth = 100,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             _lstHeader.Add(new SearchColumnInfo
@@ -922,7 +926,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "اسم الحساب",
                 ColHeaderE = "Acc name",
                 ColWidth = 200,
-                SearchMode = SearchMode.CHAR,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
 
@@ -1038,7 +1042,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.INT,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
                 _lstHeader.Add(new SearchColumnInfo
@@ -1048,7 +1052,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.STR,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1065,7 +1069,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.INT,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -1076,7 +1080,7 @@ namespace RENVAREX.Silverlight.Inv
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.STR,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
 

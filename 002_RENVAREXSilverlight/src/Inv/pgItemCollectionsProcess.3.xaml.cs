@@ -86,17 +86,17 @@ namespace RENVAREX.Silverlight.Inv
 
             // The process number, item number and Arabic item name are required text. The damage
             // quantity and both store combos are required values.
-            this.txtClctPrcNum.SetValidation(customValidation, ValidationType.MandatoryString);
-            this.txtItmNum.SetValidation(customValidation, ValidationType.MandatoryString);
+            this.txtClctPrcNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            this.txtItmNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
 
-            this.txtItmNameA.SetValidation(customValidation, ValidationType.MandatoryString);
+            this.txtItmNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
-            this.txtClctPrcQuantityDamage.SetValidation(customValidation, ValidationType.Mandatory);
+            this.txtClctPrcQuantityDamage.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
 
-            cmbStorId.SetValidationCmb(customValidation, ValidationType.Mandatory);
-            cmbStorIdDamage.SetValidationCmb(customValidation, ValidationType.Mandatory);
+            cmbStorId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            cmbStorIdDamage.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
         }
 
         private void SearchItem(bool vIsEmpty, string vType, string vTxtType, string vBtn)
@@ -150,7 +150,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // The main item search is limited to items with the given main flag that are
                     // also marked as collecting items. The damage search has no such filter.
-                    strWhere += string.Format("   (ITM_MAIN_FLAG={0}) AND  (ITM_COLLECTING_ITEM = 1 ) ", (byte)RENVAREX.Entities.ITMMainFlag.__Comptn_Itm);
+                    strWhere += string.Format("   (ITM_MAIN_FLAG={0}) AND  (ITM_COLLECTING_ITEM = 1 ) ", (byte)RENVAREXConstant.ItmMainFlag.IsSub);
                 }
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
@@ -158,7 +158,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
 
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
@@ -191,7 +191,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty && !IsFromSearchButton && vBtn.ToUpper() != "btn".ToUpper())
@@ -223,7 +223,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
 
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
@@ -241,7 +241,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)
@@ -259,7 +259,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Part_of_Value;
+                        scIfo.SearchMode = SearchMode.Text;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)
@@ -274,7 +274,7 @@ namespace RENVAREX.Silverlight.Inv
                     if (scIfo != null)
                     {
                         scIfo.IsSerchable = true;
-                        scIfo.SearchMode = SearchMode.Value;
+                        scIfo.SearchMode = SearchMode.Number;
                     }
                     frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ITM", "ALL", "ITM_ID", lstSearchColumnInfo, strWhere);
                     if (!vIsEmpty)
@@ -344,7 +344,7 @@ namespace RENVAREX.Silverlight.Inv
                     }
                     else
                     {
-                        RENVAREX.Silverlight.Controls.MessageBoxPopUp messageBox = new RENVAREX.Silverlight.Controls.MessageBoxPopUp();
+                        MessageBoxPopUp messageBox = new MessageBoxPopUp();
 
                         messageBox.Closed += delegate(object sender1, System.EventArgs e1)
                         {
@@ -391,7 +391,7 @@ namespace RENVAREX.Silverlight.Inv
                         };
                         // Only a Yes answer (DialogResult true) runs the delete. No and Cancel
                         // leave the previous item, its texts and the stored process as they were.
-                        messageBox.Show(HITMessages.Alert, HITMessages.DeleteSurePrcClt, RENVAREX.Silverlight.Controls.Buttons.YesNoCancel);
+                        messageBox.Show(HITMessages.Alert, HITMessages.DeleteSurePrcClt, Buttons.YesNoCancel);
                     }
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "") == "TXT_ITM_DAMAGE")
@@ -478,7 +478,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (m_ErrCode != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Controls.MessageBoxPopUp.Show(m_ErrCode);
+                    MessageBoxPopUp.Show(m_ErrCode);
                     return;
                 }
             }

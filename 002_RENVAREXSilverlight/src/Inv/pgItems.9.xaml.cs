@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Input;
-using System.Windows.Printing;
 using System.Windows.Browser;
 
 
@@ -13,19 +12,11 @@ using System.Windows.Browser;
 
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.GLC;
 using RENVAREX.BasicEntities;
-using HIT.Utilities;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.SecurityService;
-using RENVAREX.Silverlight.Utilities.MastersService;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.InvItemsService;
-using RENVAREX.Silverlight.GlcAccountsService;
-using RENVAREX.Silverlight.InvItemsStoresService;
-using RENVAREX.Silverlight.ShopService;
-using RENVAREX.Silverlight.FinalAccountsService;
-using RENVAREX.UI.Lng.Silver;
 
 
 namespace RENVAREX.Silverlight.Inv
@@ -197,7 +188,7 @@ namespace RENVAREX.Silverlight.Inv
                 _InvItemsEntity.ObsInvItemsUnits.Add(_OneInvItemsUnits);
                 // Scrolls to the new last row. Any failure is swallowed, for example when tab 1
                 // has not been opened and ScrollViewConnect1 is still null.
-                try {dg1.ScrollToPercent(ScrollMode.Vert, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
+                try {dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
             }
             else if (ToolsShare.Nvl(_sp1RowIndex,"").Length > 0)
             {
@@ -335,7 +326,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(_sp1RowIndex,"").Length == 0)
             {
                 _InvItemsEntity.ObsInvItemsUnits.Add(_OneInvItemsUnits);
-                try {dg1.ScrollToPercent(ScrollMode.Vert, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
+                try {dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);} catch{}
             }
             else if (ToolsShare.Nvl(_sp1RowIndex,"").Length > 0)
             {

@@ -9,26 +9,12 @@ using RENVAREX.Entities.ACC;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.Controls;            
-using RENVAREX.Silverlight.Inv.ERPWebReference;
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Lng;
 using RENVAREX.BasicEntities;
-using RENVAREX.ServerBusiness.INV;
 using SilverFlow.Controls;
 using System.Windows.Browser;
 using RENVAREX.Silverlight;
-using System.Windows.Printing;
 using RENVAREX.Entities.OtherEntities;
-using SearchDG;
-using RENVAREX.BusinessLogi.Class.INV;
 using System.ServiceModel;
-using RENVAREX.BusinessLogi.Interfaces.INV.Services;
-using RENVAREX.ServerBusiness.VAT;
-using Compass.Utilities.Wrappers.DispatcherWrapper;
-using RENVAREX.Silverlight.INV;
-using RENVAREX.Entities.OtherEntities.SearchEntities;
-using RENVAREX.Silverlight.Utilities.PrintSettings;
-using RENVAREX.Entities.RENVAREX;
 using RENVAREX.Entities;
 using System.Windows.Controls.Primitives;
 
@@ -102,7 +88,7 @@ namespace RENVAREX.Silverlight.Inv
         string _CreationDate = "";
         int _CanceledFlag = 0;
 
-        RENVAREXLaneguage _Lng = null;
+        RENVAREXLaneguage _Lng;
 
         bool _EnableBtnFields = true;
 

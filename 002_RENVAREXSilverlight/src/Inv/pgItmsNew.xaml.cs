@@ -7,23 +7,15 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;
-using Microsoft.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.BasicEntities;
-using RENVAREX.BasicEntities.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.AccRef;
-using RENVAREX.Entities.SAL;
 using RENVAREX.Entities.INV;
-using RENVAREX.Silverlight.Import;
-using RENVAREX.Silverlight.AccRefService;
 using RENVAREX.Silverlight.InvItemsService;
 using RENVAREX.Silverlight.ToolsPgs;
-using ApplicationService = RENVAREX.Silverlight.ApplicationService;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -99,7 +91,7 @@ namespace RENVAREX.Silverlight.Inv
                 unitsbarcode.Unit_Id = ToolsShare.Nvl(sp7cmbUnitId.SelectedValue, 0);
                 unitsbarcode.Itm_Unit_Bcd_Barcode = ToolsShare.Nvl(sp7txtItmUnitBcdBarcode.Text, "").Trim();
                 unitsbarcode.Itm_Unit_Bcd_Note = ToolsShare.Nvl(sp7txtItmUnitBcdNote.Text, "");
-                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked);
+                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked, 0);
                 unitsbarcode.Unit_Name_A = ToolsShare.Nvl((sp7cmbUnitId.SelectedItem as ListOfCombo).NameA, "");
                 // Only one barcode per unit may be the default, so every other row for the same
                 // unit is cleared before this one is added or stored.
@@ -122,7 +114,7 @@ namespace RENVAREX.Silverlight.Inv
                 unitsbarcode.Unit_Id = ToolsShare.Nvl(sp7cmbUnitId.SelectedValue, 0);
                 unitsbarcode.Itm_Unit_Bcd_Barcode = ToolsShare.Nvl(sp7txtItmUnitBcdBarcode.Text, "").Trim();
                 unitsbarcode.Itm_Unit_Bcd_Note = ToolsShare.Nvl(sp7txtItmUnitBcdNote.Text, "");
-                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked);
+                unitsbarcode.Itm_Unit_Bcd_Default_Flag = ToolsShare.NvlBoolToInt(sp7ckbItmUnitBcdDefaultFlag.IsChecked, 0);
                 unitsbarcode.Unit_Name_A = ToolsShare.Nvl((sp7cmbUnitId.SelectedItem as ListOfCombo).NameA, "");
                 if (ToolsShare.Nvl(unitsbarcode.Itm_Unit_Bcd_Default_Flag, 0) == 1)
                 {
@@ -474,7 +466,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColNameE = "ITM_GRP_NAME_E",
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
-                SearchMode = SearchMode.BeginsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 ColWidth = 200
             });
@@ -544,7 +536,7 @@ namespace RENVAREX.Silverlight.Inv
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.BeginsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
             FloatingWindow1 childWindow = new FloatingWindow1();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
+using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Inv
 {
@@ -22,6 +22,9 @@ namespace RENVAREX.Silverlight.Inv
         public pgMobileItemsReport()
         {
             InitializeComponent();
+            _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
+            _LangPermSetting.GetPermCompleted += GetPerm_Completed;
+            _LangPermSetting.GetPermAsync();
             dtpDate.SelectedDate = DateTime.Now;
             MyToolTips();
             TabOrder();
@@ -70,7 +73,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             Controls.CustomValidation val = new Controls.CustomValidation();
-            this.dtpDate.SetValidationDtp(val, ValidationType.Date);
+            this.dtpDate.SetValidationDtp(val, ValidationType.NotNullOnSave);
 
         }
 

@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.TrmSetupService;
 using RENVAREX.Entities.TRM;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.PRM;
 using System;
 
 namespace RENVAREX.Silverlight.Trm
@@ -347,7 +346,7 @@ namespace RENVAREX.Silverlight.Trm
             // off.
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
-            svcSetupClient objSetup = new Silverlight.TrmSetupService.svcSetupClient();
+            svcSetupClient objSetup = HitWcfFactory.Create<Silverlight.TrmSetupService.svcSetupClient>();
             objSetup.SaveCompleted += new EventHandler<Silverlight.TrmSetupService.SaveCompletedEventArgs>(Save_Completed);
             objSetup.SaveAsync(objTrmSetup);
         }

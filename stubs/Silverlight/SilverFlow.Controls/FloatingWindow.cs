@@ -1,6 +1,7 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
-// Loaded); Close raises Closing (cancelable) then Closed and takes it off its host. No window states (minimized,
-// maximized) are drawn.
+// Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable)
+// then Closed and takes it off its host; closing a window that is not open does nothing. No window states
+// (minimized, maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -27,6 +28,14 @@ namespace SilverFlow.Controls
 
         public FloatingWindowHost FloatingWindowHost { get; internal set; }
 
+        /// <summary>How many windows have been created so far.</summary>
+        public static int WindowsCreated { get; private set; }
+
+        public FloatingWindow()
+        {
+            WindowsCreated++;
+        }
+
         public Point Position { get; set; }
 
         /// <summary>The window's place in its host's stacking order (a window added later lies above).</summary>
@@ -43,6 +52,8 @@ namespace SilverFlow.Controls
 
         public event EventHandler<CancelEventArgs> Closing;
         public event EventHandler Closed;
+        public event EventHandler Activated;
+        public event EventHandler Deactivated;
 
         public void Show()
         {
@@ -54,8 +65,15 @@ namespace SilverFlow.Controls
             {
                 return;
             }
+            FloatingWindow previous = null;
+            foreach (FloatingWindow w in FloatingWindowHost.Windows)
+            {
+                if (w != this && w.IsOpen) previous = w;
+            }
+            if (previous != null && previous.Deactivated != null) previous.Deactivated(previous, EventArgs.Empty);
             IsOpen = true;
             SetLive(true);
+            if (Activated != null) Activated(this, EventArgs.Empty);
         }
 
         /// <summary>Brings a minimized or maximized window back to its normal size; the stand-in draws no window states, so a window is always in its normal state.</summary>
@@ -63,8 +81,32 @@ namespace SilverFlow.Controls
         {
         }
 
+        private bool _Closing;
+
+        /// <summary>A Close from a Closing or Closed handler of the same close does nothing (the window is already going).</summary>
         public void Close()
         {
+            if (_Closing)
+            {
+                return;
+            }
+            _Closing = true;
+            try
+            {
+                CloseWindow();
+            }
+            finally
+            {
+                _Closing = false;
+            }
+        }
+
+        private void CloseWindow()
+        {
+            if (!IsOpen)
+            {
+                return;
+            }
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);
             if (e.Cancel)
