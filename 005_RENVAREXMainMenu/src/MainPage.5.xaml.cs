@@ -3099,6 +3099,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 1000, 650);
                     }
                     break;
+                case "mnuYearsTransfer":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgYearsTransfer();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
             }
         }
 

@@ -30,6 +30,7 @@ namespace RENVAREX
         public static string CantSaveWithoutNum { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "لا يمكنك الحفظ من دون ادخال الرقم", En = "Can not save without enter the number" }, "CantSaveWithoutNum"); } }
         public static string pgSearchExpDate { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "بحث كميات المواد", En = "Items Quantities search" }, "pgSearchExpDate"); } }
         public static string pgImageUpload { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "تحميل صورة", En = "Image upload" }, "pgImageUpload"); } }
+        public static string AccBlncNum { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "الرقم", En = "No." }, "AccBlncNum"); } }
         public static string pgCustomesDetails { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "تفاصيل جمركية", En = "Customes details" }, "pgCustomesDetails"); } }
         public static string CantSetCostomeValue { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "لا يمكنك اضافة قيمة جمركية لهذه البندة وذلك لان المدين لا يجب ان يكون صفر!", En = "You con not add customs value for this row because debit must not be zero!" }, "CantSetCostomeValue"); } }
         public static string CostomeValueNotEqual { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "القيمة الجمركية في المصاريف لا تساوي مجموع القيمة الجمركية في التفاصيل", En = "The customs value in expenses not equal customs value in customs detials" }, "CostomeValueNotEqual"); } }

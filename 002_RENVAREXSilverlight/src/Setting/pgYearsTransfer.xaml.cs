@@ -9,7 +9,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.AccAccBlncShtMapSettingService;
 using RENVAREX.Entities.ACC;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.ACIV;
 using RENVAREX.Silverlight.RefReportTableService;
 using RENVAREX.Silverlight.SettingYearsTransferService;
 using RENVAREX.Silverlight.Utilities;
@@ -19,7 +18,7 @@ namespace RENVAREX.Silverlight.Setting
     public partial class pgYearsTransfer : Page
     {
         private RefBool _TextChangedFlag = new RefBool(false);
-        public FloatingWindowHost FloatingWinHst;
+        public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
 
         private AccBalanceShtMapValues _AccBalanceShtMapValues;
 
@@ -144,7 +143,7 @@ namespace RENVAREX.Silverlight.Setting
             Cols.Add(new SearchColumnInfo() { ColNameA = "YEAR_DESCRIPTION", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 200 });
             FloatingWindow1 vFloatWin = new FloatingWindow1();
             Search.SearchLargeData ucSearch = null;
-            ucSearch = new Search.SearchLargeData("YEARS", "YEARS", "YEAR_DESCRIPTION@السنة", "YEAR_DESCRIPTION@Year", SearchMode.FirstSearchKey, "YEAR_ID", Cols, "");
+            ucSearch = new Search.SearchLargeData("YEARS", "YEARS", "YEAR_DESCRIPTION@السنة", "YEAR_DESCRIPTION@Year", SearchMode.NumberBeginning, "YEAR_ID", Cols, "");
             if (!vIsEmpty)
             {
                 if (vFromOrTo.ToUpper() == "From".ToUpper())
@@ -423,9 +422,9 @@ namespace RENVAREX.Silverlight.Setting
             FloatingWindow1 vFloatWin = new FloatingWindow1();
             List<SearchColumnInfo> Cols = new List<SearchColumnInfo>();
             Search.SearchLargeData ucSearch = null;
-            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE = "No.", ColWidth = 100, SearchMode = RENVAREX.Silverlight.SearchMode.FirstSearchKey, IsSerchable = true });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Silverlight.SearchMode.AllSearchKey, IsSerchable = true });
-            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي", ColHeaderE = "Name foreign", ColWidth = 200, SearchMode = RENVAREX.Silverlight.SearchMode.AllSearchKey, IsSerchable = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NUM", ColNameE = "ACC_BLNC_NUM", ColHeaderA = "الرقم", ColHeaderE = "No.", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NAME_A", ColNameE = "ACC_BLNC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            Cols.Add(new SearchColumnInfo() { ColNameA = "ACC_BLNC_NAME_E", ColNameE = "ACC_BLNC_NAME_E", ColHeaderA = "الاسم اجنبي", ColHeaderE = "Name foreign", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             // The account search always opens empty, listing all balance-sheet accounts, which are
             // searchable by number or by either name.
             ucSearch = new Search.SearchLargeData("ACC_BLNC", "ALL", "ACC_BLNC_NUM", Cols);

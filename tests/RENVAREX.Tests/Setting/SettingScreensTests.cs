@@ -218,5 +218,16 @@ namespace RENVAREX.Tests.Setting
             Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser2").IsEnabled));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
         }
+
+        [Fact]
+        public void YearsTransferShowsTheCurrentAndNextYearTheServerNames()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgYearsTransfer screen = Open<pgYearsTransfer>(page, "Years transfer");
+
+            Assert.Equal("2026", UiThread.Run(() => Part<TextBox>(screen, "dsptxtYearFrom").Text));
+            Assert.Equal("2027", UiThread.Run(() => Part<TextBox>(screen, "dsptxtYearTo").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+        }
     }
 }
