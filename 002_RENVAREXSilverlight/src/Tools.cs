@@ -32,6 +32,9 @@ namespace RENVAREX.Silverlight
         /// </summary>
         public static string vDateFormat = "yyyy/MM/dd";
 
+        /// <summary>The search grids' row-number column.</summary>
+        public const string RowNo = "RowNo";
+
         private static string _AppLogIn = "";
         public static string AppLogIn
         {
@@ -2760,6 +2763,14 @@ namespace RENVAREX.Silverlight
             }
             Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
             return (T)Convert.ChangeType(vValue, type, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Converts a value to int (null gives 0).
+        /// </summary>
+        public static int ToInt(this Object vValue)
+        {
+            return vValue.To<int>();
         }
 
         /// <summary>

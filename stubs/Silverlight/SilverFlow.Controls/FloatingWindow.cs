@@ -1,7 +1,6 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
 // Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable)
-// then Closed and takes it off its host; closing a window that is not open does nothing. No window states
-// (minimized, maximized) are drawn.
+// then Closed and takes it off its host. No window states (minimized, maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -27,6 +26,14 @@ namespace SilverFlow.Controls
         }
 
         public FloatingWindowHost FloatingWindowHost { get; internal set; }
+
+        /// <summary>How many windows have been created so far.</summary>
+        public static int WindowsCreated { get; private set; }
+
+        public FloatingWindow()
+        {
+            WindowsCreated++;
+        }
 
         public Point Position { get; set; }
 
@@ -73,12 +80,28 @@ namespace SilverFlow.Controls
         {
         }
 
+        private bool _Closing;
+
+        /// <summary>A Close from a Closing or Closed handler of the same close does nothing (the window is already going).</summary>
         public void Close()
         {
-            if (!IsOpen)
+            if (_Closing)
             {
                 return;
             }
+            _Closing = true;
+            try
+            {
+                CloseWindow();
+            }
+            finally
+            {
+                _Closing = false;
+            }
+        }
+
+        private void CloseWindow()
+        {
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);
             if (e.Cancel)
