@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
+using RENVAREX.Entities.TRM;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
@@ -60,7 +61,7 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
-        public void CreateFlightMovesAFlightRootIntoTheFlightOnceItIsNamed()
+        public void CreateFlightMovesAFlightRootIntoTheFlightOnlyWhileItIsNamed()
         {
             pgCreateFlight flight = Open<pgCreateFlight>("Create flight");
             myDataGrid roots = Named<myDataGrid>(flight, "dg1");
@@ -68,7 +69,9 @@ namespace RENVAREX.Tests.Trm
             UiThread.Run(() => Assert.Equal(1, ((IList)roots.ItemsSource).Count));
             Button move = User.FindAll<Button>(roots, b => (string)b.Content == ">").First();
 
-            // Unnamed, the flight takes no root.
+            // The flight svcCreateFlight answers (the stand-in's one flight) loads; unnamed, it takes no root.
+            Assert.Equal("Umrah March", UiThread.Run(() => Named<TextBox>(flight, "txtPlaneFlightDesc").Text));
+            User.Type(Named<TextBox>(flight, "txtPlaneFlightDesc"), "");
             UiThread.Run(() => roots.SelectedIndex = 0);
             User.Click(move);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
@@ -86,6 +89,54 @@ namespace RENVAREX.Tests.Trm
                 var leg = ((IEnumerable)legs.ItemsSource).Cast<RENVAREX.Silverlight.TrmCreateFlightService.PlaneFlightsRoots_PlaneFlightsD>().Single();
                 Assert.Equal("RJ700", leg.Plane_Flight_Root_Desc);
                 Assert.Equal(61m, leg.Plane_Flight_D_Id);
+            });
+        }
+
+        [Fact]
+        public void FlightsSalesOpensTheChosenFlightWithItsSeatsAndSales()
+        {
+            pgFlightsSearch search = Open<pgFlightsSearch>("Flights sales");
+            myDataGrid flights = Named<myDataGrid>(search, "dg1");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Umrah March", ((IEnumerable)flights.ItemsSource).Cast<RowDic>().Single()["PLANE_FLIGHT_DESC"]);
+                flights.SelectedIndex = 0;
+            });
+            User.Click(User.FindAll<Button>(flights, b => (string)b.Content == "تعديل").First());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            pgFlightsSales sales = User.FindAll<pgFlightsSales>(User.OpenChildWindows().Single()).Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Umrah March", Named<TextBox>(sales, "dsptxtPlaneFlightDesc").Text);
+                Assert.Equal("120", Named<TextBox>(sales, "txtAllSeats").Text);
+                Assert.Equal("40", Named<TextBox>(sales, "txtSeatsReserved").Text);
+                // The seats left are all seats less the reserved.
+                Assert.Equal("80", Named<TextBox>(sales, "txtSeatsAvailable").Text);
+                var sale = ((IEnumerable)Named<myDataGrid>(sales, "dg1").ItemsSource).Cast<RENVAREX.Silverlight.TtmFlightsSalesService.Flight_Source_Acc>().Single();
+                Assert.Equal(10000d, sale.Flight_Sales_Seats_Totals);
+            });
+        }
+
+        [Fact]
+        public void PlaneReservationsSearchListsTheReservationsAndItsEditOpensTheOneChosen()
+        {
+            pgPlaneReservationsSearch search = Open<pgPlaneReservationsSearch>("Plane reservations search");
+            myDataGrid reservations = Named<myDataGrid>(search, "dg1");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("PR-77", ((IEnumerable)reservations.ItemsSource).Cast<TrmPlaneReservations>().Single().Plane_Rsrv_Contract_Num);
+                reservations.SelectedIndex = 0;
+            });
+            User.Click(User.FindAll<Button>(reservations, b => (string)b.Content == "Edit").First());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            pgPlaneReservations card = (pgPlaneReservations)User.OpenChildWindows().Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("PR-77", Named<TextBox>(card, "txtPlaneRsrvContractNum").Text);
+                Assert.Equal("150", Named<TextBox>(card, "txtPlaneRsrvSeatNum").Text);
+                Assert.Equal("Royal Jordanian", ((ListOfCombo)Named<ComboBox>(card, "cmbAirLineId").SelectedItem).NameE);
             });
         }
 
