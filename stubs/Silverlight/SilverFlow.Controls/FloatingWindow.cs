@@ -1,6 +1,7 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
 // Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable)
-// then Closed and takes it off its host. No window states (minimized, maximized) are drawn.
+// then Closed and takes it off its host; closing a window that is not open does nothing. No window states
+// (minimized, maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -102,6 +103,10 @@ namespace SilverFlow.Controls
 
         private void CloseWindow()
         {
+            if (!IsOpen)
+            {
+                return;
+            }
             CancelEventArgs e = new CancelEventArgs();
             if (Closing != null) Closing(this, e);
             if (e.Cancel)
