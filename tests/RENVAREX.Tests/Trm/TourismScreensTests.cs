@@ -141,6 +141,26 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void PlaneFlightSearchListsTheAirLinesReservationsAndOpensTheRoutesOfTheOneChosen()
+        {
+            pgPlaneFlightsSearch search = Open<pgPlaneFlightsSearch>("Plane flight search");
+            UiThread.Run(() => Named<ComboBox>(search, "cmbAirLineId").SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid reservations = Named<myDataGrid>(search, "dg1");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("PR-77", ((IEnumerable)reservations.ItemsSource).Cast<TrmPlaneReservations>().Single().Plane_Rsrv_Contract_Num);
+                reservations.SelectedIndex = 0;
+            });
+            User.Click(User.FindAll<Button>(reservations, b => (string)b.Content == "...").First());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The routes editor takes the reservation's seats for a new route.
+            pgPlaneFlightsRoots routes = (pgPlaneFlightsRoots)User.OpenChildWindows().Single();
+            Assert.Equal("150", UiThread.Run(() => Named<TextBox>(routes, "sp1txtPlaneFlightRootSeatsNum").Text));
+        }
+
+        [Fact]
         public void HotelsSalesEditListsTheSalesOfTheSearchView()
         {
             pgHotelsSalesEdit edit = Open<pgHotelsSalesEdit>("Hotels sales edit");
