@@ -1183,6 +1183,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuPRSalaryCodeSettings":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Pr.pgPRSalaryCodeSettings(vScreenName);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Logistics
                 case "mnuLgsConsolidatorSearch":

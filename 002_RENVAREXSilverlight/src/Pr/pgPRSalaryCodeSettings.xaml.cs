@@ -375,7 +375,7 @@ namespace RENVAREX.Silverlight.Pr
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.LessThan, IsSerchable = true });
+                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 Sd = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumnSearch);
 
@@ -400,7 +400,7 @@ namespace RENVAREX.Silverlight.Pr
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 ,  SearchMode = Utilities.SearchMode.LessThan, IsSerchable = true  });
+                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 ,  SearchMode = SearchMode.Number, IsSerchable = true  });
                 Sd = new Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstColumnSearch);
                 if (_AccFlag.Equals("Debit"))
                 {
@@ -493,7 +493,7 @@ namespace RENVAREX.Silverlight.Pr
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Utilities.SearchMode.LessThan, IsSerchable = true });
+                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 Sd = new Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", lstColumnSearch);
 
@@ -516,7 +516,7 @@ namespace RENVAREX.Silverlight.Pr
             else
             {
                 lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Utilities.SearchMode.LessThan, IsSerchable = true  });
+                lstColumnSearch.Add(new SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true  });
                 Sd = new Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", lstColumnSearch);
                 if (_AccFlag.Equals("Debit"))
                 {
