@@ -7,6 +7,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Acc;
+using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.HrEmployeesService;
 using RENVAREX.Silverlight.Inv;
