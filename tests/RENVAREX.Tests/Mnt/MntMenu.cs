@@ -28,10 +28,10 @@ namespace RENVAREX.Tests.Mnt
             return UiThread.Run(() => (T)((FloatingWindow1)host.Windows.Single()).rootGrid.Children.Single());
         }
 
-        /// <summary>The single element of that type and name on the page.</summary>
+        /// <summary>The element of that name on the page (its markup's names).</summary>
         public static T Part<T>(UIElement page, string name) where T : FrameworkElement
         {
-            return User.FindAll<T>(page, e => e.Name == name).Single();
+            return UiThread.Run(() => (T)((FrameworkElement)page).FindName(name));
         }
     }
 }
