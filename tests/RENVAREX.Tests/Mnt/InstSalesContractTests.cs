@@ -29,7 +29,7 @@ namespace RENVAREX.Tests.Mnt
             User.Type(box("txtInstSalesContFirstPay"), "200");
             User.Type(box("txtInstSalesContFirstPayPaied"), "150");
             User.Type(box("txtInstSalesContInstCount"), "4");
-            User.Type(box("txtInstSalesContInstTotal"), box("txtInstSalesContInstTotal").Text);
+            UiThread.Run(() => MntMenu.Part<Button>(page, "btnSave").Focus());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
             {

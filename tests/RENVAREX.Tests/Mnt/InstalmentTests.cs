@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Controls;
 using RENVAREX.Entities.MNT;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using RENVAREX.Silverlight.Search;
@@ -14,7 +15,8 @@ namespace RENVAREX.Tests.Mnt
     /// The instalment card's job (menu Instalment): Search lists the instalment plans (svcSearchVirual
     /// INST_INSTALMENT_V#ALL) and the one chosen loads from svcMaintenance GetMInstalment (its invoice and customer,
     /// total, down payment and count) and GetAllDInstalment (its instalments); the sums are the instalments' total
-    /// and that plus the down payment.
+    /// and that plus the down payment. A new plan's instalment is what the down payment leaves of the total over the
+    /// count, and Calculate refuses an instalment that with the down payment passes the total.
     /// </summary>
     [Collection("MainMenu app")]
     public class InstalmentTests
@@ -42,6 +44,37 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(1000m, decimal.Parse(text("txtInstValueSum")));
                 Assert.Equal(1200m, decimal.Parse(text("txtInstValueSumTotal")));
             });
+        }
+
+        [Fact]
+        public void ANewPlansInstalmentIsTheBalanceOverTheCountAndOneTooBigIsRefused()
+        {
+            pgInstalment page = MntMenu.Open<pgInstalment>("Instalment");
+            Func<string, TextBox> box = name => MntMenu.Part<TextBox>(page, name);
+            User.Click(MntMenu.Part<Button>(page, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // The invoice as its search hands it over.
+            UiThread.Run(() =>
+            {
+                MntMenu.Part<DatePicker>(page, "dtpInstDate").SelectedDate = new DateTime(2024, 1, 5);
+                MntMenu.Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2024, 1, 5);
+                MntMenu.Part<DatePicker>(page, "dtpInstFirstPaymentDate").SelectedDate = new DateTime(2024, 1, 5);
+                box("txtInvVchrNum").Text = "77";
+                box("txtAccNum").Text = "120101";
+                box("txtAccName").Text = "Al Noor Co.";
+            });
+
+            User.Type(box("txtInstTotal"), "1200");
+            User.Type(box("txtInstFirstPayment"), "200");
+            User.Type(box("txtInstCount"), "4");
+            UiThread.Run(() => MntMenu.Part<Button>(page, "btnCalculate").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(250m, decimal.Parse(box("txtInstValue").Text)));
+
+            User.Type(box("txtInstValue"), "1100");
+            User.Click(MntMenu.Part<Button>(page, "btnCalculate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("MessageBox: " + HITMessages.DownpaymentAndInsValueCreatTotal, ShownMessages.Log);
         }
     }
 }
