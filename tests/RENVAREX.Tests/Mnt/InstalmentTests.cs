@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.MNT;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
@@ -15,7 +17,7 @@ namespace RENVAREX.Tests.Mnt
     /// The instalment card's job (menu Instalment): Search lists the instalment plans (svcSearchVirual
     /// INST_INSTALMENT_V#ALL) and the one chosen loads from svcMaintenance GetMInstalment (its invoice and customer,
     /// total, down payment and count) and GetAllDInstalment (its instalments); the sums are the instalments' total
-    /// and that plus the down payment. A new plan's instalment is what the down payment leaves of the total over the
+    /// and that plus the down payment; an instalment's details button shows its payments. A new plan's instalment is what the down payment leaves of the total over the
     /// count, and Calculate refuses an instalment that with the down payment passes the total.
     /// </summary>
     [Collection("MainMenu app")]
@@ -44,6 +46,19 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(1000m, decimal.Parse(text("txtInstValueSum")));
                 Assert.Equal(1200m, decimal.Parse(text("txtInstValueSumTotal")));
             });
+
+            // A paid instalment's details button shows its payments (pgMntPaymentDetails, GetAllDMntPaymentDetails).
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg1");
+            Button details = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                DataGridColumn column = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDetailsDGHeader");
+                return (Button)column.GetCellContent(grid.ItemsSource.Cast<object>().First());
+            });
+            User.Click(details);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgMntPaymentDetails payments = User.OpenChildWindows().OfType<pgMntPaymentDetails>().Single();
+            UiThread.Run(() => Assert.Equal(new[] { 250.0 }, MntMenu.Part<myDataGrid>(payments, "dg1").ItemsSource.Cast<MntPayment_AccVoucher>().Select(p => p.Mnt_Pay_Payment.Value)));
         }
 
         [Fact]
