@@ -953,6 +953,16 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuInvItems":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        // The pharmacy items (type 1; the lab and X-ray invoices take types 2 and 3).
+                        var pg1 = new RENVAREX.Silverlight.Hos.pgItemsHos(0, 1);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 600);
+                    }
+                    break;
 
                 // Menu group: Human resources
                 case "mnuHREmpReport":

@@ -54,7 +54,7 @@ namespace RENVAREX.Silverlight.Hos
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100d,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
 
@@ -68,7 +68,7 @@ namespace RENVAREX.Silverlight.Hos
                     ColHeaderE = "Number",
 
                     ColWidth = 100d,
-                    SearchMode = SearchMode.Exactly,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
                 });
 
@@ -81,7 +81,7 @@ namespace RENVAREX.Silverlight.Hos
                 ColHeaderE = "Name",
                 ColWidth = 200d,
 
-                SearchMode = SearchMode.Contains,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true,
                 IsFocused = true
 
@@ -94,7 +94,7 @@ namespace RENVAREX.Silverlight.Hos
                 ColHeaderE = "Name",
                 ColWidth = 150d,
 
-                SearchMode = SearchMode.Contains,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
 
             });
@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Hos
                     ColHeaderE = "Original no",
                     ColWidth = 100d,
 
-                    SearchMode = SearchMode.Exactly,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
 
                 });
@@ -124,7 +124,7 @@ namespace RENVAREX.Silverlight.Hos
                     ColHeaderE = "Barcode",
                     ColWidth = 120d,
 
-                    SearchMode = SearchMode.Exactly,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
 
                 });
@@ -142,7 +142,7 @@ namespace RENVAREX.Silverlight.Hos
                     ColHeaderE = "Serial",
                     ColWidth = 120d,
 
-                    SearchMode = SearchMode.Exactly,
+                    SearchMode = SearchMode.Number,
                     IsSerchable = true
 
                 });
@@ -276,7 +276,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 // _OldItmId is set too, so that Cancel after a later edit reloads this item rather
                 // than the one shown before the search.
-                _ItmId = ToolsShare.Nvl(T.ReValue);
+                _ItmId = ToolsShare.Nvl(T.ReValue, 0m);
                 _OldItmId = _ItmId;
                 svcHospital4Client waitRow = HitWcfFactory.Create<svcHospital4Client>();
                 waitRow.GetRowOfItmCompleted += this.GetRowOfItm_Completed;
@@ -284,7 +284,7 @@ namespace RENVAREX.Silverlight.Hos
                 // same client; their completions can arrive in either order.
                 waitRow.GetRowOfItmAsync(_ItmId, "ItmNum");
                 waitRow.GetMinMaxLastCompleted += this.GetMinMaxLast_Completed;
-                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_ItmId));
+                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_ItmId, 0m));
                 txtItmNum.Focus();
 
             }
@@ -296,13 +296,13 @@ namespace RENVAREX.Silverlight.Hos
             // long as the dialog returned true.
             if (T.DialogResult == true)
             {
-                _ItmId = ToolsShare.Nvl(T.ReValue);
+                _ItmId = ToolsShare.Nvl(T.ReValue, 0m);
                 _OldItmId = _ItmId;
                 svcHospital4Client waitRow = HitWcfFactory.Create<svcHospital4Client>();
                 waitRow.GetRowOfItmCompleted += this.GetRowOfItm_Completed;
                 waitRow.GetRowOfItmAsync(_ItmId, "ItmNum");
                 waitRow.GetMinMaxLastCompleted += this.GetMinMaxLast_Completed;
-                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_ItmId));
+                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_ItmId, 0m));
                 txtItmNum.Focus();
 
             }
@@ -498,7 +498,7 @@ namespace RENVAREX.Silverlight.Hos
                 waitRow.GetRowOfItmCompleted += this.GetRowOfItm_Completed;
                 waitRow.GetRowOfItmAsync(_OldItmId, "ItmNum");
                 waitRow.GetMinMaxLastCompleted += this.GetMinMaxLast_Completed;
-                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_OldItmId));
+                waitRow.GetMinMaxLastAsync(ToolsShare.Nvl(_OldItmId, 0m));
             }
             else
             {
@@ -516,7 +516,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // Both a visible number and a loaded id are required; a typed number with no loaded
             // item is not editable.
-            if (txtItmNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_ItmId) == 0)
+            if (txtItmNum.Text.Trim().Length == 0 || ToolsShare.Nvl(_ItmId, 0m) == 0)
             {
                 MessageBox.Show(HITMessages.NothingToEdit);
                 return;
@@ -553,7 +553,7 @@ namespace RENVAREX.Silverlight.Hos
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
 
-                if (ToolsShare.Nvl(_ItmId) == 0)
+                if (ToolsShare.Nvl(_ItmId, 0m) == 0)
                 {
                     MessageBox.Show(HITMessages.ChooseItem);
                     return;
@@ -588,7 +588,7 @@ namespace RENVAREX.Silverlight.Hos
                     DeletedEntityInfo DeleteInvItemsUnits = new DeletedEntityInfo();
                     DeleteInvItemsUnits.EntityName = "InvItemsUnitsAll";
                     DeleteInvItemsUnits.ColumnName = "Itm_Id";
-                    DeleteInvItemsUnits.ColumnData = ToolsShare.Nvl(_ItmId);
+                    DeleteInvItemsUnits.ColumnData = ToolsShare.Nvl(_ItmId, 0m);
 
                     // These entries are added to the shared list, which is only cleared on Edit,
                     // so a delete that fails and is retried sends the entries again.
@@ -598,7 +598,7 @@ namespace RENVAREX.Silverlight.Hos
                     DeletedEntityInfo DeleteInvItemsAccRef = new DeletedEntityInfo();
                     DeleteInvItemsAccRef.EntityName = "InvItemsAccRefAll"; ;
                     DeleteInvItemsAccRef.ColumnName = "Itm_Id";
-                    DeleteInvItemsAccRef.ColumnData = ToolsShare.Nvl(_ItmId);
+                    DeleteInvItemsAccRef.ColumnData = ToolsShare.Nvl(_ItmId, 0m);
 
                     _obsDeletedEntitiesInfo.Add(DeleteInvItemsAccRef);
 
@@ -745,7 +745,7 @@ namespace RENVAREX.Silverlight.Hos
             // A second instance of this page is hosted in a child window for the main item, and
             // the flag puts it in sub-item/level mode, restricting what EnableBtnFields unlocks
             // there.
-            pgItemsHos Found = new pgItemsHos(ToolsShare.Nvl(_ItmMainId), _ItmType);
+            pgItemsHos Found = new pgItemsHos(ToolsShare.Nvl(_ItmMainId, 0m), _ItmType);
             Found.EditSubItmOrEditLevelFlag = 1;
 
             T2.rootGrid.Children.Add(Found);
@@ -776,9 +776,9 @@ namespace RENVAREX.Silverlight.Hos
             waitRow.GetRowOfItmCompleted += this.GetRowOfItm_Completed;
             // The selected row's id is read with the search's ID column name; this assumes a row
             // is selected, since SelectedItem is cast without a check.
-            waitRow.GetRowOfItmAsync(ToolsShare.Nvl((((RowDic)(dataGrid1.SelectedItem))[(toolsSearch.IDColumnName)])), "ItmNum");
+            waitRow.GetRowOfItmAsync(ToolsShare.Nvl((((RowDic)(dataGrid1.SelectedItem))[(toolsSearch.IDColumnName)]), 0m), "ItmNum");
             waitRow.GetMinMaxLastCompleted += this.GetMinMaxLast_Completed;
-            waitRow.GetMinMaxLastAsync(ToolsShare.Nvl((((RowDic)(dataGrid1.SelectedItem))[toolsSearch.IDColumnName])));
+            waitRow.GetMinMaxLastAsync(ToolsShare.Nvl((((RowDic)(dataGrid1.SelectedItem))[toolsSearch.IDColumnName]), 0m));
         }
         #endregion
 

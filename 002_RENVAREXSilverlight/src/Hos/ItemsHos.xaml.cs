@@ -169,9 +169,9 @@ namespace RENVAREX.Silverlight.Hos
         txtItmNameA.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
         txtItmMainNum.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
         txtItmMainNameA.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
-        cmbComIdItemClass.SetValidationCmb(CustomVal1, ValidationType.Combo);
-        cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.Combo);
-        sp1cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.Combo);
+        cmbComIdItemClass.SetValidationCmb(CustomVal1, ValidationType.NotNullOnSaveCmb);
+        cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.NotNullOnSaveCmb);
+        sp1cmbUnitId.SetValidationCmb(CustomVal1, ValidationType.NotNullOnSaveCmb);
         sp1txtItmUnitPacket.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
         sp3txtAccNum.SetValidation(CustomVal1, ValidationType.NotNullOnSave);
         sp3txtAccName.SetValidation(CustomVal1, ValidationType.NotNullOnSave);

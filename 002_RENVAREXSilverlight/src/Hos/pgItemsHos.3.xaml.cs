@@ -121,7 +121,7 @@ namespace RENVAREX.Silverlight.Hos
             if (_CanceledFlag == 1)
             {
                 MessageBoxPopUp o = new MessageBoxPopUp();
-                o.Show(HITMessages.Alert, HITMessages.ErrorEnterAnotherEnteredDate, MyMessageBox.Buttons.Ok);
+                o.Show(HITMessages.Alert, HITMessages.ErrorEnterAnotherEnteredDate, Buttons.Ok);
                 return ;
             }
             //==============================================

@@ -161,7 +161,7 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     // ScrollViewConnect1 is only assigned when tab 1 gets focus, so any failure
                     // while scrolling to the new last row is swallowed and does not block the add.
-                    dg1.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect1.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -265,7 +265,7 @@ namespace RENVAREX.Silverlight.Hos
                 _obsInvItemsUnits.Add(_OneInvItemsUnits);
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect1.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -532,7 +532,7 @@ namespace RENVAREX.Silverlight.Hos
                 _obsInvItemsAccRef_Accounts.Add(_OneInvItemsAccRef_Accounts);
                 try
                 {
-                    dg3.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect3.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect3.sbVDataGrid.Maximum);
                 }
                 catch { }
             }

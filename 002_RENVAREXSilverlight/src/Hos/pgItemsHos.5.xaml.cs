@@ -290,7 +290,7 @@ namespace RENVAREX.Silverlight.Hos // حيز الأسماء
                 || vType.ToUpper() == "NumExp".ToUpper()
                 || vType.ToUpper() == "NumExp2".ToUpper())
             {
-                _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.OnlyOne, IsSerchable = true });
+                _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 obj = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _listOfColumnInfo);
 
@@ -319,7 +319,7 @@ namespace RENVAREX.Silverlight.Hos // حيز الأسماء
                 || vType.ToUpper() == "NameExp2".ToUpper())
             {
                 _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.OnlyOne, IsSerchable = true });
+                _listOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 obj = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _listOfColumnInfo);
 
                 if (vType.ToUpper() == "Name".ToUpper())
@@ -443,7 +443,7 @@ namespace RENVAREX.Silverlight.Hos // حيز الأسماء
             sv3.IsEnabled = true;
             try
             {
-                sv3.ScrollToPercentSV(ScrollMode.HorizontalMove, ScrollViewConnect3.sbSV.Minimum);
+                sv3.ScrollToPercentSV(ScrollMode.Horizontal, ScrollViewConnect3.sbSV.Minimum);
             }
             catch
             {
@@ -460,7 +460,7 @@ namespace RENVAREX.Silverlight.Hos // حيز الأسماء
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.HorizontalMove, ScrollViewConnect1.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Horizontal, ScrollViewConnect1.sbSV.Minimum);
             }
             catch
             {

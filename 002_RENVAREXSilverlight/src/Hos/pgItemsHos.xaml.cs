@@ -242,7 +242,7 @@ namespace RENVAREX.Silverlight.Hos
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             // The grid key is built from the current date value plus "_dg2", so dg2 gets its own
             // entry in the language and permission settings.
-            _LangPermSetting.AddDG(dg2, ToolsShare.ELargeDate.LARGE_DATE.ToString() + "_dg2");
+            _LangPermSetting.AddDG(dg2, "LARGE_DATE_dg2");
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();
 
