@@ -112,7 +112,8 @@ namespace System.Windows.Controls
 
         public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
-        /// <summary>Moves the keyboard focus here (an enabled, visible control in the live tree), raising LostFocus and GotFocus.</summary>
+        /// <summary>Moves the keyboard focus here (an enabled, visible control in the live tree), raising LostFocus and GotFocus.
+        /// A control whose window has closed since it took the focus left the screen with it: it gets no LostFocus.</summary>
         public bool Focus()
         {
             if (!IsLive || !IsEnabled || Visibility != Visibility.Visible)
@@ -125,7 +126,7 @@ namespace System.Windows.Controls
             }
             Control previous = Focused;
             Focused = this;
-            if (previous != null)
+            if (previous != null && previous.IsLive)
             {
                 previous.RaiseLostFocus(new RoutedEventArgs(previous));
             }
