@@ -80,14 +80,24 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
-        public void TheSpecialtyCardShowsTheSpecialtyOfItsId()
+        public void TheSpecialtySearchListsTheSpecialtiesAndOpensTheCardOfTheChosenOne()
         {
-            CoreApp.Start();
-            pgSpecilist card = null;
-            UiThread.Run(() => { card = new pgSpecilist(5m); card.Show(); });
+            pgSpecilistSearch search = Show(() => new pgSpecilistSearch());
+            myDataGrid grid = User.FindAll<myDataGrid>(search).Single();
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal(new[] { "2", "5" }, rows.Select(r => (string)r["SPLT_NUM"]));
+                Assert.Equal("2", User.FindAll<Label>(search, l => l.Name == "lblResultCount").Single().Content);
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().First().GetCellContent(rows[1]);
+            });
+            User.Click(edit);
+            pgSpecilist card = User.OpenChildWindows().OfType<pgSpecilist>().Single();
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
             {
+                // The card of specialty 5 shows what GetSpecialistBySpltId returns for it.
                 Assert.Equal("5", Box(card, "txtSpltNum").Text);
                 Assert.Equal("الباطنية", Box(card, "txtSpltNameA").Text);
                 Assert.Equal("Internal medicine", Box(card, "txtSpltNameE").Text);
