@@ -290,8 +290,8 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> SearchCol = new List<SearchColumnInfo>();
             SearchCol.Add(new SearchColumnInfo { ColNameA = "STOR_ID", ColWidth = 0 });
             SearchCol.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20.0 });
-            SearchCol.Add(new SearchColumnInfo { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, IsSerchable = true, SearchMode = SearchMode.TextBoxExact });
-            SearchCol.Add(new SearchColumnInfo { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, IsSerchable = true, SearchMode = SearchMode.TextBoxContain, IsFocused = true });
+            SearchCol.Add(new SearchColumnInfo { ColNameA = "STOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, IsSerchable = true, SearchMode = SearchMode.Number });
+            SearchCol.Add(new SearchColumnInfo { ColNameA = "STOR_NAME_A", ColNameE = "STOR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
 
             ChildWindow1 ChildWindowHosted = new ChildWindow1();
             SearchLargeData ucSearchLargeData = null;

@@ -20,6 +20,7 @@ using Newtonsoft.Json.Linq;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Reference.Print;
 
 
 namespace RENVAREX.Silverlight.Inv

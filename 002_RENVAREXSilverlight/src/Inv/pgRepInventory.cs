@@ -79,10 +79,10 @@ namespace RENVAREX.Silverlight.Inv
                 // The setting controls whether an item number matches anywhere in the stored
                 // number or only at its start.
                 if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
-                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_AnyWhere });
+                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
                 else
-                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_Start });
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Like_ByComma, IsFocused = true, });
+                    lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true, });
 
 
                 if (!vIsEmpty)
@@ -121,15 +121,15 @@ namespace RENVAREX.Silverlight.Inv
                 if (vType.ToUpper() == "Num".ToUpper() || vType.ToUpper() == "BothNumAndBarcode".ToUpper())
                 {
                     if (RENVAREXCommonDic.SpecialSetting["Items_Search_Num_As_String"] == 1)
-                        lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_AnyWhere, IsFocused = true });
+                        lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                     else
-                        lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_Start, IsFocused = true });
+                        lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
                 }
                 if (vType.ToUpper() == "BarCodeNum".ToUpper())
                     lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120, IsSerchable = true, SearchMode = SearchMode.Number, IsFocused = true });
                 else if (vType.ToUpper() == "BothNumAndBarcode".ToUpper())
                     lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_UNIT_BCD_BARCODE", ColHeaderA = "الباركود", ColHeaderE = "Barcode", ColWidth = 120 });
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Like_ByComma });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
                 if (!vIsEmpty)
                 {
                     // Barcode sides are read from the number text boxes, because the barcode is
@@ -296,8 +296,8 @@ namespace RENVAREX.Silverlight.Inv
             SearchLargeData srhAcc = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_Start });
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Like_AnyWhere, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text, IsFocused = true });
                 srhAcc = new SearchLargeData(("ACC_SUB"), "ALL", "ACC_ID", lstSearch);
                 if (!vIsEmpty)
                 {
@@ -317,8 +317,8 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Like_Start, IsFocused = true });
-                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Like_AnyWhere });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning, IsFocused = true });
+                lstSearch.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
                 srhAcc = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstSearch);
                 if (!vIsEmpty)
                 {
