@@ -151,7 +151,7 @@ namespace RENVAREX.Silverlight.Inv
         private void MyValidation()
         {
             var customValidation = new RENVAREX.Silverlight.Controls.CustomValidation();
-            txtInvEmpNum.SetValidation(customValidation, ValidationType.Numeric);
+            txtInvEmpNum.SetValidation(customValidation, ValidationType.Numeric_NotNullOnSave);
             txtInvEmpNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
             txtInvEmpNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
 

@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.Reference;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Inv;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Inv
+{
+    /// <summary>
+    /// Inventory screens' jobs on the server stand-in, each screen opened in a window as its menu item opens it.
+    /// </summary>
+    [Collection("Module screens")]
+    public class InventoryScreenTests
+    {
+        private static T Open<T>(Func<T> create) where T : Page
+        {
+            StartSettings.Load();
+            CommonValues.Lng = RENVAREXLaneguage.English;
+            T page = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                page = create();
+                page.GetType().GetField("FloatingWinHst").SetValue(page, host);
+                window.rootGrid.Children.Add(page);
+                var hosted = page.GetType().GetProperty("FloatingWindowHosted");
+                if (hosted != null) hosted.SetValue(page, window);
+                else page.GetType().GetField("FloatingWindowHosted")?.SetValue(page, window);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return page;
+        }
+
+        [Fact]
+        public void TheEmployeeCardSavesOnlyWithItsNumberAndNameThroughTheInventoryService()
+        {
+            pgInvEmployees card = Open(() => new pgInvEmployees(0));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
+            ValidationSummary summary = User.FindAll<ValidationSummary>(card).Single();
+
+            // A new employee is offered the number after the highest one (svcInv.GetMaxInvEmployees: none yet).
+            Assert.Equal("1", UiThread.Run(() => box("txtInvEmpNum").Text));
+            User.Type(box("txtInvEmpNum"), "");
+            User.Type(box("txtInvEmpNameE"), "Sami");
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                // The number is always required; the English name is the one checked for an English user.
+                Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, summary.DisplayedErrors.Select(d => d.Message));
+                Assert.True(card.FloatingWindowHosted.IsOpen);
+            });
+
+            User.Type(box("txtInvEmpNum"), "12");
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // svcInv.SaveInvEmployees answers 0 (CONTINUE): the card closes for its search to bind again.
+            Assert.False(UiThread.Run(() => card.FloatingWindowHosted.IsOpen));
+        }
+
+        [Fact]
+        public void TheSalesmanChequesApprovalListsTheApprovalsTheSearchServiceReturns()
+        {
+            pgSalesManChequesApprove page = Open(() => new pgSalesManChequesApprove());
+
+            myDataGrid grid = User.FindAll<myDataGrid>(page, g => g.Name == "dg1").Single();
+            UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal(new[] { "1001" }, rows.Select(r => (string)r["SALES_MAN_INV_CHQ_APRV_CHQ_NUM"]));
+                Assert.Equal(new[] { "First salesman" }, rows.Select(r => (string)r["SALES_MAN_NAME_E"]));
+            });
+        }
+
+        [Fact]
+        public void ThePriceListOffersTheStoresOfTheServiceAndStartsOnSelectStore()
+        {
+            pgInvItemPriceList page = Open(() => new pgInvItemPriceList());
+
+            UiThread.Run(() =>
+            {
+                ComboBox stores = User.FindAll<ComboBox>(page, c => c.Name == "cmbStore").Single();
+                // Ordered by id: the total (-2) and select (-1) rows, the first store renamed "all", then the stores.
+                Assert.Equal(new[] { -2m, -1m, 0m, 1m }, stores.Items.Cast<ComboEntity>().Select(c => c.id));
+                Assert.Equal(-1m, ((ComboEntity)stores.SelectedItem).id);
+                Assert.Equal(RENVAREXMessages.SelectStore, User.FindAll<Label>(page, l => l.Name == "lblStoreName").Single().Content);
+            });
+        }
+        [Fact]
+        public void TheItemsContractsFillTakesTheServicesItemsWithTheFiltersAccountsPercentsAndDates()
+        {
+            pgInvItemsContracts page = Open(() => new pgInvItemsContracts());
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(page, t => t.Name == name).Single();
+            Func<string, DatePicker> date = name => User.FindAll<DatePicker>(page, d => d.Name == name).Single();
+            Button fill = User.FindAll<Button>(page, b => b.Name == "btnFillDg").Single();
+            myDataGrid grid = User.FindAll<myDataGrid>(page, g => g.Name == "dg1").Single();
+
+            // The filter's accounts and percents are required on Fill (their save-time rule).
+            User.Click(fill);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(6, UiThread.Run(() => User.FindAll<ValidationSummary>(page).Single().DisplayedErrors.Count));
+
+            foreach (var field in new[] { ("txtAccNum1F", "101"), ("txtAccNameA1F", "Cash"), ("txtItmContPer1F", "5"), ("txtAccNum2F", "102"), ("txtAccNameA2F", "Bank"), ("txtItmContPer2F", "3") })
+            {
+                User.Type(box(field.Item1), field.Item2);
+            }
+            UiThread.Run(() =>
+            {
+                date("dtpItmContFromDateF").SelectedDate = new DateTime(2026, 1, 1);
+                date("dtpItmContToDateF").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            User.Click(fill);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            UiThread.Run(() =>
+            {
+                // svcInvItemsContracts.GetContracts_Itm_Acc's item, stamped with the filter row.
+                var row = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.OtherEntities.Contracts_Itm_Acc>().Single();
+                Assert.Equal("1 10 101 5 102 3", row.Itm_Num + " " + row.Itm_Cont_Price + " " + row.Acc_Num1 + " " + row.Itm_Cont_Per1 + " " + row.Acc_Num2 + " " + row.Itm_Cont_Per2);
+                Assert.Equal("20260101 20261231", row.Itm_Cont_From_Date + " " + row.Itm_Cont_To_Date);
+            });
+        }
+    }
+}
+
