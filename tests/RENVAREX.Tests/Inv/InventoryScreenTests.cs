@@ -42,9 +42,13 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
-        public void TheEmployeeCardSavesOnlyWithItsNumberAndNameThroughTheInventoryService()
+        public void TheEmployeesSearchAddsAnEmployeeWhoseCardSavesOnlyWithItsNumberThroughTheInventoryService()
         {
-            pgInvEmployees card = Open(() => new pgInvEmployees(0));
+            pgInvEmployeesSearch search = Open(() => new pgInvEmployeesSearch());
+            User.Click(User.FindAll<Button>(search, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => search.FloatingWinHst.Windows.Last());
+            pgInvEmployees card = User.FindAll<pgInvEmployees>(window).Single();
             Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
             Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
             ValidationSummary summary = User.FindAll<ValidationSummary>(card).Single();
@@ -59,14 +63,15 @@ namespace RENVAREX.Tests.Inv
             {
                 // The number is always required; the English name is the one checked for an English user.
                 Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, summary.DisplayedErrors.Select(d => d.Message));
-                Assert.True(card.FloatingWindowHosted.IsOpen);
+                Assert.True(window.IsOpen);
             });
 
             User.Type(box("txtInvEmpNum"), "12");
             User.Click(save);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            // svcInv.SaveInvEmployees answers 0 (CONTINUE): the card closes for its search to bind again.
-            Assert.False(UiThread.Run(() => card.FloatingWindowHosted.IsOpen));
+            // svcInv.SaveInvEmployees answers 0 (CONTINUE): the card closes and the search is no longer busy.
+            Assert.False(UiThread.Run(() => window.IsOpen));
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(search).Single().IsBusy));
         }
 
         [Fact]
