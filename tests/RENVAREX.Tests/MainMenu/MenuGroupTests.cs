@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.MenuControls;
+using RENVAREX.Silverlight.Controls;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.MainMenu
+{
+    /// <summary>
+    /// Each item of a menu group, clicked in turn, opens its screen as ShowMnuScreen creates it (a page in a window on
+    /// the host, or a child window), and the screen loads on the server stand-in's replies without the error window or
+    /// a "Must direct" stop. The expected list names what each item opens in menu order ("-" for an item whose screen
+    /// another screen opens with what it hands on). Hospital and Inventory and sales have tests of their own.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class MenuGroupTests
+    {
+        [Theory]
+        [MemberData(nameof(Groups))]
+        public void EachItemOfTheGroupOpensItsScreenWithoutAStop(string group, string expected)
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            MainMenuApp.ClickMenu(page, 0, group);
+            CustomListBox items = User.FindAll<CustomListBox>(User.FindAll<SLMenu>(page).Single()).Single(l => l.Level == 1);
+            List<string> captions = UiThread.Run(() => items.Items.Cast<MenuItem>().Select(i => i.Text).ToList());
+
+            List<string> opened = new List<string>();
+            foreach (string caption in captions)
+            {
+                ShownMessages.Clear();
+                MainMenuApp.ClickMenu(page, 0, group);
+                MainMenuApp.ClickMenu(page, 1, caption);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                Assert.True(User.OpenChildWindows().All(w => w.GetType().Name != "ErrorWindow")
+                    && !ShownMessages.Log.Any(m => m.Contains("Must direct")), caption + "\n" + TreeText.Screen());
+                List<string> found = UiThread.Run(() =>
+                {
+                    List<string> names = new List<string>();
+                    foreach (FloatingWindow w in host.Windows.ToList())
+                    {
+                        Grid grid = (w as FloatingWindow1)?.rootGrid;
+                        names.Add(grid != null && grid.Children.Count > 0 ? grid.Children[0].GetType().Name : w.GetType().Name);
+                        w.Close();
+                    }
+                    foreach (ChildWindow c in User.OpenChildWindows().ToList())
+                    {
+                        names.Add(c.GetType().Name);
+                        c.Close();
+                    }
+                    return names;
+                });
+                opened.Add(found.Count == 0 ? "-" : string.Join("+", found));
+                Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 0, 30));
+            }
+
+            Assert.Equal(expected.Split(' '), opened);
+        }
+
+        public static IEnumerable<object[]> Groups()
+        {
+            yield return new object[] { "Accounting", "pgAccType pgAccBlncShtMapSetting pgAccFamPayments pgNoticeOfTheDebtAndCredit pgNoticeOfTheDebtAndCredit pgAccProfit pgAccSalesManRounds pgAccType pgAccountAgeSetting pgAccountsExpenses pgAccountsExpensesType pgAccountsExpensesTypeSearch pgAccountsOpeningBalance pgAccountsReport pgAddAccount pgAdminExpenses pgBudget pgChartOfAccounts pgChequesSearch pgClearBills pgClearExpensesDet pgClearReferences pgClearCodes pgClrReferencesContainers pgEmpPercentDonor pgHVouchersSearch pgMoveFromAccToOtherAcc pgNoticeOfTheDebtAndCredit pgReceipts pgPrintCheques - pgReceipts pgReceiptsBook pgRepAccBlncShtMap pgRepAccBlncShtMap pgRepAccountAge pgRepBudget pgRepClearBillsProfit pgRepClrBillVchrRcp pgShipmentClient pgShipmentClientSearch - - - - pgVchrReadFromExcel pgVouchers pgVouchersPrint - -" };
+            yield return new object[] { "Car trade", "pgCarCommission pgCarDrivers pgCarDriversSearch pgCarInv pgCarInv pgCarInv pgCarReport" };
+            yield return new object[] { "Car shipping", "pgAuctionSearch pgAuction pgCarShipCars pgContainerCarExpensesStng pgContainerExpenses pgContainerCarExpensesStng pgCarShipPriceList pgCarShipPriceListCopy pgCarsType pgCarsTypeSearch" };
+            yield return new object[] { "Human resources", "pgEmpDailyWork pgEmpSearch pgEmployee pgHHrEmployeesSearch pgHrEmpProof pgEmpReport pgHolyday pgLeavingHis pgShift - pgVacation pgLeaving pgVacation pgVacationWeek pgVacationReport - pgHrAttendanceRep pgHrBranch pgHrCompaniesInvoices pgHrCourses pgHrCoursesSearch pgHrDouplicate pgHrEmpEvaluationSetting pgHrEmployeeExcel pgHrEmployeesEvaluationForm pgHrJobDescription pgJobTitle pgHrLanguage pgHrRepInurance pgHrReportsAll pgHrSectionSearch pgHrSection pgHrShiftHolydaysSetting pgHrTimeAttendanceHis pgHrVacTrans pgHrClassDegreeSetting pgMedicalResidentPassPortLateRep pgVacClass pgVacClassSearch pgVactionSetting" };
+            yield return new object[] { "Payroll", "pgBankOvertime pgBankSalary pgCloseMonth pgOverTime pgOvertimeRep pgOvertimeSpecial pgOtherAddDeduct pgOverTimePercent pgOtherAddDeduct pgSalaryCalculation pgSalaryCertificateRep pgPRSalaryCodeSettings pgSalaryStair pgSlipReport pgPRSocialReport pgSocialSecurity pgTaxSetting pgSalaryCodeUpdate pgPrSpecialSetting pgSalaryCodeReport pgSalaryMonthlyList pgSalarySearch2 pgSalarySetting pgTaxSalaryAmount" };
+            yield return new object[] { "Laborers", "pgLaborerCases" };
+            yield return new object[] { "Logistics", "pgLgsConsolidatorSearch pgLgsContainerSpecsSearch pgLgsDeclarationCloseSearch pgLgsDriversSearch pgLgsExpensesAdd pgLgsItems pgLgsItemsSearch pgLgsLoadingUnloading pgLgsLoadingUnloadingSearch pgLgsLocationSearch pgLgsMainServicesSearch pgLgsPacking pgLgsPackingSearch pgLgsPalletSpecsSearch pgLgsServicesType pgLgsServicesTypeSearch pgLgsTransferTypeSearch pgLgsTruckSearch pgLgsTruckSpecsSearch pgLgsTruckTypeSearch pgLgsCodeExpenses pgLgsCodeExpensesSearch pgLgsExpenses pgLgsBills pgLgsBills pgLgsItems pgLgsConsolidator pgLgsContainerSpecs pgLgsExpensesDet pgLgsLocation pgLgsOwner pgLgsPacking pgLgsPalletSpecs pgLgsTruck pgLgsTruckSpecs pgLgsTruckType pgLgsLoadingUnloading pgLgsLoadingUnloadingCodes pgLgsLoadingUnloadingCodesAdd pgLgsMainServices pgLgsMainServicesCodes pgLgsBills pgLgsBills pgPrintBasedOn pgLgsReferences pgLgsTransferType" };
+            yield return new object[] { "Truck queues", "- - - pgQuTrucksRep - - - - - - - - - -" };
+            yield return new object[] { "Maintenance and instalments", "pgInstCategoryInfo pgInstCategoryInfoSearch pgInstReference pgInstReferenceSearch pgInstRegistration pgInstRegistrationReports pgInstSalesContract pgInstalment pgInstalmentDDetails pgInstalmentPrint pgMaintenance pgMaintenancePrint pgMaintenanceVisitingPrint - pgMntNotes - pgMntReferenceItems pgMntVisitTrans" };
+            yield return new object[] { "Tourism", "pgCreateFlight pgFlightsSearch pgFlightsSearch pgHotelReservationPeriodsSearch pgHotelReservations pgHotelsSales pgHotelsSalesEdit - - pgPassengersPerm - pgPlaneFlightsSearch pgPlaneFlightsRootsEdit pgPlaneReservationsSearch - pgSetup - -" };
+            yield return new object[] { "Law", "- - - pgCases - - - - -" };
+            yield return new object[] { "Societies", "pgCOSAdminCommittees - - - - - - - - - - - - - - -" };
+            yield return new object[] { "Phones", "- pgInvoices - - - - - -" };
+            yield return new object[] { "Reference cards", "- - - - - - - - - - - - - - - - - - - - - - - - - pgDriversSearch pgExtraServicesSearch pgFinalDestinationSearch pgHotelsSearch pgHousesSearch - - - - pgDriversSearch - pgStoresCardsSearch pgTaxsCardsSearch pgUnitsCardsSearch - - - pgMachineSearch pgMyArea pgPlaceSearch pgPlaceSetting pgPortsSearch pgGenDriversSearch - - - pgRepresentSearch pgSalesManCardsSearch - - pgSalesManVisits - - - pgSourceSearch pgSourcesSearch pgStatementTypeSearch - - - -" };
+            yield return new object[] { "System", "pgAccountDefaultSetting pgApprovedList pgChangePassword pgChangeUserInfo pgCompaniesInfo pgCreateUser pgDataBackup pgGenApprovedSetting pgGroups pgGroupsScheduale pgGroupsSchedualeOut pgLngSetting pgLoadFromExcel pgReportsSetting pgReportsSettingOriginal pgSpecialSetting - pgUsersEnters pgUsersGroups pgWorkflow pgWorkflowGroup - pgYearAndDateUpdate pgYearClose pgYears pgYearsOutPeriod pgYearsTransfer - -" };
+        }
+    }
+}
