@@ -1,5 +1,4 @@
 namespace RENVAREX.Silverlight.EduCoursesBrothersDiscountService {
-    using System.Data.Services.Client;
     using System.Xml.Serialization;
     using RENVAREX.Entities.EDU;
     using RENVAREX.Entities;
@@ -9,7 +8,6 @@ namespace RENVAREX.Silverlight.EduCoursesBrothersDiscountService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="EduCoursesBrothersDiscountService.svcEduCoursesBrothersDiscount")]
