@@ -12,7 +12,6 @@ using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.EduClassesService;
 
 namespace RENVAREX.Silverlight.Edu

@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 
@@ -150,14 +149,14 @@ namespace RENVAREX.Silverlight.Edu
         void MyValidation()
         {
             CustomValidation valiTxts = new CustomValidation();
-            txtMainClsNameA.SetValidation(valiTxts, ValidationType.Required);
-            txtLctnNameA.SetValidation(valiTxts, ValidationType.Required);
-            txtTchrNameA.SetValidation(valiTxts, ValidationType.Required);
-            txtClsNum.SetValidation(valiTxts, ValidationType.Required);
-            txtClsLctnPercentage.SetValidation(valiTxts, ValidationType.MinValue0);
-            txtClsLctnDedection.SetValidation(valiTxts, ValidationType.MinValue0);
-            txtClsTchrAllowances.SetValidation(valiTxts, ValidationType.MinValue0);
-            sp1cmbComIdLsnDay.SetValidationCmb(valiTxts, ValidationType.MinValue0);
+            txtMainClsNameA.SetValidation(valiTxts, ValidationType.NotNullOnSave);
+            txtLctnNameA.SetValidation(valiTxts, ValidationType.NotNullOnSave);
+            txtTchrNameA.SetValidation(valiTxts, ValidationType.NotNullOnSave);
+            txtClsNum.SetValidation(valiTxts, ValidationType.NotNullOnSave);
+            txtClsLctnPercentage.SetValidation(valiTxts, ValidationType.Numeric);
+            txtClsLctnDedection.SetValidation(valiTxts, ValidationType.Numeric);
+            txtClsTchrAllowances.SetValidation(valiTxts, ValidationType.Numeric);
+            sp1cmbComIdLsnDay.SetValidationCmb(valiTxts, ValidationType.NotNullOnSaveCmb);
             CustomValidationRENVAREX valiDtp = new CustomValidationRENVAREX();
             valiDtp.customDel = new CustomValidationRENVAREX.CustomDel(dtpClsDate_Validation);
             dtpClsDate.SetValidationDtp(valiDtp);
@@ -314,7 +313,7 @@ namespace RENVAREX.Silverlight.Edu
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.ScrollOnVertical, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             sv1.IsEnabled = sv1IsEnabled;
@@ -1155,7 +1154,7 @@ namespace RENVAREX.Silverlight.Edu
             columnsList.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_ID", ColWidth = 0 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columnsList.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_NAME_A", ColNameE = "MAIN_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Begining, IsSerchable = true, ColWidth = 200 });
+            columnsList.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_NAME_A", ColNameE = "MAIN_CLS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
             ChildWindow1 childWindowHosted = new ChildWindow1();
             SearchLargeData frmSearchLargeData = null;
             string strWhereQuery = "";
@@ -1207,7 +1206,7 @@ namespace RENVAREX.Silverlight.Edu
             columnsList.Add(new SearchColumnInfo { ColNameA = "LCTN_ID", ColWidth = 0 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "LCTN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columnsList.Add(new SearchColumnInfo { ColNameA = "LCTN_NAME_A", ColNameE = "LCTN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Begining, IsSerchable = true, ColWidth = 200 });
+            columnsList.Add(new SearchColumnInfo { ColNameA = "LCTN_NAME_A", ColNameE = "LCTN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "LCTN_PERCENTAGE", ColWidth = 0 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "COM_ID_EDU_LCTN_TYPE", ColWidth = 0 });
             ChildWindow1 floatingWindowHosted = new ChildWindow1();
@@ -1283,7 +1282,7 @@ namespace RENVAREX.Silverlight.Edu
             columnsList.Add(new SearchColumnInfo { ColNameA = "TCHR_ID", ColWidth = 0 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "TCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            columnsList.Add(new SearchColumnInfo { ColNameA = "TCHR_NAME_A", ColNameE = "TCHR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Begining, IsSerchable = true, ColWidth = 200 });
+            columnsList.Add(new SearchColumnInfo { ColNameA = "TCHR_NAME_A", ColNameE = "TCHR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
             columnsList.Add(new SearchColumnInfo { ColNameA = "TCHR_FEES_PER_HOUR", ColWidth = 0 });
             ChildWindow1 floatingWindowHosted = new ChildWindow1();
             SearchLargeData frmSearchLargeData = null;

@@ -270,9 +270,9 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.SelectedIndex);
-            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.SelectedIndex);
-            sp1txtClsAccPercentage.SetValidation(_CustomValidation, ValidationType.Empty);
+            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtClsAccPercentage.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
      
         }
 
@@ -304,7 +304,7 @@ namespace RENVAREX.Silverlight.Edu
             SearchLargeData _Search=null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Jquery, "ACC_ID", null);
+                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", null);
                 if (vIsEmpty == false)
                 {
                     _Search.SearchValue = sp1txtAccName.Text.Trim();
@@ -313,7 +313,7 @@ namespace RENVAREX.Silverlight.Edu
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Jquery, "ACC_ID", null);
+                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", null);
                 if (vIsEmpty == false)
                 {
                     _Search.SearchValue = sp1txtAccNum.Text.Trim();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -12,8 +11,6 @@ using System.Threading;
 using RENVAREX.Silverlight.EduClassesService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.SystemService;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
@@ -284,10 +281,10 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             CustomValidation vlrCustomValidation = new CustomValidation();
-            Extensions.SetValidation(sp1txtAccNum, vlrCustomValidation, ValidationType.SearchSmallData);
-            Extensions.SetValidation(sp1txtAccName, vlrCustomValidation, ValidationType.SearchSmallData);
-            Extensions.SetValidation(sp1txtClsAccTchrDebit, vlrCustomValidation, ValidationType.NOChanged);
-            Extensions.SetValidation(sp1txtClsAccTchrCredit, vlrCustomValidation, ValidationType.NOChanged);
+            Extensions.SetValidation(sp1txtAccNum, vlrCustomValidation, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtAccName, vlrCustomValidation, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtClsAccTchrDebit, vlrCustomValidation, ValidationType.Numeric);
+            Extensions.SetValidation(sp1txtClsAccTchrCredit, vlrCustomValidation, ValidationType.Numeric);
 
         }
 
@@ -363,7 +360,7 @@ namespace RENVAREX.Silverlight.Edu
             // types return focus to the name box after closing.
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                srchBox = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.SearchOfColumns_StartWith, "ACC_ID", srchColInfo);
+                srchBox = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.NumberBeginning, "ACC_ID", srchColInfo);
                 if (vIsEmpty == false)
                 {
                     srchBox.SearchValue = this.sp1txtAccName.Text.Trim();
@@ -373,7 +370,7 @@ namespace RENVAREX.Silverlight.Edu
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                srchBox = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.SearchOfColumns_StartWith, "ACC_ID", srchColInfo);
+                srchBox = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.NumberBeginning, "ACC_ID", srchColInfo);
                 if (vIsEmpty == false)
                 {
                     srchBox.SearchValue = this.sp1txtAccNum.Text.Trim();

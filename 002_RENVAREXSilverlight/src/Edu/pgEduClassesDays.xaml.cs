@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.EduClassesService;
 using RENVAREX.Entities.EDU;
-using System.Windows.Controls.Data;
 using System.ComponentModel;
 using System.Windows.Data;
 using System.Windows.Navigation;
@@ -15,11 +14,9 @@ using System.ComponentModel.DataAnnotations;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.Logging;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Entities;
-using RENVAREX.Entities.LogEntities;
 
 namespace RENVAREX.Silverlight.Edu
 {
@@ -181,7 +178,7 @@ namespace RENVAREX.Silverlight.Edu
             clientClsPresents.GetClsDaysIdCompleted += new EventHandler<GetClsDaysIdCompletedEventArgs>(GetClsDaysId_Completed);
             // Attendance dates are requested only after the days arrive. This chaining keeps the
             // grid binding after both lists are ready.
-            clientClsPresents.GetClsDaysIdAsync(_ClsId.Nvl());
+            clientClsPresents.GetClsDaysIdAsync(_ClsId.Nvl(0m));
         }
 
         private void GetClsDaysId_Completed(object sender, GetClsDaysIdCompletedEventArgs e)
@@ -290,7 +287,7 @@ namespace RENVAREX.Silverlight.Edu
             SearchLst.Add(new SearchColumnInfo() { ColNameA = "CLS_ID", ColWidth = 0 });
             SearchLst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             SearchLst.Add(new SearchColumnInfo() { ColNameA = "CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchLst.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.StartsWith, IsSerchable = true, ColWidth = 200 });
+            SearchLst.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
 
             ChildWindow1 frmSearchWin = new ChildWindow1();
             SearchLargeData searchLrgData = null;
@@ -352,7 +349,7 @@ namespace RENVAREX.Silverlight.Edu
 
             svcEduClassesClient clientCles = RenvarexWcfFactory.Create<svcEduClassesClient>();
             clientCles.GetEduClassesDaysFromClsIdCompleted += new EventHandler<GetEduClassesDaysFromClsIdCompletedEventArgs>(GetEduClassesDaysFromClsId_Completed);
-            clientCles.GetEduClassesDaysFromClsIdAsync(_ClsId.Nvl());
+            clientCles.GetEduClassesDaysFromClsIdAsync(_ClsId.Nvl(0m));
         }
 
         private void sp1dtpClsDaysDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
@@ -435,15 +432,15 @@ namespace RENVAREX.Silverlight.Edu
             int rno = _sp1RowIndex.Nvl(0);
             EduClassesDays class_day = new EduClassesDays
             {
-                Cls_Days_Id = _ObsEduClassesDays[rno].Cls_Days_Id.Nvl(),
-                Cls_Id = _ClsId.Nvl(),
+                Cls_Days_Id = _ObsEduClassesDays[rno].Cls_Days_Id.Nvl(0m),
+                Cls_Id = _ClsId.Nvl(0m),
                 Cls_Days_Date = ToolsShare.Date_To_Char(sp1dtpClsDaysDate.Text).Nvl(""),
                 Cls_Days_Time = _ObsEduClassesDays[rno].Cls_Days_Time.Nvl(""),
                 Cls_Days_Time_From = dtClsDaysTimeFrom.ToString("HH:mm"),
                 Cls_Days_Day = sp1txtClsDaysDay.Text.Nvl(""),
-                Lsn_Id = _ObsEduClassesDays[rno].Lsn_Id.Nvl(),
+                Lsn_Id = _ObsEduClassesDays[rno].Lsn_Id.Nvl(0m),
                 Cls_Days_Inst_Flag = _ObsEduClassesDays[rno].Cls_Days_Inst_Flag.Nvl(0),
-                Cls_Pay_Days_Id = _ObsEduClassesDays[rno].Cls_Pay_Days_Id.Nvl(),
+                Cls_Pay_Days_Id = _ObsEduClassesDays[rno].Cls_Pay_Days_Id.Nvl(0m),
             };
 
             // An empty _sp1RowIndex means a new day is added. Otherwise the edited row is replaced

@@ -276,7 +276,7 @@ namespace RENVAREX.Silverlight.Edu
             SearchLargeData search = null;
             // Only classes whose state is 2002 are offered.
             string filter = " AND COM_ID_CLASS_STATE=2002 ";
-            search = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_A@الدورة", SearchMode.Like, "CLS_ID", lstColumns, filter);
+            search = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_A@الدورة", SearchMode.Text, "CLS_ID", lstColumns, filter);
             if (vSearchType.ToUpper() == "TXT".ToUpper())
             {
                 search.SearchValue = txtMainClsNameA.Text.Trim();

@@ -6,12 +6,10 @@ using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Edu;
 using System.ComponentModel;
 using System.Windows.Browser;
 using System.Linq;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.TblPrlSetPermSrci;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
@@ -102,7 +100,7 @@ namespace RENVAREX.Silverlight.Edu
 
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "المستوى", ColHeaderE = "Cours name", ColWidth = 140 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CRS_PRICE", ColHeaderA = "سعر الدورة", ColHeaderE = "Cours price", ColWidth = 100 });
-            lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CLS_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date",SearchMode = SearchMode.Daily, ColWidth = 100 });
+            lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CLS_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date",SearchMode = SearchMode.Date, ColWidth = 100 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CLS_HALL_NUM", ColHeaderA = "رقم القاعة", ColHeaderE = "Hall Num", ColWidth = 100 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "LCTN_NAME_A", ColHeaderA = "المكان", ColHeaderE = "Location", ColWidth = 100 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "TCHR_NAME_A", ColHeaderA = "اسم المعلم", ColHeaderE = "Teacher", ColWidth = 100 });

@@ -8,11 +8,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Entities.EDU;
-using RENVAREX.Entities.Siver;
 using RENVAREX.UI.Lng;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.EduClassesService;
-using RENVAREX.Silverlight.EduMobilesService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
@@ -134,7 +131,7 @@ namespace RENVAREX.Silverlight.Edu
         void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             _LangPermSetting.FillLanuagesControls();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             LayoutRoot.Opacity = 1;
         }
 #endregion
@@ -169,8 +166,8 @@ namespace RENVAREX.Silverlight.Edu
         void MyValidation()
         {
             CustomValidation ExController = new CustomValidation();
-            sp1txtClsPayDaysAt.SetValidation(ExController, ValidationType.Default);
-            sp1txtClsPayDaysFrom.SetValidation(ExController, ValidationType.Default);
+            sp1txtClsPayDaysAt.SetValidation(ExController, ValidationType.Numeric);
+            sp1txtClsPayDaysFrom.SetValidation(ExController, ValidationType.Numeric);
         }
 
         void GetEduCrsPaymentDaysFromClsId_Completed(object sender, GetEduClsPaymentDaysFromCrsIdCompletedEventArgs e)

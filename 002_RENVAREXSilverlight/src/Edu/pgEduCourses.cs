@@ -10,31 +10,20 @@ namespace RENVAREX.Silverlight.Edu
     using System.Windows.Controls;
     using System.Windows.Input;
     using System.Windows.Threading;
-    using System.Windows.Controls.Data;
     using System.Collections.ObjectModel;
     using RENVAREX.Silverlight.Controls;
-    using RENVAREX.Silverlight.CommonService;
-    using RENVAREX.Entities.SRV;
     using RENVAREX.Silverlight.Utilities;
     using System.Windows.Controls.Primitives;
-    using RENVAREX.Entities.SRCH;
     using RENVAREX.Entities;
     using RENVAREX.Silverlight.EduCoursesService;
-    using RENVAREX.Silverlight.LanguagesService;
-    using RENVAREX.Entities.ALL;
-    using RENVAREX.Silverlight.LinqService;
     using System.ServiceModel.Channels;
     using RENVAREX.Entities.EDU;
-    using RENVAREX.UI.LNG;
     using RENVAREX.BasicEntities;
     using SilverFlow.Controls;
     using RENVAREX.Silverlight.Search;
     using RENVAREX.Entities.OtherEntities;
     using System.ComponentModel;
     using RENVAREX.Silverlight.SrchSearchVirualService;
-    using RENVAREX.Silverlight.Linq.Fns;
-    using RENVAREX.Silverlight.SysAdmin;
-    using RENVAREX.Interfaces;
     #endregion
 
     public partial class pgEduCourses : Page
@@ -448,14 +437,14 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             var vCinfoLN = new CustomValidation();
-            Extensions.SetValidation(txtCrsNum, vCinfoLN, ValidationType.Required);
-            Extensions.SetValidation(txtCrsNameA, vCinfoLN, ValidationType.Required);
-            Extensions.SetValidation(txtCrsMainNum, vCinfoLN, ValidationType.Required);
-            Extensions.SetValidation(txtCrsMainNameA, vCinfoLN, ValidationType.Required);
-            Extensions.SetValidation(txtCrsNumOfLsn, vCinfoLN, ValidationType.OnlyNumbers);
-            Extensions.SetValidation(txtCrsHours, vCinfoLN, ValidationType.OnlyNumbers);
-            Extensions.SetValidation(sp2txtPayDaysFrom, vCinfoLN, ValidationType.OnlyNumbers);
-            Extensions.SetValidation(sp2txtPayDaysAt, vCinfoLN, ValidationType.OnlyNumbers);
+            Extensions.SetValidation(txtCrsNum, vCinfoLN, RENVAREX.ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCrsNameA, vCinfoLN, RENVAREX.ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCrsMainNum, vCinfoLN, RENVAREX.ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCrsMainNameA, vCinfoLN, RENVAREX.ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCrsNumOfLsn, vCinfoLN, RENVAREX.ValidationType.Integer);
+            Extensions.SetValidation(txtCrsHours, vCinfoLN, RENVAREX.ValidationType.Integer);
+            Extensions.SetValidation(sp2txtPayDaysFrom, vCinfoLN, RENVAREX.ValidationType.Integer);
+            Extensions.SetValidation(sp2txtPayDaysAt, vCinfoLN, RENVAREX.ValidationType.Integer);
         }
 
         /// <summary>
@@ -1506,7 +1495,7 @@ namespace RENVAREX.Silverlight.Edu
             _ScrollViewConnect = new ConnectScrolls(sv1, dg1, sp1);
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.H, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Horizontal, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             sv1.IsEnabled = previousValue;
@@ -1524,7 +1513,7 @@ namespace RENVAREX.Silverlight.Edu
             RENVAREX.Silverlight.Controls.ChildWindow1 frmSearchLargeData = new Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData
             ("EDU_COURSES", "ALL", "CRS_NAME_A@الاسم",
-            "CRS_NAME_E@Name", SearchMode.OptimizedOnlyByStartsWith, "CRS_ID", lstSearchCol);
+            "CRS_NAME_E@Name", SearchMode.NumberBeginning, "CRS_ID", lstSearchCol);
             frmSearch.SearchValue = "";
             frmSearch.ChildWindowHosted = frmSearchLargeData;
             frmSearchLargeData.rootGrid.Children.Add(frmSearch);
@@ -2069,7 +2058,7 @@ namespace RENVAREX.Silverlight.Edu
                 dg1.ItemsSource = _ObsCourses_ExtraFees;
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.V, _ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -2297,7 +2286,7 @@ namespace RENVAREX.Silverlight.Edu
                 ColNameE = "CRS_NAME_E",
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
-                SearchMode = SearchMode.OptimizedOnlyByStartsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 ColWidth = 200
             });

@@ -7,9 +7,7 @@ using System.Collections.ObjectModel;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.EduCoursesBrothersDiscountService;
-using RENVAREX.Silverlight.EduCoursesBrothersDiscountService.Utilites;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.EduCoursesBrothersDiscountService.Proxy;
 using RENVAREX.Silverlight.Edu;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
@@ -131,8 +129,8 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             CustomValidation cv = new CustomValidation();
-            sp1txtCrsNameA.SetValidation(cv, ValidationType.RequiredValidation);
-            sp1txtBrthrDisTotal.SetValidation(cv, ValidationType.RequiredValidation);
+            sp1txtCrsNameA.SetValidation(cv, ValidationType.NotNullOnSave);
+            sp1txtBrthrDisTotal.SetValidation(cv, ValidationType.NotNullOnSave);
         }
 
         private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -186,7 +184,7 @@ namespace RENVAREX.Silverlight.Edu
             SearchLargeData sch = null;
             // Only main courses are offered to search, for both the grid entry and the load field.
             String Where = " CRS_MAIN_FLAG=1 ";
-            sch = new SearchLargeData("EDU_COURSES", "ALL", "CRS_NAME_A@الاسم", "CRS_NAME_E@Name", SearchMode.AssignToRow, "CRS_ID", SearchColumnsInfoRow, Where);
+            sch = new SearchLargeData("EDU_COURSES", "ALL", "CRS_NAME_A@الاسم", "CRS_NAME_E@Name", SearchMode.Text, "CRS_ID", SearchColumnsInfoRow, Where);
 
             // The type decides which text box seeds the search. "BTN" and "GET_B" start with no
             // search value, and only "TXT" returns focus to its field.

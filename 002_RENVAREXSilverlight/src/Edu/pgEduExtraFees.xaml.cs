@@ -5,10 +5,8 @@ using System.Windows.Controls;
 using System.Windows.Browser;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Controls.Input.Serton;
 using System.ComponentModel.DataAnnotations;
 using SilverFlow.Controls;
 
@@ -158,9 +156,9 @@ namespace RENVAREX.Silverlight.Edu
             CustomValidation cv = new CustomValidation();
             // The number must be non-empty and must not already exist; the names and price get
             // only text checks.
-            txtExtraFeesNum.SetValidation(cv, ValidationType.EmptyAndAlreadyExist);
-            this.txtExtraFeesNameA.SetValidation(cv, ValidationType.Text);
-            this.txtExtraFeesPrice.SetValidation(cv, ValidationType.Text);
+            txtExtraFeesNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            this.txtExtraFeesNameA.SetValidation(cv, ValidationType.NotNullOnSave);
+            this.txtExtraFeesPrice.SetValidation(cv, ValidationType.NotNullOnSave);
         }
         
         private void btnOK_Click(object sender, RoutedEventArgs e)

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
+using System.Windows.Data;
 using System.Collections.ObjectModel;
 using System.Windows.Browser;
 using System.Text;
@@ -254,13 +255,13 @@ namespace RENVAREX.Silverlight.Edu
             lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.equal, IsSerchable = true, IsFocused = true });
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.like, IsSerchable = true, IsFocused = true });
+                lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 frmSearchAcc = new FloatingWindow1();
 
@@ -445,7 +446,7 @@ namespace RENVAREX.Silverlight.Edu
             lstSearchInfo2.Add(new SearchColumnInfo { ColNameA = "EDU_INST_PAY_ID", ColWidth = 0 });
 
             _ToolsSearch1.FillColumnNameInDataGridInfoDic(lstSearchInfo1);
-            _ToolsSearch1.asyncVirtualC.AddValidation("EDU_INST_PAY_PAYMENT", ValidationType.double_Validate, _ToolsSearch1.ColumnNameInDataGridInfoDic["EDU_INST_PAY_PAYMENT"].ColHeaderA);
+            _ToolsSearch1.asyncVirtualC.AddValidation("EDU_INST_PAY_PAYMENT", Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["EDU_INST_PAY_PAYMENT"].ColHeaderA);
             _ToolsSearch2.FillColumnNameInDataGridInfoDic(lstSearchInfo2);
         }
 
@@ -752,7 +753,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             List<SearchColumnInfo> lstSearchColInfo = new List<SearchColumnInfo>();
             lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "STD_FTHR_NAME_A", ColNameE = "STD_FTHR_NAME_E", ColHeaderA = "اسم الأب", ColHeaderE = "Father Name", SearchMode = SearchMode.like, IsSerchable = true, ColWidth = 150 });
+            lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "STD_FTHR_NAME_A", ColNameE = "STD_FTHR_NAME_E", ColHeaderA = "اسم الأب", ColHeaderE = "Father Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 150 });
             lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "STD_ID", ColWidth = 0 });
             lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "STD_NUM", ColWidth = 0 });
             lstSearchColInfo.Add(new SearchColumnInfo { ColNameA = "STD_NAME_A2", ColWidth = 0 });

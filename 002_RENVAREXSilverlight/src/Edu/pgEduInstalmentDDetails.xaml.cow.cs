@@ -11,10 +11,6 @@ using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.EDU.Lng;
-using RENVAREX.UI.Lng.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Edu

@@ -309,11 +309,11 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             CustomValidation myValidationBasic1 = new CustomValidation();
-            txtLctnNum.SetValidation(myValidationBasic1, ValidationType.ShowAndCheckRowCount);
-            txtLctnNameA.SetValidation(myValidationBasic1, ValidationType.ShowAndCheckRowCount);
+            txtLctnNum.SetValidation(myValidationBasic1, ValidationType.NotNullOnSave);
+            txtLctnNameA.SetValidation(myValidationBasic1, ValidationType.NotNullOnSave);
 
-            sp1txtLctnDNum.SetValidation(myValidationBasic1, ValidationType.ShowAndCheckRowCount);
-            sp1txtLctnDNameA.SetValidation(myValidationBasic1, ValidationType.ShowAndCheckRowCount);
+            sp1txtLctnDNum.SetValidation(myValidationBasic1, ValidationType.NotNullOnSave);
+            sp1txtLctnDNameA.SetValidation(myValidationBasic1, ValidationType.NotNullOnSave);
 
             var myValidationRENVAREX1 = new CustomValidationRENVAREX();
 
@@ -817,7 +817,7 @@ namespace RENVAREX.Silverlight.Edu
                 ColNameE = "ACC_NAME_E",
                 ColHeaderA = "الاسم",
                 ColHeaderE = "Name",
-                SearchMode = SearchMode.BeginWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 ColWidth = 200
             });

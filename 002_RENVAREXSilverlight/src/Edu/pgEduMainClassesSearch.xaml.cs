@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using System.Windows;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Edu
 {
@@ -82,7 +81,7 @@ namespace RENVAREX.Silverlight.Edu
             lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
             lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "MAIN_CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = dspColumn1ToSearch.Width });
             lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "MAIN_CLS_NAME_A", ColNameE = "MAIN_CLS_NAME_E", ColHeaderA = "اسم الصف", ColHeaderE = "Class name", ColWidth = dspColumn2ToSearch.Width });
-            lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "MAIN_CLS_CREATION_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Dated, ColWidth = 100 });
+            lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "MAIN_CLS_CREATION_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Date, ColWidth = 100 });
             lstSearchableColumns.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "البرنامج", ColHeaderE = "Courses Name", ColWidth = dspColumn2ToSearch.Width });
             // The name box is renamed to the column of the current language so text typed into it
             // filters the matching name column.
@@ -154,7 +153,7 @@ namespace RENVAREX.Silverlight.Edu
             lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "CRS_HOURS", ColWidth = 0 });
             lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "CRS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Texted, IsSerchable = true, ColWidth = 200 });
+            lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
             lstCrsSearchableCol.Add(new SearchColumnInfo() { ColNameA = "CRS_LEVEL_NUM", ColHeaderA = "رقم المستوى", ColHeaderE = "Level Num", ColWidth = 100 });
             ChildWindow1 frmMyChild = new ChildWindow1();
             SearchLargeData frmSearchCrs = null;

@@ -10,14 +10,10 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Lookup;
-using RENVAREX.Entities.Utilities;
 using System.Windows.Browser;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using System.Text;
-using System.Xml.Linq;
 
 using RENVAREX.Silverlight.EduStudentsInformationsService;
 
@@ -83,15 +79,15 @@ namespace RENVAREX.Silverlight.Edu
 
             #region Comboes
             Dictionary<string, decimal> dicouterData = new Dictionary<string, decimal>();
-            dicouterData.Add("STD_ID", stdId.Nvl());
-            dicouterData.Add("CRS_ID", crsId.Nvl());
+            dicouterData.Add("STD_ID", stdId.Nvl(0m));
+            dicouterData.Add("CRS_ID", crsId.Nvl(0m));
 
             txtStdNum.IsReadOnly = true;
             if (RENVAREXCommonDic.SpecialSetting["ActiveStdNumEdite"] == 1)
                 txtStdNum.IsReadOnly = false;
             svcEduStudentsInformationsClient svc1 = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
             svc1.FillComboesCompleted += new EventHandler<FillComboesCompletedEventArgs>(FillComboes_Completed);
-            svc1.FillComboesAsync(stdId.Nvl(), dicouterData);
+            svc1.FillComboesAsync(stdId.Nvl(0m), dicouterData);
             #endregion
             TabOrder();
             MyValidation();
@@ -159,18 +155,18 @@ namespace RENVAREX.Silverlight.Edu
             // Selecting the course here fires cmbCrsDis_SelectionChanged, which also sets the
             // census combo. That is why cmbBrthrCensus must already have its items before this
             // line runs.
-            if (dicouterData["CRS_ID"].Nvl() > 0)
+            if (dicouterData["CRS_ID"].Nvl(0m) > 0)
             {
-                cmbCrsDis.SelectedValue = dicouterData["CRS_ID"].Nvl();
+                cmbCrsDis.SelectedValue = dicouterData["CRS_ID"].Nvl(0m);
             }
 
             svcEduStudentsInformationsClient svc = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
             // An existing student is loaded by id. For a new one, an account is created first and
             // then the next student number is proposed.
-            if (dicouterData["STD_ID"].Nvl() > 0)
+            if (dicouterData["STD_ID"].Nvl(0m) > 0)
             {
                 svc.GetEduStudentsInformationsFromStdIdCompleted += new EventHandler<GetEduStudentsInformationsFromStdIdCompletedEventArgs>(GetEduStudentsInformationsFromStdId_Completed);
-                svc.GetEduStudentsInformationsFromStdIdAsync(dicouterData["STD_ID"].Nvl());
+                svc.GetEduStudentsInformationsFromStdIdAsync(dicouterData["STD_ID"].Nvl(0m));
             }
             else
             {
@@ -184,7 +180,7 @@ namespace RENVAREX.Silverlight.Edu
             {
                 // -999 is the service's duplicate signal and is handled before the general error
                 // check, because that check would otherwise report it as a plain error.
-                if (e.Result.Nvl() != -999)
+                if (e.Result.Nvl(0m) != -999)
                 {
                     string msg = Tools.IsErrorEntity(e.Result);
                     if (msg != "CONTINUE")
@@ -194,7 +190,7 @@ namespace RENVAREX.Silverlight.Edu
                         return;
                     }
                 }
-                else if (e.Result.Nvl() == -999)
+                else if (e.Result.Nvl(0m) == -999)
                 {
                     MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(RENVAREXMessages.DuplicateNum);
@@ -204,7 +200,7 @@ namespace RENVAREX.Silverlight.Edu
                 // A result of zero means no account was created. Only an alert is shown, and the
                 // flow still goes on to fetch the next number, so the student can be entered
                 // without an account.
-                if (e.Result.Nvl() == 0)
+                if (e.Result.Nvl(0m) == 0)
                 {
                     MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp mes1 = new MessageBoxPopUp();
@@ -214,7 +210,7 @@ namespace RENVAREX.Silverlight.Edu
 
                 svcEduStudentsInformationsClient svc = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
                 svc.GetMaxEduStudentsInformationsCompleted += new EventHandler<GetMaxEduStudentsInformationsCompletedEventArgs>(GetMaxEduStudentsInformations_Completed);
-                svc.GetMaxEduStudentsInformationsAsync(_Type.Nvl());
+                svc.GetMaxEduStudentsInformationsAsync(_Type.Nvl(""));
             }
             catch
             {
@@ -279,37 +275,37 @@ namespace RENVAREX.Silverlight.Edu
         private void GetEduStudentsInformationsFromStdId_Completed(object sender, GetEduStudentsInformationsFromStdIdCompletedEventArgs e)
         {
             txtStdId.Text = e.Result[0].Std_Id.Nvl("");
-            txtStdNum.Text = e.Result[0].Std_Num.Nvl();
-            txtStdNameA1.Text = e.Result[0].Std_Name_A1.Nvl();
-            txtStdNameA2.Text = e.Result[0].Std_Name_A2.Nvl();
-            txtStdNameA3.Text = e.Result[0].Std_Name_A3.Nvl();
-            txtStdNameA4.Text = e.Result[0].Std_Name_A4.Nvl();
-            txtStdNameE1.Text = e.Result[0].Std_Name_E1.Nvl();
-            txtStdNameE2.Text = e.Result[0].Std_Name_E2.Nvl();
-            txtStdNameE3.Text = e.Result[0].Std_Name_E3.Nvl();
-            txtStdNameE4.Text = e.Result[0].Std_Name_E4.Nvl();
+            txtStdNum.Text = e.Result[0].Std_Num.Nvl("");
+            txtStdNameA1.Text = e.Result[0].Std_Name_A1.Nvl("");
+            txtStdNameA2.Text = e.Result[0].Std_Name_A2.Nvl("");
+            txtStdNameA3.Text = e.Result[0].Std_Name_A3.Nvl("");
+            txtStdNameA4.Text = e.Result[0].Std_Name_A4.Nvl("");
+            txtStdNameE1.Text = e.Result[0].Std_Name_E1.Nvl("");
+            txtStdNameE2.Text = e.Result[0].Std_Name_E2.Nvl("");
+            txtStdNameE3.Text = e.Result[0].Std_Name_E3.Nvl("");
+            txtStdNameE4.Text = e.Result[0].Std_Name_E4.Nvl("");
             dtpStdBirthday.Text = Tools.Char_To_Date(e.Result[0].Std_Birthday);
             dtpStdRtrtngDate.Text = Tools.Char_To_Date(e.Result[0].Std_Rtrtng_Date);
             ckbStdRtrtngFlag.IsChecked = e.Result[0].Std_Rtrtng_Flag.NvlIntToBool(false);
-            cmbCountryId.SelectedValue = e.Result[0].Country_Id.Nvl();
-            txtStdSchool.Text = e.Result[0].Std_School.Nvl();
-            txtStdMail.Text = e.Result[0].Std_Mail.Nvl();
-            txtStdHomeAddress.Text = e.Result[0].Std_Home_Address.Nvl();
-            txtStdHomePhone.Text = e.Result[0].Std_Home_Phone.Nvl();
-            txtStdFthrWorkAddress.Text = e.Result[0].Std_Fthr_Work_Address.Nvl();
-            txtStdFthrWorkPhone.Text = e.Result[0].Std_Fthr_Work_Phone.Nvl();
-            txtStdFthrPhone.Text = e.Result[0].Std_Fthr_Phone.Nvl();
-            txtStdFthrMail.Text = e.Result[0].Std_Fthr_Mail.Nvl();
-            txtStdMthrWorkAddress.Text = e.Result[0].Std_Mthr_Work_Address.Nvl();
-            txtStdMthrWorkPhone.Text = e.Result[0].Std_Mthr_Work_Phone.Nvl();
-            txtStdMthrPhone.Text = e.Result[0].Std_Mthr_Phone.Nvl();
-            txtStdMthrMail.Text = e.Result[0].Std_Mthr_Mail.Nvl();
+            cmbCountryId.SelectedValue = e.Result[0].Country_Id.Nvl(0m);
+            txtStdSchool.Text = e.Result[0].Std_School.Nvl("");
+            txtStdMail.Text = e.Result[0].Std_Mail.Nvl("");
+            txtStdHomeAddress.Text = e.Result[0].Std_Home_Address.Nvl("");
+            txtStdHomePhone.Text = e.Result[0].Std_Home_Phone.Nvl("");
+            txtStdFthrWorkAddress.Text = e.Result[0].Std_Fthr_Work_Address.Nvl("");
+            txtStdFthrWorkPhone.Text = e.Result[0].Std_Fthr_Work_Phone.Nvl("");
+            txtStdFthrPhone.Text = e.Result[0].Std_Fthr_Phone.Nvl("");
+            txtStdFthrMail.Text = e.Result[0].Std_Fthr_Mail.Nvl("");
+            txtStdMthrWorkAddress.Text = e.Result[0].Std_Mthr_Work_Address.Nvl("");
+            txtStdMthrWorkPhone.Text = e.Result[0].Std_Mthr_Work_Phone.Nvl("");
+            txtStdMthrPhone.Text = e.Result[0].Std_Mthr_Phone.Nvl("");
+            txtStdMthrMail.Text = e.Result[0].Std_Mthr_Mail.Nvl("");
             // The account id is kept so that save and delete send it back with the student.
-            _AccId = e.Result[0].Acc_Id.Nvl();
+            _AccId = e.Result[0].Acc_Id.Nvl(0m);
 
             svcEduStudentsInformationsClient svc = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
             svc.GetTchr_Std_DgInfoFromStdIdCompleted += new EventHandler<GetTchr_Std_DgInfoFromStdIdCompletedEventArgs>(GetTchr_Std_DgInfoFromStdId_Completed);
-            svc.GetTchr_Std_DgInfoFromStdIdAsync(e.Result[0].Std_Id.Nvl());
+            svc.GetTchr_Std_DgInfoFromStdIdAsync(e.Result[0].Std_Id.Nvl(0m));
         }
         private void GetTchr_Std_DgInfoFromStdId_Completed(object sender, GetTchr_Std_DgInfoFromStdIdCompletedEventArgs e)
         {
@@ -388,11 +384,11 @@ namespace RENVAREX.Silverlight.Edu
         private void MyValidation()
         {
             CustomValidation valText = new CustomValidation();
-            Extensions.SetValidation(txtStdNum, valText, ValidationType.MustEntered);
-            Extensions.SetValidation(txtStdNameA1, valText, ValidationType.MustEntered);
-            Extensions.SetValidation(txtStdNameA2, valText, ValidationType.MustEntered);
-            Extensions.SetValidation(txtStdNameA3, valText, ValidationType.MustEntered);
-            Extensions.SetValidation(txtStdNameA4, valText, ValidationType.MustEntered);
+            Extensions.SetValidation(txtStdNum, valText, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtStdNameA1, valText, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtStdNameA2, valText, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtStdNameA3, valText, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtStdNameA4, valText, ValidationType.NotNullOnSave);
 
             CustomValidationRENVAREX valDtp = new CustomValidationRENVAREX();
             valDtp.customDel = new CustomValidationRENVAREX.CustomDel(dtpStdBirthday_Validation);
@@ -451,32 +447,32 @@ namespace RENVAREX.Silverlight.Edu
 
                 // An empty id turns into zero, and the service treats that record as new.
                 tblObject.Std_Id = txtStdId.Text.Nvl(decimal.Zero);
-                tblObject.Std_Num = txtStdNum.Text.Nvl();
-                tblObject.Std_Name_A1 = txtStdNameA1.Text.Nvl();
-                tblObject.Std_Name_A2 = txtStdNameA2.Text.Nvl();
-                tblObject.Std_Name_A3 = txtStdNameA3.Text.Nvl();
-                tblObject.Std_Name_A4 = txtStdNameA4.Text.Nvl();
-                tblObject.Std_Name_E1 = txtStdNameE1.Text.Nvl();
-                tblObject.Std_Name_E2 = txtStdNameE2.Text.Nvl();
-                tblObject.Std_Name_E3 = txtStdNameE3.Text.Nvl();
-                tblObject.Std_Name_E4 = txtStdNameE4.Text.Nvl();
+                tblObject.Std_Num = txtStdNum.Text.Nvl("");
+                tblObject.Std_Name_A1 = txtStdNameA1.Text.Nvl("");
+                tblObject.Std_Name_A2 = txtStdNameA2.Text.Nvl("");
+                tblObject.Std_Name_A3 = txtStdNameA3.Text.Nvl("");
+                tblObject.Std_Name_A4 = txtStdNameA4.Text.Nvl("");
+                tblObject.Std_Name_E1 = txtStdNameE1.Text.Nvl("");
+                tblObject.Std_Name_E2 = txtStdNameE2.Text.Nvl("");
+                tblObject.Std_Name_E3 = txtStdNameE3.Text.Nvl("");
+                tblObject.Std_Name_E4 = txtStdNameE4.Text.Nvl("");
                 tblObject.Std_Birthday = ToolsShare.Date_To_Char(dtpStdBirthday.Text);
                 tblObject.Std_Rtrtng_Date = ToolsShare.Date_To_Char(dtpStdRtrtngDate.Text);
                 tblObject.Std_Rtrtng_Flag = ckbStdRtrtngFlag.IsChecked.NvlBoolToInt(0);
-                tblObject.Std_School = txtStdSchool.Text.Nvl();
-                tblObject.Std_Mail = txtStdMail.Text.Nvl();
-                tblObject.Std_Home_Address = txtStdHomeAddress.Text.Nvl();
-                tblObject.Std_Home_Phone = txtStdHomePhone.Text.Nvl();
-                tblObject.Std_Fthr_Work_Address = txtStdFthrWorkAddress.Text.Nvl();
-                tblObject.Std_Fthr_Work_Phone = txtStdFthrWorkPhone.Text.Nvl();
-                tblObject.Std_Fthr_Phone = txtStdFthrPhone.Text.Nvl();
-                tblObject.Std_Fthr_Mail = txtStdFthrMail.Text.Nvl();
-                tblObject.Std_Mthr_Work_Address = txtStdMthrWorkAddress.Text.Nvl();
-                tblObject.Std_Mthr_Work_Phone = txtStdMthrWorkPhone.Text.Nvl();
-                tblObject.Std_Mthr_Phone = txtStdMthrPhone.Text.Nvl();
-                tblObject.Std_Mthr_Mail = txtStdMthrMail.Text.Nvl();
+                tblObject.Std_School = txtStdSchool.Text.Nvl("");
+                tblObject.Std_Mail = txtStdMail.Text.Nvl("");
+                tblObject.Std_Home_Address = txtStdHomeAddress.Text.Nvl("");
+                tblObject.Std_Home_Phone = txtStdHomePhone.Text.Nvl("");
+                tblObject.Std_Fthr_Work_Address = txtStdFthrWorkAddress.Text.Nvl("");
+                tblObject.Std_Fthr_Work_Phone = txtStdFthrWorkPhone.Text.Nvl("");
+                tblObject.Std_Fthr_Phone = txtStdFthrPhone.Text.Nvl("");
+                tblObject.Std_Fthr_Mail = txtStdFthrMail.Text.Nvl("");
+                tblObject.Std_Mthr_Work_Address = txtStdMthrWorkAddress.Text.Nvl("");
+                tblObject.Std_Mthr_Work_Phone = txtStdMthrWorkPhone.Text.Nvl("");
+                tblObject.Std_Mthr_Phone = txtStdMthrPhone.Text.Nvl("");
+                tblObject.Std_Mthr_Mail = txtStdMthrMail.Text.Nvl("");
                 tblObject.Country_Id = cmbCountryId.SelectedValue.Nvl(decimal.Zero);
-                tblObject.Acc_Id = _AccId.Nvl();
+                tblObject.Acc_Id = _AccId.Nvl(0m);
 
                 // Only courses that have a sibling discount id above zero are sent. Courses
                 // without a discount are left out of the save.
@@ -490,8 +486,8 @@ namespace RENVAREX.Silverlight.Edu
                         tblChild.Std_Dis_Id = loc.Other["Std_Dis_Id"].Nvl(decimal.Zero);
                         // For a new student this is zero, because the real id exists only after
                         // the save and is returned in e.Result["StdId"].
-                        tblChild.Std_Id = tblObject.Std_Id.Nvl();
-                        tblChild.Crs_Id = loc.Id.Nvl();
+                        tblChild.Std_Id = tblObject.Std_Id.Nvl(0m);
+                        tblChild.Crs_Id = loc.Id.Nvl(0m);
                         tblChild.Brthr_Dis_Id = loc.Other["Brthr_Dis_Id"].Nvl(decimal.Zero);
                         fatherCensusTrackedList.Add(tblChild);
                     }
@@ -510,7 +506,7 @@ namespace RENVAREX.Silverlight.Edu
                 string msg = Tools.IsErrorEntity(e.Result);
                 // DUPLICATE_KEY is checked before the general CONTINUE test so the user sees the
                 // duplicate-number message instead of a raw error text.
-                if (msg.Nvl() == "DUPLICATE_KEY")
+                if (msg.Nvl("") == "DUPLICATE_KEY")
                 {
                     MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(RENVAREXMessages.DuplicateNum);
@@ -535,7 +531,7 @@ namespace RENVAREX.Silverlight.Edu
 
             // The name returned to the calling screen is built from the four Arabic parts only,
             // joined with single spaces. Empty parts still leave their spaces.
-            string fullName = txtStdNameA1.Text.Nvl() + " " + txtStdNameA2.Text.Nvl() + " " + txtStdNameA3.Text.Nvl() + " " + txtStdNameA4.Text.Nvl();
+            string fullName = txtStdNameA1.Text.Nvl("") + " " + txtStdNameA2.Text.Nvl("") + " " + txtStdNameA3.Text.Nvl("") + " " + txtStdNameA4.Text.Nvl("");
             // The age is the current year minus the birth year, taken from the first four
             // characters of the stored date, for example 2024 − 2010 = 14. Month and day are
             // ignored, so it can be one year higher than the exact age.
@@ -546,7 +542,7 @@ namespace RENVAREX.Silverlight.Edu
             _ReValueDic = new Dictionary<string, string>(); 
             _ReValueDic.Add("StdId", e.Result["StdId"].Nvl(""));
             _ReValueDic.Add("AccId", e.Result["AccId"].Nvl(""));
-            _ReValueDic.Add("StdName", fullName.Nvl());
+            _ReValueDic.Add("StdName", fullName.Nvl(""));
             _ReValueDic.Add("StdAge", stdAge.Nvl(""));
             _DeleteFlag = false;
             FloatingWindowHosted.Close(); MethodClosed(true);
@@ -584,7 +580,7 @@ namespace RENVAREX.Silverlight.Edu
 
                 svcEduStudentsInformationsClient svc = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
                 svc.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
-                svc.DeleteAsync(txtStdId.Text.Nvl(decimal.Zero), _AccId.Nvl());
+                svc.DeleteAsync(txtStdId.Text.Nvl(decimal.Zero), _AccId.Nvl(0m));
             }
             #endregion
         }
@@ -654,9 +650,9 @@ namespace RENVAREX.Silverlight.Edu
             {
                 //col NO هذا العمود هو خانة الارقام
                 new SearchColumnInfo {ColNameA = ("RowNo"), ColWidth = 20 },
-                new SearchColumnInfo {ColNameA = "STD_FTHR_NAME_A" , ColNameE = "STD_FTHR_NAME_E" , ColHeaderA="اسم الأب", ColHeaderE="Father Name" , SearchMode=SearchMode.MayContains, IsSerchable=true, ColWidth = 150 },
-                new SearchColumnInfo {ColNameA = "STD_FTHR_PHONE" , ColNameE = "STD_FTHR_PHONE" , ColHeaderA="هاتف الأب" , ColHeaderE="Father Phone" , SearchMode=SearchMode.MayContains, IsSerchable=true, ColWidth = 100 },
-                new SearchColumnInfo {ColNameA = "STD_MTHR_PHONE" , ColNameE = "STD_MTHR_PHONE" , ColHeaderA="هاتف الأم" , ColHeaderE="Mother Phone" , SearchMode=SearchMode.MayContains, IsSerchable=true, ColWidth = 100 },
+                new SearchColumnInfo {ColNameA = "STD_FTHR_NAME_A" , ColNameE = "STD_FTHR_NAME_E" , ColHeaderA="اسم الأب", ColHeaderE="Father Name" , SearchMode=SearchMode.Text, IsSerchable=true, ColWidth = 150 },
+                new SearchColumnInfo {ColNameA = "STD_FTHR_PHONE" , ColNameE = "STD_FTHR_PHONE" , ColHeaderA="هاتف الأب" , ColHeaderE="Father Phone" , SearchMode=SearchMode.Text, IsSerchable=true, ColWidth = 100 },
+                new SearchColumnInfo {ColNameA = "STD_MTHR_PHONE" , ColNameE = "STD_MTHR_PHONE" , ColHeaderA="هاتف الأم" , ColHeaderE="Mother Phone" , SearchMode=SearchMode.Text, IsSerchable=true, ColWidth = 100 },
                 new SearchColumnInfo {ColNameA = "STD_ID", ColWidth = 0 },
                 new SearchColumnInfo {ColNameA = "STD_NUM", ColWidth = 0 },
                 new SearchColumnInfo {ColNameA = "STD_NAME_A2", ColWidth = 0 },
@@ -732,24 +728,24 @@ namespace RENVAREX.Silverlight.Edu
                 txtStdNameA1.Text = ""; 
                 txtStdNameE1.Text = "";
                 txtStdMail.Text = "";
-                txtStdNameA2.Text = frmInnerSearch.ReValueDic["STD_NAME_A2"].Nvl();
-                txtStdNameA3.Text = frmInnerSearch.ReValueDic["STD_NAME_A3"].Nvl();
-                txtStdNameA4.Text = frmInnerSearch.ReValueDic["STD_NAME_A4"].Nvl();
-                txtStdNameE2.Text = frmInnerSearch.ReValueDic["STD_NAME_E2"].Nvl();
-                txtStdNameE3.Text = frmInnerSearch.ReValueDic["STD_NAME_E3"].Nvl();
-                txtStdNameE4.Text = frmInnerSearch.ReValueDic["STD_NAME_E4"].Nvl();
+                txtStdNameA2.Text = frmInnerSearch.ReValueDic["STD_NAME_A2"].Nvl("");
+                txtStdNameA3.Text = frmInnerSearch.ReValueDic["STD_NAME_A3"].Nvl("");
+                txtStdNameA4.Text = frmInnerSearch.ReValueDic["STD_NAME_A4"].Nvl("");
+                txtStdNameE2.Text = frmInnerSearch.ReValueDic["STD_NAME_E2"].Nvl("");
+                txtStdNameE3.Text = frmInnerSearch.ReValueDic["STD_NAME_E3"].Nvl("");
+                txtStdNameE4.Text = frmInnerSearch.ReValueDic["STD_NAME_E4"].Nvl("");
                 cmbCountryId.SelectedValue = frmInnerSearch.ReValueDic["COUNTRY_ID"].Nvl(decimal.Zero);
-                txtStdSchool.Text = frmInnerSearch.ReValueDic["STD_SCHOOL"].Nvl();
-                txtStdHomeAddress.Text = frmInnerSearch.ReValueDic["STD_HOME_ADDRESS"].Nvl();
-                txtStdHomePhone.Text = frmInnerSearch.ReValueDic["STD_HOME_PHONE"].Nvl();
-                txtStdFthrWorkAddress.Text = frmInnerSearch.ReValueDic["STD_FTHR_WORK_ADDRESS"].Nvl();
-                txtStdFthrWorkPhone.Text = frmInnerSearch.ReValueDic["STD_FTHR_WORK_PHONE"].Nvl();
-                txtStdFthrPhone.Text = frmInnerSearch.ReValueDic["STD_FTHR_PHONE"].Nvl();
-                txtStdFthrMail.Text = frmInnerSearch.ReValueDic["STD_FTHR_MAIL"].Nvl();
-                txtStdMthrWorkAddress.Text = frmInnerSearch.ReValueDic["STD_MTHR_WORK_ADDRESS"].Nvl();
-                txtStdMthrWorkPhone.Text = frmInnerSearch.ReValueDic["STD_MTHR_WORK_PHONE"].Nvl();
-                txtStdMthrPhone.Text = frmInnerSearch.ReValueDic["STD_MTHR_PHONE"].Nvl();
-                txtStdMthrMail.Text = frmInnerSearch.ReValueDic["STD_MTHR_MAIL"].Nvl();
+                txtStdSchool.Text = frmInnerSearch.ReValueDic["STD_SCHOOL"].Nvl("");
+                txtStdHomeAddress.Text = frmInnerSearch.ReValueDic["STD_HOME_ADDRESS"].Nvl("");
+                txtStdHomePhone.Text = frmInnerSearch.ReValueDic["STD_HOME_PHONE"].Nvl("");
+                txtStdFthrWorkAddress.Text = frmInnerSearch.ReValueDic["STD_FTHR_WORK_ADDRESS"].Nvl("");
+                txtStdFthrWorkPhone.Text = frmInnerSearch.ReValueDic["STD_FTHR_WORK_PHONE"].Nvl("");
+                txtStdFthrPhone.Text = frmInnerSearch.ReValueDic["STD_FTHR_PHONE"].Nvl("");
+                txtStdFthrMail.Text = frmInnerSearch.ReValueDic["STD_FTHR_MAIL"].Nvl("");
+                txtStdMthrWorkAddress.Text = frmInnerSearch.ReValueDic["STD_MTHR_WORK_ADDRESS"].Nvl("");
+                txtStdMthrWorkPhone.Text = frmInnerSearch.ReValueDic["STD_MTHR_WORK_PHONE"].Nvl("");
+                txtStdMthrPhone.Text = frmInnerSearch.ReValueDic["STD_MTHR_PHONE"].Nvl("");
+                txtStdMthrMail.Text = frmInnerSearch.ReValueDic["STD_MTHR_MAIL"].Nvl("");
             }
             MybusyIndicator.IsBusy = false;
             tabOrder.FocusOnCurrentControl();
@@ -767,7 +763,7 @@ namespace RENVAREX.Silverlight.Edu
             svc.GetBrthrDisCompleted += new EventHandler<GetBrthrDisCompletedEventArgs>(GetBrthrDis_Completed);
             // Siblings are found by matching name parts 2 to 4, and the current student id is
             // passed as well.
-            svc.GetBrthrDisAsync(txtStdId.Text.Nvl(decimal.Zero), txtStdNameA2.Text.Nvl(), txtStdNameA3.Text.Nvl(), txtStdNameA4.Text.Nvl());
+            svc.GetBrthrDisAsync(txtStdId.Text.Nvl(decimal.Zero), txtStdNameA2.Text.Nvl(""), txtStdNameA3.Text.Nvl(""), txtStdNameA4.Text.Nvl(""));
         }
         private void GetBrthrDis_Completed(object sender, GetBrthrDisCompletedEventArgs e)
         {

@@ -16,7 +16,6 @@ using RENVAREX.Entities;
 using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
 
-using RENVAREX.Silverlight.EduSearchService;
 using RENVAREX.Silverlight.EduClassesService;
 using RENVAREX.Silverlight.EduStudentsInformationsService;
 using RENVAREX.Silverlight.EduStudentsRegistrationService;
@@ -474,7 +473,7 @@ namespace RENVAREX.Silverlight.Edu
             CustomValidation tmpValidate = new CustomValidation();
 
 #pragma warning disable 618,612
-            txtStdNameA.SetValidation(tmpValidate, ValidationType.Empty);
+            txtStdNameA.SetValidation(tmpValidate, ValidationType.NotNullOnSave);
             // The three amount boxes are checked as integers. A fractional value typed by the user
             // fails validation when OK is pressed.
             txtStdRgstrDisPercent.SetValidation(tmpValidate, ValidationType.Integer);
@@ -514,7 +513,7 @@ namespace RENVAREX.Silverlight.Edu
                     new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20}, 
                     new SearchColumnInfo () { ColNameA ="STD_BIRTHDAY", ColWidth = 0},
                     new SearchColumnInfo() { ColNameA = "STD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100}, 
-                    new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.StartWith, IsSerchable = true, ColWidth = 200} 
+                    new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200} 
                 };
 
             FloatingWindow1 fw = new FloatingWindow1();
@@ -778,11 +777,11 @@ namespace RENVAREX.Silverlight.Edu
 
             // 7- Call Service
             svcEduStudentsRegistrationClient Operations = HitWcfFactory.Create<svcEduStudentsRegistrationClient>();
-            Operations.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            Operations.SaveCompleted += new EventHandler<EduStudentsRegistrationService.SaveCompletedEventArgs>(Save_Completed);
             Operations.SaveAsync(mRgstr, mdRgstrExtraFees, mdAcc_Distribution);
         }
 
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, EduStudentsRegistrationService.SaveCompletedEventArgs e)
         {
             // 1- Check Error .... MessageBox and exit
             try
@@ -843,12 +842,12 @@ namespace RENVAREX.Silverlight.Edu
                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
                 svcEduStudentsRegistrationClient Operations = HitWcfFactory.Create<svcEduStudentsRegistrationClient>();
-                Operations.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                Operations.DeleteCompleted += new EventHandler<EduStudentsRegistrationService.DeleteCompletedEventArgs>(Delete_Completed);
                 Operations.DeleteAsync(ToolsShare.Nvl(_OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Id, 0m));
             }
         }
 
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, EduStudentsRegistrationService.DeleteCompletedEventArgs e)
         {
             // Delete result codes: -2 means the registration already has a receipt. Otherwise it
             // goes through the error check, and 2 means it has discounts. Both block the delete. A
@@ -932,7 +931,7 @@ namespace RENVAREX.Silverlight.Edu
 
                     try
                     {
-                        dg1.ScrollToPercent(ScrollMode.ScrollViewer, 0);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, 0);
                     }
                     catch (Exception ex)
                     {
@@ -960,7 +959,7 @@ namespace RENVAREX.Silverlight.Edu
 
                     try
                     {
-                        dg1.ScrollToPercent(ScrollMode.ScrollViewer, 0);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, 0);
                     }
                     catch (Exception ex)
                     {
@@ -1184,7 +1183,7 @@ namespace RENVAREX.Silverlight.Edu
 
                     try
                     {
-                        dg2.ScrollToPercent(ScrollMode.ScrollViewer, 0);
+                        dg2.ScrollToPercent(ScrollMode.Vertical, 0);
                     }
                     catch (Exception ex)
                     {
@@ -1210,7 +1209,7 @@ namespace RENVAREX.Silverlight.Edu
 
                     try
                     {
-                        dg2.ScrollToPercent(ScrollMode.ScrollViewer, 0);
+                        dg2.ScrollToPercent(ScrollMode.Vertical, 0);
                     }
                     catch (Exception ex)
                     {

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 
-using RENVAREX.Silverlight.servUser;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel.DataAnnotations;
@@ -14,7 +13,6 @@ using RENVAREX.Silverlight.EduTeachersInformationsService;
 using RENVAREX.Entities.EDU;
 using System.Linq;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.CommonHelper;
 
 
 namespace RENVAREX.Silverlight.Edu
@@ -213,9 +211,9 @@ namespace RENVAREX.Silverlight.Edu
 
             // The number and Arabic-name boxes get the digit-only rule, and the first phone gets
             // the include-digit rule.
-            this.txtTchrNum.SetValidation(tstCustomValidation, ValidationType.OnlyDigit);
-            this.txtTchrNameA.SetValidation(tstCustomValidation, ValidationType.OnlyDigit);
-            this.txtTchrPhone1.SetValidation(tstCustomValidation, ValidationType.IncludeDigit);
+            this.txtTchrNum.SetValidation(tstCustomValidation, ValidationType.NotNull);
+            this.txtTchrNameA.SetValidation(tstCustomValidation, ValidationType.NotNull);
+            this.txtTchrPhone1.SetValidation(tstCustomValidation, ValidationType.Numeric);
 
             new CustomValidationRENVAREX();
         }

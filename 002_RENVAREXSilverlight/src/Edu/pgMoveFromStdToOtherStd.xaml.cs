@@ -85,7 +85,7 @@ namespace RENVAREX.Silverlight.Edu
             scols.Add(new SearchColumnInfo() { ColNameA = "STD_BIRTHDAY", ColWidth = 0 });
             scols.Add(new SearchColumnInfo() { ColNameA = "STD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
             // STD_NAME_A1 is the only searchable column, matched from the start of the name.
-            scols.Add(new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name",SearchMode= SearchMode.MatchBegin,IsSerchable=true, ColWidth = 200 });
+            scols.Add(new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name",SearchMode= SearchMode.NumberBeginning,IsSerchable=true, ColWidth = 200 });
             // ***********************************************
             FloatingWindow1 floatWin = new FloatingWindow1();
             SearchLargeData fastSrch = null;

@@ -616,7 +616,7 @@ namespace RENVAREX.Silverlight.Edu
             cols.Add(new SearchColumnInfo() { ColNameA = "TCHR_ID", ColWidth = 0 });
             cols.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             cols.Add(new SearchColumnInfo() { ColNameA = "TCHR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            cols.Add(new SearchColumnInfo() { ColNameA = "TCHR_NAME_A", ColNameE = "TCHR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.like, IsSerchable = true, ColWidth = 200 });
+            cols.Add(new SearchColumnInfo() { ColNameA = "TCHR_NAME_A", ColNameE = "TCHR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
             cols.Add(new SearchColumnInfo() { ColNameA = "TCHR_FEES_PER_HOUR", ColWidth = 0 });
 
             ChildWindow1 SearchWindow = new ChildWindow1();
@@ -756,7 +756,7 @@ namespace RENVAREX.Silverlight.Edu
             if (type.ToUpper() == "NAME".ToUpper())
             {
                 cols.Add(new SearchColumnInfo() { ColNameA = "STD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                cols.Add(new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.like, IsSerchable = true, ColWidth = 200 });
+                cols.Add(new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name", SearchMode = SearchMode.Text, IsSerchable = true, ColWidth = 200 });
                 srch = new Search.SearchLargeData("EDU_STUDENTS", "ALL", "STD_ID", cols);
 
                 if (searchType.ToUpper() == "TXT".ToUpper())
@@ -766,7 +766,7 @@ namespace RENVAREX.Silverlight.Edu
             }
             else if (type.ToUpper() == "NUM".ToUpper())
             {
-                cols.Add(new SearchColumnInfo() { ColNameA = "STD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = SearchMode.Equal, IsSerchable = true, ColWidth = 100 });
+                cols.Add(new SearchColumnInfo() { ColNameA = "STD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", SearchMode = SearchMode.Number, IsSerchable = true, ColWidth = 100 });
                 cols.Add(new SearchColumnInfo() { ColNameA = "STD_NAME_A1", ColNameE = "STD_NAME_E1", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 srch = new Search.SearchLargeData("EDU_STUDENTS", "ALL", "STD_ID", cols);
 
