@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Silverlight.Fin;
 using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Law

@@ -15,10 +15,6 @@ using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.SysEntities;
-using RENVAREX.Silverlight.UserManagementService;
-using RENVAREX.Silverlight.Security;
-using RENVAREX.UI.Lng.Silver;
 #endregion
 
 /*
@@ -324,15 +320,15 @@ namespace RENVAREX.Silverlight.Law
             var customVal1 = new CustomValidation();
             
             //تسلسل
-            txtCasExpNum.SetValidation(customVal1, ValidationType.NumberAndTextAndSpaces);
+            txtCasExpNum.SetValidation(customVal1, ValidationType.NotNullOnSave);
             //اسم العميل
-            txtAccName.SetValidation(customVal1, ValidationType.NumberAndAlphabet);
+            txtAccName.SetValidation(customVal1, ValidationType.NotNullOnSave);
             //رقم
-            txtCaseNum.SetValidation(customVal1, ValidationType.NumberAndAlphabet);
+            txtCaseNum.SetValidation(customVal1, ValidationType.NotNullOnSave);
             //سنة
-            txtCaseYear.SetValidation(customVal1, ValidationType.NumberAndAlphabet);
+            txtCaseYear.SetValidation(customVal1, ValidationType.NotNullOnSave);
             //رقم المكتب
-            txtCaseMyNum.SetValidation(customVal1, ValidationType.NumberAndAlphabet);
+            txtCaseMyNum.SetValidation(customVal1, ValidationType.NotNullOnSave);
 
 
             var customValDtp = new CustomValidationRENVAREX();
@@ -385,12 +381,12 @@ namespace RENVAREX.Silverlight.Law
 
             xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_ID", ColWidth = 0 });
             xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Agent num", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Agent name", ColWidth = 100, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ الادخال", ColHeaderE = "Admition Date", ColWidth = 120, SearchMode = SearchMode.DateTime, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Agent num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Agent name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ الادخال", ColHeaderE = "Admition Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
 
             #endregion
 
@@ -769,14 +765,14 @@ namespace RENVAREX.Silverlight.Law
 
             xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAS_EXP_ID", ColWidth = 0 });
             xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAS_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAS_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.DateTime, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Agent num", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Agent name", ColWidth = 100, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColHeaderA = "رقم القضية", ColHeaderE = "Case num", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.NumberAndText, IsSerchable = true });
-            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ ادخال القضية", ColHeaderE = "Case date entry", ColWidth = 120, SearchMode = SearchMode.DateTime, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAS_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CAS_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Agent num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Agent name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_NUM", ColHeaderA = "رقم القضية", ColHeaderE = "Case num", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            xSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", ColHeaderA = "تاريخ ادخال القضية", ColHeaderE = "Case date entry", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
             #endregion
 
             ChildWindow1 ChildWindow1Show = new ChildWindow1();

@@ -4,16 +4,9 @@ using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Threading;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Silver.EntitySets;
-using RENVAREX.Interface;
 using System.Linq;
 using RENVAREX.Silverlight.Utilities;
-using SharedResources;
-using RENVAREX.Entities.Silver.ShardObject;
-using RENVAREX.Silverlight.Print;
-using RENVAREX.Silverlight.EntitySets.Myums;
 using System.Windows;
-using RENVAREX.Silverlight.Cmp;
 using System.Windows.Browser;
 
 #endregion
@@ -117,7 +110,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 SchUC = new Search.SearchLargeData("ACC_SUB", "ORDERKEY",
                     "ACC_NAME_A@الاسم", "ACC_NAME_E@Name",
-                    SearchMode.ClintWaitDown,
+                    SearchMode.Text,
                     "ACC_ID", vSearchColumns);
                 if (!vIsEmpty)
                 {
@@ -143,7 +136,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 SchUC = new Search.SearchLargeData("ACC_SUB", "ORDERKEY",
                     "ACC_NUM@الرقم", "ACC_NUM@No",
-                    SearchMode.ClintWaitDown,
+                    SearchMode.Text,
                     "ACC_ID", vSearchColumns
                     );
 
@@ -266,23 +259,23 @@ namespace RENVAREX.Silverlight.Law
             vSearchColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
             {   ColNameA = "CASE_NUM", ColNameE = "CASE_NUM", ColHeaderA = "الرقم", ColHeaderE = "Num",
                 IsFocused = true, ColWidth = 80,
-                SearchMode = SearchMode.ClintWaitDown,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             vSearchColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CASE_YEAR", ColNameE = "CASE_YEAR",
                 ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 80,
-                SearchMode = SearchMode.ClintWaitDown,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             vSearchColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CASE_MY_NUM", ColNameE = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num",
                 ColWidth = 100,
-                SearchMode = SearchMode.ClintWaitDown,
+                SearchMode = SearchMode.Text,
                 IsSerchable = true
             });
             vSearchColumns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CASE_ADMISSION_DATE", 
                 ColHeaderA = "تاريخ الادخال", ColHeaderE = "Admittion Date",
                 ColWidth = 120,
-                SearchMode = SearchMode.Detail,
+                SearchMode = SearchMode.Date,
                 IsSerchable = true
             });
 

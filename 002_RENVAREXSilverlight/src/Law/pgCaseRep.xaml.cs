@@ -279,7 +279,7 @@ namespace RENVAREX.Silverlight.Law
             SearchLargeData searchControl = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                searchControl = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.OrderBy, "ACC_ID", searchInfo);
+                searchControl = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", searchInfo);
                 if (vIsEmpty == false)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())
@@ -302,7 +302,7 @@ namespace RENVAREX.Silverlight.Law
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                searchControl = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.OrderBy, "ACC_ID", searchInfo);
+                searchControl = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", searchInfo);
                 if (vIsEmpty == false)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())

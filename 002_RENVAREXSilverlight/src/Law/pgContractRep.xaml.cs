@@ -241,7 +241,7 @@ namespace RENVAREX.Silverlight.Law
             FloatingWindow1 _FloatingWindow1Acc = new FloatingWindow1();
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                frmSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.StartValue, "ACC_ID", columnsInfo4Search);
+                frmSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.NumberBeginning, "ACC_ID", columnsInfo4Search);
                 if (vIsEmpty == false)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())
@@ -261,7 +261,7 @@ namespace RENVAREX.Silverlight.Law
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                frmSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.StartValue, "ACC_ID", columnsInfo4Search);
+                frmSearchOneColumn = new Search.SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.NumberBeginning, "ACC_ID", columnsInfo4Search);
                 if (vIsEmpty == false)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())

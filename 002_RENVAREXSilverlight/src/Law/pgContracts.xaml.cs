@@ -8,16 +8,12 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.ComponentModel.DataAnnotations;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.Silver.AdvancedClasses;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.LawLawyersService;
-using RENVAREX.EntityInfo.SilverModel;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Law
 {
@@ -56,7 +52,7 @@ namespace RENVAREX.Silverlight.Law
         //------------------------------------------------------------
         public pgContracts()
         {
-            _Lng = RENVAREX.UI.Lng.Silver.CommonValues.Lng;
+            _Lng = RENVAREX.Silverlight.CommonValues.Lng;
             _CancelWithNoRows = 0;
             InitializeComponent();
 
@@ -95,7 +91,7 @@ namespace RENVAREX.Silverlight.Law
             lstCombo.Add("CONTRACT_TYPE");
             lstCombo.Add("LAW_TAX");
 
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
             lock (this)
             {
@@ -125,13 +121,13 @@ namespace RENVAREX.Silverlight.Law
         }
         private void IsAccountsDirected_Completed(object sender, IsAccountsDirectedCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             // A result of 1 leaves the busy indicator up showing the MustDirect message and does
             // not decrement the counter, so the page stays blocked.
             if (ToolsShare.Nvl(e.Result, 0) == 1)
             {
-                MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.MustDirect;
+                MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.MustDirect;
                 return;
             }
             lock (this)
@@ -142,7 +138,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vErrorMessage != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -217,7 +213,7 @@ namespace RENVAREX.Silverlight.Law
             txtAccNum.SetValidation(vCustomValidation, ValidationType.NotNull);
             sp1txtFeeAddDiscAmount.SetValidation(vCustomValidation, ValidationType.NotNull);
             sp2txtFeeAddDiscAmount.SetValidation(vCustomValidation, ValidationType.NotNull);
-            sp2txtFeeAddDiscPercent.SetValidation(vCustomValidation, ValidationType.MoreOrEqualOne);
+            sp2txtFeeAddDiscPercent.SetValidation(vCustomValidation, ValidationType.Numeric);
 
             CustomValidationRENVAREX vCustomDTPSp1Date = new CustomValidationRENVAREX();
             vCustomDTPSp1Date.customDel = new CustomValidationRENVAREX.CustomDel(sp1dtpFeeAddDiscDate_Validation);
@@ -244,30 +240,30 @@ namespace RENVAREX.Silverlight.Law
             // A fee line date must fall within the contract period From–To, inclusive. Dates are
             // compared as the values returned by Date_To_Char.
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(sp1dtpFeeAddDiscDate.Text), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(sp1dtpFeeAddDiscDate.Text), 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.TheEnterDateOutofDate);
-            if (sp1dtpFeeAddDiscDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NotNullOnSave);
+                throw new ValidationException(RENVAREX.RENVAREXMessages.TheEnterDateOutofDate);
+            if (sp1dtpFeeAddDiscDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.RENVAREXMessages.NotNullOnSave);
             return vStrValue;
         }
         public string sp2dtpFeeAddDiscDate_Validation(string vStrValue)
         {
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(sp2dtpFeeAddDiscDate.Text), 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(sp2dtpFeeAddDiscDate.Text), 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.TheEnterDateOutofDate);
-            if (sp2dtpFeeAddDiscDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NotNullOnSave);
+                throw new ValidationException(RENVAREX.RENVAREXMessages.TheEnterDateOutofDate);
+            if (sp2dtpFeeAddDiscDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.RENVAREXMessages.NotNullOnSave);
             return vStrValue;
         }
         public string dtpContDate_Validation(string vStrValue)
         {
             // The contract date must lie between CommonValues.FromDate and CommonValues.ToDate.
-            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDate.Text), 0) > ToolsShare.Nvl((RENVAREX.EntityInfo.SilverModel.CommonValues.ToDate), 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDate.Text), 0) < ToolsShare.Nvl((RENVAREX.EntityInfo.SilverModel.CommonValues.FromDate), 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.TheEnterDateOutofDate);
-            if (dtpContDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NotNullOnSave);
+            if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDate.Text), 0) > ToolsShare.Nvl((RENVAREX.Silverlight.CommonValues.ToDate), 0) || ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDate.Text), 0) < ToolsShare.Nvl((RENVAREX.Silverlight.CommonValues.FromDate), 0))
+                throw new ValidationException(RENVAREX.RENVAREXMessages.TheEnterDateOutofDate);
+            if (dtpContDate.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.RENVAREXMessages.NotNullOnSave);
             return vStrValue;
         }
         public string dtpContDateFrom_Validation(string vStrValue)
         {
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.FromDateGreaterToDate);
-            if (dtpContDateFrom.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NotNullOnSave);
+                throw new ValidationException(RENVAREX.RENVAREXMessages.FromDateGreaterToDate);
+            if (dtpContDateFrom.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.RENVAREXMessages.NotNullOnSave);
 
             //****
             foreach (var row in _obsLawFeesAdds)
@@ -275,32 +271,32 @@ namespace RENVAREX.Silverlight.Law
                 // The period start cannot move past the date of any existing added or discount
                 // line.
                 if (ToolsShare.Nvl(row.Fee_Add_Disc_Date, 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0))
-                    throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.DateConflictingWithRecords);
+                    throw new ValidationException(RENVAREX.RENVAREXMessages.DateConflictingWithRecords);
             }
             foreach (var row in _obsLawFeesDiscs)
             {
                 if (ToolsShare.Nvl(row.Fee_Add_Disc_Date, 0) < ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0))
-                    throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.DateConflictingWithRecords);
+                    throw new ValidationException(RENVAREX.RENVAREXMessages.DateConflictingWithRecords);
             }
             return vStrValue;
         }
         public string dtpContDateTo_Validation(string vStrValue)
         {
             if (ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateFrom.Text), 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.FromDateGreaterToDate);
-            if (dtpContDateFrom.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NotNullOnSave);
+                throw new ValidationException(RENVAREX.RENVAREXMessages.FromDateGreaterToDate);
+            if (dtpContDateFrom.Text.Trim().Length == 0) throw new ValidationException(RENVAREX.RENVAREXMessages.NotNullOnSave);
 
             //****
             foreach (var row in _obsLawFeesAdds)
             {
                 // The period end cannot move before the date of any existing line.
                 if (ToolsShare.Nvl(row.Fee_Add_Disc_Date, 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                    throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.DateConflictingWithRecords);
+                    throw new ValidationException(RENVAREX.RENVAREXMessages.DateConflictingWithRecords);
             }
             foreach (var row in _obsLawFeesDiscs)
             {
                 if (ToolsShare.Nvl(row.Fee_Add_Disc_Date, 0) > ToolsShare.Nvl(ToolsShare.Date_To_Char(dtpContDateTo.Text), 0))
-                    throw new ValidationException(RENVAREX.UI.Lng.Silver.RENVAREXMessages.DateConflictingWithRecords);
+                    throw new ValidationException(RENVAREX.RENVAREXMessages.DateConflictingWithRecords);
             }
             return vStrValue;
         }
@@ -333,13 +329,13 @@ namespace RENVAREX.Silverlight.Law
         }
         private void MyToolTips()
         {
-            btnDelete.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.ToolTipBtnDelete);
-            btnNew.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnNew);
-            btnEdit.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnEdit);
-            btnSave.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnSave);
-            btnSearch.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.ToolTipBtnSearch);
-            btnPrint.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.ToolTipBtnPrint);
-            ckbPrintVoucher.SetValue(ToolTipService.ToolTipProperty, RENVAREX.UI.Lng.Silver.RENVAREXMessages.ToolTipCkbPrintVoucher);
+            btnDelete.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.ToolTipBtnDelete);
+            btnNew.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.btnNew);
+            btnEdit.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.btnEdit);
+            btnSave.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.btnSave);
+            btnSearch.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.ToolTipBtnSearch);
+            btnPrint.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.ToolTipBtnPrint);
+            ckbPrintVoucher.SetValue(ToolTipService.ToolTipProperty, RENVAREX.RENVAREXMessages.ToolTipCkbPrintVoucher);
         }
         private void ClearAll()
         {
@@ -362,22 +358,22 @@ namespace RENVAREX.Silverlight.Law
             dtpContDateTo.Text = "";
             lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
             txtAccName.Text = ""; txtAccNum.Text = "";
-            txtContAmount.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtContTax.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtContTotal.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeAddAmountSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeAddTaxSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeAddTotalSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscAmountSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscTaxSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscTotalSum.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscPercent.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            txtContAmount.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtContTax.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtContTotal.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeAddAmountSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeAddTaxSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeAddTotalSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscAmountSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscTaxSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscTotalSum.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscPercent.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
             cmbLawComIdContractType.SelectedIndex = 0;
             cmbLawComIdLawTax.SelectedIndex = 0;
             CalculateSums();
@@ -411,7 +407,7 @@ namespace RENVAREX.Silverlight.Law
             EnableFields(true);
             lock (this)
             {
-                MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
                 _MybusyIndicatorCount += 1;
                 svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
@@ -423,12 +419,12 @@ namespace RENVAREX.Silverlight.Law
             // SaveDContracts_Completed).
             _CancelWithNoRows = 1;
             imgSave.Source = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Cancel.png", UriKind.RelativeOrAbsolute));
-            btlSave.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.Cancel;
+            btlSave.Text = RENVAREX.RENVAREXMessages.Cancel;
             cmbLawComIdContractType.Focus();
         }
         private void GetMaxNumContractsContracts_Completed(object sender, GetMaxNumContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             txtContNum.Text = ToolsShare.Nvl(e.Result, "0");
             //for update and navigation,  work with e.UserState only
@@ -456,7 +452,7 @@ namespace RENVAREX.Silverlight.Law
             }
             else
             {
-                MessageBoxPopUp.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NothingToEdit);
+                MessageBoxPopUp.Show(RENVAREX.RENVAREXMessages.NothingToEdit);
             }
             dtpContDateFrom.Focus();
         }
@@ -464,7 +460,7 @@ namespace RENVAREX.Silverlight.Law
         {
             if (ToolsShare.Nvl(_LawContracts.Cont_Id, 0) == 0)
             {
-                MessageBoxPopUp.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.ThereIsNoRecordsToDelete);
+                MessageBoxPopUp.Show(RENVAREX.RENVAREXMessages.ThereIsNoRecordsToDelete);
                 return;
             }
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
@@ -485,14 +481,14 @@ namespace RENVAREX.Silverlight.Law
                     element2.ColumnName = "Cont_Id";
                     element2.ColumnData = ToolsShare.Nvl(_LawContracts.Cont_Id, decimal.Zero);
                     _obsDeletedEntitiesInfo.Add(element2);
-                    MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeletingInProcess;
+                    MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
                     vLawServices.DeleteContractsCompleted += new EventHandler<DeleteContractsCompletedEventArgs>(DeleteContracts_Completed);
                     vLawServices.DeleteContractsAsync(_obsDeletedEntitiesInfo, "M");
                 }
             };
-            messageBox.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.Alert, RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeleteSure, RENVAREX.EntityInfo.SilverModel.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREX.RENVAREXMessages.Alert, RENVAREX.RENVAREXMessages.DeleteSure, RENVAREX.Silverlight.Buttons.YesNoCancel);
         }
         private void EnablePrivetFields(bool vIsEnabled)
         {
@@ -521,9 +517,9 @@ namespace RENVAREX.Silverlight.Law
                                  new SearchColumnInfo{ColNameA = "CONT_ID",ColWidth=0},
                                  new SearchColumnInfo{ ColNameA = "RowNo",ColWidth=0 } ,
                                  //-------------------------
-                                 new SearchColumnInfo{ ColNameA = "CONT_NUM", ColNameE = "CONT_NUM" , ColHeaderA = "رقم العقد" ,ColHeaderE = "Cont num", ColWidth = 80 ,SearchMode = SearchMode.TextAny, IsSerchable = true},
+                                 new SearchColumnInfo{ ColNameA = "CONT_NUM", ColNameE = "CONT_NUM" , ColHeaderA = "رقم العقد" ,ColHeaderE = "Cont num", ColWidth = 80 ,SearchMode = SearchMode.Text, IsSerchable = true},
                                  new SearchColumnInfo{ ColNameA = "CONT_DATE", ColNameE = "CONT_DATE" , ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120 , SearchMode = SearchMode.Date , IsSerchable = true },
-                                 new SearchColumnInfo{ ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E" , ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150 , SearchMode = SearchMode.TextAny , IsSerchable = true }
+                                 new SearchColumnInfo{ ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E" , ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 150 , SearchMode = SearchMode.Text , IsSerchable = true }
                                   };
 
             ChildWindow1 vChildWindow = new ChildWindow1();
@@ -533,7 +529,7 @@ namespace RENVAREX.Silverlight.Law
             vSearchLargeDataCustomers.ChildWindowHosted = vChildWindow;
             vChildWindow.rootGrid.Children.Add(vSearchLargeDataCustomers);
             vChildWindow.Width = 600; vChildWindow.Height = 400;
-            string vStrTitle = RENVAREX.UI.Lng.Silver.RENVAREXMessages.PgContractsSearch;
+            string vStrTitle = RENVAREX.RENVAREXMessages.PgContractsSearch;
             vChildWindow.Title = vStrTitle;
             vSearchLargeDataCustomers.Closed += new EventHandler(frmSearchOneColumn_ClosedContractsM);
             vSearchLargeDataCustomers.ShowAndCloseIfOneRowFound();
@@ -545,7 +541,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 ClearAll();
 
-                MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+                MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
                 lock (this)
@@ -575,7 +571,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void GetPayIdCont_Completed(object sender, GetPayIdContCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             // Any non-zero result marks the contract as paid. This disables the tax combo in
             // EnableFields and stops cmbLawComIdLawTax_SelectionChanged from recalculating tax.
@@ -589,7 +585,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void GetMContracts_Completed(object sender, GetMContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             // The header object is replaced by the one returned from the server, so later saves
             // send the loaded contract together with its id and saved flag.
@@ -605,13 +601,13 @@ namespace RENVAREX.Silverlight.Law
             cmbLawComIdLawTax.SelectedValue = ToolsShare.Nvl(_LawContracts.Law_Com_Id_Law_Tax, decimal.Zero);
             txtContAmount.Text = ToolsShare.Nvl(_LawContracts.Cont_Amount, "");
             txtContTax.Text = ToolsShare.Nvl(_LawContracts.Cont_Tax, "");
-            txtContTotal.Text = ToolsShare.Nvl(_LawContracts.Cont_Total, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            txtContTotal.Text = ToolsShare.Nvl(_LawContracts.Cont_Total, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
             lblContSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_LawContracts.Cont_Saved_Flag, 0) == 1 ? "مكتمل" : "غير مكتمل" : ToolsShare.Nvl(_LawContracts.Cont_Saved_Flag, 0) == 1 ? "Compleated" : "Uncompleted";
             // A loaded contract resets the Cancel state set by btnNew, and the save button shows
             // Save again.
             _CancelWithNoRows = 0;
             imgSave.Source = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Save.png", UriKind.RelativeOrAbsolute));
-            btlSave.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.Save;
+            btlSave.Text = RENVAREX.RENVAREXMessages.Save;
             lock (this)
             {
                 _MybusyIndicatorCount -= 1;
@@ -620,7 +616,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void GetAllDContracts_Completed(object sender, GetAllDContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             // Type 1 rows go to added fees and type 2 rows to discounts. Rows of any other type
             // are not shown.
@@ -666,7 +662,7 @@ namespace RENVAREX.Silverlight.Law
                     element.ColumnName = "Fee_Add_Disc_Id";
                     element.ColumnData = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Id, decimal.Zero);
                     _obsDeletedEntitiesInfo.Add(element);
-                    MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeletingInProcess;
+                    MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
                     // A contract marked complete (flag 1) is first reset to flag 0 through
@@ -686,11 +682,11 @@ namespace RENVAREX.Silverlight.Law
 
                 }
             };
-            messageBox.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.Alert, RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeleteSure, RENVAREX.EntityInfo.SilverModel.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREX.RENVAREXMessages.Alert, RENVAREX.RENVAREXMessages.DeleteSure, RENVAREX.Silverlight.Buttons.YesNoCancel);
         }
         private void DeleteContracts_Completed(object sender, DeleteContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE")
             {
                 _RowIndex1 = -1; _RowIndex2 = -1;
@@ -736,10 +732,10 @@ namespace RENVAREX.Silverlight.Law
             int vRowIndex = ToolsShare.Nvl(_RowIndex1, 0);
             _FeeAddId = _obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Id;
             sp1dtpFeeAddDiscDate.Text = Tools.Char_To_Date(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Date);
-            sp1txtFeeAddDiscAmount.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Amount, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscTax.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Tax, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscTotal.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Total, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txbAddRow1.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.Edit;
+            sp1txtFeeAddDiscAmount.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Amount, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTax.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Tax, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTotal.Text = ToolsShare.Nvl(_obsLawFeesAdds[vRowIndex].Fee_Add_Disc_Total, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txbAddRow1.Text = RENVAREX.RENVAREXMessages.Edit;
             sp1dtpFeeAddDiscDate.Focus();
         }
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
@@ -759,7 +755,7 @@ namespace RENVAREX.Silverlight.Law
                     element.ColumnName = "Fee_Add_Disc_Id";
                     element.ColumnData = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Id, decimal.Zero);
                     _obsDeletedEntitiesInfo.Add(element);
-                    MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeletingInProcess;
+                    MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
                     if (_LawContracts.Cont_Saved_Flag == 1)
@@ -774,7 +770,7 @@ namespace RENVAREX.Silverlight.Law
                     }
                 }
             };
-            messageBox.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.Alert, RENVAREX.UI.Lng.Silver.RENVAREXMessages.DeleteSure, RENVAREX.EntityInfo.SilverModel.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREX.RENVAREXMessages.Alert, RENVAREX.RENVAREXMessages.DeleteSure, RENVAREX.Silverlight.Buttons.YesNoCancel);
         }
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
@@ -783,15 +779,15 @@ namespace RENVAREX.Silverlight.Law
             int vRowIndex = ToolsShare.Nvl(_RowIndex2, 0);
             _FeeDiscId = _obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Id;
             sp2dtpFeeAddDiscDate.Text = Tools.Char_To_Date(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Date);
-            sp2txtFeeAddDiscAmount.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Amount, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscTax.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Tax, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscTotal.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Total, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscAmount.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Amount, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTax.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Tax, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTotal.Text = ToolsShare.Nvl(_obsLawFeesDiscs[vRowIndex].Fee_Add_Disc_Total, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
             // The percent shown for an edited discount is derived from its amount and the current
             // contract amount, not read from the row.
             sp2txtFeeAddDiscPercent.Text = (
                 ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * 100 /
-                    ToolsShare.Nvl(txtContAmount.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txbAddRow2.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.Edit;
+                    ToolsShare.Nvl(txtContAmount.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txbAddRow2.Text = RENVAREX.RENVAREXMessages.Edit;
             sp2dtpFeeAddDiscDate.Focus();
         }
         private void btnAddRow1_Click(object sender, RoutedEventArgs e)
@@ -805,7 +801,7 @@ namespace RENVAREX.Silverlight.Law
             // A zero amount is ignored without any message.
             if (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) == 0.0) return;
 
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.SaveingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             // With no contract id yet, the header is saved first with saved flag 0 and with the
             // current lines list emptied. The UserState "SaveLawFeesAdded" makes
@@ -825,7 +821,7 @@ namespace RENVAREX.Silverlight.Law
         private void SaveMContracts_Completed(object sender, SaveMContractsCompletedEventArgs e)
         {
             int intMarker = -999;
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             //for update and navigation,  work with e.UserState only
             if (e.Result == decimal.Parse(intMarker.ToString()))
@@ -915,7 +911,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void SaveDContracts_Completed(object sender, SaveDContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -947,7 +943,7 @@ namespace RENVAREX.Silverlight.Law
                     ClearStackPanelFields("sp1");
                     _FeeAddId = 0;
                     _RowIndex1 = -1;
-                    txbAddRow1.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnAddRow;
+                    txbAddRow1.Text = RENVAREX.RENVAREXMessages.btnAddRow;
                     break;
                 case "DISC":
                     if (_obsLawFeesDiscs == null)
@@ -966,7 +962,7 @@ namespace RENVAREX.Silverlight.Law
                     ClearStackPanelFields("sp2");
                     _FeeDiscId = 0;
                     _RowIndex2 = -1;
-                    txbAddRow2.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnAddRow;
+                    txbAddRow2.Text = RENVAREX.RENVAREXMessages.btnAddRow;
                     break;
             }
             // Once any added or discount line exists, the save button shows Save instead of
@@ -975,7 +971,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 _CancelWithNoRows = 0;
                 imgSave.Source = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Save.png", UriKind.RelativeOrAbsolute));
-                btlSave.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.Save;
+                btlSave.Text = RENVAREX.RENVAREXMessages.Save;
             }
             // Header fields are relocked here because at least one line now exists (see
             // EnablePrivetFields).
@@ -986,7 +982,7 @@ namespace RENVAREX.Silverlight.Law
         private void btnCancelRow1_Click(object sender, RoutedEventArgs e)
         {
             ClearStackPanelFields("sp1");
-            txbAddRow1.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnAddRow;
+            txbAddRow1.Text = RENVAREX.RENVAREXMessages.btnAddRow;
         }
         private void ClearStackPanelFields(string vStackPanelName)
         {
@@ -994,17 +990,17 @@ namespace RENVAREX.Silverlight.Law
             {
                 case "sp1":
                     sp1dtpFeeAddDiscDate.SelectedDate = DateTime.Now;
-                    sp1txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                    sp1txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                    sp1txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+                    sp1txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                    sp1txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                    sp1txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
                     _FeeAddId = 0; _RowIndex1 = -1;
                     break;
                 case "sp2":
                     sp2dtpFeeAddDiscDate.SelectedDate = DateTime.Now;
-                    sp2txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                    sp2txtFeeAddDiscPercent.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                    sp2txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                    sp2txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+                    sp2txtFeeAddDiscAmount.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                    sp2txtFeeAddDiscPercent.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                    sp2txtFeeAddDiscTax.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                    sp2txtFeeAddDiscTotal.Text = 0.ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
                     _FeeDiscId = 0; _RowIndex2 = -1;
                     break;
 
@@ -1021,7 +1017,7 @@ namespace RENVAREX.Silverlight.Law
             // Discounts are checked only for empty text. A zero amount is still sent.
             if (sp2txtFeeAddDiscAmount.Text.Length == 0) return;
 
-            MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.SaveingInProcess;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             // Same as the added-fees path: an unsaved contract gets its header saved first, and
             // "SaveLawFeesDisc" resumes with SaveD("DISC").
@@ -1040,7 +1036,7 @@ namespace RENVAREX.Silverlight.Law
         private void btnCancelRow2_Click(object sender, RoutedEventArgs e)
         {
             ClearStackPanelFields("sp2");
-            txbAddRow2.Text = RENVAREX.UI.Lng.Silver.RENVAREXMessages.btnAddRow;
+            txbAddRow2.Text = RENVAREX.RENVAREXMessages.btnAddRow;
         }
         private void txtAccNum_LostFocus(object sender, RoutedEventArgs e)
         {
@@ -1080,13 +1076,13 @@ namespace RENVAREX.Silverlight.Law
                                   };
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NUM", ColHeaderA = "الرقم",ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.TextAny, IsSerchable = true ,IsFocused = true});
+                vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NUM", ColHeaderA = "الرقم",ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true ,IsFocused = true});
                 vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E" , ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NUM", ColHeaderA = "الرقم",ColHeaderE = "Number", ColWidth = 100});
-                vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E" , ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.TextAny, IsSerchable = true, IsFocused = true });
+                vDefaultCols.Add(new SearchColumnInfo{ ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E" , ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 vFloatingWindow = new FloatingWindow1();
             SearchLargeData vSearchLargeDataCustomers = null;
@@ -1111,7 +1107,7 @@ namespace RENVAREX.Silverlight.Law
             vFloatingWindow.Width = 400;
             vFloatingWindow.Height = 400;
             FloatingWinHst.Add(vFloatingWindow);
-            string vStrTitle = RENVAREX.UI.Lng.Silver.RENVAREXMessages.PgAccSearch;
+            string vStrTitle = RENVAREX.RENVAREXMessages.PgAccSearch;
             vFloatingWindow.Title = vStrTitle;
             vSearchLargeDataCustomers.Closed += new EventHandler(frmSearchOneColumn_Closed);
             vSearchLargeDataCustomers.ShowAndCloseIfOneRowFound();
@@ -1178,16 +1174,16 @@ namespace RENVAREX.Silverlight.Law
             vSum = vFeeAddSum - vDiscSum;
             vTaxSum = vFeeAddTaxSum - vDiscTaxSum;
             vTotalSum = vFeeAddTotalSum - vDiscTotalSum;
-            txtContAmount.Text = ToolsShare.Nvl(vSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtContTax.Text = ToolsShare.Nvl(vTaxSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtContTotal.Text = ToolsShare.Nvl(vTotalSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            txtContAmount.Text = ToolsShare.Nvl(vSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtContTax.Text = ToolsShare.Nvl(vTaxSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtContTotal.Text = ToolsShare.Nvl(vTotalSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
 
-            txtFeeAddAmountSum.Text = ToolsShare.Nvl(vFeeAddSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeAddTaxSum.Text = ToolsShare.Nvl(vFeeAddTaxSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeAddTotalSum.Text = ToolsShare.Nvl(vFeeAddTotalSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscAmountSum.Text = ToolsShare.Nvl(vDiscSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscTaxSum.Text = ToolsShare.Nvl(vDiscTaxSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            txtFeeDiscTotalSum.Text = ToolsShare.Nvl(vDiscTotalSum, 0.0).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            txtFeeAddAmountSum.Text = ToolsShare.Nvl(vFeeAddSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeAddTaxSum.Text = ToolsShare.Nvl(vFeeAddTaxSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeAddTotalSum.Text = ToolsShare.Nvl(vFeeAddTotalSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscAmountSum.Text = ToolsShare.Nvl(vDiscSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscTaxSum.Text = ToolsShare.Nvl(vDiscTaxSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            txtFeeDiscTotalSum.Text = ToolsShare.Nvl(vDiscTotalSum, 0.0).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
         }
         private void sp1txtFeeAddDiscAmount_LostFocus(object sender, RoutedEventArgs e)
         {
@@ -1197,8 +1193,8 @@ namespace RENVAREX.Silverlight.Law
             double vFeeAddDiscTax = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdLawTax.SelectedItem).Other["Law_Com_Value"], 0.0);
             // Tax is amount × rate / 100, and total is amount plus that tax. For example, 1000 at
             // 15 gives 150 and 1150.
-            sp1txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp1txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp1txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp1txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp1txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
         }
         private void sp2txtFeeAddDiscAmount_LostFocus(object sender, RoutedEventArgs e)
         {
@@ -1224,17 +1220,17 @@ namespace RENVAREX.Silverlight.Law
                 // Percent to amount: 10% of a contract amount of 1300 gives 130.
                 sp2txtFeeAddDiscAmount.Text = (
                     ToolsShare.Nvl(sp2txtFeeAddDiscPercent.Text, 0.0) *
-                        ToolsShare.Nvl(txtContAmount.Text, 0.0) / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+                        ToolsShare.Nvl(txtContAmount.Text, 0.0) / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
             }
             else if (ToolsShare.Nvl(vAmountOrPercent, "") == "Amount")
             {
                 // Amount to percent: 130 × 100 / 1300 gives 10.
                 sp2txtFeeAddDiscPercent.Text =
                     (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * 100 /
-                        ToolsShare.Nvl(txtContAmount.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+                        ToolsShare.Nvl(txtContAmount.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
             }
-            sp2txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-            sp2txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp2txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+            sp2txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp2txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
         }
         private void cmbLawComIdLawTax_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -1243,22 +1239,22 @@ namespace RENVAREX.Silverlight.Law
             if (!_IsContPaid)
             {//if contract is paid => can't change tax value
                 double vFeeAddDiscTax = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdLawTax.SelectedItem).Other["Law_Com_Value"], 0.0);
-                sp1txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                sp1txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp1txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                sp2txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
-                sp2txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp2txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat);
+                sp1txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                sp1txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp1txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp1txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                sp2txtFeeAddDiscTax.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
+                sp2txtFeeAddDiscTotal.Text = (ToolsShare.Nvl(sp2txtFeeAddDiscAmount.Text, 0.0) + ToolsShare.Nvl(sp2txtFeeAddDiscTax.Text, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat);
                 foreach (LawFeesAddedDisc row in _obsLawFeesAdds)
                 {
                     // Each value is formatted with DigitFormat and parsed back, so stored tax and
                     // total are rounded to the displayed precision. For example, at 15% an amount
                     // of 1000 gives tax 150 and total 1150.
-                    row.Fee_Add_Disc_Tax = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat), 0.0);
-                    row.Fee_Add_Disc_Total = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) + ToolsShare.Nvl(row.Fee_Add_Disc_Tax, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat), 0.0);
+                    row.Fee_Add_Disc_Tax = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat), 0.0);
+                    row.Fee_Add_Disc_Total = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) + ToolsShare.Nvl(row.Fee_Add_Disc_Tax, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat), 0.0);
                 }
                 foreach (LawFeesAddedDisc row in _obsLawFeesDiscs)
                 {
-                    row.Fee_Add_Disc_Tax = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat), 0.0);
-                    row.Fee_Add_Disc_Total = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) + ToolsShare.Nvl(row.Fee_Add_Disc_Tax, 0.0)).ToString(RENVAREX.EntityInfo.SilverModel.CommonValues.DigitFormat), 0.0);
+                    row.Fee_Add_Disc_Tax = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) * vFeeAddDiscTax / 100).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat), 0.0);
+                    row.Fee_Add_Disc_Total = ToolsShare.Nvl((ToolsShare.Nvl(row.Fee_Add_Disc_Amount, 0.0) + ToolsShare.Nvl(row.Fee_Add_Disc_Tax, 0.0)).ToString(RENVAREX.Silverlight.CommonValues.DigitFormat), 0.0);
                 }
                 CalculateSums();
                 // The label switches to "Uncompleted" only when the chosen tax differs from the
@@ -1282,7 +1278,7 @@ namespace RENVAREX.Silverlight.Law
         }
         private void SavedFlagContracts_Completed(object sender, SavedFlagContractsCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -1372,7 +1368,7 @@ namespace RENVAREX.Silverlight.Law
                 // does nothing for a saved contract.
                 if (ckbPrintVoucher.IsChecked == true)
                 {
-                    MybusyIndicator.BusyContent = RENVAREX.UI.Lng.Silver.RENVAREXMessages.LoadingInProcess;
+                    MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.LoadingInProcess;
                     MybusyIndicator.IsBusy = true;
                     svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
                     vLawServices.GetVchrIdContCompleted += new EventHandler<GetVchrIdContCompletedEventArgs>(GetVchrIdCont_Completed);
@@ -1381,12 +1377,12 @@ namespace RENVAREX.Silverlight.Law
             }
             else
             {
-                MessageBoxPopUp.Show(RENVAREX.UI.Lng.Silver.RENVAREXMessages.NothingToPrint);
+                MessageBoxPopUp.Show(RENVAREX.RENVAREXMessages.NothingToPrint);
             }
         }
         private void GetVchrIdCont_Completed(object sender, GetVchrIdContCompletedEventArgs e)
         {
-            string vErrorMessage = RENVAREX.EntityInfo.SilverModel.Tools.IsErrorEntity(e.Result);
+            string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             if (vErrorMessage != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;

@@ -8,7 +8,6 @@ using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using System.Text;
-using RENVAREX.Silverlight.Law20Service;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
@@ -172,7 +171,7 @@ namespace RENVAREX.Silverlight.Law
             SearchLargeData frmSearchL = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                frmSearchL = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Contains, "ACC_ID", PColumns);
+                frmSearchL = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", PColumns);
                 // Button lookups pass vIsEmpty true, so they open with no search value and no
                 // focus target from this block.
                 if (!vIsEmpty)
@@ -199,7 +198,7 @@ namespace RENVAREX.Silverlight.Law
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                frmSearchL = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Contains, "ACC_ID", PColumns);
+                frmSearchL = new SearchLargeData("ACC_SUB", "ORDERKEY", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", PColumns);
                 if (!vIsEmpty)
                 {
                     if (vFromOrTo.ToUpper() == "From".ToUpper())

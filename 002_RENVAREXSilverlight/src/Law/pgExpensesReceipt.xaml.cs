@@ -16,8 +16,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.LawLawyersService;
-using RENVAREX.UI.Lng.Lang;
-using SilverlightControls;
 
 namespace RENVAREX.Silverlight.Law
 {
@@ -221,15 +219,15 @@ namespace RENVAREX.Silverlight.Law
         void MyValidation()
         {
             CustomValidation MyCustomValidation = new CustomValidation();
-            txtPayMNum.SetValidation(MyCustomValidation, ValidationType.IsEmpty);
-            txtAccNum.SetValidation(MyCustomValidation, ValidationType.IsEmpty);
-            txtAccName.SetValidation(MyCustomValidation, ValidationType.IsChar);
-            txtBankName.SetValidation(MyCustomValidation, ValidationType.IsChar);
-            dtpPayMChequCollectingDate.SetValidationDtp(MyCustomValidation, ValidationType.IsChar);
-            txtPayMChequNum.SetValidation(MyCustomValidation, ValidationType.IsEmpty);
-            txtPayMStamps.SetValidation(MyCustomValidation, ValidationType.IsDecimal);
-            txtPayMChequAmount.SetValidation(MyCustomValidation, ValidationType.IsEmpty);
-            txtPayMIncomTax.SetValidation(MyCustomValidation, ValidationType.IsDecimal);
+            txtPayMNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtBankName.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            dtpPayMChequCollectingDate.SetValidationDtp(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtPayMChequNum.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtPayMStamps.SetValidation(MyCustomValidation, ValidationType.Numeric);
+            txtPayMChequAmount.SetValidation(MyCustomValidation, ValidationType.NotNullOnSave);
+            txtPayMIncomTax.SetValidation(MyCustomValidation, ValidationType.Numeric);
             CustomValidationRENVAREX MyValidationRENVAREX = new CustomValidationRENVAREX();
             MyValidationRENVAREX.customDel = dtpPayMDate_Validation;
             dtpPayMDate.SetValidationDtp(MyValidationRENVAREX);
@@ -475,9 +473,9 @@ namespace RENVAREX.Silverlight.Law
             List<SearchColumnInfo> objListColSearchInfo = new List<SearchColumnInfo>();
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_ID", ColWidth = 0 });
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.IsChar, IsSerchable = true, IsFocused = true });
-            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.IsDate, IsSerchable = true });
-            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.IsChar, IsSerchable = true });
+            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.Date, IsSerchable = true });
+            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             FloatingWindow1 flWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
             SearchWindow = new SearchLargeData("LAW_PAYMENT_M_V", "ALL", "PAY_M_ID", objListColSearchInfo,
@@ -672,13 +670,13 @@ namespace RENVAREX.Silverlight.Law
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.IsChar, IsSerchable = true, IsFocused = true });
+                objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.IsChar, IsSerchable = true, IsFocused = true });
+                objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 flWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
@@ -735,7 +733,7 @@ namespace RENVAREX.Silverlight.Law
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "BANK_ID", ColWidth = 0 });
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.IsChar, IsSerchable = true, IsFocused = true });
+            objListColSearchInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             FloatingWindow1 flWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
             SearchWindow = new SearchLargeData("GEN_REF", "BANKS", "BANK_ID", objListColSearchInfo, "");

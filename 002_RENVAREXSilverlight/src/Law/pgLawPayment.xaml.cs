@@ -16,7 +16,6 @@ using RENVAREX.BasicEntities;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Silverlight.ChangePasswordService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using System.Text;
@@ -290,19 +289,19 @@ namespace RENVAREX.Silverlight.Law
         private void MyValidation()
         {
             CustomValidation CustNumValidation = new CustomValidation();
-            txtAccNum.SetValidation(CustNumValidation, ValidationType.String);
-            txtContNum.SetValidation(CustNumValidation, ValidationType.String);
-            txtCaseNum.SetValidation(CustNumValidation, ValidationType.String);
-            txtCaseYear.SetValidation(CustNumValidation, ValidationType.String);
-            txtCaseMyNum.SetValidation(CustNumValidation, ValidationType.String);
-            txtAccName.SetValidation(CustNumValidation, ValidationType.StringAndSpace);
-            txtPayMNum.SetValidation(CustNumValidation, ValidationType.StringAndNumbers);
-            txtBankName.SetValidation(CustNumValidation, ValidationType.StringAndSpace);
-            txtPayMStamps.SetValidation(CustNumValidation, ValidationType.String);
-            txtPayMChequAmount.SetValidation(CustNumValidation, ValidationType.StringAndNumbers);
-            txtPayMIncomTax.SetValidation(CustNumValidation, ValidationType.String);
-            txtPayMSuspensionsCash.SetValidation(CustNumValidation, ValidationType.String);
-            txtPayMChequNum.SetValidation(CustNumValidation, ValidationType.StringAndNumbers);
+            txtAccNum.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtContNum.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtCaseNum.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtCaseYear.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtCaseMyNum.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtPayMNum.SetValidation(CustNumValidation, ValidationType.Numeric_NotNullOnSave);
+            txtBankName.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtPayMStamps.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtPayMChequAmount.SetValidation(CustNumValidation, ValidationType.Numeric_NotNullOnSave);
+            txtPayMIncomTax.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtPayMSuspensionsCash.SetValidation(CustNumValidation, ValidationType.NotNullOnSave);
+            txtPayMChequNum.SetValidation(CustNumValidation, ValidationType.Numeric_NotNullOnSave);
 
             CustomValidationRENVAREX CR_ValidationRENVAREX1 = new CustomValidationRENVAREX();
             CR_ValidationRENVAREX1.customDel = new CustomValidationRENVAREX.CustomDel(dtpPayMDate_Validation);
@@ -943,9 +942,9 @@ namespace RENVAREX.Silverlight.Law
             //لازم أول عمود يكون فيه المفتاح الأساسي عشان بيرجع من البحث به
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_ID", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Unicode_Contains, IsSerchable = true, IsFocused = true });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.Date_Equal, IsSerchable = true });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Unicode_Contains, IsSerchable = true });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PAY_M_DATE", ColWidth = 120, ColHeaderA = "تاريخ التسديد", ColHeaderE = "Payment date", SearchMode = SearchMode.Date, IsSerchable = true });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             FloatingWindow1 frmFW = new FloatingWindow1();
             SearchLargeData frmSearchLargeData = null;
             //فلتر الفترة
@@ -1291,13 +1290,13 @@ namespace RENVAREX.Silverlight.Law
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Unicode_Contains, IsSerchable = true, IsFocused = true });
+                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Unicode_TowField_StartWith, IsSerchable = true, IsFocused = true });
+                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             FloatingWindow1 frmFW = new FloatingWindow1();
             SearchLargeData frmSearchLargeData = null;
@@ -1364,7 +1363,7 @@ namespace RENVAREX.Silverlight.Law
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "BANK_ID", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Unicode_Contains, IsSerchable = true, IsFocused = true });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "BANK_NAME_A", ColNameE = "BANK_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             FloatingWindow1 frmFW = new FloatingWindow1();
             SearchLargeData frmSearchLargeData = null;
             frmSearchLargeData = new SearchLargeData("GEN_REF", "BANKS"
@@ -1489,7 +1488,7 @@ namespace RENVAREX.Silverlight.Law
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Agent name", ColWidth = 174 });
             if (_PageMode == "Cont")
             {
-                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CONT_DATE", ColHeaderA = "تاريخ العقد", ColHeaderE = "Contract date", ColWidth = 120, SearchMode = SearchMode.Date_Equal });
+                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CONT_DATE", ColHeaderA = "تاريخ العقد", ColHeaderE = "Contract date", ColWidth = 120, SearchMode = SearchMode.Date });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CONT_NUM", ColHeaderA = "رقم العقد", ColHeaderE = "Contract num", ColWidth = 80 });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CONT_AMOUNT", ColHeaderA = "مجموع", ColHeaderE = "Amount", ColWidth = 80 });
                 if (_ContType == "Cons")
@@ -1500,7 +1499,7 @@ namespace RENVAREX.Silverlight.Law
             }
             else if (_PageMode == "Case" || _PageMode == "Exp")
             {
-                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CASE_DATE", ColHeaderA = "تاريخ الإدخال", ColHeaderE = "Entry date", ColWidth = 120, SearchMode = SearchMode.Date_Equal });
+                lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CASE_DATE", ColHeaderA = "تاريخ الإدخال", ColHeaderE = "Entry date", ColWidth = 120, SearchMode = SearchMode.Date });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CASE_NUM", ColHeaderA = "رقم القضية", ColHeaderE = "Num", ColWidth = 80 });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CASE_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 50 });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CASE_MY_NUM", ColHeaderA = "الرقم المكتبي", ColHeaderE = "My num", ColWidth = 80 });
@@ -1518,7 +1517,7 @@ namespace RENVAREX.Silverlight.Law
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "MY_PAY_DIFFERENCE", ColHeaderA = "الفرق", ColHeaderE = "Difference", ColWidth = 80 });
             
             _ToolsSearch1.FillColumnNameInDataGridInfoDic(lstSearchColumnInfo);
-            _ToolsSearch1.asyncVirtualC.AddValidation("PAY_PAYMENT", ValidationType.String, _ToolsSearch1.ColumnNameInDataGridInfoDic["PAY_PAYMENT"].ColHeaderA);
+            _ToolsSearch1.asyncVirtualC.AddValidation("PAY_PAYMENT", Utilities.ValidationType.Numeric, _ToolsSearch1.ColumnNameInDataGridInfoDic["PAY_PAYMENT"].ColHeaderA);
 
             _ToolsSearch2.FillColumnNameInDataGridInfoDic(lstSearchColumnInfo);
         }
