@@ -1455,6 +1455,16 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuInvItems":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        // The pharmacy items (type 1; the lab and X-ray invoices take types 2 and 3).
+                        var pg1 = new RENVAREX.Silverlight.Hos.pgItemsHos(0, 1);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 600);
+                    }
+                    break;
 
                 // Menu group: Human resources
                 case "mnuHREmpReport":
@@ -2013,6 +2023,15 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Pr.pgTaxSalaryAmount();
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuPRSalaryCodeSettings":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Pr.pgPRSalaryCodeSettings(vScreenName);
+                        window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
@@ -2632,6 +2651,62 @@ namespace RENVAREX.MainMenu
                         pg1.FloatingWinHst = host;
                         window1.Closed += pg1.Event_Closed;
                         ShowMnuWindow(window1, vScreenName, 644, 310);
+                    }
+                    break;
+                case "mnuFlightsSales":
+                case "mnuFlightsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgFlightsSearch(vScreenName == "mnuFlightsSales" ? "FlightsSales" : "CreateFilghts");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuHotelReservationPeriodsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgHotelReservationPeriodsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuHotelReservations":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgHotelReservations();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuPlaneFlightSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgPlaneFlightsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuPlaneFlightsRootsEdit":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgPlaneFlightsRootsEdit();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuPlaneReservationsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgPlaneReservationsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
 
