@@ -49,6 +49,7 @@ namespace RENVAREX.MainMenu
         {
             InitializeComponent();
             FloatingWinHst = host;
+            RENVAREX.Silverlight.Tools.floatWindowObject = host;
             // The token is read once at construction. An empty value is stored as an empty string,
             // not as null.
             RENVAREX.Silverlight.CommonValues.WcfToken = ToolsShare.Nvl(App.Current.Host.InitParams["WcfToken"], "");

@@ -13,7 +13,6 @@ using RENVAREX.Entities.OtherEntities.Others;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.FamFamilyServices;
 using System.Windows.Controls.Primitives;
 

@@ -428,7 +428,7 @@ namespace RENVAREX.Silverlight.Fam
             RENVAREX.Silverlight.Search.SearchLargeData vSearch = null;
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ByControl, IsSerchable = true });
+                lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 vSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lcInfo);
                 vSearch.SearchValue = txtAccNum.Text.Trim();
@@ -438,7 +438,7 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ByControl, IsSerchable = true });
+                lcInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 vSearch = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lcInfo);
                 vSearch.SearchValue = txtAccName.Text.Trim();
                 vSearch.FocusedControlAfterClosed = this.txtAccName;
@@ -568,13 +568,13 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.Equals("Name"))
             {
                 lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ByServer, IsSerchable = true });
+                lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 vSearch = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", lcInfo);
                 vSearch.SearchValue = txtLinkPersonName.Text.Trim();
             }
             else
             {
-                lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ByServer, IsSerchable = true });
+                lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 lcInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 vSearch = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NUM", "EMP_ID", lcInfo);
                 vSearch.SearchValue = txtLinkPersonNum.Text.Trim();

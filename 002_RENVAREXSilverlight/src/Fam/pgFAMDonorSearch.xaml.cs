@@ -13,7 +13,6 @@ using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Fam
 {
@@ -23,7 +22,7 @@ namespace RENVAREX.Silverlight.Fam
 
         public event EventHandler SubmitClicked;
 
-        RENVAREX.UI.Lng.Silver.RENVAREXLaneguage _Lng;
+        RENVAREXLaneguage _Lng;
 
 
         bool _FirstTime = true;

@@ -9,11 +9,8 @@ namespace RENVAREX.Silverlight.Fam
     using System.Windows.Controls.Primitives;
     using RENVAREX.BasicEntities;
     using RENVAREX.Entities;
-    using RENVAREX.Entities.Common;
     using RENVAREX.Entities.FAM; using RENVAREX.Entities.OtherEntities.Fam; using RENVAREX.Entities.OtherEntities; using RENVAREX.Entities.Reference;
-    using RENVAREX.Entities.Web;
     using RENVAREX.Silverlight;
-    using RENVAREX.Silverlight.Web.Contracts; 
 
     public partial class pgFAMFamily : Page
     {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
-using RENVAREX.UI.Lng.Silver;
 
 
 

@@ -5,11 +5,9 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 
-using RENVAREX.Silverlight.ReferenceServices;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.CLC;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.OtherEntities;
 namespace RENVAREX.Silverlight.Fam

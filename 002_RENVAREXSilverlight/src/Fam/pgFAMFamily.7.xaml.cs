@@ -10,10 +10,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Fam;
 using RENVAREX.Entities.OtherEntities.Others;
 using RENVAREX.Silverlight.FamFamilyServices;
-using RENVAREX.Silverlight.RENVAREXListServices;
-using RENVAREX.Silverlight.RENVAREXTableServices;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Fam
 {

@@ -7,11 +7,8 @@ using RENVAREX.Silverlight.Utilities;
 using System.Windows.Controls.Primitives;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using Microsoft.Threading.Tasks;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.NotificationServices;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
@@ -113,7 +110,7 @@ namespace RENVAREX.Silverlight.Fam
                 this.listCombos = await Task.Factory.FromAsync<ObservableCollection<ComboEntityParameter>, ObservableCollection<ComboEntity>>(xComb.BeginFillComboEntity, xComb.EndFillComboEntity, comboParams, null);
                 try
                 {
-                    Tools.PrepareCombo(cmbFamType, listCombos, "FAMILY_TYPES",defaultText:"الجميع");
+                    Tools.PrepareCombo(cmbFamType, listCombos, "FAMILY_TYPES", (decimal?)0, "الجميع");
                     Tools.PrepareCombo(cmbBranch, listCombos, "GEN_BRANCH");
                     try
                     {

@@ -13,7 +13,6 @@ using System.ServiceModel;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.FamFamilyServices;
 using System.Linq;
-using RENVAREX.Silverlight.AKSReportService;
 using Microsoft;
 namespace RENVAREX.Silverlight.Fam
 {

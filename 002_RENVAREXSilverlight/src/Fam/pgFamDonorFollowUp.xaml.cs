@@ -11,11 +11,9 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using System.Data;
 using System.Windows.Data;
-using RENVAREX.Silverlight.DbOpertions;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Entities.HR;
-using ArgSystem;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using System.Threading.Tasks;
@@ -314,7 +312,7 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.ToUpper() == "NUM".ToUpper())
             {
                 _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "", ColHeaderE = "ID", ColWidth = 0 });
-                _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Starting, IsSerchable = true });
+                _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearchLargeData = new SearchLargeData("FAM_DONOR", "NUM", "DONOR_ID", _ColumnInfoList);
                 frmSearchLargeData.SearchValue = txtDonorNum.Text.Trim();
@@ -324,7 +322,7 @@ namespace RENVAREX.Silverlight.Fam
 
                 _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Id", ColWidth = 0 });
                 _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Starting, IsSerchable = true });
+                _ColumnInfoList.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 frmSearchLargeData = new SearchLargeData("FAM_DONOR", "NAME", "DONOR_ID", _ColumnInfoList);
                 frmSearchLargeData.SearchValue = txtDonorName.Text.Trim();
             }

@@ -10,9 +10,9 @@ using RENVAREX.Entities.Reference;
 using System.Collections.ObjectModel;
 using System.Windows.Browser;
 using SilverFlow.Controls;
-using RENVAREX.Entities.Security;
 using RENVAREX.Entities;
 using RENVAREX.Silverlight.Search;
+using RENVAREX.Silverlight.Utilities;
 
 
 namespace RENVAREX.Silverlight.Fam
@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Fam
         {
             InitializeComponent();
 
-            _Lng = (RENVAREXLaneguage)(CommonValues.Laneguage);
+            _Lng = (RENVAREXLaneguage)(CommonValues.Lng);
 
             if (_Lng == RENVAREXLaneguage.Arabic)
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
@@ -159,7 +159,7 @@ namespace RENVAREX.Silverlight.Fam
             Silverlight.Search.SearchLargeData _Search = null;
             if (vType.ToUpper() == "NUM".ToUpper())
             {
-                _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ChangedEquel, IsSerchable = true });
+                _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Name", ColWidth = 80 });
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColNameE = "ACC_ID", ColHeaderA = "رمز الحساب الحساب", ColHeaderE = "Name", ColWidth = 0 });
@@ -173,7 +173,7 @@ namespace RENVAREX.Silverlight.Fam
             {
 
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ChangedEquel, IsSerchable = true });
+                _Columns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Name", ColWidth = 80 });
                 _Columns.Add(new SearchColumnInfo() { ColNameA = "ACC_ID", ColNameE = "ACC_ID", ColHeaderA = "رمز الحساب الحساب", ColHeaderE = "Name", ColWidth = 0 });
 

@@ -14,7 +14,6 @@ namespace RENVAREX.Silverlight.Fam{
     using RENVAREX.Silverlight.FamFamilyServices;
     using System.Threading;
     using System.Threading.Tasks;
-    using Microsoft.Runtime.CompilerServices;
 
 
     public partial class pgFamEquipmentType : Page{

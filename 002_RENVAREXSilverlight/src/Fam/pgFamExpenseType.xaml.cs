@@ -6,22 +6,12 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Entities.Reference;
-using RENVAREX.UI.Lng.Silver;
-using DataGridEx.Utilities;
 using System.Collections.ObjectModel;
-using RENVAREX.CYROREL.FamilyPlanning.Web;
-using RENVAREX.Silverlight.WebService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.Controls;
-using RENVAREX.Silverlight.Utilities.Controls.ctrl;
-using RENVAREX.Silverlight.Utilities.Controls.ctrl.ctrlEp;
-using RENVAREX.CYROREL.FamilyPlanning_WS;
 using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 
-using RENVAREX.Silverlight.cntDataEntry;
-using RENVAREX.Silverlight.Utilities.EditableGrid;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Fam;
 using RENVAREX.Entities.FAM;

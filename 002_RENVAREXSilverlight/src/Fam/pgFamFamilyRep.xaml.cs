@@ -10,8 +10,6 @@ using SilverFlow.Controls;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Entities.Reference;
 using System.Collections.Generic;
-using RENVAREX.Entities.Dynamic;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.Fam

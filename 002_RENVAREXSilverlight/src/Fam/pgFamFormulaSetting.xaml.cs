@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.ObrozoServices;
 using System.Threading.Tasks;
 using SilverFlow.Controls;
 

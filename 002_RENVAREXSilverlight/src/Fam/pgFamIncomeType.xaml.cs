@@ -48,13 +48,13 @@ namespace RENVAREX.Silverlight.Fam
         }
         private async void GetCombos()
         {
-            svcFamilyClient lobjClient = HitWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
+            svcFamilyClient lobjClient = HitWcfFactory.Create<svcFamilyClient>();
             ObservableCollection<RENVAREX.Entities.Reference.ComboEntityParameter> listCombosParams = new ObservableCollection<RENVAREX.Entities.Reference.ComboEntityParameter>();
             // The combo is limited to formulas whose INCOME_EXPENSE_FLAG is 1, so only those can
             // be picked for an income type.
             try { listCombosParams.Add(Tools.AddCombo("FAM_FORMULA_SETTING", "FORMULA_ID", "FORMULA_NAME", "FAM_FORMULA_SETTING", "INCOME_EXPENSE_FLAG=1")); }
             catch (Exception) { throw; }
-            svcFillComboEntityClient listClient = HitWcfFactory.CreateChannel<svcFillComboEntityClient, svcFillComboEntity>();
+            svcFillComboEntityClient listClient = HitWcfFactory.Create<svcFillComboEntityClient>();
             listCombos = await listClient.FillComboEntityAsync(listCombosParams);
             try
             {
@@ -82,7 +82,7 @@ namespace RENVAREX.Silverlight.Fam
         {
             // Only rows with Income_Id above zero are listed.
             ArgWhereOrderBy PassData = new ArgWhereOrderBy { vWhere = "Income_Id>0" };
-            svcFamilyClient lobjClient = HitWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
+            svcFamilyClient lobjClient = HitWcfFactory.Create<svcFamilyClient>();
             {
                 _ListAllItems_O = await lobjClient.ListAllFamIncomeTypesAsync(PassData);
             }
@@ -112,7 +112,7 @@ namespace RENVAREX.Silverlight.Fam
                 MessageBoxPopUp.Show(HITMessages.DataError);
                 return;
             }
-            svcFamilyClient lobjClient = HitWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
+            svcFamilyClient lobjClient = HitWcfFactory.Create<svcFamilyClient>();
             FamIncomeTypes_O itemSave = new FamIncomeTypes_O();
             itemSave.Income_Name = ToolsShare.Nvl(this.txtIncomeNameA.Text, "");
             itemSave.Income_Num = ToolsShare.Nvl(this.txtIncomeNum.Text, 0);
@@ -154,7 +154,7 @@ namespace RENVAREX.Silverlight.Fam
                 {
                     FamIncomeTypes_O CurItem = (FamIncomeTypes_O)this.dg1.SelectedItem;
                     _Id = CurItem.Income_Id.Nvl(0M);
-                    svcFamilyClient lobjClient = HitWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
+                    svcFamilyClient lobjClient = HitWcfFactory.Create<svcFamilyClient>();
                     if (await lobjClient.DeleteFamIncomeTypesAsync(CurItem))
                     {
                         // ClearEntity resets _Id, so a later save after a delete adds a new row

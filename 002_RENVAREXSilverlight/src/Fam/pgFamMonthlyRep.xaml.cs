@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Browser;
 using System.Text;
 

@@ -15,7 +15,6 @@ using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.FamFamilyServices;
 using System.ServiceModel;
 using RENVAREX.Entities.FAM;
-using RENVAREX.Entities.Permissions;
 
 namespace RENVAREX.Silverlight.Fam
 {
@@ -50,7 +49,7 @@ namespace RENVAREX.Silverlight.Fam
             InitializeComponent();
 
             //***Laneguage
-            _Lng = Utilities.HitCont._HitLaneguage;
+            _Lng = CommonValues.Lng;
             if (_Lng == RENVAREXLaneguage.Arabic)
             { this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
             else if (_Lng == RENVAREXLaneguage.English)
@@ -77,7 +76,7 @@ namespace RENVAREX.Silverlight.Fam
         private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             _LangPermSetting.FillLanuagesControls();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             this.LayoutRoot.Opacity = 1;
 
             GetComboes();        
@@ -508,7 +507,7 @@ namespace RENVAREX.Silverlight.Fam
             searchColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             ChildWindow1 newChildWindow1 = new ChildWindow1();
             SearchLargeData ucSer1fam1 = null;
-            searchColumns.Add(new SearchColumnInfo { ColNameA = "FULL_NAME", ColNameE = "FULL_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true });
+            searchColumns.Add(new SearchColumnInfo { ColNameA = "FULL_NAME", ColNameE = "FULL_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             ucSer1fam1 = new SearchLargeData("FAM_FAMILY", "NAME", "FAM_ID", searchColumns);
             ucSer1fam1.SearchValue = txtFullName.Text.Trim();
             ucSer1fam1.FocusedControlAfterClosed = txtFullName;

@@ -9,14 +9,9 @@ using RENVAREX.Silverlight.Controls;
 using System.Globalization;
 using System.Threading;
 using System.Security.Cryptography;
-using RENVAREX.Silverlight.LangPerm;
-using RENVAREX.Silverlight.ReportService;
 
 using Microsoft.Win32;
 using SilverFlow.Controls;
-using Microsoft.Windows;
-using MembershipManagement;
-using RENVAREX.Silverlight.CommonService;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.FAM;
@@ -25,7 +20,6 @@ using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities.Fam;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Fam.Getters;
 
 
 
@@ -414,7 +408,7 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.ToUpper() == "NUM".ToUpper())
             {
 
-                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 50, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 50, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_ID", ColHeaderA = "رقم البرنامج", ColHeaderE = "Program Num", ColWidth = 50 });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_NAME", ColNameE = "PROGRAM_NAME", ColHeaderA = " اسم البرنامج", ColHeaderE = "Program Name", ColWidth = 200 });
@@ -425,7 +419,7 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.ToUpper() == "NAME".ToUpper())
             {
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_ID", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 50 });
-                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true  });
+                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "DONOR_NAME", ColNameE = "DONOR_NAME", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true  });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_ID", ColHeaderA = "رقم البرنامج", ColHeaderE = "Program Num", ColWidth = 50 });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_NAME", ColNameE = "PROGRAM_NAME", ColHeaderA = " اسم البرنامج", ColHeaderE = "Program Name", ColWidth = 200 });
 
@@ -606,7 +600,7 @@ namespace RENVAREX.Silverlight.Fam
             if (vType.ToUpper() == "NUM".ToUpper())
             {
 
-                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_ID", ColHeaderA = "رقم البرنامج", ColHeaderE = "Program Num", ColWidth = 50, SearchMode = SearchMode.StartWith, IsSerchable = true, });
+                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_ID", ColHeaderA = "رقم البرنامج", ColHeaderE = "Program Num", ColWidth = 50, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, });
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_NAME", ColNameE = "PROGRAM_NAME", ColHeaderA = " اسم البرنامج", ColHeaderE = "Program Name", ColWidth = 200 });
 
                 frmSearchLargeData = new SearchLargeData("FAM_PROGRAM", "NUM", "PROGRAM_ID", ListSearchColumns);
@@ -616,7 +610,7 @@ namespace RENVAREX.Silverlight.Fam
             {
 
                 ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_ID", ColHeaderA = "رقم البرنامج", ColHeaderE = "Program Num", ColWidth = 50 });
-                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_NAME", ColNameE = "PROGRAM_NAME", ColHeaderA = " اسم البرنامج", ColHeaderE = "Program Name", ColWidth = 200 , SearchMode = SearchMode.StartWith, IsSerchable = true });
+                ListSearchColumns.Add(new SearchColumnInfo() { ColNameA = "PROGRAM_NAME", ColNameE = "PROGRAM_NAME", ColHeaderA = " اسم البرنامج", ColHeaderE = "Program Name", ColWidth = 200 , SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 frmSearchLargeData = new SearchLargeData("FAM_PROGRAM", "NAME", "PROGRAM_ID", ListSearchColumns);
                 frmSearchLargeData.SearchValue = sp1txtProgramNameA.Text.Trim();

@@ -2,27 +2,17 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Controls.Data;
-using RENVAREX.Entities.GnlEntities;
-using HIT.Silvertlight.Services;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.Services.EntityRefServices;
-using RENVAREX.Silverlight.Services.ETAService;
-using RENVAREX.Silverlight.Services.GnlGeneralService;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.ETA;
-using RENVAREX.Silverlight.Services.GnlService;
 using System.Windows.Browser;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Silverlight.Controls;
 using System.ComponentModel;
 
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.WindowFloating;
 using System.Linq;
 using System.Threading.Tasks;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Silverlight.FamFamilyServices;
 
 namespace RENVAREX.Silverlight.Fam

@@ -9,6 +9,7 @@ namespace RENVAREX.Silverlight.Fam
     using System.Globalization;
     using RENVAREX.Silverlight.FamFamilyServices;
     using RENVAREX.Silverlight.Utilities;
+    using RENVAREX.Entities.FAM;
 
 
     public partial class pgFamRecomendation : Page
@@ -67,7 +68,7 @@ namespace RENVAREX.Silverlight.Fam
         {
             svcFamilyClient xSvc = Utilities.RenvarexWcfFactory.Create<svcFamilyClient>();
             xSvc.ListAllFamRecomendationTypesCompleted += new EventHandler<ListAllFamRecomendationTypesCompletedEventArgs>(ListAllFamRecomendationTypes_Completed);
-            xSvc.ListAllFamRecomendationTypesAsync("", "");
+            xSvc.ListAllFamRecomendationTypesAsync(new RENVAREX.Entities.OtherEntities.ArgWhereOrderBy { vWhere = "", vOrderBy = "" });
         }
         private void ListAllFamRecomendationTypes_Completed(object sender, ListAllFamRecomendationTypesCompletedEventArgs e)
         {
@@ -90,19 +91,19 @@ namespace RENVAREX.Silverlight.Fam
         {
             if (Tools.Nvl(this.sp1txtNameA.Text, "").Trim().Length == 0)
             {
-                MessageBoxPopUp.Show(RENVAREXMessages.Dic["DataError"]);
+                MessageBoxPopUp.Show(RENVAREXMessages.DataError);
                 return;
             }
             svcFamilyClient xSvc = Utilities.RenvarexWcfFactory.Create<svcFamilyClient>();
-            xSvc.saveFamRecomendationTypesCompleted += new EventHandler<saveFamRecomendationTypesCompletedEventArgs>(saveFamRecomendationTypes_Completed);
+            xSvc.SaveFamRecomendationTypesCompleted += new EventHandler<SaveFamRecomendationTypesCompletedEventArgs>(saveFamRecomendationTypes_Completed);
             FamRecomendationTypes oFamRecomendationTypes = new FamRecomendationTypes();
             oFamRecomendationTypes.Name = this.sp1txtNameA.Text;
             // A null _Id sends a new record; an Id set by the edit button makes the same call
             // update that row.
             oFamRecomendationTypes.Id = _Id;
-            xSvc.saveFamRecomendationTypesAsync(oFamRecomendationTypes);
+            xSvc.SaveFamRecomendationTypesAsync(oFamRecomendationTypes);
         }
-        private void saveFamRecomendationTypes_Completed(object sender, saveFamRecomendationTypesCompletedEventArgs e)
+        private void saveFamRecomendationTypes_Completed(object sender, SaveFamRecomendationTypesCompletedEventArgs e)
         {
             // Clearing resets _Id to null, so the next save adds a row instead of overwriting the
             // one just saved.
@@ -122,8 +123,8 @@ namespace RENVAREX.Silverlight.Fam
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            Utilities.MessageBoxPopUp xMsg = new Utilities.MessageBoxPopUp();
-            xMsg.Show(RENVAREXMessages.Dic["Alert"], RENVAREXMessages.Dic["DeleteSure"], Buttons.OkCancel);
+            MessageBoxPopUp xMsg = new MessageBoxPopUp();
+            xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
             // The delete runs only after the popup closes with OK; Cancel or closing leaves the
             // row and _Id untouched.
             xMsg.Closed += (s, ee) =>
@@ -134,12 +135,12 @@ namespace RENVAREX.Silverlight.Fam
                     // assumes the click has already selected that row; a null Id is sent as 0.
                     _Id = Tools.Nvl(((FamRecomendationTypes)dg1.SelectedItem).Id, (decimal)0);
                     svcFamilyClient xSvc = Utilities.RenvarexWcfFactory.Create<svcFamilyClient>();
-                    xSvc.deleteFamRecomendationTypesCompleted += new EventHandler<deleteFamRecomendationTypesCompletedEventArgs>(deleteFamRecomendationTypes_Completed);
-                    xSvc.deleteFamRecomendationTypesAsync(_Id);
+                    xSvc.DeleteFamRecomendationTypesCompleted += new EventHandler<DeleteFamRecomendationTypesCompletedEventArgs>(deleteFamRecomendationTypes_Completed);
+                    xSvc.DeleteFamRecomendationTypesAsync(_Id);
                 }
             };
         }
-        private void deleteFamRecomendationTypes_Completed(object sender, deleteFamRecomendationTypesCompletedEventArgs e)
+        private void deleteFamRecomendationTypes_Completed(object sender, DeleteFamRecomendationTypesCompletedEventArgs e)
         {
             ClearEntity();
             LoadDg1();

@@ -3,7 +3,6 @@ namespace RENVAREX.Silverlight.Fam
     using System;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.Controls.Data;
     using System.Collections.ObjectModel;
     using RENVAREX.Silverlight.Utilities;
     using FamFamilyServices;

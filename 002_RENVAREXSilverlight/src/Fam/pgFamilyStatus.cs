@@ -5,8 +5,6 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.FamFamilyServices;
 using System.ServiceModel;

@@ -4,20 +4,12 @@ using System.Windows.Controls;
 using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
-using System.Windows.Resources;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Families;
-using RENVAREX.Entities.Educational;
-using RENVAREX.Entities.Tickets;
-using RENVAREX.Entities.Control;
-using RENVAREX.Entities.System;
-using RENVAREX.Entities.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Silver;
 
 namespace RENVAREX.Silverlight.Fam
 {

@@ -29,10 +29,10 @@ namespace RENVAREX.Silverlight.FamFamilyServices {
             this.results = results;
         }
         
-        public FamFamilies Result {
+        public RENVAREX.Entities.FAM.FamFamilies Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((FamFamilies)(this.results[0]));
+                return ((RENVAREX.Entities.FAM.FamFamilies)(this.results[0]));
             }
         }
     }

@@ -499,9 +499,27 @@ namespace RENVAREX.Silverlight.FamFamilyServices
                 this.ListAllFamIncomeTypesCompleted(this, new RENVAREX.Silverlight.FamFamilyServices.ListAllFamIncomeTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
-        public void ListAllFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.ArgWhereOrderBy vParm)
-        {
-            this.ListAllFamIncomeTypesAsync(vParm, null);
+        public System.Threading.Tasks.Task<System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O>> ListAllFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.ArgWhereOrderBy vParm) {
+            System.Threading.Tasks.TaskCompletionSource<System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O>> tcs = new System.Threading.Tasks.TaskCompletionSource<System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O>>();
+            System.EventHandler<ListAllFamIncomeTypesCompletedEventArgs> handler = null;
+            handler = delegate(object sender, ListAllFamIncomeTypesCompletedEventArgs e) {
+                if ((e.UserState != tcs)) {
+                    return;
+                }
+                this.ListAllFamIncomeTypesCompleted -= handler;
+                if ((e.Error != null)) {
+                    tcs.TrySetException(e.Error);
+                }
+                else if (e.Cancelled) {
+                    tcs.TrySetCanceled();
+                }
+                else {
+                    tcs.TrySetResult(e.Result);
+                }
+            };
+            this.ListAllFamIncomeTypesCompleted += handler;
+            this.ListAllFamIncomeTypesAsync(vParm, tcs);
+            return tcs.Task;
         }
         public void ListAllFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.ArgWhereOrderBy vParm, object userState)
         {
@@ -623,12 +641,30 @@ namespace RENVAREX.Silverlight.FamFamilyServices
             }
         }
         /// <summary>
-        /// Passes a null userState, so completions from this overload cannot be told apart when
-        /// several saves run at once.
+        /// Returns a task of the reply (the screens await it); the completed event still fires, with
+        /// the task's source as its userState.
         /// </summary>
-        public void SaveFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O vEntity)
-        {
-            this.SaveFamIncomeTypesAsync(vEntity, null);
+        public System.Threading.Tasks.Task<RENVAREX.Entities.FAM.FamIncomeTypes> SaveFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O vEntity) {
+            System.Threading.Tasks.TaskCompletionSource<RENVAREX.Entities.FAM.FamIncomeTypes> tcs = new System.Threading.Tasks.TaskCompletionSource<RENVAREX.Entities.FAM.FamIncomeTypes>();
+            System.EventHandler<SaveFamIncomeTypesCompletedEventArgs> handler = null;
+            handler = delegate(object sender, SaveFamIncomeTypesCompletedEventArgs e) {
+                if ((e.UserState != tcs)) {
+                    return;
+                }
+                this.SaveFamIncomeTypesCompleted -= handler;
+                if ((e.Error != null)) {
+                    tcs.TrySetException(e.Error);
+                }
+                else if (e.Cancelled) {
+                    tcs.TrySetCanceled();
+                }
+                else {
+                    tcs.TrySetResult(e.Result);
+                }
+            };
+            this.SaveFamIncomeTypesCompleted += handler;
+            this.SaveFamIncomeTypesAsync(vEntity, tcs);
+            return tcs.Task;
         }
     }
 }

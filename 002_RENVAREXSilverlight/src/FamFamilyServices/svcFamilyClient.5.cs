@@ -81,11 +81,30 @@ namespace RENVAREX.Silverlight.FamFamilyServices {
         }
         
         /// <summary>
-        /// Passes a null userState. Concurrent calls made through this overload cannot be told
-        /// apart in the completed event.
+        /// Returns a task of the reply (the screens await it); the completed event still fires, with
+        /// the task's source as its userState.
         /// </summary>
-        public void DeleteFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O vEntity) {
-            this.DeleteFamIncomeTypesAsync(vEntity, null);
+        public System.Threading.Tasks.Task<bool> DeleteFamIncomeTypesAsync(RENVAREX.Entities.OtherEntities.Fam.FamIncomeTypes_O vEntity) {
+            System.Threading.Tasks.TaskCompletionSource<bool> tcs = new System.Threading.Tasks.TaskCompletionSource<bool>();
+            System.EventHandler<DeleteFamIncomeTypesCompletedEventArgs> handler = null;
+            handler = delegate(object sender, DeleteFamIncomeTypesCompletedEventArgs e) {
+                if ((e.UserState != tcs)) {
+                    return;
+                }
+                this.DeleteFamIncomeTypesCompleted -= handler;
+                if ((e.Error != null)) {
+                    tcs.TrySetException(e.Error);
+                }
+                else if (e.Cancelled) {
+                    tcs.TrySetCanceled();
+                }
+                else {
+                    tcs.TrySetResult(e.Result);
+                }
+            };
+            this.DeleteFamIncomeTypesCompleted += handler;
+            this.DeleteFamIncomeTypesAsync(vEntity, tcs);
+            return tcs.Task;
         }
         
         /// <summary>

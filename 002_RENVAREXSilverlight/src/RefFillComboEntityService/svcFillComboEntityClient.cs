@@ -111,8 +111,27 @@ namespace RENVAREX.Silverlight.RefFillComboEntityService {
             }
         }
         
-        public void FillComboEntityAsync(ObservableCollection<ComboEntityParameter> inList) {
-            this.FillComboEntityAsync(inList, null);
+        public System.Threading.Tasks.Task<ObservableCollection<ComboEntity>> FillComboEntityAsync(ObservableCollection<ComboEntityParameter> inList) {
+            System.Threading.Tasks.TaskCompletionSource<ObservableCollection<ComboEntity>> tcs = new System.Threading.Tasks.TaskCompletionSource<ObservableCollection<ComboEntity>>();
+            System.EventHandler<FillComboEntityCompletedEventArgs> handler = null;
+            handler = delegate(object sender, FillComboEntityCompletedEventArgs e) {
+                if ((e.UserState != tcs)) {
+                    return;
+                }
+                this.FillComboEntityCompleted -= handler;
+                if ((e.Error != null)) {
+                    tcs.TrySetException(e.Error);
+                }
+                else if (e.Cancelled) {
+                    tcs.TrySetCanceled();
+                }
+                else {
+                    tcs.TrySetResult(e.Result);
+                }
+            };
+            this.FillComboEntityCompleted += handler;
+            this.FillComboEntityAsync(inList, tcs);
+            return tcs.Task;
         }
         
         public void FillComboEntityAsync(ObservableCollection<ComboEntityParameter> inList, object userState) {
