@@ -27,6 +27,10 @@ namespace RENVAREX
         /// The menu rows the main page loaded (GetLanuages("mnu")): each screen's caption under its menu name.
         /// </summary>
         public static IEnumerable<RENVAREX.Entities.Setting.GenLanguages> MenuLanguages { get; set; }
+        /// <summary>
+        /// The title a report's search window carries.
+        /// </summary>
+        public static string AppTitle { get; set; }
 
         /// <summary>
         /// A menu screen's caption: vLngIndex 1 its Arabic caption (Lng_1), else its English one (Lng_2);

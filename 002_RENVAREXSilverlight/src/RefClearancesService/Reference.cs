@@ -3,62 +3,6 @@ namespace RENVAREX.Silverlight.RefClearancesService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="RefClearancesService.svcClearances")]
-    public interface svcClearances {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginDoWork(System.AsyncCallback callback, object asyncState);
-        
-        void EndDoWork(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.ConcurrencyDetail>), Action="*", Name="ConcurrencyDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginDelete(System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> vDeletedEntitiesInfo, System.AsyncCallback callback, object asyncState);
-        
-        System.Nullable<decimal> EndDelete(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.ConcurrencyDetail>), Action="*", Name="ConcurrencyDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.BasicEntities.CheckUniqueFaultExceptionDetail>), Action="*", Name="CheckUniqueFaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
-        System.IAsyncResult BeginSave(RENVAREX.Entities.Reference.GenClearances vGenClearances, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenClearancesD> vObsGenClearancesD, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenClearancesPayment> vObsGenClearancesPayment, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> vObsDeletedEntityInfo, System.AsyncCallback callback, object asyncState);
-        
-        System.Nullable<decimal> EndSave(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginGetMaxGenClearancesNum(System.AsyncCallback callback, object asyncState);
-        
-        string EndGetMaxGenClearancesNum(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginGetAccId(System.AsyncCallback callback, object asyncState);
-        
-        decimal EndGetAccId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginGetGenClearancesFromClrId(System.Nullable<decimal> vClrId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenClearances> EndGetGenClearancesFromClrId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginGetGenClearancesDFromClrId(System.Nullable<decimal> vClrId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenClearancesD> EndGetGenClearancesDFromClrId(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="*", ReplyAction="*")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.Entities.FaultException<RENVAREX.Entities.FaultExceptionDetail>), Action="*", Name="FaultExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.Entities")]
-        System.IAsyncResult BeginGetClearancesPayment_VchrFromClrId(decimal clrId, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ClearancesPayment_Vchr> EndGetClearancesPayment_VchrFromClrId(System.IAsyncResult result);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface svcClearancesChannel : RENVAREX.Silverlight.RefClearancesService.svcClearances, System.ServiceModel.IClientChannel {
     }
     

@@ -11,16 +11,11 @@ using RENVAREX.Silverlight.Utilities;
 using System.Windows.Data;
 using RENVAREX.Entities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Silverlight.FixedAssetsReferenceServices;
-using RENVAREX.Silverlight.AccountingVouchersServices;
-using RENVAREX.Silverlight.AccountingReferenceServices;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.AccountingVouchers;
 using RENVAREX.Silverlight.RefAccountsGuidesService;
 using RENVAREX.BasicEntities;
 
@@ -767,7 +762,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.PartExactMatch, IsSerchable = true });
+                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
                     frmSearchLargeData = new SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", tmpList);
@@ -784,7 +779,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.PartExactMatch, IsSerchable = true });
+                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
@@ -803,7 +798,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             else if (vType.ToUpper() == "Name2".ToUpper())
             {
                 tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.PartExactMatch, IsSerchable = true });
+                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
                     frmSearchLargeData = new SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", tmpList);
@@ -820,7 +815,7 @@ namespace RENVAREX.Silverlight.Reference.AccountsGuides
             }
             else if (vType.ToUpper() == "Num2".ToUpper())
             {
-                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.PartExactMatch, IsSerchable = true });
+                tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 tmpList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {

@@ -5,7 +5,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefReferenceService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.WinPolicySearch;
 using RENVAREX.UI.Lng;
 using SilverFlow.Controls;
 
@@ -166,7 +165,7 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
         private void MyValidation()
         {
             CustomValidation _Validation = new CustomValidation();
-            this.txtInvAddAmntPercent.SetValidation(_Validation, ValidationType.Number);
+            this.txtInvAddAmntPercent.SetValidation(_Validation, ValidationType.Numeric);
 
         }
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Controls;
-using System.Windows.Media.Effects;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.SrchSearchDynamic;
-using RENVAREX.Silverlight.WinPolicySearch;
 using RENVAREX.UI.Lng;
 using Microsoft.Win32;
 using RENVAREX.Silverlight.Utilities;

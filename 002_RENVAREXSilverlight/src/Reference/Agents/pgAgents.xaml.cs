@@ -9,8 +9,6 @@ using RENVAREX.Silverlight.RefAgentsService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Common;
-using RENVAREX.Silverlight.RefEntityDataService;
 using RENVAREX.Entities.Reference;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.RefCountriesService;
@@ -356,7 +354,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
                     }
                 }
                 svcAgentsClient Svc = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcAgentsClient>();
-                Svc.SaveCompleted += new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+                Svc.SaveCompleted += new EventHandler<RefAgentsService.SaveCompletedEventArgs>(Save_Completed);
                 // Sends the agent, the current contact rows and the ids of removed rows in one
                 // call.
                 Svc.SaveAsync(TrmAgents, TrmAgentAttach, DeletedEntitiesInfo);
@@ -374,7 +372,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
         /// <summary>
         /// SubmitClicked is raised before the dialog closes so the caller can refresh its list.
         /// </summary>
-        void Save_Completed(object sender, SaveCompletedEventArgs e)
+        void Save_Completed(object sender, RefAgentsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
@@ -386,7 +384,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
         /// A result above zero counts as a successful delete. The form is cleared, the caller is
         /// told, and the dialog closes. Otherwise an error is shown and the dialog stays open.
         /// </summary>
-        void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        void Delete_Completed(object sender, RefAgentsService.DeleteCompletedEventArgs e)
         {
 
             MybusyIndicator.IsBusy = false;
@@ -432,7 +430,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
             MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
             svcAgentsClient Svc = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcAgentsClient>();
-            Svc.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+            Svc.DeleteCompleted += new EventHandler<RefAgentsService.DeleteCompletedEventArgs>(Delete_Completed);
             Svc.DeleteAsync(txtAgentId.Text.Nvl(decimal.Zero));
         }
 
@@ -500,7 +498,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
                 // A failed scroll is ignored so the row that was just added is kept.
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.EndScroll, ScrollViewConnect.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect.sbVDataGrid.Maximum);
                 }
                 catch
                 {

@@ -30,7 +30,7 @@ namespace RENVAREX.Silverlight.Reference.Agents
 
         public pgAgentsSearch()
         {
-            _Lng = RENVAREX.UI.Lng.Silver.CommonValues.Lng;
+            _Lng = RENVAREX.Silverlight.CommonValues.Lng;
             InitializeComponent();
             //Define SearchBasic Object
             _SrchBsic = new SearchBasic(this.dg1);

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.RefAreasService;
-using RENVAREX.Entities.MasterReference;
 
 namespace RENVAREX.Silverlight.Reference.Areas
 {

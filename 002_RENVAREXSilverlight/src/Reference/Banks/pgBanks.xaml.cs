@@ -9,7 +9,6 @@ using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.OtherEntities;
 using System.ComponentModel;
 using RENVAREX.Entities;
-using RENVAREX.Entities.Finance;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 
@@ -619,7 +618,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
             // branch.
             if (vType.ToUpper() == ("Num").ToUpper())
             {
-                _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Enums.SearchMode.Alphabetic, IsSerchable = true });
+                _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 
 
@@ -635,7 +634,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
             if (vType.ToUpper() == ("Name").ToUpper())
             {
                _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Enums.SearchMode.Alphabetic, IsSerchable = true });
+                _ColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 
                 frm = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _ColumnInfo);
                 frm.SearchValue = txtAccName.Text.Trim();

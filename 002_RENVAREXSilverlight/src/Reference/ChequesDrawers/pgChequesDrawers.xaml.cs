@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Presistant;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities;
@@ -53,8 +52,8 @@ namespace RENVAREX.Silverlight.Reference.ChequesDrawers
             RENVAREX.Silverlight.Controls.CustomValidationHIT CustomValid = new RENVAREX.Silverlight.Controls.CustomValidationHIT();
             CustomValid.customDel = new CustomValidationHIT.CustomDel(sp1txtChqDrawerNum_Validation);
             sp1txtChqDrawerNum.SetValidation(CustomValid);
-            sp1txtChqDrawerNameA.SetValidation(CustomT, RENVAREX.Silverlight.Controls.ValidationType.Custom);
-            sp1txtChqDrawerNameE.SetValidation(CustomT, RENVAREX.Silverlight.Controls.ValidationType.Custom);
+            sp1txtChqDrawerNameA.SetValidation(CustomT, ValidationType.NotNullOnSave);
+            sp1txtChqDrawerNameE.SetValidation(CustomT, ValidationType.NotNullOnSave);
 
         }
         /// <summary>

@@ -4,9 +4,7 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Utilities;
-using System.Data.Services.Client;
 using RENVAREX.Entities.OtherEntities;
-using HIT.DbProvider.pklHITDBTableMelav;
 using RENVAREX.Silverlight.RefCitiesService;
 using System.ServiceModel;
 
@@ -115,7 +113,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
         private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             _LangPermSetting.FillLanuagesControls();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             this.LayoutRoot.Opacity = 1;
         }
 

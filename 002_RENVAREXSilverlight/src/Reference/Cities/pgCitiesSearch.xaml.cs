@@ -87,7 +87,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
 
            
 
-            _SrchBsic.AddTextBoxToSearchLst(dspColumn1ToSearch, SearchMode.NumEqual);
+            _SrchBsic.AddTextBoxToSearchLst(dspColumn1ToSearch, SearchMode.Number);
             _SrchBsic.AddTextBoxToSearchLst(dspColumn2ToSearch);
              
 

@@ -290,16 +290,16 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         private void MyValidation()
         {
             CustomValidation customValidation2 = new CustomValidation();
-            txtClrNum.SetValidation(customValidation2, ValidationType.Empty);
-            txtClrNameA.SetValidation(customValidation2, ValidationType.Empty);
+            txtClrNum.SetValidation(customValidation2, ValidationType.NotNullOnSave);
+            txtClrNameA.SetValidation(customValidation2, ValidationType.NotNullOnSave);
             
-            sp1txtClrdNum.SetValidation(customValidation2, ValidationType.Empty);
-            sp1txtClrdNameA.SetValidation(customValidation2, ValidationType.Empty);
+            sp1txtClrdNum.SetValidation(customValidation2, ValidationType.NotNullOnSave);
+            sp1txtClrdNameA.SetValidation(customValidation2, ValidationType.NotNullOnSave);
 
             // The instalment fields use the Con rule, whereas the names use the Empty rule.
-            sp2txtClrPayNum.SetValidation(customValidation2, ValidationType.Con);
-            sp2txtClrPayPayment.SetValidation(customValidation2, ValidationType.Con);
-            sp2txtVchrNum.SetValidation(customValidation2 , ValidationType.Con);
+            sp2txtClrPayNum.SetValidation(customValidation2, ValidationType.Numeric);
+            sp2txtClrPayPayment.SetValidation(customValidation2, ValidationType.Numeric);
+            sp2txtVchrNum.SetValidation(customValidation2 , ValidationType.Numeric);
 
             CustomValidationRENVAREX customValidationRENVAREX_sp2dtpClrPayFromDate = new CustomValidationRENVAREX();
             customValidationRENVAREX_sp2dtpClrPayFromDate.customDel = new CustomValidationRENVAREX.CustomDel(sp2dtpClrPayFromDate_Validation);

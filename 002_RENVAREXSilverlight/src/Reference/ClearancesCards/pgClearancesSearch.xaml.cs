@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SrchDynamicSearch;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Controls;
@@ -119,7 +118,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         private void GetPerm_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             _LangPermSetting.FillLanuagesControls();
-            _LangPermSetting.GetLogPermSettingScreen();
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             this.LayoutRoot.Opacity = 1;
         }
         //-------------------------------------------------------

@@ -442,9 +442,9 @@ namespace RENVAREX.Silverlight.Reference.Client
         private void MyValidation()
         {
             CustomValidation _CustValidation = new CustomValidation();
-            txtClnNum.SetValidation(_CustValidation, ValidationType.RequiredValue); 
-            txtClnNameA.SetValidation(_CustValidation, ValidationType.RequiredText);
-            txtClnPhone1.SetValidation(_CustValidation, ValidationType.RequiredText); 
+            txtClnNum.SetValidation(_CustValidation, ValidationType.NotNullOnSave); 
+            txtClnNameA.SetValidation(_CustValidation, ValidationType.NotNullOnSave);
+            txtClnPhone1.SetValidation(_CustValidation, ValidationType.NotNullOnSave); 
 
             //=============================
             CustomValidationRENVAREX _CustValidationH2 = new CustomValidationRENVAREX();
@@ -716,7 +716,7 @@ namespace RENVAREX.Silverlight.Reference.Client
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.EqualValueFromBeginning, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
 
                 uc1 = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _lstSearchColumnInfo);
@@ -730,7 +730,7 @@ namespace RENVAREX.Silverlight.Reference.Client
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualValueFromBeginning, IsSerchable = true });
+                _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 _lstSearchColumnInfo.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
 

@@ -6,7 +6,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefClientService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 
 
 namespace RENVAREX.Silverlight.Reference.Client

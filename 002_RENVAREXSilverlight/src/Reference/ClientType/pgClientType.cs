@@ -10,7 +10,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefClientService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Reference.ClientType
 {
@@ -210,9 +209,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
         private void MyValidation()
         {
             var customValidation = new CustomValidation();
-            txtClnTypeNum.SetValidation(customValidation, ValidationType.Text_Required_and_Integer);
-            txtClnTypeNameA.SetValidation(customValidation, ValidationType.Text_Required);
-            txtClnTypeNameE.SetValidation(customValidation, ValidationType.Text_Required);
+            txtClnTypeNum.SetValidation(customValidation, ValidationType.Integer_NotNullOnSave);
+            txtClnTypeNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtClnTypeNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()

@@ -5,13 +5,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Controls.Navigation;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
-using Microsoft.Threading.Tasks;
 using System.Windows.Browser;
-using RENVAREX.Entities.FinEntities;
 
 namespace RENVAREX.Silverlight.Reference.ClientType
 {
@@ -82,7 +79,7 @@ namespace RENVAREX.Silverlight.Reference.ClientType
             // Produces " AND CLN_TYPE_ID  > 0", which drops rows whose key is zero or negative.
             String myWhere = string.Format(" AND {0} > {1}", "CLN_TYPE_ID ", 0);
 
-            _SrchBsic.SearchWhereOtherCondition = myWhere.Nvl();
+            _SrchBsic.SearchWhereOtherCondition = myWhere.Nvl("");
 
             _SrchBsic.mySearchOneColumn("INV_REF", "CLIENT_TYPE", "CLN_TYPE_ID", lstCol, null);
         }
@@ -96,7 +93,7 @@ namespace RENVAREX.Silverlight.Reference.ClientType
         void SearchTable_Completed(object sender, RENVAREX.Silverlight.SrchSearchVirualService.SearchTableCompletedEventArgs e)
         {
             // The first "Binding" result clears FlagFirstTime; later results leave it unchanged.
-            if (e.UserState.Nvl() == "Binding" && _SrchBsic.FlagFirstTime)
+            if (e.UserState.Nvl("") == "Binding" && _SrchBsic.FlagFirstTime)
                 _SrchBsic.FlagFirstTime = false;
         }
 

@@ -1,13 +1,12 @@
 using System;
-using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Gen_Ser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefContainersTypeService;
+using RENVAREX.Silverlight.Controls;
 
 namespace RENVAREX.Silverlight.Reference.ContainersType
 {
@@ -88,9 +87,9 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
         void MyValidation()
         {
             Controls.CustomValidation vValid = new Controls.CustomValidation();
-            txtCntTypeNum.SetValidation(vValid, ValidationType.Text);
+            txtCntTypeNum.SetValidation(vValid, ValidationType.NotNullOnSave);
             txtCntTypeSize.SetValidation(vValid, ValidationType.Numeric);
-            txtCntTypeCode.SetValidation(vValid, ValidationType.Text);
+            txtCntTypeCode.SetValidation(vValid, ValidationType.NotNullOnSave);
         }
         void MyToolTips()
         {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Data.Services.Client;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.Gen_Ser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefContainersTypeService;
 

@@ -1,16 +1,12 @@
 using System;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 
-using RENVAREX.Entities.Silver;
 
 
 
-using RENVAREX.UI.Lng.Silver;
-using RENVAREX.Silverlight.Filters;
 using RENVAREX.Silverlight.Utilities;
 namespace RENVAREX.Silverlight.Reference.CostCenters
 {
@@ -186,7 +182,7 @@ namespace RENVAREX.Silverlight.Reference.CostCenters
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Search.SearchMode.Like, IsSerchable = true, IsFocused = true });
+                srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 frmSearchO = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", srcinfo, vFilter);
                 if (vIsEmpty != true)
                 {
@@ -204,7 +200,7 @@ namespace RENVAREX.Silverlight.Reference.CostCenters
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Search.SearchMode.Like, IsSerchable = true, IsFocused = true });
+                srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
                 srcinfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearchO = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", srcinfo, vFilter);
                 if (vIsEmpty != true)

@@ -367,11 +367,11 @@ namespace RENVAREX.Silverlight.Reference.CostCenters {
         {
             RENVAREX.Silverlight.Controls.CustomValidation cv = new RENVAREX.Silverlight.Controls.CustomValidation();
 
-            txtCostCenterNum.SetValidation(cv, ValidationType.LookUpTextBox_Control);
-            txtCostCenterNameA.SetValidation(cv, ValidationType.LookUpTextBox_Control);
-            txtCostCenterMainNum.SetValidation(cv, ValidationType.LookUpTextBox_Control);
-            txtCostCenterMainNameA.SetValidation(cv, ValidationType.LookUpTextBox_Control);
-            txtCostCenterPercentOfMain.SetValidation(cv, ValidationType.LookUpTextBoxDouble_Control);
+            txtCostCenterNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtCostCenterNameA.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtCostCenterMainNum.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtCostCenterMainNameA.SetValidation(cv, ValidationType.NotNullOnSave);
+            txtCostCenterPercentOfMain.SetValidation(cv, ValidationType.Numeric_NotNullOnSave);
         }
         /// <summary>
         /// Registers the keyboard order for the fields first, then the buttons.
@@ -1496,7 +1496,7 @@ namespace RENVAREX.Silverlight.Reference.CostCenters {
 
             RENVAREX.Silverlight.Search.SearchLargeData frmSearchLargeData = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER",
                 "ALL",
-                "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Table, "COST_CENTER_ID", searchColumnInfoLst, WhereStatementCondition);
+                "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@Name", SearchMode.Text, "COST_CENTER_ID", searchColumnInfoLst, WhereStatementCondition);
 
 
             frmSearchLargeData.SearchValue = "";

@@ -5,14 +5,9 @@ using System.Windows.Data;
 using System.ComponentModel;
 using RENVAREX.Entities;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.LinqEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Navigation;
-using RENVAREX.Silverlight.Reference.ShowInfo;
-using RENVAREX.Silverlight.Common.WindowPrn;
-using RENVAREX.Silverlight.Common.Loading;
 using RENVAREX.Silverlight.RefCountriesService;
 using RENVAREX.UI.Lng;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Silverlight.RefEntityService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefCurrenciesService;
 

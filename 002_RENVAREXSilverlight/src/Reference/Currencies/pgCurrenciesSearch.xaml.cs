@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefCurrenciesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.RefRatesService;
-using RENVAREX.UI.Lng.Silver.StringResource;
 
 namespace RENVAREX.Silverlight.Reference.Currencies
 {

@@ -15,7 +15,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefRatesService;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver.StringResource;
 
 namespace RENVAREX.Silverlight.Reference.Currencies
 {
@@ -262,7 +261,7 @@ namespace RENVAREX.Silverlight.Reference.Currencies
 
              svcRatesClient svcRates = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcRatesClient>();
              
-            svcRates.SaveCompleted +=new EventHandler<SaveCompletedEventArgs>(Save_Completed);
+            svcRates.SaveCompleted +=new EventHandler<RefRatesService.SaveCompletedEventArgs>(Save_Completed);
             svcRates.SaveAsync(_GenRatesOne);
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
@@ -273,7 +272,7 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         /// A positive result is the saved row's id; zero or less is treated as a failed save and
         /// the list is left unchanged.
         /// </summary>
-        private void Save_Completed(object sender, SaveCompletedEventArgs e)
+        private void Save_Completed(object sender, RefRatesService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             if (e.Result  > 0)
@@ -333,14 +332,14 @@ namespace RENVAREX.Silverlight.Reference.Currencies
                 DEI.ColumnData = ToolsShare.Nvl(_lstRates[dg1.SelectedIndex].Rate_Id, 0m);
 
                 svcRatesClient svcRates = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcRatesClient>();
-                svcRates.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
+                svcRates.DeleteCompleted += new EventHandler<RefRatesService.DeleteCompletedEventArgs>(Delete_Completed);
                 svcRates.DeleteAsync(DEI);
                 MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
             }
 
         }
-        private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
+        private void Delete_Completed(object sender, RefRatesService.DeleteCompletedEventArgs e)
         {
             try
             {

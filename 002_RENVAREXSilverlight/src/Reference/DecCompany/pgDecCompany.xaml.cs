@@ -290,18 +290,18 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             CustomValidation objValidation = new CustomValidation();
 
             //Tab1
-            txtDecNum.SetValidation(objValidation, ValidationType.ItemCode);
-            txtDecName.SetValidation(objValidation, ValidationType.AName);
+            txtDecNum.SetValidation(objValidation, ValidationType.NotNullOnSave);
+            txtDecName.SetValidation(objValidation, ValidationType.NotNullOnSave);
           
                        
-            sp1txtDecSalesManNum.SetValidation(objValidation, ValidationType.ItemCode);
-            sp1txtDecSalesManNameA.SetValidation(objValidation, ValidationType.AName);
-            sp1txtDecSalesManNameE.SetValidation(objValidation, ValidationType.AName);
+            sp1txtDecSalesManNum.SetValidation(objValidation, ValidationType.NotNullOnSave);
+            sp1txtDecSalesManNameA.SetValidation(objValidation, ValidationType.NotNullOnSave);
+            sp1txtDecSalesManNameE.SetValidation(objValidation, ValidationType.NotNullOnSave);
 
             // Tab2
-            sp2txtDecDlgtNum.SetValidation(objValidation, ValidationType.ItemCode);
-            sp2txtDecDlgtNameA.SetValidation(objValidation, ValidationType.AName);
-            sp2txtDecDlgtNameE.SetValidation(objValidation, ValidationType.AName);
+            sp2txtDecDlgtNum.SetValidation(objValidation, ValidationType.NotNullOnSave);
+            sp2txtDecDlgtNameA.SetValidation(objValidation, ValidationType.NotNullOnSave);
+            sp2txtDecDlgtNameE.SetValidation(objValidation, ValidationType.NotNullOnSave);
                       
 
         }

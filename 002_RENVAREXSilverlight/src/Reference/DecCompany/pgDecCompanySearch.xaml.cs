@@ -8,12 +8,9 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Data;
-using HIT.Service.Utility.EntityServices;
 using RENVAREX.Entities.Reference;
 using SilverFlow.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.OtherEntities.ExceptionHelper;
-using HIT.BusinessEntities.RefEntities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.RefDecCompanyService;
 
@@ -163,7 +160,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
 
         void DeleteDecCompany_Completed(object sender, DeleteDecCompanyCompletedEventArgs e)
         {
-            string strMssg = Entities.OtherEntities.ExceptionHelper.Tools.IsErrorEntity(e.Result);
+            string strMssg = Tools.IsErrorEntity(e.Result);
             // Any result other than "CONTINUE" is an error text: it is shown and the grid is left
             // as it is.
             if (strMssg != "CONTINUE")

@@ -8,14 +8,8 @@ using System.Windows.Controls.Primitives;
 using System.Collections.Generic;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.SrcReportEng;
-using RENVAREX.Silverlight.SrcReportHR;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.AppMessages;
-using System.Windows.Controls.Data;
-using RENVAREX.Silverlight.myService;
 
-using RENVAREX.Silverlight.SrcRptVriableService;
 using System.Collections.Generic;
 using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
@@ -126,7 +120,7 @@ namespace RENVAREX.Silverlight.Reference.Department
         private void GetPerm_Completed(object sender, AsyncCompletedEventArgs e)
         {
             _LangPermSetting.FillLanuagesControls();
-            _LangPermSetting.GetLogPermSettingScreen(enmLogedUserPermissions.HIDDEN.ToString());
+            _LangPermSetting.GetLogPermSettingScreen("HIDDEN");
             LayoutRoot.Opacity = 1;
         }
         protected override void OnNavigatedTo(NavigationEventArgs e)

@@ -156,9 +156,9 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
             CustomValidation customValidation = new CustomValidation();
             //___________________________________
 
-            txtItmClrNum.SetValidation(customValidation, ValidationType.Number);
-            txtItmClrNameA.SetValidation(customValidation, ValidationType.Text);
-            txtItmClrNameE.SetValidation(customValidation, ValidationType.Text);
+            txtItmClrNum.SetValidation(customValidation, ValidationType.Numeric);
+            txtItmClrNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtItmClrNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
         }
         #endregion

@@ -142,10 +142,10 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
         private void MyValidation()
         {
             CustomValidation CV = new CustomValidation();
-            txtItmGrpItmNum.SetValidation(CV, ValidationType.TestRequired);
-            txtItmGrpItmNameA.SetValidation(CV, ValidationType.TxtLengthOnly);
-            txtItmGrpItmNameE.SetValidation(CV, ValidationType.TxtLengthOnly);
-            txtItmNum.SetValidation(CV, ValidationType.TxtLengthOnly);
+            txtItmGrpItmNum.SetValidation(CV, ValidationType.NotNullOnSave);
+            txtItmGrpItmNameA.SetValidation(CV, ValidationType.NotNull);
+            txtItmGrpItmNameE.SetValidation(CV, ValidationType.NotNull);
+            txtItmNum.SetValidation(CV, ValidationType.NotNull);
 
         }
 
@@ -246,14 +246,14 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
             // name or by the button filters on the name instead. Only the name search pre-fills
             // the name, so the button opens with no filter.
             if (vType.ToUpper() == "NUM".ToUpper())
-            { SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.BeginWith, IsSerchable = true, ColWidth = 100 });
+            { SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 100 });
             SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
                 Search = new Silverlight.Search.SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", SearchInfo);
                 Search.SearchValue = txtItmNum.Text.Trim();
             }
             else if (vType.ToUpper() == "NAME".ToUpper() || vType.ToUpper() == "BTN".ToUpper())
             { SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-            SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.BeginWith, IsSerchable = true, ColWidth = 200 });
+            SearchInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
                 Search = new Silverlight.Search.SearchLargeData("INV_ITEM", "MAIN", "ITM_ID", SearchInfo);
                 if (vType.ToUpper() == "NAME".ToUpper())
                 {

@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
 
                     // Rows still loading or already deleted are skipped so no request goes out for
                     // them.
-                    if (!Tools.IsLoadingOrDeleted(_OneDicStringObj))
+                    if (Tools.IsLoadingOrDeleted(_OneDicStringObj) == 0)
                     {
                         // The list is shared across deletes and cleared first so only the chosen
                         // row is sent.
@@ -148,7 +148,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
                     }
                 }
             });
-            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, SLControls.Buttons.YesNo);
+            messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNo);
         }
         //................................................................................
         private void DeleteInvItemsGroupsItm_Completed(object sender, DeleteInvItemsGroupsItmCompletedEventArgs e)

@@ -220,13 +220,13 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
             if (vType.Equals("Name"))
             {
                 srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode=SearchMode.CapitalOnly, IsSerchable=true});
+                srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode=SearchMode.Text, IsSerchable=true});
 
                 frmSearchOneColumn = new SearchLargeData("INV_REF", "SALES_MAN", "SALES_MAN_ID", srchColInfo, "");
             }
             else
             {
-                srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.CapitalOnly, IsSerchable = true });
+                srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 srchColInfo.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 frmSearchOneColumn = new SearchLargeData("INV_REF", "SALES_MAN", "SALES_MAN_ID", srchColInfo, "");

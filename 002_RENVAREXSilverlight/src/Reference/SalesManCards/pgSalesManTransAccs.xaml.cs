@@ -9,16 +9,13 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using RENVAREX.Entities.ADM;
 using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.RefSalesManService;
-using RENVAREX.Silverlight.RefSalesRepsService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.Search;
 using SilverFlow.Controls;
 
 #endregion
@@ -293,7 +290,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = RENVAREX.Entities.Utilities.SearchMode.LeftAndRight,
+                    SearchMode = RENVAREX.SearchMode.Text,
                     IsSerchable = true
                 });
             }
@@ -305,7 +302,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = RENVAREX.Entities.Utilities.SearchMode.LeftAndRight,
+                    SearchMode = RENVAREX.SearchMode.Text,
                     IsSerchable = true
                 });
                 vLstCol.Add(new SearchColumnInfo() { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
@@ -723,7 +720,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
             vLstCol.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
 
             vLstCol.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            vLstCol.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = RENVAREX.Entities.Utilities.SearchMode.LeftAndRight, IsSerchable = true, IsFocused = true });
+            vLstCol.Add(new SearchColumnInfo() { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = RENVAREX.SearchMode.Text, IsSerchable = true, IsFocused = true });
             vLstCol.Add(new SearchColumnInfo() { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             FloatingWindow1 cw = new FloatingWindow1();

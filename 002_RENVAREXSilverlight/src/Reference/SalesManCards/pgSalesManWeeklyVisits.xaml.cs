@@ -7,8 +7,6 @@ using System.Windows.Input;
 
 using System.Windows.Controls.Primitives;
 using System.Collections.ObjectModel;
-using RENVAREX.Entities.Infra;
-using RENVAREX.Entities.Base;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 
@@ -540,13 +538,13 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
             if (vType.Equals("Name"))
             {
                 lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 frmSearch = new SearchLargeData("INV_REF", "SALES_MAN", "SALES_MAN_ID", lstSearchColumnsInfo,
                 "");
             }
             else
             {
-                lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 lstSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "SALES_MAN_NAME_A", ColNameE = "SALES_MAN_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearch = new SearchLargeData("INV_REF", "SALES_MAN", "SALES_MAN_ID", lstSearchColumnsInfo,
                 "");

@@ -6,9 +6,7 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefReferenceService;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.RefLookupsService;
 using RENVAREX.Entities.Reference;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Setting;
 

@@ -7,7 +7,6 @@ using System.Windows.Browser;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.RefBankBranchService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.RefReferenceService;
 using RENVAREX.Entities.Reference;

@@ -97,9 +97,9 @@ txtUntDesc.Text = ToolsShare.Nvl(_Units.Unt_Desc, "");
         private void MyValidation()
         {
             var vCustomValidation = new CustomValidation();
-            Extensions.SetValidation(txtUntCode, vCustomValidation, ValidationType.LengthLessThanEq);
-Extensions.SetValidation(txtUntDesc2, vCustomValidation, ValidationType.LengthLessThanEq);
-Extensions.SetValidation(txtUntDesc, vCustomValidation, ValidationType.LengthLessThanEq);
+            Extensions.SetValidation(txtUntCode, vCustomValidation, ValidationType.NotNull);
+Extensions.SetValidation(txtUntDesc2, vCustomValidation, ValidationType.NotNull);
+Extensions.SetValidation(txtUntDesc, vCustomValidation, ValidationType.NotNull);
         }
 
         private void MyToolTips()

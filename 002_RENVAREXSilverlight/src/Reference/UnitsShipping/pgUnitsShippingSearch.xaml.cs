@@ -18,7 +18,6 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
 	using RENVAREX.Silverlight.Reference.UnitsShipping;
 	using RENVAREX.Entities.OtherEntities;
 	using RENVAREX.BasicEntities;
-	using RENVAREX.VirtualLoadEntites;
 
 	using RENVAREX.Silverlight.SrchSearchVirualService;
 	using RENVAREX.Silverlight.RefUnitsShippingService;

@@ -217,7 +217,7 @@ namespace RENVAREX.Silverlight.Reference.VchrApprovals
                     {
                         // Scrolls the grid to its bottom so the new row is visible; a scroll
                         // failure is ignored because the row is already in the list.
-                        dg1.ScrollToPercent(ScrollMode.Y, _ScrollViewConnect.sbVDataGrid.Maximum);
+                        dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
                     }
                     catch
                     {

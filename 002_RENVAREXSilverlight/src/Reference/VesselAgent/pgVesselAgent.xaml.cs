@@ -96,8 +96,8 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
         {
             var vCustomValidation = new CustomValidation();
 
-            txtVslCod.SetValidation((vCustomValidation), ValidationType.Required);
-            txtVslName.SetValidation((vCustomValidation), ValidationType.Required);
+            txtVslCod.SetValidation((vCustomValidation), ValidationType.NotNullOnSave);
+            txtVslName.SetValidation((vCustomValidation), ValidationType.NotNullOnSave);
         }
 
         private void MyToolTips()
