@@ -2994,7 +2994,6 @@ namespace RENVAREX.MainMenu
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Reference.Areas.pgAreasSearch();
                         window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 700, 450);
                     }
