@@ -955,6 +955,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 990, 550);
                     }
                     break;
+                case "mnuRepInventory":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Inv.pgRepInventory("RepInventory");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Gold
 
@@ -2709,6 +2718,29 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuPassengers":
+                case "mnuPassengersImports":
+                case "mnuPassengersReport":
+                case "mnuUploadImages":
+                case "mnuToursTypeSetting":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgToursTypeSetting(vScreenName == "mnuToursTypeSetting" ? null : "pg" + vScreenName.Substring(3));
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 400, 200);
+                    }
+                    break;
+                case "mnuProgram":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trm.pgProgram();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Education
 
@@ -3181,6 +3213,15 @@ namespace RENVAREX.MainMenu
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuWorkflowMainConnect":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Setting.pgWorkflowMainConnect();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
             }

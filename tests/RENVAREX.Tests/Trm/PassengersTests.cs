@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Trm;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Trm
+{
+    /// <summary>
+    /// Passengers, Passengers report and Program from the Tourism menu: the passenger screens open through the tour
+    /// type chooser (pgToursTypeSetting), which offers svcSetup's tour types, starts on the stored one and closes once
+    /// it has opened the screen of the menu item; Program asks svcProgram for the first program.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class PassengersTests
+    {
+        private static T OpenedFromChooser<T>(string caption) where T : FrameworkElement
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Tourism");
+            MainMenuApp.ClickMenu(page, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgToursTypeSetting chooser = User.FindAll<pgToursTypeSetting>(UiThread.Run(() => host.Windows.Single())).Single();
+            ComboBox types = User.FindAll<ComboBox>(chooser, c => c.Name == "cmbComIdToursType").Single();
+            Assert.Equal("Umrah", UiThread.Run(() => ((ListOfCombo)types.SelectedItem).NameE));
+
+            User.Click(User.FindAll<Button>(chooser, b => b.Name == "btnOk").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+            return UiThread.Run(() =>
+            {
+                Assert.Empty(host.Windows.SelectMany(w => User.FindAll<pgToursTypeSetting>(w)).Where(w => w.FloatingWindowHosted.IsOpen));
+                return host.Windows.SelectMany(w => User.FindAll<T>(w)).Single();
+            });
+        }
+
+        [Fact]
+        public void PassengersOpensForTheStoredTourTypeAndTheChooserCloses()
+        {
+            pgPassengers passengers = OpenedFromChooser<pgPassengers>("Passengers");
+            Assert.NotNull(passengers.FloatingWinHst);
+        }
+
+        [Fact]
+        public void PassengersReportOpensForTheStoredTourTypeAndTheChooserCloses()
+        {
+            pgPassengersReport report = OpenedFromChooser<pgPassengersReport>("Passengers report");
+            Assert.NotNull(report.FloatingWinHst);
+        }
+
+        [Fact]
+        public void ProgramSaysNoDataWhenTheServerHasNoFirstProgram()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            ShownMessages.Clear();
+            MainMenuApp.ClickMenu(page, 0, "Tourism");
+            MainMenuApp.ClickMenu(page, 1, "Program");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Single(UiThread.Run(() => User.FindAll<pgProgram>(host.Windows.Single())));
+            Assert.Contains(ShownMessages.Log, m => m.Contains("No data"));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+        }
+    }
+}
