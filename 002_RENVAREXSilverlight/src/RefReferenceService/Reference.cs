@@ -8,217 +8,217 @@ namespace RENVAREX.Silverlight.RefReferenceService {
     public interface svcReference {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DoWork", ReplyAction="http://tempuri.org/svcReference/DoWorkResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DoWork", ReplyAction="http://tempuri.org/svcReference/DoWorkResponse")]
         System.IAsyncResult BeginDoWork(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         void EndDoWork(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/FillComboesUserSetting", ReplyAction="http://tempuri.org/svcReference/FillComboesUserSettingResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/FillComboesUserSetting", ReplyAction="http://tempuri.org/svcReference/FillComboesUserSettingResponse")]
         System.IAsyncResult BeginFillComboesUserSetting(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboesUserSetting(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveUserSetting", ReplyAction="http://tempuri.org/svcReference/SaveUserSettingResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveUserSetting", ReplyAction="http://tempuri.org/svcReference/SaveUserSettingResponse")]
         System.IAsyncResult BeginSaveUserSetting(System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenAccountsGuidesUser> obsGenAccountsGuidesUser, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenCostCentersUser> obsGenCostCentersUser, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> obsDeletedEntityInfo, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenBranchUser> obsGenBranchUser, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.InvSalesManUser> obsInvSalesManUser, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.InvStoresUser> obsInvStoresUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveUserSetting(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveAccountsGuidesUser", ReplyAction="http://tempuri.org/svcReference/SaveAccountsGuidesUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveAccountsGuidesUser", ReplyAction="http://tempuri.org/svcReference/SaveAccountsGuidesUserResponse")]
         System.IAsyncResult BeginSaveAccountsGuidesUser(RENVAREX.Entities.Reference.GenAccountsGuidesUser genAccountsGuidesUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveAccountsGuidesUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveAccAccountsUser", ReplyAction="http://tempuri.org/svcReference/SaveAccAccountsUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveAccAccountsUser", ReplyAction="http://tempuri.org/svcReference/SaveAccAccountsUserResponse")]
         System.IAsyncResult BeginSaveAccAccountsUser(RENVAREX.Entities.ACC.AccAccountsUser accAccountsUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveAccAccountsUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveSettingUser", ReplyAction="http://tempuri.org/svcReference/SaveSettingUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveSettingUser", ReplyAction="http://tempuri.org/svcReference/SaveSettingUserResponse")]
         System.IAsyncResult BeginSaveSettingUser(RENVAREX.Entities.Setting.GenSettingUser genSettingUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveSettingUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveBranchUser", ReplyAction="http://tempuri.org/svcReference/SaveBranchUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveBranchUser", ReplyAction="http://tempuri.org/svcReference/SaveBranchUserResponse")]
         System.IAsyncResult BeginSaveBranchUser(RENVAREX.Entities.Reference.GenBranchUser genBranchUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveBranchUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveCostCentersUser", ReplyAction="http://tempuri.org/svcReference/SaveCostCentersUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveCostCentersUser", ReplyAction="http://tempuri.org/svcReference/SaveCostCentersUserResponse")]
         System.IAsyncResult BeginSaveCostCentersUser(RENVAREX.Entities.Reference.GenCostCentersUser genCostCentersUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveCostCentersUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveSalesManUser", ReplyAction="http://tempuri.org/svcReference/SaveSalesManUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveSalesManUser", ReplyAction="http://tempuri.org/svcReference/SaveSalesManUserResponse")]
         System.IAsyncResult BeginSaveSalesManUser(RENVAREX.Entities.Reference.InvSalesManUser invSalesManUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveSalesManUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveStorUser", ReplyAction="http://tempuri.org/svcReference/SaveStorUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveStorUser", ReplyAction="http://tempuri.org/svcReference/SaveStorUserResponse")]
         System.IAsyncResult BeginSaveStorUser(RENVAREX.Entities.Reference.InvStoresUser invStoresUser, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveStorUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveUserSupervisor", ReplyAction="http://tempuri.org/svcReference/SaveUserSupervisorResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveUserSupervisor", ReplyAction="http://tempuri.org/svcReference/SaveUserSupervisorResponse")]
         System.IAsyncResult BeginSaveUserSupervisor(RENVAREX.Entities.Setting.LogUserSupervisor logUserSupervisor, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveUserSupervisor(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveLogUserApprovalsSupervisor", ReplyAction="http://tempuri.org/svcReference/SaveLogUserApprovalsSupervisorResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveLogUserApprovalsSupervisor", ReplyAction="http://tempuri.org/svcReference/SaveLogUserApprovalsSupervisorResponse")]
         System.IAsyncResult BeginSaveLogUserApprovalsSupervisor(RENVAREX.Entities.Setting.LogUserApprovalsSupervisor logUserApprovalsSupervisor, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         decimal EndSaveLogUserApprovalsSupervisor(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveApprovalsSupervisorSetting", ReplyAction="http://tempuri.org/svcReference/SaveApprovalsSupervisorSettingResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveApprovalsSupervisorSetting", ReplyAction="http://tempuri.org/svcReference/SaveApprovalsSupervisorSettingResponse")]
         System.IAsyncResult BeginSaveApprovalsSupervisorSetting(RENVAREX.Entities.Setting.GenApprovalsSupervisorSetting approvalsSupervisorSetting, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         decimal EndSaveApprovalsSupervisorSetting(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DeleteUserSetting", ReplyAction="http://tempuri.org/svcReference/DeleteUserSettingResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DeleteUserSetting", ReplyAction="http://tempuri.org/svcReference/DeleteUserSettingResponse")]
         System.IAsyncResult BeginDeleteUserSetting(System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> deletedEntitiesInfo, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndDeleteUserSetting(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetUserSettingEntity", ReplyAction="http://tempuri.org/svcReference/GetUserSettingEntityResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetUserSettingEntity", ReplyAction="http://tempuri.org/svcReference/GetUserSettingEntityResponse")]
         System.IAsyncResult BeginGetUserSettingEntity(System.Nullable<decimal> userId, System.Nullable<decimal> accGuidesUserSymSerial, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RENVAREX.Entities.OtherEntities.UserSettingEntity EndGetUserSettingEntity(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetAccountsGuidesUser", ReplyAction="http://tempuri.org/svcReference/GetAccountsGuidesUserResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetAccountsGuidesUser", ReplyAction="http://tempuri.org/svcReference/GetAccountsGuidesUserResponse")]
         System.IAsyncResult BeginGetAccountsGuidesUser(System.Nullable<decimal> userId, System.Nullable<decimal> accGuidesUserSymSerial, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.AccountsGuidesUser> EndGetAccountsGuidesUser(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/ListInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/ListInvAdditionalAmountResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/ListInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/ListInvAdditionalAmountResponse")]
         System.IAsyncResult BeginListInvAdditionalAmount(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.InvAdditionalAmount> EndListInvAdditionalAmount(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/ListEnabledInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/ListEnabledInvAdditionalAmountResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/ListEnabledInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/ListEnabledInvAdditionalAmountResponse")]
         System.IAsyncResult BeginListEnabledInvAdditionalAmount(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.InvAdditionalAmount> EndListEnabledInvAdditionalAmount(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetRowOfInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/GetRowOfInvAdditionalAmountResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetRowOfInvAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/GetRowOfInvAdditionalAmountResponse")]
         System.IAsyncResult BeginGetRowOfInvAdditionalAmount(decimal invAddAmntId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.InvAdditionalAmount> EndGetRowOfInvAdditionalAmount(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/SaveAdditionalAmountResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/SaveAdditionalAmountResponse")]
         System.IAsyncResult BeginSaveAdditionalAmount(RENVAREX.Entities.Reference.InvAdditionalAmount invAdditionalAmountRecord, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveAdditionalAmount(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DeleteAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/DeleteAdditionalAmountResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DeleteAdditionalAmount", ReplyAction="http://tempuri.org/svcReference/DeleteAdditionalAmountResponse")]
         System.IAsyncResult BeginDeleteAdditionalAmount(decimal invAddAmntId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndDeleteAdditionalAmount(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetDepartment", ReplyAction="http://tempuri.org/svcReference/GetDepartmentResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetDepartment", ReplyAction="http://tempuri.org/svcReference/GetDepartmentResponse")]
         System.IAsyncResult BeginGetDepartment(decimal departId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RENVAREX.Entities.Reference.InvDepartment EndGetDepartment(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveDepartment", ReplyAction="http://tempuri.org/svcReference/SaveDepartmentResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveDepartment", ReplyAction="http://tempuri.org/svcReference/SaveDepartmentResponse")]
         System.IAsyncResult BeginSaveDepartment(RENVAREX.Entities.Reference.InvDepartment invDepartment, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveDepartment(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DeleteDepartment", ReplyAction="http://tempuri.org/svcReference/DeleteDepartmentResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DeleteDepartment", ReplyAction="http://tempuri.org/svcReference/DeleteDepartmentResponse")]
         System.IAsyncResult BeginDeleteDepartment(decimal departId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndDeleteDepartment(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetGenShipmentReferenceFromShipRefId", ReplyAction="http://tempuri.org/svcReference/GetGenShipmentReferenceFromShipRefIdResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetGenShipmentReferenceFromShipRefId", ReplyAction="http://tempuri.org/svcReference/GetGenShipmentReferenceFromShipRefIdResponse")]
         System.IAsyncResult BeginGetGenShipmentReferenceFromShipRefId(System.Nullable<decimal> shipRefId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RENVAREX.Entities.Reference.GenShipmentReference EndGetGenShipmentReferenceFromShipRefId(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveGenShipmentReference", ReplyAction="http://tempuri.org/svcReference/SaveGenShipmentReferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveGenShipmentReference", ReplyAction="http://tempuri.org/svcReference/SaveGenShipmentReferenceResponse")]
         System.IAsyncResult BeginSaveGenShipmentReference(RENVAREX.Entities.Reference.GenShipmentReference shipmentReference, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveGenShipmentReference(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DeleteGenShipmentReference", ReplyAction="http://tempuri.org/svcReference/DeleteGenShipmentReferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DeleteGenShipmentReference", ReplyAction="http://tempuri.org/svcReference/DeleteGenShipmentReferenceResponse")]
         System.IAsyncResult BeginDeleteGenShipmentReference(decimal shipRefId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndDeleteGenShipmentReference(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/FillComboesShipmentReference", ReplyAction="http://tempuri.org/svcReference/FillComboesShipmentReferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/FillComboesShipmentReference", ReplyAction="http://tempuri.org/svcReference/FillComboesShipmentReferenceResponse")]
         System.IAsyncResult BeginFillComboesShipmentReference(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboesShipmentReference(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetMaxShipRefNum", ReplyAction="http://tempuri.org/svcReference/GetMaxShipRefNumResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetMaxShipRefNum", ReplyAction="http://tempuri.org/svcReference/GetMaxShipRefNumResponse")]
         System.IAsyncResult BeginGetMaxShipRefNum(string shipRefType, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<int> EndGetMaxShipRefNum(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/FillComboesReferenceCards", ReplyAction="http://tempuri.org/svcReference/FillComboesReferenceCardsResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/FillComboesReferenceCards", ReplyAction="http://tempuri.org/svcReference/FillComboesReferenceCardsResponse")]
         System.IAsyncResult BeginFillComboesReferenceCards(System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboesReferenceCards(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetReferenceCardsFromRefCardType", ReplyAction="http://tempuri.org/svcReference/GetReferenceCardsFromRefCardTypeRespons" +
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetReferenceCardsFromRefCardType", ReplyAction="http://tempuri.org/svcReference/GetReferenceCardsFromRefCardTypeRespons" +
             "e")]
         System.IAsyncResult BeginGetReferenceCardsFromRefCardType(string refCardType, System.AsyncCallback callback, object asyncState);
         
@@ -226,28 +226,28 @@ namespace RENVAREX.Silverlight.RefReferenceService {
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenReferenceCards> EndGetReferenceCardsFromRefCardType(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetReferenceCardsFromInstRefId", ReplyAction="http://tempuri.org/svcReference/GetReferenceCardsFromInstRefIdResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetReferenceCardsFromInstRefId", ReplyAction="http://tempuri.org/svcReference/GetReferenceCardsFromInstRefIdResponse")]
         System.IAsyncResult BeginGetReferenceCardsFromInstRefId(System.Nullable<decimal> refCardId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         RENVAREX.Entities.Reference.GenReferenceCards EndGetReferenceCardsFromInstRefId(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/SaveReferenceCards", ReplyAction="http://tempuri.org/svcReference/SaveReferenceCardsResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/SaveReferenceCards", ReplyAction="http://tempuri.org/svcReference/SaveReferenceCardsResponse")]
         System.IAsyncResult BeginSaveReferenceCards(RENVAREX.Entities.Reference.GenReferenceCards referenceCards, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndSaveReferenceCards(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/DeleteReferenceCards", ReplyAction="http://tempuri.org/svcReference/DeleteReferenceCardsResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/DeleteReferenceCards", ReplyAction="http://tempuri.org/svcReference/DeleteReferenceCardsResponse")]
         System.IAsyncResult BeginDeleteReferenceCards(decimal refCardId, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Nullable<decimal> EndDeleteReferenceCards(System.IAsyncResult result);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/svcReference/GetMaxRefCardNum", ReplyAction="http://tempuri.org/svcReference/GetMaxRefCardNumResponse")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/svcReference/GetMaxRefCardNum", ReplyAction="http://tempuri.org/svcReference/GetMaxRefCardNumResponse")]
         System.IAsyncResult BeginGetMaxRefCardNum(string refCardType, System.AsyncCallback callback, object asyncState);
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -13,10 +13,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.Setting;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.GeneralService;
-using RENVAREX.Silverlight.RefAccountsService;
 using RENVAREX.Silverlight.RefReferenceService;
-using RENVAREX.Silverlight.SettingService;
 using RENVAREX.Silverlight.Utilities;
 
 #endregion
@@ -162,20 +159,20 @@ namespace RENVAREX.Silverlight.Setting
         {
             CustomValidation customValidationGen = new CustomValidation();
 
-            cmbLogUserId.SetValidationCmb(customValidationGen, ValidationType.Required);
-            sp1txtAccNum.SetValidation(customValidationGen, ValidationType.Required);
-            sp1txtAccName.SetValidation(customValidationGen, ValidationType.Required);
-            sp2txtCostCenterNum.SetValidation(customValidationGen, ValidationType.Required);
-            sp2txtCostCenterName.SetValidation(customValidationGen, ValidationType.Required);
-            sp3txtAccNum.SetValidation(customValidationGen, ValidationType.Required);
-            sp3txtAccName.SetValidation(customValidationGen, ValidationType.Required);
-            sp3txtAccUserFromAmount.SetValidation(customValidationGen, ValidationType.RequiredWithDecimal);
-            sp3txtAccUserToAmount.SetValidation(customValidationGen, ValidationType.RequiredWithDecimal);
-            sp6txtSalesManNum.SetValidation(customValidationGen, ValidationType.Required);
-            sp6txtSalesManName.SetValidation(customValidationGen, ValidationType.Required);
-            sp7txtStorNum.SetValidation(customValidationGen, ValidationType.Required);
-            sp7txtStorName.SetValidation(customValidationGen, ValidationType.Required);
-            sp8txtLogUserSupervisorName.SetValidation(customValidationGen, ValidationType.Required);
+            cmbLogUserId.SetValidationCmb(customValidationGen, ValidationType.NotNullOnSaveCmb);
+            sp1txtAccNum.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp2txtCostCenterNum.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp2txtCostCenterName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp3txtAccNum.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp3txtAccName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp3txtAccUserFromAmount.SetValidation(customValidationGen, ValidationType.Numeric_NotNullOnSave);
+            sp3txtAccUserToAmount.SetValidation(customValidationGen, ValidationType.Numeric_NotNullOnSave);
+            sp6txtSalesManNum.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp6txtSalesManName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp7txtStorNum.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp7txtStorName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
+            sp8txtLogUserSupervisorName.SetValidation(customValidationGen, ValidationType.NotNullOnSave);
         }
 
         private void LayoutRoot_Loaded(object sender, RoutedEventArgs e)
@@ -384,7 +381,7 @@ namespace RENVAREX.Silverlight.Setting
             if (vType.ToUpper() == "Name_SP1".ToUpper())
             {
                 lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainsAnyWord, IsSerchable = true });
+                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
                     SearchData = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", lstCol);
@@ -402,7 +399,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else if (vType.ToUpper() == "Num_SP1".ToUpper())
             {
-                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContainsAnyWord, IsSerchable = true });
+                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
@@ -421,7 +418,7 @@ namespace RENVAREX.Silverlight.Setting
             else if (vType.ToUpper() == "Name_SP3".ToUpper())
             {
                 lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainsAnyWord, IsSerchable = true });
+                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {
                     SearchData = new RENVAREX.Silverlight.Search.SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", lstCol);
@@ -438,7 +435,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else if (vType.ToUpper() == "Num_SP3".ToUpper())
             {
-                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.ContainsAnyWord, IsSerchable = true });
+                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 if (vMainOrSub.ToUpper() == "MAIN")
                 {

@@ -9,11 +9,6 @@ using RENVAREX.Entities.Reference;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.RefReferenceService;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SysRole;
-using RENVAREX.Entities.Others;
-using RENVAREX.Entities.Segments;
-using RENVAREX.Silverlight.Controls.Extensions;
-using System.Windows.Controls.Data.Input.Extensions;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.Setting;
 using SilverFlow.Controls;
@@ -91,7 +86,7 @@ namespace RENVAREX.Silverlight.Setting
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
+                vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", vCols1);
                 if (!vIsEmpty) { frmSearch.SearchValue = sp2txtCostCenterName.Text.Trim(); }
@@ -101,7 +96,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Contains, IsSerchable = true });
+                vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 vCols1.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 frmSearch = new RENVAREX.Silverlight.Search.SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_ID", vCols1);
@@ -225,7 +220,7 @@ namespace RENVAREX.Silverlight.Setting
 
                 // Only IDs and the symbol serial are sent to the service. Number and name exist
                 // only on the local row.
-                GenAccountsGuidesUser genAccountsGuidesUser = new GenAccountsGuidesUser();
+                RENVAREX.Entities.Reference.GenAccountsGuidesUser genAccountsGuidesUser = new RENVAREX.Entities.Reference.GenAccountsGuidesUser();
                 genAccountsGuidesUser.Acc_Guides_User_Id = ToolsShare.Nvl(_sp1AccGuidesUserId, (decimal)0);
                 genAccountsGuidesUser.Acc_Guides_User_Sym_Serial = ToolsShare.Nvl(cmbSymName.SelectedValue, 0);
                 genAccountsGuidesUser.User_Id = (decimal)ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0);

@@ -8,13 +8,9 @@ namespace RENVAREX.Silverlight.Setting
     using System.Windows.Input;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.BasicEntities;
-    using RENVAREX.Silverlight.UserSecurityService;
-    using RENVAREX.Silverlight.SecurityService;
-    using RENVAREX.Entities.Security;
     using System.Collections.ObjectModel;
     using System.Threading.Tasks;
     using SilverFlow.Controls;
-    using JsonClass;
     using RENVAREX.Silverlight.RefReferenceService;
     using RENVAREX.Entities.OtherEntities;
     using Newtonsoft.Json;
@@ -33,13 +29,6 @@ namespace RENVAREX.Silverlight.Setting
             btlAddRow8.Text = HITMessages.Edit;
         }
 
-        private async Task SaveUserSupervisorAsync(LogUserSupervisor logUserSupervisor)
-        {
-            svcReferenceClient svcRefClient = HitWcfFactory.Create<svcReferenceClient>();
-            svcRefClient.SaveUserSettingAsync(logUserSupervisor, this);
-            MybusyIndicator.BusyContent = HITMessages.SavingInProcess;
-            MybusyIndicator.IsBusy = true;
-        }
         #endregion
 
         #region TabItem9
@@ -58,69 +47,6 @@ namespace RENVAREX.Silverlight.Setting
         }
 
         #region sp9 Methods
-        /// <summary>
-        /// Adds a new approval supervisor when _sp9RowIndex is below zero, otherwise saves the
-        /// edited row at that index. Nothing is sent if the sp9 fields fail validation.
-        /// </summary>
-        private async void btnAddRow9_Click(object sender, RoutedEventArgs e)
-        {
-            if (!Tools.fn_ControlsValid(sp9, validationSummary))
-            {
-                return;
-            }
-
-            bool _Success = true;
-            // The duplicate check runs only for new rows. Editing a row to a supervisor already in
-            // the list is not checked here.
-            if (_sp9RowIndex<0)
-            {
-                //Is Exists?
-                decimal selectedSupervisorId = ToolsShare.Nvl(sp9cmbLogUserApprovalsSupervisor.SelectedValue, 0M);
-                var IsExists = from p in _UserSettingEntity.ObsLogUserApprovalsSupervisor
-                               where p.User_Id_Supervisor == selectedSupervisorId
-                               select p;
-                // A duplicate is not refused outright. The user is asked and the row is added
-                // anyway on "Yes".
-                if ((IsExists != null) && (IsExists.Count() > 0))
-                {
-                    _Success = false;
-                    MessageBoxPopUp msgBox = new MessageBoxPopUp();
-                    msgBox.Show(HITMessages.Alert, HITMessages.ExistDoYouAdd, Buttons.YesNo);
-                    await msgBox.WaitClosingAsync();
-                    if (msgBox.DialogResult == true)
-                    {
-                        _Success = true;
-                    }
-                }
-                if (!_Success)
-                {
-                    return;
-                }
-            }
-            LogUserApprovalsSupervisor logUserApprovalsSupervisor = new LogUserApprovalsSupervisor();
-            // Id 0 marks a new record for the server. When editing, the existing row's id is sent
-            // so the server updates that row instead of inserting one.
-            logUserApprovalsSupervisor.Log_User_Approvals_Supervisor_Id = ToolsShare.Nvl((_sp9RowIndex <= -1) ? 0 : _UserSettingEntity.ObsLogUserApprovalsSupervisor[_sp9RowIndex].Log_User_Approvals_Supervisor_Id, 0M);
-            logUserApprovalsSupervisor.Log_User_Id = ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0M);
-            logUserApprovalsSupervisor.User_Id_Supervisor = ToolsShare.Nvl(sp9cmbLogUserApprovalsSupervisor.SelectedValue, 0M);
-            // SelectedItem is read as a DataRowView, so the combo must be bound to rows that have
-            // a User_Full_Name column.
-            logUserApprovalsSupervisor.User_Id_Supervisor_Name = ToolsShare.Nvl(((DataRowView)sp9cmbLogUserApprovalsSupervisor.SelectedItem).Row["User_Full_Name"], "");
-            #region MyRegion
-            svcReferenceClient svcRefClient = HitWcfFactory.Create<svcReferenceClient>();
-            svcRefClient.SaveUserSettingAsync(logUserApprovalsSupervisor, "Save_UserApprovals");
-            MybusyIndicator.BusyContent = HITMessages.SavingInProcess;
-            MybusyIndicator.IsBusy = true; 
-            #endregion
-            // The first approval supervisor for the user also creates all approval setting values
-            // in a second call. This check reads the local collection, which still holds the state
-            // from before the save above.
-            if ((_sp9RowIndex == -1) && (((_UserSettingEntity.ObsLogUserApprovalsSupervisor == null) || (_UserSettingEntity.ObsLogUserApprovalsSupervisor.Count == 0))))
-            {
-                svcRefClient = HitWcfFactory.Create<svcReferenceClient>();
-                svcRefClient.SaveUserSettingAsync(logUserApprovalsSupervisor, "Save_ApprovalsSupervisorSettingDef_Value_All");
-            }
-        }
 
         private void btnCancelRow9_Click(object sender, RoutedEventArgs e)
         {
@@ -233,7 +159,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     if ((_UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value[ToolsShare.Nvl(_sp10RowIndex, 0)].Is_Check == 1) && (_sp10RowIndex >= 0))
                     {
-                        SaveApprovalsSupervisorSetting(ToolsShare.Nvl(_sp10RowIndex, 0));
+                        btnAddSetting10_Click(ToolsShare.Nvl(_sp10RowIndex, 0));
                     }
                 }
                 else
@@ -314,7 +240,7 @@ namespace RENVAREX.Silverlight.Setting
                         if (_UserSettingEntity.ObsLogUserApprovalsSupervisor.Count > 0)
                         {
                             _UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value[ToolsShare.Nvl(_sp10RowIndex, 0)].Is_Check = 1;
-                            SaveApprovalsSupervisorSetting(ToolsShare.Nvl(_sp10RowIndex, 0));
+                            btnAddSetting10_Click(ToolsShare.Nvl(_sp10RowIndex, 0));
                         }
                         else
                         {
@@ -325,18 +251,6 @@ namespace RENVAREX.Silverlight.Setting
             }
         } 
         #endregion
-        /// <summary>
-        /// Sends the whole setting row at index, including its current value and Is_Check. The call
-        /// only starts the save and shows the busy indicator.
-        /// </summary>
-        private async void SaveApprovalsSupervisorSetting(int index)
-        {
-            svcReferenceClient svcRefClient = HitWcfFactory.Create<svcReferenceClient>();
-            svcRefClient.SaveUserSettingAsync(_UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value[index], "GenApprovalsSupervisorSetting");
-            MybusyIndicator.BusyContent = HITMessages.SavingInProcess;
-            MybusyIndicator.IsBusy = true;
-        }
-        
         private void ClearFieldSp10()
         {
             _sp10RowIndex = -1;

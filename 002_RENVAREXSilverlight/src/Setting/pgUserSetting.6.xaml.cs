@@ -10,11 +10,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 
 using RENVAREX.Silverlight.RefReferenceService;
-using RENVAREX.Entities.Refrence;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Entities.GnralSetting;
-using RENVAREX.Entities.MasterData;
-using RENVAREX.Entities.Accounting;
 using RENVAREX.Entities.Reference;
 namespace RENVAREX.Silverlight.Setting
 {
@@ -98,28 +94,20 @@ namespace RENVAREX.Silverlight.Setting
             MybusyIndicator.IsBusy = false;
 
         }
-        /******************************************************************/
-        private async void SaveUserSupervisorApprovals()
+
+        private void btnAddRow8_Click(object sender, RoutedEventArgs e)
         {
-            // Only validates and builds the approval supervisor record when a user is selected.
-            if (cmbLogUserId.SelectedValue.ToInt() != 0)
-            {
-                cmbLogUserId.RaiseValidationErrorCmb();
-                sp9cmbLogUserApprovalsSupervisor.RaiseValidationErrorCmb();
-
-                if (validationSummary.HasDisplayedErrors == true)
-                {
-                    return;
-                }
-
-                LogUserApprovalsSupervisor _LogUserApprovalsSupervisor = new LogUserApprovalsSupervisor();
-                _LogUserApprovalsSupervisor.Log_User_Approvals_Supervisor_Id = _sp9LogUserApprovalsSupervisor;
-                _LogUserApprovalsSupervisor.User_Id = (decimal)cmbLogUserId.SelectedValue.ToInt();
-                _LogUserApprovalsSupervisor.Log_User_Approvals_Supervisor_F_Id = (decimal)sp9cmbLogUserApprovalsSupervisor.SelectedValue.ToLng();
-                _LogUserApprovalsSupervisor.Log_User_Approvals_Supervisor_F_Name = sp9cmbLogUserApprovalsSupervisor.Text.ToStr();
-          
+            SaveUserSupervisor();
         }
 
+        void ClearFieldSp8()
+        {
+            _sp8RowIndex = "";
+            _sp8LogUserSupervisorId = 0;
+            sp8txtLogUserSupervisorName.Text = "";
+
+            validationSummary.Errors.Clear();
+            btlAddRow8.Text = HITMessages.AddRow;
         }
     }
 }

@@ -5,14 +5,12 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Source;
 using ComboBox = System.Windows.Controls.ComboBox;
 using RENVAREX.Silverlight.RefReferenceService;
 using System.IO;
 using RENVAREX.Silverlight.Controls;
 using FcEntities = RENVAREX.Entities.Setting;
 using System.Windows.Browser;
-using RENVAREX.Entities.Silver;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,0 +1,69 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Setting;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Setting
+{
+    /// <summary>
+    /// User setting: the users, symbols and lists of svcReference's FillComboesUserSetting, then the settings of the
+    /// first user (GetUserSettingEntity) in the tabs' grids; a row needs its fields.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class UserSettingTests
+    {
+        private static pgUserSetting Open()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "System");
+            MainMenuApp.ClickMenu(page, 1, "User setting");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+            return User.FindAll<pgUserSetting>(UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        private static T Named<T>(pgUserSetting screen, string name) where T : System.Windows.FrameworkElement
+        {
+            return User.FindAll<T>(screen, e => e.Name == name).Single();
+        }
+
+        [Fact]
+        public void ShowsTheAccountGuidesOfTheFirstUser()
+        {
+            pgUserSetting screen = Open();
+            UiThread.Run(() =>
+            {
+                ComboBox users = Named<ComboBox>(screen, "cmbLogUserId");
+                Assert.Equal(new[] { "admin", "sami" }, users.Items.Cast<ListOfCombo>().Select(u => u.NameE));
+                Assert.Equal("admin", ((ListOfCombo)users.SelectedItem).NameE);
+                Assert.Equal("Main guide", ((ListOfCombo)Named<ComboBox>(screen, "cmbSymName").SelectedItem).NameE);
+                Assert.Equal(new[] { "1101" }, ((IEnumerable)Named<myDataGrid>(screen, "dg1").ItemsSource).Cast<AccountsGuidesUser>().Select(a => a.Acc_Num));
+            });
+        }
+
+        [Fact]
+        public void AnAccountGuideIsNotAddedWithItsFieldsEmpty()
+        {
+            pgUserSetting screen = Open();
+            ShownMessages.Clear();
+            User.Click(Named<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.True(Named<ValidationSummary>(screen, "validationSummary").HasDisplayedErrors);
+                Assert.Single((IEnumerable)Named<myDataGrid>(screen, "dg1").ItemsSource);
+            });
+            Assert.Empty(ShownMessages.Log);
+        }
+    }
+}
