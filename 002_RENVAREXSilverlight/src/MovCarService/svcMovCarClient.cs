@@ -307,7 +307,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarInfo(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarInfo(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMovCarInfo(vMovCarInfo, callback, asyncState);
         }
         
@@ -317,7 +317,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginSaveMovCarInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo = ((RENVAREX.Silverlight.MovCarService.MovCarInfo)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo = ((RENVAREX.Entities.MOV.MovCarInfo)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginSaveMovCarInfo(vMovCarInfo, callback, asyncState);
         }
         
@@ -334,11 +334,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void SaveMovCarInfoAsync(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo) {
+        public void SaveMovCarInfoAsync(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo) {
             this.SaveMovCarInfoAsync(vMovCarInfo, null);
         }
         
-        public void SaveMovCarInfoAsync(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, object userState) {
+        public void SaveMovCarInfoAsync(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, object userState) {
             if ((this.onBeginSaveMovCarInfoDelegate == null)) {
                 this.onBeginSaveMovCarInfoDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginSaveMovCarInfo);
             }
@@ -358,7 +358,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovCarInfo RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarInfo(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovCarInfo RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarInfo(System.IAsyncResult result) {
             return base.Channel.EndGetMovCarInfo(result);
         }
         
@@ -368,7 +368,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetMovCarInfo(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovCarInfo retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarInfo(result);
+            RENVAREX.Entities.MOV.MovCarInfo retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarInfo(result);
             return new object[] {
                     retVal};
         }
@@ -404,7 +404,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovFuel RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovFuel(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovFuel RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovFuel(System.IAsyncResult result) {
             return base.Channel.EndGetMovFuel(result);
         }
         
@@ -414,7 +414,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetMovFuel(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovFuel retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovFuel(result);
+            RENVAREX.Entities.MOV.MovFuel retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovFuel(result);
             return new object[] {
                     retVal};
         }
@@ -450,7 +450,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovCarMoving RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarMoving(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovCarMoving RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarMoving(System.IAsyncResult result) {
             return base.Channel.EndGetMovCarMoving(result);
         }
         
@@ -460,7 +460,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetMovCarMoving(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovCarMoving retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarMoving(result);
+            RENVAREX.Entities.MOV.MovCarMoving retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarMoving(result);
             return new object[] {
                     retVal};
         }
@@ -496,7 +496,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovFuel RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetLastMovFuel(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovFuel RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetLastMovFuel(System.IAsyncResult result) {
             return base.Channel.EndGetLastMovFuel(result);
         }
         
@@ -506,7 +506,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetLastMovFuel(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovFuel retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetLastMovFuel(result);
+            RENVAREX.Entities.MOV.MovFuel retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetLastMovFuel(result);
             return new object[] {
                     retVal};
         }
@@ -537,7 +537,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarType(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarType, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarType(RENVAREX.Entities.MOV.MovCarTypes vMovCarType, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMovCarType(vMovCarType, callback, asyncState);
         }
         
@@ -547,7 +547,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginSaveMovCarType(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarType = ((RENVAREX.Silverlight.MovCarService.MovCarTypes)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarTypes vMovCarType = ((RENVAREX.Entities.MOV.MovCarTypes)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginSaveMovCarType(vMovCarType, callback, asyncState);
         }
         
@@ -564,11 +564,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void SaveMovCarTypeAsync(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarType) {
+        public void SaveMovCarTypeAsync(RENVAREX.Entities.MOV.MovCarTypes vMovCarType) {
             this.SaveMovCarTypeAsync(vMovCarType, null);
         }
         
-        public void SaveMovCarTypeAsync(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarType, object userState) {
+        public void SaveMovCarTypeAsync(RENVAREX.Entities.MOV.MovCarTypes vMovCarType, object userState) {
             if ((this.onBeginSaveMovCarTypeDelegate == null)) {
                 this.onBeginSaveMovCarTypeDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginSaveMovCarType);
             }
@@ -583,7 +583,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovFuel(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovFuel(RENVAREX.Entities.MOV.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMovFuel(vMovFuel, callback, asyncState);
         }
         
@@ -593,7 +593,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginSaveMovFuel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel = ((RENVAREX.Silverlight.MovCarService.MovFuel)(inValues[0]));
+            RENVAREX.Entities.MOV.MovFuel vMovFuel = ((RENVAREX.Entities.MOV.MovFuel)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginSaveMovFuel(vMovFuel, callback, asyncState);
         }
         
@@ -610,11 +610,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void SaveMovFuelAsync(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel) {
+        public void SaveMovFuelAsync(RENVAREX.Entities.MOV.MovFuel vMovFuel) {
             this.SaveMovFuelAsync(vMovFuel, null);
         }
         
-        public void SaveMovFuelAsync(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, object userState) {
+        public void SaveMovFuelAsync(RENVAREX.Entities.MOV.MovFuel vMovFuel, object userState) {
             if ((this.onBeginSaveMovFuelDelegate == null)) {
                 this.onBeginSaveMovFuelDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginSaveMovFuel);
             }
@@ -629,7 +629,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarMoving(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarMoving(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMovCarMoving(vMovCarMoving, callback, asyncState);
         }
         
@@ -639,7 +639,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginSaveMovCarMoving(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving = ((RENVAREX.Silverlight.MovCarService.MovCarMoving)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving = ((RENVAREX.Entities.MOV.MovCarMoving)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginSaveMovCarMoving(vMovCarMoving, callback, asyncState);
         }
         
@@ -656,11 +656,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void SaveMovCarMovingAsync(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving) {
+        public void SaveMovCarMovingAsync(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving) {
             this.SaveMovCarMovingAsync(vMovCarMoving, null);
         }
         
-        public void SaveMovCarMovingAsync(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, object userState) {
+        public void SaveMovCarMovingAsync(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, object userState) {
             if ((this.onBeginSaveMovCarMovingDelegate == null)) {
                 this.onBeginSaveMovCarMovingDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginSaveMovCarMoving);
             }
@@ -680,7 +680,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovCarTypes RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarType(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovCarTypes RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarType(System.IAsyncResult result) {
             return base.Channel.EndGetMovCarType(result);
         }
         
@@ -690,7 +690,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetMovCarType(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovCarTypes retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarType(result);
+            RENVAREX.Entities.MOV.MovCarTypes retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarType(result);
             return new object[] {
                     retVal};
         }
@@ -726,7 +726,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RENVAREX.Silverlight.MovCarService.MovCarInfo RENVAREX.Silverlight.MovCarService.svcMovCar.EndFindMovCarInfoByNum(System.IAsyncResult result) {
+        RENVAREX.Entities.MOV.MovCarInfo RENVAREX.Silverlight.MovCarService.svcMovCar.EndFindMovCarInfoByNum(System.IAsyncResult result) {
             return base.Channel.EndFindMovCarInfoByNum(result);
         }
         
@@ -737,7 +737,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndFindMovCarInfoByNum(System.IAsyncResult result) {
-            RENVAREX.Silverlight.MovCarService.MovCarInfo retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndFindMovCarInfoByNum(result);
+            RENVAREX.Entities.MOV.MovCarInfo retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndFindMovCarInfoByNum(result);
             return new object[] {
                     retVal};
         }
@@ -774,7 +774,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarTypes> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarTypesList(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarTypes> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetMovCarTypesList(System.IAsyncResult result) {
             return base.Channel.EndGetMovCarTypesList(result);
         }
         
@@ -783,7 +783,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetMovCarTypesList(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarTypes> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarTypesList(result);
+            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarTypes> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetMovCarTypesList(result);
             return new object[] {
                     retVal};
         }
@@ -813,7 +813,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarType(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarTypes, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarType(RENVAREX.Entities.MOV.MovCarTypes vMovCarTypes, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteMovCarType(vMovCarTypes, callback, asyncState);
         }
         
@@ -823,7 +823,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginDeleteMovCarType(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarTypes = ((RENVAREX.Silverlight.MovCarService.MovCarTypes)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarTypes vMovCarTypes = ((RENVAREX.Entities.MOV.MovCarTypes)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginDeleteMovCarType(vMovCarTypes, callback, asyncState);
         }
         
@@ -840,11 +840,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void DeleteMovCarTypeAsync(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarTypes) {
+        public void DeleteMovCarTypeAsync(RENVAREX.Entities.MOV.MovCarTypes vMovCarTypes) {
             this.DeleteMovCarTypeAsync(vMovCarTypes, null);
         }
         
-        public void DeleteMovCarTypeAsync(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarTypes, object userState) {
+        public void DeleteMovCarTypeAsync(RENVAREX.Entities.MOV.MovCarTypes vMovCarTypes, object userState) {
             if ((this.onBeginDeleteMovCarTypeDelegate == null)) {
                 this.onBeginDeleteMovCarTypeDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginDeleteMovCarType);
             }
@@ -859,7 +859,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovFuel(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovFuel(RENVAREX.Entities.MOV.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteMovFuel(vMovFuel, callback, asyncState);
         }
         
@@ -869,7 +869,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginDeleteMovFuel(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel = ((RENVAREX.Silverlight.MovCarService.MovFuel)(inValues[0]));
+            RENVAREX.Entities.MOV.MovFuel vMovFuel = ((RENVAREX.Entities.MOV.MovFuel)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginDeleteMovFuel(vMovFuel, callback, asyncState);
         }
         
@@ -886,11 +886,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void DeleteMovFuelAsync(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel) {
+        public void DeleteMovFuelAsync(RENVAREX.Entities.MOV.MovFuel vMovFuel) {
             this.DeleteMovFuelAsync(vMovFuel, null);
         }
         
-        public void DeleteMovFuelAsync(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, object userState) {
+        public void DeleteMovFuelAsync(RENVAREX.Entities.MOV.MovFuel vMovFuel, object userState) {
             if ((this.onBeginDeleteMovFuelDelegate == null)) {
                 this.onBeginDeleteMovFuelDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginDeleteMovFuel);
             }
@@ -910,7 +910,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovFuel> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovFuel(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovFuel> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovFuel(System.IAsyncResult result) {
             return base.Channel.EndGetListMovFuel(result);
         }
         
@@ -921,7 +921,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetListMovFuel(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovFuel> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovFuel(result);
+            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovFuel> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovFuel(result);
             return new object[] {
                     retVal};
         }
@@ -958,7 +958,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarMoving> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarMoving(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarMoving> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarMoving(System.IAsyncResult result) {
             return base.Channel.EndGetListMovCarMoving(result);
         }
         
@@ -969,7 +969,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetListMovCarMoving(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarMoving> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarMoving(result);
+            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarMoving> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarMoving(result);
             return new object[] {
                     retVal};
         }
@@ -1001,7 +1001,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarDriver(RENVAREX.Silverlight.MovCarService.MovCarDriver vMovCarDriver, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginSaveMovCarDriver(RENVAREX.Entities.MOV.MovCarDriver vMovCarDriver, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveMovCarDriver(vMovCarDriver, callback, asyncState);
         }
         
@@ -1011,7 +1011,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginSaveMovCarDriver(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarDriver vMovCarDriver = ((RENVAREX.Silverlight.MovCarService.MovCarDriver)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarDriver vMovCarDriver = ((RENVAREX.Entities.MOV.MovCarDriver)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginSaveMovCarDriver(vMovCarDriver, callback, asyncState);
         }
         
@@ -1028,11 +1028,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void SaveMovCarDriverAsync(RENVAREX.Silverlight.MovCarService.MovCarDriver vMovCarDriver) {
+        public void SaveMovCarDriverAsync(RENVAREX.Entities.MOV.MovCarDriver vMovCarDriver) {
             this.SaveMovCarDriverAsync(vMovCarDriver, null);
         }
         
-        public void SaveMovCarDriverAsync(RENVAREX.Silverlight.MovCarService.MovCarDriver vMovCarDriver, object userState) {
+        public void SaveMovCarDriverAsync(RENVAREX.Entities.MOV.MovCarDriver vMovCarDriver, object userState) {
             if ((this.onBeginSaveMovCarDriverDelegate == null)) {
                 this.onBeginSaveMovCarDriverDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginSaveMovCarDriver);
             }
@@ -1052,7 +1052,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarDriver> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarDriver(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarDriver> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarDriver(System.IAsyncResult result) {
             return base.Channel.EndGetListMovCarDriver(result);
         }
         
@@ -1062,7 +1062,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetListMovCarDriver(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarDriver> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarDriver(result);
+            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarDriver> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarDriver(result);
             return new object[] {
                     retVal};
         }
@@ -1098,7 +1098,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarInfo> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarInfo(System.IAsyncResult result) {
+        System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarInfo> RENVAREX.Silverlight.MovCarService.svcMovCar.EndGetListMovCarInfo(System.IAsyncResult result) {
             return base.Channel.EndGetListMovCarInfo(result);
         }
         
@@ -1107,7 +1107,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private object[] OnEndGetListMovCarInfo(System.IAsyncResult result) {
-            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarInfo> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarInfo(result);
+            System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarInfo> retVal = ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).EndGetListMovCarInfo(result);
             return new object[] {
                     retVal};
         }
@@ -1137,7 +1137,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarMoving(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarMoving(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteMovCarMoving(vMovCarMoving, callback, asyncState);
         }
         
@@ -1147,7 +1147,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginDeleteMovCarMoving(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving = ((RENVAREX.Silverlight.MovCarService.MovCarMoving)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving = ((RENVAREX.Entities.MOV.MovCarMoving)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginDeleteMovCarMoving(vMovCarMoving, callback, asyncState);
         }
         
@@ -1164,11 +1164,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void DeleteMovCarMovingAsync(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving) {
+        public void DeleteMovCarMovingAsync(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving) {
             this.DeleteMovCarMovingAsync(vMovCarMoving, null);
         }
         
-        public void DeleteMovCarMovingAsync(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, object userState) {
+        public void DeleteMovCarMovingAsync(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, object userState) {
             if ((this.onBeginDeleteMovCarMovingDelegate == null)) {
                 this.onBeginDeleteMovCarMovingDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginDeleteMovCarMoving);
             }
@@ -1183,7 +1183,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarInfo(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult RENVAREX.Silverlight.MovCarService.svcMovCar.BeginDeleteMovCarInfo(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteMovCarInfo(vMovCarInfo, callback, asyncState);
         }
         
@@ -1193,7 +1193,7 @@ namespace RENVAREX.Silverlight.MovCarService {
         }
         
         private System.IAsyncResult OnBeginDeleteMovCarInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo = ((RENVAREX.Silverlight.MovCarService.MovCarInfo)(inValues[0]));
+            RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo = ((RENVAREX.Entities.MOV.MovCarInfo)(inValues[0]));
             return ((RENVAREX.Silverlight.MovCarService.svcMovCar)(this)).BeginDeleteMovCarInfo(vMovCarInfo, callback, asyncState);
         }
         
@@ -1210,11 +1210,11 @@ namespace RENVAREX.Silverlight.MovCarService {
             }
         }
         
-        public void DeleteMovCarInfoAsync(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo) {
+        public void DeleteMovCarInfoAsync(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo) {
             this.DeleteMovCarInfoAsync(vMovCarInfo, null);
         }
         
-        public void DeleteMovCarInfoAsync(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, object userState) {
+        public void DeleteMovCarInfoAsync(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, object userState) {
             if ((this.onBeginDeleteMovCarInfoDelegate == null)) {
                 this.onBeginDeleteMovCarInfoDelegate = new System.ServiceModel.ClientBase<svcMovCar>.BeginOperationDelegate(this.OnBeginDeleteMovCarInfo);
             }
@@ -1304,7 +1304,7 @@ namespace RENVAREX.Silverlight.MovCarService {
                     base(client) {
             }
             
-            public System.IAsyncResult BeginSaveMovCarInfo(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveMovCarInfo(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarInfo;
                 System.IAsyncResult _result = base.BeginInvoke("SaveMovCarInfo", _args, callback, asyncState);
@@ -1324,9 +1324,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovCarInfo EndGetMovCarInfo(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovCarInfo EndGetMovCarInfo(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovCarInfo _result = ((RENVAREX.Silverlight.MovCarService.MovCarInfo)(base.EndInvoke("GetMovCarInfo", _args, result)));
+                RENVAREX.Entities.MOV.MovCarInfo _result = ((RENVAREX.Entities.MOV.MovCarInfo)(base.EndInvoke("GetMovCarInfo", _args, result)));
                 return _result;
             }
             
@@ -1337,9 +1337,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovFuel EndGetMovFuel(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovFuel EndGetMovFuel(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovFuel _result = ((RENVAREX.Silverlight.MovCarService.MovFuel)(base.EndInvoke("GetMovFuel", _args, result)));
+                RENVAREX.Entities.MOV.MovFuel _result = ((RENVAREX.Entities.MOV.MovFuel)(base.EndInvoke("GetMovFuel", _args, result)));
                 return _result;
             }
             
@@ -1350,9 +1350,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovCarMoving EndGetMovCarMoving(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovCarMoving EndGetMovCarMoving(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovCarMoving _result = ((RENVAREX.Silverlight.MovCarService.MovCarMoving)(base.EndInvoke("GetMovCarMoving", _args, result)));
+                RENVAREX.Entities.MOV.MovCarMoving _result = ((RENVAREX.Entities.MOV.MovCarMoving)(base.EndInvoke("GetMovCarMoving", _args, result)));
                 return _result;
             }
             
@@ -1363,13 +1363,13 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovFuel EndGetLastMovFuel(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovFuel EndGetLastMovFuel(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovFuel _result = ((RENVAREX.Silverlight.MovCarService.MovFuel)(base.EndInvoke("GetLastMovFuel", _args, result)));
+                RENVAREX.Entities.MOV.MovFuel _result = ((RENVAREX.Entities.MOV.MovFuel)(base.EndInvoke("GetLastMovFuel", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveMovCarType(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarType, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveMovCarType(RENVAREX.Entities.MOV.MovCarTypes vMovCarType, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarType;
                 System.IAsyncResult _result = base.BeginInvoke("SaveMovCarType", _args, callback, asyncState);
@@ -1382,7 +1382,7 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveMovFuel(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveMovFuel(RENVAREX.Entities.MOV.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovFuel;
                 System.IAsyncResult _result = base.BeginInvoke("SaveMovFuel", _args, callback, asyncState);
@@ -1395,7 +1395,7 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveMovCarMoving(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveMovCarMoving(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarMoving;
                 System.IAsyncResult _result = base.BeginInvoke("SaveMovCarMoving", _args, callback, asyncState);
@@ -1415,9 +1415,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovCarTypes EndGetMovCarType(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovCarTypes EndGetMovCarType(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovCarTypes _result = ((RENVAREX.Silverlight.MovCarService.MovCarTypes)(base.EndInvoke("GetMovCarType", _args, result)));
+                RENVAREX.Entities.MOV.MovCarTypes _result = ((RENVAREX.Entities.MOV.MovCarTypes)(base.EndInvoke("GetMovCarType", _args, result)));
                 return _result;
             }
             
@@ -1429,9 +1429,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public RENVAREX.Silverlight.MovCarService.MovCarInfo EndFindMovCarInfoByNum(System.IAsyncResult result) {
+            public RENVAREX.Entities.MOV.MovCarInfo EndFindMovCarInfoByNum(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                RENVAREX.Silverlight.MovCarService.MovCarInfo _result = ((RENVAREX.Silverlight.MovCarService.MovCarInfo)(base.EndInvoke("FindMovCarInfoByNum", _args, result)));
+                RENVAREX.Entities.MOV.MovCarInfo _result = ((RENVAREX.Entities.MOV.MovCarInfo)(base.EndInvoke("FindMovCarInfoByNum", _args, result)));
                 return _result;
             }
             
@@ -1441,13 +1441,13 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarTypes> EndGetMovCarTypesList(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarTypes> EndGetMovCarTypesList(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarTypes> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarTypes>)(base.EndInvoke("GetMovCarTypesList", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarTypes> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarTypes>)(base.EndInvoke("GetMovCarTypesList", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginDeleteMovCarType(RENVAREX.Silverlight.MovCarService.MovCarTypes vMovCarTypes, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeleteMovCarType(RENVAREX.Entities.MOV.MovCarTypes vMovCarTypes, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarTypes;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteMovCarType", _args, callback, asyncState);
@@ -1460,7 +1460,7 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginDeleteMovFuel(RENVAREX.Silverlight.MovCarService.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeleteMovFuel(RENVAREX.Entities.MOV.MovFuel vMovFuel, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovFuel;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteMovFuel", _args, callback, asyncState);
@@ -1481,9 +1481,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovFuel> EndGetListMovFuel(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovFuel> EndGetListMovFuel(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovFuel> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovFuel>)(base.EndInvoke("GetListMovFuel", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovFuel> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovFuel>)(base.EndInvoke("GetListMovFuel", _args, result)));
                 return _result;
             }
             
@@ -1495,13 +1495,13 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarMoving> EndGetListMovCarMoving(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarMoving> EndGetListMovCarMoving(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarMoving> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarMoving>)(base.EndInvoke("GetListMovCarMoving", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarMoving> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarMoving>)(base.EndInvoke("GetListMovCarMoving", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveMovCarDriver(RENVAREX.Silverlight.MovCarService.MovCarDriver vMovCarDriver, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveMovCarDriver(RENVAREX.Entities.MOV.MovCarDriver vMovCarDriver, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarDriver;
                 System.IAsyncResult _result = base.BeginInvoke("SaveMovCarDriver", _args, callback, asyncState);
@@ -1521,9 +1521,9 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarDriver> EndGetListMovCarDriver(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarDriver> EndGetListMovCarDriver(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarDriver> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarDriver>)(base.EndInvoke("GetListMovCarDriver", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarDriver> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarDriver>)(base.EndInvoke("GetListMovCarDriver", _args, result)));
                 return _result;
             }
             
@@ -1533,13 +1533,13 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarInfo> EndGetListMovCarInfo(System.IAsyncResult result) {
+            public System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarInfo> EndGetListMovCarInfo(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Silverlight.MovCarService.MovCarInfo>)(base.EndInvoke("GetListMovCarInfo", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarInfo> _result = ((System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.MOV.MovCarInfo>)(base.EndInvoke("GetListMovCarInfo", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginDeleteMovCarMoving(RENVAREX.Silverlight.MovCarService.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeleteMovCarMoving(RENVAREX.Entities.MOV.MovCarMoving vMovCarMoving, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarMoving;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteMovCarMoving", _args, callback, asyncState);
@@ -1552,7 +1552,7 @@ namespace RENVAREX.Silverlight.MovCarService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginDeleteMovCarInfo(RENVAREX.Silverlight.MovCarService.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginDeleteMovCarInfo(RENVAREX.Entities.MOV.MovCarInfo vMovCarInfo, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = vMovCarInfo;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteMovCarInfo", _args, callback, asyncState);
