@@ -2,6 +2,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.MovCarService;
+using RENVAREX.Entities.MOV;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
@@ -279,7 +280,7 @@ namespace RENVAREX.Silverlight.Mov
             // still returned in ReValueDic under "MOV_CAR_INFO_ID".
             listSearchInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
             listSearchInfo.Add(new SearchColumnInfo() { ColNameA = "MOV_CAR_INFO_ID", ColNameE = "MOV_CAR_INFO_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 0 });
-            listSearchInfo.Add(new SearchColumnInfo() { ColNameA = "MOV_CAR_INFO_NUM", ColNameE = "MOV_CAR_INFO_NUM", ColHeaderA = "رقم السيارة", ColHeaderE = "Car Num", ColWidth = 60, SearchMode = SearchMode.Start, IsSerchable = true });
+            listSearchInfo.Add(new SearchColumnInfo() { ColNameA = "MOV_CAR_INFO_NUM", ColNameE = "MOV_CAR_INFO_NUM", ColHeaderA = "رقم السيارة", ColHeaderE = "Car Num", ColWidth = 60, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
             _frmSearchLargeData = new SearchLargeData("MOV_CAR_INFO", "NUM", "MOV_CAR_INFO_ID", listSearchInfo);
             _frmSearchLargeData.ChildWindowHosted = _childWindow1;
             _childWindow1.rootGrid.Children.Add(_frmSearchLargeData);

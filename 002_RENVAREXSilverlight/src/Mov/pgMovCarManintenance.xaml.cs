@@ -3,7 +3,6 @@ using System.Net.Http.Headers;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
 using System.Windows.Navigation;
 using SilverFlow.Controls;
 using Newtonsoft.Json;

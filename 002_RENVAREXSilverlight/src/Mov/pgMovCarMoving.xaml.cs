@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Data;
 using RENVAREX.Silverlight.MovCarService;
+using RENVAREX.Entities.MOV;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
@@ -15,7 +15,6 @@ using System.Text;
 using System.Windows.Browser;
 using System.Linq;
 using System.Windows.Controls.Primitives;
-using System.Windows.Printing;
 
 namespace RENVAREX.Silverlight.Mov
 {
@@ -625,7 +624,7 @@ namespace RENVAREX.Silverlight.Mov
                     ColHeaderE = "EMP Name",
                     ColHeaderA = "اسم السائق",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Contain,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
             }
@@ -637,7 +636,7 @@ namespace RENVAREX.Silverlight.Mov
                     ColHeaderA = "رقم السائق",
                     ColHeaderE = "EMP NUM",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Contain,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderE = "EMP Name", ColHeaderA = "اسم السائق", ColWidth = 100 });
@@ -755,7 +754,7 @@ namespace RENVAREX.Silverlight.Mov
                     ColHeaderE = "AREA NAME",
                     ColHeaderA = " المنطقة",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Contain,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
             }
@@ -767,7 +766,7 @@ namespace RENVAREX.Silverlight.Mov
                     ColHeaderA = "الرقم",
                     ColHeaderE = "AREA NUM",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Contain,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AREA_NAME_A", ColNameE = "AREA_NAME_E", ColHeaderE = "AREA NAME", ColHeaderA = " المنطقة", ColWidth = 100 });

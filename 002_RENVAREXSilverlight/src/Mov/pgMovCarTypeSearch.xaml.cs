@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.MovCarService;
+using RENVAREX.Entities.MOV;
 using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Mov

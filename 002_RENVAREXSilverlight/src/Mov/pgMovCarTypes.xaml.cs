@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.MovCarService;
+using RENVAREX.Entities.MOV;
 using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Mov

@@ -12,6 +12,7 @@ using System.IO;
 using System.Net.Http;
 
 using RENVAREX.Silverlight.MovCarService;
+using RENVAREX.Entities.MOV;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.Reference;
 using SilverFlow.Controls;

@@ -8,11 +8,8 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using System.Windows.Navigation;
-using Microsoft.Windows.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Entities.SilverWCF;
 using SilverFlow.Controls;
 
 

@@ -89,7 +89,7 @@ namespace RENVAREX.Silverlight.Qu
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_ID", ColWidth = 0 });
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "Trck_Qu_Date", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.SearchAreaFrom, ColWidth = 100 });
+            _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "Trck_Qu_Date", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Date, ColWidth = 100 });
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "Trck_Qu_Time", ColHeaderA = "الوقت", ColHeaderE = "Time", ColWidth = 100 });
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "Com_Id_Trck_Qu_Type", ColWidth = 0 });
             _SrchInfo1.Add(new SearchColumnInfo { ColNameA = "Com_Name_A_Trck_Qu_Type", ColHeaderA = "نوع الحمولة", ColHeaderE = "Truck Type", ColWidth = 100 });
@@ -122,8 +122,8 @@ namespace RENVAREX.Silverlight.Qu
             _SrchBsic1.AddTextBoxToSearchLst(sp1txtTrckQuNum);
             _SrchBsic1.AddTextBoxToSearchLst(sp1txtTrckQuTrckNum);
 
-            _SrchBsic1.AddControlToSearchLst(sp1dtpTrckQuFromDate, SearchMode.SearchAreaFrom, false);
-            _SrchBsic1.AddControlToSearchLst(sp1dtpTrckQuToDate, SearchMode.SearchAreaFrom, false);
+            _SrchBsic1.AddControlToSearchLst(sp1dtpTrckQuFromDate, SearchMode.Date, false);
+            _SrchBsic1.AddControlToSearchLst(sp1dtpTrckQuToDate, SearchMode.Date, false);
 
             string xOhterCondition = "";
             xOhterCondition += string.Format(" AND {0} = {1}", "COM_ID_TRCK_QU_STATUS ", 225);
@@ -140,7 +140,7 @@ namespace RENVAREX.Silverlight.Qu
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_ID", ColWidth = 0 });
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_NUM", ColHeaderA = "رقم الدور", ColHeaderE = "Qu Num", ColWidth = 70 });
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_NUM", ColHeaderA = "رقم طلب التحميل", ColHeaderE = "Req Number", ColWidth = 90 });
-            _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.SearchAreaFrom, ColWidth = 80 });
+            _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", SearchMode = SearchMode.Date, ColWidth = 80 });
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_TIME", ColHeaderA = "الوقت", ColHeaderE = "Time", ColWidth = 60 });
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "CLR_ID", ColWidth = 0 });
             _SrchInfo2.Add(new SearchColumnInfo { ColNameA = "CLR_NAME_A", ColHeaderA = "شركة التخليص", ColHeaderE = "Clr Name", ColWidth = 120 });
@@ -166,8 +166,8 @@ namespace RENVAREX.Silverlight.Qu
             sp2txtClrName.Name = "CLR_NAME_A";
 
             _SrchBsic2.AddTextBoxToSearchLst(sp2txtTrckReqNum);
-            _SrchBsic2.AddControlToSearchLst(sp2dtpTrckReqFromDate, SearchMode.SearchAreaFrom, false);
-            _SrchBsic2.AddControlToSearchLst(sp2dtpTrckReqToDate, SearchMode.SearchAreaFrom, false);
+            _SrchBsic2.AddControlToSearchLst(sp2dtpTrckReqFromDate, SearchMode.Date, false);
+            _SrchBsic2.AddControlToSearchLst(sp2dtpTrckReqToDate, SearchMode.Date, false);
             _SrchBsic2.AddTextBoxToSearchLst(sp2txtTrckQuDrvNameA);
             _SrchBsic2.AddTextBoxToSearchLst(sp2txtTrckQuDrvPhone1);
             _SrchBsic2.AddTextBoxToSearchLst(sp2txtTrckQuTrckNum);
@@ -207,7 +207,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (msgS != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(msgS);
+                    MessageBoxPopUp.Show(msgS);
                     return;
                 }
             }
@@ -281,7 +281,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (msgS != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(msgS);
+                    MessageBoxPopUp.Show(msgS);
                     return;
                 }
             }
@@ -495,7 +495,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (msgS != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(msgS);
+                    MessageBoxPopUp.Show(msgS);
                     return;
                 }
             }
@@ -540,7 +540,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (msgS != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
-                    RENVAREX.Silverlight.Utilities.MessageBoxPopUp.Show(msgS);
+                    MessageBoxPopUp.Show(msgS);
                     return;
                 }
             }

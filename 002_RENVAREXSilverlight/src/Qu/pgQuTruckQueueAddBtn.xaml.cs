@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.Reference;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Entities.QU;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
@@ -251,12 +250,12 @@ namespace RENVAREX.Silverlight.Qu
 
             CustomValidation textValidator = new CustomValidation();
             
-            txtTrckQuNum.SetValidation(textValidator, ValidationType.Require);
-            txtDriverNameA.SetValidation( textValidator, ValidationType.RequireText);
-            txtTrckNum.SetValidation(textValidator, ValidationType.Require);
-            txtTrckTrckWeight.SetValidation(textValidator, ValidationType.Numaric);
-            txtTrckLength.SetValidation(textValidator, ValidationType.Numaric);
-            txtTrckQuReceiptNum.SetValidation(textValidator, ValidationType.Require);
+            txtTrckQuNum.SetValidation(textValidator, ValidationType.NotNullOnSave);
+            txtDriverNameA.SetValidation( textValidator, ValidationType.NotNullOnSave);
+            txtTrckNum.SetValidation(textValidator, ValidationType.NotNullOnSave);
+            txtTrckTrckWeight.SetValidation(textValidator, ValidationType.Numeric);
+            txtTrckLength.SetValidation(textValidator, ValidationType.Numeric);
+            txtTrckQuReceiptNum.SetValidation(textValidator, ValidationType.NotNullOnSave);
             
             CustomValidationRENVAREX dtpTrckQuExpiryIcnDateDrv_Validation = new CustomValidationRENVAREX();
             dtpTrckQuExpiryIcnDateDrv_Validation.customDel = dtpTrckQuExpiryIcnDateDrv_Validation_;
@@ -733,7 +732,7 @@ namespace RENVAREX.Silverlight.Qu
                 _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_DATE_MAX", ColWidth = 0 });
                 
                 _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
-                _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "TRCK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = RENVAREX.Silverlight.Controls.SearchMode.Like });
+                _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "TRCK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
 
                 ChildWindow1 childwindow = new ChildWindow1();
                 SearchLargeData frmSearch = null;
@@ -1467,7 +1466,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (_ColinfoDriverNam != null)
                 {
                     _ColinfoDriverNam.IsSerchable = true;
-                    _ColinfoDriverNam.SearchMode = RENVAREX.Silverlight.Controls.SearchMode.LikeAny;
+                    _ColinfoDriverNam.SearchMode = SearchMode.Text;
                 }
 
                 frmSearch = new SearchLargeData("GEN_DRIVER", "ALL", "DRIVER_ID", _ListOfColumnInfo);
@@ -1577,7 +1576,7 @@ namespace RENVAREX.Silverlight.Qu
                 _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "DRIVER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                 _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "DRIVER_NAME_A", ColNameE = "DRIVER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 _ListOfColumnInfo.Add(new SearchColumnInfo { ColNameA = "DRIVER_NT_NUM", ColHeaderA = "الرقم الوطني", ColHeaderE = "ID Number", ColWidth = 200 ,
-                    IsSerchable = true, SearchMode = RENVAREX.Silverlight.Controls.SearchMode.Like });
+                    IsSerchable = true, SearchMode = SearchMode.Text });
 
                 ChildWindow1 childwindow = new ChildWindow1();
                 SearchLargeData frmSearch = null;

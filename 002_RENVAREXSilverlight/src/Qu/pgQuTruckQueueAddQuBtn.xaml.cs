@@ -5,8 +5,8 @@ using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations; //Validation
 using RENVAREX.Entities.OtherEntities;
 using System.Linq;
+using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
-using System.Net.Browser;
 using System.Windows.Browser;
 
 namespace RENVAREX.Silverlight.Qu
@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Qu
          private void MyValidation()
          {
              Controls.CustomValidation myValTruckType = new Controls.CustomValidation();
-             txtTrckQuNum.SetValidation(myValTruckType, ValidationType.Required);
+             txtTrckQuNum.SetValidation(myValTruckType, ValidationType.NotNullOnSave);
 
              Controls.CustomValidationHIT myValForm = new Controls.CustomValidationHIT();
              myValForm.customDel = new Controls.CustomValidationHIT.CustomDel(dtpTrckReqDate_Validation);
@@ -221,7 +221,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (SearchByColN != null)
                 {
                     SearchByColN.IsSerchable = true;
-                    SearchByColN.SearchMode = SearchMode.StartWith;
+                    SearchByColN.SearchMode = SearchMode.NumberBeginning;
                 }
 
                 // Only queue entries with TRCK_STOP_FLAG=0 are listed. The search matches

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Controls.Navigation;
 using System.Windows.Navigation;
 using System.Windows.Data;
 using System.Linq;
@@ -21,7 +20,6 @@ using RENVAREX.BasicEntities;
 using RENVAREX.Entities.QU;
 using System.Text;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Qu
 {
@@ -272,18 +270,18 @@ namespace RENVAREX.Silverlight.Qu
         {
             CustomValidation CuVal = new CustomValidation();
             
-            Extensions.SetValidation(txtTrckReqNum, CuVal, ValidationType.NumberFiled);
-            Extensions.SetValidation(txtClrNum, CuVal, ValidationType.NumberFiled);
-            Extensions.SetValidation(txtClrNameA, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(txtClrdNameA, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(txtTrckReqPhon1, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(txtTrckReqEnterUser, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(txtTrckReqTrckLength, CuVal, ValidationType.NumberFiled);
-            Extensions.SetValidation(sp1txtTrckReqDRlsNum, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(sp1txtTrckReqDAlvNum, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(sp1txtTrckReqDGoodDes, CuVal, ValidationType.TextFiled);
-            Extensions.SetValidation(sp1txtTrckReqDWeight, CuVal, ValidationType.NumberFiled);
-            Extensions.SetValidation(sp1txtTrckReqDDischr, CuVal, ValidationType.TextFiled);
+            Extensions.SetValidation(txtTrckReqNum, CuVal, ValidationType.Numeric);
+            Extensions.SetValidation(txtClrNum, CuVal, ValidationType.Numeric);
+            Extensions.SetValidation(txtClrNameA, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtClrdNameA, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtTrckReqPhon1, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtTrckReqEnterUser, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtTrckReqTrckLength, CuVal, ValidationType.Numeric);
+            Extensions.SetValidation(sp1txtTrckReqDRlsNum, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtTrckReqDAlvNum, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtTrckReqDGoodDes, CuVal, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(sp1txtTrckReqDWeight, CuVal, ValidationType.Numeric);
+            Extensions.SetValidation(sp1txtTrckReqDDischr, CuVal, ValidationType.NotNullOnSave);
 
             CustomValidationRENVAREX dtpTrckReqDateVal = new CustomValidationRENVAREX();
             dtpTrckReqDateVal.customDel = dtpTrckReqDate_Validation;
@@ -415,7 +413,7 @@ namespace RENVAREX.Silverlight.Qu
             {
                 // Scrolling can fail before Page_Loaded has built _ScrollViewConnect. The empty
                 // catch lets navigation go on anyway.
-                sv1.ScrollToPercentSV(ScrollMode.MinNone, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             sv1.IsEnabled = orgIsEnabled;
@@ -1140,12 +1138,12 @@ namespace RENVAREX.Silverlight.Qu
             // requests leaves them out.
             if ((bool)!ckbSearchAll.IsChecked)
             {
-                columns.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_NUM", ColHeaderA = "رقم الدور", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.NumEqual });
+                columns.Add(new SearchColumnInfo { ColNameA = "TRCK_QU_NUM", ColHeaderA = "رقم الدور", ColHeaderE = "Number", ColWidth = 70, IsSerchable = true, SearchMode = SearchMode.Number });
                 columns.Add(new SearchColumnInfo { ColNameA = "COM_NAME_TRCK_QU_STATUS", ColHeaderA = "حالة الدور", ColHeaderE = "Name", ColWidth = 100 });
             }
-            columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_NUM", ColHeaderA = "رقم الطلب", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumEqual });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_NUM", ColHeaderA = "رقم الطلب", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number });
             columns.Add(new SearchColumnInfo { ColNameA = "CLR_NAME_A", ColNameE = "CLR_NAME_A", ColHeaderA = "اسم الشركة", ColHeaderE = "Name", ColWidth = 100 });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_DATE", ColNameE = "Date", ColHeaderA = "التاريخ", ColHeaderE = "Name", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.DateEqual });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_DATE", ColNameE = "Date", ColHeaderA = "التاريخ", ColHeaderE = "Name", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Date });
             columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_TIME", ColNameE = "TRCK_REQ_TIME", ColHeaderA = "الوقت", ColHeaderE = "Name", ColWidth = 100 });
             columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_PHON1", ColNameE = "TRCK_REQ_PHON1", ColHeaderA = "هاتف", ColHeaderE = "Phon", ColWidth = 100 });
             columns.Add(new SearchColumnInfo { ColNameA = "TRCK_REQ_TRCK_LENGTH", ColNameE = "TRCK_LENGTH", ColHeaderA = "طول السيارة", ColHeaderE = "Name", ColWidth = 100 });
@@ -1241,7 +1239,7 @@ namespace RENVAREX.Silverlight.Qu
                 if(col!=null)
                 {
                     col.IsSerchable = true;
-                    col.SearchMode = SearchMode.TextBothSide;
+                    col.SearchMode = SearchMode.Text;
                 }
                 frmSearch = new SearchLargeData("CLEARANCES", "ALL", "CLR_ID", columns);
 
@@ -1254,7 +1252,7 @@ namespace RENVAREX.Silverlight.Qu
                 if (col != null)
                 {
                     col.IsSerchable = true;
-                    col.SearchMode = SearchMode.NumEqual;
+                    col.SearchMode = SearchMode.Number;
                 }
                 frmSearch = new SearchLargeData("CLEARANCES", "ALL", "CLR_ID", columns);
                 if (!vIsEmpty && !rowNoIsFound)
@@ -1323,7 +1321,7 @@ namespace RENVAREX.Silverlight.Qu
             if (col != null)
             {
                 col.IsSerchable = true;
-                col.SearchMode = SearchMode.TextBothSide;
+                col.SearchMode = SearchMode.Text;
             }
             String vSqlFilter = "";
             // The agent search is limited to the chosen company with a filter such as " AND CLR_ID
@@ -1381,7 +1379,7 @@ namespace RENVAREX.Silverlight.Qu
             if (col != null)
             {
                 col.IsSerchable = true;
-                col.SearchMode = SearchMode.TextBothSide;
+                col.SearchMode = SearchMode.Text;
             }
 
             String vSqlFilter = "";

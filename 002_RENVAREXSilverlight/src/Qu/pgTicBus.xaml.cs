@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Graphics;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
@@ -449,7 +448,7 @@ namespace RENVAREX.Silverlight.Qu
 
             list.Add(new SearchColumnInfo() { ColNameA = "CMP_ID", ColWidth = 0 });
             list.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            list.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", IsSerchable = true, SearchMode = SearchMode.StartWith, ColWidth = 200 });
+            list.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", IsSerchable = true, SearchMode = SearchMode.NumberBeginning, ColWidth = 200 });
             FloatingWindow1 floatSearchWinHosted = new FloatingWindow1();
             SearchLargeData _WUCSrcCities = null;
             _WUCSrcCities = new SearchLargeData("TICKET", "COMPANIES", "CMP_ID", list, null);

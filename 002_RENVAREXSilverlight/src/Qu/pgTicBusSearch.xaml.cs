@@ -5,13 +5,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
-using System.Windows.Resources;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.Short;
-using RENVAREX.Silverlight.Ser;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.QuUravoService;
 using RENVAREX.Silverlight.QuTicService;
 
 

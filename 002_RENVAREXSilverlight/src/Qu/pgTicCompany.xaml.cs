@@ -11,22 +11,14 @@ using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities;
 using System.Collections.ObjectModel;
-using System.Data.Services.Client;
 using System.Windows.Data;
-using RENVAREX.Silverlight.AccaccService;
-using RENVAREX.Entities.s.Y3;
-using RENVAREX.Entities.Ctr;
 using RENVAREX.Silverlight;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.QU;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.UI.Lng.s.Y3;
 using SilverFlow.Controls;
-using RENVAREX.Entities.HiAcc;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.QuTicService;
-using RENVAREX.UI.Lng.Silver.Qu;
 
 #endregion
 
@@ -188,8 +180,8 @@ namespace RENVAREX.Silverlight.Qu
         private void MyValidation()
         {
             CustomValidation cc8 = new CustomValidation();
-            sp1txtCmpPer1.SetValidation(cc8, ValidationType.Decimal);
-            sp1txtCmpPer2.SetValidation(cc8, ValidationType.Decimal);
+            sp1txtCmpPer1.SetValidation(cc8, ValidationType.Numeric);
+            sp1txtCmpPer2.SetValidation(cc8, ValidationType.Numeric);
             sp1txtCmpNameA.SetValidation(cc8, ValidationType.Length);
         }
 
@@ -463,7 +455,7 @@ namespace RENVAREX.Silverlight.Qu
             // By Num
             if (txtType.ToUpper() == "Num".ToUpper())
             {
-                resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 // Result Columns And Search Columns
                 s0 = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", resultColumns);
@@ -487,7 +479,7 @@ namespace RENVAREX.Silverlight.Qu
             if (txtType.ToUpper() == "Name".ToUpper())
             {
                 resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                resultColumns.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 // Result Columns And Search Columns
                 s0 = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", resultColumns);
                 if (searchType.ToUpper() == "Txt".ToUpper())

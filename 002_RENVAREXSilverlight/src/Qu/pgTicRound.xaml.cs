@@ -101,9 +101,9 @@ namespace RENVAREX.Silverlight.Qu
         private void MyValidation()
         {
             CustomValidation Cv = new CustomValidation();
-            cmbCmpId.SetValidationCmb(Cv, ValidationType.OnEmpty);
-            sp1txtRndNameA.SetValidation(Cv, ValidationType.OnEmpty);
-            sp1txtTicBusName.SetValidation(Cv, ValidationType.OnEmpty);
+            cmbCmpId.SetValidationCmb(Cv, ValidationType.NotNullOnSaveCmb);
+            sp1txtRndNameA.SetValidation(Cv, ValidationType.NotNullOnSave);
+            sp1txtTicBusName.SetValidation(Cv, ValidationType.NotNullOnSave);
         }
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Qu
             var RowIndex = Convert.ToInt32(_sp1RowIndex);
             _sp1RndId = ToolsShare.Nvl(_ObsRound_Cmp[RowIndex].Rnd_Id, 0);
             _sp1TicBusId = ToolsShare.Nvl(_ObsRound_Cmp[RowIndex].Tic_Bus_Id, 0);
-            sp1ckbRndEnableFlag.IsChecked = ToolsShare.NvlIntToBool(_ObsRound_Cmp[RowIndex].Rnd_Enable_Flag);
+            sp1ckbRndEnableFlag.IsChecked = ToolsShare.NvlIntToBool(_ObsRound_Cmp[RowIndex].Rnd_Enable_Flag, false);
             var hour = _ObsRound_Cmp[RowIndex].Rnd_Time.Substring(0, 2);
             var minute = _ObsRound_Cmp[RowIndex].Rnd_Time.Substring(3, 2);
             sp1tmpRndTime.Value = new DateTime(new TimeSpan(ToolsShare.Nvl(hour, 0), ToolsShare.Nvl(minute, 0), 0).Ticks);
@@ -219,7 +219,7 @@ namespace RENVAREX.Silverlight.Qu
             if (ToolsShare.Nvl(_sp1RowIndex, "").Length == 0)
             {
                 _ObsRound_Cmp.Add(Round_Cmp_Row);
-                try { dg1.ScrollToPercent(ScrollMode.VScrolled, _ScrollViewConnect.sbVDataGrid.Maximum); }
+                try { dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum); }
                 catch { }
             }
             else if (ToolsShare.Nvl(_sp1RowIndex, "").Length > 0)
@@ -364,8 +364,8 @@ namespace RENVAREX.Silverlight.Qu
             List<SearchColumnInfo> frmSearchSowArticlesSetupColumns = new List<SearchColumnInfo>();
             frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "TIC_BUS_ID", ColWidth = 0 });
             frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "TIC_BUS_NAME", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200, SearchMode = SearchMode.StringSearch, IsSerchable = true });
-            frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", ColWidth = 200, SearchMode = SearchMode.StringSearch, IsSerchable = true });
+            frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "TIC_BUS_NAME", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            frmSearchSowArticlesSetupColumns.Add(new SearchColumnInfo { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             FloatingWindow1 chWin = new FloatingWindow1();
             SearchLargeData SearchSow = null;
             string AddToColSql = " AND CMP_ID= " + ToolsShare.Nvl(cmbCmpId.SelectedValue, 0);

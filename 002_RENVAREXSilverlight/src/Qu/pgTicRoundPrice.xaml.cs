@@ -105,9 +105,9 @@ namespace RENVAREX.Silverlight.Qu
         private void MyValidation()
         {
             Controls.CustomValidation cVal = new Controls.CustomValidation();
-            this.cmbRndId.SetValidationCmb(cVal, ValidationType.CustomValidationEmpty);
-            this.sp1cmbComIdPrcType.SetValidationCmb(cVal, ValidationType.CustomValidationEmpty);
-            this.sp1txtRndPrcPrice.SetValidation(cVal, ValidationType.CustomValidationEmpty);
+            this.cmbRndId.SetValidationCmb(cVal, ValidationType.NotNullOnSaveCmb);
+            this.sp1cmbComIdPrcType.SetValidationCmb(cVal, ValidationType.NotNullOnSaveCmb);
+            this.sp1txtRndPrcPrice.SetValidation(cVal, ValidationType.NotNullOnSave);
         }
 
 

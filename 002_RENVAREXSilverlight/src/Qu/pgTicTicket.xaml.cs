@@ -181,17 +181,17 @@ namespace RENVAREX.Silverlight.Qu
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            cmbRndId.SetValidationCmb(customValidation, ValidationType.Required);
+            cmbRndId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
             // Each control registers against the same CustomValidation instance, and btnSave_Click
             // raises their errors into validationSummary before it saves.
-            cmbComIdPrcType.SetValidationCmb(customValidation, ValidationType.Required);
-            cmbAccId.SetValidationCmb(customValidation, ValidationType.Required);
-            txtTicNum.SetValidation(customValidation, ValidationType.Required);
-            txtRndPrcPrice.SetValidation(customValidation, ValidationType.Required);
-            txtTicTicketNum.SetValidation(customValidation, ValidationType.Required);
-            txtTicSit.SetValidation(customValidation, ValidationType.Required);
-            txtTicTime.SetValidation(customValidation, ValidationType.Required);
-            txtTicTotalPrice.SetValidation(customValidation, ValidationType.Required);
+            cmbComIdPrcType.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            cmbAccId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            txtTicNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtRndPrcPrice.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicTicketNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicSit.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicTime.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicTotalPrice.SetValidation(customValidation, ValidationType.NotNullOnSave);
 
             CustomValidationHIT dtpValidation = new CustomValidationHIT();
             dtpValidation.customDel = new CustomValidationHIT.CustomDel(dtpTicDate_Validation);
@@ -963,11 +963,11 @@ namespace RENVAREX.Silverlight.Qu
             // A width of 0 hides the TIC_ID column. It is still the key the search window returns
             // as ReValue.
             vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TIC_ID", ColWidth = 0 });
-            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TIC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchingNumbers });
-            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TIC_DATE", ColNameE = "Date", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchingDateTime });
-            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_A", ColHeaderA = "الشركة", ColHeaderE = "Com", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchingEqual });
-            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RND_NAME_A", ColNameE = "RND_NAME_A", ColHeaderA = "الجولة", ColHeaderE = "Rnd", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchingEqual });
-            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "COM_NAME_A", ColNameE = "COM_NAME_A", ColHeaderA = "النوع", ColHeaderE = "Type", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.SearchingEqual });
+            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TIC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Number });
+            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "TIC_DATE", ColNameE = "Date", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Date });
+            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_A", ColHeaderA = "الشركة", ColHeaderE = "Com", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
+            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RND_NAME_A", ColNameE = "RND_NAME_A", ColHeaderA = "الجولة", ColHeaderE = "Rnd", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
+            vLstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "COM_NAME_A", ColNameE = "COM_NAME_A", ColHeaderA = "النوع", ColHeaderE = "Type", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
 
             FloatingWindow1 vFltWindow = new FloatingWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData flw = null;

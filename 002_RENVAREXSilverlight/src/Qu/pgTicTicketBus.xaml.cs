@@ -228,13 +228,13 @@ namespace RENVAREX.Silverlight.Qu
         {
             CustomValidation customValidation = new CustomValidation();
 
-            cmbComIdPrcType.SetValidationCmb(customValidation, ValidationType.ClearValidation);
-            cmbAccId.SetValidationCmb(customValidation, ValidationType.ClearValidation);
-            txtTicTrvlNum.SetValidation(customValidation, ValidationType.ClearValidation);
-            dtpTicTrvlDate.SetValidationDtp(customValidation, ValidationType.ClearValidation);
-            txtTicBusName.SetValidation(customValidation, ValidationType.ClearValidation);
-            txtTicTime.SetValidation(customValidation, ValidationType.ClearValidation);
-            txtTicPrice.SetValidation(customValidation, ValidationType.ClearValidationOnNumber);
+            cmbComIdPrcType.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            cmbAccId.SetValidationCmb(customValidation, ValidationType.NotNullOnSaveCmb);
+            txtTicTrvlNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            dtpTicTrvlDate.SetValidationDtp(customValidation, ValidationType.NotNullOnSave);
+            txtTicBusName.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicTime.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            txtTicPrice.SetValidation(customValidation, ValidationType.Numeric);
 
             CustomValidationHIT u = new CustomValidationHIT();
             u.customDel = new CustomValidationHIT.CustomDel(dtpTicDate_Validation);
@@ -1457,7 +1457,7 @@ namespace RENVAREX.Silverlight.Qu
                     RepParameters = vStrParameter.ToString(),
                     Cm = Application.Current.Host.InitParams["cm"],
                     WcfKey = CommonValues.WcfToken
-                });
+                }.RepParameters);
             }
             else
             {

@@ -108,7 +108,7 @@ namespace RENVAREX.Silverlight.Qu
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.Required);
+            dtpDate.SetValidationDtp(_CustomValidation, ValidationType.NotNullOnSave);
         }
 
 
@@ -503,8 +503,8 @@ namespace RENVAREX.Silverlight.Qu
 
             _columnInfo.Add(new SearchColumnInfo() { ColNameA = "TIC_BUS_ID", ColWidth = 0 });
             _columnInfo.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            _columnInfo.Add(new SearchColumnInfo() { ColNameA = "TIC_BUS_NAME", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200, SearchMode = RENVAREX.General.Search.SearchMode.Where, IsSerchable = true });
-            _columnInfo.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", ColWidth = 200, SearchMode = RENVAREX.General.Search.SearchMode.Where, IsSerchable = true });
+            _columnInfo.Add(new SearchColumnInfo() { ColNameA = "TIC_BUS_NAME", ColHeaderA = "الوصف", ColHeaderE = "Description", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            _columnInfo.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
             FloatingWindow1 fw = new FloatingWindow1();
            
             string _condition = " AND CMP_ID=" + ToolsShare.Nvl(_ObsTicTrvelsEntity[dg1.SelectedIndex].Cmp_Id, 0m);

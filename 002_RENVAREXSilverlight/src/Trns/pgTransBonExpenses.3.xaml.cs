@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.AccountsExtService;
 using System.Linq;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;

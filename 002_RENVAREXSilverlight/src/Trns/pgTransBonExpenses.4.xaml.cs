@@ -3,10 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Silverlight.GnrlSrvService;
-using RENVAREX.Silverlight.LgsService;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Utilities;
 

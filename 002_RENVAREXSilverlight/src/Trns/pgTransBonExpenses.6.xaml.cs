@@ -9,7 +9,6 @@ using System.IO;
 using System.Windows.Media.Imaging;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Windows.DataGrid;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.TrnsTransService;
 using System.Text;

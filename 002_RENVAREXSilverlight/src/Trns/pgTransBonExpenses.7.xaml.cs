@@ -84,12 +84,12 @@ namespace RENVAREX.Silverlight.Trns
                 // The hidden id column (width 0) must stay in the list because the closed handler
                 // reads LGS_REF_ID from the returned values.
                 _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_ID", ColNameE = "LGS_REF_ID", ColWidth = 0 });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_NUM", ColNameE = "LGS_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_NUM", ColNameE = "LGS_REF_NUM", ColHeaderA = "رقم الاشارة", ColHeaderE = "Ref no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_DATE", ColNameE = "LGS_REF_DATE", ColHeaderA = "تاريخ الاشارة", ColHeaderE = "Ref date", ColWidth = 100, SearchMode = SearchMode.Date });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_DEC_NUM", ColNameE = "LGS_REF_DEC_NUM", ColHeaderA = "رقم البيان", ColHeaderE = "Dec no.", ColWidth = 100, SearchMode = SearchMode.Equal });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_BILL_OF_LADING", ColNameE = "LGS_REF_BILL_OF_LADING", ColHeaderA = "البوليصة", ColHeaderE = "Bill of lading", ColWidth = 100, SearchMode = SearchMode.Like });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_FORWARDER", ColNameE = "LGS_REF_FORWARDER", ColHeaderA = "المرسل", ColHeaderE = "Forwarder", ColWidth = 150, SearchMode = SearchMode.Like });
-                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_CONSIGNEE", ColNameE = "LGS_REF_CONSIGNEE", ColHeaderA = "المرسل اليه", ColHeaderE = "Consignee", ColWidth = 150, SearchMode = SearchMode.Like });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_DEC_NUM", ColNameE = "LGS_REF_DEC_NUM", ColHeaderA = "رقم البيان", ColHeaderE = "Dec no.", ColWidth = 100, SearchMode = SearchMode.Number });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_BILL_OF_LADING", ColNameE = "LGS_REF_BILL_OF_LADING", ColHeaderA = "البوليصة", ColHeaderE = "Bill of lading", ColWidth = 100, SearchMode = SearchMode.Text });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_FORWARDER", ColNameE = "LGS_REF_FORWARDER", ColHeaderA = "المرسل", ColHeaderE = "Forwarder", ColWidth = 150, SearchMode = SearchMode.Text });
+                _SearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "LGS_REF_CONSIGNEE", ColNameE = "LGS_REF_CONSIGNEE", ColHeaderA = "المرسل اليه", ColHeaderE = "Consignee", ColWidth = 150, SearchMode = SearchMode.Text });
 
                 _FrmSearch = new SearchLargeData("LGS", "REFERENCES", "LGS_REF_ID", _SearchColumnInfo);
                 // A null text becomes an empty search value, so the window opens unfiltered rather

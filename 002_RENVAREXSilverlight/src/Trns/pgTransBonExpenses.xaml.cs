@@ -3,12 +3,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using RENVAREX.Silverlight.Classes;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.TrnsTransService;
-using RENVAREX.Entities.Silver;
 
 namespace RENVAREX.Silverlight.Trns
 {
@@ -320,40 +317,40 @@ namespace RENVAREX.Silverlight.Trns
             CustomValidation CV1 = new CustomValidation();
 
             //----------------head
-            dtpTrnsBonExpDate.SetValidationDtp(CV1, ValidationType.Mandatory);   
-            txtAccNum.SetValidation(CV1, ValidationType.Mandatory);
-            txtAccName.SetValidation(CV1, ValidationType.Mandatory);
-            sp1txtTrnsTrckNum.SetValidation(CV1, ValidationType.Mandatory);
-            sp1txtTrnsBonExpDDriver.SetValidation(CV1, ValidationType.Mandatory);
-            sp1txtTrnsBonExpDDriverPhone.SetValidation(CV1, ValidationType.Mandatory);
+            dtpTrnsBonExpDate.SetValidationDtp(CV1, ValidationType.NotNullOnSave);   
+            txtAccNum.SetValidation(CV1, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsTrckNum.SetValidation(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsBonExpDDriver.SetValidation(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsBonExpDDriverPhone.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsBonExpDBonNum.SetValidation(CV1, ValidationType.OutSpecialChar);
             sp1txtTrnsBonExpDMnfstNum.SetValidation(CV1, ValidationType.OutSpecialChar);
-            sp1dtpTrnsBonExpDBonDate.SetValidationDtp(CV1, ValidationType.Mandatory);
-            sp1txtTrnsBonExpDCnt.SetValidation(CV1, ValidationType.Mandatory);
-            sp1txtTrnsBonExpDLdWt.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDUnldWt.SetValidation(CV1, ValidationType.OnlyDigit);
+            sp1dtpTrnsBonExpDBonDate.SetValidationDtp(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsBonExpDCnt.SetValidation(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsBonExpDLdWt.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDUnldWt.SetValidation(CV1, ValidationType.Integer);
             sp1txtTrnsLdUnldNumFrom.SetValidation(CV1, ValidationType.OutBlockChar);
-            sp1txtTrnsLdUnldNameFrom.SetValidation(CV1, ValidationType.Mandatory);
+            sp1txtTrnsLdUnldNameFrom.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsLdUnldNumTo.SetValidation(CV1, ValidationType.OutBlockChar);
-            sp1txtTrnsLdUnldNameTo.SetValidation(CV1, ValidationType.Mandatory);
+            sp1txtTrnsLdUnldNameTo.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsItmNum.SetValidation(CV1, ValidationType.OutBlockChar);
-            sp1txtTrnsItmName.SetValidation(CV1, ValidationType.Mandatory);
+            sp1txtTrnsItmName.SetValidation(CV1, ValidationType.NotNullOnSave);
 
 
             //----------------details
-            sp1txtTrnsBonExpDAmount.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDAmountInv.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDLessWtTotal.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDTip.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDNuclear.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDWtBridg.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDReroute.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDDelay.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDReceiveCnt.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDDeliveryCnt.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDTruckLeaks.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDOthers.SetValidation(CV1, ValidationType.OnlyDigit);
-            sp1txtTrnsBonExpDTotal.SetValidation(CV1, ValidationType.OnlyDigit);
+            sp1txtTrnsBonExpDAmount.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDAmountInv.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDLessWtTotal.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDTip.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDNuclear.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDWtBridg.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDReroute.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDDelay.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDReceiveCnt.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDDeliveryCnt.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDTruckLeaks.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDOthers.SetValidation(CV1, ValidationType.Integer);
+            sp1txtTrnsBonExpDTotal.SetValidation(CV1, ValidationType.Integer);
 
         }
 

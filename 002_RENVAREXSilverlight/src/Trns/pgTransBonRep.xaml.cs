@@ -13,9 +13,6 @@ using RENVAREX.Entities.OtherEntities;
 using System.Windows.Data;
 using SilverFlow.Controls;
 using System.ComponentModel;
-using System.Windows.Controls.Data.Input;
-using System.Windows.Controls.Data;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.FixStrings;
 
@@ -522,9 +519,9 @@ namespace RENVAREX.Silverlight.Trns
             _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_ID", ColWidth = 0 });
             _Lst.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
             _Lst.Add(new SearchColumnInfo() { ColNameA = "COM_ID_TRNS_EXP_TYPE", ColWidth = 0 });
-            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
-            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.Equal, IsSerchable = true });
-            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200 , SearchMode = SearchMode.GreaterThanOrEqual, IsSerchable = true });
+            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
+            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            _Lst.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200 , SearchMode = SearchMode.Text, IsSerchable = true });
             #endregion ========== Fill ColmnLst ==========
 
             FloatingWindow1 flw = new FloatingWindow1();
@@ -633,7 +630,7 @@ namespace RENVAREX.Silverlight.Trns
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 _Lst.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                _Lst.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                _Lst.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             #endregion ========== Fill ColmnLst ==========
 

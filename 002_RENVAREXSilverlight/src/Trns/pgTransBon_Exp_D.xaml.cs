@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Services.Client;
 using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Trns;

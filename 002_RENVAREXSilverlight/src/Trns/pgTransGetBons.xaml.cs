@@ -7,17 +7,10 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.TstSrv;
-using RENVAREX.Silverlight.Ctrl;
-using RENVAREX.Silverlight.Files;
-using RENVAREX.Silverlight.Reports;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Data;
 
-using RENVAREX.UI.Lng.Silver;
 using System.Threading;
 
 namespace RENVAREX.Silverlight.Trns
@@ -69,8 +62,8 @@ namespace RENVAREX.Silverlight.Trns
             _obsTransInvoiceD_LdUnld_Itm = new ObservableCollection<TransInvoiceD_LdUnld_Itm>();
             _AccId = vAccId;
 
-            txtAccNum.Text = RENVAREX.Silverlight.Data.ToolsShare.Nvl(vAccNum, "");
-            txtAccName.Text = RENVAREX.Silverlight.Data.ToolsShare.Nvl(vAccName, "");
+            txtAccNum.Text = ToolsShare.Nvl(vAccNum, "");
+            txtAccName.Text = ToolsShare.Nvl(vAccName, "");
 
             TabOrder();
         }
@@ -79,8 +72,8 @@ namespace RENVAREX.Silverlight.Trns
         {
             // Empty dates are stored as "" so callers reading _DtpDateFrom and _DtpDateTo get a
             // string, not null.
-            this._DtpDateFrom = RENVAREX.Silverlight.Data.ToolsShare.Nvl(dtpDateFrom.Text, "");
-            this._DtpDateTo = RENVAREX.Silverlight.Data.ToolsShare.Nvl(dtpDateTo.Text, "");
+            this._DtpDateFrom = ToolsShare.Nvl(dtpDateFrom.Text, "");
+            this._DtpDateTo = ToolsShare.Nvl(dtpDateTo.Text, "");
 
             // DialogResult is set before closing so Closed handlers already see the accepted
             // result.

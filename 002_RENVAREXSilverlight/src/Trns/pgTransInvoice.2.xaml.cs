@@ -14,17 +14,6 @@ namespace RENVAREX.Silverlight.Trns
 {
     public partial class pgTransInvoice : Page
     {
-        public FloatingWindowHost FloatingWinHst;
-        private List<ListOfCombo> _lstBonType, _lstBonTypeAll;
-        private TransInvoice_Acc _TransInvoice_Acc;
-        private decimal? _TrnsInvId;
-        private decimal? _AccId;
-        private decimal? _AccIdCombined;
-        private string _AccSearchCaller;
-        private RENVAREXLaneguage _Lng;
-        private Int32 _MybusyIndicatorCount;
-        Utilities.RefBool _TextChangedFlag;
-
         #region Events
 
         /// <summary>
@@ -186,34 +175,34 @@ namespace RENVAREX.Silverlight.Trns
         private void MyValidation()
         {
             Controls.CustomValidation custVal = new Controls.CustomValidation();
-            dtpTrnsInvDate.SetValidationDtp(custVal, ValidationType.Required);
-            txtAccNum.SetValidation(custVal, ValidationType.Required);
-            txtAccName.SetValidation(custVal, ValidationType.Required);
+            dtpTrnsInvDate.SetValidationDtp(custVal, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(custVal, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(custVal, ValidationType.NotNullOnSave);
             sp1txtTrnsInvDMnfstNum.SetValidation(custVal, ValidationType.Int32);
             sp1txtTrnsInvDBonNum.SetValidation(custVal, ValidationType.Int32);
-            sp1txtTrnsInvDCnt.SetValidation(custVal, ValidationType.Required);
-            sp1txtTrnsInvDLdWt.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDUnldWt.SetValidation(custVal, ValidationType.Decimal);
+            sp1txtTrnsInvDCnt.SetValidation(custVal, ValidationType.NotNullOnSave);
+            sp1txtTrnsInvDLdWt.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDUnldWt.SetValidation(custVal, ValidationType.Numeric);
 
             sp1txtTrnsLdUnldNumFrom.SetValidation(custVal, ValidationType.Double);
-            sp1txtTrnsLdUnldNameFrom.SetValidation(custVal, ValidationType.Required);
+            sp1txtTrnsLdUnldNameFrom.SetValidation(custVal, ValidationType.NotNullOnSave);
             sp1txtTrnsLdUnldNumTo.SetValidation(custVal, ValidationType.Double);
-            sp1txtTrnsLdUnldNameTo.SetValidation(custVal, ValidationType.Required);
+            sp1txtTrnsLdUnldNameTo.SetValidation(custVal, ValidationType.NotNullOnSave);
             sp1txtTrnsItmNum.SetValidation(custVal, ValidationType.Double);
-            sp1txtTrnsItmName.SetValidation(custVal, ValidationType.Required);
+            sp1txtTrnsItmName.SetValidation(custVal, ValidationType.NotNullOnSave);
 
-            sp1txtTrnsInvDAmount.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDLessWtTotal.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDTip.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDNuclear.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDWtBridg.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDReroute.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDDelay.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDReceiveCnt.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDDeliveryCnt.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDTruckLeaks.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDIncomeOthers.SetValidation(custVal, ValidationType.Decimal);
-            sp1txtTrnsInvDTotal.SetValidation(custVal, ValidationType.Decimal);
+            sp1txtTrnsInvDAmount.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDLessWtTotal.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDTip.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDNuclear.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDWtBridg.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDReroute.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDDelay.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDReceiveCnt.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDDeliveryCnt.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDTruckLeaks.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDIncomeOthers.SetValidation(custVal, ValidationType.Numeric);
+            sp1txtTrnsInvDTotal.SetValidation(custVal, ValidationType.Numeric);
         }
         #endregion
         #endregion

@@ -6,13 +6,11 @@ using System.Windows.Controls;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Behaviors.ListAndEntity;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Trns
 {
@@ -38,7 +36,7 @@ namespace RENVAREX.Silverlight.Trns
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             var objFloatingWindow = new FloatingWindow1();
             SearchLargeData uscSearchGrid = null;
@@ -111,13 +109,13 @@ namespace RENVAREX.Silverlight.Trns
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_ID_TO", ColWidth = 0 });
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_ID", ColWidth = 0 });
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_FROM", ColHeaderA = "تحميل من رقم", ColHeaderE = "Loading from no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true, IsFocused = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
 
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_TO", ColHeaderA = "تحميل الى رقم", ColHeaderE = "Loading To no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
 
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "مادة رقم", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.StartWith, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
 
             var objFloatingWindow = new FloatingWindow1();
             SearchLargeData uscSearchGrid = null;

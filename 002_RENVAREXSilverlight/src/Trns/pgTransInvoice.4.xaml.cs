@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using RENVAREX.Silverlight.TrnsGlbCurrenciesService;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Trns;
 using RENVAREX.BasicEntities;
@@ -13,7 +12,6 @@ using RENVAREX.Entities;
 using RENVAREX.Entities.TRNS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Trns.Pop;
 
 namespace RENVAREX.Silverlight.Trns
 {

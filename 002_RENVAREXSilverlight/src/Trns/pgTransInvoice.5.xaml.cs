@@ -6,14 +6,10 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Silver.OtherEntities;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Entities.TRNS;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Silverlight.TrnsCodeService;
 using System.Text;
-using End2endService;
-using RENVAREX.Resources.RENVAREXResources;
 using System.Windows.Browser;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Media.Imaging;
@@ -21,9 +17,7 @@ using SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using System.Net.Http;
 using Newtonsoft.Json;
-using RENVAREX.Silverlight.Xml;
 using System.IO;
-using Microsoft.Threading.Tasks;
 using RENVAREX.Silverlight.Search;
 
 namespace RENVAREX.Silverlight.Trns

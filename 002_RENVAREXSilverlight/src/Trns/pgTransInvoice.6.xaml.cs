@@ -1,7 +1,6 @@
 namespace RENVAREX.Silverlight.Trns
 {
     using System;
-    using System.Data.Services.Client;
     using System.Linq;
     using System.Windows;
     using System.Windows.Browser;
@@ -11,16 +10,12 @@ namespace RENVAREX.Silverlight.Trns
     using System.Windows.Controls.Primitives;
     using System.Collections.Generic;
 
-    using RibbonTest.FramwoUI;
-    using Hit.Framwork;
     using RENVAREX.Silverlight.Controls;
     using RENVAREX.Entities;
     using RENVAREX.Entities.OtherEntities;
     using RENVAREX.Silverlight.Utilities;
-    using RENVAREX.Silverlight.Converters;
     using RENVAREX.Silverlight.TrnsTransService;
     using RENVAREX.BasicEntities;
-    using RENVAREX.Entities.OtherEntities.ViewsEntitiy;
 
     public partial class pgTransInvoice : Page
     {

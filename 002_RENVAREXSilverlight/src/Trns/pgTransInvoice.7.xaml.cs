@@ -6,19 +6,12 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Messaging;
-using System.Windows.Printing;
 using System.ServiceModel;
-using RENVAREX.Entities.SYSTEM;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.SCM;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.CshrpServices;
-using RENVAREX.Silverlight.DataService;
-using RENVAREX.Silverlight.LogManager;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Entities.TRNS;
-using RENVAREX.Entities.SYS;
 
 namespace RENVAREX.Silverlight.Trns
 {

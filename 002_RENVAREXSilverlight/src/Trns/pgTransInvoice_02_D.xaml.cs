@@ -7,8 +7,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.TRNS;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
-using DataGridSorting;
-using HitMessege_HIT.Win.Resources;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,9 +14,7 @@ using System.Windows.Browser;
 using System.Net.NetworkInformation;
 using RENVAREX.Silverlight.Search;
 using System.Windows.Media.Imaging;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.TrnsTransService;
-using System.Data.Services.Client;
 
 namespace RENVAREX.Silverlight.Trns
 {

@@ -84,10 +84,10 @@ namespace RENVAREX.Silverlight.Trns
 
             CustomValidation myvalidation = new CustomValidation();
 
-            txtTrnsItmNum.SetValidation(myvalidation, ValidationType.NotZero);
+            txtTrnsItmNum.SetValidation(myvalidation, ValidationType.Numeric);
 
-            txtTrnsItmNameA.SetValidation(myvalidation, ValidationType.Mandatory);
-            txtTrnsItmNameE.SetValidation(myvalidation, ValidationType.Mandatory);
+            txtTrnsItmNameA.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtTrnsItmNameE.SetValidation(myvalidation, ValidationType.NotNullOnSave);
 
         }
 

@@ -76,10 +76,10 @@ namespace RENVAREX.Silverlight.Trns
 
             CustomValidation myvalidation = new CustomValidation();
 
-            txtTrnsLdUnldNum.SetValidation(myvalidation, ValidationType.NotZero);
+            txtTrnsLdUnldNum.SetValidation(myvalidation, ValidationType.Numeric);
 
-            txtTrnsLdUnldNameA.SetValidation(myvalidation, ValidationType.Mandatory);
-            txtTrnsLdUnldNameE.SetValidation(myvalidation, ValidationType.Mandatory);
+            txtTrnsLdUnldNameA.SetValidation(myvalidation, ValidationType.NotNullOnSave);
+            txtTrnsLdUnldNameE.SetValidation(myvalidation, ValidationType.NotNullOnSave);
 
         }
 

@@ -13,7 +13,6 @@ using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silver.Resources;
 
 namespace RENVAREX.Silverlight.Trns
 {
@@ -206,14 +205,14 @@ namespace RENVAREX.Silverlight.Trns
         {
             CustomValidation myCustomValidation = new CustomValidation();
 
-            sp1txtAccNum.SetValidation(myCustomValidation, ValidationType.REQUIRED);
-            sp1txtAccName.SetValidation(myCustomValidation, ValidationType.REQUIRED);
+            sp1txtAccNum.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
 
-            sp1txtTrnsExpCCredit.SetValidation(myCustomValidation, ValidationType.CREDIT_ACC);
+            sp1txtTrnsExpCCredit.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
 
-            sp1txtChqDrawerNum.SetValidation(myCustomValidation, ValidationType.NUMBER);
-            sp1txtChqDrawerName.SetValidation(myCustomValidation, ValidationType.REQUIRED);
-            sp1dtpChqDueDate.SetValidationDtp(myCustomValidation, ValidationType.REQUIRED);
+            sp1txtChqDrawerNum.SetValidation(myCustomValidation, ValidationType.Numeric);
+            sp1txtChqDrawerName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1dtpChqDueDate.SetValidationDtp(myCustomValidation, ValidationType.NotNullOnSave);
         }
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
@@ -383,7 +382,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 vLstSearchColumnInfo.Add(new SearchColumnInfo
                     {   ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100
-                      , SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                      , SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 
                 vLstSearchColumnInfo.Add(new SearchColumnInfo
                     { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
@@ -395,7 +394,7 @@ namespace RENVAREX.Silverlight.Trns
                 
                 vLstSearchColumnInfo.Add(new SearchColumnInfo
                     {   ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 
-                      , SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                      , SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             
             var vFloatingWindow = new FloatingWindow1();
@@ -482,12 +481,12 @@ namespace RENVAREX.Silverlight.Trns
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vLstSearchColumnInfo.Add(new SearchColumnInfo 
-                    { ColNameA = "CHQ_DRAWER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith
+                    { ColNameA = "CHQ_DRAWER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning
                         , IsSerchable = true });
 
                 vLstSearchColumnInfo.Add(new SearchColumnInfo
                      {   ColNameA = "CHQ_DRAWER_NAME_A", ColNameE = "CHQ_DRAWER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200
-                        , SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                        , SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
                 vLargeData = new SearchLargeData(TablesName.CHQ_DRAWER.ToString(), "ALL", "CHQ_DRAWER_ID", vLstSearchColumnInfo);
                 if (vIsEmpty == false) vLargeData.SearchValue = sp1txtChqDrawerName.Text.Trim(); 
@@ -497,12 +496,12 @@ namespace RENVAREX.Silverlight.Trns
             else if (vType.ToUpper() == "Num".ToUpper())
             {
                 vLstSearchColumnInfo.Add(new SearchColumnInfo 
-                    { ColNameA = "CHQ_DRAWER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith
+                    { ColNameA = "CHQ_DRAWER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning
                         , IsSerchable = true, IsFocused = true });
 
                 vLstSearchColumnInfo.Add(new SearchColumnInfo
                     {   ColNameA = "CHQ_DRAWER_NAME_A", ColNameE = "CHQ_DRAWER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200
-                       , SearchMode = SearchMode.StartWith, IsSerchable = true });
+                       , SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 vLargeData = new SearchLargeData(TablesName.CHQ_DRAWER.ToString(), "ALL", "CHQ_DRAWER_ID", vLstSearchColumnInfo);
                 if (vIsEmpty == false) vLargeData.SearchValue = sp1txtChqDrawerNum.Text.Trim();

@@ -1,8 +1,6 @@
 #region using
 
-using RENVAREX.Silverlight.Bnk;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Linker;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Utilities;
@@ -15,7 +13,6 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.TRNS;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.UI.Lng.Silver;
 
 #endregion
 
@@ -188,15 +185,15 @@ namespace RENVAREX.Silverlight.Trns
         {
             CustomValidation commonValidation = new CustomValidation();
 
-            txtTrnsLdUnldNumFrom.SetValidation(commonValidation, ValidationType.NullBox);
-            txtTrnsLdUnldNameFrom.SetValidation(commonValidation, ValidationType.NonEmptyString);
-            txtTrnsLdUnldNumTo.SetValidation(commonValidation, ValidationType.NullBox);
-            txtTrnsLdUnldNameTo.SetValidation(commonValidation, ValidationType.NonEmptyString);
-            txtTrnsItmNum.SetValidation(commonValidation, ValidationType.NullBox);
-            txtTrnsItmName.SetValidation(commonValidation, ValidationType.NonEmptyString);
-            txtTrnsPrcLstTonPrice.SetValidation(commonValidation, ValidationType.NullableDoubleBox);
-            txtTrnsPrcLstLessKiloPrice.SetValidation(commonValidation, ValidationType.NullableDoubleBox);
-            txtTrnsPrcLstLessKiloMax.SetValidation(commonValidation, ValidationType.NullableDoubleBox);
+            txtTrnsLdUnldNumFrom.SetValidation(commonValidation, ValidationType.Numeric);
+            txtTrnsLdUnldNameFrom.SetValidation(commonValidation, ValidationType.NotNullOnSave);
+            txtTrnsLdUnldNumTo.SetValidation(commonValidation, ValidationType.Numeric);
+            txtTrnsLdUnldNameTo.SetValidation(commonValidation, ValidationType.NotNullOnSave);
+            txtTrnsItmNum.SetValidation(commonValidation, ValidationType.Numeric);
+            txtTrnsItmName.SetValidation(commonValidation, ValidationType.NotNullOnSave);
+            txtTrnsPrcLstTonPrice.SetValidation(commonValidation, ValidationType.Numeric);
+            txtTrnsPrcLstLessKiloPrice.SetValidation(commonValidation, ValidationType.Numeric);
+            txtTrnsPrcLstLessKiloMax.SetValidation(commonValidation, ValidationType.Numeric);
         }
         #endregion
 
@@ -273,13 +270,13 @@ namespace RENVAREX.Silverlight.Trns
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             //Active the Data for the floating window control host
@@ -423,13 +420,13 @@ namespace RENVAREX.Silverlight.Trns
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true, IsFocused = true });
+                mySearchColumnList.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             //Active the Data for the floating window control host

@@ -4,13 +4,10 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.TRNS;
-using RENVAREX.Show.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.TrnsTransService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 #endregion
 
@@ -97,7 +94,7 @@ namespace RENVAREX.Silverlight.Trns
             string IsError = "";
             try
             {
-                IsError = RENVAREX.Entities.Silver.Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                IsError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (IsError != "CONTINUE")
                 {
                     // On a reported error the count is reset to zero rather than decremented, so
@@ -154,7 +151,7 @@ namespace RENVAREX.Silverlight.Trns
         {
             try
             {
-                var IsError = RENVAREX.Entities.Silver.Tools.IsErrorEntity(e.Result);
+                var IsError = Tools.IsErrorEntity(e.Result);
                 if (IsError != "CONTINUE")
                 {
                     _MybusyIndicatorCount = 0;
@@ -205,11 +202,11 @@ namespace RENVAREX.Silverlight.Trns
         private void MyValidation()
         {
             var customValidation = new CustomValidation();
-            this.txtTrnsTrckNum.SetValidation(customValidation, ValidationType.Text);
-            this.txtTrnsTrckDriver.SetValidation(customValidation, ValidationType.Text);
-            this.txtTrnsTrckDriverPhone.SetValidation(customValidation, ValidationType.Phone);
-            this.txtTrnsTrckOwner.SetValidation(customValidation, ValidationType.Text);
-            this.txtTrnsTrckOwnerPhone.SetValidation(customValidation, ValidationType.Number);
+            this.txtTrnsTrckNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            this.txtTrnsTrckDriver.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            this.txtTrnsTrckDriverPhone.SetValidation(customValidation, ValidationType.Numeric);
+            this.txtTrnsTrckOwner.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            this.txtTrnsTrckOwnerPhone.SetValidation(customValidation, ValidationType.Numeric);
         }
 
         #endregion Validation
@@ -257,13 +254,13 @@ namespace RENVAREX.Silverlight.Trns
             columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.MatchExactly, IsSerchable = true, IsFocused = true });
+                columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contain, IsSerchable = true, IsFocused = true });
+                columns.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             RENVAREX.Silverlight.Controls.ChildWindow1 vc = new Controls.ChildWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData sls = null;
@@ -281,7 +278,7 @@ namespace RENVAREX.Silverlight.Trns
             vc.rootGrid.Children.Add(sls);
             vc.Width = 400;
             vc.Height = 400;
-            vc.Title = RENVAREXMessages.Window_ + ' ';
+            vc.Title = RENVAREXMessages.PgAccSearch + ' ';
             sls.Closed += frmSearchOneColumn_ClosedAcc;
             vc.Closed += sls.Event_Closed;
             if (vIsEmpty)

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using RENVAREX.Silverlight.Security;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.Generic;
 using RENVAREX.Entities.OtherEntities;
@@ -14,7 +13,6 @@ using RENVAREX.Silverlight.Utilities;
 using System.Windows.Browser;
 using RENVAREX.Silverlight.TrnsTransService;
 using System.Collections.ObjectModel;
-using ExtensionMethods;
 
 namespace RENVAREX.Silverlight.Trns
 {

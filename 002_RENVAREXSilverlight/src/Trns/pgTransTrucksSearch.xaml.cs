@@ -4,11 +4,8 @@ using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.BasicEntities;
-using RENVAREX.Services.Silver;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.TrnsTransService;
@@ -135,7 +132,7 @@ namespace RENVAREX.Silverlight.Trns
                         svcTrans.DeleteTransTrucksAsync(_obsDeletedEntitiesInfo);
                     }
                 };
-                messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, MessageBoxPopUp.Buttons.YesNo);
+                messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNo);
             }
             void DeleteTransTrucks_Completed(object sender, DeleteTransTrucksCompletedEventArgs e)
             {

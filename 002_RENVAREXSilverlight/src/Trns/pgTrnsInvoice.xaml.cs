@@ -5,12 +5,9 @@ using System.Windows.Browser;
 using System.Windows.Controls;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Entities.System;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 
-using RENVAREX.Silverlight.SysDataService;
-using RENVAREX.Silverlight.UsersService;
 using RENVAREX.Silverlight.TrnsTransService;
 
 namespace RENVAREX.Silverlight.Trns
