@@ -2490,6 +2490,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 800, 500);
                     }
                     break;
+                case "mnuTransTrucksRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trns.pgTransTrucksRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
 
                 // Menu group: Truck queues
                 case "mnuQuTrucksRep":
@@ -2598,6 +2607,34 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 500);
                     }
                     break;
+                case "mnuTicBus":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Qu.pgTicBus(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 720, 480);
+                    }
+                    break;
+                case "mnuTicBusSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Qu.pgTicBusSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuTicCompany":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Qu.pgTicCompany();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 500);
+                    }
+                    break;
 
                 // Menu group: Vehicle movement
                 case "mnuMovCarInfo":
@@ -2652,6 +2689,15 @@ namespace RENVAREX.MainMenu
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 500, 300);
+                    }
+                    break;
+                case "mnuMovFuel":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mov.pgMovFuel();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
 

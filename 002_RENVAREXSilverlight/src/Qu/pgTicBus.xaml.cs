@@ -211,14 +211,14 @@ namespace RENVAREX.Silverlight.Qu
         void MyValidation()
         {
             CustomValidation _Val = new CustomValidation();
-            Extensions.SetValidation(txtTicBusNum, _Val, ValidationType.NotEmpty);
-            Extensions.SetValidation(txtCmpName, _Val, ValidationType.NotEmpty);
-            Extensions.SetValidation(txtTicBusChairsNum, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusChairsNumR, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusChairsNumL, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusRowsNum, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusLastRowsChairs, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusNextToDriverChairs, _Val, ValidationType.Short);
+            Extensions.SetValidation(txtTicBusNum, _Val, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCmpName, _Val, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtTicBusChairsNum, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusChairsNumR, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusChairsNumL, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusRowsNum, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusLastRowsChairs, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusNextToDriverChairs, _Val, ValidationType.Numeric);
         }
 
         void TabOrder()

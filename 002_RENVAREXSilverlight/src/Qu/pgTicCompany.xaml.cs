@@ -182,7 +182,7 @@ namespace RENVAREX.Silverlight.Qu
             CustomValidation cc8 = new CustomValidation();
             sp1txtCmpPer1.SetValidation(cc8, ValidationType.Numeric);
             sp1txtCmpPer2.SetValidation(cc8, ValidationType.Numeric);
-            sp1txtCmpNameA.SetValidation(cc8, ValidationType.Length);
+            sp1txtCmpNameA.SetValidation(cc8, ValidationType.NotNullOnSave);
         }
 
         protected override void OnNavigatedTo(NavigationEventArgs e)

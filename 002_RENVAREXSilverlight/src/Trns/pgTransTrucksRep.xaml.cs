@@ -192,7 +192,7 @@ namespace RENVAREX.Silverlight.Trns
         private void MyValidation()
         {
             CustomValidation _CusVal = new CustomValidation();
-            sp1txtTrnsTrckNum.SetValidation(_CusVal, ValidationType.DigitsOnly);
+            sp1txtTrnsTrckNum.SetValidation(_CusVal, ValidationType.Numeric);
          }
         #endregion
 
@@ -218,9 +218,9 @@ namespace RENVAREX.Silverlight.Trns
             SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_ID", ColWidth = 0 });
             SearchList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             SearchList.Add(new SearchColumnInfo { ColNameA = "COM_ID_TRNS_EXP_TYPE", ColWidth = 0 });
-            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = Silverlight.Search.SearchMode.BeginWith, IsSerchable = true, IsFocused = true });
-            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = Silverlight.Search.SearchMode.BeginWith, IsSerchable = true });
-            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = Silverlight.Search.SearchMode.Contains, IsSerchable = true });
+            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
+            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            SearchList.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             Controls.FloatingWindow1 FlotWin = new Controls.FloatingWindow1();
             SearchLargeData SearchLayoutRoot0 = null;
@@ -305,13 +305,13 @@ namespace RENVAREX.Silverlight.Trns
             SearchList.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = Silverlight.Search.SearchMode.BeginWith, IsSerchable = true, IsFocused = true });
+                SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = Silverlight.Search.SearchMode.BeginWith, IsSerchable = true, IsFocused = true });
+                SearchList.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
 
             Controls.FloatingWindow1 FlotWin = new Controls.FloatingWindow1();

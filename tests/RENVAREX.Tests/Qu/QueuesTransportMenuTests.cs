@@ -23,9 +23,13 @@ namespace RENVAREX.Tests.Qu
         [InlineData("Transport", "Trans loading unloading search", "pgTransLoadingUnloadingSearch")]
         [InlineData("Transport", "Trans price list search", "pgTransPriceListSearch")]
         [InlineData("Transport", "Trans trucks search", "pgTransTrucksSearch")]
+        [InlineData("Transport", "Trans trucks report", "pgTransTrucksRep")]
         [InlineData("Truck queues", "Reports", "pgQuReports")]
         [InlineData("Truck queues", "Truck queue", "pgQuTruckQueue")]
         [InlineData("Truck queues", "Truck request", "pgQuTruckRequest")]
+        [InlineData("Truck queues", "Tickets bus", "pgTicBus")]
+        [InlineData("Truck queues", "Tickets bus search", "pgTicBusSearch")]
+        [InlineData("Truck queues", "Tickets company", "pgTicCompany")]
         [InlineData("Truck queues", "Tickets reports", "pgTicReports")]
         [InlineData("Truck queues", "Tickets round", "pgTicRound")]
         [InlineData("Truck queues", "Tickets round price", "pgTicRoundPrice")]
@@ -39,6 +43,7 @@ namespace RENVAREX.Tests.Qu
         [InlineData("Vehicle movement", "Car request", "pgMovCarRequest")]
         [InlineData("Vehicle movement", "Car type search", "pgMovCarTypeSearch")]
         [InlineData("Vehicle movement", "Car types", "pgMovCarTypes")]
+        [InlineData("Vehicle movement", "Fuel", "pgMovFuel")]
         public void TheItemOpensItsScreenWhichLoadsWithoutAStop(string group, string caption, string page)
         {
             MainPage main = MainMenuApp.Start("2", 30);
