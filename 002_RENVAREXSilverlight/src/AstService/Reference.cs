@@ -6,7 +6,6 @@ namespace RENVAREX.Silverlight.AstService {
     public partial class GetOrderKey : object {
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://RENVAREX/Data/schemas/syteminit/2015/01/svcAst", ConfigurationName="AstService.svcAst")]
     public interface svcAst
