@@ -271,10 +271,10 @@ namespace RENVAREX.Silverlight.Ast
         {
             var _CustomValidation = new CustomValidation();
             // Both name boxes are also given Numeric validation, together with NotEmpty.
-            txtItmNum.SetValidation(_CustomValidation, ValidationType.NotEmpty | ValidationType.Numeric);
-            txtItmNameA.SetValidation(_CustomValidation, ValidationType.NotEmpty | ValidationType.Numeric);
-            txtItmMainNum.SetValidation(_CustomValidation, ValidationType.NotEmpty | ValidationType.Numeric);
-            txtItmMainNameA.SetValidation(_CustomValidation, ValidationType.NotEmpty | ValidationType.Numeric);
+            txtItmNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave | ValidationType.Numeric);
+            txtItmNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave | ValidationType.Numeric);
+            txtItmMainNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave | ValidationType.Numeric);
+            txtItmMainNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave | ValidationType.Numeric);
  
             // Each CustomValidationHIT instance gets one delegate and is not kept. Both delegates
             // return their input unchanged.
@@ -1261,7 +1261,7 @@ namespace RENVAREX.Silverlight.Ast
                 ColHeaderA = "الرقم",
                 ColHeaderE = "Number",
                 ColWidth = 100,
-                SearchMode = SearchMode.StartsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true
             });
             _ListSearchColumnInfo.Add(new SearchColumnInfo
@@ -1270,7 +1270,7 @@ namespace RENVAREX.Silverlight.Ast
                 ColHeaderA = "الاسم ع",
                 ColHeaderE = "Name",
                 ColWidth = 200,
-                SearchMode = SearchMode.StartsWith,
+                SearchMode = SearchMode.NumberBeginning,
                 IsSerchable = true,
                 IsFocused = true
             });
@@ -1885,7 +1885,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 _ListSearchColumnInfo.Add(new SearchColumnInfo
@@ -1925,7 +1925,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 _SearchView = new SearchView.SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _ListSearchColumnInfo);
@@ -2057,7 +2057,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColNameA = "Ast_Itm_NUM",
                     ColHeaderA = "رقم المادة",
                     ColHeaderE = "Number",
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     ColWidth = 100
                 });
@@ -2086,7 +2086,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColNameE = "Ast_Itm_NAME_E",
                     ColHeaderA = "اسم المادة",
                     ColHeaderE = "Name",
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     ColWidth = 200
                 });
@@ -2239,7 +2239,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 _ListSearchColumnInfo.Add(new SearchColumnInfo
@@ -2268,7 +2268,7 @@ namespace RENVAREX.Silverlight.Ast
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.StartsWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true
                 });
                 _SearchView = new SearchView.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", _ListSearchColumnInfo);

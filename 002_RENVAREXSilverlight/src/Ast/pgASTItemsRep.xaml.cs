@@ -14,8 +14,6 @@ using System.ServiceModel.Channels;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
 
-using RENVAREX.UI.LookUp;
-using RENVAREX.UI.Lookup;
 using System.Windows.Data;
 
 namespace RENVAREX.Silverlight.Ast

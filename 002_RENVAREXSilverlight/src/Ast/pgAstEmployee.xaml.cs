@@ -9,7 +9,6 @@ using RENVAREX.Silverlight.Utilities;
 using System.Windows.Browser;
 using System.Collections.Generic;
 using RENVAREX.Entities.Reference;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Ast
 {
@@ -178,7 +177,7 @@ namespace RENVAREX.Silverlight.Ast
             if (vField.ToUpper() == "DEP_NAME")
             {
                 _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0 });
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 // The filter " DEP_ID>0" keeps rows with id 0 or below out of every department
                 // search.
@@ -189,7 +188,7 @@ namespace RENVAREX.Silverlight.Ast
             }
             else if (vField.ToUpper() == "DEP_ID")
             {
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Text, IsSerchable = true });
                 _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0 });
 
                 ctlSearch = new RENVAREX.Silverlight.Search.SearchLargeData("Hr_Departments",  "DEP_NAME", "DEP_ID", _Columns, " DEP_ID>0");
@@ -199,8 +198,8 @@ namespace RENVAREX.Silverlight.Ast
             }
             else
             {
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Contained, IsSerchable = true });
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_ID", ColNameE = "DEP_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Text, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "DEP_NAME_A", ColNameE = "DEP_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 ctlSearch = new RENVAREX.Silverlight.Search.SearchLargeData("Hr_Departments", "DEP_NAME", "DEP_ID", _Columns, " DEP_ID>0");
 
@@ -250,7 +249,7 @@ namespace RENVAREX.Silverlight.Ast
             if (vField.ToUpper() == "SEC_NAME")
             {
                 _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0 });
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 // The filter " SEC_ID>0" keeps rows with id 0 or below out of every section
                 // search. Sections are not filtered by the chosen department.
@@ -261,7 +260,7 @@ namespace RENVAREX.Silverlight.Ast
             }
             else if (vField.ToUpper() == "SEC_ID")
             {
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Text, IsSerchable = true });
                 _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0 });
 
                 ctlSearch = new RENVAREX.Silverlight.Search.SearchLargeData("Hr_Sections", "SEC_NAME", "SEC_ID", _Columns, " SEC_ID>0");
@@ -270,8 +269,8 @@ namespace RENVAREX.Silverlight.Ast
             }
             else
             {
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Contained, IsSerchable = true });
-                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Contained, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_ID", ColNameE = "SEC_ID", ColHeaderA = "الرقم", ColHeaderE = "Num", ColWidth = 40.0, SearchMode = SearchMode.Text, IsSerchable = true });
+                _Columns.Add(new Entities.OtherEntities.SearchColumnInfo() { ColNameA = "SEC_NAME_A", ColNameE = "SEC_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 250.0, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 ctlSearch = new RENVAREX.Silverlight.Search.SearchLargeData("Hr_Sections", "SEC_NAME", "SEC_ID", _Columns, " SEC_ID>0");
 

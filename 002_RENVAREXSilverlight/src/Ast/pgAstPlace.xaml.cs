@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.AST;
-using RENVAREX.UI.LookUp;
-using RENVAREX.UI.Lookup;
 using SilverFlow.Controls;
 
 
@@ -85,11 +83,11 @@ namespace RENVAREX.Silverlight.Ast
         private void MyValidation()
         {
             CustomValidation _CustomValidation = new CustomValidation();
-            this.txtAstPlaceNum.SetValidation(_CustomValidation, RENVAREX.Silverlight.Controls.ValidationType.Numeric);
+            this.txtAstPlaceNum.SetValidation(_CustomValidation, ValidationType.Numeric);
 
-            this.txtAstPlaceNameA.SetValidation(_CustomValidation, RENVAREX.Silverlight.Controls.ValidationType.AsciiText);
+            this.txtAstPlaceNameA.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             
-            this.txtAstPlaceNameE.SetValidation(_CustomValidation, RENVAREX.Silverlight.Controls.ValidationType.AsciiText);
+            this.txtAstPlaceNameE.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
         }
         #endregion
 

@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.ServiceModel;
-using RENVAREX.Entities.Silver.Ast;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AstService;
 using System.ServiceModel.Channels;
-using SL_LngSet.Messages;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using SilverFlow.Controls;
 

@@ -6,13 +6,11 @@ using RENVAREX.Entities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.AST;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.UI.Lng;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.AstService;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Controls.Data.Input;
 using System.Windows.Browser;
 using System.Windows.Data;
 using System.Text;
@@ -289,7 +287,7 @@ namespace RENVAREX.Silverlight.Ast
             if (vType.ToUpper() == RefSearchConstant.Num.ToUpper())
             {
 
-                vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNum, ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.BeginsWith, IsSerchable = true });
+                vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNum, ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNameAFull, ColNameE = RefConstant.EmpNameEFull, ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
                 vSearch = new Search.SearchLargeData(RefTableConstant.CEmployee, vType, RefConstant.EmpId, vSearchColsInfo);
@@ -302,7 +300,7 @@ namespace RENVAREX.Silverlight.Ast
             if (vType.ToUpper() == RefSearchConstant.Name.ToUpper())
             {
                 vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNum, ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNameAFull, ColNameE = RefConstant.EmpNameEFull, ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.BeginsWith, IsSerchable = true });
+                vSearchColsInfo.Add(new SearchColumnInfo() { ColNameA = RefConstant.EmpNameAFull, ColNameE = RefConstant.EmpNameEFull, ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 vSearch = new Search.SearchLargeData(RefTableConstant.CEmployee, vType, RefConstant.EmpId, vSearchColsInfo);
 

@@ -17,7 +17,6 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Navigation;
-using RENVAREX.Silverlight.EntityEditorWin;
 
 
 namespace RENVAREX.Silverlight.Ast
@@ -592,13 +591,13 @@ namespace RENVAREX.Silverlight.Ast
             // header boxes.
             if (vType.Equals("NUM") || vType.Equals("NUM0"))
             {
-                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
+                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else
             {
                 colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E_FULL", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
             }
             if (vType.Equals("NUM") || vType.Equals("NUM0"))
             {
@@ -956,8 +955,8 @@ namespace RENVAREX.Silverlight.Ast
 
             FloatingWindow1 win = new FloatingWindow1();
 
-            colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
-            colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_TRACK_NUM", ColNameE = "AST_TRACK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true });
+            colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_YEAR", ColHeaderA = "السنة", ColHeaderE = "Year", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_TRACK_NUM", ColNameE = "AST_TRACK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true });
 
             frm = new SearchLargeData("AST_TRACKING", "All", "RowNo", colInfoDg1Params);
             frm.FloatingWindowHosted = win;
@@ -995,7 +994,7 @@ namespace RENVAREX.Silverlight.Ast
 
             if (vMode.Equals("NUM"))
             {
-                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true });
+                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
             }
             else
             {
@@ -1003,7 +1002,7 @@ namespace RENVAREX.Silverlight.Ast
             }
             if (vMode.Equals("BAR"))
             {
-                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_D_BAR_CODE", ColHeaderA = "بار كود", ColHeaderE = "Bar Code", ColWidth = 100, SearchMode = SearchMode.Equals, IsSerchable = true, IsFocused = true});
+                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_D_BAR_CODE", ColHeaderA = "بار كود", ColHeaderE = "Bar Code", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true});
             }
             else
             {
@@ -1011,7 +1010,7 @@ namespace RENVAREX.Silverlight.Ast
             }
             if (vMode.Equals("NAME"))
             {
-                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_NAME_A", ColHeaderA = "الاسم ع", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Equals, IsSerchable = true, IsFocused = true });
+                colInfoDg1Params.Add(new SearchColumnInfo { ColNameA = "AST_ITM_NAME_A", ColHeaderA = "الاسم ع", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
             }
             else
             {

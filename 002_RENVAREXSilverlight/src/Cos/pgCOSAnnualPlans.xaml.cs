@@ -10,8 +10,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Filters.Controls;
-using RENVAREX.Entities.IL;
 using RENVAREX.Entities.Reference;
 
 namespace RENVAREX.Silverlight.Cos

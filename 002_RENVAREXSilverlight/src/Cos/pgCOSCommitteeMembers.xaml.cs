@@ -7,11 +7,8 @@ using System.Windows.Navigation;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Microsoft.Runtime.CompilerServices;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.UserControls;
-using RENVAREX.Silverlight.ReferenceService;
-using RENVAREX.Silverlight.EmployeesService;
 using RENVAREX.Silverlight.CosServices;
 using RENVAREX.Entities.COS;
 using RENVAREX.Entities.HR;
@@ -23,8 +20,6 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.RefFillComboEntityService;
-using RENVAREX.Entities.Silver;
-using RENVAREX.UI.Lng.Silver.Web;
 namespace RENVAREX.Silverlight.Cos
 {
     public partial class pgCOSCommitteeMembers : Page
@@ -157,7 +152,7 @@ namespace RENVAREX.Silverlight.Cos
             {
                 if (dtpCommitteeMemberDateTo.SelectedDate != null && dtpCommitteeMemberDateTo.SelectedDate.Value.ToString("yyyyMMdd").CompareTo(dtpCommitteeMemberDateFrom.SelectedDate.Value.ToString("yyyyMMdd")) < 0)
                 {
-                    MessageBoxPopUp.Show(HITMessagesNew.Date2GraterThanDate1);
+                    MessageBoxPopUp.Show(RENVAREXMessagesNew.Date2GraterThanDate1);
                     return;
                 }
                 CosCommitteeMembers_O xrec = new CosCommitteeMembers_O();
@@ -185,13 +180,13 @@ namespace RENVAREX.Silverlight.Cos
                 CosCommitteeMembers rec = await Task.Factory.FromAsync<CosCommitteeMembers_O, CosCommitteeMembers>(svc.BeginSaveCosCommitteeMembers, svc.EndSaveCosCommitteeMembers, xrec, null);
                 if (xrec != null)
                 {
-                    MessageBoxPopUp.Show(HITMessagesNew.OK);
+                    MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                     LoadDG1();
                     ClearFields();
                 }
             }
             else
-                MessageBoxPopUp.Show(HITMessagesNew.IncompleteInformation);
+                MessageBoxPopUp.Show(RENVAREXMessagesNew.IncompleteInformation);
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
@@ -206,7 +201,7 @@ namespace RENVAREX.Silverlight.Cos
                     svcCos svc = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     if (await Task.Factory.FromAsync<CosCommitteeMembers_O, bool>(svc.BeginDeleteCosCommitteeMembers, svc.EndDeleteCosCommitteeMembers, xrec, null) == true)
                     {
-                        MessageBoxPopUp.Show(HITMessagesNew.OK);
+                        MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                         LoadDG1();
                     }
                 }
@@ -260,12 +255,12 @@ namespace RENVAREX.Silverlight.Cos
             if (vType.Equals("Name"))
             {
                 TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.BeginsWith, IsSerchable = true });
+                TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             }
             else
             {
-                TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.BeginsWith, IsSerchable = true });
+                TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 TmpLstColsInfo.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200});
             }
             ser = new SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", TmpLstColsInfo);

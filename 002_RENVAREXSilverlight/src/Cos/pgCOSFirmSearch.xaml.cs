@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using RENVAREX.Entities.Cos;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CosServices;
@@ -143,7 +142,7 @@ namespace RENVAREX.Silverlight.Cos
                     // On false nothing is shown and the grid is not reloaded.
                     if (resService)
                     {
-                        MessageBoxPopUp.Show(HITMessagesNew.OK);
+                        MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                         LoadDG1();
                     }
                 }

@@ -8,7 +8,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.CosServices;
 using System.ServiceModel;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Cos.Views;
 
 namespace RENVAREX.Silverlight.Cos
 {
@@ -129,7 +128,7 @@ namespace RENVAREX.Silverlight.Cos
             // agreement may be empty.
             if (ToolsShare.Nvl(this.txtCosFirmNameA.Text, "").Trim().Length == 0 || this.dtpCosFirmDateFrom == null || this.dtpCosFirmDateFrom.SelectedDate == null)
             {
-                MessageBoxPopUp.Show(HITMessagesNew.IncompleteInformation);
+                MessageBoxPopUp.Show(RENVAREXMessagesNew.IncompleteInformation);
                 return;
             }
 
@@ -137,7 +136,7 @@ namespace RENVAREX.Silverlight.Cos
             // end date equal to the start date passes, and an empty end date skips this check.
             if (this.dtpCosFirmDateTo != null && this.dtpCosFirmDateTo.SelectedDate != null && this.dtpCosFirmDateTo.SelectedDate.Value.ToString("yyyyMMdd").CompareTo(this.dtpCosFirmDateFrom.SelectedDate.Value.ToString("yyyyMMdd")) < 0)
             {
-                MessageBoxPopUp.Show(HITMessagesNew.Date2GraterThanDate1);
+                MessageBoxPopUp.Show(RENVAREXMessagesNew.Date2GraterThanDate1);
                 return;
             }
 
@@ -172,7 +171,7 @@ namespace RENVAREX.Silverlight.Cos
             // On a null result the window stays open and the user sees no message.
             if (ret != null)
             {
-                MessageBoxPopUp.Show(HITMessagesNew.OK);
+                MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
 
                 this.MethodClosed(true);
             }

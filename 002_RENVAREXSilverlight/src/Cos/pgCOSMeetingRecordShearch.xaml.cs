@@ -12,7 +12,6 @@ using RENVAREX.Silverlight.CosServices;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.COS;
 using System.Windows.Data;
-using RENVAREX.Entities.Genaral;
 using System.Threading.Tasks;
 using RENVAREX.Silverlight.Controls;
 
@@ -77,7 +76,7 @@ namespace RENVAREX.Silverlight.Cos
                         
                     if (f)
                     {
-                        MessageBoxPopUp.Show(HITMessagesNew.OK);
+                        MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                         LoadDG1();
                     }
                 }

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
-using RENVAREX.Silverlight.SilverHelper;
 using System.Linq;
 using RENVAREX.Entities.COS;
 using RENVAREX.Silverlight.CosServices;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
-using Microsoft.Windows;
 namespace RENVAREX.Silverlight.Cos
 {
     public partial class pgCOSProducedProjects : Page

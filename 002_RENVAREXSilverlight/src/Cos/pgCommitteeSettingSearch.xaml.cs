@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.CosServices;
-using RENVAREX.Silverlight.General;
 using RENVAREX.Silverlight.Controls;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Utilities;
@@ -260,7 +259,7 @@ namespace RENVAREX.Silverlight.Cos
                     // The list is reloaded only when the service reports success.
                     if (xR)
                     {
-                        MessageBoxPopUp.Show(HITMessagesNew.OK);
+                        MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                         LoadDG1();
                     }
                 }

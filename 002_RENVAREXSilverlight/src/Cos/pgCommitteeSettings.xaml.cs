@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.WebHelpers;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Reference;
@@ -241,7 +240,7 @@ namespace RENVAREX.Silverlight.Cos
         {
 
        
-            MessageBoxPopUp.Show(HITMessagesNew.IncompleteInformation);
+            MessageBoxPopUp.Show(RENVAREXMessagesNew.IncompleteInformation);
             return;
         }
 
@@ -278,7 +277,7 @@ namespace RENVAREX.Silverlight.Cos
         // closes the window.
         if (_CosCommitteeSettingsReturn != null)
         {
-            MessageBoxPopUp.Show(HITMessagesNew.OK);
+            MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
             this.MethodClosed(true);
         }
 

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Entities.Cos;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls; using System.Windows.Browser;

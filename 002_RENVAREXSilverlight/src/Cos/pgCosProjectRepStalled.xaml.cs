@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using RENVAREX.Silverlight.Web.Cos;
-using RENVAREX.Silverlight.Models.Cos;
-using System.Windows.Printing;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Cos

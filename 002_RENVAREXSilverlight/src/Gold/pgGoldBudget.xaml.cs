@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using RENVAREX.UI.Lng.Silver;
 using RENVAREX.Silverlight.Controls;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.ACC;

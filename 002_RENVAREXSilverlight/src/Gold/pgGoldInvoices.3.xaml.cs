@@ -35,8 +35,8 @@ namespace RENVAREX.Silverlight.Gold
 
             #region from dg1( sp1)
 
-            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.Text);
-            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.Text);
+            sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             sp1txtGldInvdPrice.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
             sp1txtGldInvdFPrice.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
             sp1txtGldQuantity.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
@@ -52,9 +52,9 @@ namespace RENVAREX.Silverlight.Gold
 
             #endregion
 
-            txtGldInvNum.SetValidation(_CustomValidation, ValidationType.Text);
-            txtAccName.SetValidation(_CustomValidation, ValidationType.Text);
-            txtAccNum.SetValidation(_CustomValidation, ValidationType.Text);
+            txtGldInvNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
+            txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             CustomValidationRENVAREX _CustomValidationRENVAREX;
             #region[dtpGldInvDate]
             _CustomValidationRENVAREX = new CustomValidationRENVAREX();

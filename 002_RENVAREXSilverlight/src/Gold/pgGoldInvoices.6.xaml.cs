@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Gold
                 else if (vType.ToUpper() == "Num".ToUpper())
                 {
                     SearchColumnInfo searchCol = ColumnsInfo.Where(s => s.ColNameA == "ACC_NUM").SingleOrDefault();
-                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Equal; }
+                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Number; }
 
                     frmNew = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", ColumnsInfo);
                     if (!vIsEmpty && !vIsIn)
@@ -100,7 +100,7 @@ namespace RENVAREX.Silverlight.Gold
                 else if (vType.ToUpper() == "Num".ToUpper())
                 {
                     SearchColumnInfo searchCol = ColumnsInfo.Where(s => s.ColNameA == "ACC_NUM").SingleOrDefault();
-                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Equal; }
+                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Number; }
 
                     frmNew = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", ColumnsInfo);
                     if (!vIsEmpty && !vIsIn)

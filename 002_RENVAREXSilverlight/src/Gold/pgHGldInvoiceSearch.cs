@@ -7,16 +7,11 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 using RENVAREX.Silverlight.Utilities;
 using System.Windows.Data;
-using RENVAREX.Entities.Accounts;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Entities.Security;
-using RENVAREX.Entities.Transactions;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.FillComboDGS;
 using RENVAREX.Silverlight.GoldInvoicesService;
 
-using RENVAREX.Silverlight.Security;
 using RENVAREX.Silverlight.SettingYearsService;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.RefFillComboEntityService;

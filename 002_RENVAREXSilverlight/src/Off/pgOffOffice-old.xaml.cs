@@ -17,7 +17,6 @@ using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.RefGenImages;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Off
 {
@@ -222,8 +221,8 @@ namespace RENVAREX.Silverlight.Off
             // A width of 0 hides the column while still returning its value, which is read as
             // ReValueDic["OFF_BOOK_ID"] when the dialog closes.
             ListOfColumns.Add(new SearchColumnInfo { ColNameA = "OFF_BOOK_ID", ColWidth = 0});
-            ListOfColumns.Add(new SearchColumnInfo { ColNameA = "OFF_BOOK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.STARTEND_WITH, IsSerchable = true });
-            ListOfColumns.Add(new SearchColumnInfo { ColNameA = "OFF_BOOK_DATE", ColNameE = "OFF_BOOK_DATE", ColHeaderA = "تاريخ الكتاب", ColHeaderE = "Book Date", ColWidth = 200, SearchMode = SearchMode.STARTEND_WITH, IsSerchable = true });
+            ListOfColumns.Add(new SearchColumnInfo { ColNameA = "OFF_BOOK_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            ListOfColumns.Add(new SearchColumnInfo { ColNameA = "OFF_BOOK_DATE", ColNameE = "OFF_BOOK_DATE", ColHeaderA = "تاريخ الكتاب", ColHeaderE = "Book Date", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
 
             var childWindow = new RENVAREX.Silverlight.Controls.ChildWindow1();
@@ -365,6 +364,20 @@ namespace RENVAREX.Silverlight.Off
                 CheckOffBookDate();
                 _TextChangedFlag.Value = false;
             }
+        }
+
+        /// <summary>Asks whether a letter stands on the typed date; one that does is only reported.</summary>
+        private void CheckOffBookDate()
+        {
+            var svc = RenvarexWcfFactory.Create<svcOfficeClient>();
+            svc.CheckOffBookDateCompleted += (s, e) =>
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error == null && e.Result != null && e.Result.Off_Book_Id > 0)
+                    MessageBoxPopUp.Show(e.Result.Off_Book_Num);
+            };
+            svc.CheckOffBookDateAsync(dtpBookDate.Text);
+            MybusyIndicator.IsBusy = true;
         }
 
         private void FindOffBookByNum()

@@ -3,7 +3,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using SilverFlow.Controls;
-using RENVAREX.UI.Lng.Silver;
 using System.Collections.ObjectModel;
 using System.Windows.Controls.Primitives;
 using System.Collections.Generic;
@@ -14,7 +13,6 @@ using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.PH;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.Entities.IN;
 using RENVAREX.Silverlight.PhPhoneService;
 #endregion
 using System.Windows.Browser;
@@ -94,9 +92,9 @@ namespace RENVAREX.Silverlight.Ph
         private void MyValidation()
         {
             CustomValidation NotEmptyValidation = new CustomValidation();
-            sp1txtPhCodDesc.SetValidation(NotEmptyValidation, ValidationType.NotEmpty);
-            sp1txtItmNum.SetValidation(NotEmptyValidation, ValidationType.NotEmpty);
-            sp1txtItmName.SetValidation(NotEmptyValidation, ValidationType.NotEmpty);
+            sp1txtPhCodDesc.SetValidation(NotEmptyValidation, ValidationType.NotNullOnSave);
+            sp1txtItmNum.SetValidation(NotEmptyValidation, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(NotEmptyValidation, ValidationType.NotNullOnSave);
         }
 
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
@@ -236,7 +234,7 @@ namespace RENVAREX.Silverlight.Ph
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.Begin,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -269,7 +267,7 @@ namespace RENVAREX.Silverlight.Ph
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });

@@ -8,12 +8,10 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.PhPhoneService;
 using RENVAREX.Entities.PH;
 using RENVAREX.Silverlight.SrchSearchVirualService;
-using RENVAREX.Silverlight.PhUtilitiesService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Security;
 using RENVAREX.BasicEntities;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
@@ -85,15 +83,15 @@ namespace RENVAREX.Silverlight.Ph
         {
             CustomValidation CV = new CustomValidation();
 
-            sp1txtPhLocNum.SetValidation(CV, ValidationType.Text);
-            sp1txtPhLocName.SetValidation(CV, ValidationType.Text);
-            sp1txtItmNum.SetValidation(CV, ValidationType.Text);
-            sp1txtItmName.SetValidation(CV, ValidationType.Text);
+            sp1txtPhLocNum.SetValidation(CV, ValidationType.NotNullOnSave);
+            sp1txtPhLocName.SetValidation(CV, ValidationType.NotNullOnSave);
+            sp1txtItmNum.SetValidation(CV, ValidationType.NotNullOnSave);
+            sp1txtItmName.SetValidation(CV, ValidationType.NotNullOnSave);
 
-            sp1txtPhCellExpQty.SetValidation(CV, ValidationType.Double);
-            sp1txtPhCellExpPrice.SetValidation(CV, ValidationType.Double);
+            sp1txtPhCellExpQty.SetValidation(CV, ValidationType.Numeric);
+            sp1txtPhCellExpPrice.SetValidation(CV, ValidationType.Numeric);
 
-            sp1dtpPhCellExpDate.SetValidationDtp(CV, ValidationType.Text);
+            sp1dtpPhCellExpDate.SetValidationDtp(CV, ValidationType.NotNullOnSave);
         }
         
         #region Search handle   
@@ -137,13 +135,13 @@ namespace RENVAREX.Silverlight.Ph
             ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SrchSearchVirualService.SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NAME_A", ColNameE = "PH_LOC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NAME_A", ColNameE = "PH_LOC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SrchSearchVirualService.SearchMode.Contains, IsSerchable = true, IsFocused = true });
+                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "PH_LOC_NAME_A", ColNameE = "PH_LOC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             #endregion
@@ -459,13 +457,13 @@ namespace RENVAREX.Silverlight.Ph
             ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SrchSearchVirualService.SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SrchSearchVirualService.SearchMode.Contains, IsSerchable = true, IsFocused = true });
+                ListColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             #endregion
@@ -536,7 +534,7 @@ namespace RENVAREX.Silverlight.Ph
 
                         _OneDicStringObj = _ToolsSearch.asyncVirtualC.NewEmptyDic();
                         _OneDicStringObj = (RowDic)dg1.SelectedItem;
-                        if (Tools.IsLoadingOrDeleted(_OneDicStringObj)!= Tools.IsLoadingOrDeletedEnum.IsNormal) return;
+                        if (Tools.IsLoadingOrDeleted(_OneDicStringObj)!= 0) return;
 
                         DeletedEntityInfo oneDeletedEntMng = new DeletedEntityInfo();
 
@@ -581,7 +579,7 @@ namespace RENVAREX.Silverlight.Ph
 
             _OneDicStringObj = _ToolsSearch.asyncVirtualC.NewEmptyDic();
             _OneDicStringObj = (RowDic)dg1.SelectedItem;
-            if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != Tools.IsLoadingOrDeletedEnum.IsNormal) return;
+            if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0) return;
 
             _PhCellExpId = ToolsShare.Nvl(_OneDicStringObj["PH_CELL_EXP_ID"], 0);
 

@@ -104,10 +104,10 @@ namespace RENVAREX.Silverlight.Ph
             var myCustomValidation = new CustomValidation();
             // The location number uses its own validation type. The profit and amount fields must
             // be numeric.
-            sp1txtPhLocNum.SetValidation(myCustomValidation, ValidationType.Text90AndNumber1_9999999999);
-            sp1txtPhLocName.SetValidation(myCustomValidation, ValidationType.Text);
-            sp1txtAccNum.SetValidation(myCustomValidation, ValidationType.Text);
-            sp1txtAccName.SetValidation(myCustomValidation, ValidationType.Text);
+            sp1txtPhLocNum.SetValidation(myCustomValidation, ValidationType.Numeric_NotNullOnSave);
+            sp1txtPhLocName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccNum.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
+            sp1txtAccName.SetValidation(myCustomValidation, ValidationType.NotNullOnSave);
             sp1txtPhLocProfitPrc.SetValidation(myCustomValidation, ValidationType.Numeric);
             sp1txtPhLocMaxAmount.SetValidation(myCustomValidation, ValidationType.Numeric);
         }
@@ -143,13 +143,13 @@ namespace RENVAREX.Silverlight.Ph
             //-------------------------------------------------------------
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.EqualEqual, IsSerchable = true, IsFocused = true });
+                lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.BeginWith, IsSerchable = true, IsFocused = true });
+                lstSch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             RENVAREX.Silverlight.Controls.FloatingWindow1 win = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             RENVAREX.Silverlight.Search.SearchLargeData myLargeSch = null;

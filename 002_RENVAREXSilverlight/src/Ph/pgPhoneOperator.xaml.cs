@@ -130,9 +130,9 @@ namespace RENVAREX.Silverlight.Ph
         {
             var _validation = new Controls.CustomValidation();
 
-            sp1txtAccNum.SetValidation(_validation, Controls.ValidationType.Null);
-            sp1txtAccName.SetValidation(_validation, Controls.ValidationType.Null);
-            sp1txtPhOprCustExcelDesc.SetValidation(_validation, Controls.ValidationType.Null);
+            sp1txtAccNum.SetValidation(_validation, ValidationType.NotNull);
+            sp1txtAccName.SetValidation(_validation, ValidationType.NotNull);
+            sp1txtPhOprCustExcelDesc.SetValidation(_validation, ValidationType.NotNull);
 
         }
         #endregion
@@ -188,7 +188,7 @@ namespace RENVAREX.Silverlight.Ph
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
                 SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Ph
             {
                 SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, });
 
-                SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true, IsFocused = true });
+                SchColumns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
 
             }
             else

@@ -59,13 +59,13 @@ namespace RENVAREX.Silverlight.Ph
         #endregion
         private void MyToolTips()
         {
-            btnPrint.SetToolTip(HITMessages.ToolTipBtnPrint);
+            ToolTipService.SetToolTip(btnPrint, HITMessages.ToolTipBtnPrint);
         }
         private void MyValidation()
         {
             CustomValidation validator = new CustomValidation();
-            txtPhLocNum.SetValidation(validator, ValidationType.Nothing);
-            txtPhLocName.SetValidation(validator, ValidationType.Nothing);
+            txtPhLocNum.SetValidation(validator, ValidationType.NotNullOnSave);
+            txtPhLocName.SetValidation(validator, ValidationType.NotNullOnSave);
         }
 
 
@@ -124,7 +124,7 @@ namespace RENVAREX.Silverlight.Ph
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.StartingWith,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -153,7 +153,7 @@ namespace RENVAREX.Silverlight.Ph
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.Contains,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -233,12 +233,12 @@ namespace RENVAREX.Silverlight.Ph
             StringBuilder url = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             url.AppendFormat("{0}={1}&", "RepScreen", "pgPhoneRevOnOprRep");          
             url.AppendFormat("{0}={1}&", "IsToExcel", "0");
-            url.AppendFormat("{0}={1}&", "PhLocId", _PhLocId.NvlDecimal());
-            url.AppendFormat("{0}={1}&", "AccId", _AccId.NvlDecimal());
-            url.AppendFormat("{0}={1}&", "PhLocNum", txtPhLocNum.Text.NvlString(""));
-            url.AppendFormat("{0}={1}&", "PhLocName", txtPhLocName.Text.NvlString(""));
-            url.AppendFormat("{0}={1}&", "PhLocProfitPrc", _PhLocProfitPrc.NvlDouble());
-            url.AppendFormat("{0}={1}&", "PhLocMaxAmount", _PhLocMaxAmount.NvlDouble());
+            url.AppendFormat("{0}={1}&", "PhLocId", _PhLocId.Nvl(0m));
+            url.AppendFormat("{0}={1}&", "AccId", _AccId.Nvl(0m));
+            url.AppendFormat("{0}={1}&", "PhLocNum", txtPhLocNum.Text.Nvl(""));
+            url.AppendFormat("{0}={1}&", "PhLocName", txtPhLocName.Text.Nvl(""));
+            url.AppendFormat("{0}={1}&", "PhLocProfitPrc", _PhLocProfitPrc.Nvl(0d));
+            url.AppendFormat("{0}={1}&", "PhLocMaxAmount", _PhLocMaxAmount.Nvl(0d));
             url.AppendFormat("{0}={1}&", "FromDate", dtpDateFrom.Text != "" ? dtpDateFrom.Text.Date_To_Char() : "");
             url.AppendFormat("{0}={1}&", "ToDate", dtpDateTo.Text != "" ? dtpDateTo.Text.Date_To_Char() : "");
             // Drops the trailing "&" left by the last parameter.

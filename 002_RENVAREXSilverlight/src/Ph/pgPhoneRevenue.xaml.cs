@@ -14,7 +14,6 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.PhPhoneService;
 using System.IO;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver;
 
 namespace RENVAREX.Silverlight.Ph 
 {
@@ -123,13 +122,13 @@ namespace RENVAREX.Silverlight.Ph
 
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchInfo.SearchMode.Equal, IsSerchable = true, IsFocused = true });
+                vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchInfo.SearchMode.Currnet, IsSerchable = true, IsFocused = true });
+                vLstSearch.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
 

@@ -107,8 +107,8 @@ namespace RENVAREX.Silverlight.Ph
             CustomValidation customValidation = new CustomValidation();
             
             sp1txtPhRtNum.SetValidation(customValidation, ValidationType.Numeric);
-            sp1txtPhRtDesc.SetValidation(customValidation, ValidationType.Text);
-            sp1txtPhRtDescInExcel.SetValidation(customValidation, ValidationType.Text);
+            sp1txtPhRtDesc.SetValidation(customValidation, ValidationType.NotNullOnSave);
+            sp1txtPhRtDescInExcel.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
 
         private void btnAddRow_Click(object sender, RoutedEventArgs e)

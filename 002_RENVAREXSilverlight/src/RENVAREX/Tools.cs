@@ -1380,44 +1380,6 @@ namespace RENVAREX
         {
             return PrepareCombo(cmbCombo, list, tableName, null, "");
         }
-        public static ComboBox PrepareCombo(ComboBox cmbCombo, ObservableCollection<ComboEntity> list, string tableName, decimal? vZero)
-        {
-            return PrepareCombo(cmbCombo, list, tableName, vZero, "");
-        }
-        public static ComboBox PrepareCombo(ComboBox cmbCombo, ObservableCollection<ComboEntity> list, string tableName, decimal? Zero, string vAll)
-        {
-            try
-            {
-                ObservableCollection<ComboEntity> cbList = new ObservableCollection<ComboEntity>();
-
-                // A non-null vZero puts an entry with id 0 first, labelled vAll or a default "not
-                // set" text. Only items whose tableName matches are kept.
-                if (Zero != null)
-                {
-                    var ent = new ComboEntity()
-                    {
-                        id = 0,
-                        tableName = tableName,
-                        nameA = (vAll.Trim().Length == 0 ? "غير محدد" : vAll)
-                    };
-                    cbList.Add(ent);
-                }
-
-                foreach (ComboEntity comboItem in list)
-                {
-                    if (comboItem.tableName.Equals(tableName))
-                        cbList.Add(comboItem);
-                }
-                cmbCombo.ItemsSource = cbList;
-                cmbCombo.SelectedValuePath = "id";
-                cmbCombo.DisplayMemberPath = "nameA";
-                return cmbCombo;
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-        }
         #endregion
 
 

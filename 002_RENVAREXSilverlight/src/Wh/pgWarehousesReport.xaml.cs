@@ -211,7 +211,7 @@ namespace RENVAREX.Silverlight.Wh
             if (txtType.ToUpper() == "Name".ToUpper())
             {
                 lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Like, IsSerchable = true });
+                lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 EntitySearch = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", lstCol);
                 // A text-box search starts from the typed text. The button opens an unfiltered
                 // search.

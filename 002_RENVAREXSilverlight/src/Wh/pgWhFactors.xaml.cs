@@ -117,10 +117,10 @@ namespace RENVAREX.Silverlight.Wh
         private void MyValidation()
         {
             CustomValidation wrongMsg = new CustomValidation();
-            txtFacFactor.SetValidation(wrongMsg, ValidationType.CompareValueZero);
-            txtFacInsurPer1.SetValidation(wrongMsg, ValidationType.CompareValueZero);
-            txtFacMinimumInsur.SetValidation(wrongMsg, ValidationType.CompareValueZero);
-            txtFacMinimumFees.SetValidation(wrongMsg, ValidationType.CompareValueZero);
+            txtFacFactor.SetValidation(wrongMsg, ValidationType.Numeric);
+            txtFacInsurPer1.SetValidation(wrongMsg, ValidationType.Numeric);
+            txtFacMinimumInsur.SetValidation(wrongMsg, ValidationType.Numeric);
+            txtFacMinimumFees.SetValidation(wrongMsg, ValidationType.Numeric);
         }
 
         /// <summary>

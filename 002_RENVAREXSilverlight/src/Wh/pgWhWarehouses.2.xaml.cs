@@ -495,7 +495,7 @@ namespace RENVAREX.Silverlight.Wh
 
                 // In number mode only the number column can be searched, matching from the start.
                 // In name mode the name column takes that role.
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = CommonValues.Num, ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = CommonValues.Num, ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = CommonValues.Name, ColHeaderE = "Name", ColWidth = 200 });
 
 
@@ -518,7 +518,7 @@ namespace RENVAREX.Silverlight.Wh
             {
 
                 _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = CommonValues.Num, ColHeaderE = "Number", ColWidth = 100 });
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = CommonValues.Name, ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.StartWith, IsSerchable = true });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = CommonValues.Name, ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 view1 = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _ListColumnWidth);
 
@@ -597,7 +597,7 @@ namespace RENVAREX.Silverlight.Wh
 
             if (vType.ToUpper() == "NUM".ToUpper())
             {
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.StartWith, IsSerchable = true, ColWidth = 100 });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 100 });
                 _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 200 });
 
                 // Items are searched in INV_ITEM with scope "SUB", keyed on ITM_ID.
@@ -610,7 +610,7 @@ namespace RENVAREX.Silverlight.Wh
             else if (vType.ToUpper() == "NAME".ToUpper())
             {
                 _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NUM", ColHeaderA = "رقم المادة", ColHeaderE = "Number", ColWidth = 100 });
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.StartWith, IsSerchable = true, ColWidth = 200 });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ITM_NAME_A", ColNameE = "ITM_NAME_E", ColHeaderA = "اسم المادة", ColHeaderE = "Name", SearchMode = SearchMode.NumberBeginning, IsSerchable = true, ColWidth = 200 });
 
                 view = new SearchLargeData("INV_ITEM", "SUB", "ITM_ID", _ListColumnWidth);
                 view.SearchValue = sp1txtItmNameA.Text.Trim();

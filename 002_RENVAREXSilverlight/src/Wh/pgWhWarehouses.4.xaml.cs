@@ -385,10 +385,10 @@ namespace RENVAREX.Silverlight.Wh
 			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_ID", ColWidth = 0 });
 			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ID", ColWidth = 0 });
 			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartWith });
-			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Contains });
-			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_DEPOSIT_NUM", ColNameE = "WH_DEPOSIT_NUM", ColHeaderA = "رقم الايداع", ColHeaderE = "Deposit", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Contains });
-			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_WAIVER_NUM", ColNameE = "WH_WAIVER_NUM", ColHeaderA = "رقم التنازل", ColHeaderE = "Waiver", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Contains });
+			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم العميل", ColHeaderE = "Number", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
+			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Name", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
+			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_DEPOSIT_NUM", ColNameE = "WH_DEPOSIT_NUM", ColHeaderA = "رقم الايداع", ColHeaderE = "Deposit", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
+			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_WAIVER_NUM", ColNameE = "WH_WAIVER_NUM", ColHeaderA = "رقم التنازل", ColHeaderE = "Waiver", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Text });
 			searchColumnInfo.Add(new SearchColumnInfo { ColNameA = "WH_DEPOSIT_DATE", ColNameE = "Deposit Date", ColHeaderA = "تاريخ الايداع", ColHeaderE = "Date", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.Date });
 			// The date columns are offered for search only when the matching date picker is shown
 			// on this page.

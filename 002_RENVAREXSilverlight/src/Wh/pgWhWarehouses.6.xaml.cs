@@ -424,14 +424,14 @@ namespace RENVAREX.Silverlight.Wh
             if (txtWhDepositNum.Visibility == Visibility.Visible)
             {
                 if (ToolsShare.Nvl(type, "").ToUpper() == "DEPOSIT")
-                    SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_DEPOSIT_NUM", ColNameE = "WH_DEPOSIT_NUM", ColHeaderA = "رقم الايداع", ColHeaderE = "Deposit", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartsWith });
+                    SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_DEPOSIT_NUM", ColNameE = "WH_DEPOSIT_NUM", ColHeaderA = "رقم الايداع", ColHeaderE = "Deposit", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
                 else
                     SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_DEPOSIT_NUM", ColNameE = "WH_DEPOSIT_NUM", ColHeaderA = "رقم الايداع", ColHeaderE = "Deposit", ColWidth = 100 });
             }
             if (txtWhWaiverNum.Visibility == Visibility.Visible)
             {
                 if (ToolsShare.Nvl(type, "").ToUpper() == "WAIVER")
-                    SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_WAIVER_NUM", ColNameE = "WH_WAIVER_NUM", ColHeaderA = "رقم التنازل", ColHeaderE = "Waiver", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.StartsWith });
+                    SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_WAIVER_NUM", ColNameE = "WH_WAIVER_NUM", ColHeaderA = "رقم التنازل", ColHeaderE = "Waiver", ColWidth = 100, IsSerchable = true, SearchMode = SearchMode.NumberBeginning });
                 else
                     SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "WH_WAIVER_NUM", ColNameE = "WH_WAIVER_NUM", ColHeaderA = "رقم التنازل", ColHeaderE = "Waiver", ColWidth = 100 });
             }
