@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Cos;
+using RENVAREX.Silverlight.Wh;
+using RENVAREX.Tests.Core;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Small
+{
+    /// <summary>
+    /// Screens of the societies and warehouses modules, opened in a window on a host as their openers open them:
+    /// what they show from the server stand-in's replies and the fields they refuse to save without.
+    /// </summary>
+    [Collection("Module screens")]
+    public class SmallModuleScreenTests
+    {
+        private static T Show<T>(Func<T> create, out FloatingWindowHost host) where T : UIElement
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.English;
+            ShownMessages.Clear();
+            T screen = null;
+            FloatingWindowHost onHost = null;
+            UiThread.Run(() =>
+            {
+                onHost = new FloatingWindowHost();
+                FloatingWindowHost host = onHost;
+                FloatingWindow1 window = new FloatingWindow1();
+                screen = create();
+                screen.GetType().GetField("FloatingWinHst")?.SetValue(screen, host);
+                window.rootGrid.Children.Add(screen);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            host = onHost;
+            return screen;
+        }
+
+        /// <summary>The message the one open message box shows, which is then closed.</summary>
+        private static string Shown()
+        {
+            MessageBoxPopUp box = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            return UiThread.Run(() => { box.Close(); return box.Message; });
+        }
+
+        [Fact]
+        public void TheFirmSearchsNewOpensAFirmCardThatSavesOnlyWithANameAndAStartDateNotAfterItsEnd()
+        {
+            pgCOSFirmSearch search = Show(() => new pgCOSFirmSearch(), out FloatingWindowHost host);
+            User.Click(User.FindAll<Button>(search, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindow1 window = UiThread.Run(() => host.Windows.OfType<FloatingWindow1>().Single(w => w.rootGrid.Children.OfType<pgCOSFirms>().Any()));
+            pgCOSFirms card = UiThread.Run(() => window.rootGrid.Children.OfType<pgCOSFirms>().Single());
+            Button save = User.FindAll<Button>(card, b => b.Name == "btnAddRow").Single();
+            Func<string, DatePicker> date = name => User.FindAll<DatePicker>(card, d => d.Name == name).Single();
+
+            // No name: refused.
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(UiThread.Run(() => RENVAREXMessagesNew.IncompleteInformation), Shown());
+
+            // An end date before the start date: refused.
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtCosFirmNameA").Single(), "شركة البناء");
+            UiThread.Run(() =>
+            {
+                date("dtpCosFirmDateFrom").SelectedDate = new DateTime(2024, 2, 10);
+                date("dtpCosFirmDateTo").SelectedDate = new DateTime(2024, 2, 1);
+            });
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(UiThread.Run(() => RENVAREXMessagesNew.Date2GraterThanDate1), Shown());
+
+            // A start date equal to the end date passes; the saved firm closes the card.
+            UiThread.Run(() => date("dtpCosFirmDateTo").SelectedDate = new DateTime(2024, 2, 10));
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(UiThread.Run(() => RENVAREXMessagesNew.OK), Shown());
+            Assert.DoesNotContain(window, UiThread.Run(() => host.Windows.ToList()));
+        }
+
+        [Fact]
+        public void TheWarehousesReportListsTheStoresAndTheSubStoresOfTheChosenStore()
+        {
+            pgWarehousesReport report = Show(() => new pgWarehousesReport(), out _);
+            UiThread.Run(() =>
+            {
+                Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(report, c => c.Name == name).Single();
+                Assert.Equal("المستودع الرئيسي", ((ListOfCombo)combo("cmbStorId").SelectedItem).NameA);
+                Assert.Equal(new[] { "الرف الأول" }, combo("cmbStordId").Items.Cast<ListOfCombo>().Select(c => c.NameA));
+            });
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
+        }
+    }
+}
