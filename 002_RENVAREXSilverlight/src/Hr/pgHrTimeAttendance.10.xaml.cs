@@ -272,15 +272,15 @@ namespace RENVAREX.Silverlight.Hr
                 // Only vacations lying wholly inside the selected date range count, and those with
                 // source "CALC" are skipped.
                 foreach (HrVacations_O item in _ListHrVacationsOriginal.Where(x => x.Emp_Id == vEmpId && x.Vac_Source != "CALC" &&
-                    Tools.CompareStringDates(Tools.GetDateDB(x.Vac_Date_From),
+                    string.CompareOrdinal(ToolsShare.Date_To_Char(x.Vac_Date_From),
                     dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd")) >= 0 &&
-                    Tools.CompareStringDates(Tools.GetDateDB(x.Vac_Date_To),
+                    string.CompareOrdinal(ToolsShare.Date_To_Char(x.Vac_Date_To),
                     dtpToDate.SelectedDate.Value.ToString("yyyyMMdd")) <= 0))
                 {
                     try
                     {
                         string xStrMinutes = _ListEmpShifts.Where(x => x.Emp_Id == item.Emp_Id &&
-                                                   x.Shift_Num == Tools.ConvertStringDBPattern(item.Vac_Date_From)).LastOrDefault().HrShifts.Work_Hours;
+                                                   x.Start_Date == ToolsShare.Date_To_Char(item.Vac_Date_From)).LastOrDefault().HrShifts.Work_Hours;
                         minutes = TimeToMinutes(xStrMinutes);
                     }
                     catch (Exception)

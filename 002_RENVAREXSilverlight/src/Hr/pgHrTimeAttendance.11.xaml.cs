@@ -404,7 +404,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             finally
             {
-                LoadBasicSalary();
+                LoadPage();
             }
         }
 

@@ -165,7 +165,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (msgRetuen1.Length > 0)
                 {
                     MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات الموظفين", msgRetuen1.ToString(), Buttons.Ok, popupWidth: 400, popupHeight: 500);
+                    pop1.Show("يجب معالجة حالات الموظفين", msgRetuen1.ToString(), Buttons.Ok, 400, 500, 1);
                     MybusyIndicator.IsBusy = false;
                 }
                 else
@@ -183,41 +183,14 @@ namespace RENVAREX.Silverlight.Hr
 
         }
 
-        private async void SaveListWorkingDayWOT()
+        private void SaveListWorkingDayWOT()
         {
             svcEmployeesClient ser1 = RenvarexWcfFactory.Create<svcEmployeesClient>();
             //Setting SendTimeout and ReceiveTimeout Properties
             ser1.Endpoint.Binding.SendTimeout = new TimeSpan(0, 20, 0);
             ser1.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 20, 0);
-            try
-            {
-                var vWorkingDayList = await ser1.SaveListWorkingDayWOTAsync(_ListWorkingDay, Convert.ToInt32(cmbYear.SelectedValue), Convert.ToInt32(cmbMonth.SelectedValue));
-                // The service returns "OK" on success. Any other text is the server's list of
-                // problems and is shown as it is.
-                if (!vWorkingDayList.Equals("OK"))
-                {
-                    MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات التكرار للموظفين", vWorkingDayList, Buttons.Ok, popupWidth: 400, popupHeight: 500);
-                }
-                else
-                {
-                    // Statuses are cleared only after the server has accepted the whole list.
-                    foreach (HrWorkingDays_O obj in _ListWorkingDay)
-                    {
-                        obj.His_Status = null;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-            finally
-            {
-                // Inside finally, the late save runs even when the server reports duplicates or
-                // the call throws, so one step's result never stops the rest of the chain.
-                SaveListVactionWDelete();
-            }
+            ser1.SaveListWorkingDayWOTCompleted += new EventHandler<SaveListWorkingDayWOTCompletedEventArgs>(SaveListWorkingDayWOT_Completed);
+            ser1.SaveListWorkingDayWOTAsync(_ListWorkingDay, _ListWorkingDayDeleted, dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd"), dtpToDate.SelectedDate.Value.ToString("yyyyMMdd"));
         }
 
         private void SaveListWorkingDayWOT_Completed(object sender, SaveListWorkingDayWOTCompletedEventArgs e)
@@ -228,7 +201,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (!e.Result.Equals("OK"))
                 {
                     MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات التكرار للموظفين", e.Result, Buttons.Ok, popupWidth: 400, popupHeight: 500);
+                    pop1.Show("يجب معالجة حالات التكرار للموظفين", e.Result, Buttons.Ok, 400, 500, 1);
                 }
                 else
                 {
@@ -344,7 +317,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (!e.Result.Equals("OK"))
                 {
                     MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات التكرار للموظفين - التأخير", e.Result, Buttons.Ok, popupWidth: 400, popupHeight: 500);
+                    pop1.Show("يجب معالجة حالات التكرار للموظفين - التأخير", e.Result, Buttons.Ok, 400, 500, 1);
                 }
                 // A return inside try still runs finally, so the early-leave step always follows,
                 // whatever the result.
@@ -403,7 +376,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (!e.Result.Equals("OK"))
                 {
                     MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات التكرار للموظفين - التعجيل", e.Result, Buttons.Ok, popupWidth: 400, popupHeight: 500);
+                    pop1.Show("يجب معالجة حالات التكرار للموظفين - التعجيل", e.Result, Buttons.Ok, 400, 500, 1);
                 }
                 return;
             }
@@ -482,7 +455,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (!e.Result.Equals("OK"))
                 {
                     MessageBoxPopUp pop1 = new MessageBoxPopUp();
-                    pop1.Show("يجب معالجة حالات التكرار للموظفين - الغياب", e.Result, Buttons.Ok, popupWidth: 400, popupHeight: 500);
+                    pop1.Show("يجب معالجة حالات التكرار للموظفين - الغياب", e.Result, Buttons.Ok, 400, 500, 1);
                 }
                 return;
             }

@@ -167,7 +167,7 @@ namespace RENVAREX.Silverlight.Hr
             SearchLargeData xSearch = null;
 
             xListSearchColumnDemo.Add(new SearchColumnInfo { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            xListSearchColumnDemo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Combo, IsSerchable = true });
+            xListSearchColumnDemo.Add(new SearchColumnInfo { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.TextArEn, IsSerchable = true });
 
             xSearch = new SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", xListSearchColumnDemo);
 

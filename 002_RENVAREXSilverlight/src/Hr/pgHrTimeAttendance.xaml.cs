@@ -6,6 +6,7 @@ using SilverFlow.Controls;
 using System.Threading;
 using RENVAREX.Silverlight.Utilities;
 using System.Collections.ObjectModel;
+using System.Linq;
 
 
 namespace RENVAREX.Silverlight.Hr
@@ -216,6 +217,196 @@ namespace RENVAREX.Silverlight.Hr
             }
         }
         #endregion ComboEntity
+
+        #region Calculation helpers
+        /// <summary>
+        /// "3" gives 180 minutes and "2:30" gives 150. Any other form, and null, gives 0.
+        /// </summary>
+        private int TimeToMinutes(string vFromTime)
+        {
+            if (vFromTime == null)
+            {
+                return 0;
+            }
+            if (ToolsShare.IsNumeric(vFromTime))
+            {
+                return ToolsShare.Nvl(vFromTime, 0) * 60;
+            }
+            string[] arrTime = vFromTime.Split(':');
+            if (arrTime.Length == 2)
+            {
+                return ToolsShare.Nvl(arrTime[0], 0) * 60 + ToolsShare.Nvl(arrTime[1], 0);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The length of one span from its entry (time and yyyyMMdd date) to its exit, as h:mm. A
+        /// span without both times is 0:0; an exit on a later date adds a day per date.
+        /// </summary>
+        private string CalculateTimeWDate(string vFromTime, string vFromDate, string vToTime, string vToDate)
+        {
+            if (TimeToMinutes(vFromTime) == 0 || TimeToMinutes(vToTime) == 0)
+            {
+                return "0:0";
+            }
+            int days = 0;
+            DateTime dFrom, dTo;
+            if (DateTime.TryParseExact(ToolsShare.Nvl(vFromDate, ""), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dFrom)
+                && DateTime.TryParseExact(ToolsShare.Nvl(vToDate, ""), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dTo))
+            {
+                days = (dTo - dFrom).Days;
+            }
+            return MinutesToTime(days * 24 * 60 + TimeToMinutes(vToTime) - TimeToMinutes(vFromTime));
+        }
+
+        /// <summary>
+        /// Overtime is the time worked beyond the shift's work hours (0:0 when there is none).
+        /// </summary>
+        private string CalcOTHours(string vWorkHoursCalc, string vShiftWorkHours)
+        {
+            return MinutesToTime(TimeToMinutes(vWorkHoursCalc) - TimeToMinutes(vShiftWorkHours));
+        }
+
+        /// <summary>
+        /// The entry counted for lateness is the actual entry.
+        /// </summary>
+        private string FindTimeFrom1(string vTime, string vShiftTime, RENVAREX.Entities.HR.HrShifts vShift)
+        {
+            return ToolsShare.Nvl(vTime, "");
+        }
+
+        /// <summary>
+        /// The exit counted for early leaving: an exit within the shift's To_Time_Allowing1 minutes
+        /// before its end counts as the end itself.
+        /// </summary>
+        private string FindTimeTo1(string vTime, string vShiftTime, RENVAREX.Entities.HR.HrShifts vShift)
+        {
+            int early = TimeToMinutes(vShiftTime) - TimeToMinutes(vTime);
+            if (early > 0 && early <= ToolsShare.Nvl(vShift.To_Time_Allowing1, 0))
+            {
+                return vShiftTime;
+            }
+            return ToolsShare.Nvl(vTime, "");
+        }
+
+        /// <summary>
+        /// The overtime rate of a day: the week shift's holiday rate on a holiday or rest day of the
+        /// employee, else its normal rate; without a week shift, the vacation week's rates.
+        /// </summary>
+        private double FindOTRate(string vDate, decimal vEmpId, RENVAREX.Entities.HR.HrVacationWeekShift vWeekShift)
+        {
+            bool holyday = IsItHolyday(vDate, FindEmpShift(vDate, vEmpId, false));
+            if (vWeekShift == null)
+            {
+                return holyday ? ToolsShare.Nvl(_VacationWeek.Rate_Holyday, 1d) : ToolsShare.Nvl(_VacationWeek.Rate_Normal, 1d);
+            }
+            return holyday ? ToolsShare.Nvl(vWeekShift.Rate_Holyday, 1d) : ToolsShare.Nvl(vWeekShift.Rate_Normal, 1d);
+        }
+
+        /// <summary>
+        /// A shift holiday setting of the employee on the yyyyMMdd date without both times is a day
+        /// off (a setting with both times only moves the shift's times, see FindEmpShift).
+        /// </summary>
+        private bool GetShiftHolyday(decimal? vEmpId, string vDate)
+        {
+            if (_ListShiftHolydaysSettingV == null)
+            {
+                return false;
+            }
+            return _ListShiftHolydaysSettingV.Any(x => x.Emp_Id == vEmpId && ToolsShare.Nvl(x.Shift_Date, "").Equals(vDate)
+                && (ToolsShare.Nvl(x.Time_From, "").Length == 0 || ToolsShare.Nvl(x.Time_To, "").Length == 0));
+        }
+
+        /// <summary>
+        /// Recalculates the row being entered after one of its fields changed.
+        /// </summary>
+        private void CalculateTime(string vFromCalc)
+        {
+            if (!Is_Loaded || _WorkingDay == null || ToolsShare.Nvl(_WorkingDay.Emp_Id, 0M) == 0 || !ValidateTime().Equals("OK"))
+            {
+                return;
+            }
+            _WorkingDay.Work_Date = ToolsShare.Date_To_Char(sp1dtpWorkDate.Text);
+            _WorkingDay.Exit_Date = ToolsShare.Date_To_Char(sp1dtpExitDate.Text);
+            CalcWorkday(_WorkingDay, vFromCalc);
+        }
+
+        /// <summary>
+        /// Puts the employee found by number in the row being entered: the employee's row of that
+        /// work date when the list has one, else a new row for the employee.
+        /// </summary>
+        private void FillWorkdayData()
+        {
+            if (_HrEmployee == null || ToolsShare.Nvl(_HrEmployee.Emp_Id, 0M) == 0)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.Employee_Num_must_Be_Entered);
+                return;
+            }
+            if (sp1dtpWorkDate.SelectedDate.HasValue && FindWorkDayInList(_HrEmployee.Emp_Num, sp1dtpWorkDate.SelectedDate.Value.ToString("yyyyMMdd")))
+            {
+                return;
+            }
+            if (_WorkingDay == null || ToolsShare.Nvl(_WorkingDay.Work_Key, "").Length > 0)
+            {
+                _WorkingDay = new RENVAREX.Entities.OtherEntities.HrWorkingDays_O();
+            }
+            _WorkingDay.Emp_Id = _HrEmployee.Emp_Id;
+            _WorkingDay.Emp_Num = _HrEmployee.Emp_Num;
+            _WorkingDay.Emp_Name_A = _HrEmployee.Emp_Name_A;
+            _WorkingDay.Emp_Type_Id = _HrEmployee.Emp_Type_Id;
+            sp1.DataContext = null;
+            sp1.DataContext = _WorkingDay;
+        }
+
+        /// <summary>
+        /// Absences: each day of the period on which an employee with a shift works (no holiday,
+        /// rest day or leave) and has no attendance becomes an absence day (type 5).
+        /// </summary>
+        private void CalcAbsenteezemAuto()
+        {
+            try
+            {
+                for (DateTime d = dtpFromDate.SelectedDate.Value.Date; d <= dtpToDate.SelectedDate.Value.Date; d = d.AddDays(1))
+                {
+                    string vDate = d.ToString("yyyyMMdd");
+                    foreach (var emp in _ListEmployees.Where(em => txtEmpNumFilter.Text.Trim().Length == 0 || em.Emp_Num.Trim() == txtEmpNumFilter.Text.Trim()))
+                    {
+                        var empShift = FindEmpShift(vDate, ToolsShare.Nvl(emp.Emp_Id, 0M), false);
+                        if (empShift == null || empShift.HrShifts == null) continue;
+                        var weekShift = GetVacationWeekShift(empShift.HrShifts.Shift_Id, _ListHrVacationWeekShift);
+                        if (weekShift != null ? IsHolydayVacWeekShift(emp.Emp_Id, d, weekShift, _ListHolydays) : IsItHolyday(vDate, empShift)) continue;
+                        if (FindWorkingDay(emp.Emp_Num, vDate) != null) continue;
+                        var vac = new RENVAREX.Entities.OtherEntities.HrVacations_O();
+                        vac.Emp_Id = emp.Emp_Id;
+                        vac.Emp_Num = emp.Emp_Num;
+                        vac.Emp_Name_A = emp.Emp_Name_A;
+                        vac.Vac_Date = vDate;
+                        vac.Vac_Date_From = vDate;
+                        vac.Vac_Date_To = vDate;
+                        vac.Vac_Days = 1;
+                        vac.Vac_Type_Id = 5;
+                        vac.Vac_Source = "TIME_ATTENDANCE_ABSENT";
+                        vac.Creation_Date = DateTime.Now;
+                        AddToVac(_ListAbsenteezem, vac);
+                    }
+                }
+            }
+            finally
+            {
+                MybusyIndicator.IsBusy = false;
+                DgOrderBy();
+            }
+        }
+
+        private void ApplyEmpShiftByMonth_Completed(object sender, RENVAREX.Silverlight.HrEmployeesService.ApplyEmpShiftByMonthCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+            }
+        }
+        #endregion
 
     }
 }

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Hr;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Hr
+{
+    /// <summary>
+    /// The time attendance screen as the menu opens it (mnuHRTimeAttendance), with the working days svcEmployees
+    /// sends for the month (ListWorkingDayByDate) and the employee svcSalaryTransaction finds by number.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class TimeAttendanceTests
+    {
+        private static pgHrTimeAttendance Open()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Human resources");
+            MainMenuApp.ClickMenu(page, 1, "Time attendance");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            return User.FindAll<pgHrTimeAttendance>((FloatingWindow1)UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        private static T Find<T>(pgHrTimeAttendance screen, string name) where T : System.Windows.FrameworkElement
+        {
+            return UiThread.Run(() => User.FindAll<T>(screen, c => c.Name == name).Single());
+        }
+
+        private static string PopUpText()
+        {
+            return UiThread.Run(() => string.Join("|", User.OpenChildWindows().OfType<MessageBoxPopUp>()
+                .Select(p => User.FindAll<TextBox>(p, t => t.Name == "MessageTextBlock").Single().Text)));
+        }
+
+        /// <summary>Types into a field as a correction (its Back key marks the screen's text as changed).</summary>
+        private static void Type(TextBox box, string text)
+        {
+            User.Type(box, text);
+            User.Key(box, System.Windows.Input.Key.Back);
+        }
+
+        private static void Settle()
+        {
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static List<string> Rows(pgHrTimeAttendance screen)
+        {
+            return UiThread.Run(() => Find<DataGrid>(screen, "dg1").ItemsSource.Cast<HrWorkingDays_O>()
+                .Select(w => w.Emp_Num + " " + w.Work_Date + " " + w.From_Time1 + "-" + w.To_Time1).ToList());
+        }
+
+        [Fact]
+        public void ReloadListsTheWorkingDaysOfTheMonthAndAManualRowJoinsThem()
+        {
+            pgHrTimeAttendance screen = Open();
+            Button add = Find<Button>(screen, "btnAddRow");
+
+            // Nothing is added before the month's data is loaded.
+            User.Click(add);
+            Settle();
+            Assert.Equal(RENVAREXMessages.Reload_Please, PopUpText());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            // The period stands in the date pickers as the user sees it.
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "dtpFromDate", "dtpToDate" })
+                {
+                    DatePicker date = Find<DatePicker>(screen, name);
+                    date.Text = date.SelectedDate.Value.ToString("yyyy/MM/dd");
+                }
+            });
+            User.Click(Find<Button>(screen, "btnReload"));
+            Settle();
+            Assert.Equal(new[] { "7 20240101 8:00-16:00", "9 20240101 8:40-16:00" }, Rows(screen));
+            Assert.Equal(2, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
+
+            // The employee is found by number (on leaving the field); the row is dated inside the period at the top.
+            Type(Find<TextBox>(screen, "sp1txtEmpNum"), "7");
+            User.Type(Find<TextBox>(screen, "sp1txtFromTime1"), "");
+            Settle();
+            Assert.Equal("سامي", UiThread.Run(() => Find<TextBox>(screen, "sp1txtEmpName").Text));
+            DateTime from = UiThread.Run(() => Find<DatePicker>(screen, "dtpFromDate").SelectedDate.Value);
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "sp1dtpWorkDate", "sp1dtpExitDate" })
+                {
+                    DatePicker date = Find<DatePicker>(screen, name);
+                    date.SelectedDate = from;
+                    date.Text = from.ToString("yyyy/MM/dd");
+                }
+                Find<ComboBox>(screen, "sp1cmbShiftName").SelectedIndex = 0;
+            });
+            Type(Find<TextBox>(screen, "sp1txtFromTime1"), "9:00");
+            Type(Find<TextBox>(screen, "sp1txtToTime1"), "15:00");
+            User.Type(Find<TextBox>(screen, "sp1txtMarks"), "");
+            Settle();
+            User.Click(add);
+            Settle();
+
+            Assert.Equal("", PopUpText());
+            Assert.Contains("7 " + from.ToString("yyyyMMdd") + " 9:00-15:00", Rows(screen));
+            Assert.Equal(3, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
+            // Against the 8:00-16:00 shift of eight hours: six hours worked and two short, at the normal overtime rate.
+            HrWorkingDays_O row = UiThread.Run(() => Find<DataGrid>(screen, "dg1").ItemsSource.Cast<HrWorkingDays_O>().Single(w => w.Notes == "ادخال يدوي"));
+            Assert.Equal(new object[] { "6:00", "2:00", 1.25 }, new object[] { row.Work_Hours_Calc, row.Late_Hours, row.Ot_Rate });
+        }
+    }
+}
