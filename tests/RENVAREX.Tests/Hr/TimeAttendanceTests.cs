@@ -60,6 +60,21 @@ namespace RENVAREX.Tests.Hr
                 .Select(w => w.Emp_Num + " " + w.Work_Date + " " + w.From_Time1 + "-" + w.To_Time1).ToList());
         }
 
+        /// <summary>Reloads the period at the top (its dates standing in the pickers as the user sees them).</summary>
+        private static void Reload(pgHrTimeAttendance screen)
+        {
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "dtpFromDate", "dtpToDate" })
+                {
+                    DatePicker date = Find<DatePicker>(screen, name);
+                    date.Text = date.SelectedDate.Value.ToString("yyyy/MM/dd");
+                }
+            });
+            User.Click(Find<Button>(screen, "btnReload"));
+            Settle();
+        }
+
         [Fact]
         public void ReloadListsTheWorkingDaysOfTheMonthAndAManualRowJoinsThem()
         {
@@ -72,17 +87,7 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(RENVAREXMessages.Reload_Please, PopUpText());
             UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
 
-            // The period stands in the date pickers as the user sees it.
-            UiThread.Run(() =>
-            {
-                foreach (string name in new[] { "dtpFromDate", "dtpToDate" })
-                {
-                    DatePicker date = Find<DatePicker>(screen, name);
-                    date.Text = date.SelectedDate.Value.ToString("yyyy/MM/dd");
-                }
-            });
-            User.Click(Find<Button>(screen, "btnReload"));
-            Settle();
+            Reload(screen);
             Assert.Equal(new[] { "7 20240101 8:00-16:00", "9 20240101 8:40-16:00" }, Rows(screen));
             Assert.Equal(2, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
 
@@ -115,6 +120,46 @@ namespace RENVAREX.Tests.Hr
             // Against the 8:00-16:00 shift of eight hours: six hours worked and two short, at the normal overtime rate.
             HrWorkingDays_O row = UiThread.Run(() => Find<DataGrid>(screen, "dg1").ItemsSource.Cast<HrWorkingDays_O>().Single(w => w.Notes == "ادخال يدوي"));
             Assert.Equal(new object[] { "6:00", "2:00", 1.25 }, new object[] { row.Work_Hours_Calc, row.Late_Hours, row.Ot_Rate });
+        }
+        [Fact]
+        public void TheWorkingDaysShowTheEmployeeFilteredAndTheLatenessFromTheMinutesGiven()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+            TextBox employee = Find<TextBox>(screen, "txtEmpNumFilter"), late = Find<TextBox>(screen, "txtLateFilter");
+
+            User.Type(employee, "7");
+            User.Type(late, "");
+            Assert.Equal(new[] { "7 20240101 8:00-16:00" }, Rows(screen));
+
+            User.Type(employee, "");
+            User.Type(late, "30");
+            User.Type(employee, "");
+            Assert.Equal(new[] { "9 20240101 8:40-16:00" }, Rows(screen));
+        }
+
+        [Fact]
+        public void ARowDatedOutsideThePeriodIsRefused()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+            Type(Find<TextBox>(screen, "sp1txtEmpNum"), "7");
+            User.Type(Find<TextBox>(screen, "sp1txtFromTime1"), "8:00");
+            Settle();
+            UiThread.Run(() =>
+            {
+                DateTime before = Find<DatePicker>(screen, "dtpFromDate").SelectedDate.Value.AddDays(-1);
+                foreach (string name in new[] { "sp1dtpWorkDate", "sp1dtpExitDate" })
+                {
+                    Find<DatePicker>(screen, name).SelectedDate = before;
+                }
+            });
+
+            User.Click(Find<Button>(screen, "btnAddRow"));
+            Settle();
+
+            Assert.Equal("تاريخ الحركة خارج التاريخ في الاعلى", PopUpText());
+            Assert.Equal(2, Rows(screen).Count);
         }
     }
 }
