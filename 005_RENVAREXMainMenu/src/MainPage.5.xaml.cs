@@ -2720,6 +2720,193 @@ namespace RENVAREX.MainMenu
                     break;
 
                 // Menu group: Education
+                case "mnuClassesInformation":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesSearch(2202);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuCoursSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduCourses(0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 990, 550);
+                    }
+                    break;
+                case "mnuEduClasses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClasses(0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 670, 500);
+                    }
+                    break;
+                case "mnuEduClassesAcc":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesAcc(0M, 0M, "CLS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        window1.Closed += pg1.Event_Closed;
+                        ShowMnuWindow(window1, vScreenName, 700, 400);
+                    }
+                    break;
+                case "mnuEduClassesAccTchr":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesAccTchr(0M, 0M, 0M, "CLS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        window1.Closed += pg1.Event_Closed;
+                        ShowMnuWindow(window1, vScreenName, 700, 400);
+                    }
+                    break;
+                case "mnuEduClassesDays":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesDays();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuEduClassesPresence":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesPresence();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuEduClassesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesSearch(2203);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuEduClsPaymentDays":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClsPaymentDays(0M, 0M, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        window1.Closed += pg1.Event_Closed;
+                        ShowMnuWindow(window1, vScreenName, 400, 300);
+                    }
+                    break;
+                case "mnuEduCoursesBrothersDiscount":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduCoursesBrothersDiscount();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
+                case "mnuEduExtraFeesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduExtraFeesSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuEduInstalmentD":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduInstalmentD("", 0M, 0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1250, 493);
+                    }
+                    break;
+                case "mnuEduMainClassesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduMainClassesSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuEduStudentsInformations":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduStudentsInformations(0M, 0M);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        window1.Closed += pg1.Event_Closed;
+                        ShowMnuWindow(window1, vScreenName, 660, 580);
+                    }
+                    break;
+                case "mnuEduStudentsInformationsSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduStudentsInformationsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuEduStudentsRegistration":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduStudentsRegistration(0M, 0M, false);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 440);
+                    }
+                    break;
+                case "mnuMoveFromStdToOtherStd":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgMoveFromStdToOtherStd();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 400);
+                    }
+                    break;
+                case "mnuQuClearancesSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduTeachersInformationsSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuStdRtrtngReports":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Edu.pgStdRtrtngReports("RTRTNG");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 700, 450);
+                    }
+                    break;
 
                 // Menu group: Law
                 case "mnuCases":
@@ -2731,8 +2918,307 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 800, 500);
                     }
                     break;
+                case "mnuCaseExpenses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgCaseExpenses();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuCaseExpensesRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgCaseExpensesRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuCaseRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgCaseRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuContractRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgContractRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuContracts":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgContracts();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuContractsPrint":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgContractsPrint();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
+                case "mnuExpensesReceipt":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgExpensesReceipt();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuLawPayment":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Law.pgLawPayment("Case");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Family aid
+                case "mnuFAMDonor":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFAMDonor(null);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFAMDonorSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFAMDonorSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamClearance":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamClearance();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamDiseaseTypes":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_DISEASE_TYPES");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamDonorFollowUp":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamDonorFollowUp();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamDonorRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamDonorRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamEquipmentType":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamEquipmentType();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamExpense":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamExpenseType();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamFamilyRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamFamilyRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamFamilyStatus":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_FAMILY_STATUS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamFormulaSetting":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamFormulaSetting();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamHealth":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamHealth();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamHomeStatus":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_HOME_STATUS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamHomeTypes":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_HOME_TYPE");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamIncomeType":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamIncomeType();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamMonthlyRep":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamMonthlyRep();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamPayOnce":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamPayOnce();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamPayments":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamPayments(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamProgramd":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamProgram(1);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamRecomendationTypes":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamRecomendation();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamRelated":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamRelated();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamSearcher":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamSearcher();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamSocietyStatus":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_SOCIETY_STATUS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamStudyStage":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_STUDY_STAGE");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuFamWorks":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Fam.pgFamilyStatus("FAM_WORKS");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Societies
                 case "mnuCOSAdminCommittees":
