@@ -95,7 +95,7 @@ namespace RENVAREX.Silverlight.Edu
             List<SearchColumnInfo> lstSrchCol = new List<SearchColumnInfo>();
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CLS_ID", ColWidth = 0 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CRS_NAME_A_M", ColNameE = "CRS_NAME_E", ColHeaderA = "البرنامج", ColHeaderE = "Main Cours name", ColWidth = 140 });
+            lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CRS_NAME_A_M", ColNameE = "CRS_NAME_A_M", ColHeaderA = "البرنامج", ColHeaderE = "Main Cours name", ColWidth = 140 });
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_NAME_A", ColNameE = "MAIN_CLS_NAME_E", ColHeaderA = "الصف", ColHeaderE = "Main Cls name", ColWidth = dspColumn1ToSearch.Width });
 
             lstSrchCol.Add(new SearchColumnInfo { ColNameA = "CRS_NAME_A", ColNameE = "CRS_NAME_E", ColHeaderA = "المستوى", ColHeaderE = "Cours name", ColWidth = 140 });

@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.MenuControls;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Edu;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Edu
+{
+    /// <summary>
+    /// The Education group's screens as the menu opens them (English, a live subscription), on the server
+    /// stand-in's replies: the lists (FillComboes of svcEduClasses, svcEduStudentsInformations,
+    /// svcEduCoursesBrothersDiscount), the searches (svcSearchVirual EDU#..., COURSES#ALL) and the numbers proposed
+    /// for a new class or student.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class EducationTests
+    {
+        private static T Open<T>(string caption) where T : UIElement
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Education");
+            MainMenuApp.ClickMenu(main, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => (T)((FloatingWindow1)host.Windows.Single()).rootGrid.Children.Single());
+        }
+
+        private static T Part<T>(UIElement page, string name) where T : FrameworkElement
+        {
+            return UiThread.Run(() => (T)((FrameworkElement)page).FindName(name));
+        }
+
+        private static string Alert()
+        {
+            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => Part<TextBox>(m, "MessageTextBlock").Text).SingleOrDefault());
+        }
+
+        [Fact]
+        public void TheClassesSearchListsTheClassesAndItsAddOpensANewClass()
+        {
+            pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes search");
+            UiThread.Run(() => Assert.Equal(new[] { "Class A" }, Part<myDataGrid>(search, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["MAIN_CLS_NAME_E"])));
+
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = search.FloatingWinHst;
+            pgEduClasses card = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduClasses>().Single());
+            UiThread.Run(() => Assert.Equal("1", Part<TextBox>(card, "txtClsNum").Text));
+        }
+
+        [Fact]
+        public void TheClassesInformationModeListsTheClassesWithoutAdd()
+        {
+            pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes information");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(Visibility.Collapsed, Part<Button>(search, "btnAdd").Visibility);
+                Assert.Single(Part<myDataGrid>(search, "dg1").ItemsSource.Cast<RowDic>());
+            });
+        }
+
+        [Fact]
+        public void ANewClassNarrowsItsLevelsToTheChosenCourseAndTakesEachDayOnce()
+        {
+            pgEduClasses card = Open<pgEduClasses>("Classes");
+            ComboBox level1 = Part<ComboBox>(card, "cmbCrsLevel1"), level2 = Part<ComboBox>(card, "cmbCrsLevel2");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", Part<TextBox>(card, "txtClsNum").Text);
+                Assert.Equal(new[] { -1m, 11m, 21m }, level2.Items.Cast<ListOfCombo>().Select(c => c.Id.Value));
+                level1.SelectedValue = 10m;
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(new[] { -1m, 11m }, level2.Items.Cast<ListOfCombo>().Select(c => c.Id.Value)));
+
+            // A lesson on Saturday goes into the grid; a second one on the same day is refused.
+            UiThread.Run(() => Part<TimePicker>(card, "sp1tmpLsnTime").Value = DateTime.Today.AddHours(16));
+            User.Click(Part<Button>(card, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(new[] { "16:00" }, Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>().Select(l => l.Lsn_Time)));
+            Assert.Null(Alert());
+
+            UiThread.Run(() => Part<TimePicker>(card, "sp1tmpLsnTime").Value = DateTime.Today.AddHours(18));
+            User.Click(Part<Button>(card, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.MultipleDay, Alert());
+            UiThread.Run(() => Assert.Single(Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>()));
+        }
+
+        [Fact]
+        public void TheCoursesScreenListsTheCourses()
+        {
+            pgEduCourses courses = Open<pgEduCourses>("Cours search");
+            UiThread.Run(() => Assert.Equal(new[] { "Level one" }, Part<myDataGrid>(courses, "dataGrid1").ItemsSource.Cast<RowDic>().Select(r => (string)r["CRS_NAME_E"])));
+        }
+
+        [Fact]
+        public void ANewStudentWithNoAccountMadeIsWarnedAndGetsTheFirstNumber()
+        {
+            pgEduStudentsInformations card = Open<pgEduStudentsInformations>("Students informations");
+            Assert.Equal(RENVAREXMessages.CantCreatAcc, Alert());
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", Part<TextBox>(card, "txtStdNum").Text);
+                Assert.Equal("Jordan", ((ListOfCombo)Part<ComboBox>(card, "cmbCountryId").SelectedItem).NameE);
+            });
+        }
+
+        [Fact]
+        public void TheSearchesListTheirRows()
+        {
+            pgEduTeachersInformationsSearch teachers = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            UiThread.Run(() => Assert.Equal(new[] { "Sami Khalil" }, Part<myDataGrid>(teachers, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["TCHR_NAME_E"])));
+            pgEduExtraFeesSearch fees = Open<pgEduExtraFeesSearch>("Extra fees search");
+            UiThread.Run(() => Assert.Equal(new[] { "Books" }, Part<myDataGrid>(fees, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["EXTRA_FEES_NAME_E"])));
+        }
+
+        [Fact]
+        public void TheBrothersDiscountTakesItsCensusList()
+        {
+            pgEduCoursesBrothersDiscount discount = Open<pgEduCoursesBrothersDiscount>("Courses brothers discount");
+            UiThread.Run(() =>
+            {
+                ComboBox census = Part<ComboBox>(discount, "sp1CmbComIdBrthrCensus");
+                Assert.Equal(new[] { "Two brothers", "Three brothers" }, census.Items.Cast<ListOfCombo>().Select(c => c.NameE));
+                Assert.Equal(0, census.SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void TheInstalmentDetailsBuildTheirGridFromTheSearchColumns()
+        {
+            pgEduInstalmentD instalments = Open<pgEduInstalmentD>("Instalment details");
+            UiThread.Run(() =>
+            {
+                myDataGrid grid = Part<myDataGrid>(instalments, "dg1");
+                Assert.NotNull(Tools.GetColFromColName(grid, "EDU_INST_D_DATE"));
+                Assert.Empty(grid.ItemsSource.Cast<object>());
+            });
+        }
+
+        [Fact]
+        public void TheRetreatingStudentsReportPostsItsDates()
+        {
+            pgStdRtrtngReports report = Open<pgStdRtrtngReports>("Student rtrtng reports");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(report, "dtpStdFromDate").SelectedDate = new DateTime(2024, 9, 1);
+                Part<DatePicker>(report, "dtpStdToDate").SelectedDate = new DateTime(2024, 9, 30);
+            });
+            User.Click(Part<Button>(report, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
+            Assert.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=", post);
+            Assert.Contains("&RepScreen=RepStdInfoRtrtng&IsToExcel=0&StdFromDate=20240901&StdToDate=20240930 target=_blank", post);
+        }
+
+        [Fact]
+        public void TheStudentsSearchAddOpensANewStudent()
+        {
+            pgEduStudentsInformationsSearch search = Open<pgEduStudentsInformationsSearch>("Students informations search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = search.FloatingWinHst;
+            pgEduStudentsInformations card = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduStudentsInformations>().Single());
+            UiThread.Run(() => Assert.Equal("1", Part<TextBox>(card, "txtStdNum").Text));
+        }
+
+        [Fact]
+        public void AMoveWithoutBothStudentsIsRefused()
+        {
+            pgMoveFromStdToOtherStd move = Open<pgMoveFromStdToOtherStd>("Move from student to other student");
+            User.Click(Part<Button>(move, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log);
+        }
+    }
+}
