@@ -20,6 +20,7 @@ namespace System.Windows.Controls
         public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register("FontFamily", typeof(FontFamily), typeof(Control), new PropertyMetadata(null));
         public static readonly DependencyProperty HorizontalContentAlignmentProperty = DependencyProperty.Register("HorizontalContentAlignment", typeof(HorizontalAlignment), typeof(Control), new PropertyMetadata(HorizontalAlignment.Center));
         public static readonly DependencyProperty VerticalContentAlignmentProperty = DependencyProperty.Register("VerticalContentAlignment", typeof(VerticalAlignment), typeof(Control), new PropertyMetadata(VerticalAlignment.Center));
+        public static readonly DependencyProperty TemplateProperty = DependencyProperty.Register("Template", typeof(ControlTemplate), typeof(Control), new PropertyMetadata(null));
 
         /// <summary>The control that has the keyboard focus.</summary>
         internal static Control Focused;
@@ -46,6 +47,12 @@ namespace System.Windows.Controls
         {
             get { return (Brush)GetValue(BackgroundProperty); }
             set { SetValue(BackgroundProperty, value); }
+        }
+
+        public ControlTemplate Template
+        {
+            get { return (ControlTemplate)GetValue(TemplateProperty); }
+            set { SetValue(TemplateProperty, value); }
         }
 
         public Brush Foreground

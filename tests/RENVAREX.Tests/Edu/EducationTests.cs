@@ -48,6 +48,47 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void EachEducationItemOpensItsScreenWithoutAnError()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            MainMenuApp.ClickMenu(page, 0, "Education");
+            CustomListBox items = User.FindAll<CustomListBox>(User.FindAll<SLMenu>(page).Single()).Single(l => l.Level == 1);
+            int count = UiThread.Run(() => items.Items.Count);
+
+            List<string> opened = new List<string>();
+            for (int i = 0; i < count; i++)
+            {
+                MainMenuApp.ClickMenu(page, 0, "Education");
+                ListBoxItem container = UiThread.Run(() => (ListBoxItem)items.ItemContainerGenerator.ContainerFromIndex(i));
+                User.MoveOnto(container);
+                User.Press(UiThread.Run(() => (UIElement)System.Windows.Media.VisualTreeHelper.GetChild(container, 0)));
+                Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                Assert.True(ShownMessages.Log.All(m => m.StartsWith("Page:")), TreeText.Screen());
+                FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => host.Windows.Single());
+                opened.Add(UiThread.Run(() => string.Join(" ", new[] { window.rootGrid.Children.Single().GetType().Name }
+                    .Concat(User.OpenChildWindows().Select(c => c.GetType().Name)))));
+                UiThread.Run(() =>
+                {
+                    foreach (ChildWindow child in User.OpenChildWindows().ToList()) child.Close();
+                    window.Close();
+                });
+                Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 0, 30));
+            }
+
+            // The new student's alert: the stand-in makes no account for it (CreatAcc answers 0).
+            Assert.Equal(new[]
+            {
+                "pgEduClassesSearch", "pgEduCourses", "pgEduClasses", "pgEduClassesAcc", "pgEduClassesAccTchr",
+                "pgEduClassesDays", "pgEduClassesPresence", "pgEduClassesSearch", "pgEduClsPaymentDays",
+                "pgEduCoursesBrothersDiscount", "pgEduExtraFeesSearch", "pgEduInstalmentD", "pgEduMainClassesSearch",
+                "pgEduStudentsInformations MessageBoxPopUp", "pgEduStudentsInformationsSearch", "pgEduStudentsRegistration",
+                "pgMoveFromStdToOtherStd", "pgEduTeachersInformationsSearch", "pgStdRtrtngReports",
+            }, opened);
+        }
+
+        [Fact]
         public void TheClassesSearchListsTheClassesAndItsAddOpensANewClass()
         {
             pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes search");
