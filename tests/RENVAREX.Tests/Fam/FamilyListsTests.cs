@@ -9,8 +9,8 @@ using Xunit;
 namespace RENVAREX.Tests.Fam
 {
     /// <summary>
-    /// The family aid lists (menu Income type, Works): a name is required; a save goes to svcFamily and, once the
-    /// service answers, the entry form is cleared for the next row.
+    /// The family aid lists (menu Income type, Works, Health ...): a name is required; a save goes to svcFamily and the
+    /// entry form is cleared for the next row (a program only once the service gives it an id).
     /// </summary>
     [Collection("MainMenu app")]
     public class FamilyListsTests
@@ -63,6 +63,42 @@ namespace RENVAREX.Tests.Fam
 
             Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
             Assert.Equal("3", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNum").Text));
+        }
+
+        [Theory]
+        [InlineData("Equipment type")]
+        [InlineData("Health")]
+        [InlineData("Related")]
+        [InlineData("Searcher")]
+        [InlineData("Recomendation types")]
+        [InlineData("Expense")]
+        public void AListEntryIsSavedAndTheFormClearedOrRefusedWithNoName(string caption)
+        {
+            Page page = LawFamilyMenu.Open<Page>("Family aid", caption);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Other");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void AProgramTheServerGaveNoIdGetsNoDonorAndStaysEntered()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Family aid", "Programd");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Winter aid");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // saveProgram answers the new id; with none (0) the donor of the program is not saved and nothing is cleared.
+            Assert.Equal("Winter aid", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
         }
     }
 }

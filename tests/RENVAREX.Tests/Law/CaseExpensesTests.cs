@@ -9,7 +9,8 @@ namespace RENVAREX.Tests.Law
 {
     /// <summary>
     /// Case expenses (menu Case expenses): New clears the form, asks svcLawyers for the next number and turns Save
-    /// into Cancel until rows are entered; Edit and Delete refuse while no expense is loaded.
+    /// into Cancel until rows are entered. The law cards (case expenses, contracts, expenses receipt, payment) refuse
+    /// Edit and Delete while no record is loaded; the receipt refuses to print.
     /// </summary>
     [Collection("MainMenu app")]
     public class CaseExpensesTests
@@ -31,10 +32,14 @@ namespace RENVAREX.Tests.Law
             Assert.Equal(RENVAREXMessages.Save, UiThread.Run(() => LawFamilyMenu.Part<TextBlock>(page, "btlSave").Text));
         }
 
-        [Fact]
-        public void EditAndDeleteRefuseWhileNoExpenseIsLoaded()
+        [Theory]
+        [InlineData("Case expenses")]
+        [InlineData("Contracts")]
+        [InlineData("Expenses receipt")]
+        [InlineData("Law payment")]
+        public void EditAndDeleteRefuseWhileNothingIsLoaded(string caption)
         {
-            pgCaseExpenses page = LawFamilyMenu.Open<pgCaseExpenses>("Law", "Case expenses");
+            Page page = LawFamilyMenu.Open<Page>("Law", caption);
             User.Click(LawFamilyMenu.Part<Button>(page, "btnEdit"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { RENVAREXMessages.NothingToEdit }, LawFamilyMenu.Messages());
@@ -43,6 +48,15 @@ namespace RENVAREX.Tests.Law
             User.Click(LawFamilyMenu.Part<Button>(page, "btnDelete"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { RENVAREXMessages.ThereIsNoRecordsToDelete }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void AReceiptPrintsOnlyOnceOneIsLoaded()
+        {
+            pgExpensesReceipt page = LawFamilyMenu.Open<pgExpensesReceipt>("Law", "Expenses receipt");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.NothingToPrint }, LawFamilyMenu.Messages());
         }
     }
 }

@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Fam;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Fam
+{
+    /// <summary>
+    /// Donors: the donor card (menu Donor) needs a name and saves through svcFamily saveDonor, whose answer is the
+    /// donor's id (none is a save error); the donor search's Add opens a new card on the same host; the donor
+    /// follow up and pay once screens refuse an entry with no donor or program.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class DonorTests
+    {
+        [Fact]
+        public void ADonorNeedsANameAndASaveTheServerGivesNoIdIsASaveError()
+        {
+            pgFAMDonor page = LawFamilyMenu.Open<pgFAMDonor>("Family aid", "Donor");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtDonorName"), "Relief fund");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.SaveError }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void TheDonorSearchsAddOpensANewDonorCardOnTheHost()
+        {
+            pgFAMDonorSearch page = LawFamilyMenu.Open<pgFAMDonorSearch>("Family aid", "Donor search");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>((MainPage)UiThread.Run(() => System.Windows.Application.Current.RootVisual), "host");
+            Assert.Equal(2, UiThread.Run(() => host.Windows.Count));
+            pgFAMDonor card = UiThread.Run(() => host.Windows.Cast<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.OfType<pgFAMDonor>()).Single());
+            Assert.Same(host, card.FloatingWinHst);
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtDonorName").Text));
+        }
+
+        [Fact]
+        public void AFollowUpWithNoDonorIsRefused()
+        {
+            pgFamDonorFollowUp page = LawFamilyMenu.Open<pgFamDonorFollowUp>("Family aid", "Donor follow up");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void PayOnceWithNoProgramIsRefused()
+        {
+            pgFamPayOnce page = LawFamilyMenu.Open<pgFamPayOnce>("Family aid", "Pay once");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnExecute"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { HITMessages.ThereIsNoProgramNumberOrName }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void AClearanceNeedsItsNameAddressAndNotes()
+        {
+            pgFamClearance page = LawFamilyMenu.Open<pgFamClearance>("Family aid", "Clearance");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFamClrNameAndPosition"), "Head of office");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFamClrAddress"), "Main street");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+        }
+    }
+}
