@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Windows.Controls;
 using RENVAREX;
+using RENVAREX.Entities.FAM;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Tests.Law;
 using SilverlightStandIn;
@@ -99,6 +101,16 @@ namespace RENVAREX.Tests.Fam
             // saveProgram answers the new id; with none (0) the donor of the program is not saved and nothing is cleared.
             Assert.Equal("Winter aid", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
             Assert.Empty(LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void TheFamilyStatusesListedAreTheNumberedOnes()
+        {
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", "Family status");
+
+            // ListAllFamFamilyStatus answers the "not set" row (number 0) too; the list shows the numbered ones.
+            Assert.Equal(new[] { "Widow", "Orphans" }, UiThread.Run(() =>
+                LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<FamFamilyStatus>().Select(s => s.Name_E).ToArray()));
         }
     }
 }
