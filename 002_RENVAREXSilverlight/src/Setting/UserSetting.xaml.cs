@@ -1,15 +1,12 @@
 #region Using
 using System;
 using System.Windows.Controls;
-using System.Windows.Controls.Navigation;
 using System.Windows;
 using System.Net.Http;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using SilverFlow.Controls;
 using RENVAREX.Silverlight.Controls;
-using HIT.Services.Silverlight;
-using RENVAREX.Silverlight.Print;
 using RENVAREX.Silverlight.Setting;
 using RENVAREX.Silverlight.Search;
 
@@ -17,26 +14,12 @@ using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel;
 using RENVAREX.Entities.Reference;
-using RENVAREX.Entities.Commun;
-using RENVAREX.Entities.OtherClasses;
-using RENVAREX.Entities.Sales;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.CommunService;
-using RENVAREX.Silverlight.SaleService;
 using RENVAREX.Silverlight.RefReferenceService;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Topic;
-using RENVAREX.Silverlight.PurcService;
-using RENVAREX.Entities.Account;
-using HIT.AccService;
-using RENVAREX.Silverlight.RefStoreService;
 
-using HIT.Helper;
-using RENVAREX.Entities.Purchase; 
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.SettingService;
 using System.Windows.Threading;
-using System.Windows.Printing;
 
 using RENVAREX.Silverlight.AccService;
 
@@ -103,7 +86,7 @@ namespace RENVAREX.Silverlight.Setting
                     ColWidth = 100
                 });
                 // In name mode only the name column is searchable, matched with
-                // SearchMode.EndWith. The column uses the Arabic or English field depending on the
+                // SearchMode.Text. The column uses the Arabic or English field depending on the
                 // language.
                 lstSearchLstColumnsInfo.Add(new SearchColumnInfo()
                 {
@@ -112,7 +95,7 @@ namespace RENVAREX.Silverlight.Setting
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.EndWith,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                 });
 
@@ -130,7 +113,7 @@ namespace RENVAREX.Silverlight.Setting
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.EndWith,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 lstSearchLstColumnsInfo.Add(new SearchColumnInfo()
@@ -460,7 +443,7 @@ namespace RENVAREX.Silverlight.Setting
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.EndWith,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                 });
 
@@ -478,7 +461,7 @@ namespace RENVAREX.Silverlight.Setting
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.EndWith,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true
                 });
                 lstSearchLstColumnsInfo.Add(new SearchColumnInfo()
@@ -744,93 +727,6 @@ namespace RENVAREX.Silverlight.Setting
         /// Adds or edits a supervisor row in the local collection only. No service call is made
         /// here, unlike the salesman and store tabs.
         /// </summary>
-        private async void btnAddRow8_Click(object sender, RoutedEventArgs e)
-        {
-            if (ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0) == 0)
-            {
-                return;
-            }
-
-            // A supervisor id must be typed first; a 0 or empty id is ignored without a message.
-            if (ToolsShare.Nvl(sp8txtLogUserSupervisorId.Text, 0) == 0)
-            {
-                return;
-            }
-
-            cmbLogUserId.RaiseValidationErrorCmb();
-            sp8txtLogUserSupervisorName.RaiseValidationError();
-
-            if (validationSummary.HasDisplayedErrors)
-                return;
-
-            //Check New Row Can Add Or Not
-            if (ToolsShare.Nvl(_sp8RowIndex, "").Length == 0)
-            {
-                // Only for a new row. The record is looked up by _sp8LogUserSupervisorId. If it
-                // belongs to another login user, the user is asked before a copy is added for the
-                // current login user.
-                var LogUserSuDelete = ToolsShareSilver.GetReferenceSingle<RENVAREX.Entities.Setting.LogUserSupervisor>
-                             ("LogUserSupervisor", "Log_User_Supervisor_Id", ToolsShare.Nvl(_sp8LogUserSupervisorId, 0));
-               
-                if (LogUserSuDelete != null && LogUserSuDelete.User_Id  != (long)ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0))
-                {
-                    var result = await MessageBox_PopUp.ShowAsync(HITMessages.ConfirmAddRow, HITMessages.Alert);
-                    if (result ==  MessageBoxResult.Yes)
-                    {
-                        // The copy has key 0, so it counts as new for the current user. It takes
-                        // its names from the record that was looked up.
-                        _LogUserSupervisor = new LogUserSupervisor()
-                        {
-                            Log_User_Supervisor_Id = 0,
-                            User_Id = (decimal)ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0),
-                            Log_User_Supervisor_Name_A = ToolsShare.Nvl(LogUserSuDelete.Log_User_Supervisor_Name_A, ""),
-                            Log_User_Supervisor_Name_E = ToolsShare.Nvl(LogUserSuDelete.Log_User_Supervisor_Name_E, "")
-                        };
-
-                        _UserSettingEntity.ObsLogUserSupervisor.Add(_LogUserSupervisor);
-
-                        ClearFieldSp8();
-                        dg8.ItemsSource = _UserSettingEntity.ObsLogUserSupervisor;
-                        // The id box is refilled after ClearFieldSp8, and its LostFocus handler
-                        // runs with null arguments to load that supervisor again.
-                        sp8txtLogUserSupervisorId.Text = ToolsShare.Nvl(LogUserSuDelete.Log_User_Supervisor_Id, 0).ToString();
-                        sp8txtLogUserSupervisorId_LostFocus(null, null);
-
-
-                    }//End if
-                    // Returns whether the answer was yes or no, so the general add below never
-                    // runs for a record owned by another user.
-                    return;
-                }//End if
-            
-            
-            
-            }//End if
-
-
-
-
-            _LogUserSupervisor = new LogUserSupervisor()
-            {
-                Log_User_Supervisor_Id = ToolsShare.Nvl(_sp8LogUserSupervisorId, 0),
-                User_Id = (decimal)ToolsShare.Nvl(cmbLogUserId.SelectedValue, 0),
-                Log_User_Supervisor_Name_A = ToolsShare.Nvl(sp8txtLogUserSupervisorName.Text, ""),
-                Log_User_Supervisor_Name_E = ToolsShare.Nvl(sp8txtLogUserSupervisorName.Text, "")
-            };
-
-
-            // Key 0 adds a row. Otherwise the row at the stored grid index is replaced.
-            if (_sp8LogUserSupervisorId == 0)
-                _UserSettingEntity.ObsLogUserSupervisor.Add(_LogUserSupervisor);
-            else if (_sp8RowIndex.Length > 0)
-                _UserSettingEntity.ObsLogUserSupervisor[ToolsShare.Nvl(_sp8RowIndex, 0)] = _LogUserSupervisor;
-            ClearFieldSp8();
-            dg8.ItemsSource = _UserSettingEntity.ObsLogUserSupervisor;
-
-        }
-
-
-
         private void btnCancelRow8_Click(object sender, RoutedEventArgs e)
         {
             ClearFieldSp8();

@@ -99,15 +99,5 @@ namespace RENVAREX.Silverlight.Setting
         {
             SaveUserSupervisor();
         }
-
-        void ClearFieldSp8()
-        {
-            _sp8RowIndex = "";
-            _sp8LogUserSupervisorId = 0;
-            sp8txtLogUserSupervisorName.Text = "";
-
-            validationSummary.Errors.Clear();
-            btlAddRow8.Text = HITMessages.AddRow;
-        }
     }
 }
