@@ -15,7 +15,8 @@ namespace RENVAREX.Tests.Setting
 {
     /// <summary>
     /// User setting: the users, symbols and lists of svcReference's FillComboesUserSetting, then the settings of the
-    /// first user (GetUserSettingEntity) in the tabs' grids; a row needs its fields.
+    /// first user (GetUserSettingEntity) in the tabs' grids; a row needs its fields; a supervisor is saved through
+    /// SaveUserSupervisor.
     /// </summary>
     [Collection("MainMenu app")]
     public class UserSettingTests
@@ -64,6 +65,23 @@ namespace RENVAREX.Tests.Setting
                 Assert.Single((IEnumerable)Named<myDataGrid>(screen, "dg1").ItemsSource);
             });
             Assert.Empty(ShownMessages.Log);
+        }
+
+        [Fact]
+        public void ASupervisorSavedTakesTheIdTheServerGaveAndJoinsTheUsersSupervisors()
+        {
+            pgUserSetting screen = Open();
+            User.Type(Named<TextBox>(screen, "sp8txtLogUserSupervisorName"), "Huda");
+            User.Click(Named<Button>(screen, "btnAddRow8"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                RENVAREX.Entities.Setting.LogUserSupervisor saved = ((IEnumerable)Named<myDataGrid>(screen, "dg8").ItemsSource).Cast<RENVAREX.Entities.Setting.LogUserSupervisor>().Single();
+                Assert.Equal(9m, saved.Log_User_Supervisor_Id);
+                Assert.Equal(1m, saved.User_Id);
+                Assert.Equal("Huda", saved.Log_User_Supervisor_Name);
+                Assert.Equal("", Named<TextBox>(screen, "sp8txtLogUserSupervisorName").Text);
+            });
         }
     }
 }
