@@ -88,8 +88,8 @@ namespace RENVAREX.Tests.Hr
             UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
 
             Reload(screen);
-            Assert.Equal(new[] { "7 20240101 8:00-16:00", "9 20240101 8:40-16:00" }, Rows(screen));
-            Assert.Equal(2, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
+            Assert.Equal(new[] { "7 20240101 8:00-16:00", "9 20240101 8:40-16:00", "9 20240101 17:00-20:00" }, Rows(screen));
+            Assert.Equal(3, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
 
             // The employee is found by number (on leaving the field); the row is dated inside the period at the top.
             Type(Find<TextBox>(screen, "sp1txtEmpNum"), "7");
@@ -116,7 +116,7 @@ namespace RENVAREX.Tests.Hr
 
             Assert.Equal("", PopUpText());
             Assert.Contains("7 " + from.ToString("yyyyMMdd") + " 9:00-15:00", Rows(screen));
-            Assert.Equal(3, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
+            Assert.Equal(4, UiThread.Run(() => Find<Label>(screen, "txtCounter").Content));
             // Against the 8:00-16:00 shift of eight hours: six hours worked and two short, at the normal overtime rate.
             HrWorkingDays_O row = UiThread.Run(() => Find<DataGrid>(screen, "dg1").ItemsSource.Cast<HrWorkingDays_O>().Single(w => w.Notes == "ادخال يدوي"));
             Assert.Equal(new object[] { "6:00", "2:00", 1.25 }, new object[] { row.Work_Hours_Calc, row.Late_Hours, row.Ot_Rate });
@@ -159,7 +159,21 @@ namespace RENVAREX.Tests.Hr
             Settle();
 
             Assert.Equal("تاريخ الحركة خارج التاريخ في الاعلى", PopUpText());
-            Assert.Equal(2, Rows(screen).Count);
+            Assert.Equal(3, Rows(screen).Count);
+        }
+
+        [Fact]
+        public void TheSaveIsRefusedWhileAnEmployeeHasTwoRowsOfOneDay()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+
+            User.Click(Find<Button>(screen, "btnSave"));
+            Settle();
+
+            // The server's list holds two rows of employee 9 on 2024/01/01: both are named, and nothing is sent.
+            Assert.Equal(2, PopUpText().Split('\n').Count(l => l.Contains("ليلى")));
+            Assert.False(UiThread.Run(() => Find<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
         }
     }
 }
