@@ -175,5 +175,25 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(2, PopUpText().Split('\n').Count(l => l.Contains("ليلى")));
             Assert.False(UiThread.Run(() => Find<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
         }
+        [Fact]
+        public void ASaveSendsThePeriodAndReloadsItFromTheServer()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+            // Employee 9's two rows of one day go (the rows of the employee filtered), so nothing stops the save.
+            User.Type(Find<TextBox>(screen, "txtEmpNumFilter"), "9");
+            User.Click(Find<Button>(screen, "btnDelete"));
+            User.Type(Find<TextBox>(screen, "txtEmpNumFilter"), "");
+            User.Type(Find<TextBox>(screen, "txtLateFilter"), "");
+            Assert.Equal(new[] { "7 20240101 8:00-16:00" }, Rows(screen));
+
+            User.Click(Find<Button>(screen, "btnSave"));
+            Settle();
+
+            // Each step is answered OK; the last one reloads the period as the server has it.
+            Assert.Equal("", PopUpText());
+            Assert.Equal(3, Rows(screen).Count);
+            Assert.False(UiThread.Run(() => Find<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
     }
 }
