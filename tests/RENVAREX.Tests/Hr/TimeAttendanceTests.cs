@@ -195,5 +195,19 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(3, Rows(screen).Count);
             Assert.False(UiThread.Run(() => Find<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
         }
+        [Fact]
+        public void CalculatingTakesEachDaysHoursAndItsShortfallAgainstTheShiftAsLateness()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+
+            User.Click(Find<Button>(screen, "btnCalculateOT"));
+            Settle();
+
+            // The 8:00-16:00 shift asks eight hours: a full day is not late; a late entry and a short evening are.
+            Assert.Equal("OK", PopUpText());
+            Assert.Equal(new[] { "7 8:00 ", "9 7:20 0:40", "9 3:00 5:00" }, UiThread.Run(() => Find<DataGrid>(screen, "dg1").ItemsSource
+                .Cast<HrWorkingDays_O>().Select(w => w.Emp_Num + " " + w.Work_Hours_Calc + " " + w.Late_Hours).ToArray()));
+        }
     }
 }
