@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX;
+using RENVAREX.Entities.FAM;
+using RENVAREX.Silverlight.Fam;
+using RENVAREX.Tests.Law;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Fam
+{
+    /// <summary>
+    /// The family aid lists (menu Income type, Works, Health ...): a name is required; a save goes to svcFamily and the
+    /// entry form is cleared for the next row (a program only once the service gives it an id).
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class FamilyListsTests
+    {
+        [Fact]
+        public void AnIncomeTypeIsSavedAndTheFormCleared()
+        {
+            pgFamIncomeType page = LawFamilyMenu.Open<pgFamIncomeType>("Family aid", "Income type");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtIncomeNum"), "4");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtIncomeNameA"), "Pension");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtIncomeNameA").Text));
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtIncomeNum").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void AnIncomeTypeWithNoNameIsRefused()
+        {
+            pgFamIncomeType page = LawFamilyMenu.Open<pgFamIncomeType>("Family aid", "Income type");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtIncomeNum"), "4");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            Assert.Equal("4", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtIncomeNum").Text));
+        }
+
+        [Fact]
+        public void AWorkStatusIsSavedAsACommonEntryAndTheFormCleared()
+        {
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", "Works");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Retired");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void AStatusWithNoNameIsRefused()
+        {
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", "Family status");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNum"), "3");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            Assert.Equal("3", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNum").Text));
+        }
+
+        [Theory]
+        [InlineData("Equipment type")]
+        [InlineData("Health")]
+        [InlineData("Related")]
+        [InlineData("Searcher")]
+        [InlineData("Recomendation types")]
+        [InlineData("Expense")]
+        public void AListEntryIsSavedAndTheFormClearedOrRefusedWithNoName(string caption)
+        {
+            Page page = LawFamilyMenu.Open<Page>("Family aid", caption);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Other");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void AProgramTheServerGaveNoIdGetsNoDonorAndStaysEntered()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Family aid", "Programd");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Winter aid");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // saveProgram answers the new id; with none (0) the donor of the program is not saved and nothing is cleared.
+            Assert.Equal("Winter aid", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            Assert.Empty(LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void TheFamilyStatusesListedAreTheNumberedOnes()
+        {
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", "Family status");
+
+            // ListAllFamFamilyStatus answers the "not set" row (number 0) too; the list shows the numbered ones.
+            Assert.Equal(new[] { "Widow", "Orphans" }, UiThread.Run(() =>
+                LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<FamFamilyStatus>().Select(s => s.Name_E).ToArray()));
+        }
+    }
+}
