@@ -201,8 +201,8 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _AccAccountsExpensesType.Acc_Exp_Type_Id = ToolsShare.Nvl(_AccExpTypeId, 0m);
             }
-            // Empty number text falls back to 0, but the CannotBeZero check above has already
-            // stopped a zero number from getting this far.
+            // Empty number text falls back to 0, but the save-time check above has already
+            // stopped an empty number from getting this far.
             _AccAccountsExpensesType.Acc_Exp_Type_Num = ToolsShare.Nvl(txtAccExpTypeNum.Text, 0);
             _AccAccountsExpensesType.Acc_Exp_Type_Name_A = ToolsShare.Nvl(txtAccExpTypeNameA.Text, "");
             _AccAccountsExpensesType.Acc_Exp_Type_Name_E = ToolsShare.Nvl(txtAccExpTypeNameE.Text, "");
