@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Acc;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Utilities;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Acc
+{
+    /// <summary>
+    /// The Accounting menu's card and search screens, each opened by its menu item: a search lists what
+    /// svcSearchVirual finds and opens the card of a row or a new one; a card shows what its service returns and
+    /// saves through it once its checks pass.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class AccountingCardTests
+    {
+        [Fact]
+        public void TheExpenseTypeSearchOpensTheChosenTypeWhoseCardSavesOnlyWithItsNameAndClosesToANewSearch()
+        {
+            pgAccountsExpensesTypeSearch search = AccountingMenu.Open<pgAccountsExpensesTypeSearch>("Accounts expenses type search");
+            myDataGrid grid = User.FindAll<myDataGrid>(search).Single();
+            Label count = AccountingMenu.Find<Label>(search, "lblResultCount");
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal(new[] { "Shipping expenses", "Clearance expenses" }, rows.Select(r => (string)r["ACC_EXP_TYPE_NAME_E"]));
+                Assert.Equal("2", count.Content);
+                grid.SelectedIndex = 1;
+                count.Content = null;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(rows[1]);
+            });
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The card shows svcAccountsExpenses' type (GetAccAccountsExpensesType).
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)search.FloatingWinHst.Windows.Last());
+            pgAccountsExpensesType card = User.FindAll<pgAccountsExpensesType>(window).Single();
+            TextBox name = AccountingMenu.Find<TextBox>(card, "txtAccExpTypeNameE");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("2", AccountingMenu.Find<TextBox>(card, "txtAccExpTypeNum").Text);
+                Assert.Equal("Clearance expenses", name.Text);
+                Assert.True(AccountingMenu.Find<CheckBox>(card, "ckbSaveJustHaveAmount").IsChecked);
+            });
+
+            ValidationSummary summary = User.FindAll<ValidationSummary>(card).Single();
+            User.Type(name, "");
+            AccountingMenu.Click(card, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(HITMessages.ThisFieldMustBeFill, summary.DisplayedErrors.Single().Message);
+                Assert.True(window.IsOpen);
+            });
+
+            User.Type(name, "Customs clearance");
+            AccountingMenu.Click(card, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.False(window.IsOpen);
+                Assert.Equal("2", count.Content);
+            });
+        }
+
+        [Fact]
+        public void TheShipmentClientSearchOpensTheChosenClientWhoseCardSavesThroughTheAccountsService()
+        {
+            pgShipmentClientSearch search = AccountingMenu.Open<pgShipmentClientSearch>("Shipment client search");
+            myDataGrid grid = User.FindAll<myDataGrid>(search).Single();
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal(new[] { "Al Amal Co.", "Star Co." }, rows.Select(r => (string)r["SHIP_CLN_NAME_E"]));
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().First().GetCellContent(rows[1]);
+            });
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The card shows svcAcc's client (GetShipmentClient) with its country from FillComboesShipmentClient.
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)search.FloatingWinHst.Windows.Last());
+            pgShipmentClient card = User.FindAll<pgShipmentClient>(window).Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Star Co.", AccountingMenu.Find<TextBox>(card, "txtShipClnNameE").Text);
+                Assert.Equal("065551234", AccountingMenu.Find<TextBox>(card, "txtShipClnPhone").Text);
+                Assert.Equal("Iraq", ((RENVAREX.Entities.OtherEntities.ListOfCombo)AccountingMenu.Find<ComboBox>(card, "cmbCountryId").SelectedItem).NameE);
+            });
+
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtShipClnPhone"), "065559999");
+            AccountingMenu.Click(card, "btnOK");
+            Assert.False(UiThread.Run(() => window.IsOpen));
+        }
+    }
+}
