@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
@@ -94,6 +95,47 @@ namespace RENVAREX.Tests.Acc
             User.Type(AccountingMenu.Find<TextBox>(card, "txtShipClnPhone"), "065559999");
             AccountingMenu.Click(card, "btnOK");
             Assert.False(UiThread.Run(() => window.IsOpen));
+        }
+
+        [Fact]
+        public void AClearanceCodeNeedsItsAccountFromTheSearchThenSavesAndJoinsTheCustomsCentersCodes()
+        {
+            pgClearCodes codes = AccountingMenu.Open<pgClearCodes>("Clearance clear codes");
+            myDataGrid grid = AccountingMenu.Find<myDataGrid>(codes, "dg1");
+            // The first customs center's codes (svcClearCodes GetClrCustomsCenters, GetClrCodesFromCustIdAll).
+            Func<string[]> listed = () => UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<ClrCodAccounts>().Select(c => c.Clr_Cod_Id + " " + c.Clr_Cod_Name_E).ToArray());
+            Assert.Equal(new[] { "1 Clearance fee" }, listed());
+
+            User.Type(AccountingMenu.Find<TextBox>(codes, "sp1txtClrCodSerial"), "2");
+            User.Type(AccountingMenu.Find<TextBox>(codes, "sp1txtClrCodName"), "Storage");
+            TextBox accNum = AccountingMenu.Find<TextBox>(codes, "sp1txtAccNum");
+            User.Type(accNum, "4101");
+            User.Type(AccountingMenu.Find<TextBox>(codes, "sp1txtAccName"), "Clearance revenue");
+            AccountingMenu.Click(codes, "btnAddRow");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.YouHaveToEnterAccountNumber, ShownMessages.Log.Last());
+
+            // An edited account number is looked up on leaving the box (svcSearchVirual ACC_SUB#ALL: one account).
+            User.Type(accNum, "4101");
+            User.Key(accNum, System.Windows.Input.Key.Back);
+            UiThread.Run(() => AccountingMenu.Find<TextBox>(codes, "sp1txtAccName").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            AccountingMenu.Click(codes, "btnAddRow");
+            // svcClearCodes' Save answers the new code's id.
+            Assert.Equal(new[] { "1 Clearance fee", "12 Storage" }, listed());
+        }
+
+        [Fact]
+        public void TheAccountAgeBracketsLoadAndSaveWholeAndShowWhatWasSaved()
+        {
+            pgAccountAgeSetting ages = AccountingMenu.Open<pgAccountAgeSetting>("Account age setting");
+            myDataGrid grid = AccountingMenu.Find<myDataGrid>(ages, "dg1");
+            Func<string[]> listed = () => UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.ACC.AccAccountAge>().Select(a => a.Acc_Age_Id + ":" + a.Acc_Age_From + "-" + a.Acc_Age_To).ToArray());
+            // svcAccountAgeSetting's brackets (GetAllDAccAccountAge); an open end reads as 0.
+            Assert.Equal(new[] { "1:0-30", "2:31-90", "3:91-0" }, listed());
+
+            AccountingMenu.Click(ages, "btnSave");
+            // The grid shows the brackets SaveDObsAccAccountAge answers.
+            Assert.Equal(new[] { "1:0-30", "2:31-90", "3:91-0", "4:0-0" }, listed());
         }
     }
 }
