@@ -137,5 +137,29 @@ namespace RENVAREX.Tests.Acc
             // The grid shows the brackets SaveDObsAccAccountAge answers.
             Assert.Equal(new[] { "1:0-30", "2:31-90", "3:91-0", "4:0-0" }, listed());
         }
+
+        [Fact]
+        public void ABalanceSheetMapChosenInTheSearchLoadsItsLinesAndSavesThemTakingTheirNewIds()
+        {
+            pgAccBlncShtMapSetting map = AccountingMenu.Open<pgAccBlncShtMapSetting>("Balance sheet map setting");
+            AccountingMenu.Click(map, "btnSearch");
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)map.FloatingWinHst.Windows.Last());
+            myDataGrid found = User.FindAll<myDataGrid>(window).Single();
+            UiThread.Run(() => found.SelectedIndex = 0);
+            AccountingMenu.Click(window, "OKButton");
+
+            // The map's lines come from svcAccBlncShtMapSetting (GetAccBlncShtMapFromAccBlncNum).
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(map, "dg1");
+            Func<string[]> listed = () => UiThread.Run(() => ((System.Collections.IEnumerable)lines.ItemsSource).Cast<AccBalanceShtMapAccounts>().Select(l => l.Acc_Blnc_Id + " " + l.Acc_Blnc_Desc_E).ToArray());
+            Assert.Equal(new[] { "11 Assets", "12 Cash" }, listed());
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(map, "txtAccBlncNum").Text));
+
+            // Editing adds the entry row, which the save leaves out; the ids the save answers go to the lines in order.
+            AccountingMenu.Click(map, "btnEdit");
+            Assert.Equal(3, listed().Length);
+            AccountingMenu.Click(map, "btnSave");
+            Assert.Equal(new[] { "21 Assets", "22 Cash" }, listed());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(map, "btnSave").IsEnabled));
+        }
     }
 }
