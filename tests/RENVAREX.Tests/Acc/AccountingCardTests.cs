@@ -161,5 +161,26 @@ namespace RENVAREX.Tests.Acc
             Assert.Equal(new[] { "21 Assets", "22 Cash" }, listed());
             Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(map, "btnSave").IsEnabled));
         }
+
+        [Fact]
+        public void ASalesMansRoundsForADayCanBeFetchedAndSavedButAnEmptyPlanIsNotSaved()
+        {
+            pgAccSalesManRounds rounds = AccountingMenu.Open<pgAccSalesManRounds>("Sales man rounds");
+
+            AccountingMenu.Click(rounds, "btnSave");
+            MessageBoxPopUp refusal = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(HITMessages.ThereIsNoRecordsToSave, UiThread.Run(() => refusal.Message));
+            UiThread.Run(() => refusal.Close());
+
+            // The first sales man and today's week day (svcChartOfAccounts FillComboes_AccSalesManRounds) fetch the
+            // plan GetSalesManRounds_Account holds.
+            AccountingMenu.Click(rounds, "btnGet");
+            myDataGrid grid = AccountingMenu.Find<myDataGrid>(rounds, "dg1");
+            Assert.Equal(new[] { "Salem", "Rami" }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<SalesManRounds_Account>().Select(r => r.Acc_Responsible_Name).ToArray()));
+
+            AccountingMenu.Click(rounds, "btnSave");
+            Assert.Empty(User.OpenChildWindows());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(rounds, "MybusyIndicator").IsBusy));
+        }
     }
 }
