@@ -182,5 +182,34 @@ namespace RENVAREX.Tests.Acc
             Assert.Empty(User.OpenChildWindows());
             Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(rounds, "MybusyIndicator").IsBusy));
         }
+
+        [Fact]
+        public void AnAdminExpenseTotalsItsAmountsAndSavesThemTakingTheIdsTheServiceAnswers()
+        {
+            pgAdminExpenses expenses = AccountingMenu.Open<pgAdminExpenses>("Admin expenses");
+
+            // New: the next number and a row per expense code (svcAdminExpenses GetMaxNumAccAdminExpenses,
+            // GetAllDAccAdminExpensesDefultData), each with the first tax of FillComboes (not billed).
+            AccountingMenu.Click(expenses, "btnNew");
+            myDataGrid grid = AccountingMenu.Find<myDataGrid>(expenses, "dg1");
+            Func<AccAdminExpensesD_Custom[]> rows = () => UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<AccAdminExpensesD_Custom>().ToArray());
+            Assert.Equal("15", UiThread.Run(() => AccountingMenu.Find<TextBox>(expenses, "txtAccAdminExpNum").Text));
+            Assert.Equal(new[] { "Electricity Not billed", "Water Not billed" }, rows().Select(r => r.AccAdminExpensesCode_Custom.Acc_Admin_Exp_Cod_Name_E + " " + r.Law_Com_Name_E));
+
+            AccountingMenu.EditCell(grid, 0, "dg1AccAdminExpDAmount", "200");
+            Assert.Equal(200d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(expenses, "txtAccAdminExpTotal").Text));
+
+            // Paid by cheque (as the screen starts), the bank is wanted first.
+            ValidationSummary summary = User.FindAll<ValidationSummary>(expenses).Single();
+            AccountingMenu.Click(expenses, "btnSave");
+            Assert.Equal(HITMessages.ThisFieldMustBeFill, UiThread.Run(() => summary.DisplayedErrors.Single().Message));
+            Assert.Equal(new[] { "/", "/" }, rows().Select(r => r.Acc_Admin_Exp_D_Id + "/" + r.Acc_Admin_Exp_Id));
+
+            // Paid in cash, only the row with an amount is saved; it takes its detail id from the answer, keyed by its code.
+            User.Click(AccountingMenu.Find<CheckBox>(expenses, "ckbAccAdminExpByChequFlag"));
+            AccountingMenu.Click(expenses, "btnSave");
+            Assert.Equal(new[] { "301/30", "0/0" }, rows().Select(r => r.Acc_Admin_Exp_D_Id + "/" + r.Acc_Admin_Exp_Id));
+            Assert.True(UiThread.Run(() => AccountingMenu.Find<Button>(expenses, "btnEdit").IsEnabled));
+        }
     }
 }

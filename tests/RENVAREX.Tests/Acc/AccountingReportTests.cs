@@ -155,6 +155,22 @@ namespace RENVAREX.Tests.Acc
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
+        /// <summary>Types into a cell of the grid as the user does: the cell's editor, then the edit committed.</summary>
+        public static void EditCell(DataGrid grid, int row, string column, string text)
+        {
+            DataGridColumn col = UiThread.Run(() => grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column));
+            object item = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = row;
+                grid.CurrentColumn = col;
+                Assert.True(grid.BeginEdit());
+                return grid.SelectedItem;
+            });
+            User.Type((TextBox)UiThread.Run(() => col.GetCellContent(item)), text);
+            UiThread.Run(() => grid.CommitEdit());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
         public static void SetDate(UIElement root, string name, DateTime date)
         {
             DatePicker picker = Find<DatePicker>(root, name);
