@@ -211,5 +211,29 @@ namespace RENVAREX.Tests.Acc
             Assert.Equal(new[] { "301/30", "0/0" }, rows().Select(r => r.Acc_Admin_Exp_D_Id + "/" + r.Acc_Admin_Exp_Id));
             Assert.True(UiThread.Run(() => AccountingMenu.Find<Button>(expenses, "btnEdit").IsEnabled));
         }
+
+        [Fact]
+        public void MovingAnAccountsEntriesWantsBothAccountsAndADateInTheEditPeriodThenGoesToTheChartService()
+        {
+            pgMoveFromAccToOtherAcc move = AccountingMenu.Open<pgMoveFromAccToOtherAcc>("Move from accounts to other accounts");
+
+            AccountingMenu.Click(move, "btnSave");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log.Last());
+
+            // Each side's search (svcSearchVirual ACC_SUB#ALL) finds one account and takes it.
+            AccountingMenu.Click(move, "btnSearchAccNumFrom");
+            AccountingMenu.Click(move, "btnSearchAccNumTo");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(move, "dsptxtAccNameTo").Text));
+            AccountingMenu.SetDate(move, "dtpFromDate", new DateTime(1990, 1, 1));
+            AccountingMenu.Click(move, "btnSave");
+            MessageBoxPopUp refusal = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.CantEditOutEditPeriod, UiThread.Run(() => refusal.Message));
+            UiThread.Run(() => refusal.Close());
+
+            UiThread.Run(() => AccountingMenu.Find<DatePicker>(move, "dtpFromDate").SelectedDate = null);
+            AccountingMenu.Click(move, "btnSave");
+            Assert.Empty(User.OpenChildWindows());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(move, "MybusyIndicator").IsBusy));
+        }
     }
 }
