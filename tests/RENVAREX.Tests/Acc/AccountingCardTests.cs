@@ -235,5 +235,38 @@ namespace RENVAREX.Tests.Acc
             Assert.Empty(User.OpenChildWindows());
             Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(move, "MybusyIndicator").IsBusy));
         }
+
+        [Fact]
+        public void ADebitNoticeTotalsItsCreditLinesAndOnceSavedShowsItsAccountAndLinesFromTheVouchersService()
+        {
+            pgNoticeOfTheDebtAndCredit notice = AccountingMenu.Open<pgNoticeOfTheDebtAndCredit>("Notice of the debit");
+
+            // New: the next number after svcVouchers' GetMaxVchrNum; no lines yet, nothing to save.
+            AccountingMenu.Click(notice, "btnNew");
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtVchrNum").Text));
+            AccountingMenu.Click(notice, "btnSave");
+            MessageBoxPopUp refusal = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.DgEmpty, UiThread.Run(() => refusal.Message));
+            UiThread.Run(() => refusal.Close());
+
+            // The notice's account and a line's account are found by their searches (ACC_SUB#ALL).
+            AccountingMenu.Click(notice, "btnSearcAccNum");
+            TextBox lineAcc = AccountingMenu.Find<TextBox>(notice, "sp1txtAccNum");
+            User.Type(lineAcc, "4101");
+            User.Key(lineAcc, System.Windows.Input.Key.Back);
+            User.Type(AccountingMenu.Find<TextBox>(notice, "sp1txtVchrdCredit"), "250");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            AccountingMenu.Click(notice, "btnAddRow");
+            Assert.Equal(250d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtTotal").Text));
+
+            // Reloaded after the save (GetVouchersD_ChequesFromVchrDId), the debit line is the notice's account and the
+            // credit lines are its grid.
+            AccountingMenu.Click(notice, "btnSave");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(notice, "dg1");
+            Assert.Equal(new[] { "11" }, UiThread.Run(() => ((System.Collections.IEnumerable)lines.ItemsSource).Cast<VouchersD_Cheques>().Select(l => l.Acc_Num).ToArray()));
+            Assert.Equal("5101", UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtAccNum").Text));
+            Assert.Equal(300d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtTotal").Text));
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(notice, "btnSave").IsEnabled));
+        }
     }
 }
