@@ -5,7 +5,6 @@ using System.Windows.Data;
 using System.Windows.Input; 
 using System.Windows.Threading;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Entities.Hospital;
 using RENVAREX.Entities.INV;
 using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.BasicEntities;
@@ -122,7 +121,7 @@ namespace RENVAREX.Silverlight.Hos
             if (_CanceledFlag == 1)
             {
                 MessageBoxPopUp o = new MessageBoxPopUp();
-                o.Show(HITMessages.Alert, HITMessages.ErrorEnterAnotherEnteredDate, MyMessageBox.Buttons.Ok);
+                o.Show(HITMessages.Alert, HITMessages.ErrorEnterAnotherEnteredDate, Buttons.Ok);
                 return ;
             }
             //==============================================

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using RENVAREX.Entities.Silver;
-using RENVAREX.Silverlight.Connect;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.INV;
-using RENVAREX.Entities.MOB;
-using RENVAREX.Entities.SUP;
 using RENVAREX.BasicEntities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Entities;
 using RENVAREX.Silverlight.HosHospitalService4;
 using System.Windows.Controls.Primitives;
 
@@ -166,7 +161,7 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     // ScrollViewConnect1 is only assigned when tab 1 gets focus, so any failure
                     // while scrolling to the new last row is swallowed and does not block the add.
-                    dg1.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect1.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -270,7 +265,7 @@ namespace RENVAREX.Silverlight.Hos
                 _obsInvItemsUnits.Add(_OneInvItemsUnits);
                 try
                 {
-                    dg1.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect1.sbVDataGrid.Maximum);
+                    dg1.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect1.sbVDataGrid.Maximum);
                 }
                 catch { }
             }
@@ -537,7 +532,7 @@ namespace RENVAREX.Silverlight.Hos
                 _obsInvItemsAccRef_Accounts.Add(_OneInvItemsAccRef_Accounts);
                 try
                 {
-                    dg3.ScrollToPercent(ScrollMode.AllVertical, ScrollViewConnect3.sbVDataGrid.Maximum);
+                    dg3.ScrollToPercent(ScrollMode.Vertical, ScrollViewConnect3.sbVDataGrid.Maximum);
                 }
                 catch { }
             }

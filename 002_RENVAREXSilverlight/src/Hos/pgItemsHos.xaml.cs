@@ -8,18 +8,12 @@ using RENVAREX.Silverlight.Utilities;
 using System.Linq.Expressions ;
 using System.Collections.ObjectModel;
 using RENVAREX.Entities.Setting;
-using RENVAREX.Silverlight.INVInventoryService ;
 using RENVAREX.Entities.OtherEntities ;
-using RENVAREX.BackOffice.Reports.INVReports ;
-using RENVAREX.Silverlight.INVInventoryService4;
 using RENVAREX.Entities.INV;
-using RENVAREX.Silverlight.SearchControls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.AccAccountsService;
 using RENVAREX.Silverlight.SerSServeService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.HosHospitalService4;
-using RENVAREX.Silverlight.HosHospitalService;
 
 namespace RENVAREX.Silverlight.Hos
 {
@@ -248,7 +242,7 @@ namespace RENVAREX.Silverlight.Hos
             _LangPermSetting = new LangPermSetting(LayoutRoot, _ScreenPerm);
             // The grid key is built from the current date value plus "_dg2", so dg2 gets its own
             // entry in the language and permission settings.
-            _LangPermSetting.AddDG(dg2, ToolsShare.ELargeDate.LARGE_DATE.ToString() + "_dg2");
+            _LangPermSetting.AddDG(dg2, "LARGE_DATE_dg2");
             _LangPermSetting.GetPermCompleted += new System.ComponentModel.AsyncCompletedEventHandler(GetPerm_Completed);
             _LangPermSetting.GetPermAsync();
 

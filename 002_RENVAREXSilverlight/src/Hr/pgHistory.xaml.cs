@@ -17,7 +17,6 @@ using RENVAREX.Silverlight.Qu;
 using RENVAREX.Silverlight.RefFillComboEntityService;
 using RENVAREX.Silverlight.SrchSearchVirualService;
 using RENVAREX.Silverlight.Utilities;
-using Microsoft.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
 using SilverFlow.Controls;
 
