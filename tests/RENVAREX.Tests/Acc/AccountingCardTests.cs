@@ -268,5 +268,33 @@ namespace RENVAREX.Tests.Acc
             Assert.Equal(300d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtTotal").Text));
             Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(notice, "btnSave").IsEnabled));
         }
+
+        [Fact]
+        public void TheVouchersHistoryListsTheNewVouchersFindsAVouchersVersionsByNumberAndOpensOne()
+        {
+            pgHVouchersSearch history = AccountingMenu.Open<pgHVouchersSearch>("Vouchers search");
+            Func<string, string[]> listed = name => UiThread.Run(() => ((System.Collections.IEnumerable)AccountingMenu.Find<myDataGrid>(history, name).ItemsSource).Cast<RENVAREX.Entities.ACC.HAccVouchers>().Select(h => h.Vchr_Num + " " + h.Status).ToArray());
+            // svcVouchers' LoadHAccVouchersAll for the new vouchers.
+            Assert.Equal(new[] { "205 NEW" }, listed("dg3"));
+
+            // An edited number lists that voucher's versions (LoadHVouchersList) on leaving the box.
+            TextBox number = AccountingMenu.Find<TextBox>(history, "txtNum");
+            User.Type(number, "205");
+            User.Key(number, System.Windows.Input.Key.Back);
+            UiThread.Run(() => AccountingMenu.Find<ComboBox>(history, "cmbYear").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid versions = AccountingMenu.Find<myDataGrid>(history, "dg2");
+            Assert.Equal(new[] { "205 MODIFY" }, listed("dg2"));
+
+            Button view = UiThread.Run(() =>
+            {
+                versions.SelectedIndex = 0;
+                return (Button)versions.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg2btnViewDGHeader").GetCellContent(versions.SelectedItem);
+            });
+            User.Click(view);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)history.FloatingWinHst.Windows.Last());
+            Assert.Single(User.FindAll<pgVouchers>(window));
+        }
     }
 }
