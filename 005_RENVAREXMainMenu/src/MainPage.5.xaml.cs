@@ -397,6 +397,36 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 700, 400);
                     }
                     break;
+                case "mnuStatementOfDetailAccount":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgRepStatementOfDetailAccounts(0, "", "");
+                        pg1.OpenScreenFromMainProject += OpenScreenFromRefProject;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 550, 455);
+                    }
+                    break;
+                case "mnuStatementOfMainAccount":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgRepStatementOfMainAccounts("StatementOfMainAccount");
+                        pg1.OpenScreenFromMainProject += OpenScreenFromRefProject;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 600, 500);
+                    }
+                    break;
+                case "mnuTrialBalance":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgRepStatementOfMainAccounts("TrialBalance");
+                        pg1.OpenScreenFromMainProject += OpenScreenFromRefProject;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 600, 500);
+                    }
+                    break;
 
                 // Menu group: Inventory and sales
                 case "mnuInvRecalculateCost":
@@ -2597,6 +2627,26 @@ namespace RENVAREX.MainMenu
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Mnt.pgMntVisitTrans(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuMntConfirm":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgMntConfirm();
+                        pg1.OpenScreenFromMainProject += OpenScreenFromRefProject;
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
+                case "mnuMntPayment":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Mnt.pgMntPayment("Mnt");
+                        pg1.OpenScreenFromMainProject += OpenScreenFromRefProject;
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 900, 550);

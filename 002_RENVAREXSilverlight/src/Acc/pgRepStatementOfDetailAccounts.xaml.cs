@@ -210,6 +210,7 @@ namespace RENVAREX.Silverlight.Acc
             #region  TAB ORDER and Mytool tips
             TabOrder();
 
+            MyValidation();
             MyToolTips();
 
             #endregion
@@ -407,11 +408,11 @@ namespace RENVAREX.Silverlight.Acc
 
             dspcmbCurrency.ItemsSource = lstCurrencies;
             dspcmbCurrency.SelectedValuePath = "Cur_Id";
-            if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.Arabic)
+            if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 dspcmbCurrency.DisplayMemberPath = "Cur_Name_A";
             }
-            else if (_Lng == RENVAREX.Entities.Language.RENVAREXLaneguage.English)
+            else if (_Lng == RENVAREXLaneguage.English)
             {
                 dspcmbCurrency.DisplayMemberPath = "Cur_Name_E";
             }
@@ -523,66 +524,66 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
 
-                openUrl.AppendFormatRenvarex("{0}={1}&", "IsToExcel", ((bool)ckbToExcel.IsChecked).NvlBoolToInt(0).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AccNumFrom", dsptxtAccNumFrom.Text.Trim());
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AccNameFrom", dsptxtAccNameFrom.Text.Trim());
+                openUrl.AppendFormatHit("{0}={1}&", "IsToExcel", ((bool)ckbToExcel.IsChecked).NvlBoolToInt(0).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "AccNumFrom", dsptxtAccNumFrom.Text.Trim());
+                openUrl.AppendFormatHit("{0}={1}&", "AccNameFrom", dsptxtAccNameFrom.Text.Trim());
                 if (ckbSentEmail.IsChecked.Value == true)
                 {
                     // When e-mailing, the To part of the range is filled from the From account.
                     // The mailed statement therefore covers the single From account, whatever the
                     // To boxes hold.
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "AccNumTo", dsptxtAccNumFrom.Text.Trim());
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "AccNameTo", dsptxtAccNameFrom.Text.Trim());
+                    openUrl.AppendFormatHit("{0}={1}&", "AccNumTo", dsptxtAccNumFrom.Text.Trim());
+                    openUrl.AppendFormatHit("{0}={1}&", "AccNameTo", dsptxtAccNameFrom.Text.Trim());
                 }
                 else
                 {
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "AccNumTo", dsptxtAccNumTo.Text.Trim());
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "AccNameTo", dsptxtAccNameTo.Text.Trim());
+                    openUrl.AppendFormatHit("{0}={1}&", "AccNumTo", dsptxtAccNumTo.Text.Trim());
+                    openUrl.AppendFormatHit("{0}={1}&", "AccNameTo", dsptxtAccNameTo.Text.Trim());
                 }
 
 
-                openUrl.AppendFormatRenvarex("{0}={1}&", "FromDate", dspdtpFromDate.Text != "" ? (ToolsShare.Date_To_Char(dspdtpFromDate.Text)) : "");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "ToDate", dspdtpToDate.Text != "" ? (ToolsShare.Date_To_Char(dspdtpToDate.Text)) : "");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "OrderBy", ((int)dspcmbOrderBy.SelectedIndex).Nvl(0));
+                openUrl.AppendFormatHit("{0}={1}&", "FromDate", dspdtpFromDate.Text != "" ? (ToolsShare.Date_To_Char(dspdtpFromDate.Text)) : "");
+                openUrl.AppendFormatHit("{0}={1}&", "ToDate", dspdtpToDate.Text != "" ? (ToolsShare.Date_To_Char(dspdtpToDate.Text)) : "");
+                openUrl.AppendFormatHit("{0}={1}&", "OrderBy", ((int)dspcmbOrderBy.SelectedIndex).Nvl(0));
                 // Despite its name, IsLandscape carries the text "Portrait" or "Landscape" rather
                 // than a flag.
-                openUrl.AppendFormatRenvarex("{0}={1}&", "IsLandscape", (bool)dsprdbPortrait.IsChecked ? "Portrait" : "Landscape");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterOrderKey", ((string)_CostCenterOrderKey).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterId", ((string)_CostCenterId).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterId2", ((string)_CostCenterId2).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterId3", ((string)_CostCenterId3).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterId4", ((string)_CostCenterId4).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CostCenterId5", ((string)_CostCenterId5).Nvl(""));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "Currency", dspcmbCurrency.SelectedValue.Nvl(0m));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CreditType", ((int)dspcmbCredit.SelectedIndex).Nvl(0m));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "Transaction", ((int)dspcmbTransaction.SelectedIndex).Nvl(0m));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "HideDateAndTime", ((bool)dspckbHideDateAndTime.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "IsLandscape", (bool)dsprdbPortrait.IsChecked ? "Portrait" : "Landscape");
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterOrderKey", ((string)_CostCenterOrderKey).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterId", ((string)_CostCenterId).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterId2", ((string)_CostCenterId2).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterId3", ((string)_CostCenterId3).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterId4", ((string)_CostCenterId4).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "CostCenterId5", ((string)_CostCenterId5).Nvl(""));
+                openUrl.AppendFormatHit("{0}={1}&", "Currency", dspcmbCurrency.SelectedValue.Nvl(0m));
+                openUrl.AppendFormatHit("{0}={1}&", "CreditType", ((int)dspcmbCredit.SelectedIndex).Nvl(0m));
+                openUrl.AppendFormatHit("{0}={1}&", "Transaction", ((int)dspcmbTransaction.SelectedIndex).Nvl(0m));
+                openUrl.AppendFormatHit("{0}={1}&", "HideDateAndTime", ((bool)dspckbHideDateAndTime.IsChecked).NvlBoolToInt(0));
                 // The value is copied straight from the special settings, not from a control on
                 // this screen.
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AppearHightWidthCount", RENVAREXCommonDic.SpecialSetting["Appear_Hight_Width_Count"].Nvl(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AddItemsDetToNote", ((bool)dspckbAddItemsDetToNote.IsChecked).NvlBoolToInt(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AddAccNameToNote", ((bool)dspckbAddAccNameToNote.IsChecked).NvlBoolToInt(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AppearChqTable", ((bool)dspckbAppearChqTable.IsChecked).NvlBoolToInt(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AppearCostCentersTable", ((bool)dspckbAppearCostCentersTable.IsChecked).NvlBoolToInt(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "WithDocs", ((bool)ckbWithDocs.IsChecked).NvlBoolToInt(0));
-                openUrl.AppendFormatRenvarex("{0}={1}&", "APP_NAME", "pgRepStatementOfDetailAccounts");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "INDEX", "-1");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "APP_SUB_NAME", "");
-                openUrl.AppendFormatRenvarex("{0}={1}&", "AppearAgingTable", ((bool)dspckbAppearAgingTable.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "AppearHightWidthCount", RENVAREXCommonDic.SpecialSetting["Appear_Hight_Width_Count"].Nvl(0));
+                openUrl.AppendFormatHit("{0}={1}&", "AddItemsDetToNote", ((bool)dspckbAddItemsDetToNote.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "AddAccNameToNote", ((bool)dspckbAddAccNameToNote.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "AppearChqTable", ((bool)dspckbAppearChqTable.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "AppearCostCentersTable", ((bool)dspckbAppearCostCentersTable.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "WithDocs", ((bool)ckbWithDocs.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "APP_NAME", "pgRepStatementOfDetailAccounts");
+                openUrl.AppendFormatHit("{0}={1}&", "INDEX", "-1");
+                openUrl.AppendFormatHit("{0}={1}&", "APP_SUB_NAME", "");
+                openUrl.AppendFormatHit("{0}={1}&", "AppearAgingTable", ((bool)dspckbAppearAgingTable.IsChecked).NvlBoolToInt(0));
 
-                openUrl.AppendFormatRenvarex("{0}={1}&", "ShowLocalAndForeignCurrency", ((bool)dspckbShowLocalAndForeignCurrency.IsChecked).NvlBoolToInt(0));
+                openUrl.AppendFormatHit("{0}={1}&", "ShowLocalAndForeignCurrency", ((bool)dspckbShowLocalAndForeignCurrency.IsChecked).NvlBoolToInt(0));
 
 
 
                 // Sends the selected sales rep id, or an empty value when the -1 entry is
                 // selected. This casts SelectedItem, so an item must be selected.
-                openUrl.AppendFormatRenvarex("{0}={1}&", "CmbSalesManId", ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0m) != -1m ? ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0m).Nvl("") : "");
+                openUrl.AppendFormatHit("{0}={1}&", "CmbSalesManId", ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0m) != -1m ? ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0m).Nvl("") : "");
 
                 // IsPrintOtherLng is added only when checked. Its absence means normal-language
                 // printing.
                 if (ckbPrintOtherLng.IsChecked.Value == true)
                 {
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "IsPrintOtherLng", ((bool)ckbPrintOtherLng.IsChecked).NvlBoolToInt(0).Nvl(""));
+                    openUrl.AppendFormatHit("{0}={1}&", "IsPrintOtherLng", ((bool)ckbPrintOtherLng.IsChecked).NvlBoolToInt(0).Nvl(""));
                 }
 
                 // With gold mode on, IsGold is 1 for cash and kerat, 0 for cash, 2 for kerat and 3
@@ -592,24 +593,24 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     if (dsprdbCashKerat.IsChecked.Value == true)
                     {
-                        openUrl.AppendFormatRenvarex("{0}={1}&", "IsGold", "1");
+                        openUrl.AppendFormatHit("{0}={1}&", "IsGold", "1");
                     }
                     else if (dsprdbCash.IsChecked.Value == true)
                     {
-                        openUrl.AppendFormatRenvarex("{0}={1}&", "IsGold", "0");
+                        openUrl.AppendFormatHit("{0}={1}&", "IsGold", "0");
                     }
                     else if (dsprdbKerat.IsChecked.Value == true)
                     {
-                        openUrl.AppendFormatRenvarex("{0}={1}&", "IsGold", "2");
+                        openUrl.AppendFormatHit("{0}={1}&", "IsGold", "2");
                     }
                     else if (dsprdbWeight.IsChecked.Value == true)
                     {
-                        openUrl.AppendFormatRenvarex("{0}={1}&", "IsGold", "3");
+                        openUrl.AppendFormatHit("{0}={1}&", "IsGold", "3");
                     }
                 }
                 else
                 {
-                    openUrl.AppendFormatRenvarex("{0}={1}&", "IsGold", "0");
+                    openUrl.AppendFormatHit("{0}={1}&", "IsGold", "0");
                 }
 
 
@@ -640,7 +641,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
 
                     // StringBuilder.Remove changes openUrl itself, so this drops the trailing "&"
-                    // that every AppendFormatRenvarex call leaves. The returned reference is the
+                    // that every AppendFormatHit call leaves. The returned reference is the
                     // same builder. Without it the URL would end in an empty parameter.
                     var x = openUrl.Remove(openUrl.Length - 1, 1);
                     Tools.BuildHtmlFormPrint(openUrl.ToString());
@@ -711,10 +712,10 @@ namespace RENVAREX.Silverlight.Acc
         {
 
             CustomValidation valNumeric = new CustomValidation();
-            dsptxtAccNumFrom.SetValidation(valNumeric, ValidationType.StringNoGrid_IsNotEmpty);
-            dsptxtAccNameFrom.SetValidation(valNumeric, ValidationType.StringNoGrid_IsNotEmpty);
-            dsptxtAccNumTo.SetValidation(valNumeric, ValidationType.StringNoGrid_IsNotEmpty);
-            dsptxtAccNameTo.SetValidation(valNumeric, ValidationType.StringNoGrid_IsNotEmpty);
+            dsptxtAccNumFrom.SetValidation(valNumeric, ValidationType.NotNullOnSave);
+            dsptxtAccNameFrom.SetValidation(valNumeric, ValidationType.NotNullOnSave);
+            dsptxtAccNumTo.SetValidation(valNumeric, ValidationType.NotNullOnSave);
+            dsptxtAccNameTo.SetValidation(valNumeric, ValidationType.NotNullOnSave);
 
         }
         /// <summary>
@@ -759,7 +760,7 @@ namespace RENVAREX.Silverlight.Acc
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
                 // The name search matches every word of the typed text anywhere in the Arabic or
                 // English name.
-                vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainsAnd, IsSerchable = true });
+                vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A_MAIN", ColNameE = "ACC_NAME_E_MAIN", ColHeaderA = "الرئيسي", ColHeaderE = "Main", ColWidth = 200 });
                 if (RENVAREXCommonDic.SpecialSetting["Get_Saled_Man_Acc"] == 1)
                 {
@@ -798,7 +799,7 @@ namespace RENVAREX.Silverlight.Acc
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_ID", ColWidth = 0 });
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
                 // The number search matches whole words of the account number.
-                vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.FullWords, IsSerchable = true });
+                vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 vSearchLstColumnInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A_MAIN", ColNameE = "ACC_NAME_E_MAIN", ColHeaderA = "الرئيسي", ColHeaderE = "Main", ColWidth = 200 });
                 if (RENVAREXCommonDic.SpecialSetting["Get_Saled_Man_Acc"] == 1)
@@ -891,7 +892,7 @@ namespace RENVAREX.Silverlight.Acc
             
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                _frmSearch = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.FullWords, "COST_CENTER_ID", vSearchLstColumnInfo);
+                _frmSearch = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.Text, "COST_CENTER_ID", vSearchLstColumnInfo);
                 if (!vIsEmpty)
                 {
                     _frmSearch.SearchValue = dsptxtCostCenterName.Text.Trim();
@@ -899,7 +900,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _frmSearch = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.FullWords, "COST_CENTER_ID", vSearchLstColumnInfo);
+                _frmSearch = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.Number, "COST_CENTER_ID", vSearchLstColumnInfo);
                 if (!vIsEmpty)
                 {
                     _frmSearch.SearchValue = dsptxtCostCenterNum.Text.Trim();

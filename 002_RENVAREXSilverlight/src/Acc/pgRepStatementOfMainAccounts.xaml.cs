@@ -117,10 +117,10 @@ namespace RENVAREX.Silverlight.Acc
             dspcmbStatementType.SetValidationCmb(_renvarex1_1);
             dspcmbLevel.SetValidationCmb(_renvarex1_1);
 
-            dsptxtAccNumFrom.SetValidation(va1_1, ValidationType.Text_Empty);
-            dsptxtAccNameFrom.SetValidation(va1_1, ValidationType.Text_Empty);
-            dsptxtAccNumTo.SetValidation(va1_1, ValidationType.Text_Empty);
-            dsptxtAccNameTo.SetValidation(va1_1, ValidationType.Text_Empty);
+            dsptxtAccNumFrom.SetValidation(va1_1, ValidationType.NotNullOnSave);
+            dsptxtAccNameFrom.SetValidation(va1_1, ValidationType.NotNullOnSave);
+            dsptxtAccNumTo.SetValidation(va1_1, ValidationType.NotNullOnSave);
+            dsptxtAccNameTo.SetValidation(va1_1, ValidationType.NotNullOnSave);
 
         }
 
@@ -658,7 +658,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.ContainsNextWordBeginning, IsSerchable = true });
+                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 ctrlSearchLargeData = new SearchLargeData("ACC_MAIN", "ALL", "ACC_ID", Columns, vWhereStr);
                 if (!vIsEmpty)
@@ -679,7 +679,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartWithOneOfWords, IsSerchable = true });
+                Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
                 Columns.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
 
@@ -1157,7 +1157,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 ChildWindow1 winSearch = new ChildWindow1();
                 SearchLargeData ctrlSearchLargeData = new SearchLargeData("ACC_MAIN", "ALL", "ACC_NUM@الرقم",
-                       "ACC_NUM@No", SearchMode.Contains, "ACC_ID", Columns);
+                       "ACC_NUM@No", SearchMode.Text, "ACC_ID", Columns);
                 ctrlSearchLargeData.SearchValue = dsptxtAccNumFrom.Text;
                 ctrlSearchLargeData.ChildWindowHosted = winSearch;
                 winSearch.rootGrid.Children.Add(ctrlSearchLargeData);
@@ -1210,7 +1210,7 @@ namespace RENVAREX.Silverlight.Acc
 
                     FloatingWindow1 winSearch = new FloatingWindow1();
                     SearchLargeData ctrlSearchLargeData = new SearchLargeData("ACC_MAIN", "ALL", "ACC_NAME_A@الاسم",
-                           "ACC_NAME_E@Name", SearchMode.ContainsNextWordBeginning, "ACC_ID", Columns);
+                           "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", Columns);
                     ctrlSearchLargeData.SearchValue = dsptxtAccNameFrom.Text;
                     ctrlSearchLargeData.FloatingWindowHosted = winSearch;
                     winSearch.rootGrid.Children.Add(ctrlSearchLargeData);
@@ -1218,7 +1218,7 @@ namespace RENVAREX.Silverlight.Acc
                     winSearch.Height = 400;
                     FloatingWinHst.Add(winSearch);
                     winSearch.Title = "Window " + "";
-                    winSearch.IconText = winSearch.Title;
+                    winSearch.IconText = (string)winSearch.Title;
                     ctrlSearchLargeData.Closed += new EventHandler(frmSearchLargeDataAcc_Closed);
 
                     winSearch.Show();
@@ -1337,7 +1337,7 @@ namespace RENVAREX.Silverlight.Acc
             SearchLargeData ctrlSearchLargeData = null;
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                ctrlSearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.ContainsNextWordBeginning, "COST_CENTER_ID", Columns);
+                ctrlSearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NAME_A@الاسم", "COST_CENTER_NAME_E@No", SearchMode.Text, "COST_CENTER_ID", Columns);
                 if (!vIsEmpty)
                 {
                     ctrlSearchLargeData.SearchValue = dsptxtCostCenterName.Text.Trim();
@@ -1345,7 +1345,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                ctrlSearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.ContainsNextWordBeginning, "COST_CENTER_ID", Columns);
+                ctrlSearchLargeData = new SearchLargeData("COST_CENTER", "ALL", "COST_CENTER_NUM@الاسم", "COST_CENTER_NUM@No", SearchMode.Text, "COST_CENTER_ID", Columns);
                 if (!vIsEmpty)
                 {
                     ctrlSearchLargeData.SearchValue = dsptxtCostCenterNum.Text.Trim();
@@ -1436,7 +1436,7 @@ namespace RENVAREX.Silverlight.Acc
             Columns.Add(new SearchColumnInfo { ColNameA = "MY_AREA_ID", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             Columns.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NUM", ColHeaderA = "رقم المنطقة", ColHeaderE = "Area no", ColWidth = 100 });
-            Columns.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.ContainsNextWordBeginning, IsSerchable = true, IsFocused = true });
+            Columns.Add(new SearchColumnInfo { ColNameA = "MY_AREA_NAME_A", ColNameE = "MY_AREA_NAME_E", ColHeaderA = "اسم المنطقة", ColHeaderE = "Area name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             Columns.Add(new SearchColumnInfo { ColNameA = "MAIN_NAME_A", ColNameE = "MAIN_NAME_E", ColHeaderA = "اسم الرئيسي", ColHeaderE = "Main name", ColWidth = 200 });
 
             FloatingWindow1 winSearch = new FloatingWindow1();

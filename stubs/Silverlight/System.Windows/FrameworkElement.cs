@@ -280,7 +280,11 @@ namespace System.Windows
             {
                 foreach (BindingExpression expression in new List<BindingExpression>(element._Bindings.Values))
                 {
-                    expression.Refresh();
+                    // A binding with its own Source reads the same object wherever the element stands.
+                    if (expression.ParentBinding.Source == null)
+                    {
+                        expression.Refresh();
+                    }
                 }
             }
             foreach (UIElement child in element.LogicalChildren)

@@ -11,9 +11,7 @@ using System.Collections.ObjectModel;
 using RENVAREX.Silverlight.Models;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Entities.Dto;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.SecuritySyncScreen;
 using SilverFlow.Controls;
 
 namespace RENVAREX.Silverlight.Reference.Print
@@ -166,7 +164,7 @@ namespace RENVAREX.Silverlight.Reference.Print
             try
             {
                 #region string result = Tools.IsErrorEntity 29
-                string result = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+                string result = Tools.IsErrorEntity(e.Result);
                 if (result != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -411,7 +409,7 @@ namespace RENVAREX.Silverlight.Reference.Print
                     ColHeaderE = "Name",
                     ColWidth = 200,
                     IsSerchable = true,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Like
+                    SearchMode = SearchMode.Text
                 });//4
             }
             else if (type == "NUM")
@@ -423,7 +421,7 @@ namespace RENVAREX.Silverlight.Reference.Print
                     ColHeaderE = "Number",
                     ColWidth = 100,
                     IsSerchable = true,
-                    SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Equal
+                    SearchMode = SearchMode.Number
                 });//3
                 SetSerColInfo.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo()
                 {

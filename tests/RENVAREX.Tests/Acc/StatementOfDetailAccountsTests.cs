@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Silverlight.Acc;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Acc
+{
+    /// <summary>
+    /// The statement of detail accounts (menu Statement of detail account): it wants an account range before it
+    /// prints; the From account its search finds (svcSearchVirual's ACC_SUB#ALL_SOA) is copied into To, and the print
+    /// posts the report page's form with the range and the filters.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class StatementOfDetailAccountsTests
+    {
+        [Fact]
+        public void TheStatementWantsAnAccountThenPostsTheRangeItsSearchFinds()
+        {
+            pgRepStatementOfDetailAccounts report = AccountingMenu.Open<pgRepStatementOfDetailAccounts>("Statement of detail account");
+
+            AccountingMenu.Click(report, "btnPrint");
+            Assert.DoesNotContain(ShownMessages.Log, l => l.StartsWith("Page: submit"));
+
+            AccountingMenu.Click(report, "btnSearchAccNumFrom");
+            Assert.Equal("Al Noor Co.", UiThread.Run(() => AccountingMenu.Find<TextBox>(report, "dsptxtAccNameTo").Text));
+            AccountingMenu.Click(report, "btnPrint");
+            Assert.Contains("RepScreen=pgRepStatementOfDetailAccounts&IsToExcel=0&AccNumFrom=120101&AccNameFrom=Al Noor Co.&AccNumTo=120101&AccNameTo=Al Noor Co.&", ShownMessages.Log.Last());
+            Assert.EndsWith("&CmbSalesManId=&IsGold=0", ShownMessages.Log.Last());
+        }
+    }
+}
