@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Windows.Controls;
 using RENVAREX;
+using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Law;
 using SilverlightStandIn;
 using Xunit;
@@ -8,13 +10,26 @@ using Xunit;
 namespace RENVAREX.Tests.Law
 {
     /// <summary>
-    /// Case expenses (menu Case expenses): New clears the form, asks svcLawyers for the next number and turns Save
+    /// Case expenses (menu Case expenses): one row per expense code (svcLawyers GetAllDCaseExpensesDefultData); New clears the form, asks svcLawyers for the next number and turns Save
     /// into Cancel until rows are entered. The law cards (case expenses, contracts, expenses receipt, payment) refuse
     /// Edit and Delete while no record is loaded; the receipt refuses to print.
     /// </summary>
     [Collection("MainMenu app")]
     public class CaseExpensesTests
     {
+        [Fact]
+        public void TheGridHoldsAZeroRowPerExpenseCode()
+        {
+            pgCaseExpenses page = LawFamilyMenu.Open<pgCaseExpenses>("Law", "Case expenses");
+
+            UiThread.Run(() =>
+            {
+                LawCaseExpensesD[] rows = LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<LawCaseExpensesD>().ToArray();
+                Assert.Equal(new[] { "Court fees", "Notification fees" }, rows.Select(r => r.LawCaseExpensesCode.Cas_Exp_Cod_Name_E));
+                Assert.All(rows, r => Assert.Equal((double?)0, r.Cas_Exp_D_Amount));
+            });
+        }
+
         [Fact]
         public void NewStartsAnEntryWhoseSaveCancelsBackToViewing()
         {
