@@ -2499,6 +2499,24 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 800, 500);
                     }
                     break;
+                case "mnuTransBonExpenses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trns.pgTransBonExpenses();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1000, 600);
+                    }
+                    break;
+                case "mnuTransInvoice":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Trns.pgTransInvoice();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1000, 600);
+                    }
+                    break;
 
                 // Menu group: Truck queues
                 case "mnuQuTrucksRep":

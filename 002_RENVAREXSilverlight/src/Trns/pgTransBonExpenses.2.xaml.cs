@@ -27,11 +27,11 @@ namespace RENVAREX.Silverlight.Trns
         {
             // The search runs only when the text was changed since focus arrived; leaving the box
             // without typing does not reopen it.
-            if (_TextChangedFlag==true)
+            if (_TextChangedFlag.Value==true)
             {
                 _AccSearchCaller = "COMBINED";
                 SearchAcc(false, "Name", "COMBINED");
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
         #region Acc
@@ -49,13 +49,13 @@ namespace RENVAREX.Silverlight.Trns
 
            if (vType.ToUpper() == "Num".ToUpper())
             {
-                vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.StartsWith, IsSerchable = true, IsFocused = true });
+                vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+                vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 window = new FloatingWindow1();
@@ -140,10 +140,10 @@ namespace RENVAREX.Silverlight.Trns
         #region TransTruck
         private void txtTrnsTrckNum_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 SearchTrck();
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
@@ -192,10 +192,10 @@ namespace RENVAREX.Silverlight.Trns
             vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_ID", ColWidth = 0 });
             vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "COM_ID_TRNS_EXP_TYPE", ColWidth = 0 });
-            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
 
-            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
-            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = SearchMode.StartsWith, IsSerchable = true });
+            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+            vSearchColumnsInfo.Add(new SearchColumnInfo { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
            
 
             FloatingWindow1 window = new FloatingWindow1();
@@ -413,7 +413,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 // Scrolling to the end brings the new row into view; a failure here is ignored
                 // because the line is already saved.
-                dg1.ScrollToPercent(ScrollMode.ToEnd, _ScrollViewConnect.sbVDataGrid.Maximum);
+                dg1.ScrollToPercent(ScrollMode.Vertical, _ScrollViewConnect.sbVDataGrid.Maximum);
             }
             catch { }
 

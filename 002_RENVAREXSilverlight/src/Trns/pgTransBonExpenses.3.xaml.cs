@@ -299,13 +299,13 @@ namespace RENVAREX.Silverlight.Trns
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == MyCustomEnums.SearchType.Num.ToString().ToUpper())
             {
-                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.NumberEquals, IsSerchable = true, IsFocused = true });
+                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == MyCustomEnums.SearchType.Name.ToString().ToUpper())
             {
                 columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = MyCustomEnums.SearchMode.StringContains, IsSerchable = true, IsFocused = true });
+                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 floatingWindow = new Controls.FloatingWindow1();
@@ -440,13 +440,13 @@ namespace RENVAREX.Silverlight.Trns
             columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20 });
             if (vType.ToUpper() == MyCustomEnums.SearchType.Num.ToString().ToUpper())
             {
-                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.NumberEquals, IsSerchable = true, IsFocused = true });
+                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == MyCustomEnums.SearchType.Name.ToString().ToUpper())
             {
                 columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = MyCustomEnums.SearchMode.StringContains, IsSerchable = true, IsFocused = true });
+                columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 floatingWindow = new Controls.FloatingWindow1();
@@ -518,12 +518,12 @@ namespace RENVAREX.Silverlight.Trns
             columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_ID_FROM", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_ID_TO", ColWidth = 0 });
             columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_ID", ColWidth = 0 });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM_FROM", ColHeaderA = "تحميل من رقم", ColHeaderE = "Loading from no.", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringLike, IsSerchable = true, IsFocused = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringContains, IsSerchable = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM_TO", ColHeaderA = "تحميل الى رقم", ColHeaderE = "Loading To no.", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringLike, IsSerchable = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringContains, IsSerchable = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "مادة رقم", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringLike, IsSerchable = true });
-            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = MyCustomEnums.SearchMode.StringContains, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM_FROM", ColHeaderA = "تحميل من رقم", ColHeaderE = "Loading from no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM_TO", ColHeaderA = "تحميل الى رقم", ColHeaderE = "Loading To no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "مادة رقم", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            columns.Add(new SearchColumnInfo { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
 
             FloatingWindow1 floatingWindow = new Controls.FloatingWindow1();
             SearchLargeData frmSearchOneColumn = null;

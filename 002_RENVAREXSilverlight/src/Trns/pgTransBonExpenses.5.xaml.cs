@@ -490,11 +490,11 @@ namespace RENVAREX.Silverlight.Trns
             // when the search window closes.
             _SearchArea.Add(new SearchColumnInfo { ColNameA = "TRNS_BON_EXP_ID", ColWidth = 0 });
             _SearchArea.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
-            _SearchArea.Add(new SearchColumnInfo { ColNameA = "TRNS_BON_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "no.", ColWidth = 100, SearchMode = SearchMode.NumericEqual, IsSerchable = true, IsFocused = true });
+            _SearchArea.Add(new SearchColumnInfo { ColNameA = "TRNS_BON_EXP_NUM", ColHeaderA = "الرقم", ColHeaderE = "no.", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
 
             _SearchArea.Add(new SearchColumnInfo { ColNameA = "TRNS_BON_EXP_DATE", ColHeaderA = "التاريخ", ColHeaderE = "Date", ColWidth = 120, SearchMode = SearchMode.Date, IsSerchable = true });
-            _SearchArea.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 100, SearchMode = SearchMode.NumericEqual, IsSerchable = true });
-            _SearchArea.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 200, SearchMode = SearchMode.CharLike, IsSerchable = true });
+            _SearchArea.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColHeaderA = "رقم الحساب", ColHeaderE = "Cont num", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
+            _SearchArea.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "اسم العميل", ColHeaderE = "Customer name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
 
 

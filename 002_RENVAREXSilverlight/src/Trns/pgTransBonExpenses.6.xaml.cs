@@ -166,7 +166,7 @@ namespace RENVAREX.Silverlight.Trns
             // Resets the save button to its Save state for the loaded record.
             _CancelWithNoRows = 0;
             imgSave.Source = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Save.png", UriKind.Relative));
-            btlSave.Text = RENVAREX.MessagesResources.RENVAREXMessages.Save;
+            btlSave.Text = RENVAREXMessages.Save;
             #endregion
             #region " Calculate "
             CalculateSum();
@@ -716,7 +716,7 @@ namespace RENVAREX.Silverlight.Trns
             sv1.IsEnabled = true;
             try
             {
-                sv1.ScrollToPercentSV(ScrollMode.Percent1, _ScrollViewConnect.sbSV.Minimum);
+                sv1.ScrollToPercentSV(ScrollMode.Vertical, _ScrollViewConnect.sbSV.Minimum);
             }
             catch { }
             sv1.IsEnabled = _bTemp;

@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Trns
             string _ErrMsg;
             try
             {
-                _ErrMsg = RENVAREX.Silverlight.Utilities.Tools.IsErrorEntity(e.Result);
+                _ErrMsg = Tools.IsErrorEntity(e.Result);
                 // Anything other than the literal "CONTINUE" is an error text to show; the busy
                 // indicator must be cleared first or the page stays blocked.
                 if (_ErrMsg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_ErrMsg); return; }

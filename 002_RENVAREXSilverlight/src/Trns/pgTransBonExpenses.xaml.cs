@@ -323,17 +323,17 @@ namespace RENVAREX.Silverlight.Trns
             sp1txtTrnsTrckNum.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsBonExpDDriver.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsBonExpDDriverPhone.SetValidation(CV1, ValidationType.NotNullOnSave);
-            sp1txtTrnsBonExpDBonNum.SetValidation(CV1, ValidationType.OutSpecialChar);
-            sp1txtTrnsBonExpDMnfstNum.SetValidation(CV1, ValidationType.OutSpecialChar);
+            sp1txtTrnsBonExpDBonNum.SetValidation(CV1, ValidationType.NotNullOnSave);
+            sp1txtTrnsBonExpDMnfstNum.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1dtpTrnsBonExpDBonDate.SetValidationDtp(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsBonExpDCnt.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsBonExpDLdWt.SetValidation(CV1, ValidationType.Integer);
             sp1txtTrnsBonExpDUnldWt.SetValidation(CV1, ValidationType.Integer);
-            sp1txtTrnsLdUnldNumFrom.SetValidation(CV1, ValidationType.OutBlockChar);
+            sp1txtTrnsLdUnldNumFrom.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsLdUnldNameFrom.SetValidation(CV1, ValidationType.NotNullOnSave);
-            sp1txtTrnsLdUnldNumTo.SetValidation(CV1, ValidationType.OutBlockChar);
+            sp1txtTrnsLdUnldNumTo.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsLdUnldNameTo.SetValidation(CV1, ValidationType.NotNullOnSave);
-            sp1txtTrnsItmNum.SetValidation(CV1, ValidationType.OutBlockChar);
+            sp1txtTrnsItmNum.SetValidation(CV1, ValidationType.NotNullOnSave);
             sp1txtTrnsItmName.SetValidation(CV1, ValidationType.NotNullOnSave);
 
 

@@ -178,17 +178,17 @@ namespace RENVAREX.Silverlight.Trns
             dtpTrnsInvDate.SetValidationDtp(custVal, ValidationType.NotNullOnSave);
             txtAccNum.SetValidation(custVal, ValidationType.NotNullOnSave);
             txtAccName.SetValidation(custVal, ValidationType.NotNullOnSave);
-            sp1txtTrnsInvDMnfstNum.SetValidation(custVal, ValidationType.Int32);
-            sp1txtTrnsInvDBonNum.SetValidation(custVal, ValidationType.Int32);
+            sp1txtTrnsInvDMnfstNum.SetValidation(custVal, ValidationType.Integer);
+            sp1txtTrnsInvDBonNum.SetValidation(custVal, ValidationType.Integer);
             sp1txtTrnsInvDCnt.SetValidation(custVal, ValidationType.NotNullOnSave);
             sp1txtTrnsInvDLdWt.SetValidation(custVal, ValidationType.Numeric);
             sp1txtTrnsInvDUnldWt.SetValidation(custVal, ValidationType.Numeric);
 
-            sp1txtTrnsLdUnldNumFrom.SetValidation(custVal, ValidationType.Double);
+            sp1txtTrnsLdUnldNumFrom.SetValidation(custVal, ValidationType.Numeric);
             sp1txtTrnsLdUnldNameFrom.SetValidation(custVal, ValidationType.NotNullOnSave);
-            sp1txtTrnsLdUnldNumTo.SetValidation(custVal, ValidationType.Double);
+            sp1txtTrnsLdUnldNumTo.SetValidation(custVal, ValidationType.Numeric);
             sp1txtTrnsLdUnldNameTo.SetValidation(custVal, ValidationType.NotNullOnSave);
-            sp1txtTrnsItmNum.SetValidation(custVal, ValidationType.Double);
+            sp1txtTrnsItmNum.SetValidation(custVal, ValidationType.Numeric);
             sp1txtTrnsItmName.SetValidation(custVal, ValidationType.NotNullOnSave);
 
             sp1txtTrnsInvDAmount.SetValidation(custVal, ValidationType.Numeric);
@@ -291,7 +291,7 @@ namespace RENVAREX.Silverlight.Trns
                     ColHeaderA = "الرقم",
                     ColHeaderE = "Number",
                     ColWidth = 100,
-                    SearchMode = SearchMode.RandomExtentSearch,
+                    SearchMode = SearchMode.Text,
                     IsSerchable = true,
                     IsFocused = true
                 });
@@ -322,7 +322,7 @@ namespace RENVAREX.Silverlight.Trns
                     ColHeaderA = "الاسم",
                     ColHeaderE = "Name",
                     ColWidth = 200,
-                    SearchMode = SearchMode.FirstPartOfWordOnly,
+                    SearchMode = SearchMode.NumberBeginning,
                     IsSerchable = true,
                     IsFocused = true
                 });

@@ -30,13 +30,13 @@ namespace RENVAREX.Silverlight.Trns
             // match on the name. Any other value leaves only the id and RowNo columns.
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.EqualTo, IsSerchable = true, IsFocused = true });
+                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true, IsFocused = true });
                 lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
+                lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
             }
             var objFloatingWindow = new FloatingWindow1();
             SearchLargeData uscSearchGrid = null;
@@ -108,14 +108,14 @@ namespace RENVAREX.Silverlight.Trns
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_ID_FROM", ColWidth = 0 });
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_ID_TO", ColWidth = 0 });
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_ID", ColWidth = 0 });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_FROM", ColHeaderA = "تحميل من رقم", ColHeaderE = "Loading from no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true, IsFocused = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_FROM", ColHeaderA = "تحميل من رقم", ColHeaderE = "Loading from no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_FROM", ColHeaderA = "تحميل من اسم", ColHeaderE = "Loading from name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_TO", ColHeaderA = "تحميل الى رقم", ColHeaderE = "Loading To no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NUM_TO", ColHeaderA = "تحميل الى رقم", ColHeaderE = "Loading To no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_LD_UNLD_NAME_A_TO", ColHeaderA = "تحميل الى اسم", ColHeaderE = "Loading To name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "مادة رقم", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.Contains, IsSerchable = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = RENVAREX.Entities.OtherEntities.SearchMode.NumberBeginning, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NUM", ColHeaderA = "مادة رقم", ColHeaderE = "Item no.", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_ITM_NAME_A", ColNameE = "TRNS_ITM_NAME_E", ColHeaderA = "مادة اسم", ColHeaderE = "Item name", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
             var objFloatingWindow = new FloatingWindow1();
             SearchLargeData uscSearchGrid = null;

@@ -412,9 +412,9 @@ namespace RENVAREX.Silverlight.Trns
             // the close handler reads.
             lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_ID", ColWidth = 0 });
             lstCol.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.StartAt, IsSerchable = true, IsFocused = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.StartAt, IsSerchable = true });
-            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = SearchMode.Normal, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_NUM", ColHeaderA = "رقم الشاحنة", ColHeaderE = "Truck no.", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER", ColHeaderA = "السائق", ColHeaderE = "Driver", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+            lstCol.Add(new SearchColumnInfo() { ColNameA = "TRNS_TRCK_DRIVER_PHONE", ColHeaderA = "تلفون", ColHeaderE = "Phone", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             FloatingWindow1 ChildWindow = new FloatingWindow1();
             SearchLargeData frm = null;

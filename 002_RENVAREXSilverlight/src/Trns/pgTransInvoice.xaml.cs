@@ -180,7 +180,7 @@ namespace RENVAREX.Silverlight.Trns
         {
             try
             {
-                string _ResultErrors = Utilities.Tools.IsErrorEntity(e.Result);
+                string _ResultErrors = Tools.IsErrorEntity(e.Result);
                 if (_ResultErrors != "CONTINUE")
                 {
                     // A service error resets the pending-call count to zero so later completions

@@ -68,19 +68,19 @@ namespace RENVAREX.Silverlight.Trns
 
             // A Trns_Inv_D_Id of 0 is what ClearStackPanelFields leaves for a new row; a non-zero
             // id comes from a row picked for editing.
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Id = ToolsShare.Nvl(_TrnsInvDId);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Bon_Exp_D_Id = ToolsShare.Nvl(_TrnsBonExpDId);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_Id = ToolsShare.Nvl(_TrnsInvId);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Trck_Id = ToolsShare.Nvl(_TrnsTrckId);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Ld_Unld_Id_From = ToolsShare.Nvl(_TrnsLdUnldIdFrom);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Ld_Unld_Id_To = ToolsShare.Nvl(_TrnsLdUnldIdTo);
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Itm_Id = ToolsShare.Nvl(_TrnsItmId);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Id = ToolsShare.Nvl(_TrnsInvDId, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Bon_Exp_D_Id = ToolsShare.Nvl(_TrnsBonExpDId, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_Id = ToolsShare.Nvl(_TrnsInvId, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Trck_Id = ToolsShare.Nvl(_TrnsTrckId, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Ld_Unld_Id_From = ToolsShare.Nvl(_TrnsLdUnldIdFrom, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Ld_Unld_Id_To = ToolsShare.Nvl(_TrnsLdUnldIdTo, 0m);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Itm_Id = ToolsShare.Nvl(_TrnsItmId, 0m);
             _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Mnfst_Num = ToolsShare.Nvl(sp1txtTrnsInvDMnfstNum.Text , 0);
             _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Bon_Num = ToolsShare.Nvl(sp1txtTrnsInvDBonNum.Text , 0);
             #region Get TRNS_BON_TYPE_ID
             // This assumes the bon type combo always has a selection; ClearStackPanelFields sets
             // it to index 0 for that reason.
-            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Bon_Type_Id = ToolsShare.Nvl(((ListOfCombo)sp1cmbTrnsBonTypeId.SelectedItem).Id);
+            _TransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Bon_Type_Id = ToolsShare.Nvl(((ListOfCombo)sp1cmbTrnsBonTypeId.SelectedItem).Id, 0m);
             #endregion
             #region Get TRNS_BON_TYPE_NAME_A
             _TransInvoiceD_LdUnld_Itm.Trns_Bon_Type_Name_A = ToolsShare.Nvl(((ListOfCombo)sp1cmbTrnsBonTypeId.SelectedItem).NameA, "");
@@ -200,9 +200,9 @@ namespace RENVAREX.Silverlight.Trns
             double? _vTotalSum = new double();
             foreach (TransInvoiceD_LdUnld_Itm _vTransInvoiceD_LdUnld_Itm in _obsTransInvoiceD_LdUnld_Itm)
             {
-                _vTotalSum = _vTotalSum + ToolsShare.Nvl(_vTransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Total); ;
+                _vTotalSum = _vTotalSum + ToolsShare.Nvl(_vTransInvoiceD_LdUnld_Itm.TransInvoiceD.Trns_Inv_D_Total, 0d); ;
             }
-            txtTrnsInvTotal.Text = ToolsShare.Nvl(_vTotalSum).ToString(CommonValues.DigitFormat);
+            txtTrnsInvTotal.Text = ToolsShare.Nvl(_vTotalSum, 0d).ToString(CommonValues.DigitFormat);
         }
 
         /// <summary>
@@ -219,13 +219,13 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _TransInvoice_Acc.TransInvoice = new TransInvoice();
             }
-            _TransInvoice_Acc.TransInvoice.Acc_Id = ToolsShare.Nvl(_AccId);
-            _TransInvoice_Acc.TransInvoice.Acc_Id_Combined = ToolsShare.Nvl(_AccIdCombined);
+            _TransInvoice_Acc.TransInvoice.Acc_Id = ToolsShare.Nvl(_AccId, 0m);
+            _TransInvoice_Acc.TransInvoice.Acc_Id_Combined = ToolsShare.Nvl(_AccIdCombined, 0m);
 
             _TransInvoice_Acc.TransInvoice.Trns_Inv_Note = ToolsShare.Nvl(txtTrnsInvNote.Text, "");  
             _TransInvoice_Acc.TransInvoice.Trns_Inv_Num = ToolsShare.Nvl(txtTrnsInvNum.Text , 0);
             _TransInvoice_Acc.TransInvoice.Trns_Inv_Date = ToolsShare.Date_To_Char(dtpTrnsInvDate.Text);
-            _TransInvoice_Acc.TransInvoice.Trns_Bon_Type_Id = ToolsShare.Nvl(((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id);
+            _TransInvoice_Acc.TransInvoice.Trns_Bon_Type_Id = ToolsShare.Nvl(((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id, 0m);
             // The header total is read back from the text box that CalculateSum fills, so
             // CalculateSum has to run first for the total to be current.
             _TransInvoice_Acc.TransInvoice.Trns_Inv_Total = ToolsShare.Nvl(txtTrnsInvTotal.Text , 0);
@@ -366,12 +366,12 @@ namespace RENVAREX.Silverlight.Trns
                             MybusyIndicator.IsBusy = true;
                             var _vsvcTransClient = HitWcfFactory.Create<svcTransClient>();
                             _vsvcTransClient.GetTransGetBonsCompleted += new EventHandler<GetTransGetBonsCompletedEventArgs>(GetTransGetBons_Completed);
-                            _vsvcTransClient.GetTransGetBonsAsync(ToolsShare.Nvl(_TrnsInvId)
-                                                              , ToolsShare.Nvl(_AccId)
-                                                              , ToolsShare.Nvl(_AccIdCombined)
+                            _vsvcTransClient.GetTransGetBonsAsync(ToolsShare.Nvl(_TrnsInvId, 0m)
+                                                              , ToolsShare.Nvl(_AccId, 0m)
+                                                              , ToolsShare.Nvl(_AccIdCombined, 0m)
                                                               , ToolsShare.Nvl(_DtpDateFrom, "")
                                                               , ToolsShare.Nvl(_DtpDateTo, "")
-                                                              , ToolsShare.Nvl(((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id));
+                                                              , ToolsShare.Nvl(((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id, 0m));
                         }
                         break;
                     }
@@ -475,14 +475,14 @@ namespace RENVAREX.Silverlight.Trns
             _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 20.0 });
             if (vType.ToUpper() == "Num".ToUpper())
             {
-                _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, SearchMode = SearchMode.StartsWith, IsSerchable = true, IsFocused = true });
+                _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
                 _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0 });
                 
             }
             else if (vType.ToUpper() == "Name".ToUpper())
             {
                 _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100.0 });
-                _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode = SearchMode.Contains, IsSerchable = true, IsFocused = true });
+                _SearchColumnInfos.Add(new SearchColumnInfo { ColNameA = "TRNS_LD_UNLD_NAME_A", ColNameE = "TRNS_LD_UNLD_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200.0, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
 
             FloatingWindow1 _window = new FloatingWindow1();

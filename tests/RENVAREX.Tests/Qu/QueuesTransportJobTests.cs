@@ -102,5 +102,28 @@ namespace RENVAREX.Tests.Qu
             click(2);
             Assert.Equal("0", seat(2));
         }
+
+        [Fact]
+        public void TheTrucksReportTakesEachTruckOnceAndPrintsOnlyWithTrucksOrAllTrucks()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransTrucksRep>("Transport", "Trans trucks report");
+            TextBox truck = UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == "sp1txtTrnsTrckNum").Single());
+            System.Func<string, Button> button = name => UiThread.Run(() => User.FindAll<Button>(page, b => b.Name == name).Single());
+
+            User.Click(button("btnPrint"));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("Page: submit"));
+
+            User.Type(truck, "12");
+            User.Click(button("btnAddRow"));
+            User.Type(truck, "12");
+            User.Click(button("btnAddRow"));
+            DataGrid grid = UiThread.Run(() => User.FindAll<DataGrid>(page, g => g.Name == "dg1").Single());
+            Assert.Equal(new[] { "12" }, UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.TRNS.TransTrucks>().Select(t => t.Trns_Trck_Num).ToArray()));
+
+            User.Click(button("btnPrint"));
+            string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
+            Assert.Contains("RepScreen=pgTransTrucksRep&", post);
+            Assert.Contains("&Type=Total&", post);
+        }
     }
 }

@@ -17,8 +17,10 @@ namespace RENVAREX.Tests.Qu
     public class QueuesTransportMenuTests
     {
         [Theory]
+        [InlineData("Transport", "Trans bon expenses", "pgTransBonExpenses")]
         [InlineData("Transport", "Trans bon report", "pgTransBonRep")]
         [InlineData("Transport", "Trans get bons", "pgTransGetBons")]
+        [InlineData("Transport", "Trans invoice", "pgTransInvoice")]
         [InlineData("Transport", "Trans items search", "pgTransItemsSearch")]
         [InlineData("Transport", "Trans loading unloading search", "pgTransLoadingUnloadingSearch")]
         [InlineData("Transport", "Trans price list search", "pgTransPriceListSearch")]
