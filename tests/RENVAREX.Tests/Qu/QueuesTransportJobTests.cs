@@ -52,6 +52,26 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void TheCarTypeSearchEditOpensTheCardOfTheChosenType()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarTypeSearch>("Vehicle movement", "Car type search");
+            DataGrid grid = UiThread.Run(() => User.FindAll<DataGrid>(page, g => g.Name == "dg1").Single());
+            Button edit = UiThread.Run(() =>
+            {
+                MovCarTypes truck = grid.ItemsSource.Cast<MovCarTypes>().ElementAt(1);
+                grid.SelectedItem = truck;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().ElementAt(1).GetCellContent(truck);
+            });
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+
+            var card = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Mov.pgMovCarTypes>()).Single());
+            Assert.Equal("شاحنة", Text(card, "txtMovCarTypeNameA"));
+            Assert.Equal("Truck", Text(card, "txtMovCarTypeNameE"));
+        }
+
+        [Fact]
         public void ANewTicketTakesTheNextNumberAndTheRoundTimeAndPricesItsCount()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicTicket>("Truck queues", "Tickets ticket");
@@ -72,6 +92,17 @@ namespace RENVAREX.Tests.Qu
             User.Key(count, Key.Back);
             User.Type(UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == "txtTicSit").Single()), "");
             Assert.Equal(37.5.ToString(CommonValues.DigitFormat), Text(page, "txtTicTotalPrice"));
+        }
+
+        [Fact]
+        public void ANewTransportInvoiceTakesTheServiceNumberAndItsSaveCancelsUntilItHasLines()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransInvoice>("Transport", "Trans invoice");
+            User.Click(UiThread.Run(() => User.FindAll<Button>(page, b => b.Name == "btnNew").Single()));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("18", Text(page, "txtTrnsInvNum"));
+            Assert.Equal(HITMessages.Cancel, UiThread.Run(() => User.FindAll<TextBlock>(page, b => b.Name == "btlSave").Single().Text));
         }
 
         [Fact]
