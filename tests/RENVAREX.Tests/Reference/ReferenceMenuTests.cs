@@ -106,6 +106,85 @@ namespace RENVAREX.Tests.Reference
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
 
+        [Theory]
+        [InlineData("Agents search", "pgAgents")]
+        [InlineData("Air lines search", "pgAirLines")]
+        [InlineData("Air ports search", "pgAirPorts")]
+        [InlineData("Banks search", "pgBanks")]
+        [InlineData("Cars search", "pgCars")]
+        [InlineData("Cheques states search", "pgChqStates")]
+        [InlineData("Cities search", "pgCities")]
+        [InlineData("Clearances search", "pgClearances")]
+        [InlineData("Client search", "pgClient")]
+        [InlineData("Client type search", "pgClientType")]
+        [InlineData("Common types search", "pgCommonTypes")]
+        [InlineData("Commons search", "pgCommons")]
+        [InlineData("Containers type search", "pgContainersType")]
+        [InlineData("Countries search", "pgCountries")]
+        [InlineData("Currencies search", "pgCurrencies")]
+        [InlineData("Declaration company search", "pgDecCompany")]
+        [InlineData("Department search", "pgDepartment")]
+        [InlineData("Additional amount search", "pgInvAdditionalAmount")]
+        [InlineData("Brands cards search", "pgBrandsCards")]
+        [InlineData("Items colors search", "pgInvItemsColors")]
+        [InlineData("Items groups item search", "pgItemsGroupsItm")]
+        [InlineData("Reference cards search", "pgReferenceCards")]
+        [InlineData("Shipment reference search", "pgShipmentReference")]
+        [InlineData("Units shipping search", "pgUnitsShipping")]
+        [InlineData("Vessel agent search", "pgVesselAgent")]
+        [InlineData("Voucher type search", "pgVoucherType")]
+        public void TheSearchsAddOpensANewCard(string caption, string card)
+        {
+            FloatingWindow1 window = Open(caption, null);
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            FloatingWindowHost host = UiThread.Run(() => window.FloatingWindowHost);
+            var opened = UiThread.Run(() => User.OpenChildWindows().Select(w => w.GetType().Name)
+                .Concat(host.Windows.OfType<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.Select(c => c.GetType().Name))).ToList());
+            Assert.Contains(card, opened);
+            Assert.DoesNotContain("ErrorWindow", opened);
+        }
+
+        [Fact]
+        public void TheCountryCardAddedFromTheSearchSavesThroughItsServiceAndCloses()
+        {
+            ChildWindow card = AddCountry();
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            User.Type(box("txtCountryNum"), "12");
+            User.Type(box("txtCountryNameA"), "الاردن");
+            User.Type(box("txtCountryNameE"), "Jordan");
+
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+            Assert.DoesNotContain(card, User.OpenChildWindows());
+        }
+
+        [Fact]
+        public void TheCountryCardWhoseDeleteTheServiceRefusesStaysOpenWithTheError()
+        {
+            ChildWindow card = AddCountry();
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtCountryId").Single(), "5");
+
+            // The stand-in deletes no row (0), which the card shows as a failed delete.
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Contains(ShownMessages.Log, m => m.Contains("Erroe in delete"));
+            Assert.Contains(card, User.OpenChildWindows());
+        }
+
+        private static ChildWindow AddCountry()
+        {
+            FloatingWindow1 window = Open("Countries search", "pgCountriesSearch");
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return User.OpenChildWindows().Single(w => w.GetType().Name == "pgCountries");
+        }
+
         private static FloatingWindow1 Open(string caption, string page)
         {
             MainPage main = MainMenuApp.Start("2", 30);
@@ -117,7 +196,10 @@ namespace RENVAREX.Tests.Reference
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
             FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => host.Windows.Single());
-            Assert.Contains(page, UiThread.Run(() => window.rootGrid.Children.Select(c => c.GetType().Name).ToList()));
+            if (page != null)
+            {
+                Assert.Contains(page, UiThread.Run(() => window.rootGrid.Children.Select(c => c.GetType().Name).ToList()));
+            }
             return window;
         }
     }
