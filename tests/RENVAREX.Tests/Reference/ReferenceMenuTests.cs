@@ -177,6 +177,32 @@ namespace RENVAREX.Tests.Reference
             Assert.Contains(card, User.OpenChildWindows());
         }
 
+        [Fact]
+        public void TheCurrencysRatesButtonOpensTheRatesOfTheChosenCurrency()
+        {
+            FloatingWindow1 window = Open("Currencies search", "pgCurrenciesSearch");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Button rates = UiThread.Run(() =>
+            {
+                var currencies = (System.Collections.IList)grid.ItemsSource;
+                Assert.Equal("Dinar", ((RENVAREX.Entities.Reference.GenCurrencies)currencies[0]).Cur_Name_E);
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Last().GetCellContent(currencies[0]);
+            });
+
+            User.Click(rates);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            var page = User.OpenChildWindows().SelectMany(w => User.FindAll<RENVAREX.Silverlight.Reference.Currencies.pgRate>(w)).Single();
+            ComboBox currency = User.FindAll<ComboBox>(page, c => c.Name == "cmbCurName").Single();
+            myDataGrid rows = User.FindAll<myDataGrid>(page, g => g.Name == "dg1").Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Dinar", ((ListOfCombo)currency.SelectedItem).NameE);
+                Assert.Equal(1.41, ((System.Collections.Generic.IEnumerable<RENVAREX.Entities.Reference.GenRates>)rows.ItemsSource).Single().Rate_Amount);
+            });
+        }
+
         private static ChildWindow AddCountry()
         {
             FloatingWindow1 window = Open("Countries search", "pgCountriesSearch");
