@@ -203,6 +203,28 @@ namespace RENVAREX.Tests.Reference
             });
         }
 
+        [Fact]
+        public void TheCountriesSearchsEditOpensTheCardOfTheChosenCountry()
+        {
+            FloatingWindow1 window = Open("Countries search", "pgCountriesSearch");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource is AsyncVirtualizingCollection, 30), TreeText.Screen());
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                Assert.Equal("Jordan", (string)rows[0]["COUNTRY_NAME_E"]);
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().Single().GetCellContent(rows[0]);
+            });
+
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgCountries");
+            Assert.Equal("5", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtCountryId").Single().Text));
+            Assert.Equal("Jordan", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtCountryNameE").Single().Text));
+        }
+
         private static ChildWindow AddCountry()
         {
             FloatingWindow1 window = Open("Countries search", "pgCountriesSearch");
