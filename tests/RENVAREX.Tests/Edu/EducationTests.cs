@@ -227,5 +227,32 @@ namespace RENVAREX.Tests.Edu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log);
         }
+
+        [Fact]
+        public void AClassesPaymentDaysTakeNoMoreDaysThanItsLevelsLessons()
+        {
+            pgEduClasses card = Open<pgEduClasses>("Classes");
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel1").SelectedValue = 10m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel2").SelectedValue = 11m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(card, "btnEduClsPaymentDays"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = card.FloatingWinHst;
+            pgEduClsPaymentDays days = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduClsPaymentDays>().Single());
+
+            // Level one has 12 lessons: 5 days go in, 8 more would make 13.
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "2");
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "5");
+            User.Click(Part<Button>(days, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "3");
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "8");
+            User.Click(Part<Button>(days, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.MoreThenLsnNum + "12", Alert());
+            UiThread.Run(() => Assert.Single(Part<myDataGrid>(days, "dg1").ItemsSource.Cast<object>()));
+        }
     }
 }
