@@ -254,5 +254,26 @@ namespace RENVAREX.Tests.Edu
             Assert.Equal(RENVAREXMessages.MoreThenLsnNum + "12", Alert());
             UiThread.Run(() => Assert.Single(Part<myDataGrid>(days, "dg1").ItemsSource.Cast<object>()));
         }
+
+        [Fact]
+        public void ANewExtraFeeIsNumberedAndSavedOnlyWithItsNameAndPrice()
+        {
+            pgEduExtraFeesSearch search = Open<pgEduExtraFeesSearch>("Extra fees search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduExtraFees fee = UiThread.Run(() => User.OpenChildWindows().OfType<pgEduExtraFees>().Single());
+            UiThread.Run(() => Assert.Equal("1", Part<TextBox>(fee, "txtExtraFeesNum").Text));
+
+            User.Click(Part<Button>(fee, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(2, Part<ValidationSummary>(fee, "validationSummary").DisplayedErrors.Count));
+            Assert.Contains(fee, UiThread.Run(() => User.OpenChildWindows()));
+
+            User.Type(Part<TextBox>(fee, "txtExtraFeesNameA"), "الكتب");
+            User.Type(Part<TextBox>(fee, "txtExtraFeesPrice"), "15");
+            User.Click(Part<Button>(fee, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(fee, UiThread.Run(() => User.OpenChildWindows()));
+        }
     }
 }
