@@ -275,5 +275,15 @@ namespace RENVAREX.Tests.Edu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.DoesNotContain(fee, UiThread.Run(() => User.OpenChildWindows()));
         }
+
+        [Fact]
+        public void TheMainClassesSearchAddsOnlyUnderAChosenCourse()
+        {
+            pgEduMainClassesSearch search = Open<pgEduMainClassesSearch>("Main classes search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.EmptyCrsId, Alert());
+            Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
+        }
     }
 }
