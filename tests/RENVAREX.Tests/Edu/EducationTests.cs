@@ -227,5 +227,63 @@ namespace RENVAREX.Tests.Edu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log);
         }
+
+        [Fact]
+        public void AClassesPaymentDaysTakeNoMoreDaysThanItsLevelsLessons()
+        {
+            pgEduClasses card = Open<pgEduClasses>("Classes");
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel1").SelectedValue = 10m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel2").SelectedValue = 11m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(card, "btnEduClsPaymentDays"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = card.FloatingWinHst;
+            pgEduClsPaymentDays days = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduClsPaymentDays>().Single());
+
+            // Level one has 12 lessons: 5 days go in, 8 more would make 13.
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "2");
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "5");
+            User.Click(Part<Button>(days, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "3");
+            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "8");
+            User.Click(Part<Button>(days, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.MoreThenLsnNum + "12", Alert());
+            UiThread.Run(() => Assert.Single(Part<myDataGrid>(days, "dg1").ItemsSource.Cast<object>()));
+        }
+
+        [Fact]
+        public void ANewExtraFeeIsNumberedAndSavedOnlyWithItsNameAndPrice()
+        {
+            pgEduExtraFeesSearch search = Open<pgEduExtraFeesSearch>("Extra fees search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduExtraFees fee = UiThread.Run(() => User.OpenChildWindows().OfType<pgEduExtraFees>().Single());
+            UiThread.Run(() => Assert.Equal("1", Part<TextBox>(fee, "txtExtraFeesNum").Text));
+
+            User.Click(Part<Button>(fee, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(2, Part<ValidationSummary>(fee, "validationSummary").DisplayedErrors.Count));
+            Assert.Contains(fee, UiThread.Run(() => User.OpenChildWindows()));
+
+            User.Type(Part<TextBox>(fee, "txtExtraFeesNameA"), "الكتب");
+            User.Type(Part<TextBox>(fee, "txtExtraFeesPrice"), "15");
+            User.Click(Part<Button>(fee, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(fee, UiThread.Run(() => User.OpenChildWindows()));
+        }
+
+        [Fact]
+        public void TheMainClassesSearchAddsOnlyUnderAChosenCourse()
+        {
+            pgEduMainClassesSearch search = Open<pgEduMainClassesSearch>("Main classes search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.EmptyCrsId, Alert());
+            Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
+        }
     }
 }
