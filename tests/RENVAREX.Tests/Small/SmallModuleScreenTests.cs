@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Ast;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Cos;
 using RENVAREX.Silverlight.Wh;
@@ -84,6 +85,33 @@ namespace RENVAREX.Tests.Small
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(UiThread.Run(() => RENVAREXMessagesNew.OK), Shown());
             Assert.DoesNotContain(window, UiThread.Run(() => host.Windows.ToList()));
+        }
+
+        [Fact]
+        public void ThePlaceSearchsAddOpensAPlaceCardThatNeedsItsNameAndReportsASaveTheServerRefused()
+        {
+            pgAstPlaceSearch search = Show(() => new pgAstPlaceSearch(), out FloatingWindowHost host);
+            User.Click(User.FindAll<Button>(search, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindow1 window = UiThread.Run(() => host.Windows.OfType<FloatingWindow1>().Single(w => w.rootGrid.Children.OfType<pgAstPlace>().Any()));
+            pgAstPlace card = UiThread.Run(() => window.rootGrid.Children.OfType<pgAstPlace>().Single());
+            Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
+            ValidationSummary summary = User.FindAll<ValidationSummary>(card).Single();
+
+            // The English name is required in English; nothing is sent without it.
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtAstPlaceNum").Single(), "4");
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.NotEmpty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
+            Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+
+            // With it the place is sent; SaveAstPlaces answering no id means the save failed, and the card stays open.
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtAstPlaceNameE").Single(), "Store room");
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
+            Assert.Equal("Error in Saving", Shown());
+            Assert.Contains(window, UiThread.Run(() => host.Windows.ToList()));
         }
 
         [Fact]
