@@ -37,6 +37,9 @@ namespace RENVAREX.Silverlight
         /// <summary>The search grids' row-number column.</summary>
         public const string RowNo = "RowNo";
 
+        /// <summary>The main page's floating window host, for pages that take it when created.</summary>
+        public static SilverFlow.Controls.FloatingWindowHost floatWindowObject;
+
         private static string _AppLogIn = "";
         public static string AppLogIn
         {

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using RENVAREX.Silverlight.Utilities;
-using System.Windows.Graphics;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Entities.OtherEntities;
@@ -212,14 +211,14 @@ namespace RENVAREX.Silverlight.Qu
         void MyValidation()
         {
             CustomValidation _Val = new CustomValidation();
-            Extensions.SetValidation(txtTicBusNum, _Val, ValidationType.NotEmpty);
-            Extensions.SetValidation(txtCmpName, _Val, ValidationType.NotEmpty);
-            Extensions.SetValidation(txtTicBusChairsNum, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusChairsNumR, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusChairsNumL, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusRowsNum, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusLastRowsChairs, _Val, ValidationType.Short);
-            Extensions.SetValidation(txtTicBusNextToDriverChairs, _Val, ValidationType.Short);
+            Extensions.SetValidation(txtTicBusNum, _Val, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtCmpName, _Val, ValidationType.NotNullOnSave);
+            Extensions.SetValidation(txtTicBusChairsNum, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusChairsNumR, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusChairsNumL, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusRowsNum, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusLastRowsChairs, _Val, ValidationType.Numeric);
+            Extensions.SetValidation(txtTicBusNextToDriverChairs, _Val, ValidationType.Numeric);
         }
 
         void TabOrder()
@@ -449,7 +448,7 @@ namespace RENVAREX.Silverlight.Qu
 
             list.Add(new SearchColumnInfo() { ColNameA = "CMP_ID", ColWidth = 0 });
             list.Add(new SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 0 });
-            list.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", IsSerchable = true, SearchMode = SearchMode.StartWith, ColWidth = 200 });
+            list.Add(new SearchColumnInfo() { ColNameA = "CMP_NAME_A", ColNameE = "CMP_NAME_E", ColHeaderA = "الشركة", ColHeaderE = "Companies", IsSerchable = true, SearchMode = SearchMode.NumberBeginning, ColWidth = 200 });
             FloatingWindow1 floatSearchWinHosted = new FloatingWindow1();
             SearchLargeData _WUCSrcCities = null;
             _WUCSrcCities = new SearchLargeData("TICKET", "COMPANIES", "CMP_ID", list, null);
