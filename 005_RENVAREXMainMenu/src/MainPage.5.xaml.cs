@@ -427,6 +427,26 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 600, 500);
                     }
                     break;
+                case "mnuTrucks":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgTrucks(0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 920, 600);
+                    }
+                    break;
+                case "mnuQuTrucksSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Acc.pgTrucksSearch();
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 800, 500);
+                    }
+                    break;
 
                 // Menu group: Inventory and sales
                 case "mnuInvRecalculateCost":

@@ -16,6 +16,7 @@ using RENVAREX.Silverlight.Utilities;
 using SilverFlow.Controls;
 using Newtonsoft.Json;
 using RENVAREX.Silverlight.Search;
+using RENVAREX.Silverlight.RefTrucksService;
 using System.Globalization;
 using RENVAREX.Entities.ACC;
 
@@ -570,37 +571,37 @@ namespace RENVAREX.Silverlight.Acc
         private void MyValidation()
         {
             CustomValidation customValidation = new CustomValidation();
-            Extensions.SetValidationDtp(dtpTrckNotBlockDate, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidationDtp(dtpTrckNotBlockDate, customValidation, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(txtTrckNum, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidation(txtTrckNum, customValidation, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(txtTrckTrckWeight, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckTrckWeight, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckLength, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckLength, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckSize, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckSize, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckMnfcturYear, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckMnfcturYear, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckHight, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckHight, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckWeight, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckWeight, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckUprightWeight, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckUprightWeight, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtTrckWidth, customValidation, RENVAREX.Silverlight.Controls.ValidationType.None);
+            Extensions.SetValidation(txtTrckWidth, customValidation, ValidationType.Numeric);
 
-            Extensions.SetValidation(txtAccNum, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidation(txtAccNum, customValidation, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(sp1txtTrkPayNum, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidation(sp1txtTrkPayNum, customValidation, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(sp1txtTrkPayPayment, customValidation, RENVAREX.Silverlight.Controls.ValidationType.IntNull);
+            Extensions.SetValidation(sp1txtTrkPayPayment, customValidation, ValidationType.Integer);
 
-            Extensions.SetValidation(sp1txtVchrNum, customValidation, RENVAREX.Silverlight.Controls.ValidationType.IntNull);
+            Extensions.SetValidation(sp1txtVchrNum, customValidation, ValidationType.Integer);
 
-            Extensions.SetValidation(sp2txtTrkVilNum, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidation(sp2txtTrkVilNum, customValidation, ValidationType.NotNullOnSave);
 
-            Extensions.SetValidation(sp2txtTrkVilViolation, customValidation, RENVAREX.Silverlight.Controls.ValidationType.HasValue);
+            Extensions.SetValidation(sp2txtTrkVilViolation, customValidation, ValidationType.NotNullOnSave);
 
             CustomValidationRENVAREX sp1dtpTrkPayFromDateF = new CustomValidationRENVAREX();
             sp1dtpTrkPayFromDateF.customDel = sp1dtpTrkPayFromDate_Validation;
@@ -1431,7 +1432,7 @@ namespace RENVAREX.Silverlight.Acc
             if (vType.ToUpper() == "Name".ToUpper())
             {
                 vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
+                vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 frm = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", vCols);
 
                 if (!vIsEmpty)
@@ -1445,7 +1446,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Equal, IsSerchable = true });
+                vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Number, IsSerchable = true });
                 vCols.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frm = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", vCols);
                 if (!vIsEmpty)

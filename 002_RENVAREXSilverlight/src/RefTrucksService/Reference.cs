@@ -11,21 +11,21 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         void EndDoWork(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/FillComboes", ReplyAction="http://tempuri.org/IsvcTrucks/FillComboesResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/FillComboesOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/FillComboesOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="FillComboesResult")]
         System.IAsyncResult BeginFillComboes(System.AsyncCallback callback, object asyncState);
         
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> EndFillComboes(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/SaveM", ReplyAction="http://tempuri.org/IsvcTrucks/SaveMResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/SaveMOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/SaveMOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="SaveMResult")]
         System.IAsyncResult BeginSaveM(RENVAREX.Entities.Reference.GenTrucks genTrucks, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenTrucksPayment> obsGenTrucksPayment, System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenTrucksViolation> obsGenTrucksViolation, System.Collections.ObjectModel.ObservableCollection<RENVAREX.BasicEntities.DeletedEntityInfo> obsDeletedEntityInfo, System.AsyncCallback callback, object asyncState);
         
         string EndSaveM(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/SaveD", ReplyAction="http://tempuri.org/IsvcTrucks/SaveDResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/SaveDOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/SaveDOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="SaveDResult")]
         System.IAsyncResult BeginSaveD(RENVAREX.Entities.Reference.GenTrucksPayment genTrucksPayment, System.AsyncCallback callback, object asyncState);
         
@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         System.Nullable<decimal> EndDelete(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetGenTrucksFromTrckId", ReplyAction="http://tempuri.org/IsvcTrucks/GetGenTrucksFromTrckIdResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetGenTrucksFromTrckIdOperationFaultContractFaul" +
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetGenTrucksFromTrckIdOperationFaultContractFaul" +
             "t", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetGenTrucksFromTrckIdResult")]
         System.IAsyncResult BeginGetGenTrucksFromTrckId(decimal trckId, System.AsyncCallback callback, object asyncState);
@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenTrucks> EndGetGenTrucksFromTrckId(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetGenTrucks_AccFromTrckId", ReplyAction="http://tempuri.org/IsvcTrucks/GetGenTrucks_AccFromTrckIdResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetGenTrucks_AccFromTrckIdOperationFaultContractF" +
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetGenTrucks_AccFromTrckIdOperationFaultContractF" +
             "ault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetGenTrucks_AccFromTrckIdResult")]
         System.IAsyncResult BeginGetGenTrucks_AccFromTrckId(decimal trckId, System.AsyncCallback callback, object asyncState);
@@ -53,14 +53,14 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.GenTrucks_Acc> EndGetGenTrucks_AccFromTrckId(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetCountTrucks", ReplyAction="http://tempuri.org/IsvcTrucks/GetCountTrucksResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetCountTrucksOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetCountTrucksOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetCountTrucksResult")]
         System.IAsyncResult BeginGetCountTrucks(string trckNum, System.AsyncCallback callback, object asyncState);
         
         int EndGetCountTrucks(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetTrucksPayment_VchrFromTrckId", ReplyAction="http://tempuri.org/IsvcTrucks/GetTrucksPayment_VchrFromTrckIdResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetTrucksPayment_VchrFromTrckIdOperationFaultContr" +
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetTrucksPayment_VchrFromTrckIdOperationFaultContr" +
             "actFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetTrucksPayment_VchrFromTrckIdResult")]
         System.IAsyncResult BeginGetTrucksPayment_VchrFromTrckId(decimal trckId, System.AsyncCallback callback, object asyncState);
@@ -68,7 +68,7 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.TrucksPayment_Vchr> EndGetTrucksPayment_VchrFromTrckId(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetGenTrucksViolationFromDriverId", ReplyAction="http://tempuri.org/IsvcTrucks/GetGenTrucksViolationFromDriverIdResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetGenTrucksViolationFromDriverIdOperationFau" +
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetGenTrucksViolationFromDriverIdOperationFau" +
             "ltContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetGenTrucksViolationFromDriverIdResult")]
         System.IAsyncResult BeginGetGenTrucksViolationFromDriverId(decimal trck_Id, System.AsyncCallback callback, object asyncState);
@@ -76,14 +76,14 @@ namespace RENVAREX.Silverlight.RefTrucksService {
         System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.Reference.GenTrucksViolation> EndGetGenTrucksViolationFromDriverId(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetMaxTrckEdition", ReplyAction="http://tempuri.org/IsvcTrucks/GetMaxTrckEditionResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetMaxTrckEditionOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetMaxTrckEditionOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetMaxTrckEditionResult")]
         System.IAsyncResult BeginGetMaxTrckEdition(System.AsyncCallback callback, object asyncState);
         
         string EndGetMaxTrckEdition(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IsvcTrucks/GetTrckEditionCount", ReplyAction="http://tempuri.org/IsvcTrucks/GetTrckEditionCountResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.BasicEntities.OperationFaultContract), Action="http://tempuri.org/IsvcTrucks/GetTrckEditionCountOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
+        [System.ServiceModel.FaultContractAttribute(typeof(RENVAREX.RENVAREXServerExceptions), Action="http://tempuri.org/IsvcTrucks/GetTrckEditionCountOperationFaultContractFault", Name="OperationFaultContract", Namespace="http://schemas.datacontract.org/2004/07/RENVAREX.BasicEntities")]
         [return: System.ServiceModel.MessageParameterAttribute(Name="GetTrckEditionCountResult")]
         System.IAsyncResult BeginGetTrckEditionCount(string trckEdition, decimal trckId, System.AsyncCallback callback, object asyncState);
         

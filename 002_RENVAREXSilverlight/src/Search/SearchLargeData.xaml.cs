@@ -31,6 +31,7 @@ namespace RENVAREX.Silverlight.Search
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm;
         public SearchBasic _SrchBsic;
+        public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
         private bool _FirstTime;
         private Control _FirstControl;
         private int _FirstControlFlag;
