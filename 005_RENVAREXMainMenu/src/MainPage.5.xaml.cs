@@ -1005,6 +1005,75 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuGoldInvoicesCashBuy":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.CashBuy, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuGoldInvoicesCashSale":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.CashSale, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuGoldInvoicesDebitBuy":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.DebitBuy, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuGoldInvoicesDebitSale":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.DebitSale, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuGoldInvoicesSaleAndBuy":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.SellingAndBuying, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuGoldInvoicesTransfers":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgGoldInvoices((int)RENVAREX.Silverlight.Gold.GoldInvoiceVouchType.Transfers, "", 0, 0);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWindowHosted = window1;
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
+                case "mnuHGldInvoiceSearch":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Gold.pgHGldInvoiceSearch(0, 0, "");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 1029, 550);
+                    }
+                    break;
 
                 // Menu group: Car trade
                 case "mnuCarCommission":

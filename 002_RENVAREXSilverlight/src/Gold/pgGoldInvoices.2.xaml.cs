@@ -3,11 +3,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Resources;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Gold;
-using RENVAREX.UI.Helpers;
-using RENVAREX.Silverlight.Flow;
 using System.ServiceModel;
 namespace RENVAREX.Silverlight.Gold
 {
@@ -284,7 +281,7 @@ namespace RENVAREX.Silverlight.Gold
             {
                 // The first entry of the result is tested for an error. Any string other than
                 // "CONTINUE" is shown to the user and stops processing.
-                string strErrorMessage = RENVAREX.Silverlight.Flow.Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.ListOfCombo>(e.Result.FirstOrDefault());
+                string strErrorMessage = Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.ListOfCombo>(e.Result.FirstOrDefault());
                 if (strErrorMessage != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -486,7 +483,7 @@ namespace RENVAREX.Silverlight.Gold
             {
                 // The error check works the same way as for the combo lists. "CONTINUE" means the
                 // lines can be used.
-                string strErrorMessage = RENVAREX.Silverlight.Flow.Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.GoldInvoiceD_Accounts>(e.Result.FirstOrDefault());
+                string strErrorMessage = Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.GoldInvoiceD_Accounts>(e.Result.FirstOrDefault());
                 if (strErrorMessage != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;

@@ -5,14 +5,9 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Silverlight.Common.ConfirmPublic;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Controls.BusyAnimation;
 using RENVAREX.Silverlight.GoldInvoicesService;
-using RENVAREX.Silverlight.ReportsSrv;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.Utilities.Communication;
-using RENVAREX.Silverlight.Utilities.General;
 
 namespace RENVAREX.Silverlight.Gold
 {
@@ -27,28 +22,28 @@ namespace RENVAREX.Silverlight.Gold
             //Add the CustomValidation Rules
             CustomValidation _CustomValidation = new CustomValidation();
 
-            txtRateAmount.SetValidation(_CustomValidation, ValidationType.Decimal);
-            sp4txtTotalDisAddDebitS.SetValidation(_CustomValidation, ValidationType.Decimal);
-            sp4txtTotalDisAddDebit.SetValidation(_CustomValidation, ValidationType.Decimal);
-            sp4txtTotalDisAddCreditS.SetValidation(_CustomValidation, ValidationType.Decimal);
-            sp4txtTotalDisAddCredit.SetValidation(_CustomValidation, ValidationType.Decimal);
+            txtRateAmount.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp4txtTotalDisAddDebitS.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp4txtTotalDisAddDebit.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp4txtTotalDisAddCreditS.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp4txtTotalDisAddCredit.SetValidation(_CustomValidation, ValidationType.Numeric);
 
             #region from dg1( sp1)
 
             sp1txtAccNum.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
             sp1txtAccName.SetValidation(_CustomValidation, ValidationType.NotNullOnSave);
-            sp1txtGldInvdPrice.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdFPrice.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldQuantity.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdDebit.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdFDebit.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdCredit.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdFCredit.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdDebitS.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdCreditS.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdDebitW.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdCreditW.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
-            sp1txtGldInvdKerat.SetValidation(_CustomValidation, ValidationType.NumericFreeFormat);
+            sp1txtGldInvdPrice.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdFPrice.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldQuantity.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdDebit.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdFDebit.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdCredit.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdFCredit.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdDebitS.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdCreditS.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdDebitW.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdCreditW.SetValidation(_CustomValidation, ValidationType.Numeric);
+            sp1txtGldInvdKerat.SetValidation(_CustomValidation, ValidationType.Numeric);
 
             #endregion
 

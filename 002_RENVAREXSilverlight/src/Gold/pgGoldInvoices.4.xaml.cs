@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls;
 using SilverFlow.Controls;
 using RENVAREX.BasicEntities;
-using RENVAREX.Entities.BasicEntities;
-using RENVAREX.Entities.FixedVariables;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.GoldInvoicesService;
-using RENVAREX.Silverlight.Helper;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Utilities;
 
@@ -357,7 +353,7 @@ namespace RENVAREX.Silverlight.Gold
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
 
             messageBox.Closed += new System.EventHandler(messageBox_Closed);
-            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, RENVAREX.AlertMessageBox.Buttons.YesNoCancel);
+            messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
         }
 
         private void btnSearch_Click(object sender, RoutedEventArgs e)
@@ -383,11 +379,11 @@ namespace RENVAREX.Silverlight.Gold
             
             if (_VoucherTypes == 903)
             {
-                frmSearch = new SearchLargeData("GOLD_INVOICES", "ALL", "GLD_INV_NUM@الرقم", "GLD_INV_DATE@التاريخ", SearchMode.WithKeyWords, "GLD_INV_ID", ColList, whereSql); 
+                frmSearch = new SearchLargeData("GOLD_INVOICES", "ALL", "GLD_INV_NUM@الرقم", "GLD_INV_DATE@التاريخ", SearchMode.FullText, "GLD_INV_ID", ColList, whereSql); 
             }
             else
             {
-                frmSearch = new SearchLargeData("GOLD_INVOICES", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.WithKeyWords, "GLD_INV_ID", ColList, whereSql);
+                frmSearch = new SearchLargeData("GOLD_INVOICES", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.FullText, "GLD_INV_ID", ColList, whereSql);
             }
             
             // The busy state set here is cleared either by the load completion or in

@@ -6,17 +6,8 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using RENVAREX.BasicEntities;
 using RENVAREX.Entities.OtherEntities;
-using HIT.Model.CurrencyService;
-using RENVAREX.UI.Lng.Silver;
-using HIT.Service.GoldService;
-using RENVAREX.UI.Lng.Presentation;
 using RENVAREX.Silverlight.Gold;
 using RENVAREX.Silverlight.Utilities;
-using Fo = RENVAREX.Silverlight.ModelFormat.GoldFormat.GoldInvoices;
-using FMyo = RENVAREX.Silverlight.ModelFormat.GoldFormat.GoldInvoices.MasterDetailedModelFormat;
-using FyoWC = RENVAREX.Silverlight.ModelFormat.GoldFormat.GoldInvoices.MasterDetailedModelFormat.WithOut_CustomersModelFormat;
-using FyfWC = RENVAREX.Silverlight.Finance.pgReceiptTickets.MasterDetailedModelFormat.WithOut_CustomersModelFormat;
-using FspInV = RENVAREX.Silverlight.ModelFormat.SpInvoice;
 
 
 namespace RENVAREX.Silverlight.Gold

@@ -6,7 +6,6 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Search;
 using System.Collections.Generic;
-using RENVAREX.Entities.Silver;
 using RENVAREX.BasicEntities;
 using Microsoft.Win32;
 using System.Windows.Browser;
@@ -15,11 +14,7 @@ using System.Runtime.Serialization.Json;
 using System.Linq;
 using System.Data;
 using System.ServiceModel;
-using HIT.BusinessRules.Silver;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Entities.Shared;
-using System.Data.Services.Client;
-using RENVAREX.UI.Lng.Silver;
 namespace RENVAREX.Silverlight.Gold 
 {
     public partial class pgGoldInvoices : Page
@@ -54,7 +49,7 @@ namespace RENVAREX.Silverlight.Gold
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
                     SearchColumnInfo searchCol = ColumnsInfo.Where(s => s.ColNameA == "ACC_NAME_A").SingleOrDefault();
-                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Contain; }
+                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Text; }
 
                     frmNew = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", ColumnsInfo);
                     // When the lookup comes from a name search, or the caller asks for an empty
@@ -87,7 +82,7 @@ namespace RENVAREX.Silverlight.Gold
                 if (vType.ToUpper() == "Name".ToUpper())
                 {
                     SearchColumnInfo searchCol = ColumnsInfo.Where(s => s.ColNameA == "ACC_NAME_A").SingleOrDefault();
-                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Contain; }
+                    if (searchCol != null) { searchCol.IsSerchable = true; searchCol.SearchMode = SearchMode.Text; }
 
                     frmNew = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", ColumnsInfo);
                     if (!vIsEmpty && !vIsIn)
@@ -119,7 +114,7 @@ namespace RENVAREX.Silverlight.Gold
             FloatWin.Width = 400;
             FloatWin.Height = 400;
             FloatingWinHst.Add(FloatWin);
-            string header = "Window" + " " + FloatingWinHst.Count.ToString();
+            string header = "Window" + " " + FloatingWinHst.Windows.Count.ToString();
             FloatWin.Title = header;
             frmNew.Closed += new EventHandler(frmSearchOneColumn_Closed);
             // UserState tells frmSearchOneColumn_Closed which set of fields to fill in, so it must
@@ -193,9 +188,9 @@ namespace RENVAREX.Silverlight.Gold
 
         private void sp1txtAccName_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
                 SearchAcc(false, "Name", "SP1_ACC");
-            _TextChangedFlag = false;
+            _TextChangedFlag.Value = false;
         }
 
         #region Buttons
@@ -249,7 +244,7 @@ namespace RENVAREX.Silverlight.Gold
             // that the LostFocus call that follows recalculates the amounts.
             _GoldInvoice_Accounts.Rate_Amount = ToolsShare.Nvl(e.Result, (double)1);
             txtRateAmount.Text = ToolsShare.Nvl(_GoldInvoice_Accounts.Rate_Amount, "1");
-            _TextChangedFlag = true;
+            _TextChangedFlag.Value = true;
             txtRateAmount_LostFocus(null, null);
         }
 
@@ -311,14 +306,14 @@ namespace RENVAREX.Silverlight.Gold
             sp1txtGldInvdCreditW.RaiseValidationError();
             // _TextChangedFlag stops a plain focus change from recalculating. It is cleared after
             // each check, even when the text does not parse as a number.
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 if (Tools.IsDouble(sp1txtGldInvdCreditW.Text) == true)
                 {
                     CalculateD("sp1txtGldInvdCreditW");
 
                 }
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
@@ -477,51 +472,51 @@ namespace RENVAREX.Silverlight.Gold
         private void sp1txtGldInvdPrice_LostFocus(object sender, RoutedEventArgs e)
         {
             sp1txtGldInvdPrice.RaiseValidationError();
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 if (Tools.IsDouble(sp1txtGldInvdPrice.Text) == true)
                 {
                     CalculateD("sp1txtGldInvdPrice");
                 }
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
         private void txtAccName_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 // A name lookup runs only for voucher types 9001 and 9011, or for 904 when the
                 // account number is "0".
                 if (_VoucherTypes == 9001 || _VoucherTypes == 9011 || (_VoucherTypes == 904 && txtAccNum.Text == "0"))
                     SearchAcc(false, "name", "TXT_ACC");
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
         private void txtAccNum_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 // An account number of "0" never starts a lookup.
                 if (txtAccNum.Visibility == Visibility.Visible && txtAccNum.Text != "0")
                 {
                     SearchAcc(false, "num", "TXT_ACC");
                 }
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
         private void sp1txtGldInvdDebitW_LostFocus(object sender, RoutedEventArgs e)
         {
             sp1txtGldInvdDebitW.RaiseValidationError();
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 if (Tools.IsDouble(sp1txtGldInvdDebitW.Text) == true)
                 {
                     CalculateD("sp1txtGldInvdDebitW");
                 }
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
 
@@ -601,13 +596,13 @@ namespace RENVAREX.Silverlight.Gold
         private void sp1txtGldInvdFPrice_LostFocus(object sender, RoutedEventArgs e)
         {
             sp1txtGldInvdFPrice.RaiseValidationError();
-            if (_TextChangedFlag == true)
+            if (_TextChangedFlag.Value == true)
             {
                 if (Tools.IsDouble(sp1txtGldInvdFPrice.Text) == true)
                 {
                     CalculateD("sp1txtGldInvdFPrice");
                 }
-                _TextChangedFlag = false;
+                _TextChangedFlag.Value = false;
             }
         }
     }

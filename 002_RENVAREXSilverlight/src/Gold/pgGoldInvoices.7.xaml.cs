@@ -6,20 +6,10 @@ using System.ServiceModel;
 
 using System.Windows.Controls.Primitives;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Silverlight.Reports;
-using RENVAREX.Silverlight.LookUp;
-using RENVAREX.Silverlight.Entities;
-using RENVAREX.Silverlight.Classes;
-using RENVAREX.Lib;
 using System.Windows.Browser;
-using RENVAREX.Silverlight.WSProvider;
 using RENVAREX.Entities.OtherEntities;
-using RENVAREX.Entities.Classes;
 using RENVAREX.Silverlight.Utilities;
 
-using RENVAREX.UI.Lng.Silver;
-using ContactItem = RENVAREX.UI.Lng.Silver.ContactItem;
-using Contact = RENVAREX.UI.Lng.Silver.Contact;
 
 
 namespace RENVAREX.Silverlight.Gold
