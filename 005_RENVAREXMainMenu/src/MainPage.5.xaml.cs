@@ -3935,6 +3935,15 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuWhWarehouses":
+                    {
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Wh.pgWhWarehouses(91);
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
 
                 // Menu group: Laborers
                 case "mnuLaborerCases":

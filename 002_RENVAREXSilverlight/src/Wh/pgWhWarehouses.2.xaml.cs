@@ -6,10 +6,8 @@ using System.Windows.Controls;
 using System.Windows.Navigation;
 
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.LookUp;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.AccService;
-using RENVAREX.Entities.SilverlightEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 
@@ -311,49 +309,49 @@ namespace RENVAREX.Silverlight.Wh
 
             #region Header
 
-            this.txtWhNum.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.txtAccNum.SetValidation(vd, ValidationType.NotNegativeNumber);
+            this.txtWhNum.SetValidation(vd, ValidationType.Integer);
+            this.txtAccNum.SetValidation(vd, ValidationType.Integer);
             // Combos use SetValidationCmb with mustSelectOneItem, while text boxes use
             // SetValidation with a type rule. All of them share the same vd instance.
-            this.cmbComIdStoreType.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
-            this.cmbStorId.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
-            this.cmbComIdClclate.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
-            this.txtFacFactor.SetValidation(vd, ValidationType.NotNegativeDecimal);
-            this.txtWhInsurPer1.SetValidation(vd, ValidationType.NotNegativeDecimal);
-            this.txtWhCstmDecrn.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.txtWhStoredDays.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.txtWhPrice.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.txtWhFzNum.SetValidation(vd, ValidationType.NotNegativeNumber);
+            this.cmbComIdStoreType.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
+            this.cmbStorId.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
+            this.cmbComIdClclate.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
+            this.txtFacFactor.SetValidation(vd, ValidationType.Numeric);
+            this.txtWhInsurPer1.SetValidation(vd, ValidationType.Numeric);
+            this.txtWhCstmDecrn.SetValidation(vd, ValidationType.Integer);
+            this.txtWhStoredDays.SetValidation(vd, ValidationType.Integer);
+            this.txtWhPrice.SetValidation(vd, ValidationType.Integer);
+            this.txtWhFzNum.SetValidation(vd, ValidationType.Integer);
             // These two fields are only checked for being empty, with no sign or numeric check.
-            this.txtWhMinimumInsur.SetValidation(vd, ValidationType.EmptyValue);
-            this.txtWhMinimumFees.SetValidation(vd, ValidationType.EmptyValue);
+            this.txtWhMinimumInsur.SetValidation(vd, ValidationType.Numeric);
+            this.txtWhMinimumFees.SetValidation(vd, ValidationType.Numeric);
             // Visibility is read only when MyValidation runs. A field that becomes visible later
             // gets no numeric check, and one hidden later keeps its check.
             if (txtWhDepositNum.Visibility == Visibility.Visible)
-                this.txtWhDepositNum.SetValidation(vd, ValidationType.NotNegativeNumber);
+                this.txtWhDepositNum.SetValidation(vd, ValidationType.Integer);
 
             if (txtWhWaiverNum.Visibility == Visibility.Visible)
-                this.txtWhWaiverNum.SetValidation(vd, ValidationType.NotNegativeNumber);
+                this.txtWhWaiverNum.SetValidation(vd, ValidationType.Integer);
 
             if (txtWhBol.Visibility == Visibility.Visible)
-                this.txtWhBol.SetValidation(vd, ValidationType.NotNegativeNumber);
+                this.txtWhBol.SetValidation(vd, ValidationType.Integer);
 
             if (txtWhValueOfGoods.Visibility == Visibility.Visible)
-                this.txtWhValueOfGoods.SetValidation(vd, ValidationType.NotNegativeDecimal);
+                this.txtWhValueOfGoods.SetValidation(vd, ValidationType.Numeric);
             #endregion
 
             #region Detail
 
-            this.sp1txtItmNum.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtItmNameA.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtWhdPackage1.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtWhdWeight.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtWhdWidth.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtWhdHight.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1txtWhdLength.SetValidation(vd, ValidationType.NotNegativeNumber);
-            this.sp1cmbStordId.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
-            this.sp1cmbUnitId1.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
-            this.sp1cmbUnitId2.SetValidationCmb(vd, ValidationType.mustSelectOneItem);
+            this.sp1txtItmNum.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtItmNameA.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdPackage1.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdWeight.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdWidth.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdHight.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdLength.SetValidation(vd, ValidationType.Integer);
+            this.sp1cmbStordId.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
+            this.sp1cmbUnitId1.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
+            this.sp1cmbUnitId2.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
             #endregion
 
             // Each date picker gets its own CustomValidationHIT, whose delegate throws a
@@ -429,7 +427,6 @@ namespace RENVAREX.Silverlight.Wh
         
 
         #region Page_Loaded
-        ConnectScrolls _ScrollViewConnect;
          
         private void Page_Loaded(object sender, RoutedEventArgs e)
         {
@@ -495,8 +492,8 @@ namespace RENVAREX.Silverlight.Wh
 
                 // In number mode only the number column can be searched, matching from the start.
                 // In name mode the name column takes that role.
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = CommonValues.Num, ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = CommonValues.Name, ColHeaderE = "Name", ColWidth = 200 });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
 
 
 
@@ -517,8 +514,8 @@ namespace RENVAREX.Silverlight.Wh
             if (txtType.ToUpper() == "Name".ToUpper())
             {
 
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = CommonValues.Num, ColHeaderE = "Number", ColWidth = 100 });
-                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = CommonValues.Name, ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
+                _ListColumnWidth.Add(new SearchColumnInfo() { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.NumberBeginning, IsSerchable = true });
 
                 view1 = new SearchLargeData("ACC_SUB", "ALL", "ACC_ID", _ListColumnWidth);
 

@@ -9,7 +9,6 @@ using newScroll = SilverFlow.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.BasicEntities;
-using RENVAREX.UI.Lng.Silver;
 using System.Collections.Generic;
 using System.Linq;
 

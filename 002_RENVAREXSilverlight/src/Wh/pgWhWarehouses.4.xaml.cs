@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
-using RENVAREX.Silverlight.DropDownLists;
 using RENVAREX.Silverlight.Search;
-using RENVAREX.UI.Global;
-using System.Windows.Controls.Data;
 using System.Windows.Browser;
 
 using RENVAREX.Silverlight.Controls;
@@ -15,8 +12,6 @@ using RENVAREX.Silverlight.WhWarehousesService;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.WH;
 using RENVAREX.BasicEntities;
-using RENVAREX.Silverlight.Resources.Lng;
-using RENVAREX.Silverlight.DropDownSrch;
 
 namespace RENVAREX.Silverlight.Wh
 {

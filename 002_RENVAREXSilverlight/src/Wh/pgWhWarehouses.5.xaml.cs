@@ -484,7 +484,7 @@ namespace RENVAREX.Silverlight.Wh
                     {
                         txtWhValueOfGoods.Text = ToolsShare.Nvl(_WhWarehouses_Acc.Wh_Value_Of_Goods_Max, 0.0).ToString(CommonValues.DigitFormat);
                         MessageBoxPopUp msg1 = new MessageBoxPopUp();
-                        msg1.Show(HITMessages.Alert, HITMessages.ValueOfGoodsBiggerThanExist, MessageBoxButtons.Buttons.Ok);
+                        msg1.Show(HITMessages.Alert, HITMessages.ValueOfGoodsBiggerThanExist, Buttons.Ok);
                     }
                     txtWhValueOfGoods.Text = ToolsShare.Nvl(txtWhValueOfGoods.Text, 0.0).ToString(CommonValues.DigitFormat);
                     // Line amounts are recalculated before the main totals, because the totals use

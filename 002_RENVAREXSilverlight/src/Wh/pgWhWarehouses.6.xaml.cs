@@ -5,21 +5,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Browser;
 using System.Linq.Expressions;
-using HIT.Service;
-using RENVAREX.Silverlight.ProxyWh;
-using RENVAREX.Entities.Silver;
 using RENVAREX.Entities;
 using RENVAREX.Entities.OtherEntities;
-using System.Data.Services.Client;
 using System.Windows;
 using System.Windows.Browser;
-using System.Windows.Controls.Data;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using SilverFlow.Controls;
-using RENVAREX.Silverlight.Resource;
-using RENVAREX.UI.Lng.Silver.Resources;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel;
 
@@ -247,8 +240,8 @@ namespace RENVAREX.Silverlight.Wh
             // is read back from here.
             SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_ID", ColWidth = 0 });
             SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_NUM", ColHeaderA = CommonMessages.Num, ColHeaderE = CommonMessages.Num, ColWidth = 100 });
-            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_NAME_A", ColNameE = "CLR_NAME_E", ColHeaderA = CommonMessages.Name, ColHeaderE = CommonMessages.Name, ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Anywhere });
+            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
+            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "CLR_NAME_A", ColNameE = "CLR_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
             FloatingWindow1 winSearch = new FloatingWindow1();
             SearchLargeData frmSearch = null;
@@ -302,8 +295,8 @@ namespace RENVAREX.Silverlight.Wh
             List<RENVAREX.Entities.OtherEntities.SearchColumnInfo> SearchColumn = new List<RENVAREX.Entities.OtherEntities.SearchColumnInfo>();
             SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RSNT_ID", ColWidth = 0 });
             SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RowNo", ColWidth = 20 });
-            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RSNT_NUM", ColHeaderA = CommonMessages.Num, ColHeaderE = CommonMessages.Num, ColWidth = 100 });
-            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RSNT_NAME_A", ColNameE = "RSNT_NAME_E", ColHeaderA = CommonMessages.Name, ColHeaderE = CommonMessages.Name, ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Anywhere });
+            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RSNT_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
+            SearchColumn.Add(new RENVAREX.Entities.OtherEntities.SearchColumnInfo() { ColNameA = "RSNT_NAME_A", ColNameE = "RSNT_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, IsSerchable = true, SearchMode = SearchMode.Text });
 
             FloatingWindow1 winSearch = new FloatingWindow1();
             SearchLargeData frmSearch = null;

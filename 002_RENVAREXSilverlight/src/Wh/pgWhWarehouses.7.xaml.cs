@@ -2,23 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
 using System.ServiceModel.DomainServices.Client;
 using RENVAREX.Silverlight.WhWarehousesService;
-using RENVAREX.Silverlight.ComWhLookupService;
 using System.ServiceModel.DomainServices.Client.ApplicationServices;
-using RENVAREX.Entities.SilverHelper;
 using RENVAREX.Silverlight.Utilities;
 using System.ServiceModel;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using System.ComponentModel.DataAnnotations;
-using RENVAREX.Silverlight.CommonService;
-using RENVAREX.Silverlight.ComWhCompaniesService;
-using RENVAREX.UI.Lng.Silver;
 using SilverFlow.Controls;
-using ShowMessageBoxPOPUP;
 
 
 namespace RENVAREX.Silverlight.Wh
@@ -188,7 +180,7 @@ namespace RENVAREX.Silverlight.Wh
                 _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "ITM_NAME_A", ColHeaderA = "اسم المادة", ColHeaderE = "Name", ColWidth = 100, IsSerchable = true });
             }
             _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "WHD_DESCRIPTION", ColHeaderA = "الوصف", ColHeaderE = "DESCRIPTION", ColWidth = 100, });
-            _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "WHD_EXPIRATION_DATE", ColHeaderA = "تاريخ الانتهاء", ColHeaderE = "Expiration Date", ColWidth = 100, SearchMode = SearchMode.DateBox });
+            _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "WHD_EXPIRATION_DATE", ColHeaderA = "تاريخ الانتهاء", ColHeaderE = "Expiration Date", ColWidth = 100, SearchMode = SearchMode.Date });
             _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "UNIT_NAME_A1", ColHeaderA = "الوحدة1", ColHeaderE = "UNIT1", ColWidth = 100, });
             _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "WHD_PACKAGE1", ColHeaderA = "تعبئتها1", ColHeaderE = "PACKAGE1", ColWidth = 100, });
             _SearchColumns.Add(new Entities.OtherEntities.SearchColumnInfo { ColNameA = "UNIT_NAME_A2", ColHeaderA = "الوحدة2", ColHeaderE = "UNIT1", ColWidth = 100, });

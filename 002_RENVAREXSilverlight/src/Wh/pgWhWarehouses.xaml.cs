@@ -7,12 +7,9 @@ using RENVAREX.Silverlight.WhWarehousesService;
 using RENVAREX.Entities.OtherEntities;
 using System.Collections.ObjectModel;
 using RENVAREX.BasicEntities;
-using HIT.Validations;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using RENVAREX.UI.Lng.Silver;
 using System.Windows.Controls.Primitives;
-using RENVAREX.Silverlight.SaveFilesService;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using System.ServiceModel.Description;
@@ -75,7 +72,7 @@ namespace RENVAREX.Silverlight.Wh
             _WhTonFlagOld = 1;
             _WhTonFlag = 1;
             _MessagesFlag = 0;
-            _VcherTypeId = ToolsShare.Nvl(vcherTypeId);
+            _VcherTypeId = ToolsShare.Nvl(vcherTypeId, 0m);
             _EnabledFlag = false;
             _FirstTime = 0;
             _CalculateDate = "";
@@ -164,7 +161,7 @@ namespace RENVAREX.Silverlight.Wh
 
             // The layout is chosen by document type before the fields are disabled and before the
             // language settings are applied to LayoutRoot.
-            VchrType(Tools.Nvl(_VcherTypeId));
+            VchrType(Tools.Nvl(_VcherTypeId, 0m));
             EnableFields(false);
             //Changing Direction To RTL for Arabic, LTR for English
             if (_Lng == RENVAREXLaneguage.Arabic)
@@ -243,16 +240,16 @@ namespace RENVAREX.Silverlight.Wh
 
             // Each comparison goes through Tools.Nvl, so the same value the constructor passed
             // through ToolsShare.Nvl is tested here.
-            if (Tools.Nvl(vchrTypeId) == 91 ||
-                Tools.Nvl(vchrTypeId) == 95)
+            if (Tools.Nvl(vchrTypeId, 0m) == 91 ||
+                Tools.Nvl(vchrTypeId, 0m) == 95)
             {
                 vVisibilityRowBL = Visibility.Visible;
                 vVisibilityCol = Visibility.Collapsed;
             }
-            else if (Tools.Nvl(vchrTypeId) == 92 ||
-                     Tools.Nvl(vchrTypeId) == 94 ||
-                     Tools.Nvl(vchrTypeId) == 96 ||
-                     Tools.Nvl(vchrTypeId) == 93)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 92 ||
+                     Tools.Nvl(vchrTypeId, 0m) == 94 ||
+                     Tools.Nvl(vchrTypeId, 0m) == 96 ||
+                     Tools.Nvl(vchrTypeId, 0m) == 93)
             {
                 vVisibilityRowBL = Visibility.Collapsed;
                 vVisibilityCol = Visibility.Visible;
@@ -267,21 +264,21 @@ namespace RENVAREX.Silverlight.Wh
             #region Document Name
             // The title branches run independently of the visibility groups, so a type such as 96
             // gets column visibility but no title and keeps whatever the label already held.
-            if (Tools.Nvl(vchrTypeId) == 91)
+            if (Tools.Nvl(vchrTypeId, 0m) == 91)
             {
                 lblFrmName.Content = "إدخال بضاعة";
             }
-            else if (Tools.Nvl(vchrTypeId) == 92)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 92)
             {
                 lblFrmName.Content = "إخراج بضاعة";
             }
-            else if (Tools.Nvl(vchrTypeId) == 97)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 97)
             {
                 lblFrmName.Content = "مطالبة إيداع";
                 lblWhFzNum.Visibility = Visibility.Visible;
                 txtWhFzNum.Visibility = Visibility.Visible;
             }
-            else if (Tools.Nvl(vchrTypeId) == 98)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 98)
             {
                 lblFrmName.Content = "مطالبة تنازل";
                 // The deposit number controls are only made visible here and for 95 and 93; no
@@ -296,7 +293,7 @@ namespace RENVAREX.Silverlight.Wh
                 lblWhWaiverNum.Visibility = Visibility.Collapsed;
                 btnSarchWhWaiverNum.Visibility = Visibility.Collapsed;
             }
-            else if (Tools.Nvl(vchrTypeId) == 95)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 95)
             {
                 lblFrmName.Content = "تنازل";
                 txtWhDepositNum.Visibility = Visibility.Visible;
@@ -306,14 +303,14 @@ namespace RENVAREX.Silverlight.Wh
                 lblWhWaiverNum.Visibility = Visibility.Collapsed;
                 btnSarchWhWaiverNum.Visibility = Visibility.Collapsed;
             }
-            else if (Tools.Nvl(vchrTypeId) == 94)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 94)
             {
                 lblFrmName.Content = "تنازل";                
                 txtWhWaiverNum.Visibility = Visibility.Collapsed;
                 lblWhWaiverNum.Visibility = Visibility.Collapsed;
                 btnSarchWhWaiverNum.Visibility = Visibility.Collapsed;
             }
-            else if (Tools.Nvl(vchrTypeId) == 93)
+            else if (Tools.Nvl(vchrTypeId, 0m) == 93)
             {
                 lblFrmName.Content = "إخراج تنازل";
                 txtWhDepositNum.Visibility = Visibility.Visible;

@@ -78,7 +78,7 @@ namespace RENVAREX.Tests.MainMenu
             yield return new object[] { "Societies", "pgCOSAdminCommittees pgCOSAnnualExecutPlans pgCOSAnnualPlans pgCOSCommitteeMembers pgCOSFirmSearch pgCOSMeetingRecordShearch pgCOSProducedProjects pgCOSResidentialBuildings pgCOSRules pgCommitteeSettingSearch pgCommitteeSettings pgCosEmpLoan pgCosLoan pgCosProjectRepFollowUp pgCosProjectRepStalled pgCosProjectRepToDonor" };
             yield return new object[] { "Offices", "pgOffFirm pgOffFirmSearch pgOffOffice pgOffProcedure pgOffProcedureSearch" };
             yield return new object[] { "Phones", "pgPhoneCode pgInvoices pgPhoneLocation pgPhoneOperator pgPhoneRevOnOprRep pgPhoneRevenue pgPhoneRevenueGet pgPhoneRoutes" };
-            yield return new object[] { "Warehouses", "pgWarehousesReport pgWhFactors -" };
+            yield return new object[] { "Warehouses", "pgWarehousesReport pgWhFactors pgWhWarehouses" };
             yield return new object[] { "System", "pgAccountDefaultSetting pgApprovedList pgChangePassword pgChangeUserInfo pgCompaniesInfo pgCreateUser pgDataBackup pgGenApprovedSetting pgGroups pgGroupsScheduale pgGroupsSchedualeOut pgLngSetting pgLoadFromExcel pgReportsSetting pgReportsSettingOriginal pgSpecialSetting pgUserSetting pgUsersEnters pgUsersGroups pgWorkflow pgWorkflowGroup pgWorkflowMainConnect pgYearAndDateUpdate pgYearClose pgYears pgYearsOutPeriod pgYearsTransfer - -" };
         }
     }
