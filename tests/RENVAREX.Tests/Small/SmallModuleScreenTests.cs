@@ -126,5 +126,19 @@ namespace RENVAREX.Tests.Small
             });
             Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
         }
+
+        [Fact]
+        public void ANewDepositCardTakesTheNextNumberAndTheFactorAndSavesOnlyWithLines()
+        {
+            pgWhWarehouses card = Show(() => new pgWhWarehouses(91), out _);
+            Func<string, string> text = name => UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == name).Single().Text);
+            Assert.Equal("58", text("txtWhNum"));
+            Assert.Equal("1.5", text("txtFacFactor"));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
+
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(HITMessages.WhdDgEmpty, Shown());
+        }
     }
 }
