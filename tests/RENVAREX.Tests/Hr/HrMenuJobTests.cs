@@ -1,0 +1,152 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX.Entities.HR;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Hr;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using RENVAREX.Tests.Law;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Hr
+{
+    /// <summary>
+    /// Human resources jobs as the menu opens them: the employees report's posted form (its choice of hired or
+    /// retired report); the section card's save (its required Arabic name, the server's answer) and the section
+    /// search that opens a card; the holidays (listed latest first, a new one needing name and date) and the job
+    /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles).
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class HrMenuJobTests
+    {
+        private static void Settle()
+        {
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static string[] Posts()
+        {
+            return ShownMessages.Log.Where(m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=")).ToArray();
+        }
+
+        [Fact]
+        public void TheEmployeeReportPostsTheHiredReportOrTheRetiredOneAsChosen()
+        {
+            // The report sets its thread's culture (dates yyyy/MM/dd, times h:mm tt); the other screens' tests get it back.
+            System.Globalization.CultureInfo culture = UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture);
+            try
+            {
+                pgEmpReport page = LawFamilyMenu.Open<pgEmpReport>("Human resources", "Employee report");
+                ShownMessages.Clear();
+
+                User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
+                Settle();
+                string hired = Assert.Single(Posts());
+                Assert.Contains("&RepScreen=RepEmployees1&Mode=1&", hired);
+                Assert.Contains("&AllFlag=0&IsToExcel=0 target=_blank", hired);
+
+                // The second choice (retired) goes to the other report, which takes the choice as its mode; Excel says so.
+                ShownMessages.Clear();
+                UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbAllFlag").SelectedIndex = 1);
+                User.Click(LawFamilyMenu.Part<Button>(page, "btnExcel"));
+                Settle();
+                string retired = Assert.Single(Posts());
+                Assert.Contains("&RepScreen=RepEmployees2&Mode=1&", retired);
+                Assert.Contains("&AllFlag=1&IsToExcel=1 target=_blank", retired);
+            }
+            finally
+            {
+                UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
+            }
+        }
+
+        [Fact]
+        public void ASectionIsRefusedWithoutItsArabicNameAndAnUnsavedOneIsReported()
+        {
+            pgHrSection page = LawFamilyMenu.Open<pgHrSection>("Human resources", "Sections");
+            ShownMessages.Clear();
+            Button save = LawFamilyMenu.Part<Button>(page, "btnSave");
+
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtSecNameA"), "  ");
+            User.Click(save);
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtSecNameA"), "المبيعات");
+            User.Click(save);
+            Settle();
+            // The stand-in saves nothing (id 0): the card says so and stays open.
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("MessageBox: ") && m.EndsWith(RENVAREXMessages.SaveError));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(RENVAREXMessages.SaveDone));
+        }
+
+        [Fact]
+        public void TheJobTitlesAreListedAndANewOneNeedsItsArabicTitle()
+        {
+            pgJobTitle page = LawFamilyMenu.Open<pgJobTitle>("Human resources", "Job titles");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            Assert.Equal(new[] { "محاسب", "سائق" }, UiThread.Run(() => grid.ItemsSource.Cast<HrJobTitles>().Select(j => j.Job_Title_A).ToArray()));
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            TextBox title = LawFamilyMenu.Part<TextBox>(page, "sp1txtJobTitleA");
+            User.Type(title, "مهندس");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            // Saved: the entry starts afresh and the list is read again from the server.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => title.Text ?? ""));
+            Assert.Equal(2, UiThread.Run(() => grid.ItemsSource.Cast<HrJobTitles>().Count()));
+        }
+
+        [Fact]
+        public void TheSectionSearchListsTheSectionsAndARowsEditOpensItsCard()
+        {
+            pgHrSectionSearch search = LawFamilyMenu.Open<pgHrSectionSearch>("Human resources", "Section search");
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(search, "dg1");
+            Assert.Equal(new[] { "3", "4" }, UiThread.Run(() => ((AsyncVirtualizingCollection)grid.ItemsSource).Select(r => Convert.ToString(r["SEC_ID"])).ToArray()));
+
+            UiThread.Run(() => grid.SelectedIndex = 1);
+            Button edit = UiThread.Run(() => User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First());
+            User.Click(edit);
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(2, host.Windows.Count);
+                pgHrSection card = User.FindAll<pgHrSection>(host.Windows.Last()).Single();
+                Assert.Equal("المشتريات", User.FindAll<TextBox>(card, t => t.Name == "txtSecNameA").Single().Text);
+            });
+        }
+
+        [Fact]
+        public void TheHolidaysAreListedLatestFirstAndANewOneNeedsNameAndDate()
+        {
+            pgHolyday page = LawFamilyMenu.Open<pgHolyday>("Human resources", "Holydays");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            Assert.Equal(new[] { "20230525", "20230101" }, UiThread.Run(() => grid.ItemsSource.Cast<HrHolyday>().Select(h => h.Hd_Date).ToArray()));
+
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA"), "عيد العمال");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(page, "sp1dtpHdDate").SelectedDate = new DateTime(2024, 5, 1));
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            // Sent with its name and date; the stand-in saves nothing (number 0), which the screen reports.
+            Assert.Equal(new[] { RENVAREXMessages.SavedNotOk }, LawFamilyMenu.Messages());
+            Assert.Equal("عيد العمال", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text));
+        }
+    }
+}
