@@ -19,7 +19,7 @@ namespace RENVAREX.Tests.Hr
     /// Human resources jobs as the menu opens them: the employees report's posted form (its choice of hired or
     /// retired report); the section card's save (its required Arabic name, the server's answer) and the section
     /// search that opens a card; the holidays (listed latest first, a new one needing name and date) and the job
-    /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles).
+    /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles); the insurance report's prices.
     /// </summary>
     [Collection("MainMenu app")]
     public class HrMenuJobTests
@@ -147,6 +147,29 @@ namespace RENVAREX.Tests.Hr
             // Sent with its name and date; the stand-in saves nothing (number 0), which the screen reports.
             Assert.Equal(new[] { RENVAREXMessages.SavedNotOk }, LawFamilyMenu.Messages());
             Assert.Equal("عيد العمال", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text));
+        }
+
+        [Fact]
+        public void TheInsuranceReportPostsItsPricesAndSavesThemOnlyWhenChanged()
+        {
+            pgHrRepInurance page = LawFamilyMenu.Open<pgHrRepInurance>("Human resources", "Report inurance");
+            TextBox price1 = LawFamilyMenu.Part<TextBox>(page, "txtPrice1");
+            Assert.Equal("25", UiThread.Run(() => price1.Text));
+            ShownMessages.Clear();
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintInsur"));
+            Settle();
+            Assert.Contains("&RepScreen=RepHrInsurance&", Assert.Single(Posts()));
+            Assert.Contains("&Price1=25&Price2=15&TotalDetailes=0&IsToExcel=0 target=_blank", Posts()[0]);
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+
+            // A changed price is sent to be kept (SaveVacationWeek; the stand-in's 0 is reported) and printed.
+            ShownMessages.Clear();
+            User.Type(price1, "30");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintInsur"));
+            Settle();
+            Assert.Contains("&Price1=30&Price2=15&", Assert.Single(Posts()));
+            Assert.Contains("MessageBox: Error in saveing VacationWeek", ShownMessages.Log);
         }
     }
 }
