@@ -1,7 +1,9 @@
 // Stand-in for the ERP server's WCF services (the .svc endpoints): answers every operation of every
 // [ServiceContract] in RENVAREX.Silverlight, matched by its SOAP action, with a SOAP 1.1 reply of the
 // operation's result type, read from data/<contract>/<operation>.json where one exists, else the
-// empty value of that type. LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+// empty value of that type. An operation whose name begins with Save, Update, Delete or Insert (any case)
+// and has no data file answers as a server that accepted it: a bool true, a number the id of the saved
+// record, counted up from 1 over such calls. LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json.
 using System;
 using System.Collections.Generic;
@@ -13,6 +15,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
@@ -25,6 +28,10 @@ namespace Server
     {
         private static readonly MessageEncoder _Encoder =
             new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
+
+        private static readonly string[] _AcceptedPrefixes = { "Save", "Update", "Delete", "Insert" };
+
+        private static long _LastSavedId;
 
         private static readonly Lazy<Dictionary<string, Operation>> _Operations = new Lazy<Dictionary<string, Operation>>(LoadOperations);
 
@@ -211,6 +218,18 @@ namespace Server
             }
             string json = DataFiles.Read(dataFolder + name + ".json");
             object result = json == null ? EmptyValue(type) : JsonConvert.DeserializeObject(json, type);
+            if (json == null && _AcceptedPrefixes.Any(p => name.StartsWith(p, StringComparison.OrdinalIgnoreCase)))
+            {
+                Type underlying = Nullable.GetUnderlyingType(type) ?? type;
+                if (underlying == typeof(bool))
+                {
+                    result = true;
+                }
+                else if (underlying.IsPrimitive && underlying != typeof(char) || underlying == typeof(decimal))
+                {
+                    result = Convert.ChangeType(Interlocked.Increment(ref _LastSavedId), underlying);
+                }
+            }
             if (operation.Contract == "svcUserCompanies" && name == "LoadCompany")
             {
                 // The subscription is expired whatever the data says; only a test sets the days left.
