@@ -66,7 +66,7 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void ASectionIsRefusedWithoutItsArabicNameAndAnUnsavedOneIsReported()
+        public void ASectionIsRefusedWithoutItsArabicNameAndASavedOneIsReported()
         {
             pgHrSection page = LawFamilyMenu.Open<pgHrSection>("Human resources", "Sections");
             ShownMessages.Clear();
@@ -81,9 +81,9 @@ namespace RENVAREX.Tests.Hr
             User.Type(LawFamilyMenu.Part<TextBox>(page, "txtSecNameA"), "المبيعات");
             User.Click(save);
             Settle();
-            // The stand-in saves nothing (id 0): the card says so and stays open.
-            Assert.Contains(ShownMessages.Log, m => m.StartsWith("MessageBox: ") && m.EndsWith(RENVAREXMessages.SaveError));
-            Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(RENVAREXMessages.SaveDone));
+            // The server's id for the section: the card says it is saved.
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("MessageBox: ") && m.EndsWith(RENVAREXMessages.SaveDone));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(RENVAREXMessages.SaveError));
         }
 
         [Fact]
@@ -144,9 +144,9 @@ namespace RENVAREX.Tests.Hr
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(page, "sp1dtpHdDate").SelectedDate = new DateTime(2024, 5, 1));
             User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
             Settle();
-            // Sent with its name and date; the stand-in saves nothing (number 0), which the screen reports.
-            Assert.Equal(new[] { RENVAREXMessages.SavedNotOk }, LawFamilyMenu.Messages());
-            Assert.Equal("عيد العمال", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text));
+            // Sent with its name and date; saved (the server's number for it), the entry starts afresh.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text ?? ""));
         }
 
         [Fact]
@@ -163,13 +163,13 @@ namespace RENVAREX.Tests.Hr
             Assert.Contains("&Price1=25&Price2=15&TotalDetailes=0&IsToExcel=0 target=_blank", Posts()[0]);
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
 
-            // A changed price is sent to be kept (SaveVacationWeek; the stand-in's 0 is reported) and printed.
+            // A changed price is sent to be kept (SaveVacationWeek, accepted) and printed.
             ShownMessages.Clear();
             User.Type(price1, "30");
             User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintInsur"));
             Settle();
             Assert.Contains("&Price1=30&Price2=15&", Assert.Single(Posts()));
-            Assert.Contains("MessageBox: Error in saveing VacationWeek", ShownMessages.Log);
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
         }
     }
 }

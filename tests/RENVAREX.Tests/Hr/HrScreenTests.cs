@@ -68,7 +68,7 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void AVacationClassIsSentOnlyWithItsNameAndTheServersRefusalIsShown()
+        public void AVacationClassIsSentOnlyWithItsNameAndItsWindowClosesOnceSaved()
         {
             pgVacClass card = Open(() => new pgVacClass(0), (s, h, w) => { s.FloatingWinHst = h; s.FloatingWindowHosted = w; });
             Button save = UiThread.Run(() => User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
@@ -81,8 +81,9 @@ namespace RENVAREX.Tests.Hr
             User.Type(UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtVacClassNameA").Single()), "فئة أ");
             User.Click(save);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            // The stand-in saves nothing (id 0), which the card reports.
-            Assert.Equal("Error in Saving", PopUpText());
+            // Saved (the server's id for it): no message, and the card's window closes.
+            Assert.Equal("", PopUpText());
+            Assert.False(UiThread.Run(() => card.FloatingWindowHosted.IsOpen));
         }
 
         [Fact]
