@@ -360,8 +360,7 @@ namespace RENVAREX.Silverlight.Hr
         private void btnAddRow15_Click(object sender, RoutedEventArgs e)
         {
 
-            // SelectedDate.Value throws when no start date is picked.
-            if (ToolsShare.Nvl(sp15cmbDepId2.SelectedValue, 0) == 0 || ToolsShare.Nvl(sp15dtpDepDateFrom.SelectedDate.Value, "").Trim().Length == 0)
+            if (ToolsShare.Nvl(sp15cmbDepId2.SelectedValue, 0) == 0 || !sp15dtpDepDateFrom.SelectedDate.HasValue)
             {
                 MessageBoxPopUp.Show(RENVAREXMessages.Not_Enough_Data);
                 return;

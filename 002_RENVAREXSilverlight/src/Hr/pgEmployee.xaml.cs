@@ -686,7 +686,10 @@ namespace RENVAREX.Silverlight.Hr
                 if (element is FrameworkElement || element is DataGridColumn)
                     element.SetValue(FrameworkElement.NameProperty, field.Name);
             }
+            // The handlers each element's markup would wire, beside where its part of the page is placed.
+            Loaded += Page_Loaded;
             border1.Child = lblFrmName;
+            btnImg.Click += btnImg_Click;
             ArrangeInColumns(g2, lblEmpNum, txtEmpNum, lblNameA, txtEmpNameA, lblNameE, txtEmpNameE,
                 empImg, btnImg, lblImageLoad);
 
@@ -711,6 +714,12 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab1.Content = g1;
 
             // Job data
+            EmpTab2.GotFocus += EmpTab2_GotFocus;
+            txtDepId.LostFocus += txtDepId_LostFocus; txtDepName.LostFocus += txtDepName_LostFocus; btnDepSearch.Click += btnDepSearch_Click;
+            txtSecId.LostFocus += txtSecId_LostFocus; txtSecName.LostFocus += txtSecName_LostFocus; btnSecSearch.Click += btnSecSearch_Click;
+            cmbJobDescId.SelectionChanged += cmbJobDescId_SelectionChanged; cmbStair.SelectionChanged += cmbStair_SelectionChanged;
+            dtpEmpWorkDate.LostFocus += dtpEmpWorkDate_LostFocus; dtpEmpWorkEndDate.LostFocus += dtpEmpWorkEndDate_LostFocus;
+            txtBossNum.LostFocus += txtBossNum_LostFocus; txtBossName.LostFocus += txtBossName_LostFocus; btnBossSearch.Click += btnBossSearch_Click;
             EmpTab2.Content = Column(
                 Line(lblDepId, txtDepId, txtDepName, btnDepSearch),
                 Line(lblSecId, txtSecId, txtSecName, btnSecSearch),
@@ -735,6 +744,7 @@ namespace RENVAREX.Silverlight.Hr
                 Line(lblBoss, txtBossNum, txtBossName, btnBossSearch));
 
             // Departments history
+            btnAddRow15.Click += btnAddRow15_Click; btnCancelRow15.Click += btnCancelRow15_Click;
             AddTo(sp15,
                 Line(sp15lblDepId2, sp15cmbDepId2),
                 Line(sp15lblSecId2, sp15cmbSecId2),
@@ -746,6 +756,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab15.Content = Column(Line(btnAddRow15, btnCancelRow15, txbAddRow15), sv15, dg15);
 
             // Shifts
+            btnAddRow11.Click += btnAddRow11_Click; btnCancelRow11.Click += btnCancelRow11_Click;
             AddTo(sp11,
                 Row(sp11spChNameA, sp11lblShiftNameA, sp11cmbShift),
                 Row(sp11spStartDate, sp11lblStartDate, sp11dtpStartDate),
@@ -759,6 +770,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab14.Content = Column(Line(btnAddRow11, btnCancelRow11, txbAddRow11), sv11, dg11);
 
             // Documents
+            EmpTab3.GotFocus += EmpTab3_GotFocus;
             EmpTab3.Content = Column(
                 Line(lblEmpPassportNum, txtEmpPassportNum),
                 Line(lblEmpPassportStartDate, dtpEmpPassportStartDate),
@@ -787,6 +799,9 @@ namespace RENVAREX.Silverlight.Hr
                 Line(lblHealthCertificateDateTo, dtpHealthCertificateDateTo));
 
             // Addresses
+            EmpTab4.GotFocus += EmpTab4_GotFocus;
+            cmbCountryId.SelectionChanged += cmbCountryId_SelectionChanged; cmbCtyId.SelectionChanged += cmbCtyId_SelectionChanged;
+            cmbCountryIdTemp.SelectionChanged += cmbCountryIdTemp_SelectionChanged; cmbCtyIdTemp.SelectionChanged += cmbCtyIdTemp_SelectionChanged;
             EmpTab4.Content = Column(
                 lblEmpAddress,
                 Line(lblCountryId, cmbCountryId),
@@ -814,6 +829,12 @@ namespace RENVAREX.Silverlight.Hr
                 Line(lblEmpEmailTemp, txtEmpEmailTemp));
 
             // Vacation balances
+            cmbVacClass.SelectionChanged += CmbVacClass_OnSelectionChanged;
+            btnAddRow1.Click += btnAddRow1_Click; btnCancelRow1.Click += btnCancelRow1_Click;
+            sp1txtVacYear.GotFocus += sp1txtVacYear_GotFocus; sp1txtVacYear.LostFocus += sp1txtVacYear_LostFocus;
+            sp1txtVacAnnualBalance.GotFocus += sp1txtVacAnnualBalance_GotFocus; sp1txtVacAnnualBalance.LostFocus += sp1txtVacAnnualBalance_LostFocus;
+            sp1txtVacPrevBalance.GotFocus += sp1txtVacPrevBalance_GotFocus; sp1txtVacPrevBalance.LostFocus += sp1txtVacPrevBalance_LostFocus;
+            sp1txtVacAnnualSickBalance.GotFocus += sp1txtVacAnnualSickBalance_GotFocus;
             Row(sp1_0, lblVacClass, cmbVacClass);
             AddTo(sp1,
                 Row(sp1spVacYear, sp1lblVacYear, sp1txtVacYear),
@@ -829,6 +850,7 @@ namespace RENVAREX.Silverlight.Hr
             Tab5.Content = Column(sp1_0, Line(btnAddRow1, btnCancelRow1, txbAddRow), sv1, dg1);
 
             // Thanks books
+            btnAddRow2.Click += btnAddRow2_Click; btnCancelRow2.Click += btnCancelRow2_Click;
             AddTo(sp2,
                 Row(sp2spBookNum, sp2lblBookNum, sp2txtBookNum),
                 Row(sp2spBookDate, sp2lblBookDate, sp2dtpBookDate),
@@ -839,6 +861,9 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab6.Content = Column(Line(btnAddRow2, btnCancelRow2, txbAddRow2), sv2, dg2);
 
             // Punishment books
+            cmbPunishYear.SelectionChanged += cmbPunishYear_SelectionChanged;
+            btnAddRow3.Click += btnAddRow3_Click; btnCancelRow3.Click += btnCancelRow3_Click;
+            sp3txtDiscountDays.LostFocus += sp3txtDiscountDays_LostFocus; sp3txtDiscountAmount.LostFocus += sp3txtDiscountAmount_LostFocus;
             AddTo(sp3,
                 Row(sp3spBookNum, sp3lblBookNum, sp3txtBookNum),
                 Row(sp3spBookDate, sp3lblBookDate, sp3dtpBookDate),
@@ -855,6 +880,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab7.Content = Column(cmbPunishYear, Line(btnAddRow3, btnCancelRow3, txbAddRow3), sv3, dg3);
 
             // Qualifications
+            btnAddRow4.Click += btnAddRow4_Click; btnCancelRow4.Click += btnCancelRow4_Click;
             AddTo(sp4,
                 Row(sp4spQfId, sp4lblQfId, sp4cmbQfId),
                 Row(sp4spQFromDate, sp4lblQFromDate, sp4dtpQFromDate),
@@ -866,6 +892,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab8.Content = Column(Line(btnAddRow4, btnCancelRow4, txbAddRow4), sv4, dg4);
 
             // Experiences
+            btnAddRow5.Click += btnAddRow5_Click; btnCancelRow5.Click += btnCancelRow5_Click;
             AddTo(sp5,
                 Row(sp5spXpNameA, sp5lblXpNameA, sp5txtXpNameA),
                 Row(sp5spXpNameE, sp5lblXpNameE, sp5txtXpNameE),
@@ -879,6 +906,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab9.Content = Column(Line(btnAddRow5, btnCancelRow5, txbAddRow5), sv5, dg5);
 
             // Children
+            btnAddRow6.Click += btnAddRow6_Click; btnCancelRow6.Click += btnCancelRow6_Click;
             AddTo(sp6,
                 Row(sp6spChNameA, sp6lblChNameA, sp6txtChNameA),
                 Row(sp6spChNameE, sp6lblChNameE, sp6txtChNameE),
@@ -891,6 +919,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab10.Content = Column(Line(btnAddRow6, btnCancelRow6, txbAddRow6), sv6, dg6);
 
             // Relatives
+            btnAddRow7.Click += btnAddRow7_Click; btnCancelRow7.Click += btnCancelRow7_Click;
             AddTo(sp7,
                 Row(sp7spRelNameA, sp7lblRelNameA, sp7txtRelNameA),
                 Row(sp7spRelNameE, sp7lblRelNameE, sp7txtRelNameE),
@@ -903,6 +932,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab11.Content = Column(Line(btnAddRow7, btnCancelRow7, txbAddRow7), sv7, dg7);
 
             // Training
+            btnAddRow8.Click += btnAddRow8_Click; btnCancelRow8.Click += btnCancelRow8_Click;
             AddTo(sp8,
                 Row(sp8spTrainNameA, sp8lblTrainNameA, sp8txtTrainNameA),
                 Row(sp8spTrainNameE, sp8lblTrainNameE, sp8txtTrainNameE),
@@ -915,6 +945,7 @@ namespace RENVAREX.Silverlight.Hr
             EmpTab12.Content = Column(Line(btnAddRow8, btnCancelRow8, txbAddRow8), sv8, dg8);
 
             // Languages
+            btnAddRow9.Click += btnAddRow9_Click; btnCancelRow9.Click += btnCancelRow9_Click;
             AddTo(sp9,
                 Row(sp9spLngNameId, sp9lblLngNameId, sp9cmbLngNameId),
                 Row(sp9spLngLevelId, sp9lblLngLevelId, sp9cmbLngLevelId),
@@ -928,6 +959,8 @@ namespace RENVAREX.Silverlight.Hr
                 EmpTab6, EmpTab7, EmpTab8, EmpTab9, EmpTab10, EmpTab11, EmpTab12, EmpTab13 })
                 tabControl1.Items.Add(tab);
 
+            btnImgViewer.Click += btnImgViewer_Click; btnSave.Click += btnSave_Click; btnEdit.Click += btnEdit_Click;
+            btnFirst.Click += btnFirst_Click; btnNext.Click += btnNext_Click; btnPrevious.Click += btnPrevious_Click; btnLast.Click += btnLast_Click;
             ArrangeInRows(LayoutRoot, border1, g2, tabControl1,
                 Line(btnImgViewer, btnSave, btlSave, btnEdit, btlEdit, btnFirst, btnNext, btnPrevious, btnLast,
                     counter1, Slash, counter2, lbUser_Name, txtUser_Name, lbUser_Date, txtUser_Date,

@@ -19,7 +19,8 @@ namespace RENVAREX.Tests.Hr
     /// Human resources jobs as the menu opens them: the employees report's posted form (its choice of hired or
     /// retired report); the section card's save (its required Arabic name, the server's answer) and the section
     /// search that opens a card; the holidays (listed latest first, a new one needing name and date) and the job
-    /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles); the insurance report's prices.
+    /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles); the insurance report's prices; the
+    /// employee card's new employee (its number, required fields, Add row grids, Save).
     /// </summary>
     [Collection("MainMenu app")]
     public class HrMenuJobTests
@@ -170,6 +171,110 @@ namespace RENVAREX.Tests.Hr
             Settle();
             Assert.Contains("&Price1=30&Price2=15&", Assert.Single(Posts()));
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+        }
+
+        /// <summary>The employee card as the menu opens it (a new employee); its date culture is given back after.</summary>
+        private static void OnANewEmployeeCard(Action<pgEmployee> job)
+        {
+            System.Globalization.CultureInfo culture = UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture);
+            try
+            {
+                pgEmployee card = LawFamilyMenu.Open<pgEmployee>("Human resources", "Employee");
+                ShownMessages.Clear();
+                job(card);
+            }
+            finally
+            {
+                UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
+            }
+        }
+
+        [Fact]
+        public void ANewEmployeeTakesTheNextNumberAndIsSavedWithItsNameAndAnExperienceRow()
+        {
+            OnANewEmployeeCard(card =>
+            {
+                // svcEmployees GetMaxNum: the number after the last one.
+                Assert.Equal("1042", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtEmpNum").Text));
+                TextBox name = LawFamilyMenu.Part<TextBox>(card, "txtEmpNameA");
+                User.Type(name, "سامي أحمد");
+                TextBox experience = LawFamilyMenu.Part<TextBox>(card, "sp5txtXpNameA");
+                User.Type(experience, "محاسب");
+                User.Click(LawFamilyMenu.Part<Button>(card, "btnAddRow5"));
+                Settle();
+                DataGrid experiences = LawFamilyMenu.Part<DataGrid>(card, "dg5");
+                Assert.Equal(new[] { "محاسب" }, UiThread.Run(() => experiences.ItemsSource.Cast<HrExperiences>().Select(x => x.Xp_Name_A).ToArray()));
+                Assert.Equal("", UiThread.Run(() => experience.Text));
+
+                Button save = LawFamilyMenu.Part<Button>(card, "btnSave");
+                Button edit = LawFamilyMenu.Part<Button>(card, "btnEdit");
+                BusyIndicator busy = LawFamilyMenu.Part<BusyIndicator>(card, "MybusyIndicator");
+                User.Click(save);
+                Settle();
+                // Sent; the server's id for it (the stand-in's next) leaves the card saved, shut until Edit.
+                Assert.Empty(LawFamilyMenu.Messages());
+                Assert.Equal(UiThread.Run(() => RENVAREXMessages.SaveingInProcess), UiThread.Run(() => busy.BusyContent));
+                Assert.False(UiThread.Run(() => busy.IsBusy || save.IsEnabled || name.IsEnabled));
+                Assert.True(UiThread.Run(() => edit.IsEnabled));
+            });
+        }
+
+        [Fact]
+        public void AnEmployeeIsNotSentWithoutItsNumberOrItsArabicName()
+        {
+            OnANewEmployeeCard(card =>
+            {
+                TextBox number = LawFamilyMenu.Part<TextBox>(card, "txtEmpNum");
+                TextBox name = LawFamilyMenu.Part<TextBox>(card, "txtEmpNameA");
+                Button save = LawFamilyMenu.Part<Button>(card, "btnSave");
+                User.Type(number, " ");
+                User.Type(name, "سامي أحمد");
+                User.Click(save);
+                Settle();
+                Assert.Equal(new[] { HITMessages.Employee_Num_must_Be_Entered }, LawFamilyMenu.Messages());
+                UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+                User.Type(number, "77");
+                User.Type(name, "  ");
+                User.Click(save);
+                Settle();
+                Assert.Equal(new[] { HITMessages.Employee_Name1_And_Name4_At_Least_must_Be_Entered }, LawFamilyMenu.Messages());
+                BusyIndicator busy = LawFamilyMenu.Part<BusyIndicator>(card, "MybusyIndicator");
+                Assert.NotEqual(UiThread.Run(() => RENVAREXMessages.SaveingInProcess), UiThread.Run(() => busy.BusyContent));
+                Assert.True(UiThread.Run(() => save.IsEnabled));
+            });
+        }
+
+        [Fact]
+        public void ADepartmentPeriodClosesTheOpenOneOnItsStartAndOneStartingBeforeItIsRefused()
+        {
+            OnANewEmployeeCard(card =>
+            {
+                ComboBox department = LawFamilyMenu.Part<ComboBox>(card, "sp15cmbDepId2");
+                DatePicker from = LawFamilyMenu.Part<DatePicker>(card, "sp15dtpDepDateFrom");
+                DataGrid periods = LawFamilyMenu.Part<DataGrid>(card, "dg15");
+                Action<DateTime?> add = start =>
+                {
+                    UiThread.Run(() => { department.SelectedIndex = 1; from.SelectedDate = start; });
+                    User.Click(LawFamilyMenu.Part<Button>(card, "btnAddRow15"));
+                    Settle();
+                };
+                Func<string[]> rows = () => UiThread.Run(() => periods.ItemsSource.Cast<HrEmpDepartments>().Select(d => d.Start_Date + "-" + d.End_Date).ToArray());
+
+                add(null);
+                Assert.Equal(new[] { RENVAREXMessages.Not_Enough_Data }, LawFamilyMenu.Messages());
+                UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+                add(new DateTime(2024, 1, 1));
+                add(new DateTime(2024, 6, 1));
+                Assert.Equal(new[] { "20240101-20240601", "20240601-" }, rows());
+                // The card's department is the last period's, named from the lists.
+                Assert.Equal("الادارة", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtDepName").Text));
+
+                add(new DateTime(2024, 3, 1));
+                Assert.Equal(new[] { RENVAREXMessages.StartDateAlreadyExistOrLess }, LawFamilyMenu.Messages());
+                Assert.Equal(new[] { "20240101-20240601", "20240601-" }, rows());
+            });
         }
     }
 }

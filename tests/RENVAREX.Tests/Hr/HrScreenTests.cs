@@ -60,14 +60,6 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void ANewEmployeeCardTakesTheNextNumberFromTheServer()
-        {
-            pgEmployee card = Open(() => new pgEmployee(0, 0), (s, h, w) => s.FloatingWinHst = h);
-
-            Assert.Equal("1042", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtEmpNum").Single().Text));
-        }
-
-        [Fact]
         public void AVacationClassIsSentOnlyWithItsNameAndItsWindowClosesOnceSaved()
         {
             pgVacClass card = Open(() => new pgVacClass(0), (s, h, w) => { s.FloatingWinHst = h; s.FloatingWindowHosted = w; });
