@@ -210,6 +210,8 @@ namespace RENVAREX
         { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "انتظر حتى تجهز الصور والوثائق", En = "dddddd" }, "Wait_Until_Pics_load"); } }
         public static string Error_In_Saving_Pics
         { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "خطأ في تخزين الوثائق", En = "dddddd" }, "Error_In_Saving_Pics"); } }
+        public static string CannotLoadImage
+        { get { return TransStruct.SelectTrans(new TransStruct() { Ar = "خطأ في تحميل الصور والوثائق", En = "Cannot load the images" }, "CannotLoadImage"); } }
         /// <summary>
         /// The number in the key is a byte count. 2000000 is shown to the user as "2 Mega", and the
         /// 1000000 entry below is shown as "1 Mega".

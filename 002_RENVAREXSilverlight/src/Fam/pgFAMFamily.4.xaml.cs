@@ -21,6 +21,10 @@ using RENVAREX.Entities;
 using System.Net.Http;
 using System.Windows.Controls.Primitives;
 using Newtonsoft.Json;
+using System.Threading.Tasks;
+using System.Windows.Resources;
+using RENVAREX.Entities.OtherEntities.Others;
+using RENVAREX.Silverlight.Utilities;
 
 namespace RENVAREX.Silverlight.Fam
 {
@@ -116,10 +120,10 @@ namespace RENVAREX.Silverlight.Fam
             // A non-negative index puts the form in edit mode for this row.
             // ClearFamFamilyEquipments puts it back to -1, which means add mode.
             _Dg5Index = dg5.SelectedIndex;
-            sp5cmbEquipmentType.SelectedValue = _FamFamilyEquipments.Equipment_Id.Nvl<decimal>(0);
-            sp5txtEquipmentNum.Text = _FamFamilyEquipments.Num.Nvl<string>("");
-            sp5txtEquipmentNote.Text = _FamFamilyEquipments.Notes.Nvl<string>("");
-            cmbEquipmentState.SelectedValue = _FamFamilyEquipments.Equipment_State_Id.Nvl<decimal>(0);
+            sp5cmbEquipmentType.SelectedValue = _FamFamilyEquipments.Equipment_Id.Nvl(0m);
+            sp5txtEquipmentNum.Text = _FamFamilyEquipments.Num.Nvl("");
+            sp5txtEquipmentNote.Text = _FamFamilyEquipments.Notes.Nvl("");
+            cmbEquipmentState.SelectedValue = _FamFamilyEquipments.Equipment_State_Id.Nvl(0m);
         }
         private void dg5btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
@@ -132,7 +136,7 @@ namespace RENVAREX.Silverlight.Fam
                     FamFamilyEquipments xFamFamilyEquipments = (FamFamilyEquipments)dg5.SelectedItem;
                     // The deletion is recorded for the server by entity name and Id. A row that
                     // was never saved has a null Id, so it is recorded with 0.
-                    _ArgFam.ListDeleted.Add(new DeletedEntityInfo() { EntityName = "FamFamilyEquipments", ColumnData = xFamFamilyEquipments.Id.Nvl<decimal>(0) });
+                    _ArgFam.ListDeleted.Add(new DeletedEntityInfo() { EntityName = "FamFamilyEquipments", ColumnData = xFamFamilyEquipments.Id.Nvl(0m) });
                     _Dg5Index = dg5.SelectedIndex;
                     // The row is removed by the grid's selected index. That index must match the
                     // row's position in ListFamFamilyEquipments_O, which is the grid's source.
@@ -153,13 +157,13 @@ namespace RENVAREX.Silverlight.Fam
             if (_FamFamilyEquipments == null)
                 _FamFamilyEquipments = new FamFamilyEquipments_O();
             
-            _FamFamilyEquipments.Num = sp5txtEquipmentNum.Text.Nvl<int>(0);
+            _FamFamilyEquipments.Num = sp5txtEquipmentNum.Text.Nvl(0);
             _FamFamilyEquipments.Fam_Ref_Id = _FamRefId;
-            _FamFamilyEquipments.Equipment_Id = sp5cmbEquipmentType.SelectedValue.Nvl<decimal>(0);
+            _FamFamilyEquipments.Equipment_Id = sp5cmbEquipmentType.SelectedValue.Nvl(0m);
             _FamFamilyEquipments.Notes = sp5txtEquipmentNote.Text;
-            _FamFamilyEquipments.Equipment_State_Id = cmbEquipmentState.SelectedValue.Nvl<decimal>(0);
+            _FamFamilyEquipments.Equipment_State_Id = cmbEquipmentState.SelectedValue.Nvl(0m);
 
-            _FamFamilyEquipments.Equipment_Name = listCombos.Where(x => x.tableName.ToUpper().Equals("FAM_EQUIPMENT_TYPES") && x.id == sp5cmbEquipmentType.SelectedValue.Nvl<decimal>(0)).FirstOrDefault().nameA;
+            _FamFamilyEquipments.Equipment_Name = listCombos.Where(x => x.tableName.ToUpper().Equals("FAM_EQUIPMENT_TYPES") && x.id == sp5cmbEquipmentType.SelectedValue.Nvl(0m)).FirstOrDefault().nameA;
 
             FamFamilyEquipments_O xFamFamilyEquipments1 = new FamFamilyEquipments_O();
             // A fresh copy is stored, so the list item does not share a reference with the
@@ -251,7 +255,7 @@ namespace RENVAREX.Silverlight.Fam
         {
             // Documents hang off a saved family, so the viewer is refused until _FamRefId is
             // non-zero.
-            if (_FamRefId.Nvl<decimal>(0) == 0)
+            if (_FamRefId.Nvl(0m) == 0)
             {
                 MessageBoxPopUp.Show(HITMessages.SaveBeforeAdd);
                 return;
@@ -367,124 +371,6 @@ namespace RENVAREX.Silverlight.Fam
             }
         }
 
-        private async void LoadEmpImage()
-        {
-            // A family that is already saved but has no key cannot load its photo. The user is
-            // asked to save first.
-            if (_FamRefId != 0 && (_FamFamilies.Fam_Key == null || _FamFamilies.Fam_Key.Trim().Length == 0))
-            {
-                MessageBoxPopUp.Show(HITMessages.SaveBeforeAdd);
-                return;
-            }
-
-            // A new family with no key yet borrows the App_Key of the photo that was just picked,
-            // so the request can still find it.
-            if ((_FamFamilies.Fam_Key == null || _FamFamilies.Fam_Key.Trim().Length == 0) && _ListGenImages != null && _ListGenImages.Count > 0)
-            {
-                _FamFamilies.Fam_Key = _ListGenImages.FirstOrDefault().App_Key;
-            }
-
-            ImagesRequest param = new ImagesRequest { Id = _FamFamilies.FAM_ID, App_Key = _FamFamilies.Fam_Key, App_Name = "pgFAMFamily", App_Sub_Name = "FamImage" };
-            string paramJson = Client.Serialize(param);
-            try
-            {
-                btnImage.IsEnabled = false;
-
-                HttpClient httpClient = new HttpClient();
-                string url = "HIT.Services/OthersFunctions.svc/RESTFulService/GetImagesAsJson";
-                var httpResp = await httpClient.PostAsync(url, new StringContent(paramJson, System.Text.Encoding.UTF8, "application/json"));
-                if (httpResp.IsSuccessStatusCode)
-                {
-                    Stream respStream = await httpResp.Content.ReadAsStreamAsync();
-                    StreamReader read = new StreamReader(respStream);
-                    string xJson = read.ReadToEnd();
-
-                    // While a deletion is pending, the server's answer is ignored. This keeps the
-                    // removed photo from being shown again before the save.
-                    if (((Collection<GenImages>)_ListGenImageDeleted).Count > 0)
-                        xJson = "";
-
-                    // An image list arrives as a JSON array. An empty body or a JSON object is
-                    // treated as "no list", and _ListGenImages keeps its current value.
-                    if (string.IsNullOrWhiteSpace(xJson) || xJson.StartsWith("{"))
-                    {
-                        dynamic xJSResult = JsonConvert.DeserializeObject<dynamic>(xJson);
-                    }
-                    else _ListGenImages = JsonConvert.DeserializeObject<ObservableCollection<GenImages>>(xJson);
-                }
-                else
-                {
-                    MessageBoxPopUp.Show(HITMessages.CannotLoadImage + ":" + httpResp.Content.ReadAsStringAsync().Result.Nvl(""));
-                    return;
-                }
-
-                // After a successful load, a snapshot of the family is kept as the history copy,
-                // and the pending image deletions are cleared.
-                _FamFamiliesHst = Tools.CloneEntity(_FamFamilies, "FamFamiliesHst");
-                _ListGenImageDeleted.Clear();
-
-                if (_ListGenImages == null)
-                {
-                    _ListGenImages = new ObservableCollection<GenImages>();
-                }
-
-                StreamResourceInfo sri = null;
-                // Field settings must exist before an image is shown. They are loaded once on
-                // demand, and if they are still empty the load stops and the button is enabled
-                // again.
-                if (_Fields == null || (_Fields != null && _Fields.Count == 0))
-                {
-                    await DomainService.LoadDefFields("11");
-
-                    if (_Fields == null || (_Fields != null && _Fields.Count == 0))
-                    {
-                        MessageBoxPopUp.Show(HITMessages.WrongFieldsSetting);
-                        btnImage.IsEnabled = true;
-                        return;
-                    }
-                }
-
-                if (_ListGenImages.Count > 0)
-                {
-                    GenImages xGenImages = _ListGenImages.FirstOrDefault();
-                    // The path is looked up in order: first the stored extension, then ".jpg",
-                    // then the built-in placeholder picture.
-                    string xAddr = "/" + HitCommon.UploadPaths.FileUpload.Replace(@"\", @"/") + @"/" + xGenImages.Img_Key + "." + xGenImages.Img_Type;
-                    sri = System.Windows.Application.GetResourceStream(new Uri(xAddr, UriKind.Relative));
-                    if (sri == null)
-                    {
-                        xAddr = "/" + HitCommon.UploadPaths.FileUpload.Replace(@"\", @"/") + @"/" + xGenImages.Img_Key + ".jpg";
-                        sri = System.Windows.Application.GetResourceStream(new Uri(xAddr, UriKind.Relative));
-                        if (sri == null)
-                        {
-                            sri = System.Windows.Application.GetResourceStream(new Uri("/HIT.Silverlight;component/Images/UnnownPic.png", UriKind.Relative));
-                        }
-                    }
-                }
-                else
-                {
-                    // A family with no image record shows the placeholder picture.
-                    sri = System.Windows.Application.GetResourceStream(new Uri("/HIT.Silverlight;component/Images/UnnownPic.png", UriKind.Relative));
-                }
-
-                BitmapImage bi = new BitmapImage();
-                bi.SetSource(sri.Stream);
-                empImg.Source = bi;
-                sri.Stream.Close();
-
-            }
-            catch (Exception ex)
-            {
-                MessageBoxPopUp.Show(HITMessages.CannotLoadImage);
-                ErrorHandling.LogErrorAsync(ex, "pgFAMFamily.LoadEmpImage", "HIT.Silverlight");
-
-            }
-            finally
-            {
-                btnImage.IsEnabled = true;
-            }
-        }
-
         private void chkPrint_Unchecked(object sender, RoutedEventArgs e)
         {
             lblPrint.Text = "طباعة";
@@ -522,33 +408,12 @@ namespace RENVAREX.Silverlight.Fam
         }
         private async void LoadAllImageForPrint()
         {
-            // This fetches the family's document files ("FamDocs") into _DocList for the print
-            // with documents.
-            ImagesRequest param = new ImagesRequest { Id = _FamFamilies.FAM_ID, App_Key = _FamFamilies.Fam_Key, App_Name = "pgFAMFamily", App_Sub_Name = "FamDocs" };
-            string paramJson = Client.Serialize(param);
+            // This fetches the family's document files ("FamDocs") into _DocList for the print with documents.
+            ArgImage param = new ArgImage { vId = _FamRefId, App_Name = "pgFAMFamily", App_Sub_Name = "FamDocs", With_Pics = 1, With_PDF = 1 };
+            RENVAREX.Silverlight.RefGenImages.svcGenImages svc = HitWcfFactory.CreateChannel<RENVAREX.Silverlight.RefGenImages.svcGenImagesClient, RENVAREX.Silverlight.RefGenImages.svcGenImages>();
             try
             {
-                HttpClient httpClient = new HttpClient();
-                string url = "HIT.Services/OthersFunctions.svc/RESTFulService/GetImageFilesAsJson";
-                var httpResp = await httpClient.PostAsync(url, new StringContent(paramJson, System.Text.Encoding.UTF8, "application/json"));
-                if (httpResp.IsSuccessStatusCode)
-                {
-                    Stream respStream = await httpResp.Content.ReadAsStreamAsync();
-                    StreamReader read = new StreamReader(respStream);
-                    string xJson = read.ReadToEnd();
-
-                    // A JSON object or an empty body leaves _DocList unchanged. Only a JSON array
-                    // replaces it.
-                    if (string.IsNullOrWhiteSpace(xJson) || xJson.StartsWith("{"))
-                    {
-                        dynamic xJSResult = JsonConvert.DeserializeObject<dynamic>(xJson);
-                    }
-                    else _DocList = JsonConvert.DeserializeObject<List<ImageObject>>(xJson);
-                }
-                else
-                {
-                    MessageBoxPopUp.Show(HITMessages.CannotLoadImage + ":" + httpResp.Content.ReadAsStringAsync().Result.Nvl(""));
-                }
+                _DocList = await Task.Factory.FromAsync<ArgImage, ObservableCollection<GenImages>>(svc.BeginLoadGenImagesToArr, svc.EndLoadGenImagesToArr, param, null);
             }
             catch
             {
@@ -639,12 +504,12 @@ namespace RENVAREX.Silverlight.Fam
             if (_FieldSearchName.Equals("txtManagerName") || _FieldSearchName.Equals("txtCommitteeName") || _FieldSearchName.Equals("txtAdminBoardName"))
             {
                 selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Contains, IsSerchable = true });
+                selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 frmSearchOneColumn = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NAME", "EMP_ID", selectedCols);
             }
             else
             {
-                selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Contains, IsSerchable = true });
+                selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
                 selectedCols.Add(new SearchColumnInfo() { ColNameA = "EMP_NAME_A_FULL", ColNameE = "EMP_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
                 frmSearchOneColumn = new RENVAREX.Silverlight.Search.SearchLargeData("EMPLOYEES", "NUM", "EMP_ID", selectedCols);
             }

@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Controls;
 using System.Windows.Browser;
+using RENVAREX.Entities.OtherEntities;
 
 
 
@@ -232,7 +233,7 @@ namespace RENVAREX.Silverlight.Fam
         private async void btnGetIncomesExpenss_Click(object sender, RoutedEventArgs e)
         {
             SetDetailsTemps();
-            List<F_FAMILY_TEMP_Entity> ListTabs = new List<F_FAMILY_TEMP_Entity> { FamilyVsDetailEntity };
+            List<ArgFamilyAll> ListTabs = new List<ArgFamilyAll> { FamilyVsDetailEntity };
         }
 
         #endregion

@@ -15,7 +15,7 @@ namespace RENVAREX.Silverlight.Fam
     public partial class pgFAMFamily : Page
     {
 
-        async void LoadFormulaSettings()
+        async void GetListFamFormula()
         {
             FamFamilyServices.svcFamily client = RenvarexWcfFactory.CreateChannel<FamFamilyServices.svcFamilyClient, FamFamilyServices.svcFamily>();
             ArgWhereOrderBy arg = new ArgWhereOrderBy();

@@ -22,7 +22,7 @@ namespace RENVAREX.Silverlight.Fam
         /// error from the family-members step is kept and only rethrown after the closing steps
         /// have run.
         /// </summary>
-        private async void GetFamFamily()
+        private async void GetFamAllData()
         {
             svcFamily _svcChannel = RenvarexWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
             try
@@ -303,7 +303,7 @@ namespace RENVAREX.Silverlight.Fam
             // The busy indicator is cleared before a held error is rethrown. An exception in the
             // earlier blocks or the service calls skips this line.
             MybusyIndicator.IsBusy = false;
-            LoadEmpImage();
+            LoadGenImages();
             if (_excep != null)
                 throw _excep;
         }

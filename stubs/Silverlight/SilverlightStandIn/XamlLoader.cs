@@ -91,7 +91,7 @@ namespace SilverlightStandIn
             return built;
         }
 
-        private static Assembly FindAssembly(string name)
+        internal static Assembly FindAssembly(string name)
         {
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
             {

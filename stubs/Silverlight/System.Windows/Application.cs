@@ -1,6 +1,7 @@
 // Stand-in for Silverlight 5's System.Windows.Application: the running app (Current), its plug-in host values,
 // Startup/Exit/UnhandledException, the root visual, application resources, and LoadComponent building an
-// element tree from a XAML resource (SilverlightStandIn.XamlLoader).
+// element tree from a XAML resource (SilverlightStandIn.XamlLoader); GetResourceStream reads a resource an
+// assembly embeds.
 using System.Windows.Interop;
 
 namespace System.Windows
@@ -51,6 +52,17 @@ namespace System.Windows
         public static void LoadComponent(object component, Uri resourceLocator)
         {
             SilverlightStandIn.XamlLoader.LoadComponent(component, resourceLocator);
+        }
+
+        /// <summary>The resource at a component address ("/&lt;Assembly&gt;;component/&lt;path&gt;"), or null where no such assembly or resource is.</summary>
+        public static Resources.StreamResourceInfo GetResourceStream(Uri uriResource)
+        {
+            string text = uriResource.OriginalString;
+            int semi = text.IndexOf(";component/", StringComparison.Ordinal);
+            if (!text.StartsWith("/") || semi < 0) return null;
+            Reflection.Assembly assembly = SilverlightStandIn.XamlLoader.FindAssembly(text.Substring(1, semi - 1));
+            IO.Stream stream = assembly == null ? null : assembly.GetManifestResourceStream(text.Substring(semi + ";component/".Length));
+            return stream == null ? null : new Resources.StreamResourceInfo(stream, null);
         }
 
         internal void OnStartup(StartupEventArgs e)
