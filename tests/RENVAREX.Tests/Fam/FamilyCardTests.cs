@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.FAM;
+using RENVAREX.Entities.OtherEntities.Fam;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Fam;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Fam
+{
+    /// <summary>
+    /// The family card (menu Family, and the family search's Add, Edit and View): its lists filled at open, a new
+    /// family saved through svcFamily SaveFamilyAll once a member is added (none added: its message, nothing sent),
+    /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class FamilyCardTests
+    {
+        private static void Settle()
+        {
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static string Text(UIElement page, string name)
+        {
+            return UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, name).Text);
+        }
+
+        private static string[] Members(pgFAMFamily card)
+        {
+            return UiThread.Run(() => (LawFamilyMenu.Part<DataGrid>(card, "dg1").ItemsSource ?? new FamFamilies_O[0]).Cast<FamFamilies_O>().Select(m => m.Full_Name).ToArray());
+        }
+
+        private static bool Enabled(pgFAMFamily card, string button)
+        {
+            return UiThread.Run(() => LawFamilyMenu.Part<Button>(card, button).IsEnabled);
+        }
+
+        /// <summary>The search opened from the menu, and the card its row button (column 0 Edit, 1 View) or Add opens.</summary>
+        private static pgFAMFamily FromSearch(Func<pgFAMFamilySearch, Button> button)
+        {
+            pgFAMFamilySearch search = LawFamilyMenu.Open<pgFAMFamilySearch>("Family aid", "Family search");
+            User.Click(button(search));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            Assert.Equal(2, UiThread.Run(() => host.Windows.Count));
+            return UiThread.Run(() => User.FindAll<pgFAMFamily>(host.Windows.Last()).Single());
+        }
+
+        private static Button RowButton(pgFAMFamilySearch search, int column)
+        {
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(search, "dg1");
+            return UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                return User.FindAll<Button>((FrameworkElement)grid.Columns[column].GetCellContent(grid.SelectedItem)).First();
+            });
+        }
+
+        [Fact]
+        public void ANewFamilyFillsItsListsAndIsSavedWithTheMemberAdded()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            Assert.Empty(User.OpenChildWindows());
+            UiThread.Run(() =>
+            {
+                Assert.Equal(new decimal?[] { 1, 3 }, LawFamilyMenu.Part<DataGrid>(card, "dg8_1").ItemsSource.Cast<FamFamilyFormula_O>().Select(f => f.Formula_Id));
+                Assert.Equal(1m, LawFamilyMenu.Part<ComboBox>(card, "sp1cmbRelated").SelectedValue);
+            });
+
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "sp1txtFullName"), "سالم أحمد العلي");
+            Settle();
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnAddRow1"));
+            Settle();
+            Assert.Equal(new[] { "سالم أحمد العلي" }, Members(card));
+            Assert.Equal("", Text(card, "sp1txtFullName"));
+
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnSave"));
+            Settle();
+            Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
+            Assert.False(Enabled(card, "btnSave"));
+            Assert.True(Enabled(card, "btnEdit"));
+        }
+
+        [Fact]
+        public void ASaveWithNoMemberShowsItsMessageAndSendsNothing()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnSave"));
+            Settle();
+
+            Assert.Equal(new[] { "يجب اضافة اسم على الاقل" }, LawFamilyMenu.Messages());
+            Assert.Null(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(card, "MybusyIndicator").BusyContent));
+            Assert.True(Enabled(card, "btnSave"));
+        }
+
+        [Fact]
+        public void TheSearchListsTheFamiliesAndEditOpensTheFamilyFromSvcFamily()
+        {
+            pgFAMFamily card = FromSearch(search =>
+            {
+                Assert.Equal(new[] { "سالم أحمد العلي", "خالد محمود حسن" }, UiThread.Run(() =>
+                    ((AsyncVirtualizingCollection)LawFamilyMenu.Part<myDataGrid>(search, "dg1").ItemsSource).Select(r => Convert.ToString(r["FULL_NAME"])).ToArray()));
+                return RowButton(search, 0);
+            });
+
+            Assert.Equal("0791234567", Text(card, "txtPhone1"));
+            Assert.Equal("20240008", Text(card, "txtFamFileNo"));
+            Assert.Equal(new[] { "خالد محمود حسن", "منى خالد محمود" }, Members(card));
+            Assert.True(Enabled(card, "btnSave"));
+            Assert.Empty(User.OpenChildWindows());
+        }
+
+        [Fact]
+        public void TheSearchsAddOpensAnEmptyCardWhichIsNotLoadedFromSvcFamily()
+        {
+            pgFAMFamily card = FromSearch(search => LawFamilyMenu.Part<Button>(search, "btnAdd"));
+
+            Assert.Equal("", Text(card, "txtPhone1"));
+            Assert.Empty(Members(card));
+            Assert.True(Enabled(card, "btnSave"));
+            Assert.False(Enabled(card, "btnEdit"));
+        }
+
+        [Fact]
+        public void ViewShowsTheFamilyWithSaveClosedUntilEditIsPressed()
+        {
+            pgFAMFamily card = FromSearch(search => RowButton(search, 1));
+            Assert.Equal("0791234567", Text(card, "txtPhone1"));
+            Assert.False(Enabled(card, "btnSave"));
+
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnEdit"));
+            Assert.True(Enabled(card, "btnSave"));
+            Assert.False(Enabled(card, "btnEdit"));
+        }
+    }
+}
