@@ -1836,6 +1836,9 @@ namespace RENVAREX.MainMenu
                         var pg1 = new RENVAREX.Silverlight.Hr.pgHrSection(0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
+                        // Save and Exit raise these unchecked; the card's window closes, as the section search's does.
+                        pg1.SubmitClicked += delegate(object s, System.EventArgs a) { window1.Close(); };
+                        pg1.SubmitClickedWD += delegate(object s, System.EventArgs a) { window1.Close(); };
                         ShowMnuWindow(window1, vScreenName, 550, 500);
                     }
                     break;

@@ -15,14 +15,14 @@ namespace RENVAREX.Tests.Fam
 {
     /// <summary>
     /// Donors: the donor card (menu Donor) needs a name and saves through svcFamily saveDonor, whose answer is the
-    /// donor's id (none is a save error); the donor search's Add opens a new card on the same host; the donor
+    /// donor's id, which closes the card; the donor search's Add opens a new card on the same host; the donor
     /// follow up and pay once screens refuse an entry with no donor or program.
     /// </summary>
     [Collection("MainMenu app")]
     public class DonorTests
     {
         [Fact]
-        public void ADonorNeedsANameAndASaveTheServerGivesNoIdIsASaveError()
+        public void ADonorNeedsANameAndOnceSavedItsWindowCloses()
         {
             pgFAMDonor page = LawFamilyMenu.Open<pgFAMDonor>("Family aid", "Donor");
             User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
@@ -33,7 +33,9 @@ namespace RENVAREX.Tests.Fam
             User.Type(LawFamilyMenu.Part<TextBox>(page, "txtDonorName"), "Relief fund");
             User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Equal(new[] { RENVAREXMessages.SaveError }, LawFamilyMenu.Messages());
+            // saveDonor answers the donor's id: no message, and the window the menu opened is closed.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => page.FloatingWindowHosted.IsOpen));
         }
 
         [Fact]

@@ -91,16 +91,17 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
-        public void AProgramTheServerGaveNoIdGetsNoDonorAndStaysEntered()
+        public void ASavedProgramGetsItsDonorAndTheEntryStartsAfresh()
         {
             Page page = LawFamilyMenu.Open<Page>("Family aid", "Programd");
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Winter aid");
             User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            // saveProgram answers the new id; with none (0) the donor of the program is not saved and nothing is cleared.
-            Assert.Equal("Winter aid", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
+            // saveProgram answers the new id, then saveDonor the program's donor's: the entry is cleared.
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
             Assert.Empty(LawFamilyMenu.Messages());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace RENVAREX.Tests.Gold
     public class GoldInvoicesCardTests
     {
         [Fact]
-        public void ANewCashSaleTakesTheFirstNumberAndSavesOnlyWithTheAccountName()
+        public void ANewCashSaleTakesTheFirstNumberAndIsSavedAndLockedOnlyWithTheAccountName()
         {
             CoreApp.Start();
             ShownMessages.Clear();
@@ -50,12 +50,13 @@ namespace RENVAREX.Tests.Gold
             Assert.NotEmpty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
             Assert.False(UiThread.Run(() => busy.IsBusy));
 
-            // With it the invoice is sent.
+            // With it the invoice is saved (SaveM answers its id): the card locks its fields.
             User.Type(box("txtAccName"), "عميل نقدي");
             User.Click(save);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Empty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
-            Assert.Equal(UiThread.Run(() => RENVAREXMessages.SaveingInProcess), UiThread.Run(() => busy.BusyContent));
+            Assert.False(UiThread.Run(() => box("txtAccName").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
     }
 }

@@ -17,8 +17,8 @@ namespace RENVAREX.Tests.Hr
 {
     /// <summary>
     /// Human resources jobs as the menu opens them: the employees report's posted form (its choice of hired or
-    /// retired report); the section card's save (its required Arabic name, the server's answer) and the section
-    /// search that opens a card; the holidays (listed latest first, a new one needing name and date) and the job
+    /// retired report); the section card's save (its required Arabic name, Save done and the window closed) and the section
+    /// search that opens a card; the vacation week's save; the holidays (listed latest first, a new one needing name and date) and the job
     /// titles (svcEmployees ListJobTitles, a new one added through SaveJobTitles); the insurance report's prices.
     /// </summary>
     [Collection("MainMenu app")]
@@ -66,7 +66,7 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void ASectionIsRefusedWithoutItsArabicNameAndAnUnsavedOneIsReported()
+        public void ASectionIsRefusedWithoutItsArabicNameAndWithItIsSavedAndItsWindowClosed()
         {
             pgHrSection page = LawFamilyMenu.Open<pgHrSection>("Human resources", "Sections");
             ShownMessages.Clear();
@@ -78,12 +78,23 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
             UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
 
+            ShownMessages.Clear();
             User.Type(LawFamilyMenu.Part<TextBox>(page, "txtSecNameA"), "المبيعات");
             User.Click(save);
             Settle();
-            // The stand-in saves nothing (id 0): the card says so and stays open.
-            Assert.Contains(ShownMessages.Log, m => m.StartsWith("MessageBox: ") && m.EndsWith(RENVAREXMessages.SaveError));
-            Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(RENVAREXMessages.SaveDone));
+            // saveHrSection answers the section's id: Save done, and the window the menu opened is closed.
+            Assert.Contains("MessageBox: " + RENVAREXMessages.SaveDone, ShownMessages.Log);
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+            Assert.Empty(UiThread.Run(() => MainMenuApp.Part<FloatingWindowHost>((MainPage)System.Windows.Application.Current.RootVisual, "host").Windows.ToList()));
+        }
+
+        [Fact]
+        public void TheVacationWeekIsSavedAndSaveDoneShown()
+        {
+            pgVacationWeek page = LawFamilyMenu.Open<pgVacationWeek>("Human resources", "Vacation week");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.SaveDone }, LawFamilyMenu.Messages());
         }
 
         [Fact]
@@ -129,7 +140,7 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void TheHolidaysAreListedLatestFirstAndANewOneNeedsNameAndDate()
+        public void TheHolidaysAreListedLatestFirstAndANewOneNeedsNameAndDateAndIsThenSaved()
         {
             pgHolyday page = LawFamilyMenu.Open<pgHolyday>("Human resources", "Holydays");
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
@@ -144,13 +155,14 @@ namespace RENVAREX.Tests.Hr
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(page, "sp1dtpHdDate").SelectedDate = new DateTime(2024, 5, 1));
             User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
             Settle();
-            // Sent with its name and date; the stand-in saves nothing (number 0), which the screen reports.
-            Assert.Equal(new[] { RENVAREXMessages.SavedNotOk }, LawFamilyMenu.Messages());
-            Assert.Equal("عيد العمال", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text));
+            // Sent with its name and date; saveHolyday answers its number, and the entry starts afresh.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtHdNameA").Text));
+            Assert.Null(UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(page, "sp1dtpHdDate").SelectedDate));
         }
 
         [Fact]
-        public void TheInsuranceReportPostsItsPricesAndSavesThemOnlyWhenChanged()
+        public void TheInsuranceReportPostsItsPricesAndAChangedPriceIsSavedAndPrinted()
         {
             pgHrRepInurance page = LawFamilyMenu.Open<pgHrRepInurance>("Human resources", "Report inurance");
             TextBox price1 = LawFamilyMenu.Part<TextBox>(page, "txtPrice1");
@@ -163,13 +175,13 @@ namespace RENVAREX.Tests.Hr
             Assert.Contains("&Price1=25&Price2=15&TotalDetailes=0&IsToExcel=0 target=_blank", Posts()[0]);
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
 
-            // A changed price is sent to be kept (SaveVacationWeek; the stand-in's 0 is reported) and printed.
+            // A changed price is kept (SaveVacationWeek answers the week's id, so no error is shown) and printed.
             ShownMessages.Clear();
             User.Type(price1, "30");
             User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintInsur"));
             Settle();
             Assert.Contains("&Price1=30&Price2=15&", Assert.Single(Posts()));
-            Assert.Contains("MessageBox: Error in saveing VacationWeek", ShownMessages.Log);
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
         }
     }
 }

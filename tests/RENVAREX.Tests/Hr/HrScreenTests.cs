@@ -68,9 +68,10 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
-        public void AVacationClassIsSentOnlyWithItsNameAndTheServersRefusalIsShown()
+        public void AVacationClassIsSentOnlyWithItsNameAndOnceSavedItsWindowCloses()
         {
-            pgVacClass card = Open(() => new pgVacClass(0), (s, h, w) => { s.FloatingWinHst = h; s.FloatingWindowHosted = w; });
+            FloatingWindow1 window = null;
+            pgVacClass card = Open(() => new pgVacClass(0), (s, h, w) => { s.FloatingWinHst = h; s.FloatingWindowHosted = w; window = w; });
             Button save = UiThread.Run(() => User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
 
             User.Click(save);
@@ -81,8 +82,9 @@ namespace RENVAREX.Tests.Hr
             User.Type(UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtVacClassNameA").Single()), "فئة أ");
             User.Click(save);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            // The stand-in saves nothing (id 0), which the card reports.
-            Assert.Equal("Error in Saving", PopUpText());
+            // SaveHrVacClasses answers the class's id: the card's window closes.
+            Assert.Equal("", PopUpText());
+            Assert.False(UiThread.Run(() => window.IsOpen));
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Laborer;
 using RENVAREX.Silverlight.Pr;
@@ -15,7 +16,8 @@ using Xunit;
 namespace RENVAREX.Tests.Hr
 {
     /// <summary>
-    /// Payroll and laborer screens as the menu opens them (ShowMnuScreen), with the lists the server sends.
+    /// Payroll and laborer screens as the menu opens them (ShowMnuScreen), with the lists the server sends; the saves
+    /// of the special setting and the special overtime.
     /// </summary>
     [Collection("MainMenu app")]
     public class PayrollMenuTests
@@ -44,6 +46,30 @@ namespace RENVAREX.Tests.Hr
                 Assert.Equal(new[] { "جميع الدوائر", "الادارة" }, departments.Items.Cast<ComboEntity>().Select(c => c.nameA));
                 Assert.Equal(0m, departments.SelectedValue);
             });
+        }
+
+        [Fact]
+        public void TheSpecialSettingSavesTheSettingAndTheSalaryCodesTypesEachSayingSaveDone()
+        {
+            pgPrSpecialSetting screen = OpenFromMenu<pgPrSpecialSetting>("Payroll", "Special setting");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { RENVAREXMessages.SaveDone }, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray()));
+            Assert.Contains("MessageBox: " + RENVAREXMessages.SaveDone, ShownMessages.Log);
+        }
+
+        [Fact]
+        public void TheSpecialOvertimeSavesItsVacationsAndSaysSaveDone()
+        {
+            pgOvertimeSpecial screen = OpenFromMenu<pgOvertimeSpecial>("Payroll", "Overtime special");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.SaveDone }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            Assert.Empty(User.OpenChildWindows());
         }
 
         [Fact]

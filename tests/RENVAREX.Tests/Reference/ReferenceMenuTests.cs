@@ -164,17 +164,18 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
-        public void TheCountryCardWhoseDeleteTheServiceRefusesStaysOpenWithTheError()
+        public void TheCountryCardsDeleteSendsItsIdAndClosesTheCard()
         {
             ChildWindow card = AddCountry();
             User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtCountryId").Single(), "5");
 
-            // The stand-in deletes no row (0), which the card shows as a failed delete.
+            // Delete answers the rows deleted: the card is cleared and closed.
             User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            Assert.Contains(ShownMessages.Log, m => m.Contains("Erroe in delete"));
-            Assert.Contains(card, User.OpenChildWindows());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Erroe in delete"));
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+            Assert.DoesNotContain(card, User.OpenChildWindows());
         }
 
         [Fact]

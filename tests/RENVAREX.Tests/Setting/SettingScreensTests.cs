@@ -229,5 +229,17 @@ namespace RENVAREX.Tests.Setting
             Assert.Equal("2027", UiThread.Run(() => Part<TextBox>(screen, "dsptxtYearTo").Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
         }
+
+        [Fact]
+        public void YearCloseSavesTheYearsItListsAndSaysSaveDone()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgYearClose screen = Open<pgYearClose>(page, "Year close");
+
+            User.Click(Part<Button>(screen, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(HITMessages.SaveDone, PopUpMessage());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
     }
 }

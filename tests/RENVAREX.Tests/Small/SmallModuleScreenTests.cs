@@ -88,7 +88,7 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
-        public void ThePlaceSearchsAddOpensAPlaceCardThatNeedsItsNameAndReportsASaveTheServerRefused()
+        public void ThePlaceSearchsAddOpensAPlaceCardThatNeedsItsNameAndClosesOnceSaved()
         {
             pgAstPlaceSearch search = Show(() => new pgAstPlaceSearch(), out FloatingWindowHost host);
             User.Click(User.FindAll<Button>(search, b => b.Name == "btnAdd").Single());
@@ -105,13 +105,13 @@ namespace RENVAREX.Tests.Small
             Assert.NotEmpty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
             Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
 
-            // With it the place is sent; SaveAstPlaces answering no id means the save failed, and the card stays open.
+            // With it the place is sent; SaveAstPlaces answers its id and the card's window closes.
             User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtAstPlaceNameE").Single(), "Store room");
             User.Click(save);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Empty(UiThread.Run(() => summary.DisplayedErrors.ToList()));
-            Assert.Equal("Error in Saving", Shown());
-            Assert.Contains(window, UiThread.Run(() => host.Windows.ToList()));
+            Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+            Assert.DoesNotContain(window, UiThread.Run(() => host.Windows.ToList()));
         }
 
         [Fact]

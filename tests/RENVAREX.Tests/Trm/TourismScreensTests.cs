@@ -41,7 +41,7 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
-        public void SetupShowsTheStoredRowWithItsAgentsAndAnEmptySaveAnswerIsASaveError()
+        public void SetupShowsTheStoredRowWithItsAgentsAndASaveReloadsIt()
         {
             pgSetup setup = Open<pgSetup>("Setup");
             UiThread.Run(() =>
@@ -55,9 +55,13 @@ namespace RENVAREX.Tests.Trm
                 Assert.Equal("JO-902", Named<TextBox>(setup, "txtAgentAuthNumOut").Text);
             });
 
+            // Save answers the row's id and the screen shows the row the server holds (the stand-in keeps none of the edit).
+            User.Type(Named<TextBox>(setup, "txtSetupCustomerName"), "شركة أخرى");
             User.Click(Named<Button>(setup, "btnSave"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Contains(ShownMessages.Log, m => m.Contains("خطاء بالحفظ"));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("خطاء بالحفظ"));
+            Assert.Equal("شركة الرحلات", UiThread.Run(() => Named<TextBox>(setup, "txtSetupCustomerName").Text));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
         }
 
         [Fact]
