@@ -1703,6 +1703,16 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
+                case "mnuHistory":
+                    {
+                        // The employees' table, the one of the Hr folder among the tables the history shows.
+                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
+                        var pg1 = new RENVAREX.Silverlight.Hr.pgHistory("HR_EMPLOYEES");
+                        window1.rootGrid.Children.Add(pg1);
+                        pg1.FloatingWinHst = host;
+                        ShowMnuWindow(window1, vScreenName, 900, 550);
+                    }
+                    break;
                 case "mnuHrAttendanceRep":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
