@@ -265,7 +265,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             List<SearchColumnInfo> lstColumns = new List<SearchColumnInfo>();
             lstColumns.Add(new SearchColumnInfo { ColNameA = "CLS_ID", ColWidth = 0 });
-            lstColumns.Add(new SearchColumnInfo { ColNameA = "TCHR_ID", ColNameE = "CRS_NAME_E", ColHeaderA = "المعلم", ColHeaderE = "Teacher", ColWidth = 0 });
+            lstColumns.Add(new SearchColumnInfo { ColNameA = "TCHR_ID", ColHeaderA = "المعلم", ColHeaderE = "Teacher", ColWidth = 0 });
             lstColumns.Add(new SearchColumnInfo { ColNameA = "CLS_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
             lstColumns.Add(new SearchColumnInfo { ColNameA = "CRS_NAME_A_M", ColNameE = "CRS_NAME_A_M", ColHeaderA = "البرنامج", ColHeaderE = "Main Cours name", ColWidth = 140 });
             lstColumns.Add(new SearchColumnInfo { ColNameA = "MAIN_CLS_NAME_A", ColNameE = "MAIN_CLS_NAME_E", ColHeaderA = "الصف", ColHeaderE = "Main Cls name", ColWidth = 140 });
@@ -276,7 +276,7 @@ namespace RENVAREX.Silverlight.Edu
             SearchLargeData search = null;
             // Only classes whose state is 2002 are offered.
             string filter = " AND COM_ID_CLASS_STATE=2002 ";
-            search = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_A@الدورة", SearchMode.Text, "CLS_ID", lstColumns, filter);
+            search = new SearchLargeData("EDU_CLASS", "ALL", "CLS_NUM@الرقم", "CRS_NAME_E@الدورة", SearchMode.Text, "CLS_ID", lstColumns, filter);
             if (vSearchType.ToUpper() == "TXT".ToUpper())
             {
                 search.SearchValue = txtMainClsNameA.Text.Trim();

@@ -1266,7 +1266,7 @@ namespace RENVAREX.Silverlight.Inv
             List<SearchColumnInfo> SearchColumnsInfo = new List<SearchColumnInfo>();
             SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_KEY_ID" });
             SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_KEY_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-            SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_KEY_NAME_A", ColNameE = "ITM_KEY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
+            SearchColumnsInfo.Add(new SearchColumnInfo() { ColNameA = "ITM_KEY_NAME_A", ColNameE = "ITM_KEY_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
             SearchLargeData frmSearchLargeData = null; ;
             ChildWindow1 win1 = new ChildWindow1();
