@@ -1,4 +1,7 @@
-// Stand-in for Silverlight 5's System.Windows.Controls.TextBox: editable text with its selection; TextChanged fires on each change.
+// Stand-in for Silverlight 5's System.Windows.Controls.TextBox: editable text with its selection. As in Silverlight,
+// TextChanged is asynchronous: each change of the text queues it on the UI thread (the Dispatcher), so its handlers
+// run after the code that set the text and read the text the box holds then; setting the text it already holds
+// raises none.
 namespace System.Windows.Controls
 {
     public class TextBox : Control
@@ -109,6 +112,7 @@ namespace System.Windows.Controls
             {
                 // A binding whose source holds null shows empty text, as Text never is null.
                 box.SetValueCore(TextProperty, "");
+                if ((string)e.OldValue != "") box.QueueTextChanged();
                 return;
             }
             int length = box.Text.Length;
@@ -117,7 +121,14 @@ namespace System.Windows.Controls
                 box._SelectionStart = Math.Min(box._SelectionStart, length);
                 box._SelectionLength = 0;
             }
-            box.OnTextChanged(new TextChangedEventArgs(box));
+            // A change from null is the empty text standing for it, queued (or not) above.
+            if (e.OldValue != null) box.QueueTextChanged();
+        }
+
+        private void QueueTextChanged()
+        {
+            TextChangedEventArgs args = new TextChangedEventArgs(this);
+            Dispatcher.BeginInvoke(() => OnTextChanged(args));
         }
     }
 }

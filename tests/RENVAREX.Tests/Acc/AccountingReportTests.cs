@@ -41,15 +41,32 @@ namespace RENVAREX.Tests.Acc
         {
             pgVouchersPrint report = AccountingMenu.Open<pgVouchersPrint>("Vouchers print");
 
-            // "All" (-1) of svcVouchersPrint's voucher types is sent as the list of the real ones.
+            // "All" (-1) of svcVouchersPrint's voucher types is sent as the list of the real ones; the dates are the
+            // period's (LoadCompany's FromDate and ToDate).
             AccountingMenu.Click(report, "btnPrint");
-            Assert.EndsWith("RepScreen=pgVouchers&IsToExcel=0&VchrNumFrom=&VchrNumTo=&VchrDateFrom=&VchrDateTo=&AccIdFrom=&StartFromNum=&OrderBy=3&VoucherTypes=1,3&DetailsOption=0", ShownMessages.Log.Last());
+            Assert.EndsWith("RepScreen=pgVouchers&IsToExcel=0&VchrNumFrom=&VchrNumTo=&VchrDateFrom=20260101&VchrDateTo=20261231&AccIdFrom=&StartFromNum=&OrderBy=3&VoucherTypes=1,3&DetailsOption=0", ShownMessages.Log.Last());
 
             User.Click(AccountingMenu.Find<CheckBox>(report, "dspckbDetailsOption"));
             User.Click(AccountingMenu.Find<RadioButton>(report, "rdbDebit"));
             AccountingMenu.Click(report, "btnPrint");
             Assert.Contains("&RepScreen=pgVouchersALL&CostCenterOrderKey=&DebitCredit=DEBIT&", ShownMessages.Log.Last());
             Assert.EndsWith("&DetailsOption=1", ShownMessages.Log.Last());
+        }
+
+        [Fact]
+        public void TheStatementOfMainAccountShowsThePeriodsDatesAndPostsThem()
+        {
+            pgRepStatementOfMainAccounts report = AccountingMenu.Open<pgRepStatementOfMainAccounts>("Statement of main account");
+
+            // The pickers show the period (LoadCompany's FromDate, and ToDate as the reports' end).
+            Assert.Equal("2026/01/01", UiThread.Run(() => AccountingMenu.Find<DatePicker>(report, "dspdtpFromDate").Text));
+            Assert.Equal("2026/12/31", UiThread.Run(() => AccountingMenu.Find<DatePicker>(report, "dspdtpToDate").Text));
+            User.Type(AccountingMenu.Find<TextBox>(report, "dsptxtAccNumFrom"), "11");
+            User.Type(AccountingMenu.Find<TextBox>(report, "dsptxtAccNameFrom"), "Cash");
+            User.Type(AccountingMenu.Find<TextBox>(report, "dsptxtAccNumTo"), "11");
+            User.Type(AccountingMenu.Find<TextBox>(report, "dsptxtAccNameTo"), "Cash");
+            AccountingMenu.Click(report, "btnPrint");
+            Assert.Contains("&RepScreen=pgRepStatementOfMainAccounts&IsToExcel=0&RepName=StatementOfMainAccount&AccNumFrom=11&AccNameFrom=Cash&AccNumTo=11&AccNameTo=Cash&StatementType=0&Level=0&FromDate=20260101&ToDate=20261231&", ShownMessages.Log.Last());
         }
 
         [Fact]

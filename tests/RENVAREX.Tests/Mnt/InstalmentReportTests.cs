@@ -26,6 +26,8 @@ namespace RENVAREX.Tests.Mnt
         public void TheRegistrationReportNeedsItsPeriodAndPostsTheDiscountsPickedTogether()
         {
             pgInstRegistrationReports page = MntMenu.Open<pgInstRegistrationReports>("Instalments registration reports");
+            // It opens on the period's dates; the end date emptied, the report is refused.
+            User.Type(User.FindAll<TextBox>(MntMenu.Part<DatePicker>(page, "dtpInstDDateTo")).Single(), "");
             User.Click(MntMenu.Part<Button>(page, "btnPrint"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREXMessages.YouHaveToEnterDate, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
