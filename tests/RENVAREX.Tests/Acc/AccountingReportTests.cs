@@ -70,6 +70,16 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void TheTrialBalancePostsTheFirstToTheLastMainAccountAndThePeriod()
+        {
+            pgRepStatementOfMainAccounts report = AccountingMenu.Open<pgRepStatementOfMainAccounts>("Trial balance");
+
+            // The hidden range is svcVouchers' GetMinAccNumMain to GetMaxAccNumMain, taken for number and name alike.
+            AccountingMenu.Click(report, "btnPrint");
+            Assert.Contains("&RepName=TrialBalance&AccNumFrom=1&AccNameFrom=1&AccNumTo=11&AccNameTo=11&StatementType=0&Level=0&FromDate=20260101&ToDate=20261231&", ShownMessages.Log.Last());
+        }
+
+        [Fact]
         public void TheClearBillsProfitReportPostsTheCustomsCenterAndPeriod()
         {
             pgRepClearBillsProfit report = AccountingMenu.Open<pgRepClearBillsProfit>("Report clear bills profit");
