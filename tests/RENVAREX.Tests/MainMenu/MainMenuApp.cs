@@ -9,6 +9,10 @@ using RENVAREX.Silverlight;
 using SilverlightStandIn;
 using Xunit;
 
+// The tests share the one UI thread and its focus: a focus change that another test makes between a typing and the
+// TextChanged it queued would reach the box first, so no two tests run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RENVAREX.Tests.MainMenu
 {
     /// <summary>
