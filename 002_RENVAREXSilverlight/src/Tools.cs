@@ -1606,7 +1606,8 @@ namespace RENVAREX.Silverlight
         {
             foreach (PropertyInfo item in vEntity.GetType().GetProperties())
             {
-                item.SetValue(vEntity, null, null);
+                // The entities joined in place of the services' copies hold computed names (Itm_Name) with no setter.
+                if (item.CanWrite) item.SetValue(vEntity, null, null);
             }
         }
 

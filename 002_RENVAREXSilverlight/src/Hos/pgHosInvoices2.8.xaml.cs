@@ -394,6 +394,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 svcHosInvoices2Client xSvcInv = RenvarexWcfFactory.Create<svcHosInvoices2Client>();
                 xSvcInv.NavigationCompleted += new EventHandler<NavigationCompletedEventArgs>(Navigation_Completed);
+                xSvcInv.NavigationAsync(ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0), txtInvVchrNum.Text, vNavigation, "", vNavigation);
             }
         }
 

@@ -1,10 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.INV;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.MenuControls;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Hos;
+using RENVAREX.Silverlight.Search;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -14,7 +20,8 @@ namespace RENVAREX.Tests.Hos
 {
     /// <summary>
     /// The Hospital group's items as the menu opens them (ShowMnuScreen): each opens its screen in a window on the
-    /// host, and the screen loads on the server's replies without an error window or a message.
+    /// host, and the screen loads on the server's replies without an error window or a message; then the jobs of the
+    /// screens so opened, driven as a user drives them.
     /// </summary>
     [Collection("MainMenu app")]
     public class HospitalMenuTests
@@ -54,6 +61,139 @@ namespace RENVAREX.Tests.Hos
                 "pgPriceListDrSearch", "pgPriceListMSearch", "pgPriceListSearch", "pgProcedures", "pgRemittanceDoctor",
                 "pgRoomsManagement", "pgSectionSearch", "pgXRayInvoice",
             }, opened);
+        }
+
+        private static T Open<T>(string caption) where T : FrameworkElement
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Hospital");
+            MainMenuApp.ClickMenu(page, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        private static T Named<T>(UIElement root, string name) where T : FrameworkElement
+        {
+            return User.FindAll<T>(root, e => e.Name == name).Single();
+        }
+
+        private static void Type(TextBox box, string text)
+        {
+            User.Type(box, text);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static void Click(UIElement root, string button)
+        {
+            // A mouse click moves the focus to the button first (the field left raises its LostFocus).
+            Button clicked = Named<Button>(root, button);
+            UiThread.Run(() => clicked.Focus());
+            User.Click(clicked);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void ANewInvoice2LineIsClearedByCancelRowSavedByAddRowAndTheInvoiceBySave()
+        {
+            pgHosInvoices2 invoice = Open<pgHosInvoices2>("Invoices 2");
+            Func<string, TextBox> box = name => Named<TextBox>(invoice, name);
+            Click(invoice, "btnNew");
+            Type(box("txtPatientNum"), "1");
+            Type(box("txtPatientName"), "Ali");
+            // No item has the number typed (GetItmSubFromItmNum), so the sub-items search opens and takes its one row.
+            Action<string> chooseItem = quantity =>
+            {
+                Type(box("sp1txtItmNum"), "5");
+                UiThread.Run(() => box("sp1txtInvdQuantity").Focus());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                Assert.Equal("Aspirin", UiThread.Run(() => box("sp1txtItmName").Text));
+                Type(box("sp1txtInvdQuantity"), quantity);
+            };
+            chooseItem("3");
+
+            // Cancel row empties the line being entered.
+            Click(invoice, "btnCancelRow");
+            UiThread.Run(() => Assert.Equal(new[] { "", "" }, new[] { box("sp1txtItmNum").Text, box("sp1txtItmName").Text }));
+
+            chooseItem("2");
+            // The new invoice is saved first (SaveM answers its id), then its line (SaveD answers the line's id).
+            Click(invoice, "btnAddRow");
+            UiThread.Run(() =>
+            {
+                InvoicesD_Items line = ((System.Collections.IEnumerable)Named<myDataGrid>(invoice, "dg1").ItemsSource).Cast<InvoicesD_Items>().Single();
+                Assert.Equal(new object[] { 21m, 7m, "5", 2.0 }, new object[] { line.Invd_Id, line.Inv_Id, line.Itm_Num, line.Invd_Quantity });
+                Assert.Equal("", box("sp1txtItmNum").Text);
+            });
+
+            // Save sends the invoice and the card goes back to browsing.
+            Click(invoice, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.False(Named<Button>(invoice, "btnSave").IsEnabled);
+                Assert.True(Named<Button>(invoice, "btnNew").IsEnabled);
+                Assert.False(box("txtPatientName").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ASubItemsUnitIsAddedBesideTheFirstWithAPositivePacketAndOnlyOnce()
+        {
+            pgItemsHos items = Open<pgItemsHos>("Items");
+            Click(items, "btnNew");
+            UiThread.Run(() => Named<RadioButton>(items, "rdbItmMainFlagS").IsChecked = true);
+            ComboBox unit = Named<ComboBox>(items, "sp1cmbUnitId");
+            Func<InvItemsUnits[]> units = () => UiThread.Run(() => ((System.Collections.IEnumerable)Named<myDataGrid>(items, "dg1").ItemsSource).Cast<InvItemsUnits>().ToArray());
+            Action<string> addBox = packet =>
+            {
+                UiThread.Run(() => unit.SelectedIndex = 1);
+                Type(Named<TextBox>(items, "sp1txtItmUnitPacket"), packet);
+                Click(items, "btnAddRow");
+            };
+
+            addBox("0");
+            Assert.Contains(ShownMessages.Log, m => m.EndsWith(HITMessages.UnitPacketMustBeCreaterZero));
+            Assert.Single(units());
+
+            // A new item starts with the piece (packet 1) as its default unit; the box is added beside it.
+            addBox("12");
+            Assert.Equal(new object[] { 1m, 1.0, 1, 2m, 12.0, 0 }, units().SelectMany(u => new object[] { u.Unit_Id, u.Itm_Unit_Packet, u.Itm_Unit_Is_Default }));
+
+            addBox("6");
+            Assert.Contains(ShownMessages.Log, m => m.EndsWith(HITMessages.CanNotAddedExistUnit));
+            Assert.Equal(2, units().Length);
+        }
+
+        [Fact]
+        public void RoomsManagementsSearchesFillTheDoctorAndLookUpThePatientChosen()
+        {
+            pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
+            Action choose = () =>
+            {
+                SearchLargeData search = UiThread.Run(() => ((ChildWindow1)User.OpenChildWindows().Last()).rootGrid.Children.OfType<SearchLargeData>().Single());
+                UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+                Click(search, "OKButton");
+            };
+
+            Click(rooms, "btnDrSearch");
+            choose();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("3", Named<TextBox>(rooms, "sv7txtDrNum").Text);
+                Assert.Equal("سامر حداد", Named<TextBox>(rooms, "sv7txtDrName").Text);
+            });
+
+            // The patient chosen is looked up by its id (GetPatientByPId), which the stand-in answers with no patient.
+            Click(rooms, "btnPSearch");
+            choose();
+            UiThread.Run(() =>
+            {
+                MessageBoxPopUp notFound = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+                Assert.Equal(HITMessages.PatientNotFound, notFound.Message);
+                notFound.Close();
+            });
         }
     }
 }
