@@ -147,16 +147,20 @@ namespace RENVAREX.Tests.Reference
             Assert.DoesNotContain("ErrorWindow", opened);
         }
 
-        [Fact]
-        public void TheCountryCardAddedFromTheSearchSavesThroughItsServiceAndCloses()
+        [Theory]
+        [InlineData("Countries search", "pgCountries", "txtCountryNum", "txtCountryNameE", "btnOK")]
+        [InlineData("Countries search", "pgCountries", "txtCountryNum", "txtCountryNameE", "btnSave")]
+        [InlineData("Common types search", "pgCommonTypes", "txtComTypeNum", "txtComTypeName", "btnSave")]
+        public void TheCardAddedFromTheSearchSavesThroughItsServiceAndCloses(string caption, string page, string number, string name, string button)
         {
-            ChildWindow card = AddCountry();
-            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
-            User.Type(box("txtCountryNum"), "12");
-            User.Type(box("txtCountryNameA"), "الاردن");
-            User.Type(box("txtCountryNameE"), "Jordan");
+            FloatingWindow1 window = Open(caption, null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == page);
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == number).Single(), "12");
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == name).Single(), "Jordan");
 
-            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            User.Click(User.FindAll<Button>(card, b => b.Name == button).Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
             Assert.True(UiThread.Run(() => card.DialogResult) == true);

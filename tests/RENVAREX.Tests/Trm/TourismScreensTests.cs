@@ -173,6 +173,29 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void HotelsSalesEditsEntryPanelGoesBackToItsStartWhenTheFocusReachesAddRow()
+        {
+            pgHotelsSalesEdit edit = Open<pgHotelsSalesEdit>("Hotels sales edit");
+            myDataGrid grid = Named<myDataGrid>(edit, "dg1");
+            Button editRow = UiThread.Run(() =>
+            {
+                RowDic sale = ((IEnumerable)grid.ItemsSource).Cast<RowDic>().Single();
+                grid.SelectedIndex = 0;
+                return (Button)RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1btnEditDGHeader").GetCellContent(sale);
+            });
+            User.Click(editRow);
+            ScrollViewer panel = Named<ScrollViewer>(edit, "sv1");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("2", Named<TextBox>(edit, "sp1txtHotelSaleRoomNum").Text);
+                panel.ScrollToVerticalOffset(120);
+                Named<Button>(edit, "btnAddRow").Focus();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(0, UiThread.Run(() => panel.VerticalOffset));
+        }
+
+        [Fact]
         public void HotelsSalesAddsNoRowWhileItsFieldsAreEmpty()
         {
             pgHotelsSales sales = Open<pgHotelsSales>("Hotels sales");
