@@ -474,12 +474,12 @@ namespace RENVAREX.Silverlight.Mnt
             if (type.ToUpper() == "Num".ToUpper())
             {
                 lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.NumberBeginning, IsSerchable = true, IsFocused = true });
-                lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
+                lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             }
             else if (type.ToUpper() == "Name".ToUpper())
             {
                 lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100 });
-                lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
+                lstSerCols.Add(new SearchColumnInfo { ColNameA = "COST_CENTER_NAME_A", ColNameE = "COST_CENTER_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true, IsFocused = true });
             }
             Silverlight.Controls.FloatingWindow1 win = new Controls.FloatingWindow1();
             SearchLargeData serchBasic = null;

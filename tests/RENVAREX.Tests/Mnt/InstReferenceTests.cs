@@ -15,7 +15,8 @@ namespace RENVAREX.Tests.Mnt
     /// <summary>
     /// The instalment references' job (menu Instalments reference search): the types come from svcMaintenance
     /// FillComboesInstReference and the references of the search from svcSearchVirual (INST#REFERENCE); Add opens a
-    /// new card of the chosen type (a discount shows its amount and account, the number is the next free one), whose
+    /// new card of the chosen type (a discount shows its amount and account, the number is the next free one, the cost
+    /// center search names the one chosen), whose
     /// OK saves it through SaveInstReference and closes it.
     /// </summary>
     [Collection("MainMenu app")]
@@ -44,10 +45,15 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal("1", MntMenu.Part<TextBox>(card, "txtInstRefNum").Text);
             });
 
+            // The cost center search (one cost center found, chosen at once) names it in the menu's language.
+            User.Click(MntMenu.Part<Button>(card, "btnCostCenter"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Sales", UiThread.Run(() => MntMenu.Part<TextBox>(card, "txtCostCenter").Text));
+
             User.Type(MntMenu.Part<TextBox>(card, "txtInstRefNameE"), "Sibling discount");
             User.Click(MntMenu.Part<Button>(card, "btnOK"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Equal(1, UiThread.Run(() => host.Windows.Count));
+            Assert.Equal(1, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
         }
     }
 }
