@@ -55,12 +55,13 @@ namespace SilverlightStandIn
             });
         }
 
-        /// <summary>Types into a text box: it takes the focus and its text becomes the given text.</summary>
+        /// <summary>Types into a text box: it takes the focus, typed text starts text input (TextInputStart) and its text becomes the given text.</summary>
         public static void Type(TextBox box, string text)
         {
             UiThread.Run(() =>
             {
                 box.Focus();
+                if (!string.IsNullOrEmpty(text)) box.RaiseTextInputStart(new TextCompositionEventArgs(text, box));
                 box.Text = text;
             });
         }

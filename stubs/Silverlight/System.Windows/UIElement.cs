@@ -108,6 +108,15 @@ namespace System.Windows
             if (!e.Handled && _LogicalParent != null) _LogicalParent.RaiseKeyUp(e);
         }
 
+        /// <summary>Typing starts text input: TextInputStart bubbles from the element up to its ancestors.</summary>
+        internal void RaiseTextInputStart(TextCompositionEventArgs e)
+        {
+            for (UIElement el = this; el != null && !e.Handled; el = el._LogicalParent)
+            {
+                if (el.TextInputStart != null) el.TextInputStart(el, e);
+            }
+        }
+
         internal void RaiseGotFocus(RoutedEventArgs e)
         {
             for (UIElement el = this; el != null; el = el._LogicalParent)
