@@ -438,8 +438,8 @@ namespace RENVAREX.Silverlight.Acc
                 // call's result arrives at SaveD_Completed.
                 var voucherServiceProxy = RenvarexWcfFactory.Create<RENVAREX.Silverlight.AccVouchersService.svcVouchersClient>();
                 voucherServiceProxy.SaveDCompleted += new EventHandler<RENVAREX.Silverlight.AccVouchersService.SaveDCompletedEventArgs>(SaveD_Completed);
-                // The server receives the voucher id (0 if empty), this one line, its cheque, the
-                // queued deletions and _H_Vchr_Id.
+                // The server receives the voucher id (0 if empty), this one line, its cheque and the
+                // queued deletions; _H_Vchr_Id goes as the call's user state.
                 voucherServiceProxy.SaveDAsync(ToolsShare.Nvl(_VouchersDChequesOne.Vchr_Id, Convert.ToDecimal(0)), _obsVchrD, _obsChq, _obsDeletedEntitiesInfo, _H_Vchr_Id);
             }
         }

@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Acc
             #region PageRegion
             // When the save was started as part of a master save, the master save continues here
             // with "LOAD" and the detail handling below is skipped.
-            if ((string)e.UserState == "SAVE_M")
+            if (e.UserState as string == "SAVE_M")
             {
                 SaveM("LOAD", null);
                 return;
@@ -61,7 +61,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 // "SAVED_DG1" marks a save made by editing the grid directly; the grid already
                 // holds that row, so only the totals and focus are updated.
-                if ((string)e.UserState != "SAVED_DG1")
+                if (e.UserState as string != "SAVED_DG1")
                 {
                     #region Detail
 
