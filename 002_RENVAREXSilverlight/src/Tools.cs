@@ -1606,7 +1606,8 @@ namespace RENVAREX.Silverlight
         {
             foreach (PropertyInfo item in vEntity.GetType().GetProperties())
             {
-                item.SetValue(vEntity, null, null);
+                // A value worked out from others (InvoicesD_Items.Itm_Name) has no setter; clearing those clears it.
+                if (item.CanWrite) item.SetValue(vEntity, null, null);
             }
         }
 
