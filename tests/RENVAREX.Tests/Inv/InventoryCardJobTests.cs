@@ -1,0 +1,172 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Inv;
+using RENVAREX.MainMenu;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Inv
+{
+    internal static class CardMenu
+    {
+        /// <summary>
+        /// Opens the menu item as the user does (the English menu, a live subscription) and hands back its page once
+        /// loaded. The voucher and invoice cards stand twice in their window's grid: the menu's case adds the page and
+        /// then sets its FloatingWindowHosted, whose setter adds it again.
+        /// </summary>
+        public static T Open<T>(string group, string caption) where T : UIElement
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, group);
+            MainMenuApp.ClickMenu(main, 1, caption);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).First();
+        }
+    }
+
+    /// <summary>
+    /// Inventory and sales cards as a user enters them from the menu on the server stand-in: the sales invoice (New,
+    /// an item found by its number, its quantity, Add row, Save), the drop serials voucher (its number from the chosen
+    /// salesman, a serial scanned onto it, Add row refused without the account) and the items card's unit entry.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class InventoryCardJobTests
+    {
+        private static void Settle()
+        {
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static T Part<T>(UIElement page, string name) where T : FrameworkElement
+        {
+            return User.FindAll<T>(page, e => e.Name == name).Single();
+        }
+
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(Part<Button>(page, name));
+            Settle();
+        }
+
+        /// <summary>Types into the box, lets the UI thread run and moves on to the next field as the user does.</summary>
+        private static void Type(UIElement page, string name, string text, string next)
+        {
+            User.Type(Part<TextBox>(page, name), text);
+            Settle();
+            UiThread.Run(() => Part<Control>(page, next).Focus());
+            Settle();
+        }
+
+        [Fact]
+        public void ANewSalesInvoiceTakesItsNumberAddsAnItemLineAndSavesIt()
+        {
+            pgInvoices page = CardMenu.Open<pgInvoices>("Inventory and sales", "Sales invoice");
+            myDataGrid lines = Part<myDataGrid>(page, "dg1");
+
+            Click(page, "btnNew");
+            Assert.Equal("1", UiThread.Run(() => Part<TextBox>(page, "txtInvVchrNum").Text));
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<object>().ToArray()));
+            UiThread.Run(() =>
+            {
+                // A date in the stand-in's edit period (2026) and a cash sale, as the user picks them.
+                Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30);
+                Part<ComboBox>(page, "cmbAccIdCashAccount").SelectedValue = 10m;
+            });
+
+            // The item is found by its number (svcItems.GetItmSubFromItmNum) and priced by its details (GetItemDetails).
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("First item", Part<TextBox>(page, "sp1txtItmName").Text);
+                Assert.Equal("10.000", Part<TextBox>(page, "sp1txtInvdPrice").Text);
+            });
+            Type(page, "sp1txtInvdQuantity", "3", "sp1txtInvdNote");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 3 10" }, UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity + " " + l.Invd_Price).ToArray()));
+            Assert.Equal("Uncompleted", UiThread.Run(() => Part<Label>(page, "lblContSavedFlag").Content));
+
+            Click(page, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Compleated", Part<Label>(page, "lblContSavedFlag").Content);
+                Assert.False(Part<Button>(page, "btnSave").IsEnabled);
+                Assert.True(Part<Button>(page, "btnNew").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void ANewDropSerialsVoucherTakesTheChosenSalesmansSymbolAndDigits()
+        {
+            pgDropSerials page = CardMenu.Open<pgDropSerials>("Inventory and sales", "Drop serials");
+            // The second salesman numbers with B on three digits (svcDropSerials.FillComboes); none of his is stored yet.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbSalesManId").SelectedValue = 2m);
+            Settle();
+
+            Click(page, "btnNew");
+            Assert.Equal("B001", UiThread.Run(() => Part<TextBox>(page, "txtDropSerialNum").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ADropSerialsLineIsRefusedWithoutTheAccountAndAScannedSerialIsAddedAsItsItem()
+        {
+            pgDropSerials page = CardMenu.Open<pgDropSerials>("Inventory and sales", "Drop serials");
+            myDataGrid lines = Part<myDataGrid>(page, "dg1");
+            ValidationSummary summary = Part<ValidationSummary>(page, "validationSummary");
+            Click(page, "btnNew");
+
+            Type(page, "sp1txtDropSerialDSerialDesc", "SN-100", "txtAccNum");
+            Click(page, "btnAddRow");
+            UiThread.Run(() =>
+            {
+                Assert.Contains(summary.DisplayedErrors, i => i.Sources.Any(s => s.Control.Name == "txtAccNum"));
+                Assert.Empty(((IEnumerable)lines.ItemsSource).Cast<object>());
+            });
+
+            // The account is found by its number; Enter on the serial checks it (GetSerialValidataDet) and adds its item.
+            Type(page, "txtAccNum", "4101", "sp1txtDropSerialDSerialDesc");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => Part<TextBox>(page, "txtAccName").Text));
+            User.Key(Part<TextBox>(page, "sp1txtDropSerialDSerialDesc"), Key.Enter);
+            Settle();
+            UiThread.Run(() =>
+            {
+                Assert.Empty(summary.DisplayedErrors);
+                Assert.Equal(new[] { "1 SN-100" }, ((IEnumerable)lines.ItemsSource).Cast<InvDropSerialsD_Items>().Select(l => l.Itm_Num + " " + l.Drop_Serial_D_Serial_Desc));
+                Assert.Equal(RENVAREXMessages.Save, Part<TextBlock>(page, "btlSave").Text);
+            });
+        }
+
+        [Fact]
+        public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
+        {
+            pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
+            UiThread.Run(() => Part<TabItem>(page, "ItmTab1").Focus());
+            Click(page, "btnNew");
+            TextBox price = Part<TextBox>(page, "sp1txtItmUnitPrice1");
+            User.Type(price, "12");
+            Settle();
+
+            Click(page, "btnCancelRow");
+            Assert.Equal("0.000", UiThread.Run(() => price.Text));
+
+            bool typeFocused = false;
+            UiThread.Run(() => Part<ComboBox>(page, "sp3cmbVchrTypeId").GotFocus += (s, e) => typeFocused = true);
+            UiThread.Run(() => Part<TabItem>(page, "ItmTab3").Focus());
+            Settle();
+            Assert.True(typeFocused);
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+    }
+}
