@@ -102,13 +102,13 @@ namespace RENVAREX.Tests.Hos
             Click(invoice, "btnNew");
             Type(box("txtPatientNum"), "1");
             Type(box("txtPatientName"), "Ali");
-            // No item has the number typed (GetItmSubFromItmNum), so the sub-items search opens and takes its one row.
+            // The item is found by the number typed (GetItmSubFromItmNum).
             Action<string> chooseItem = quantity =>
             {
-                Type(box("sp1txtItmNum"), "5");
+                Type(box("sp1txtItmNum"), "1");
                 UiThread.Run(() => box("sp1txtInvdQuantity").Focus());
                 Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-                Assert.Equal("Aspirin", UiThread.Run(() => box("sp1txtItmName").Text));
+                Assert.Equal("First item", UiThread.Run(() => box("sp1txtItmName").Text));
                 Type(box("sp1txtInvdQuantity"), quantity);
             };
             chooseItem("3");
@@ -123,7 +123,7 @@ namespace RENVAREX.Tests.Hos
             UiThread.Run(() =>
             {
                 InvoicesD_Items line = ((System.Collections.IEnumerable)Named<myDataGrid>(invoice, "dg1").ItemsSource).Cast<InvoicesD_Items>().Single();
-                Assert.Equal(new object[] { 21m, 7m, "5", 2.0 }, new object[] { line.Invd_Id, line.Inv_Id, line.Itm_Num, line.Invd_Quantity });
+                Assert.Equal(new object[] { 21m, 7m, "1", 2.0 }, new object[] { line.Invd_Id, line.Inv_Id, line.Itm_Num, line.Invd_Quantity });
                 Assert.Equal("", box("sp1txtItmNum").Text);
             });
 
