@@ -37,8 +37,9 @@ namespace RENVAREX.Tests.Inv
 
     /// <summary>
     /// Inventory and sales cards as a user enters them from the menu on the server stand-in: the sales invoice (New,
-    /// an item found by its number, its quantity, Add row, Save), the drop serials voucher (its number from the chosen
-    /// salesman, a serial scanned onto it, Add row refused without the account) and the items card's unit entry.
+    /// an item found by its number, its quantity, Add row and Cancel row emptying the entry, Save), the drop serials
+    /// voucher (its number from the chosen salesman, a serial scanned onto it, Add row refused without the account) and
+    /// the items card's unit entry.
     /// </summary>
     [Collection("MainMenu app")]
     public class InventoryCardJobTests
@@ -95,6 +96,14 @@ namespace RENVAREX.Tests.Inv
             Click(page, "btnAddRow");
             Assert.Equal(new[] { "1 3 10" }, UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity + " " + l.Invd_Price).ToArray()));
             Assert.Equal("Uncompleted", UiThread.Run(() => Part<Label>(page, "lblContSavedFlag").Content));
+            // The entry is emptied for the next line (sp1 clears each of its panels); Cancel row empties a begun one.
+            Func<string[]> entry = () => UiThread.Run(() => new[] { "sp1txtItmNum", "sp1txtItmName", "sp1txtInvdQuantity" }.Select(n => Part<TextBox>(page, n).Text).ToArray());
+            Assert.Equal(new[] { "", "", "0.000" }, entry());
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Assert.Equal("First item", UiThread.Run(() => Part<TextBox>(page, "sp1txtItmName").Text));
+            Click(page, "btnCancelRow");
+            Assert.Equal(new[] { "", "", "0.000" }, entry());
+            Assert.Single(UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<object>().ToArray()));
 
             Click(page, "btnSave");
             UiThread.Run(() =>
