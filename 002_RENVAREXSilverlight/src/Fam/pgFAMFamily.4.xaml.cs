@@ -400,7 +400,7 @@ namespace RENVAREX.Silverlight.Fam
                 _ListGenImages = new ObservableCollection<GenImages>();
             }
 
-            StreamResourceInfo sri = System.Windows.Application.GetResourceStream(new Uri("/HIT.Silverlight;component/Images/UnnownPic.png", UriKind.Relative));
+            StreamResourceInfo sri = System.Windows.Application.GetResourceStream(new Uri("/RENVAREX.Silverlight;component/Images/UnnownPic.png", UriKind.Relative));
             BitmapImage bi = new BitmapImage();
             bi.SetSource(sri.Stream);
             empImg.Source = bi;

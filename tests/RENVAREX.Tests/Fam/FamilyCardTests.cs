@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media.Imaging;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.OtherEntities.Fam;
 using RENVAREX.MainMenu;
@@ -19,7 +20,8 @@ namespace RENVAREX.Tests.Fam
     /// <summary>
     /// The family card (menu Family, and the family search's Add, Edit and View): its lists filled at open, a new
     /// family saved through svcFamily SaveFamilyAll once a member is added (none added: its message, nothing sent),
-    /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not.
+    /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not; the photo's delete
+    /// shows the placeholder picture.
     /// </summary>
     [Collection("MainMenu app")]
     public class FamilyCardTests
@@ -88,6 +90,18 @@ namespace RENVAREX.Tests.Fam
             Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
             Assert.False(Enabled(card, "btnSave"));
             Assert.True(Enabled(card, "btnEdit"));
+        }
+
+        [Fact]
+        public void DeletingThePhotoShowsThePlaceholderPicture()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnDelImg"));
+            Settle();
+
+            // The placeholder (Images/UnnownPic.png, 1 x 1) read from the assembly's resources.
+            Assert.Equal(1, UiThread.Run(() => ((BitmapImage)LawFamilyMenu.Part<Image>(card, "empImg").Source).PixelWidth));
+            Assert.Empty(User.OpenChildWindows());
         }
 
         [Fact]
