@@ -4944,7 +4944,6 @@ namespace RENVAREX.MainMenu
         {
             var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             var pg1 = new RENVAREX.Silverlight.Inv.pgInvoices(vScreenName, vVoucherTypes, 0, null, 0);
-            window1.rootGrid.Children.Add(pg1);
             pg1.FloatingWindowHosted = window1;
             pg1.FloatingWinHst = host;
             ShowMnuWindow(window1, vScreenName, 866, 550);
@@ -4973,7 +4972,6 @@ namespace RENVAREX.MainMenu
             var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             var pg1 = new RENVAREX.Silverlight.Acc.pgVouchers();
             await pg1.LoadOptionsAsync(new RENVAREX.Silverlight.Models.VouchersEntity() { Voucher_Types = 1, Voucher_Expense = "", Vchr_Id = 0, H_Id = 0 });
-            window1.rootGrid.Children.Add(pg1);
             pg1.FloatingWindowHosted = window1;
             pg1.FloatingWinHst = host;
             ShowMnuWindow(window1, vScreenName, 800, 500);

@@ -1,4 +1,5 @@
 // Stand-in for Silverlight 5's System.Windows.Controls.UIElementCollection: a panel's children; adding makes the panel their parent.
+// As in Silverlight, an element that already has a parent (another element, or this panel) cannot be added: InvalidOperationException.
 using System.Collections.ObjectModel;
 
 namespace System.Windows.Controls
@@ -17,6 +18,10 @@ namespace System.Windows.Controls
             if (item == null)
             {
                 throw new ArgumentNullException("item");
+            }
+            if (item._LogicalParent != null)
+            {
+                throw new InvalidOperationException("Element is already the child of another element.");
             }
             _Owner.AddLogicalChild(item);
             base.InsertItem(index, item);

@@ -20,8 +20,7 @@ namespace RENVAREX.Tests.Inv
     {
         /// <summary>
         /// Opens the menu item as the user does (the English menu, a live subscription) and hands back its page once
-        /// loaded. The voucher and invoice cards stand twice in their window's grid: the menu's case adds the page and
-        /// then sets its FloatingWindowHosted, whose setter adds it again.
+        /// loaded.
         /// </summary>
         public static T Open<T>(string group, string caption) where T : UIElement
         {
@@ -31,7 +30,7 @@ namespace RENVAREX.Tests.Inv
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
             Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).First();
+            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
         }
     }
 
