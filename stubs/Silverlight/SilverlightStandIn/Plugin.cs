@@ -1,5 +1,6 @@
 // Stand-in for the Silverlight plug-in's start of an application: takes the page's source and initParams, creates
-// the App on the UI thread and raises Startup (what the hosting page and plug-in do, and no more).
+// the App on the UI thread and raises Startup (what the hosting page and plug-in do, and no more). A new plug-in's UI
+// thread starts with the system's culture, not the one an earlier application left set.
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -19,6 +20,7 @@ namespace SilverlightStandIn
         {
             Application app = UiThread.Run(() =>
             {
+                UiThread.NewCulture();
                 Source = source;
                 InitParams = new Dictionary<string, string>(initParams);
                 return createApp();

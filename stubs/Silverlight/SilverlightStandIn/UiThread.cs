@@ -1,7 +1,7 @@
 // Stand-in for the Silverlight plug-in's UI thread: one thread running queued work in order, with a
 // SynchronizationContext on it so WCF completions (AsyncOperationManager) and awaits come back to it.
 // The host and tests use Run (do something on the UI thread) and RunUntilIdle (wait until nothing is
-// queued, running or outstanding; pending timers don't count).
+// queued, running or outstanding; pending timers don't count). The thread keeps a culture set on it (UiCulture).
 using System;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
@@ -130,9 +130,16 @@ namespace SilverlightStandIn
             }
         }
 
+        /// <summary>Gives the UI thread its own culture, as a Silverlight thread starts with the system's.</summary>
+        internal static void NewCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = new UiCulture(Thread.CurrentThread.CurrentCulture.Name);
+        }
+
         private static void Loop()
         {
             SynchronizationContext.SetSynchronizationContext(new UiSynchronizationContext());
+            NewCulture();
             while (true)
             {
                 KeyValuePair<SendOrPostCallback, object> item;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
@@ -34,56 +32,39 @@ namespace RENVAREX.Tests.Acc
         [Fact]
         public void ANewVoucherTakesItsNumberRefusesALineWithoutAccountAndSavesItsDebitAndCreditLines()
         {
-            // The card's date pickers set the UI thread's date pattern (yyyy/MM/dd) when the card is made, and in
-            // Silverlight that lasts on the thread; .NET undoes a culture set inside an async method, and the menu opens
-            // this card from one, so the test sets the pattern as the card leaves it.
-            CultureInfo culture = UiThread.Run(() => Thread.CurrentThread.CurrentCulture);
-            try
+            pgVouchers page = RENVAREX.Tests.Inv.CardMenu.Open<pgVouchers>("Accounting", "Vouchers");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(page, "dg1");
+            ValidationSummary summary = AccountingMenu.Find<ValidationSummary>(page, "validationSummary");
+            Func<string[]> shown = () => UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<VouchersD_Cheques>().Select(l => l.Acc_Num + " " + l.Vchrd_Debit + "/" + l.Vchrd_Credit).ToArray());
+
+            AccountingMenu.Click(page, "btnNew");
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtVchrNum").Text));
+            // A date in the stand-in's edit period (2026), as the user picks it.
+            AccountingMenu.SetDate(page, "dtpVchrDate", new DateTime(2026, 6, 30));
+
+            AccountingMenu.Click(page, "btnAddRow");
+            UiThread.Run(() => Assert.Contains(summary.DisplayedErrors, i => i.Sources.Any(s => s.Control.Name == "sp1txtAccNum")));
+            Assert.Empty(shown());
+
+            Type(page, "sp1txtAccNum", "4101", "sp1txtVchrdDebit");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "sp1txtAccName").Text));
+            Type(page, "sp1txtVchrdDebit", "100", "sp1txtVchrdNote");
+            AccountingMenu.Click(page, "btnAddRow");
+            Type(page, "sp1txtAccNum", "4101", "sp1txtVchrdCredit");
+            Type(page, "sp1txtVchrdCredit", "100", "sp1txtVchrdNote");
+            AccountingMenu.Click(page, "btnAddRow");
+            Assert.Equal(new[] { "4101 100/0", "4101 0/100" }, shown());
+            Assert.Equal("0.000", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtDifference").Text));
+            Assert.Equal("Uncompleted", UiThread.Run(() => AccountingMenu.Find<Label>(page, "lblContSavedFlag").Content));
+
+            AccountingMenu.Click(page, "btnSave");
+            UiThread.Run(() =>
             {
-                UiThread.Run(() =>
-                {
-                    CultureInfo card = (CultureInfo)culture.Clone();
-                    card.DateTimeFormat.ShortDatePattern = "yyyy/MM/dd";
-                    Thread.CurrentThread.CurrentCulture = card;
-                });
-                pgVouchers page = RENVAREX.Tests.Inv.CardMenu.Open<pgVouchers>("Accounting", "Vouchers");
-                myDataGrid lines = AccountingMenu.Find<myDataGrid>(page, "dg1");
-                ValidationSummary summary = AccountingMenu.Find<ValidationSummary>(page, "validationSummary");
-                Func<string[]> shown = () => UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<VouchersD_Cheques>().Select(l => l.Acc_Num + " " + l.Vchrd_Debit + "/" + l.Vchrd_Credit).ToArray());
-
-                AccountingMenu.Click(page, "btnNew");
-                Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtVchrNum").Text));
-                // A date in the stand-in's edit period (2026), as the user picks it.
-                AccountingMenu.SetDate(page, "dtpVchrDate", new DateTime(2026, 6, 30));
-
-                AccountingMenu.Click(page, "btnAddRow");
-                UiThread.Run(() => Assert.Contains(summary.DisplayedErrors, i => i.Sources.Any(s => s.Control.Name == "sp1txtAccNum")));
-                Assert.Empty(shown());
-
-                Type(page, "sp1txtAccNum", "4101", "sp1txtVchrdDebit");
-                Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "sp1txtAccName").Text));
-                Type(page, "sp1txtVchrdDebit", "100", "sp1txtVchrdNote");
-                AccountingMenu.Click(page, "btnAddRow");
-                Type(page, "sp1txtAccNum", "4101", "sp1txtVchrdCredit");
-                Type(page, "sp1txtVchrdCredit", "100", "sp1txtVchrdNote");
-                AccountingMenu.Click(page, "btnAddRow");
-                Assert.Equal(new[] { "4101 100/0", "4101 0/100" }, shown());
-                Assert.Equal("0.000", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtDifference").Text));
-                Assert.Equal("Uncompleted", UiThread.Run(() => AccountingMenu.Find<Label>(page, "lblContSavedFlag").Content));
-
-                AccountingMenu.Click(page, "btnSave");
-                UiThread.Run(() =>
-                {
-                    Assert.Equal("Compleated", AccountingMenu.Find<Label>(page, "lblContSavedFlag").Content);
-                    Assert.False(AccountingMenu.Find<Button>(page, "btnSave").IsEnabled);
-                    Assert.True(AccountingMenu.Find<Button>(page, "btnNew").IsEnabled);
-                });
-                Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
-            }
-            finally
-            {
-                UiThread.Run(() => Thread.CurrentThread.CurrentCulture = culture);
-            }
+                Assert.Equal("Compleated", AccountingMenu.Find<Label>(page, "lblContSavedFlag").Content);
+                Assert.False(AccountingMenu.Find<Button>(page, "btnSave").IsEnabled);
+                Assert.True(AccountingMenu.Find<Button>(page, "btnNew").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
     }
 }

@@ -38,32 +38,23 @@ namespace RENVAREX.Tests.Hr
         [Fact]
         public void TheEmployeeReportPostsTheHiredReportOrTheRetiredOneAsChosen()
         {
-            // The report sets its thread's culture (dates yyyy/MM/dd, times h:mm tt); the other screens' tests get it back.
-            System.Globalization.CultureInfo culture = UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture);
-            try
-            {
-                pgEmpReport page = LawFamilyMenu.Open<pgEmpReport>("Human resources", "Employee report");
-                ShownMessages.Clear();
+            pgEmpReport page = LawFamilyMenu.Open<pgEmpReport>("Human resources", "Employee report");
+            ShownMessages.Clear();
 
-                User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
-                Settle();
-                string hired = Assert.Single(Posts());
-                Assert.Contains("&RepScreen=RepEmployees1&Mode=1&", hired);
-                Assert.Contains("&AllFlag=0&IsToExcel=0 target=_blank", hired);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
+            Settle();
+            string hired = Assert.Single(Posts());
+            Assert.Contains("&RepScreen=RepEmployees1&Mode=1&", hired);
+            Assert.Contains("&AllFlag=0&IsToExcel=0 target=_blank", hired);
 
-                // The second choice (retired) goes to the other report, which takes the choice as its mode; Excel says so.
-                ShownMessages.Clear();
-                UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbAllFlag").SelectedIndex = 1);
-                User.Click(LawFamilyMenu.Part<Button>(page, "btnExcel"));
-                Settle();
-                string retired = Assert.Single(Posts());
-                Assert.Contains("&RepScreen=RepEmployees2&Mode=1&", retired);
-                Assert.Contains("&AllFlag=1&IsToExcel=1 target=_blank", retired);
-            }
-            finally
-            {
-                UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
-            }
+            // The second choice (retired) goes to the other report, which takes the choice as its mode; Excel says so.
+            ShownMessages.Clear();
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbAllFlag").SelectedIndex = 1);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnExcel"));
+            Settle();
+            string retired = Assert.Single(Posts());
+            Assert.Contains("&RepScreen=RepEmployees2&Mode=1&", retired);
+            Assert.Contains("&AllFlag=1&IsToExcel=1 target=_blank", retired);
         }
 
         [Fact]
@@ -185,20 +176,12 @@ namespace RENVAREX.Tests.Hr
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
         }
 
-        /// <summary>The employee card as the menu opens it (a new employee); its date culture is given back after.</summary>
+        /// <summary>The employee card as the menu opens it (a new employee).</summary>
         private static void OnANewEmployeeCard(Action<pgEmployee> job)
         {
-            System.Globalization.CultureInfo culture = UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture);
-            try
-            {
-                pgEmployee card = LawFamilyMenu.Open<pgEmployee>("Human resources", "Employee");
-                ShownMessages.Clear();
-                job(card);
-            }
-            finally
-            {
-                UiThread.Run(() => System.Threading.Thread.CurrentThread.CurrentCulture = culture);
-            }
+            pgEmployee card = LawFamilyMenu.Open<pgEmployee>("Human resources", "Employee");
+            ShownMessages.Clear();
+            job(card);
         }
 
         [Fact]
