@@ -60,8 +60,8 @@ namespace RENVAREX.Silverlight.Fam
 
                     // Family type and branch are set only for a loaded case. A new case keeps
                     // whatever these two combos already hold.
-                    cmbFamType.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Type_Id, 0);
-                    cmbBranch.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Brnch_Id, 0);
+                    cmbFamType.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Type_Id, 0m);
+                    cmbBranch.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Brnch_Id, 0m);
 
                 }
 

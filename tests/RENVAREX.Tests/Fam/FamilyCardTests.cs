@@ -128,6 +128,7 @@ namespace RENVAREX.Tests.Fam
 
             Assert.Equal("0791234567", Text(card, "txtPhone1"));
             Assert.Equal("20240008", Text(card, "txtFamFileNo"));
+            Assert.Equal(new object[] { 2m, 1m }, UiThread.Run(() => new[] { LawFamilyMenu.Part<ComboBox>(card, "cmbFamType").SelectedValue, LawFamilyMenu.Part<ComboBox>(card, "cmbBranch").SelectedValue }));
             Assert.Equal(new[] { "خالد محمود حسن", "منى خالد محمود" }, Members(card));
             Assert.True(Enabled(card, "btnSave"));
             Assert.Empty(User.OpenChildWindows());
