@@ -1,9 +1,10 @@
 // Stand-in for the ERP server's WCF services (the .svc endpoints): answers every operation of every
 // [ServiceContract] in RENVAREX.Silverlight, matched by its SOAP action, with a SOAP 1.1 reply of the
-// operation's result type, read from data/<contract>/<operation>.json where one exists, else the
-// empty value of that type. An operation whose name begins with Save, Update, Delete or Insert (any case)
-// and has no data file answers as a server that accepted it: a bool true, a number the id of the saved
-// record, counted up from 1 over such calls. LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+// operation's result type, read from data/<contract>/<operation>.<first argument>.json where one exists (a lookup
+// that finds one number and not another), else data/<contract>/<operation>.json, else the empty value of that type.
+// An operation whose name begins with Save, Update, Delete or Insert (any case) and has no data file answers as a
+// server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls, a
+// string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json.
 using System;
 using System.Collections.Generic;
@@ -107,12 +108,18 @@ namespace Server
                 MessageDescription description = operation.Description.Messages[1];
                 string dataFolder = operation.Contract + "/";
                 MessagePartDescriptionCollection parts = operation.Description.Messages[0].Body.Parts;
+                string argument = null;
+                if (parts.Count > 0 && (parts[0].Type == typeof(string) || parts[0].Type.IsPrimitive || parts[0].Type == typeof(decimal)))
+                {
+                    argument = await FirstArgument(context);
+                }
                 if (operation.Contract == "svcSearchVirual" && parts.Count > 0 && parts[0].Name == "vSearchIn")
                 {
-                    dataFolder += await FirstArgument(context) + "/";
+                    dataFolder += argument + "/";
+                    argument = null;
                 }
                 // SOAP 1.1 without WS-Addressing carries no Action header in the reply.
-                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description, dataFolder));
+                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description, dataFolder, argument));
             }
             MemoryStream body = new MemoryStream();
             _Encoder.WriteMessage(reply, body);
@@ -145,12 +152,14 @@ namespace Server
             private readonly Operation _Operation;
             private readonly MessageDescription _Description;
             private readonly string _DataFolder;
+            private readonly string _Argument;
 
-            public ReplyBody(Operation operation, MessageDescription description, string dataFolder) : base(true)
+            public ReplyBody(Operation operation, MessageDescription description, string dataFolder, string argument) : base(true)
             {
                 _Operation = operation;
                 _Description = description;
                 _DataFolder = dataFolder;
+                _Argument = argument;
             }
 
             protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
@@ -159,7 +168,7 @@ namespace Server
                 writer.WriteStartElement(body.WrapperName, body.WrapperNamespace);
                 if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
                 {
-                    WritePart(writer, body.ReturnValue, Result(_Operation, _DataFolder, body.ReturnValue.Type));
+                    WritePart(writer, body.ReturnValue, Result(_Operation, _DataFolder, _Argument, body.ReturnValue.Type));
                 }
                 foreach (MessagePartDescription part in body.Parts)
                 {
@@ -203,9 +212,10 @@ namespace Server
         }
 
         /// <summary>
-        /// The operation's result: its data file where one exists, else the empty value of the type.
+        /// The operation's result: its data file for the first argument or for every argument where one exists, else
+        /// the empty value of the type.
         /// </summary>
-        private static object Result(Operation operation, string dataFolder, Type type)
+        private static object Result(Operation operation, string dataFolder, string argument, Type type)
         {
             string name = operation.Description.Name;
             if (operation.Contract == "svcUsers" && name == "GetLngSet" && ErpServer.Language != null)
@@ -216,7 +226,8 @@ namespace Server
             {
                 return ErpServer.PermissionValueMenu;
             }
-            string json = DataFiles.Read(dataFolder + name + ".json");
+            string json = (argument == null ? null : DataFiles.Read(dataFolder + name + "." + argument + ".json"))
+                ?? DataFiles.Read(dataFolder + name + ".json");
             object result = json == null ? EmptyValue(type) : JsonConvert.DeserializeObject(json, type);
             if (json == null && _AcceptedPrefixes.Any(p => name.StartsWith(p, StringComparison.OrdinalIgnoreCase)))
             {
@@ -224,6 +235,10 @@ namespace Server
                 if (underlying == typeof(bool))
                 {
                     result = true;
+                }
+                else if (underlying == typeof(string))
+                {
+                    result = "OK";
                 }
                 else if (underlying.IsPrimitive && underlying != typeof(char) || underlying == typeof(decimal))
                 {

@@ -185,14 +185,13 @@ namespace RENVAREX.Tests.Hos
                 Assert.Equal("سامر حداد", Named<TextBox>(rooms, "sv7txtDrName").Text);
             });
 
-            // The patient chosen is looked up by its id (GetPatientByPId), which the stand-in answers with no patient.
+            // The patient chosen is looked up by its id (GetPatientByPId) and opens the rooms' tabs.
             Click(rooms, "btnPSearch");
             choose();
             UiThread.Run(() =>
             {
-                MessageBoxPopUp notFound = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
-                Assert.Equal(HITMessages.PatientNotFound, notFound.Message);
-                notFound.Close();
+                Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+                Assert.True(Named<TabControl>(rooms, "tabControl1").IsEnabled);
             });
         }
     }
