@@ -141,6 +141,18 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void ANewClassTakesItsMainClassLocationAndTeacherFromTheirSearches()
+        {
+            pgEduClasses card = Open<pgEduClasses>("Classes");
+            foreach (string button in new[] { "btnSearchMainClsNameA", "btnSarchLctnNameA", "btnSarchTchrNameA" })
+            {
+                User.Click(Part<Button>(card, button));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            UiThread.Run(() => Assert.Equal(new[] { "الصف أ", "المركز", "سامي خليل" }, new[] { "txtMainClsNameA", "txtLctnNameA", "txtTchrNameA" }.Select(n => Part<TextBox>(card, n).Text)));
+        }
+
+        [Fact]
         public void TheCoursesScreenListsTheCourses()
         {
             pgEduCourses courses = Open<pgEduCourses>("Cours search");

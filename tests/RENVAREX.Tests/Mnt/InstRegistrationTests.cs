@@ -4,6 +4,8 @@ using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
+using RENVAREX.Silverlight.Search;
+using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
 
@@ -32,6 +34,38 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(new[] { "Saeed Khaled", "Laila Khaled" }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<InstRegistrationDRowEntity>().Select(r => r.Acc_Name_E));
                 Assert.Equal(750m, decimal.Parse(MntMenu.Part<TextBox>(page, "txtInstRegTotal").Text));
             });
+        }
+
+        [Fact]
+        public void ANewRegistrationTakesTheGuardianAndStudentFromTheAccountsSearchAndSaves()
+        {
+            pgInstRegistration page = MntMenu.Open<pgInstRegistration>("Instalments registration");
+            Action<string> click = name => { User.Click(MntMenu.Part<Button>(page, name)); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
+            Action<string, string, string, int> pick = (name, text, next, row) =>
+            {
+                User.Type(MntMenu.Part<TextBox>(page, name), text);
+                UiThread.Run(() => MntMenu.Part<Control>(page, next).Focus());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                SearchLargeData search = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<SearchLargeData>(w)).Single());
+                UiThread.Run(() => MntMenu.Part<myDataGrid>(search, "dataGrid1").SelectedIndex = row);
+                User.Click(MntMenu.Part<Button>(search, "OKButton"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            Func<bool> idle = () => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy;
+            Assert.True(MainMenuApp.WaitFor(idle, 30));
+            click("btnNew");
+            pick("txtAccName", "Khaled", "txtAccPhone1", 0);
+            pick("sp1txtInstRegdName", "Saeed", "sp1txtInstCtgryName", 1);
+            User.Type(MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName"), "First");
+            UiThread.Run(() => MntMenu.Part<Control>(page, "txtAccPhone1").Focus());
+            Assert.True(MainMenuApp.WaitFor(() => MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName").Text == "First grade" && idle(), 30), TreeText.Screen());
+            click("btnAddRow");
+            UiThread.Run(() => Assert.Equal((31m, 4m, 9m), MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<InstRegistrationDRowEntity>()
+                .Select(r => (r.Acc_Id.Value, r.Inst_Ctgry_Id.Value, r.Inst_Ref_Id_Section.Value)).Single()));
+
+            click("btnSave");
+            Assert.True(MainMenuApp.WaitFor(() => idle() && MntMenu.Part<Button>(page, "btnNew").IsEnabled, 30), TreeText.Screen());
+            UiThread.Run(() => Assert.Equal(("13", "خالد سعيد"), (MntMenu.Part<TextBox>(page, "txtInstRegNum").Text, MntMenu.Part<TextBox>(page, "txtAccName").Text)));
         }
     }
 }

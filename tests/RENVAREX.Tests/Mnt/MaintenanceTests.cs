@@ -40,5 +40,27 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(new[] { 40.0, 40.0 }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceD>().Select(d => d.Mnt_D_Amount.Value));
             });
         }
+
+        [Fact]
+        public void ANewCardTakesTheCustomerFoundByNumberAndAddsItsTypeAndVisit()
+        {
+            pgMaintenance page = MntMenu.Open<pgMaintenance>("Maintenance");
+            Action<string> click = name => { User.Click(MntMenu.Part<System.Windows.Controls.Primitives.ButtonBase>(page, name)); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
+            click("btnNew");
+            User.Type(MntMenu.Part<TextBox>(page, "txtAccNum"), "120101");
+            UiThread.Run(() => MntMenu.Part<TextBox>(page, "txtAccAddress").Focus());
+            User.Type(MntMenu.Part<TextBox>(page, "txtMntAmount"), "120");
+            click("sp2ckbMntTypeMainFlag");
+            click("btnAddRow2");
+            User.Type(MntMenu.Part<TextBox>(page, "sp1txtMntDAmount"), "40");
+            UiThread.Run(() => MntMenu.Part<DatePicker>(page, "sp1dtpMntDVisitDate").SelectedDate = new DateTime(2026, 12, 20));
+            click("btnAddRow1");
+
+            UiThread.Run(() =>
+            {
+                Assert.Equal(("32", "Al Noor Co."), (MntMenu.Part<TextBox>(page, "txtMntNum").Text, MntMenu.Part<TextBox>(page, "txtAccName").Text));
+                Assert.Equal(new[] { "20261220" }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceD>().Select(d => d.Mnt_D_Visit_Date));
+            });
+        }
     }
 }

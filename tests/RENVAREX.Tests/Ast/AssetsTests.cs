@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Ast;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Inv;
+using RENVAREX.Tests.Mnt;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Ast
+{
+    /// <summary>
+    /// The Assets group's jobs from the menu on the server stand-in: tracking (the employee and the asset found by
+    /// their numbers, a row added and saved), the accounts voucher (its lines built from the assets and saved) and
+    /// the items card (a new number kept and the item saved into the tree).
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class AssetsTests
+    {
+        private static void TypeAndLeave(UIElement page, string name, string text, string next)
+        {
+            User.Type(MntMenu.Part<TextBox>(page, name), text);
+            UiThread.Run(() => MntMenu.Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(MntMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static string[] Messages()
+        {
+            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray());
+        }
+
+        [Fact]
+        public void TrackingAddsTheAssetFoundByItsNumberForTheEmployeeAndSaves()
+        {
+            UIElement page = CardMenu.Open<pgAstTracking>("Assets", "Tracking");
+            Click(page, "btnNew");
+            TypeAndLeave(page, "txtEmpNum0", "7", "txtItmNotes0");
+            TypeAndLeave(page, "txtAstItmNum", "1", "txtItmQuantity");
+            User.Type(MntMenu.Part<TextBox>(page, "txtItmQuantity"), "1");
+            Click(page, "btnAddRow");
+
+            AstTracking_O row = UiThread.Run(() => MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<AstTracking_O>().Single());
+            Assert.Equal(("1", "سامي", "المستودع الرئيسي", "20260101", "20261231"), (row.Ast_Itm_Num, row.Emp_Name_A, row.Ast_Place_Name_A, row.Ast_Itm_D_Date_From, row.Ast_Itm_D_Date_To));
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "OK" }, Messages());
+            UiThread.Run(() => Assert.False(MntMenu.Part<Button>(page, "btnSave").IsEnabled));
+        }
+
+        [Fact]
+        public void TheAccountsVoucherBalancesTheAssetsDepreciationAndSaves()
+        {
+            UIElement page = CardMenu.Open<pgASTAccVoucher>("Assets", "Accounts voucher");
+            Click(page, "btnNew");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(new[] { 1000.0, 0.0, 0.0, 1000.0 }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<VouchersD_Cheques>().SelectMany(d => new[] { d.Vchrd_Debit ?? 0, d.Vchrd_Credit ?? 0 }));
+                Assert.Equal("0", MntMenu.Part<TextBox>(page, "SumDifferent").Text);
+                MntMenu.Part<DatePicker>(page, "dtpStartDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "OK" }, Messages());
+        }
+
+        [Fact]
+        public void ANewItemKeepsItsNumberAndIsSavedIntoTheTree()
+        {
+            UIElement page = CardMenu.Open<pgASTItems>("Assets", "Items");
+            Click(page, "btnNew");
+            TypeAndLeave(page, "txtItmNum", "5", "txtItmNameA");
+            UiThread.Run(() => Assert.Equal("5", MntMenu.Part<TextBox>(page, "txtItmNum").Text));
+            User.Type(MntMenu.Part<TextBox>(page, "txtItmNameA"), "طابعة");
+            User.Type(MntMenu.Part<TextBox>(page, "txtItmNameE"), "Printer");
+            Click(page, "btnSave");
+            Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(HITMessages.AstItem_Already_Exist));
+            UiThread.Run(() => Assert.Contains("5.Printer", MntMenu.Part<TreeView>(page, "treeView1").Items.Cast<TreeViewItem>().Select(i => i.Header)));
+        }
+    }
+}
