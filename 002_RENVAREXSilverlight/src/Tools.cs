@@ -1822,7 +1822,8 @@ namespace RENVAREX.Silverlight
                 // Properties whose type is a generic List are left untouched, so child collections
                 // of the original survive. Every other property must also exist on vNewEntity, or
                 // GetProperty returns null and the copy throws.
-                if (!Oitem.PropertyType.FullName.Contains("System.Collections.Generic.List"))
+                // A computed property with no setter (Itm_Name) is skipped, as ClearFields does.
+                if (Oitem.CanWrite && !Oitem.PropertyType.FullName.Contains("System.Collections.Generic.List"))
                 {
                     Oitem.SetValue(vOrgenalEntity, NType.GetProperty(Oitem.Name).GetValue(vNewEntity, null), null);
                 }

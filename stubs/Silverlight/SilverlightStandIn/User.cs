@@ -25,10 +25,15 @@ namespace SilverlightStandIn
             lock (_Files) { return _Files.Count > 0 ? _Files.Dequeue() : null; }
         }
 
-        /// <summary>Clicks a button (an enabled one raises Click and runs its Command).</summary>
+        /// <summary>Clicks a button: the press takes the focus, as Silverlight's button does, then an enabled one raises
+        /// Click and runs its Command.</summary>
         public static void Click(ButtonBase button)
         {
-            UiThread.Run(() => button.PerformClick());
+            UiThread.Run(() =>
+            {
+                button.Focus();
+                button.PerformClick();
+            });
         }
 
         /// <summary>Moves the mouse onto the element: MouseEnter on it and each ancestor, outermost first.</summary>

@@ -1,7 +1,9 @@
 // Stand-in for Silverlight 5's System.Windows.Controls.TextBox: editable text with its selection. As in Silverlight,
 // TextChanged is asynchronous: each change of the text queues it on the UI thread (the Dispatcher), so its handlers
 // run after the code that set the text and read the text the box holds then; setting the text it already holds
-// raises none.
+// raises none. A TwoWay binding of Text with the Default trigger updates its source when the box loses the focus.
+using System.Windows.Data;
+
 namespace System.Windows.Controls
 {
     public class TextBox : Control
@@ -17,6 +19,13 @@ namespace System.Windows.Controls
 
         private int _SelectionStart;
         private int _SelectionLength;
+
+        protected internal override void OnLostFocus(RoutedEventArgs e)
+        {
+            base.OnLostFocus(e);
+            BindingExpression binding = GetBindingExpression(TextProperty);
+            if (binding != null) binding.TargetChanged(true);
+        }
 
         public string Text
         {

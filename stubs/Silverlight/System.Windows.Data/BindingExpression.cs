@@ -145,10 +145,15 @@ namespace System.Windows.Data
             }
         }
 
-        /// <summary>The target property changed: a TwoWay binding writes the value back to the source.</summary>
-        internal void TargetChanged()
+        /// <summary>The target property changed (or the text box lost the focus): a TwoWay binding writes the value back
+        /// to the source. A TextBox's Text with the Default trigger is written back only when the box loses the focus.</summary>
+        internal void TargetChanged(bool lostFocus = false)
         {
             if (_Updating || ParentBinding.Mode != BindingMode.TwoWay || ParentBinding.UpdateSourceTrigger == UpdateSourceTrigger.Explicit)
+            {
+                return;
+            }
+            if (!lostFocus && _Property == System.Windows.Controls.TextBox.TextProperty && ParentBinding.UpdateSourceTrigger == UpdateSourceTrigger.Default)
             {
                 return;
             }

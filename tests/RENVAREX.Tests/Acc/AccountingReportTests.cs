@@ -33,7 +33,7 @@ namespace RENVAREX.Tests.Acc
             User.Type(AccountingMenu.Find<TextBox>(report, "txtProfitAmount"), "150");
             AccountingMenu.SetDate(report, "dtpDateTo", new DateTime(2024, 3, 31));
             AccountingMenu.Click(report, "btnPrint");
-            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=RepAccProfit&IsToExcel=0&Profit=150&ToDate=20240331 target=_blank", ShownMessages.Log.Last());
+            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=RepAccProfit&IsToExcel=0&Profit=150\\.000&ToDate=20240331 target=_blank", ShownMessages.Log.Last());
         }
 
         [Fact]

@@ -84,8 +84,10 @@ namespace RENVAREX.Tests.Core
                 dg1.BeginEdit();
                 TextBox editor = (TextBox)dg1.CurrentColumn.GetCellContent(row);
                 editor.Text = "11a";
+                editor.GetBindingExpression(TextBox.TextProperty).UpdateSource();
                 Assert.Equal(HITMessages.ThisFieldMustBeNumeric, Validation.GetErrors(editor).Single().ErrorContent);
                 editor.Text = "1102";
+                editor.GetBindingExpression(TextBox.TextProperty).UpdateSource();
                 Assert.False(Validation.GetHasError(editor));
                 Assert.Equal("1102", row["ACC_NUM"]);
             });

@@ -49,7 +49,7 @@ namespace RENVAREX.Tests.Core
         }
 
         [Fact]
-        public void FormatRulesCheckWhileTypingAndComeBackAfterTheScreenClearsTheSummary()
+        public void FormatRulesCheckWhenTheTextIsSentNotWhileTypingAndComeBackAfterTheScreenClearsTheSummary()
         {
             UiThread.Run(() =>
             {
@@ -61,11 +61,15 @@ namespace RENVAREX.Tests.Core
                 txtCount.SetValidation(new CustomValidation(), ValidationType.Integer);
 
                 txtAmount.Text = "12a";
+                Assert.False(summary.HasErrors);
+                txtAmount.RaiseValidationError();
                 Assert.Equal(new[] { HITMessages.ThisFieldMustBeNumeric }, summary.Errors.Select(i => i.Message));
                 txtAmount.Text = "12.5";
+                txtAmount.RaiseValidationError();
                 Assert.False(summary.HasErrors);
 
                 txtCount.Text = "1.5";
+                txtCount.RaiseValidationError();
                 Assert.Equal(new[] { HITMessages.ThisFieldMustBeInteger }, summary.Errors.Select(i => i.Message));
 
                 summary.Errors.Clear();

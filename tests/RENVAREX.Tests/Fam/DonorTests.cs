@@ -80,5 +80,19 @@ namespace RENVAREX.Tests.Fam
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
         }
+
+        [Fact]
+        public void AClearanceRecipientAddedIsSavedAndTheEntryEmptied()
+        {
+            pgFamClearance page = LawFamilyMenu.Open<pgFamClearance>("Family aid", "Clearance");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFamClrNameAndPosition"), "Head of office");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFamClrAddress"), "Main street");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFamClrNotes"), "Urgent");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // svcFamily SaveFamClearance answers "OK": the list is read again and the entry cleared for the next one.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtFamClrNameAndPosition").Text));
+        }
     }
 }

@@ -58,6 +58,28 @@ namespace RENVAREX.Tests.Law
     }
 
     /// <summary>
+    /// A new case from the menu: New shows no error before anything is typed, and the client's account typed and left
+    /// is looked up and named.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class NewCaseTests
+    {
+        [Fact]
+        public void NewShowsNoErrorAndAnAccountTypedAndLeftIsNamed()
+        {
+            pgCases card = LawFamilyMenu.Open<pgCases>("Law", "Cases");
+            User.Click(LawFamilyMenu.Part<Button>(card, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtAccNum"), "4101");
+            UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtCaseNum").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Clearance revenue", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtAccName").Text));
+        }
+    }
+
+    /// <summary>
     /// The module screens share the one UI thread with the other tests; they run alone.
     /// </summary>
     [CollectionDefinition("Module screens", DisableParallelization = true)]
