@@ -215,6 +215,37 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void HotelsSalesAddsTheRoomsOfTheHotelChosenInTheCityForTheAccountPicked()
+        {
+            pgHotelsSales sales = Open<pgHotelsSales>("Hotels sales");
+            Action<string> leave = next => { UiThread.Run(() => Named<Control>(sales, next).Focus()); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
+            UiThread.Run(() => { Named<ComboBox>(sales, "sp1cmbCountryId").SelectedIndex = 0; Named<ComboBox>(sales, "sp1cmbComIdDebitType").SelectedValue = 47m; });
+            User.Type(Named<TextBox>(sales, "sp1txtHotelSalesDebitNameA"), "Clearance");
+            leave("sp1txtHotelSaleRoomNum");
+            SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().SelectMany(w => User.FindAll<SearchLargeData>(w)).Single());
+            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            User.Click(Named<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (string[] field in new[] { new[] { "sp1txtHotelSaleRoomNum", "2" }, new[] { "sp1txtHotelSaleExtraBed", "0" }, new[] { "sp1txtHotelSaleSofa", "0" } })
+                User.Type(Named<TextBox>(sales, field[0]), field[1]);
+            UiThread.Run(() =>
+            {
+                Named<ComboBox>(sales, "sp1cmbComIdMeal").SelectedIndex = 0;
+                Named<DatePicker>(sales, "sp1dtpHotelSaleFromDate").SelectedDate = new DateTime(2026, 12, 20);
+                Named<DatePicker>(sales, "sp1dtpHotelSaleToDate").SelectedDate = new DateTime(2026, 12, 23);
+            });
+            leave("sp1dtpHotelSaleToDate");
+            leave("sp1txtHotelSalePrice");
+            User.Type(Named<TextBox>(sales, "sp1txtHotelSaleCost"), "80");
+            User.Click(Named<Button>(sales, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            RENVAREX.Silverlight.TrmHotelsSalesService.Hotel_Source_Acc row = UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(sales, "dg1").ItemsSource).Cast<RENVAREX.Silverlight.TrmHotelsSalesService.Hotel_Source_Acc>().Single());
+            Assert.Equal((41m, 1m, 2), (row.Acc_Id.Value, row.Hotel_Id.Value, row.Hotel_Sale_Room_Num));
+            Assert.Empty(User.OpenChildWindows());
+        }
+
+        [Fact]
         public void PassengersPermShowsTheSourcesOfTheUserPicked()
         {
             pgPassengersPerm perm = Open<pgPassengersPerm>("Passengers perm");
