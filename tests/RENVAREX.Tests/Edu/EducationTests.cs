@@ -153,6 +153,15 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void ThePresenceTakesTheClassItsSearchFinds()
+        {
+            pgEduClassesPresence presence = Open<pgEduClassesPresence>("Classes presence");
+            User.Click(Part<Button>(presence, "btnSearch"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(("الصف أ", "المستوى الأول"), (Part<TextBox>(presence, "txtMainClsNameA").Text, Part<TextBox>(presence, "txtCrsLevel2").Text)));
+        }
+
+        [Fact]
         public void TheCoursesScreenListsTheCourses()
         {
             pgEduCourses courses = Open<pgEduCourses>("Cours search");

@@ -12,7 +12,7 @@ namespace RENVAREX.Tests.MainMenu
     /// <summary>
     /// A screen's Search button, in either language of the menu: its search window (SearchLargeData) opens with the
     /// field it searches by and lists the rows svcSearchVirual answers (data/svcSearchVirual/ITM#ALLNOTCNCL and
-    /// ITM_KEY#ALL: one row each, EDU_CLASS#ALL none), with no error window.
+    /// ITM_KEY#ALL: one row each), with no error window.
     /// </summary>
     [Collection("MainMenu app")]
     public class ScreenSearchTests
@@ -22,8 +22,6 @@ namespace RENVAREX.Tests.MainMenu
         [InlineData("1", "المخزون والمبيعات", "المواد", "ITM_NAME_A", "2024/01/15")]
         [InlineData("2", "Inventory and sales", "Items search key", "ITM_KEY_NAME_E", "First key")]
         [InlineData("1", "المخزون والمبيعات", "مفتاح بحث المواد", "ITM_KEY_NAME_A", "مفتاح أول")]
-        [InlineData("2", "Education", "Classes presence", "CRS_NAME_E", null)]
-        [InlineData("1", "التعليم", "حضور الصفوف", "CLS_NUM", null)]
         public void TheScreensSearchOpensItsSearchListingTheRowsTheServerFinds(string language, string group, string item, string field, string shown)
         {
             MainPage page = MainMenuApp.Start(language, 30);
@@ -39,11 +37,8 @@ namespace RENVAREX.Tests.MainMenu
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
             SearchLargeData search = User.OpenChildWindows().SelectMany(w => User.FindAll<SearchLargeData>(w)).Single();
             Assert.Single(User.FindAll<TextBox>(search, t => t.Name == field));
-            Assert.Equal(shown == null ? "0" : "1", UiThread.Run(() => User.FindAll<Label>(search, l => l.Name == "lblResultCount").Single().Content));
-            if (shown != null)
-            {
-                Assert.Contains(shown, TreeText.Of(search));
-            }
+            Assert.Equal("1", UiThread.Run(() => User.FindAll<Label>(search, l => l.Name == "lblResultCount").Single().Content));
+            Assert.Contains(shown, TreeText.Of(search));
         }
     }
 }
