@@ -422,6 +422,29 @@ namespace RENVAREX.Silverlight.Law
             btlSave.Text = RENVAREX.RENVAREXMessages.Cancel;
             cmbLawComIdContractType.Focus();
         }
+        private void btnSave_Click(object sender, RoutedEventArgs e)
+        {
+            validationSummary.Errors.Clear();
+            if (_CancelWithNoRows == 1)
+            {
+                EnableFields(false);
+                _CancelWithNoRows = 0;
+                imgSave.Source = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Save.png", UriKind.RelativeOrAbsolute));
+                btlSave.Text = RENVAREX.RENVAREXMessages.Save;
+                return;
+            }
+            txtAccNum.RaiseValidationError();
+            dtpContDate.RaiseValidationErrorDtp(); dtpContDateFrom.RaiseValidationErrorDtp();
+            dtpContDateTo.RaiseValidationErrorDtp();
+            if (validationSummary.HasDisplayedErrors) return;
+            MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.SaveingInProcess;
+            MybusyIndicator.IsBusy = true;
+            _LawContracts.Cont_Saved_Flag = 1;
+            GenerateContractEntity();
+            svcLawyersClient vLawServices = RenvarexWcfFactory.Create<svcLawyersClient>();
+            vLawServices.SaveMContractsCompleted += new EventHandler<SaveMContractsCompletedEventArgs>(SaveMContracts_Completed);
+            vLawServices.SaveMContractsAsync(_LawContracts, _ObsLawFeesAddedDisc, "SaveContracts");
+        }
         private void GetMaxNumContractsContracts_Completed(object sender, GetMaxNumContractsCompletedEventArgs e)
         {
             string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);

@@ -833,12 +833,12 @@ namespace RENVAREX.Silverlight.Law
             // الإستحقاق <date>".
             _VchrdNote = "رقم التسديد "
                            + ToolsShare.Nvl(_LawPaymentMain.Pay_M_Num, 0) + " اسم العميل "
-                           + ToolsShare.Nvl(_LawPaymentMain.AccAccounts.Acc_Name_A, "");
+                           + txtAccName.Text;
             if (_LawPaymentMain.Pay_M_By_Chequ_Flag == 1)
             {
                 _VchrdNote = _VchrdNote
                             + " رقم الشك " + ToolsShare.Nvl(_LawPaymentMain.Pay_M_Chequ_Num, 0)
-                            + " بنك " + ToolsShare.Nvl(_LawPaymentMain.GenBanks.Bank_Name_A, "")
+                            + " بنك " + txtBankName.Text
                             + " الإستحقاق "
                             + Tools.Char_To_Date(_LawPaymentMain.Pay_M_Chequ_Collecting_Date);
             }

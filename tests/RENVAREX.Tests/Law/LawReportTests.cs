@@ -41,5 +41,24 @@ namespace RENVAREX.Tests.Law
             Assert.Equal(new[] { RENVAREXMessages.NoClientChose }, LawFamilyMenu.Messages());
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("Page: submit"));
         }
+
+        [Theory]
+        [InlineData("Case report")]
+        [InlineData("Contract report")]
+        [InlineData("Case expenses report")]
+        [InlineData("Contracts print")]
+        public void AClientChosenThroughTheSearchIsPrinted(string caption)
+        {
+            Page page = LawFamilyMenu.Open<Page>("Law", caption);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnSearchAccNumFrom"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ShownMessages.Clear();
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The one client ACC_SUB#ORDERKEY lists stands at both ends of the range.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&AccOrderkeyFrom=04010001&AccOrderkeyTo=04010001&"));
+        }
     }
 }

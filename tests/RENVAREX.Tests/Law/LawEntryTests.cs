@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using RENVAREX;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Law;
+using RENVAREX.Silverlight.LawLawyersService;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.Acc;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Law
+{
+    /// <summary>
+    /// The law entries from the menu, as a user makes them: New, the account or case picked through its search (the
+    /// search's one row is taken by itself), the amounts typed, Save; each ends as its code shows it saved.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class LawEntryTests
+    {
+        private static void Click(Page page, string name)
+        {
+            User.Click(LawFamilyMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void ANewCashReceiptIsSavedComplete()
+        {
+            pgExpensesReceipt page = LawFamilyMenu.Open<pgExpensesReceipt>("Law", "Expenses receipt");
+            Click(page, "btnNew");
+            Click(page, "btnAccNumSearch");
+            User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtPayMChequAmount"), "100");
+            Click(page, "btnSave");
+
+            // SaveMPayment's voucher note is built from the account name on the screen; the id it answers completes it.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("Clearance revenue", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAccName").Text));
+            Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblPayMSavedFlag").Content));
+        }
+
+        [Fact]
+        public void AContractWithAnAddedFeeIsSavedComplete()
+        {
+            pgContracts page = LawFamilyMenu.Open<pgContracts>("Law", "Contracts");
+            Click(page, "btnNew");
+            Click(page, "btnAccNumSearch");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<DatePicker>(page, "dtpContDateFrom").SelectedDate = DateTime.Today.AddDays(-1);
+                LawFamilyMenu.Part<DatePicker>(page, "dtpContDateTo").SelectedDate = DateTime.Today.AddDays(1);
+            });
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtFeeAddDiscAmount"), "100");
+            Click(page, "btnAddRow1");
+
+            // The line is saved under the contract's new id and listed; Save no longer cancels.
+            Assert.Single(UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<LawFeesAddedDisc>().ToList()));
+            Assert.Equal(RENVAREXMessages.Save, UiThread.Run(() => LawFamilyMenu.Part<TextBlock>(page, "btlSave").Text));
+            Click(page, "btnSave");
+
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblContSavedFlag").Content));
+            Assert.True(UiThread.Run(() => LawFamilyMenu.Part<Button>(page, "btnNew").IsEnabled));
+        }
+
+        [Fact]
+        public void ACaseExpenseIsSavedWithTheIdsTheServerGives()
+        {
+            pgCaseExpenses page = LawFamilyMenu.Open<pgCaseExpenses>("Law", "Case expenses");
+            Click(page, "btnNew");
+            Click(page, "btnCaseSearsh");
+            Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Text));
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            AccountingMenu.EditCell(grid, 0, "dg1CasExpDAmount", "25");
+            Click(page, "btnSave");
+
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.True(UiThread.Run(() => LawFamilyMenu.Part<Button>(page, "btnNew").IsEnabled));
+            UiThread.Run(() =>
+            {
+                LawCaseExpensesD[] rows = grid.ItemsSource.Cast<LawCaseExpensesD>().ToArray();
+                Assert.Equal(new decimal?[] { 31, 0 }, rows.Select(r => r.Cas_Exp_D_Id));
+                Assert.Equal(new decimal?[] { 3, 0 }, rows.Select(r => r.Cas_Exp_Id));
+            });
+        }
+
+        [Fact]
+        public void ThePaymentListsTheCasesOfTheChosenAccount()
+        {
+            pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");
+            Click(page, "btnAccNumSearch");
+
+            Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblResultCount").Content));
+            Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single()["CASE_NUM"].ToString()));
+        }
+    }
+}
