@@ -138,7 +138,7 @@ namespace RENVAREX.Silverlight.Cos
 
 
             ArgWhereOrderBy paras = new ArgWhereOrderBy();
-            paras.vWhere = "isNull (MEETING_RECORD_ID,0)=" + ToolsShare.Nvl(_CosMeetingRecords.Meeting_Record_Id, 0);
+            paras.vWhere = "isNull (MEETING_RECORD_ID,0)=" + ToolsShare.Nvl(_MeetingRecordId, 0);
 
             _ListCosMeetingRecordsD = await Task<ObservableCollection<CosMeetingRecordsD>>.Factory.FromAsync(clt.BeginListCosMeetingRecordsD, clt.EndListCosMeetingRecordsD, paras, TaskCreationOptions.None);
 
@@ -273,7 +273,7 @@ namespace RENVAREX.Silverlight.Cos
 
             entCosCMDetails.Meeting_Record_D_Num = this._MaxNum;
             entCosCMDetails.Meeting_Record_D_Decision = ToolsShare.Nvl(txtMeetingRecordDDecision.Text, "");
-            entCosCMDetails.Meeting_Record_Id = ToolsShare.Nvl(_CosMeetingRecords.Meeting_Record_Id, 0);
+            entCosCMDetails.Meeting_Record_Id = ToolsShare.Nvl(_MeetingRecordId, 0);
 
 
             //

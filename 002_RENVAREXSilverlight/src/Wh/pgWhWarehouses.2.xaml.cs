@@ -320,7 +320,7 @@ namespace RENVAREX.Silverlight.Wh
             this.txtWhInsurPer1.SetValidation(vd, ValidationType.Numeric);
             this.txtWhCstmDecrn.SetValidation(vd, ValidationType.Integer);
             this.txtWhStoredDays.SetValidation(vd, ValidationType.Integer);
-            this.txtWhPrice.SetValidation(vd, ValidationType.Integer);
+            this.txtWhPrice.SetValidation(vd, ValidationType.Numeric);
             this.txtWhFzNum.SetValidation(vd, ValidationType.Integer);
             // These two fields are only checked for being empty, with no sign or numeric check.
             this.txtWhMinimumInsur.SetValidation(vd, ValidationType.Numeric);
@@ -343,7 +343,7 @@ namespace RENVAREX.Silverlight.Wh
             #region Detail
 
             this.sp1txtItmNum.SetValidation(vd, ValidationType.Integer);
-            this.sp1txtItmNameA.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtItmNameA.SetValidation(vd, ValidationType.NotNullOnSave);
             this.sp1txtWhdPackage1.SetValidation(vd, ValidationType.Integer);
             this.sp1txtWhdWeight.SetValidation(vd, ValidationType.Integer);
             this.sp1txtWhdWidth.SetValidation(vd, ValidationType.Integer);

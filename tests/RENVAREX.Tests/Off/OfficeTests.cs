@@ -36,5 +36,22 @@ namespace RENVAREX.Tests.Off
             Assert.NotNull(UiThread.Run(() => transfers.ItemsSource));
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
         }
+
+        [Theory]
+        [InlineData("Firm", "txtOffFirmNum", "txtOffFirmNameA")]
+        [InlineData("Procedure", "txtOffProcedureNum", "txtOffProcedureNameA")]
+        public void ANewNumberIsNotReportedAsExistingAndTheCardIsSaved(string caption, string number, string name)
+        {
+            Page page = LawFamilyMenu.Open<Page>("Offices", caption);
+            User.Type(LawFamilyMenu.Part<TextBox>(page, number), "3");
+            // Leaving the number asks svcOffice for it; a number not stored answers null.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, name), "وزارة العدل");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(LawFamilyMenu.Messages());
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
+        }
     }
 }

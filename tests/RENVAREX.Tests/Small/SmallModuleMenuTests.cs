@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Cos;
+using RENVAREX.Silverlight.Wh;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Small
+{
+    /// <summary>
+    /// Societies and warehouses entries from the menu, as a user makes them: a meeting saved then given its
+    /// decisions, a deposit card given its lines.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class SmallModuleMenuTests
+    {
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(LawFamilyMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void ANewMeetingOnceSavedTakesItsDecisions()
+        {
+            pgCOSMeetingRecordShearch search = LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch");
+            Click(search, "btnNew");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>((MainPage)UiThread.Run(() => Application.Current.RootVisual), "host");
+            pgCOSMeetingRecords card = UiThread.Run(() => host.Windows.Cast<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.OfType<pgCOSMeetingRecords>()).Single());
+            Click(card, "btnSave");
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+
+            // The line goes under the id SaveCosMeetingRecords answered; once saved the entry starts afresh.
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision"), "Approve the budget");
+            Click(card, "btnAddRow");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision").Text));
+        }
+
+        [Fact]
+        public void AnItemLineIsAddedToTheDepositCard()
+        {
+            pgWhWarehouses page = LawFamilyMenu.Open<pgWhWarehouses>("Warehouses", "Warehouses");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtItmNum"), "5");
+            // Leaving the number looks the item up and writes its name.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdQuantity1"), "5");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
+            Click(page, "btnAddRow");
+
+            Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
+            WhWarehousesD_Stord_Itm_Unt line = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single());
+            Assert.Equal("5", line.Itm_Num);
+            Assert.Equal(5, line.Whd_Quantity1);
+        }
+    }
+}
