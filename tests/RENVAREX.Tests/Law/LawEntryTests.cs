@@ -87,6 +87,20 @@ namespace RENVAREX.Tests.Law
         }
 
         [Fact]
+        public void ACaseFoundThroughTheSearchPrintsItsVoucher()
+        {
+            pgCases page = LawFamilyMenu.Open<pgCases>("Law", "Cases");
+            Click(page, "btnSearch");
+            Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Text));
+            User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPrintVoucher"));
+            ShownMessages.Clear();
+            Click(page, "btnPrint");
+
+            // svcLawyers GetVchrIdCase answers case 7's voucher, which is posted to the report page.
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchers&VchrId=15 "));
+        }
+
+        [Fact]
         public void ThePaymentListsTheCasesOfTheChosenAccount()
         {
             pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");

@@ -62,6 +62,37 @@ namespace RENVAREX.Tests.Small
             WhWarehousesD_Stord_Itm_Unt line = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single());
             Assert.Equal("5", line.Itm_Num);
             Assert.Equal(5, line.Whd_Quantity1);
+
+            // With the account picked and the header filled, Save sends the card and shows the one the server stored.
+            Click(page, "btnSarchAccNum");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbComIdStoreType").SelectedIndex = 0;
+                LawFamilyMenu.Part<ComboBox>(page, "cmbComIdClclate").SelectedIndex = 0;
+            });
+            foreach (string box in new[] { "txtWhCstmDecrn", "txtWhDepositNum", "txtWhWaiverNum", "txtWhBol", "txtWhValueOfGoods", "txtWhFzNum" })
+                User.Type(LawFamilyMenu.Part<TextBox>(page, box), "1");
+            Click(page, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("58", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtWhNum").Text));
+            Assert.Equal(581m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single().Whd_Id));
+        }
+
+        [Fact]
+        public void ACommitteeSettingIsSavedAndItsWindowCloses()
+        {
+            pgCommitteeSettings page = LawFamilyMenu.Open<pgCommitteeSettings>("Societies", "Committee settings");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtCommitteeSettingNum"), "4");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtCommitteeSettingNameA"), "لجنة المشاريع");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingStartDate").SelectedDate = new DateTime(2026, 1, 1);
+                LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingEndDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnSave");
+
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => page.FloatingWindowHosted.IsOpen));
         }
     }
 }
