@@ -32,7 +32,7 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
-        public void TheMonthlyReportsPrintNeedsAProgram()
+        public void TheMonthlyReportsPrintNeedsAProgramAndPrintsTheOneChosen()
         {
             pgFamMonthlyRep page = LawFamilyMenu.Open<pgFamMonthlyRep>("Family aid", "Monthly report");
             ShownMessages.Clear();
@@ -41,6 +41,13 @@ namespace RENVAREX.Tests.Fam
 
             Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("Page: submit"));
+
+            // A program picked from the active programs (FAM_PAY_PROGRAMS) is printed.
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbProgramName").SelectedIndex = 0);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=FamMonthlyRep&") && m.Contains("&Program_Id=1&IsToExcel=0"));
         }
     }
 }

@@ -79,6 +79,16 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void ThePhoneRevenueReportPrintsTheOutletChosenThroughItsSearch()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue on operations report");
+            Click(page, "btnPhLocNumSearch");
+            ShownMessages.Clear();
+            Click(page, "btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=pgPhoneRevOnOprRep&IsToExcel=0&PhLocId=3&AccId=41&PhLocNum=3&"));
+        }
+
+        [Fact]
         public void ACommitteeSettingIsSavedAndItsWindowCloses()
         {
             pgCommitteeSettings page = LawFamilyMenu.Open<pgCommitteeSettings>("Societies", "Committee settings");
