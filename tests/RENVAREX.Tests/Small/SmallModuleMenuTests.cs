@@ -7,6 +7,7 @@ using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Cos;
+using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Wh;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
@@ -86,6 +87,20 @@ namespace RENVAREX.Tests.Small
             ShownMessages.Clear();
             Click(page, "btnPrint");
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=pgPhoneRevOnOprRep&IsToExcel=0&PhLocId=3&AccId=41&PhLocNum=3&"));
+        }
+
+        [Fact]
+        public void AnOperatorCustomerChosenThroughTheAccountSearchIsSavedAndListed()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone operator");
+            Click(page, "sp1btnAccNumSearch");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPhOprCustExcelDesc"), "Orange");
+            Click(page, "btnAddRow");
+
+            Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
+            RowDic row = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single());
+            Assert.Equal("4101", row["ACC_NUM"]);
+            Assert.Equal("Orange", row["PH_OPR_CUST_EXCEL_DESC"]);
         }
 
         [Fact]
