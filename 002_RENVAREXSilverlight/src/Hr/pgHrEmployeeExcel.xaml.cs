@@ -741,8 +741,7 @@ namespace RENVAREX.Silverlight.Hr
 
         /// <summary>
         /// Writes the panel back into the row picked by the edit button. When no row has been
-        /// picked (_RowIndex is -1), it appends _HrEmployees instead, and that can be null before
-        /// any edit.
+        /// picked (_RowIndex is -1), it appends a new entry filled from the panel.
         /// </summary>
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
@@ -832,8 +831,11 @@ namespace RENVAREX.Silverlight.Hr
                 }
                 else
                 {
+                    _HrEmployees = new HrEmployees_O();
+                    FillEntityFromScreen();
                     _ListHrEmployees.Add(_HrEmployees);
-                    
+                    dg1.ItemsSource = null;
+                    dg1.ItemsSource = _ListHrEmployees;
                 }
                 
                 

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Controls;
 using RENVAREX.Entities.HR;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight.Setting;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.MainMenu;
@@ -174,6 +176,107 @@ namespace RENVAREX.Tests.Hr
             Settle();
             Assert.Contains("&Price1=30&Price2=15&", Assert.Single(Posts()));
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+        }
+
+        [Fact]
+        public void AVacationFindsEmployeeSevenClearsAnUnknownNumberAndIsSavedOnlyWithItsEmployee()
+        {
+            pgVacation page = LawFamilyMenu.Open<pgVacation>("Human resources", "Vac annual");
+            ShownMessages.Clear();
+            TextBox number = LawFamilyMenu.Part<TextBox>(page, "sp1txtEmpNum");
+            TextBox name = LawFamilyMenu.Part<TextBox>(page, "sp1txtEmpName");
+            TextBox notes = LawFamilyMenu.Part<TextBox>(page, "sp1txtVacNotes");
+            UiThread.Run(() =>
+            {
+                DatePicker from = LawFamilyMenu.Part<DatePicker>(page, "sp1dtpVacDateFrom");
+                from.Focus();
+                from.SelectedDate = new DateTime(2024, 5, 1);
+                notes.Focus();
+            });
+            Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtVacDays").Text));
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { HITMessages.SomeFieldsMustBeEntered }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            // svcEmployees GetEmployeeByNum: a number not stored is not found and its name is cleared.
+            User.Type(number, "8");
+            User.Type(notes, "");
+            Settle();
+            Assert.Equal("", UiThread.Run(() => name.Text ?? ""));
+            User.Type(number, "7");
+            User.Type(notes, "");
+            Settle();
+            Assert.Equal("سامي", UiThread.Run(() => name.Text));
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            // Saved (saveVacation answers its id): no message, and the entry row starts afresh.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.Equal("", UiThread.Run(() => number.Text));
+        }
+
+        [Fact]
+        public void APersonalLeavingFindsEmployeeSevenAndIsSavedWhileAnUnknownNumberIsReported()
+        {
+            pgLeaving page = LawFamilyMenu.Open<pgLeaving>("Human resources", "Vac personal leaving");
+            ShownMessages.Clear();
+            TextBox number = LawFamilyMenu.Part<TextBox>(page, "sp1txtEmpNum");
+            TextBox fromTime = LawFamilyMenu.Part<TextBox>(page, "sp1txtFromTime");
+            User.Type(number, "8");
+            User.Type(fromTime, "");
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.TheEmployeeNotfound }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            User.Type(number, "7");
+            User.Type(fromTime, "");
+            Settle();
+            Assert.Equal("سامي", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtEmpName").Text));
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.InvalidDate }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(page, "sp1dtpVacDateFrom").SelectedDate = new DateTime(2024, 5, 1));
+            User.Type(fromTime, "9:00");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtToTime"), "11:00");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => number.Text));
+        }
+
+        [Fact]
+        public void AnEmployeeTypedInTheExcelScreenJoinsTheRowsReadAndTheGridShowsIt()
+        {
+            pgHrEmployeeExcel page = LawFamilyMenu.Open<pgHrEmployeeExcel>("Human resources", "Employee excel");
+            ShownMessages.Clear();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "employees-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            System.IO.File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnReadExcel"));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            pgLoadFromExcel dialog = UiThread.Run(() => User.FindAll<pgLoadFromExcel>(host.Windows.Last()).Single());
+            User.ChooseFile(file);
+            User.Click(LawFamilyMenu.Part<Button>(dialog, "btnOpenFile"));
+            User.Click(LawFamilyMenu.Part<Button>(dialog, "OKButton"));
+            Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource != null, 30), TreeText.Screen());
+            Settle();
+            System.IO.File.Delete(file);
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            Func<string[]> rows = () => UiThread.Run(() => grid.ItemsSource.Cast<HrEmployees_O>().Select(x => x.Emp_Num + " " + x.Emp_Name_A).ToArray());
+            Assert.Equal(new[] { "7 سامي" }, rows());
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { "MessageBox: " + HITMessages.Emp_Num_Must_Be_Entered }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "8");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNameA"), "ليلى");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { "7 سامي", "8 ليلى" }, rows());
         }
 
         /// <summary>The employee card as the menu opens it (a new employee).</summary>

@@ -60,16 +60,69 @@ namespace RENVAREX.Tests.Hr
             Assert.Contains("MessageBox: " + RENVAREXMessages.SaveDone, ShownMessages.Log);
         }
 
+        private static string[] PopUps()
+        {
+            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray());
+        }
+
         [Fact]
-        public void TheSpecialOvertimeSavesItsVacationsAndSaysSaveDone()
+        public void TheSpecialOvertimeListsEmployeeSevenAddedWithItsDepartmentAndSavesIt()
         {
             pgOvertimeSpecial screen = OpenFromMenu<pgOvertimeSpecial>("Payroll", "Overtime special");
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.SomeFieldsMustBeEntered }, PopUps());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            // svcEmployees GetEmployeeByNum finds employee 7 with the department the row takes.
+            User.Type(box("sp1txtEmpNum"), "7");
+            User.Type(box("sp1txtVacNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("سامي", UiThread.Run(() => box("sp1txtEmpName").Text));
+            User.Type(box("sp1txtDays"), "1");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "7 الادارة" }, UiThread.Run(() => grid.ItemsSource.Cast<HrVacations_O>().Select(v => v.Emp_Num + " " + v.Ot_Dep_Name_A).ToArray()));
+
             User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-
             Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.SaveDone }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
-            Assert.Empty(User.OpenChildWindows());
+        }
+
+        [Fact]
+        public void ASalaryCodeLinkedToTheSalaryIsListedAndAPercentUpdatePreviewsTheSalariesAndIsSaved()
+        {
+            pgSalaryCodeUpdate screen = OpenFromMenu<pgSalaryCodeUpdate>("Payroll", "Salary code update");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ShownMessages.Clear();
+            Func<string, Button> button = name => User.FindAll<Button>(screen, b => b.Name == name).Single();
+            ComboBox linked = User.FindAll<ComboBox>(screen, c => c.Name == "sp2cmbSalaryCode").Single();
+            UiThread.Run(() => linked.SelectedValue = 2m);
+            Assert.Equal("بدل سكن", UiThread.Run(() => ((ComboEntity)linked.SelectedItem).nameA));
+            User.Click(button("btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            DataGrid links = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { 2m }, UiThread.Run(() => links.ItemsSource.Cast<RENVAREX.Entities.PR.PrSalaryCodeUpdateSettings>().Select(l => l.Salary_Code_Id.Value).ToArray()));
+
+            // Percent mode: no amount is refused; 10 previews the salaries the server sends, and Save saves them.
+            User.Click(button("btnUpdate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.No_Amount }, PopUps());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+            User.Type(User.FindAll<TextBox>(screen, t => t.Name == "txtAmount").Single(), "10");
+            User.Click(button("btnUpdate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(PopUps());
+            DataGrid preview = User.FindAll<DataGrid>(screen, g => g.Name == "dg2").Single();
+            Assert.Equal(new[] { "7" }, UiThread.Run(() => preview.ItemsSource.Cast<PrSalariesTransactions_O>().Select(t => t.Emp_Num).ToArray()));
+            User.Click(button("btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.SaveDone }, PopUps());
         }
 
         [Fact]
