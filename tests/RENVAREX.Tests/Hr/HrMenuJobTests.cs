@@ -279,6 +279,32 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(new[] { "7 سامي", "8 ليلى" }, rows());
         }
 
+        [Fact]
+        public void AVacationSettingNeedsItsClassAndForAClassAndDegreeIsSavedAndTheSettingsListedAgain()
+        {
+            foreach (string caption in new[] { "Vaction setting", "Vacation setting" })
+            {
+                Page page = LawFamilyMenu.Open<Page>("Human resources", caption);
+                ShownMessages.Clear();
+                User.Click(LawFamilyMenu.Part<Button>(page, "btnCreate"));
+                Settle();
+                Assert.Equal(new[] { "MessageBox: اختار الفئة" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+                ShownMessages.Clear();
+                ComboBox stairClass = LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStairClass");
+                UiThread.Run(() => { stairClass.SelectedValue = 1m; LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStairDegree").SelectedValue = 1m; });
+                Assert.Equal("الفئة الاولى", UiThread.Run(() => ((RENVAREX.Entities.Reference.ComboEntity)stairClass.SelectedItem).nameA));
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtAnnualVac"), "14");
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtSickVac"), "10");
+                User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+                Settle();
+                // SaveVactionSetting is accepted and the settings are read again from the server.
+                Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+                Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+                Assert.Single(UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<HrVacationsSettingV>().ToList()));
+            }
+        }
+
         /// <summary>The employee card as the menu opens it (a new employee).</summary>
         private static void OnANewEmployeeCard(Action<pgEmployee> job)
         {

@@ -126,6 +126,16 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheSalarySettingOpensFromTheMenuForNoEmployeeWithoutAskingForTheHireDate()
+        {
+            pgSalarySetting screen = OpenFromMenu<pgSalarySetting>("Payroll", "Salary setting");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // svcSalaryTransaction GetEmployeeById answers null for employee 0: no employee, so no hire date to ask for.
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.Equal("", UiThread.Run(() => User.FindAll<TextBox>(screen, t => t.Name == "txtEmpName").Single().Text ?? ""));
+        }
+
+        [Fact]
         public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
         {
             pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
