@@ -136,6 +136,54 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void ASalaryStairIsListedAndSavedOnceItsClassDegreeAndYearAreChosen()
+        {
+            pgSalaryStair screen = OpenFromMenu<pgSalaryStair>("Payroll", "Salary stair");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(screen, c => c.Name == name).Single();
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            Func<string[]> rows = () => UiThread.Run(() => (grid.ItemsSource ?? new RENVAREX.Entities.PR.PrSalaryStair[0]).Cast<RENVAREX.Entities.PR.PrSalaryStair>().Select(r => r.Stair_Class_Id + "/" + r.Stair_Degree_Id + "/" + r.Stair_Year_Id + " " + r.Stair_Basic).ToArray());
+            User.Type(User.FindAll<TextBox>(screen, t => t.Name == "sp1txtStairBasic").Single(), "500");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(rows());
+
+            // svcSalaryTransaction FillComboes: the class, degree and year lists.
+            UiThread.Run(() => { combo("sp1cmbStairClass").SelectedValue = 1m; combo("sp1cmbStairDegree").SelectedValue = 1m; combo("sp1cmbStairYear").SelectedValue = 1m; });
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "1/1/1 500" }, rows());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(screen, b => b.Name == "MybusyIndicator").Single().IsBusy));
+        }
+
+        [Fact]
+        public void ANewSalaryCodeTakesTheNextNumberNeedsItsTypeAndIsSavedAndTheCodesListedAgain()
+        {
+            pgPRSalaryCodeSettings screen = OpenFromMenu<pgPRSalaryCodeSettings>("Payroll", "Salary code settings");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("3", UiThread.Run(() => box("sp1txtSalaryNum").Text));
+            User.Type(box("sp1txtSalaryNameA"), "بدل نقل");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: error in data" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            ShownMessages.Clear();
+            UiThread.Run(() => User.FindAll<ComboBox>(screen, c => c.Name == "sp1cmbSalaryType").Single().SelectedValue = 1m);
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.Equal("", UiThread.Run(() => box("sp1txtSalaryNameA").Text));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "راتب", "بدل سكن" }, UiThread.Run(() => grid.ItemsSource.Cast<PrSalaryCodes_O>().Select(c => c.Salary_Name_A).ToArray()));
+        }
+
+        [Fact]
         public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
         {
             pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
