@@ -305,6 +305,25 @@ namespace RENVAREX.Tests.Hr
             }
         }
 
+        [Fact]
+        public void TheVacationBalancesAreLoadedAndTransferredOnceTheUserAgrees()
+        {
+            pgHrVacTrans page = LawFamilyMenu.Open<pgHrVacTrans>("Human resources", "Vac trans");
+            ShownMessages.Clear();
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnLoad"));
+            Settle();
+            Assert.Equal(new[] { "سامي" }, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<System.Collections.Generic.Dictionary<string, string>>().Select(r => r["EMP_NAME_A"]).ToArray()));
+
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnTrans"));
+            Settle();
+            // Every employee has a class: the user is asked, and on Ok the balances go to TransEmployeesVac, whose answer is shown.
+            MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            Assert.Empty(ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single()));
+            Settle();
+            Assert.Equal(new[] { "MessageBox: OK" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+        }
+
         /// <summary>The employee card as the menu opens it (a new employee).</summary>
         private static void OnANewEmployeeCard(Action<pgEmployee> job)
         {
