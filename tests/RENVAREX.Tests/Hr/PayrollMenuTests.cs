@@ -184,6 +184,29 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheSalaryOfEmployeeSevenIsCalculatedAndWithoutAnEmployeeItIsRefused()
+        {
+            pgSalaryCalculation screen = OpenFromMenu<pgSalaryCalculation>("Payroll", "Salary calculation");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Button calculate = User.FindAll<Button>(screen, b => b.Name == "btnCalculate").Single();
+            User.Click(calculate);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.DataError }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            // svcSalaryTransaction GetEmployeeByNumPR finds employee 7; calculateSalary accepts the month.
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            User.Type(box("txtEmpNum1"), "7");
+            User.Type(box("txtNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("سامي", UiThread.Run(() => box("txtEmpName1").Text));
+            User.Click(calculate);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.ProcessCompletedSuccessfully }, PopUps());
+            // His month read again: the salary less the deduction.
+            Assert.Equal(new[] { "500", "-50", "450" }, UiThread.Run(() => new[] { box("txtTotalSalary").Text, box("txtTotalDeduct").Text, box("txtTotalNet").Text }));
+        }
+
+        [Fact]
         public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
         {
             pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
