@@ -207,6 +207,27 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheMonthlyListIsPrintedOnlyOnceTheMonthIsCalculated()
+        {
+            pgSalaryMonthlyList screen = OpenFromMenu<pgSalaryMonthlyList>("Payroll", "Salary monthly list");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Button print = User.FindAll<Button>(screen, b => b.Name == "btnPrint").Single();
+            User.Click(print);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.Calculate_The_Month_Or_Press_Execute }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnCalculate").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "7" }, UiThread.Run(() => grid.ItemsSource.Cast<System.Collections.Generic.Dictionary<string, string>>().Select(r => r["EMP_NUM"]).ToArray()));
+            User.Click(print);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=RepSalaryMonthlyList&"));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+        }
+
+        [Fact]
         public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
         {
             pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
