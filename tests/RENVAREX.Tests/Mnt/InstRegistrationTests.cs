@@ -54,8 +54,8 @@ namespace RENVAREX.Tests.Mnt
             Func<bool> idle = () => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy;
             Assert.True(MainMenuApp.WaitFor(idle, 30));
             click("btnNew");
-            pick("txtAccName", "Khaled", "txtAccPhone1", 1);
-            pick("sp1txtInstRegdName", "Saeed", "sp1txtInstCtgryName", 2);
+            pick("txtAccName", "Khaled", "txtAccPhone1", 0);
+            pick("sp1txtInstRegdName", "Saeed", "sp1txtInstCtgryName", 1);
             User.Type(MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName"), "First");
             UiThread.Run(() => MntMenu.Part<Control>(page, "txtAccPhone1").Focus());
             Assert.True(MainMenuApp.WaitFor(() => MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName").Text == "First grade" && idle(), 30), TreeText.Screen());

@@ -96,7 +96,7 @@ namespace RENVAREX.Tests.Small
             Page page = LawFamilyMenu.Open<Page>("Phones", "Phone operator");
             Click(page, "sp1btnAccNumSearch");
             SearchLargeData search = User.FindAll<SearchLargeData>(UiThread.Run(() => MainMenuApp.Part<FloatingWindowHost>((MainPage)Application.Current.RootVisual, "host").Windows.Last())).Single();
-            UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(search, "dataGrid1").SelectedIndex = 2);
             Click(search, "OKButton");
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPhOprCustExcelDesc"), "Orange");
             Click(page, "btnAddRow");
