@@ -36,6 +36,25 @@ namespace RENVAREX.Tests.Qu
             return UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == name).Single().Text);
         }
 
+        private static T Part<T>(UIElement page, string name) where T : FrameworkElement
+        {
+            return UiThread.Run(() => User.FindAll<T>(page, e => e.Name == name).Single());
+        }
+
+        /// <summary>Types into the box and moves on to the next field as the user does.</summary>
+        private static void Type(UIElement page, string name, string text, string next)
+        {
+            User.Type(Part<TextBox>(page, name), text);
+            UiThread.Run(() => Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+        }
+
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+        }
+
         [Fact]
         public void TheCarTypeSearchListsTheServiceTypesAndItsNameBoxesNarrowThem()
         {
@@ -155,6 +174,61 @@ namespace RENVAREX.Tests.Qu
             string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
             Assert.Contains("RepScreen=pgTransTrucksRep&", post);
             Assert.Contains("&Type=Total&", post);
+        }
+
+        [Fact]
+        public void ANewCarNumberIsNoDuplicateAndTheCarSavesWithItsDriver()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarInfo>("Vehicle movement", "Car info");
+            Click(page, "btnNew");
+            Type(page, "txtMovCarInfoNum", "5500", "txtMovCarInfoManufacturYear");
+            Type(page, "txtMovCarInfoManufacturYear", "2020", "txtEmpNum");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().ToList()));
+
+            UiThread.Run(() =>
+            {
+                foreach (DatePicker picker in User.FindAll<DatePicker>(page))
+                {
+                    picker.SelectedDate = new System.DateTime(2026, 1, 5);
+                }
+            });
+            Click(page, "btnSave");
+            Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+        }
+
+        [Fact]
+        public void TheRoundPricesStayOnTheGridAfterSaveAsTheRoundReloads()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicRoundPrice>("Truck queues", "Tickets round price");
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            System.Func<double?[]> prices = () => UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.OtherEntities.RoundPrice_Com>().Select(p => p.Rnd_Prc_Price).ToArray());
+            Assert.Equal(new double?[] { 12.5 }, prices());
+
+            Click(page, "btnSave");
+            Assert.Equal(new double?[] { 12.5 }, prices());
+        }
+
+        [Fact]
+        public void ATruckRequestNeedsItsClearanceFoundByNumberAndSavesLocked()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckRequest>("Truck queues", "Truck request");
+            Click(page, "btnNew");
+            var requestClass = UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckRequestClass>().Single());
+            Click(requestClass, "btnOK");
+            Assert.Equal("1", Text(page, "txtTrckReqNum"));
+            Type(page, "txtTrckReqPhon1", "0555000111", "txtTrckReqTrckLength");
+            Type(page, "txtTrckReqTrckLength", "12", "txtTrckReqEnterUser");
+            Type(page, "txtTrckReqEnterUser", "admin", "txtTrckReqNote");
+
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled && Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+
+            Type(page, "txtClrNum", "3", "txtTrckReqPhon1");
+            Assert.Equal("مكتب التخليص الأول", Text(page, "txtClrNameA"));
+            Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.Equal("1", Text(page, "txtTrckReqNum"));
         }
     }
 }
