@@ -114,7 +114,7 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
-        public void ANewTransportInvoiceTakesTheServiceNumberAndItsSaveCancelsUntilItHasLines()
+        public void ANewTransportInvoiceTakesTheServiceNumberCancelsUntilABonLineIsAddedThenSavesLocked()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransInvoice>("Transport", "Trans invoice");
             User.Click(UiThread.Run(() => User.FindAll<Button>(page, b => b.Name == "btnNew").Single()));
@@ -122,6 +122,42 @@ namespace RENVAREX.Tests.Qu
 
             Assert.Equal("18", Text(page, "txtTrnsInvNum"));
             Assert.Equal(HITMessages.Cancel, UiThread.Run(() => User.FindAll<TextBlock>(page, b => b.Name == "btlSave").Single().Text));
+
+            Type(page, "txtAccNum", "4101", "txtAccName");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTrnsInvDate").SelectedDate = new System.DateTime(2026, 1, 5));
+            Type(page, "sp1txtTrnsInvDBonNum", "11", "sp1txtTrnsInvDMnfstNum");
+            Assert.Equal("Riyadh warehouse", Text(page, "sp1txtTrnsLdUnldNameTo"));
+            Type(page, "sp1txtTrnsInvDAmount", "100", "sp1txtTrnsInvDBill");
+            Click(page, "btnAddRow");
+            Click(page, "btnSave");
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+        }
+
+        [Fact]
+        public void ABonExpenseTakesItsTruckAndPriceListLineAndSavesLocked()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
+            Click(page, "btnNew");
+            Assert.Equal("9", Text(page, "txtTrnsBonExpNum"));
+            Type(page, "txtAccNum", "4101", "txtAccName");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpTrnsBonExpDate").SelectedDate = new System.DateTime(2026, 1, 5);
+                Part<DatePicker>(page, "sp1dtpTrnsBonExpDBonDate").SelectedDate = new System.DateTime(2026, 1, 5);
+            });
+            Type(page, "sp1txtTrnsTrckNum", "12", "sp1txtTrnsBonExpDBonNum");
+            Assert.Equal("0555000112", Text(page, "sp1txtTrnsBonExpDDriverPhone"));
+            Click(page, "sp1btnTrnsPrclstSearch");
+            Assert.Equal("40 ft container", Text(page, "sp1txtTrnsItmName"));
+            Type(page, "sp1txtTrnsBonExpDBonNum", "11", "sp1txtTrnsBonExpDMnfstNum");
+            Type(page, "sp1txtTrnsBonExpDMnfstNum", "7", "sp1txtTrnsBonExpDCnt");
+            Type(page, "sp1txtTrnsBonExpDCnt", "MSCU1234567", "sp1txtTrnsBonExpDAmountInv");
+            Type(page, "sp1txtTrnsBonExpDAmountInv", "100", "sp1txtTrnsBonExpDBill");
+            Click(page, "btnAddRow");
+            Click(page, "btnSave");
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
         }
 
         [Fact]
