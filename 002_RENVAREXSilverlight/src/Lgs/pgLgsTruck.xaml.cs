@@ -377,7 +377,7 @@ namespace RENVAREX.Silverlight.Lgs
             // The marker is appended after construction, so whatever UserState the search sets is
             // kept, with "#" at the end.
             if (LostFocusFromSearchButton)
-                fSearch.UserState = fSearch.UserState.ToString() + "#";
+                fSearch.UserState = fSearch.UserState + "#";
             fSearch.FloatingWindowHosted = float1;
             float1.rootGrid.Children.Add(fSearch);
             float1.Width = 400; float1.Height = 400;
@@ -481,7 +481,7 @@ namespace RENVAREX.Silverlight.Lgs
                 }
             }
             if (LostFocusFromSearchButton)
-                fSearch.UserState = fSearch.UserState.ToString() + "#";
+                fSearch.UserState = fSearch.UserState + "#";
             fSearch.FloatingWindowHosted = float1;
             float1.rootGrid.Children.Add(fSearch);
             float1.Width = 400; float1.Height = 400;
@@ -555,7 +555,7 @@ namespace RENVAREX.Silverlight.Lgs
                 }
             }
             if (LostFocusFromSearchButton)
-                fSearch.UserState = fSearch.UserState.ToString() + "#";
+                fSearch.UserState = fSearch.UserState + "#";
             fSearch.FloatingWindowHosted = float1;
             float1.rootGrid.Children.Add(fSearch);
             float1.Width = 400; float1.Height = 400;

@@ -27,7 +27,7 @@ namespace RENVAREX.Tests.Lgs
             // The special settings MainPage loads at start that the bill screen reads: none of its options on.
             foreach (string setting in new[] { "AppearRcptNumInBillClearAndReceipts", "AppearAtachedTextInBillClear", "Activate_Transfer_Flag_Bill",
                 "Activate_Debit_Credit_Clearance_Bill", "Active_Debit_Msg_Clr", "Check_Financial_Ceiling", "Active_Branch_Sub_Num",
-                "Activate_Auto_Ref_Clearance_Bill", "Divide_On_Currency_Rate", "Get_User_Acc", "Get_User_Branch" })
+                "Activate_Auto_Ref_Clearance_Bill", "Divide_On_Currency_Rate", "Get_User_Acc", "Get_User_Branch", "Active_Sreach_Arabic_Eng" })
             {
                 HITCommonDic.SpecialSetting[setting] = 0;
             }

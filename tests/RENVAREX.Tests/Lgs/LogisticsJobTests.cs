@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Lgs;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Lgs
+{
+    /// <summary>
+    /// Logistics cards whose required fields are filled from searches (owner, client, specs), entered from the menu
+    /// on the server stand-in's search rows.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class LogisticsJobTests
+    {
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(LawFamilyMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>The windows open on the host (a search that closed on its one row was never shown).</summary>
+        private static int OpenWindows()
+        {
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            return UiThread.Run(() => host.Windows.Count(w => w.IsOpen));
+        }
+
+        [Fact]
+        public void ATruckTakesItsOwnerClientAndSpecsFromTheSearchesAndSaves()
+        {
+            pgLgsTruck card = LawFamilyMenu.Open<pgLgsTruck>("Logistics", "Logistics truck");
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtLgsTrukNum"), "77");
+            foreach (string box in new[] { "txtLgsTrukLength", "txtLgsTrukWidth", "txtLgsTrukHeight", "txtLgsTrukWeight" })
+            {
+                User.Type(LawFamilyMenu.Part<TextBox>(card, box), "3");
+            }
+            Click(card, "btnSave");
+            UiThread.Run(() => Assert.True(LawFamilyMenu.Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            Assert.Equal(1, OpenWindows());
+
+            Click(card, "btnSearchLgsOwnerName");
+            Click(card, "btnSearchClnName");
+            Click(card, "btnSearchLgsTrckSps");
+            Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
+            Click(card, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(0, OpenWindows());
+        }
+    }
+}
