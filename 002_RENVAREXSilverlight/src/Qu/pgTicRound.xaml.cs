@@ -290,7 +290,7 @@ namespace RENVAREX.Silverlight.Qu
             }
             if (e.Result > 0)
             {
-                cmbCmpId.SelectedValue = ToolsShare.Nvl(e.Result, 0);
+                cmbCmpId.SelectedValue = ToolsShare.Nvl(e.Result, 0m);
             }
             svcTicClient proxy = RenvarexWcfFactory.Create<svcTicClient>();
             proxy.GetRound_CmpFromCmpIdCompleted += new EventHandler<GetRound_CmpFromCmpIdCompletedEventArgs>(GetRound_CmpFromCmpId_Completed);

@@ -266,5 +266,28 @@ namespace RENVAREX.Tests.Qu
             Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
             Assert.Equal("1", Text(page, "txtTrckReqNum"));
         }
+
+        [Fact]
+        public void TheRoundsStayWithTheirCompanyAfterSave()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicRound>("Truck queues", "Tickets round");
+            System.Func<string[]> rounds = () => UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.Round_Cmp>().Select(r => r.Rnd_Name_E).ToArray());
+            Assert.Equal(new[] { "Riyadh - Jeddah" }, rounds());
+
+            Click(page, "btnSave");
+            Assert.Equal(1m, UiThread.Run(() => Part<ComboBox>(page, "cmbCmpId").SelectedValue));
+            Assert.Equal(new[] { "Riyadh - Jeddah" }, rounds());
+        }
+
+        [Fact]
+        public void TheCompaniesStayOnTheGridAfterSave()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicCompany>("Truck queues", "Tickets company");
+            System.Func<string[]> companies = () => UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.Companies_Acc>().Select(c => c.Cmp_Name_E).ToArray());
+            Assert.Equal(new[] { "Transport company" }, companies());
+
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "Transport company" }, companies());
+        }
     }
 }
