@@ -25,6 +25,14 @@ namespace RENVAREX.Tests.Lgs
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
+        /// <summary>Types into the box and moves on to the next field as the user does.</summary>
+        private static void Type(UIElement page, string name, string text, string next)
+        {
+            User.Type(LawFamilyMenu.Part<TextBox>(page, name), text);
+            UiThread.Run(() => LawFamilyMenu.Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
         /// <summary>The windows open on the host (a search that closed on its one row was never shown).</summary>
         private static int OpenWindows()
         {
@@ -49,6 +57,22 @@ namespace RENVAREX.Tests.Lgs
             Click(card, "btnSearchClnName");
             Click(card, "btnSearchLgsTrckSps");
             Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
+            Click(card, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(0, OpenWindows());
+        }
+
+        [Fact]
+        public void AnExpenseTakesItsClientAndCodeByNumberAddsALineAndSaves()
+        {
+            pgLgsExpenses card = LawFamilyMenu.Open<pgLgsExpenses>("Logistics", "Expenses");
+            Click(card, "btnNew");
+            Type(card, "txtClnNum", "301", "txtClnName");
+            Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsExpDate").SelectedDate = new DateTime(2026, 1, 5));
+            Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
+            Type(card, "sp1txtLgsExpdAmount", "50", "sp1txtLgsExpdNote");
+            Click(card, "btnAddRow");
             Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(0, OpenWindows());
