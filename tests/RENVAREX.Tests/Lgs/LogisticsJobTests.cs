@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Lgs;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
@@ -76,6 +77,20 @@ namespace RENVAREX.Tests.Lgs
             Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(0, OpenWindows());
+        }
+
+        [Fact]
+        public void ANewOfferTakesItsClientByNumberAndSavesLocked()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
+            Click(card, "btnNew");
+            Type(card, "txtClnNumClient", "301", "txtClnNameClient");
+            Click(card, "btnSave");
+            MessageBoxPopUp zeroValue = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(zeroValue, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
+            Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
         }
     }
 }
