@@ -92,5 +92,21 @@ namespace RENVAREX.Tests.Lgs
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
             Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
         }
+
+        [Fact]
+        public void ANewInvoiceTakesTheOfferOfTheReferencePickedAndSavesLocked()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
+            Click(card, "btnNew");
+            Type(card, "txtClnNumClient", "301", "txtClnNameClient");
+            Type(card, "txtLgsRefNum", "12", "txtClnNameClient");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            FloatingWindow search = UiThread.Run(() => host.Windows.Last(w => w.IsOpen));
+            User.Key(User.FindAll<Control>(search, g => g.Name == "dataGrid1").Single(), System.Windows.Input.Key.Enter);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Click(card, "btnSave");
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
+            Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
+        }
     }
 }
