@@ -44,6 +44,7 @@ namespace RENVAREX.Silverlight.Acc
                 if (TotalCost == 0 && TotalCostF == 0 && TotalAmount == 0 && TotalExpenses == 0
                     && ToolsShare.Nvl(txtBlNet.Text, (double)0) == 0 && ToolsShare.Nvl(txtBlExNet.Text, (double)0) == 0)
                 {
+                    MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(HITMessages.NothingToSave);
                     return;
                 }
@@ -55,6 +56,7 @@ namespace RENVAREX.Silverlight.Acc
                 if (TotalCostF == 0 && TotalAmount == 0 && TotalExpenses == 0 && TotalExpensesF == 0
                  && ToolsShare.Nvl(txtBlNet.Text, (double)0) == 0 && ToolsShare.Nvl(txtBlExNet.Text, (double)0) == 0)
                 {
+                    MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(HITMessages.NothingToSave);
                     return;
                 }

@@ -1,0 +1,128 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Acc;
+using RENVAREX.Silverlight.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Acc
+{
+    /// <summary>
+    /// Accounting entries a user makes from the menu on the server stand-in: a receipt's lines (the header saved
+    /// first, svcReceipts SaveM, then each line), a clearance bill on its customs center's codes, a cost center's
+    /// budget, each reloaded from its service after Save, and a sub account under a main account found by number.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class AccountingSaveTests
+    {
+        private static void TypeThenLeave(UIElement page, string name, string text, string next)
+        {
+            User.Type(AccountingMenu.Find<TextBox>(page, name), text);
+            UiThread.Run(() => AccountingMenu.Find<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static string[] Rows<T>(myDataGrid grid, Func<T, string> row)
+        {
+            return UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<T>().Select(row).ToArray());
+        }
+
+        [Fact]
+        public void AReceiptSavesTwoLinesAndCompletesAndANewOnesLineWithoutItsAccountIsRefused()
+        {
+            pgReceipts receipt = AccountingMenu.Open<pgReceipts>("Receipts");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(receipt, "dg1");
+            AccountingMenu.Click(receipt, "btnNew");
+            TypeThenLeave(receipt, "txtAccNum", "4101", "txtVchrNote");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(receipt, "txtAccName").Text));
+            TypeThenLeave(receipt, "sp1txtVchrdCredit", "100", "sp1txtVchrdNote");
+            AccountingMenu.Click(receipt, "btnAddRow");
+            TypeThenLeave(receipt, "sp1txtVchrdCredit", "50", "sp1txtVchrdNote");
+            AccountingMenu.Click(receipt, "btnAddRow");
+            Assert.Equal(new[] { "100", "50" }, Rows<VouchersD_Cheques>(lines, l => l.Vchrd_Credit.ToString()));
+
+            // Save completes the receipt and shows its lines as svcReceipts reloads them.
+            AccountingMenu.Click(receipt, "btnSave");
+            Assert.Equal("Compleated", UiThread.Run(() => AccountingMenu.Find<Label>(receipt, "lblContSavedFlag").Content));
+            Assert.Equal(new[] { "61 100", "62 50" }, Rows<VouchersD_Cheques>(lines, l => l.Vchrd_Id + " " + l.Vchrd_Credit));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+
+            // A new receipt's line with its account left empty is refused and nothing is added.
+            AccountingMenu.Click(receipt, "btnNew");
+            AccountingMenu.Click(receipt, "btnAddRow");
+            UiThread.Run(() => Assert.Contains(AccountingMenu.Find<ValidationSummary>(receipt, "validationSummary").DisplayedErrors, i => i.Sources.Any(s => s.Control.Name == "txtAccNum")));
+            Assert.Empty(Rows<VouchersD_Cheques>(lines, l => l.Acc_Num));
+        }
+
+        [Fact]
+        public void AClearanceBillWithNoAmountIsNotSavedAndStaysUsableThenSavesItsCodesAmountAndReloads()
+        {
+            pgClearBills bill = AccountingMenu.Open<pgClearBills>("Clear bills");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(bill, "dg1");
+            AccountingMenu.Click(bill, "btnNew");
+            // The customs center's codes (svcClearCodes GetClrCodesFromCustId) are the bill's lines.
+            Assert.Equal(new[] { "Clearance fee 0" }, Rows<ClrBillDAccounts>(lines, l => l.Clr_Cod_Name_E + " " + l.Bld_Amount));
+            AccountingMenu.SetDate(bill, "dtpBlDate", new DateTime(2026, 6, 30));
+            TypeThenLeave(bill, "txtClrRefNum", "1", "txtBlNote");
+            Assert.Equal("4101", UiThread.Run(() => AccountingMenu.Find<TextBox>(bill, "txtAccNum").Text));
+
+            AccountingMenu.Click(bill, "btnSave");
+            MessageBoxPopUp refusal = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(HITMessages.NothingToSave, UiThread.Run(() => refusal.Message));
+            UiThread.Run(() => refusal.Close());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(bill, "MybusyIndicator").IsBusy));
+
+            AccountingMenu.EditCell(lines, 0, "dg1txtBldAmount", "100");
+            AccountingMenu.Click(bill, "btnSave");
+            // Saved, the bill is reloaded by the id svcClearBills answers (Bl_Id).
+            Assert.Equal(new[] { "11 100" }, Rows<ClrBillDAccounts>(lines, l => l.Bld_Id + " " + l.Bld_Amount));
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(bill, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void ACostCentersBudgetLineIsSavedAndTheBudgetReloadedByTheCostCenterTheServiceAnswers()
+        {
+            pgBudget budget = AccountingMenu.Open<pgBudget>("Budget");
+            myDataGrid accounts = AccountingMenu.Find<myDataGrid>(budget, "dg1");
+            Func<string[]> shown = () => Rows<AccBudget_Acc>(accounts, l => l.Bdg_Id + " " + l.Acc_Num + " " + l.Bdg_Debit + "/" + l.Bdg_Credit);
+            // The cost center found by its number (COST_CENTER#ALL) shows its stored budget.
+            TypeThenLeave(budget, "txtCostCenterNum", "4", "txtCostCenterName");
+            Assert.Equal(new[] { "1 4101 0/5000" }, shown());
+
+            TypeThenLeave(budget, "sp1txtAccNum", "4101", "sp1txtBdgDebit");
+            TypeThenLeave(budget, "sp1txtBdgDebit", "500", "sp1txtBdgCredit");
+            TypeThenLeave(budget, "sp1txtBdgCredit", "0", "sp1txtAccName");
+            AccountingMenu.Click(budget, "btnAddRow");
+            Assert.Equal(new[] { "1 4101 0/5000", "0 4101 500/0" }, shown());
+
+            // Save answers the cost center's id, whose budget svcBudget reloads.
+            AccountingMenu.Click(budget, "btnSave");
+            Assert.Equal(new[] { "1 4101 0/5000" }, shown());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(budget, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void ASubAccountUnderMainAccount11TakesItsNameAndSaves()
+        {
+            pgChartOfAccounts chart = AccountingMenu.Open<pgChartOfAccounts>("Chart of accounts");
+            Func<string, TextBox> box = name => AccountingMenu.Find<TextBox>(chart, name);
+            AccountingMenu.Click(chart, "btnNew");
+            User.Type(box("txtAccNum"), "1101");
+            User.Type(box("txtAccNameA"), "Box");
+            // The main account is found by its number (svcChartOfAccounts GetAccountFromAccNum).
+            User.Type(box("txtAccMainNum"), "11");
+            UiThread.Run(() => box("txtAccMainNameA").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Cash", UiThread.Run(() => box("txtAccMainNameA").Text));
+            User.Click(AccountingMenu.Find<RadioButton>(chart, "rdbAccMainFlagS"));
+            AccountingMenu.Click(chart, "btnSave");
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(chart, "btnSave").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is MessageBoxPopUp);
+        }
+    }
+}
