@@ -124,5 +124,22 @@ namespace RENVAREX.Tests.Acc
             Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(chart, "btnSave").IsEnabled));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is MessageBoxPopUp);
         }
+
+        [Fact]
+        public void AnAccountAddedUnderMainAccount11FromTheMenuIsSavedAndItsWindowClosed()
+        {
+            pgAddAccount page = AccountingMenu.Open<pgAddAccount>("Add account");
+            // The main account is found by its number (ACC_MAIN#ALL); the new account takes the next number under it.
+            TypeThenLeave(page, "txtAccMainNum", "11", "txtAccNameA");
+            Assert.Equal("Cash 1", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtAccMainName").Text + " " + AccountingMenu.Find<TextBox>(page, "txtAccNum").Text));
+            TypeThenLeave(page, "txtAccNameA", "Safe", "txtAccNameE");
+            TypeThenLeave(page, "txtAccNameE", "Safe", "txtAccNum");
+            AccountingMenu.Click(page, "btnOK");
+            UiThread.Run(() =>
+            {
+                Assert.True(page.Result);
+                Assert.DoesNotContain(page.FloatingWinHst.Windows, w => w.IsOpen);
+            });
+        }
     }
 }
