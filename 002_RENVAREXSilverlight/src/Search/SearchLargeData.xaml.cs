@@ -486,7 +486,7 @@ namespace RENVAREX.Silverlight.Search
 
 
             // Every mode listed here, None included, gets a plain text box.
-            if (vSearchColumnInfo.SearchMode == SearchMode.Number || vSearchColumnInfo.SearchMode == SearchMode.Text || vSearchColumnInfo.SearchMode == SearchMode.NumberBeginning || vSearchColumnInfo.SearchMode == SearchMode.TextArEn || vSearchColumnInfo.SearchMode == SearchMode.None)
+            if (vSearchColumnInfo.SearchMode == SearchMode.Number || vSearchColumnInfo.SearchMode == SearchMode.Text || vSearchColumnInfo.SearchMode == SearchMode.NumberBeginning || vSearchColumnInfo.SearchMode == SearchMode.TextArEn || vSearchColumnInfo.SearchMode == SearchMode.None || vSearchColumnInfo.SearchMode == SearchMode.FullText)
             {
                 TextBox tbx = new TextBox();
 

@@ -141,5 +141,31 @@ namespace RENVAREX.Tests.Acc
                 Assert.DoesNotContain(page.FloatingWinHst.Windows, w => w.IsOpen);
             });
         }
+
+        [Fact]
+        public void TheEmployeePercentDonorTakesTheAccountFoundByItsNumberAndCloses()
+        {
+            pgEmpPercentDonor page = AccountingMenu.Open<pgEmpPercentDonor>("Employee percent donor");
+            // The account search (ACC#ACC_SUB_ALL) finds the number typed.
+            TypeThenLeave(page, "txtAccNum", "4101", "txtAccPercent");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtAccName").Text));
+            AccountingMenu.Click(page, "btnSave");
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is MessageBoxPopUp);
+            Assert.DoesNotContain(UiThread.Run(() => page.FloatingWinHst.Windows.ToList()), w => w.IsOpen);
+        }
+
+        [Fact]
+        public void AnOpeningBalanceLineTakesTheAccountItsSearchFindsAndIsSavedIntoTheTotals()
+        {
+            pgAccountsOpeningBalance page = AccountingMenu.Open<pgAccountsOpeningBalance>("Accounts opening balance");
+            // The account search's number column is a FullText one (ACC_SUB#ALL).
+            TypeThenLeave(page, "sp1txtACC_NUM", "4101", "sp1txtVCHRD_DEBIT");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "sp1txtACC_NAME").Text));
+            UiThread.Run(() => AccountingMenu.Find<ComboBox>(page, "sp1cmbCUR_NAME").SelectedIndex = 0);
+            TypeThenLeave(page, "sp1txtVCHRD_DEBIT", "100", "sp1txtVCHRD_NOTE");
+            AccountingMenu.Click(page, "btnAddRow");
+            Assert.Equal(100d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtTotalDebit").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
     }
 }
