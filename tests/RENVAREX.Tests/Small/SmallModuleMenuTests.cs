@@ -1,0 +1,123 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Cos;
+using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Silverlight.Wh;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Small
+{
+    /// <summary>
+    /// Societies and warehouses entries from the menu, as a user makes them: a meeting saved then given its
+    /// decisions, a deposit card given its lines.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class SmallModuleMenuTests
+    {
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(LawFamilyMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void ANewMeetingOnceSavedTakesItsDecisions()
+        {
+            pgCOSMeetingRecordShearch search = LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch");
+            Click(search, "btnNew");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>((MainPage)UiThread.Run(() => Application.Current.RootVisual), "host");
+            pgCOSMeetingRecords card = UiThread.Run(() => host.Windows.Cast<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.OfType<pgCOSMeetingRecords>()).Single());
+            Click(card, "btnSave");
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+
+            // The line goes under the id SaveCosMeetingRecords answered; once saved the entry starts afresh.
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision"), "Approve the budget");
+            Click(card, "btnAddRow");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision").Text));
+        }
+
+        [Fact]
+        public void AnItemLineIsAddedToTheDepositCard()
+        {
+            pgWhWarehouses page = LawFamilyMenu.Open<pgWhWarehouses>("Warehouses", "Warehouses");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtItmNum"), "5");
+            // Leaving the number looks the item up and writes its name.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdQuantity1"), "5");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
+            Click(page, "btnAddRow");
+
+            Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
+            WhWarehousesD_Stord_Itm_Unt line = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single());
+            Assert.Equal("5", line.Itm_Num);
+            Assert.Equal(5, line.Whd_Quantity1);
+
+            // With the account picked and the header filled, Save sends the card and shows the one the server stored.
+            Click(page, "btnSarchAccNum");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbComIdStoreType").SelectedIndex = 0;
+                LawFamilyMenu.Part<ComboBox>(page, "cmbComIdClclate").SelectedIndex = 0;
+            });
+            foreach (string box in new[] { "txtWhCstmDecrn", "txtWhDepositNum", "txtWhWaiverNum", "txtWhBol", "txtWhValueOfGoods", "txtWhFzNum" })
+                User.Type(LawFamilyMenu.Part<TextBox>(page, box), "1");
+            Click(page, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("58", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtWhNum").Text));
+            Assert.Equal(581m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single().Whd_Id));
+        }
+
+        [Fact]
+        public void ThePhoneRevenueReportPrintsTheOutletChosenThroughItsSearch()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue on operations report");
+            Click(page, "btnPhLocNumSearch");
+            ShownMessages.Clear();
+            Click(page, "btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=pgPhoneRevOnOprRep&IsToExcel=0&PhLocId=3&AccId=41&PhLocNum=3&"));
+        }
+
+        [Fact]
+        public void AnOperatorCustomerChosenThroughTheAccountSearchIsSavedAndListed()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone operator");
+            Click(page, "sp1btnAccNumSearch");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPhOprCustExcelDesc"), "Orange");
+            Click(page, "btnAddRow");
+
+            Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
+            RowDic row = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single());
+            Assert.Equal("4101", row["ACC_NUM"]);
+            Assert.Equal("Orange", row["PH_OPR_CUST_EXCEL_DESC"]);
+        }
+
+        [Fact]
+        public void ACommitteeSettingIsSavedAndItsWindowCloses()
+        {
+            pgCommitteeSettings page = LawFamilyMenu.Open<pgCommitteeSettings>("Societies", "Committee settings");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtCommitteeSettingNum"), "4");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtCommitteeSettingNameA"), "لجنة المشاريع");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingStartDate").SelectedDate = new DateTime(2026, 1, 1);
+                LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingEndDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnSave");
+
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => page.FloatingWindowHosted.IsOpen));
+        }
+    }
+}
