@@ -398,7 +398,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(e.UserState, decimal.Zero) <= 69 && ToolsShare.Nvl(e.UserState, decimal.Zero) >= 50
                 || (ToolsShare.Nvl(e.UserState, decimal.Zero) <= 89 && ToolsShare.Nvl(e.UserState, decimal.Zero) >= 80) || (ToolsShare.Nvl(e.UserState, decimal.Zero) >= 500 && ToolsShare.Nvl(e.UserState, decimal.Zero) <= 700) || (ToolsShare.Nvl(e.UserState, decimal.Zero) >= 800 && ToolsShare.Nvl(e.UserState, decimal.Zero) <= 900) || ToolsShare.Nvl(e.UserState, decimal.Zero) == 167 || ToolsShare.Nvl(e.UserState, decimal.Zero) == 90)
             {
-                svcPermissionSettingClient Wcf = new svcPermissionSettingClient();
+                svcPermissionSettingClient Wcf = RenvarexWcfFactory.Create<svcPermissionSettingClient>();
                 Wcf.GetScreenMnuSettingCompleted += new EventHandler<GetScreenMnuSettingCompletedEventArgs>(GetScreenMnuSetting_Completed);
                 Wcf.GetScreenMnuSettingAsync("mnuInvSale", e.Result);
             }

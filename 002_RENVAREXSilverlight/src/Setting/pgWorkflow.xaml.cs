@@ -62,7 +62,7 @@ namespace RENVAREX.Silverlight.Setting
             sp1txtWfdNum.SetValidation(cusVal, ValidationType.Integer);
             sp1txtWfdNameA.SetValidation(cusVal, ValidationType.NotNullOnSave);
             sp1txtWfdNameE.SetValidation(cusVal, ValidationType.NotNullOnSave);
-            sp1txtWfdBudget.SetValidation(cusVal, ValidationType.Integer);
+            sp1txtWfdBudget.SetValidation(cusVal, ValidationType.Numeric);
 
             // ... mycombo
             CustomValidationRENVAREX cusValRENVAREX = new CustomValidationRENVAREX();

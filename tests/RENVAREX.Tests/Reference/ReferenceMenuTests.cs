@@ -151,7 +151,12 @@ namespace RENVAREX.Tests.Reference
         [InlineData("Countries search", "pgCountries", "txtCountryNum", "txtCountryNameE", "btnOK")]
         [InlineData("Countries search", "pgCountries", "txtCountryNum", "txtCountryNameE", "btnSave")]
         [InlineData("Common types search", "pgCommonTypes", "txtComTypeNum", "txtComTypeName", "btnSave")]
-        public void TheCardAddedFromTheSearchSavesThroughItsServiceAndCloses(string caption, string page, string number, string name, string button)
+        [InlineData("Containers type search", "pgContainersType", "txtCntTypeNum", "txtCntTypeCode", "btnSave")]
+        [InlineData("Units shipping search", "pgUnitsShipping", "txtUntCode", "txtUntDesc", "btnSave", "txtUntDesc2")]
+        [InlineData("Vessel agent search", "pgVesselAgent", "txtVslCod", "txtVslName", "btnSave")]
+        [InlineData("Declaration company search", "pgDecCompany", "txtDecNum", "txtDecName", "btnSave")]
+        [InlineData("Client search", "pgClient", "txtClnNum", "txtClnNameA", "btnOK", "txtClnPhone1")]
+        public void TheCardAddedFromTheSearchSavesThroughItsServiceAndCloses(string caption, string page, string number, string name, string button, string other = null)
         {
             FloatingWindow1 window = Open(caption, null);
             User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
@@ -159,12 +164,17 @@ namespace RENVAREX.Tests.Reference
             ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == page);
             User.Type(User.FindAll<TextBox>(card, t => t.Name == number).Single(), "12");
             User.Type(User.FindAll<TextBox>(card, t => t.Name == name).Single(), "Jordan");
+            if (other != null)
+            {
+                User.Type(User.FindAll<TextBox>(card, t => t.Name == other).Single(), "Jordan");
+            }
 
             User.Click(User.FindAll<Button>(card, b => b.Name == button).Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
             Assert.True(UiThread.Run(() => card.DialogResult) == true);
             Assert.DoesNotContain(card, User.OpenChildWindows());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
         }
 
         [Fact]
@@ -228,6 +238,128 @@ namespace RENVAREX.Tests.Reference
             ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgCountries");
             Assert.Equal("5", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtCountryId").Single().Text));
             Assert.Equal("Jordan", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtCountryNameE").Single().Text));
+        }
+
+        [Fact]
+        public void AMainCostCenterSavesWithoutAPercentOfAMainAndJoinsTheTree()
+        {
+            FloatingWindow1 window = Open("Cost centers search", "pgCostCenters");
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(window, t => t.Name == name).Single();
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (var field in new[] { ("txtCostCenterNum", "9"), ("txtCostCenterNameA", "مركز"), ("txtCostCenterNameE", "Center"), ("txtCostCenterMainNum", "9") })
+            {
+                User.Type(box(field.Item1), field.Item2);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            UiThread.Run(() => box("txtCostCenterNameA").Focus());
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Empty(UiThread.Run(() => User.FindAll<ValidationSummary>(window).Single().DisplayedErrors));
+            TreeView tree = User.FindAll<TreeView>(window).Single();
+            Assert.Equal(new object[] { "9.Center" }, UiThread.Run(() => tree.Items.Cast<TreeViewItem>().Select(i => i.Header).ToArray()));
+        }
+
+        [Fact]
+        public void AGeneralDriverAddedWithItsAccountIsSavedAndTakesItsId()
+        {
+            FloatingWindow1 window = Open("General drivers search", null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = UiThread.Run(() => window.FloatingWindowHost);
+            Page card = UiThread.Run(() => host.Windows.SelectMany(w => User.FindAll<Page>(w)).Single(p => p.GetType().Name == "pgGenDrivers"));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            foreach (var field in new[] { ("txtDriverNameA", "سامي"), ("txtDriverNtNum", "9981"), ("txtAccNum", "4101") })
+            {
+                User.Type(box(field.Item1), field.Item2);
+            }
+            UiThread.Run(() => box("txtAccName").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Clearance revenue", UiThread.Run(() => box("txtAccName").Text));
+
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.NotEqual("", UiThread.Run(() => box("txtDriverId").Text));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
+        }
+
+        [Fact]
+        public void PlaceSettingAddsARowFromTheListsAndListsTheRowsSaved()
+        {
+            FloatingWindow1 window = Open("Place setting", "pgPlaceSetting");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.Equal("Port", UiThread.Run(() => ((ListOfCombo)User.FindAll<ComboBox>(window, c => c.Name == "cmbPlaceIdDefult").Single().SelectedItem).NameE));
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow").Single());
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            UiThread.Run(() =>
+            {
+                var saved = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<PlaceSetting_Place>().Single();
+                Assert.Equal(1m, saved.PlaceSetting.Place_Sttng_Id);
+                Assert.Equal("Yard", saved.Place_E_Name);
+            });
+        }
+
+        [Theory]
+        [InlineData("Hotels search", "pgHotels", "sp1cmbComIdHotelRoom")]
+        [InlineData("Houses search", "pgHouses", "sp1cmbComIdHouseRoom")]
+        public void TheHotelAndHouseCardsOfferTheirListsAndTheCitiesOfTheCountryChosen(string caption, string page, string rooms)
+        {
+            FloatingWindow1 window = Open(caption, null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == page);
+            Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(card, c => c.Name == name).Single();
+
+            UiThread.Run(() => combo("cmbCountryId").SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => combo("cmbCtyId").SelectedIndex = 0);
+            UiThread.Run(() => combo(rooms).SelectedIndex = 1);
+            User.Click(User.FindAll<Button>(card, b => b.Name == "sp1btnAddRow").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(1m, UiThread.Run(() => combo("cmbCtyId").SelectedValue));
+            Assert.Contains("غرفة مزدوجة", TreeText.Of(User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single()));
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+        }
+
+        [Fact]
+        public void AnAccountsGuideOfTheFirstSymbolAddsTheAccountTyped()
+        {
+            FloatingWindow1 window = Open("Accounts guides", "pgAccountsGuides");
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(window, t => t.Name == name).Single();
+            Assert.Equal(1, UiThread.Run(() => User.FindAll<ComboBox>(window, c => c.Name == "cmbSymName").Single().SelectedValue));
+            User.Type(box("sp1txtAccNum"), "4101");
+            UiThread.Run(() => box("sp1txtAccName").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Contains("4101", TreeText.Of(User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single()));
+        }
+
+        [Fact]
+        public void AnItemsGroupItemTakesTheItemTypedSavesAndCloses()
+        {
+            FloatingWindow1 window = Open("Items groups item", "pgItemsGroupsItm");
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(window, t => t.Name == name).Single();
+            User.Type(box("txtItmGrpItmNameE"), "Group");
+            User.Type(box("txtItmNum"), "1");
+            UiThread.Run(() => box("txtItmName").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("First item", UiThread.Run(() => box("txtItmName").Text));
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => window.FloatingWindowHost.Windows));
         }
 
         private static ChildWindow AddCountry()

@@ -220,6 +220,86 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void ApprovedListSavesTheVoucherTickedWithoutAMessageAndListsAgain()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgApprovedList screen = Open<pgApprovedList>(page, "Approved list");
+            DataGrid grid = Part<DataGrid>(screen, "dg1");
+            CheckBox approve = UiThread.Run(() =>
+            {
+                object row = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<object>().Single();
+                return (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1chbApprovedFlag").GetCellContent(row);
+            });
+
+            User.Click(approve);
+            User.Click(Part<Button>(screen, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox"));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void YearAndDateUpdateSavesTheYearAndDateChosenAndCloses()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgYearAndDateUpdate screen = Open<pgYearAndDateUpdate>(page, "Year and date update");
+            UiThread.Run(() =>
+            {
+                Part<ComboBox>(screen, "cmbYearId").SelectedIndex = 0;
+                Part<DatePicker>(screen, "dtpDate").SelectedDate = new DateTime(2026, 3, 1);
+            });
+
+            User.Click(Part<Button>(screen, "btnSave"));
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 0, 30), TreeText.Screen());
+            Assert.True(UiThread.Run(() => screen.Result));
+        }
+
+        [Fact]
+        public void AWorkflowStageIsAddedWithTheZeroBudgetTheScreenPutsThere()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgWorkflow screen = Open<pgWorkflow>(page, "Workflow");
+            User.Click(Part<Button>(screen, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (var field in new[] { ("txtWfNameA", "اعتماد"), ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", "مدير"), ("sp1txtWfdNameE", "Manager") })
+            {
+                User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+            }
+
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Contains("Manager", TreeText.Of(Part<myDataGrid>(screen, "dg1")));
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "sp1txtWfdNameE").Text));
+        }
+
+        [Fact]
+        public void UsersGroupsMovesTheEditedUserToTheGroupChosen()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgUsersGroups screen = Open<pgUsersGroups>(page, "Users groups");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            Button edit = UiThread.Run(() =>
+            {
+                var users = (System.Collections.IList)grid.ItemsSource;
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.First().GetCellContent(users[1]);
+            });
+            User.Click(edit);
+            Assert.Equal("sami", UiThread.Run(() => Part<TextBox>(screen, "sp1txtLogUserName").Text));
+
+            UiThread.Run(() => Part<ComboBox>(screen, "sp1cmbLogGroupComName").SelectedIndex = 0);
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Users_Groups saved = UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource)[1] as Users_Groups);
+            Assert.Equal("sami", saved.Log_User_Name);
+            Assert.Equal(1m, saved.Log_Group_Com_Id);
+        }
+
+        [Fact]
         public void YearsTransferShowsTheCurrentAndNextYearTheServerNames()
         {
             MainPage page = MainMenuApp.Start("2", 30);

@@ -46,7 +46,7 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
-                svcContainersTypeClient svcObj = new svcContainersTypeClient();
+                svcContainersTypeClient svcObj = RenvarexWcfFactory.Create<svcContainersTypeClient>();
                 svcObj.GetRowOfContainersTypeCompleted += new EventHandler<GetRowOfContainersTypeCompletedEventArgs>(GetRowOfContainersType_Completed);
                 svcObj.GetRowOfContainersTypeAsync(ToolsShare.Nvl(_CntTypeId, 0m));
             }
@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
 
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
-            svcContainersTypeClient svcObj = new svcContainersTypeClient();
+            svcContainersTypeClient svcObj = RenvarexWcfFactory.Create<svcContainersTypeClient>();
             svcObj.SaveContainersTypeCompleted += new EventHandler<SaveContainersTypeCompletedEventArgs>(SaveContainersType_Completed);
             svcObj.SaveContainersTypeAsync(_ContainersType);
         	}

@@ -135,7 +135,7 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
 
                     MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
-                    svcContainersTypeClient svcObj = new svcContainersTypeClient();
+                    svcContainersTypeClient svcObj = RenvarexWcfFactory.Create<svcContainersTypeClient>();
                     svcObj.DeleteContainersTypeCompleted += new EventHandler<DeleteContainersTypeCompletedEventArgs>(DeleteContainersType_Completed);
                     svcObj.DeleteContainersTypeAsync(_obsDeletedEntitiesInfo);
                 }

@@ -371,7 +371,7 @@ namespace RENVAREX.Silverlight.Reference.CostCenters {
             txtCostCenterNameA.SetValidation(cv, ValidationType.NotNullOnSave);
             txtCostCenterMainNum.SetValidation(cv, ValidationType.NotNullOnSave);
             txtCostCenterMainNameA.SetValidation(cv, ValidationType.NotNullOnSave);
-            txtCostCenterPercentOfMain.SetValidation(cv, ValidationType.Numeric_NotNullOnSave);
+            txtCostCenterPercentOfMain.SetValidation(cv, ValidationType.Numeric);
         }
         /// <summary>
         /// Registers the keyboard order for the fields first, then the buttons.

@@ -129,7 +129,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                 {
                     _MybusyIndicatorCount += 1;
                     //--------
-                    svcDecCompanyClient svc = new svcDecCompanyClient();
+                    svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
                     svc.GetRowOfDecCompanyCompleted += new EventHandler<GetRowOfDecCompanyCompletedEventArgs>(GetRowOfDecCompany_Completed);
                     svc.GetRowOfDecCompanyAsync(ToolsShare.Nvl(_DecId, 0m));
                     //--------
@@ -139,7 +139,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                 {
                     _MybusyIndicatorCount += 1;
                     //--------
-                    svcDecCompanyClient svc = new svcDecCompanyClient();
+                    svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
                     svc.GetAllDecCompanySalesManCompleted += new EventHandler<GetAllDecCompanySalesManCompletedEventArgs>(GetAllDecCompanySalesMan_Completed);
                     svc.GetAllDecCompanySalesManAsync(ToolsShare.Nvl(_DecId, 0m));
                     //--------
@@ -233,7 +233,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                 itm.Dec_Sales_Man_Key = Guid.NewGuid().ToString();
             } 
  
-            svcDecCompanyClient svc = new svcDecCompanyClient();
+            svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
             svc.GetAllDecCompanyDelegatesCompleted += new EventHandler<GetAllDecCompanyDelegatesCompletedEventArgs>(GetAllDecCompanyDelegates_Completed);
             svc.GetAllDecCompanyDelegatesAsync(ToolsShare.Nvl(_DecId, 0m));
                     
@@ -369,7 +369,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            svcDecCompanyClient svc = new svcDecCompanyClient();
+            svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
             svc.SaveDecCompanyCompleted += new EventHandler<SaveDecCompanyCompletedEventArgs>(SaveDecCompany_Completed);
             svc.SaveDecCompanyAsync(_DecCompany, vUserState);
      
@@ -473,7 +473,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            svcDecCompanyClient svc = new svcDecCompanyClient();
+            svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
             svc.SaveDecCompanySalesManCompleted += new EventHandler<SaveDecCompanySalesManCompletedEventArgs>(SaveDecCompanySalesMan_Completed);
             svc.SaveDecCompanySalesManAsync(_DecCompanySalesMan);
         }//SaveDSalesMan
@@ -497,7 +497,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            svcDecCompanyClient svc = new svcDecCompanyClient();
+            svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
             svc.SaveDecCompanyDelegatesCompleted += new EventHandler<SaveDecCompanyDelegatesCompletedEventArgs>(SaveDecCompanyDelegates_Completed);
             svc.SaveDecCompanyDelegatesAsync(_DecCompanyDelegates);
         }//SaveDDelegates
@@ -683,7 +683,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     //---
-                    svcDecCompanyClient svc = new svcDecCompanyClient();
+                    svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
                     svc.DeleteDecCompanyCompleted += new EventHandler<DeleteDecCompanyCompletedEventArgs>(DeleteDecCompany_Completed);
                     // The user state tells DeleteDecCompany_Completed which grid to remove the row
                     // from, using _RowIndex or _RowIndex2 as set here.
@@ -855,7 +855,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                     //---
-                    svcDecCompanyClient svc = new svcDecCompanyClient();
+                    svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
                     svc.DeleteDecCompanyCompleted += new EventHandler<DeleteDecCompanyCompletedEventArgs>(DeleteDecCompany_Completed);
                     svc.DeleteDecCompanyAsync(_obsDeletedEntitiesInfo, "DELEGATES");
                     //---

@@ -150,7 +150,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
 
-                    svcDecCompanyClient svc = new svcDecCompanyClient();
+                    svcDecCompanyClient svc = RenvarexWcfFactory.Create<svcDecCompanyClient>();
                     svc.DeleteDecCompanyCompleted += new EventHandler<DeleteDecCompanyCompletedEventArgs>(DeleteDecCompany_Completed);
                     svc.DeleteDecCompanyAsync(_obsDeletedEntitiesInfo);
                 }

@@ -45,7 +45,7 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
-                var oSvc = new svcUnitsShippingClient();
+                var oSvc = RenvarexWcfFactory.Create<svcUnitsShippingClient>();
                 oSvc.GetRowOfUnitsCompleted += new EventHandler<GetRowOfUnitsCompletedEventArgs>(GetRowOfUnits_Completed);
                 oSvc.GetRowOfUnitsAsync(ToolsShare.Nvl(_UntId, 0M));
             }
@@ -143,7 +143,7 @@ _Units.Unt_Desc = ToolsShare.Nvl(txtUntDesc.Text, "");
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             //---------------------------------------
-            var oSvc = new svcUnitsShippingClient();
+            var oSvc = RenvarexWcfFactory.Create<svcUnitsShippingClient>();
             oSvc.SaveUnitsCompleted += new EventHandler<SaveUnitsCompletedEventArgs>(SaveUnits_Completed);
             oSvc.SaveUnitsAsync(_Units);
         }

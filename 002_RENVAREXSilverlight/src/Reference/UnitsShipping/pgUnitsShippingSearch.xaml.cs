@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
 
 					MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
 					MybusyIndicator.IsBusy = true;
-					RENVAREX.Silverlight.RefUnitsShippingService.svcUnitsShippingClient svcInternalReq = new RefUnitsShippingService.svcUnitsShippingClient();
+					RENVAREX.Silverlight.RefUnitsShippingService.svcUnitsShippingClient svcInternalReq = RenvarexWcfFactory.Create<RefUnitsShippingService.svcUnitsShippingClient>();
 					svcInternalReq.DeleteUnitsCompleted += new EventHandler<RefUnitsShippingService.DeleteUnitsCompletedEventArgs>(DeleteUnits_Completed);
 					svcInternalReq.DeleteUnitsAsync(_obsDeletedEntitiesInfo);
 				}

@@ -52,7 +52,7 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
 
-                var svcVesselAgent = new svcVesselAgentClient();
+                var svcVesselAgent = RenvarexWcfFactory.Create<svcVesselAgentClient>();
 
                 svcVesselAgent.GetRowOfGenVesselAgentCompleted += GetRowOfGenVesselAgent_Completed;
                 svcVesselAgent.GetRowOfGenVesselAgentAsync(_VslId.Nvl(0m));
@@ -136,7 +136,7 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            var svcVesselAgent = new svcVesselAgentClient();
+            var svcVesselAgent = RenvarexWcfFactory.Create<svcVesselAgentClient>();
 
             svcVesselAgent.SaveGenVesselAgentCompleted += SaveGenVesselAgent_Completed;
             svcVesselAgent.SaveGenVesselAgentAsync(_GenVesselAgent);

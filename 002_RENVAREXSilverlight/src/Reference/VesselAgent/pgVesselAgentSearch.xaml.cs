@@ -147,7 +147,7 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
                     this.MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                     this.MybusyIndicator.IsBusy = true;
 
-                    var svcVesselAgent = new svcVesselAgentClient();
+                    var svcVesselAgent = RenvarexWcfFactory.Create<svcVesselAgentClient>();
 
                     svcVesselAgent.DeleteGenVesselAgentCompleted += Svc_DeleteGenVesselAgentCompleted;
                     svcVesselAgent.DeleteGenVesselAgentAsync(_obsDeletedEntitiesInfo);
