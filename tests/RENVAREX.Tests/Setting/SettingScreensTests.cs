@@ -300,6 +300,66 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void GeneralApprovedSettingSavesTheUserAndLevelChosenForTheVoucherType()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgGenApprovedSetting screen = Open<pgGenApprovedSetting>(page, "General approved setting");
+            ComboBox user = Part<ComboBox>(screen, "cmbUser");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(1m, Part<ComboBox>(screen, "cmbVoucherType").SelectedValue);
+                user.SelectedIndex = 1;
+                Part<ComboBox>(screen, "cmbLevel").SelectedIndex = 0;
+            });
+
+            User.Click(Part<Button>(screen, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox"));
+            Assert.Null(UiThread.Run(() => user.SelectedItem));
+        }
+
+        [Fact]
+        public void AWorkflowGroupRowTakesTheWorkflowOfTheNumberTyped()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgWorkflowGroup screen = Open<pgWorkflowGroup>(page, "Workflow group");
+            User.Click(Part<Button>(screen, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (var field in new[] { ("txtWfMainNameA", "مجموعة"), ("sp1txtWfMainDNum", "1"), ("sp1txtWfNum", "1"), ("sp1txtWfMainDNum", "1") })
+            {
+                User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            Assert.Equal("Manager approval", UiThread.Run(() => Part<TextBox>(screen, "sp1txtWfName").Text));
+
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("Manager approval", TreeText.Of(Part<myDataGrid>(screen, "dg1")));
+        }
+
+        [Fact]
+        public void AYearEditedWithinItsVouchersDatesIsSavedInItsRow()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgYears screen = Open<pgYears>(page, "Years");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            Button edit = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(((System.Collections.IList)grid.ItemsSource)[0]);
+            });
+            User.Click(edit);
+            User.Type(Part<TextBox>(screen, "sp1txtYearDescription"), "Year 2024");
+
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("Year 2024", UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource).Cast<GenYears>().Single().Year_Description));
+            Assert.False(UiThread.Run(() => Part<Button>(screen, "btnAddRow").IsEnabled));
+        }
+
+        [Fact]
         public void YearsTransferShowsTheCurrentAndNextYearTheServerNames()
         {
             MainPage page = MainMenuApp.Start("2", 30);
