@@ -362,6 +362,28 @@ namespace RENVAREX.Tests.Reference
             Assert.Empty(UiThread.Run(() => window.FloatingWindowHost.Windows));
         }
 
+        [Fact]
+        public void ASalesMansVisitIsSavedAndHisVisitsAreListedAgain()
+        {
+            FloatingWindow1 window = Open("Sales man visits", null);
+            Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(window, c => c.Name == name).Single();
+            DatePicker date = User.FindAll<DatePicker>(window, d => d.Name == "dtpVisitDate").Single();
+            UiThread.Run(() => combo("cmbSalesMan").SelectedIndex = 1);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                combo("cmbArea").SelectedIndex = 0;
+                date.SelectedDate = new DateTime(2026, 3, 8);
+            });
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow1").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Empty(User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>());
+            Assert.Null(UiThread.Run(() => date.SelectedDate));
+            Assert.Contains("عمان الغربية", TreeText.Of(User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single()));
+        }
+
         private static ChildWindow AddCountry()
         {
             FloatingWindow1 window = Open("Countries search", "pgCountriesSearch");
