@@ -36,6 +36,25 @@ namespace RENVAREX.Tests.Qu
             return UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == name).Single().Text);
         }
 
+        private static T Part<T>(UIElement page, string name) where T : FrameworkElement
+        {
+            return UiThread.Run(() => User.FindAll<T>(page, e => e.Name == name).Single());
+        }
+
+        /// <summary>Types into the box and moves on to the next field as the user does.</summary>
+        private static void Type(UIElement page, string name, string text, string next)
+        {
+            User.Type(Part<TextBox>(page, name), text);
+            UiThread.Run(() => Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+        }
+
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+        }
+
         [Fact]
         public void TheCarTypeSearchListsTheServiceTypesAndItsNameBoxesNarrowThem()
         {
@@ -95,7 +114,7 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
-        public void ANewTransportInvoiceTakesTheServiceNumberAndItsSaveCancelsUntilItHasLines()
+        public void ANewTransportInvoiceTakesTheServiceNumberCancelsUntilABonLineIsAddedThenSavesLocked()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransInvoice>("Transport", "Trans invoice");
             User.Click(UiThread.Run(() => User.FindAll<Button>(page, b => b.Name == "btnNew").Single()));
@@ -103,6 +122,42 @@ namespace RENVAREX.Tests.Qu
 
             Assert.Equal("18", Text(page, "txtTrnsInvNum"));
             Assert.Equal(HITMessages.Cancel, UiThread.Run(() => User.FindAll<TextBlock>(page, b => b.Name == "btlSave").Single().Text));
+
+            Type(page, "txtAccNum", "4101", "txtAccName");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTrnsInvDate").SelectedDate = new System.DateTime(2026, 1, 5));
+            Type(page, "sp1txtTrnsInvDBonNum", "11", "sp1txtTrnsInvDMnfstNum");
+            Assert.Equal("Riyadh warehouse", Text(page, "sp1txtTrnsLdUnldNameTo"));
+            Type(page, "sp1txtTrnsInvDAmount", "100", "sp1txtTrnsInvDBill");
+            Click(page, "btnAddRow");
+            Click(page, "btnSave");
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+        }
+
+        [Fact]
+        public void ABonExpenseTakesItsTruckAndPriceListLineAndSavesLocked()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
+            Click(page, "btnNew");
+            Assert.Equal("9", Text(page, "txtTrnsBonExpNum"));
+            Type(page, "txtAccNum", "4101", "txtAccName");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpTrnsBonExpDate").SelectedDate = new System.DateTime(2026, 1, 5);
+                Part<DatePicker>(page, "sp1dtpTrnsBonExpDBonDate").SelectedDate = new System.DateTime(2026, 1, 5);
+            });
+            Type(page, "sp1txtTrnsTrckNum", "12", "sp1txtTrnsBonExpDBonNum");
+            Assert.Equal("0555000112", Text(page, "sp1txtTrnsBonExpDDriverPhone"));
+            Click(page, "sp1btnTrnsPrclstSearch");
+            Assert.Equal("40 ft container", Text(page, "sp1txtTrnsItmName"));
+            Type(page, "sp1txtTrnsBonExpDBonNum", "11", "sp1txtTrnsBonExpDMnfstNum");
+            Type(page, "sp1txtTrnsBonExpDMnfstNum", "7", "sp1txtTrnsBonExpDCnt");
+            Type(page, "sp1txtTrnsBonExpDCnt", "MSCU1234567", "sp1txtTrnsBonExpDAmountInv");
+            Type(page, "sp1txtTrnsBonExpDAmountInv", "100", "sp1txtTrnsBonExpDBill");
+            Click(page, "btnAddRow");
+            Click(page, "btnSave");
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
         }
 
         [Fact]
@@ -155,6 +210,84 @@ namespace RENVAREX.Tests.Qu
             string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
             Assert.Contains("RepScreen=pgTransTrucksRep&", post);
             Assert.Contains("&Type=Total&", post);
+        }
+
+        [Fact]
+        public void ANewCarNumberIsNoDuplicateAndTheCarSavesWithItsDriver()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarInfo>("Vehicle movement", "Car info");
+            Click(page, "btnNew");
+            Type(page, "txtMovCarInfoNum", "5500", "txtMovCarInfoManufacturYear");
+            Type(page, "txtMovCarInfoManufacturYear", "2020", "txtEmpNum");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().ToList()));
+
+            UiThread.Run(() =>
+            {
+                foreach (DatePicker picker in User.FindAll<DatePicker>(page))
+                {
+                    picker.SelectedDate = new System.DateTime(2026, 1, 5);
+                }
+            });
+            Click(page, "btnSave");
+            Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+        }
+
+        [Fact]
+        public void TheRoundPricesStayOnTheGridAfterSaveAsTheRoundReloads()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicRoundPrice>("Truck queues", "Tickets round price");
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            System.Func<double?[]> prices = () => UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.OtherEntities.RoundPrice_Com>().Select(p => p.Rnd_Prc_Price).ToArray());
+            Assert.Equal(new double?[] { 12.5 }, prices());
+
+            Click(page, "btnSave");
+            Assert.Equal(new double?[] { 12.5 }, prices());
+        }
+
+        [Fact]
+        public void ATruckRequestNeedsItsClearanceFoundByNumberAndSavesLocked()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckRequest>("Truck queues", "Truck request");
+            Click(page, "btnNew");
+            var requestClass = UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckRequestClass>().Single());
+            Click(requestClass, "btnOK");
+            Assert.Equal("1", Text(page, "txtTrckReqNum"));
+            Type(page, "txtTrckReqPhon1", "0555000111", "txtTrckReqTrckLength");
+            Type(page, "txtTrckReqTrckLength", "12", "txtTrckReqEnterUser");
+            Type(page, "txtTrckReqEnterUser", "admin", "txtTrckReqNote");
+
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled && Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+
+            Type(page, "txtClrNum", "3", "txtTrckReqPhon1");
+            Assert.Equal("مكتب التخليص الأول", Text(page, "txtClrNameA"));
+            Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.Equal("1", Text(page, "txtTrckReqNum"));
+        }
+
+        [Fact]
+        public void TheRoundsStayWithTheirCompanyAfterSave()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicRound>("Truck queues", "Tickets round");
+            System.Func<string[]> rounds = () => UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.Round_Cmp>().Select(r => r.Rnd_Name_E).ToArray());
+            Assert.Equal(new[] { "Riyadh - Jeddah" }, rounds());
+
+            Click(page, "btnSave");
+            Assert.Equal(1m, UiThread.Run(() => Part<ComboBox>(page, "cmbCmpId").SelectedValue));
+            Assert.Equal(new[] { "Riyadh - Jeddah" }, rounds());
+        }
+
+        [Fact]
+        public void TheCompaniesStayOnTheGridAfterSave()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicCompany>("Truck queues", "Tickets company");
+            System.Func<string[]> companies = () => UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.Companies_Acc>().Select(c => c.Cmp_Name_E).ToArray());
+            Assert.Equal(new[] { "Transport company" }, companies());
+
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "Transport company" }, companies());
         }
     }
 }
