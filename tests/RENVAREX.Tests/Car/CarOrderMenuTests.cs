@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
-using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Car;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Tests.MainMenu;
@@ -15,14 +14,15 @@ namespace RENVAREX.Tests.Car
 {
     /// <summary>
     /// The Car trade menu's Car order item opens the car invoice screen for orders (type 312): its lists come from
-    /// svcCarInv FillComboes; New numbers the order after the highest (GetCommission_MaxNum) and, with no default
-    /// commission set, warns that one must be entered in the settings but lets the entry go on.
+    /// svcCarInv FillComboes; New numbers the order after the highest and takes the default commission
+    /// (GetCommission_MaxNum); a line with a driver found by name is added and the order saved, then reloaded by the
+    /// id SaveCarInvoices answers.
     /// </summary>
     [Collection("MainMenu app")]
     public class CarOrderMenuTests
     {
         [Fact]
-        public void ANewOrderIsNumberedAndWarnsWhileNoDefaultCommissionIsSet()
+        public void ANewOrderTakesTheDefaultCommissionAndIsSavedAndShownReloaded()
         {
             MainPage page = MainMenuApp.Start("2", 30);
 
@@ -33,21 +33,48 @@ namespace RENVAREX.Tests.Car
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             FloatingWindow1 window = (FloatingWindow1)UiThread.Run(() => host.Windows.Single());
             pgCarInv order = User.FindAll<pgCarInv>(window).Single();
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(order, t => t.Name == name).Single();
+            Action<string> click = name =>
+            {
+                Button button = User.FindAll<Button>(order, b => b.Name == name).Single();
+                UiThread.Run(() => button.Focus());
+                User.Click(button);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            Action<string, string> type = (name, text) =>
+            {
+                User.Type(box(name), text);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
             UiThread.Run(() =>
             {
                 Assert.Equal("Car order", window.Title);
                 Assert.Equal("Transport", ((ListOfCombo)User.FindAll<ComboBox>(order, c => c.Name == "sp1cmbComIdType").Single().SelectedItem).NameE);
+            });
+
+            click("btnNew");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", box("txtCarInvNum").Text);
+                Assert.Equal(5d, double.Parse(box("sp1txtCarInvDCommission").Text));
                 Assert.Empty(User.OpenChildWindows());
             });
 
-            User.Click(User.FindAll<Button>(order, b => b.Name == "btnNew").Single());
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // The account and the driver are found by what is typed (each search answering one row closes itself).
+            type("txtAccNum", "4101");
+            type("sp1txtCarInvDClient", "Ali");
+            type("sp1txtCarInvDRoute", "Amman");
+            type("sp1txtCarDrvNameA", "خالد");
+            type("sp1txtCarInvDPrice", "100");
+            Assert.Equal("Khaled Samir", UiThread.Run(() => box("sp1txtCarDrvNameA").Text));
+            click("btnAddRow");
+            click("btnSave");
             UiThread.Run(() =>
             {
-                Assert.Equal("1", User.FindAll<TextBox>(order, t => t.Name == "txtCarInvNum").Single().Text);
-                MessageBoxPopUp warning = (MessageBoxPopUp)User.OpenChildWindows().Single();
-                Assert.Contains(User.FindAll<TextBox>(warning), t => t.Text == HITMessages.EmptyCommission);
-                Assert.True(User.FindAll<TextBox>(order, t => t.Name == "txtCarInvNum").Single().IsEnabled);
+                Assert.Equal("1", box("txtCarInvNum").Text);
+                Assert.Equal("Clearance revenue", box("txtAccName").Text);
+                Assert.Single((System.Collections.IEnumerable)User.FindAll<myDataGrid>(order, g => g.Name == "dg1").Single().ItemsSource);
+                Assert.False(User.FindAll<BusyIndicator>(order).Single().IsBusy);
             });
         }
     }

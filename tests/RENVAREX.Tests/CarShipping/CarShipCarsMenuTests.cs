@@ -20,7 +20,7 @@ namespace RENVAREX.Tests.CarShipping
     public class CarShipCarsMenuTests
     {
         [Fact]
-        public void TheItemOpensTheLastShippedCar()
+        public void TheItemOpensTheLastShippedCarAndANewCarFindsItsAuctionByNumber()
         {
             MainPage page = MainMenuApp.Start("2", 30);
 
@@ -41,6 +41,14 @@ namespace RENVAREX.Tests.CarShipping
                 Assert.Equal("Al Noor Co.", text("txtAccName"));
                 Assert.Equal(350d, double.Parse(text("txtCarShipCarTransferPrice")));
             });
+
+            // A new car's auction is found by the number typed (the auction search answering one row closes itself).
+            User.Click(User.FindAll<Button>(cars, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(User.FindAll<TextBox>(cars, t => t.Name == "txtCarShipActnNum").Single(), "1");
+            UiThread.Run(() => User.FindAll<TextBox>(cars, t => t.Name == "txtCarShipActnName").Single().Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("مزاد كوبارت", UiThread.Run(() => text("txtCarShipActnName")));
         }
     }
 }

@@ -10,6 +10,7 @@ using RENVAREX.MenuControls;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Hos;
+using RENVAREX.Silverlight.HosHospitalService4;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -94,6 +95,63 @@ namespace RENVAREX.Tests.Hos
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
+        private static void ChooseFirstRow()
+        {
+            SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<SearchLargeData>()).Last());
+            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            Click(search, "OKButton");
+        }
+
+        private static System.Collections.Generic.IEnumerable<T> Lines<T>(UIElement root, string grid)
+        {
+            return UiThread.Run(() => ((System.Collections.IEnumerable)Named<myDataGrid>(root, grid).ItemsSource ?? new T[0]).Cast<T>().ToArray());
+        }
+
+        [Fact]
+        public void AHospitalInvoiceLineIsRefusedWithoutItsProcedureThenAddedAndTheInvoiceSavedComplete()
+        {
+            pgHosInvoice invoice = Open<pgHosInvoice>("Invoice");
+            Click(invoice, "btnHosSearch");
+            ChooseFirstRow();
+            Type(Named<TextBox>(invoice, "txtPinvmHosPayment"), "50");
+
+            // No procedure chosen: the validation refuses the line and nothing is saved.
+            Click(invoice, "btnAddRow");
+            Assert.True(UiThread.Run(() => Named<ValidationSummary>(invoice, "validationSummary").HasDisplayedErrors));
+            Assert.Empty(Lines<HosPinvoices>(invoice, "dg1"));
+
+            // The procedure search and the degree and insurance/cash lists (FillComboes) let the line be added as cash.
+            Click(invoice, "sp1btnProcNumSearch");
+            ChooseFirstRow();
+            Type(Named<TextBox>(invoice, "sp1txtPinvPrice"), "20");
+            Click(invoice, "btnAddRow");
+            HosPinvoices line = Lines<HosPinvoices>(invoice, "dg1").Single();
+            Assert.Equal(new object[] { 4m, 20.0, 147m }, new object[] { line.Proc_Id, line.Pinv_Price, line.Com_Id_Insurance_Cash });
+
+            Click(invoice, "btnSave");
+            Assert.Equal("مكتمل", UiThread.Run(() => Named<Label>(invoice, "lblPinvmSavedFlag").Content));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ANewItemIsSavedReloadedAndLocked()
+        {
+            pgItemsHos items = Open<pgItemsHos>("Items");
+            Click(items, "btnNew");
+            Type(Named<TextBox>(items, "txtItmNum"), "2");
+            Type(Named<TextBox>(items, "txtItmNameA"), "شاش");
+            Type(Named<TextBox>(items, "txtItmNameE"), "Gauze");
+            // Save answers the item's id; the item is reloaded by it (GetRowOfItm) with its prices (GetMinMaxLast).
+            Click(items, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("2  شاش طبي  Gauze", Named<Label>(items, "lblItemDesc").Content);
+                Assert.False(Named<BusyIndicator>(items, "MybusyIndicator").IsBusy);
+                Assert.False(Named<TextBox>(items, "txtItmNameE").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
         [Fact]
         public void ANewInvoice2LineIsClearedByCancelRowSavedByAddRowAndTheInvoiceBySave()
         {
@@ -170,15 +228,8 @@ namespace RENVAREX.Tests.Hos
         public void RoomsManagementsSearchesFillTheDoctorAndLookUpThePatientChosen()
         {
             pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
-            Action choose = () =>
-            {
-                SearchLargeData search = UiThread.Run(() => ((ChildWindow1)User.OpenChildWindows().Last()).rootGrid.Children.OfType<SearchLargeData>().Single());
-                UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
-                Click(search, "OKButton");
-            };
-
             Click(rooms, "btnDrSearch");
-            choose();
+            ChooseFirstRow();
             UiThread.Run(() =>
             {
                 Assert.Equal("3", Named<TextBox>(rooms, "sv7txtDrNum").Text);
@@ -187,12 +238,35 @@ namespace RENVAREX.Tests.Hos
 
             // The patient chosen is looked up by its id (GetPatientByPId) and opens the rooms' tabs.
             Click(rooms, "btnPSearch");
-            choose();
+            ChooseFirstRow();
             UiThread.Run(() =>
             {
                 Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
                 Assert.True(Named<TabControl>(rooms, "tabControl1").IsEnabled);
             });
+        }
+
+        [Fact]
+        public void ARoomLineTakesTheItemFoundByItsNumberAndIsSavedForThePatient()
+        {
+            pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
+            Func<string, TextBox> box = name => Named<TextBox>(rooms, name);
+            Action<string, string> enter = (name, text) =>
+            {
+                Type(box(name), text);
+                User.Key(box(name), System.Windows.Input.Key.Enter);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            enter("sp0txtPId", "1");
+            enter("sv1txtItmNum", "1");
+            Assert.Equal("2.5", UiThread.Run(() => box("sv1txtInvdPrice").Text));
+            Type(box("sv1txtInvdQuantity"), "2");
+            Click(rooms, "sv1btnAddRow");
+            InvInvoicesD line = Lines<InvInvoicesD>(rooms, "dg1").Single();
+            Assert.Equal(new object[] { 1m, 2.5, 2.0 }, new object[] { line.Itm_Id, line.Invd_Price, line.Invd_Quantity });
+
+            Click(rooms, "btnSave");
+            Assert.Equal(HITMessages.SaveDone, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
         }
     }
 }
