@@ -102,6 +102,14 @@ namespace RENVAREX.Tests.Hos
             Click(search, "OKButton");
         }
 
+        // The message shown, closed as the user closes it.
+        private static string TakeMessage()
+        {
+            MessageBoxPopUp box = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            UiThread.Run(() => box.Close());
+            return UiThread.Run(() => box.Message);
+        }
+
         private static System.Collections.Generic.IEnumerable<T> Lines<T>(UIElement root, string grid)
         {
             return UiThread.Run(() => ((System.Collections.IEnumerable)Named<myDataGrid>(root, grid).ItemsSource ?? new T[0]).Cast<T>().ToArray());
@@ -266,7 +274,33 @@ namespace RENVAREX.Tests.Hos
             Assert.Equal(new object[] { 1m, 2.5, 2.0 }, new object[] { line.Itm_Id, line.Invd_Price, line.Invd_Quantity });
 
             Click(rooms, "btnSave");
-            Assert.Equal(HITMessages.SaveDone, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+            Assert.Equal(HITMessages.SaveDone, TakeMessage());
+        }
+
+        [Fact]
+        public void AnAdmissionIsRefusedWithoutTheNameAndSavedWithIt()
+        {
+            pgAdmission admission = Open<pgAdmission>("Admission");
+            Click(admission, "btnSave");
+            Assert.Equal(HITMessages.NameNotFound, TakeMessage());
+
+            // SavePatient answers "Ok", the one answer the screen takes as saved.
+            Type(Named<TextBox>(admission, "txtPNameA"), "سعاد");
+            Click(admission, "btnSave");
+            Assert.Equal(HITMessages.SaveDone, TakeMessage());
+        }
+
+        [Fact]
+        public void TheDoctorsOfADayAreListedAndTheirDailyCountsSaved()
+        {
+            pgDailyDoctor daily = Open<pgDailyDoctor>("Daily doctor");
+            UiThread.Run(() => Named<DatePicker>(daily, "dtpDayDrDate").SelectedDate = new DateTime(2026, 12, 1));
+            Click(daily, "btnGet");
+            Assert.Single(Lines<object>(daily, "dg1"));
+            // With the day's doctors listed, Save sends them (SaveDDailyDoctor) and is not refused.
+            Click(daily, "btnSave");
+            Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+            Assert.False(UiThread.Run(() => Named<BusyIndicator>(daily, "MybusyIndicator").IsBusy));
         }
     }
 }
