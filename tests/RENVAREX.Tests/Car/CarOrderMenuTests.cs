@@ -16,7 +16,7 @@ namespace RENVAREX.Tests.Car
     /// The Car trade menu's Car order item opens the car invoice screen for orders (type 312): its lists come from
     /// svcCarInv FillComboes; New numbers the order after the highest and takes the default commission
     /// (GetCommission_MaxNum); a line with a driver found by name is added and the order saved, then reloaded by the
-    /// id SaveCarInvoices answers.
+    /// id SaveCarInvoices answers, and printed.
     /// </summary>
     [Collection("MainMenu app")]
     public class CarOrderMenuTests
@@ -76,6 +76,9 @@ namespace RENVAREX.Tests.Car
                 Assert.Single((System.Collections.IEnumerable)User.FindAll<myDataGrid>(order, g => g.Name == "dg1").Single().ItemsSource);
                 Assert.False(User.FindAll<BusyIndicator>(order).Single().IsBusy);
             });
+            // Print posts the saved order's report.
+            click("btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.Contains("ReportPage.aspx") && m.Contains("RepScreen=pgCarOrder&CarInvId=4&"));
         }
     }
 }
