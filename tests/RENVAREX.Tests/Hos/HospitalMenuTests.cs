@@ -139,6 +139,8 @@ namespace RENVAREX.Tests.Hos
             Click(invoice, "btnSave");
             Assert.Equal("مكتمل", UiThread.Run(() => Named<Label>(invoice, "lblPinvmSavedFlag").Content));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+            // Leaving the date that GetMaxNumInvoice set asks CountInvoicePDrCont, which counts no contract for no patient.
+            Assert.Equal(RENVAREXMessages.CantEditInvoiceDate, TakeMessage());
         }
 
         [Fact]
