@@ -1,5 +1,5 @@
 // Stand-in for the ERP server that RENVAREX talks to: the WCF services, the captcha handler, the
-// sign-in post and the HTTP API routes, answered plainly on 127.0.0.1. It computes no business
+// sign-in post, the file upload handler and the HTTP API routes, answered plainly on 127.0.0.1. It computes no business
 // results and keeps no state.
 using System;
 using System.Linq;
@@ -82,6 +82,11 @@ namespace Server
             else if (api >= 0)
             {
                 await Write(context, "application/json", ApiRoutes.Answer(path.Substring(api + "/Api/".Length)));
+            }
+            else if (path.EndsWith("/Services/UploadDownload/svcUploadDownload.ashx", StringComparison.OrdinalIgnoreCase))
+            {
+                // A file upload (UploadControl's create request and chunks): taken and answered, stored nowhere.
+                await Write(context, "text/plain", "");
             }
             else if (path.EndsWith("/Home/Reconnect", StringComparison.OrdinalIgnoreCase))
             {

@@ -1136,7 +1136,7 @@ namespace RENVAREX.Silverlight.Acc
             _ObsRowDicDG2.Clear();
             dg2_UpdateInfo();
 
-            RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient xService = new RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient();
+            RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient xService = RenvarexWcfFactory.Create<RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient>();
             xService.GetScreenMnuSettingCompleted += async (evts, es) =>
             {
                 MybusyIndicator.IsBusy = false;

@@ -426,7 +426,7 @@ namespace RENVAREX.MainMenu.Views
         {
             if (ToolsShare.Nvl(e.UserState, 0.0M) == 70)
             {
-                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = new RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient();
+                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient>();
                 _svc.GetScreenMnuSettingCompleted += new EventHandler<RENVAREX.Silverlight.SettingPermissionSettingService.GetScreenMnuSettingCompletedEventArgs>(GetScreenMnuSetting_Completed);
                 // The linked bill id is passed on as UserState, so GetScreenMnuSetting_Completed
                 // receives it as the document to open.
@@ -434,13 +434,13 @@ namespace RENVAREX.MainMenu.Views
             }
             else if ((ToolsShare.Nvl(e.UserState, 0.0M) >= 50 && ToolsShare.Nvl(e.UserState, 0.0M) <= 69) || (ToolsShare.Nvl(e.UserState, 0.0M) >= 80 && ToolsShare.Nvl(e.UserState, 0.0M) <= 89) || (ToolsShare.Nvl(e.UserState, 0.0M) >= 501))
             {
-                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = new RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient();
+                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient>();
                 _svc.GetScreenMnuSettingCompleted += new EventHandler<RENVAREX.Silverlight.SettingPermissionSettingService.GetScreenMnuSettingCompletedEventArgs>(GetScreenMnuSetting_Completed);
                 _svc.GetScreenMnuSettingAsync("mnuInvSale", e.Result);
             }
             else if (ToolsShare.Nvl(e.UserState, 0.0M) == 164)
             {
-                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = new RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient();
+                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient>();
                 _svc.GetScreenMnuSettingCompleted += new EventHandler<RENVAREX.Silverlight.SettingPermissionSettingService.GetScreenMnuSettingCompletedEventArgs>(GetScreenMnuSetting_Completed);
                 _svc.GetScreenMnuSettingAsync("mnuAccountsExpenses", e.Result);
             }
@@ -485,7 +485,7 @@ namespace RENVAREX.MainMenu.Views
             }
             else
             {
-                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = new RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient();
+                RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient _svc = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.SettingPermissionSettingService.svcPermissionSettingClient>();
                 _svc.GetScreenMnuSettingCompleted += new EventHandler<RENVAREX.Silverlight.SettingPermissionSettingService.GetScreenMnuSettingCompletedEventArgs>(GetScreenMnuSetting_Completed);
                 _svc.GetScreenMnuSettingAsync("mnuVouchers", _Vchr_Type_Id);
             }
