@@ -114,6 +114,55 @@ namespace RENVAREX.Tests.Inv
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
+        [Theory]
+        [InlineData("Inventory and sales", "Purchase")]
+        [InlineData("Inventory and sales", "Purchase return")]
+        [InlineData("Inventory and sales", "Offer")]
+        [InlineData("Inventory and sales", "Out inward")]
+        [InlineData("Inventory and sales", "Actual store")]
+        [InlineData("Phones", "Phone expenses")]
+        public void EachInvoiceKindAddsAnItemLineOfItsVoucherTypeAndSavesIt(string group, string caption)
+        {
+            // The kinds that store in (+1), take out (-1) or leave the store (0), the transfer to a target store and the
+            // stocktake each read their voucher type's row (svcInvoices.FillComboes) on each line and on Save.
+            pgInvoices page = CardMenu.Open<pgInvoices>(group, caption);
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Type(page, "sp1txtInvdQuantity", "3", "sp1txtInvdNote");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 3" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity).ToArray()));
+
+            Click(page, "btnSave");
+            Assert.Equal("Compleated", UiThread.Run(() => Part<Label>(page, "lblContSavedFlag").Content));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void ADropItemsVoucherNeedsItsDatesThenAddsTheItemFoundByItsNumberAndSaves()
+        {
+            pgDropItems page = CardMenu.Open<pgDropItems>("Inventory and sales", "Drop items");
+            myDataGrid lines = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnNew");
+            Type(page, "sp1txtItmNum", "1", "sp1txtDropItmDAmount");
+            Type(page, "sp1txtDropItmDAmount", "5", "sp1txtItmNum");
+            Click(page, "btnAddRow");
+            Assert.Equal(4, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Count));
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<object>().ToArray()));
+
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "dtpDropItmGetSerialDateFrom", "dtpDropItmGetSerialDateTo", "dtpDropItmFromDate", "dtpDropItmToDate" })
+                    Part<DatePicker>(page, name).SelectedDate = new DateTime(2026, 6, 30);
+            });
+            // The item is found by its number in the search INV_ITEM#LAST_MAIN.
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 First item 5" }, UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<InvDropItemsD_Items>().Select(l => l.Itm_Num + " " + l.Itm_Name_E + " " + l.Drop_Itm_D_Amount).ToArray()));
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
         [Fact]
         public void ANewDropSerialsVoucherTakesTheChosenSalesmansSymbolAndDigits()
         {
