@@ -109,7 +109,8 @@ namespace Server
                 string dataFolder = operation.Contract + "/";
                 MessagePartDescriptionCollection parts = operation.Description.Messages[0].Body.Parts;
                 string argument = null;
-                if (parts.Count > 0 && (parts[0].Type == typeof(string) || parts[0].Type.IsPrimitive || parts[0].Type == typeof(decimal)))
+                Type first = parts.Count > 0 ? Nullable.GetUnderlyingType(parts[0].Type) ?? parts[0].Type : null;
+                if (first != null && (first == typeof(string) || first.IsPrimitive || first == typeof(decimal)))
                 {
                     argument = await FirstArgument(context);
                 }

@@ -206,6 +206,42 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void ANewSubItemUnderAMainItemTakesASecondUnitAndIsReloadedOnceSaved()
+        {
+            pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
+            Click(page, "btnNew");
+            Type(page, "txtItmNum", "3", "txtItmMainNum");
+            // The main item is found by its number (svcItems.GetItmFromItmNum).
+            Type(page, "txtItmMainNum", "2", "txtItmNameA");
+            Assert.Equal("Second item", UiThread.Run(() => Part<TextBox>(page, "txtItmMainNameA").Text));
+            User.Click(Part<RadioButton>(page, "rdbItmMainFlagS"));
+            Settle();
+            Type(page, "txtItmNameA", "مادة ثالثة", "txtItmNameE");
+            Type(page, "txtItmNameE", "Third item", "txtItmNote");
+            UiThread.Run(() => Part<ComboBox>(page, "cmbComIdItemClass").SelectedValue = 1m);
+
+            // A sub item starts with the first unit; the box of twelve is added beside it (svcItems.FillComboes' units).
+            UiThread.Run(() => Part<TabItem>(page, "ItmTab1").Focus());
+            Settle();
+            UiThread.Run(() => Part<ComboBox>(page, "sp1cmbUnitId").SelectedValue = 2m);
+            Type(page, "sp1txtItmUnitPacket", "12", "sp1txtItmUnitNote");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 1", "2 12" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<RENVAREX.Entities.INV.InvItemsUnits>().Select(u => u.Unit_Id + " " + u.Itm_Unit_Packet).ToArray()));
+
+            // Saved (id 3), the item is reloaded with its prices' summary (GetRowOfItm, GetMinMaxLast).
+            Click(page, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Third item", Part<TextBox>(page, "txtItmNameE").Text);
+                Assert.True(Part<RadioButton>(page, "rdbItmMainFlagS").IsChecked);
+                Assert.Equal("0.000", Part<TextBox>(page, "txtMinBuyPrice").Text);
+                Assert.False(Part<BusyIndicator>(page, "MybusyIndicator").IsBusy);
+                Assert.True(Part<Button>(page, "btnNew").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
