@@ -242,6 +242,31 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void ACollectionsProcessTakesTheCollectingItemsComponentsNeedsItsDamageStoreAndSaves()
+        {
+            pgItemCollectionsProcess page = CardMenu.Open<pgItemCollectionsProcess>("Inventory and sales", "Item collections process");
+            myDataGrid consumed = Part<myDataGrid>(page, "dg1");
+            Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)consumed.ItemsSource).Cast<ClctdPrc_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Prc_Quantity + " " + l.Store_Id).ToArray());
+            Click(page, "btnNew");
+            // The collecting item is found by its number (search ITM#ALL) and brings its components (item 1, two of it).
+            Type(page, "txtItmNum", "3", "txtClctPrcQuantity");
+            Assert.Equal("مادة ثالثة", UiThread.Run(() => Part<TextBox>(page, "txtItmNameA").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+
+            Click(page, "btnSave");
+            Assert.Contains(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToArray()), i => i.Sources.Any(s => s.Control.Name == "cmbStorIdDamage"));
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStorIdDamage").SelectedValue = 1m);
+            Click(page, "btnSave");
+            // Saved (id 1), the process is reloaded with its number and consumed lines.
+            Assert.Equal("1", UiThread.Run(() => Part<TextBox>(page, "txtClctPrcNum").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
