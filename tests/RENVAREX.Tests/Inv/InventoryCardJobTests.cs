@@ -267,6 +267,24 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AMoveNeedsItsItemsThenMovesTheItemFoundByNumberToTheOneFoundByName()
+        {
+            pgMoveFromItmToOtherItm page = CardMenu.Open<pgMoveFromItmToOtherItm>("Inventory and sales", "Move from item to other item");
+            Click(page, "btnSave");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log.Last());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+
+            // From item 3 (search ITM#ALL by number) to the aspirin (INV_ITEM#SUB by name), through svcItems.MoveFromItmToOtherItm.
+            Type(page, "dsptxtItmNumFrom", "3", "dsptxtItmNameFrom");
+            Type(page, "dsptxtItmNameTo", "Aspirin", "btnSave");
+            Assert.Equal(new[] { "Third item", "5" }, UiThread.Run(() => new[] { Part<TextBox>(page, "dsptxtItmNameFrom").Text, Part<TextBox>(page, "dsptxtItmNumTo").Text }));
+            Click(page, "btnSave");
+            MessageBoxPopUp done = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.MustDelItmCollection + " 3", UiThread.Run(() => Part<TextBox>(done, "MessageTextBlock").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
