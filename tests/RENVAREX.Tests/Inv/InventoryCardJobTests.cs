@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -282,6 +283,27 @@ namespace RENVAREX.Tests.Inv
             MessageBoxPopUp done = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
             Assert.Equal(RENVAREXMessages.MustDelItmCollection + " 3", UiThread.Run(() => Part<TextBox>(done, "MessageTextBlock").Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void APriceTypedInTheStoresPriceListIsSavedAndTheListReloaded()
+        {
+            pgInvItemPriceList page = CardMenu.Open<pgInvItemPriceList>("Inventory and sales", "Item price list");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<InvItemStorePrices> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<InvItemStorePrices>().Single());
+            // The main store's prices (svcInvoices.ListInvItemStorePrices): item 1's piece at 10.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = 1m);
+            Settle();
+            Assert.Equal("1 10", row().Item_Num + " " + row().Itm_Unit_Price1);
+
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtItmUnitPrice1", "12");
+            Assert.Equal(12d, row().Itm_Unit_Price1);
+            Assert.NotNull(row().Last_Modified_Date);
+            // Saved ("OK"), the store's list is read again.
+            Click(page, "btnSave");
+            Assert.Equal(10d, row().Itm_Unit_Price1);
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
         [Fact]
