@@ -307,6 +307,27 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void TheSalesmanCashierReportNeedsItsDatesThenListsTheSalesmansCashBoxDays()
+        {
+            pgSalesManCashierReport page = CardMenu.Open<pgSalesManCashierReport>("Inventory and sales", "Sales man cashier report");
+            Click(page, "btnGetDg");
+            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(HITMessages.EmptyFromToDate, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
+            UiThread.Run(() => alert.Close());
+            Settle();
+
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            // svcInv.GetSalesmanCashierReportEntity: the day's sales, returns and closing amount.
+            Click(page, "btnGetDg");
+            Assert.Equal(new[] { "20260630 100 10 110" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<SalesmanCashierReportEntity>().Select(r => r.Inv_Date + " " + r.Sales + " " + r.Rtrns + " " + r.Sales_Man_Csh_Box_Close_Amount).ToArray()));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
