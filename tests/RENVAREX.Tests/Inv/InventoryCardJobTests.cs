@@ -328,6 +328,41 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AnInwardVoucherMarkedTransferredIsSavedAndTheListReadAgain()
+        {
+            pgInwardTransferredVouchers page = CardMenu.Open<pgInwardTransferredVouchers>("Inventory and sales", "Inward transferred vouchers");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> flags = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)grid.ItemsSource).Cast<InwardTransferredVouchersEntity>().Select(r => r.Inv_Vchr_Num + ":" + r.Transferred_Flage)));
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            // The inward vouchers of the period (svcInv.GetInvInvoicesForTransferred).
+            Click(page, "btnGet");
+            Assert.Equal("7:0", flags());
+            Click(page, "btnSave");
+            MessageBoxPopUp nothing = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.NothingToSave, UiThread.Run(() => Part<TextBox>(nothing, "MessageTextBlock").Text));
+            UiThread.Run(() => nothing.Close());
+            Settle();
+
+            // A click on the row's transferred cell marks it; Save sends it (SaveTransferredVouchers answers 1) and reads the list again.
+            UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbTransferredFlage");
+            });
+            User.Press(grid);
+            Settle();
+            Assert.Equal("7:1", flags());
+            Click(page, "btnSave");
+            Assert.Equal("7:0", flags());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
