@@ -363,6 +363,25 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AMarketCostTypedForAnItemIsSavedAndTheCostsReadAgain()
+        {
+            pgInvItemsMarketCost page = CardMenu.Open<pgInvItemsMarketCost>("Inventory and sales", "Items market cost");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnSave");
+            Assert.Single(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+            UiThread.Run(() => User.OpenChildWindows().Single().Close());
+            Settle();
+
+            // Item 1's market cost (svcItems.GetItemsMarketCost_Itm), typed anew and saved (SaveMarketCost), then read again.
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1InvItmMrktCstCost", "11");
+            Assert.Equal("1 11", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<ItemsMarketCost_Itm>().Select(r => r.Itm_Num + " " + r.Inv_Itm_Mrkt_Cst_Cost).Single()));
+            Click(page, "btnSave");
+            Assert.Equal("1 9", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<ItemsMarketCost_Itm>().Select(r => r.Itm_Num + " " + r.Inv_Itm_Mrkt_Cst_Cost).Single()));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
         public void TheItemsCardsUnitEntryIsClearedByCancelRowAndItsAccountsTabStartsAtTheVoucherType()
         {
             pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
