@@ -60,16 +60,171 @@ namespace RENVAREX.Tests.Hr
             Assert.Contains("MessageBox: " + RENVAREXMessages.SaveDone, ShownMessages.Log);
         }
 
+        private static string[] PopUps()
+        {
+            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray());
+        }
+
         [Fact]
-        public void TheSpecialOvertimeSavesItsVacationsAndSaysSaveDone()
+        public void TheSpecialOvertimeListsEmployeeSevenAddedWithItsDepartmentAndSavesIt()
         {
             pgOvertimeSpecial screen = OpenFromMenu<pgOvertimeSpecial>("Payroll", "Overtime special");
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.SomeFieldsMustBeEntered }, PopUps());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            // svcEmployees GetEmployeeByNum finds employee 7 with the department the row takes.
+            User.Type(box("sp1txtEmpNum"), "7");
+            User.Type(box("sp1txtVacNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("سامي", UiThread.Run(() => box("sp1txtEmpName").Text));
+            User.Type(box("sp1txtDays"), "1");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "7 الادارة" }, UiThread.Run(() => grid.ItemsSource.Cast<HrVacations_O>().Select(v => v.Emp_Num + " " + v.Ot_Dep_Name_A).ToArray()));
+
             User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-
             Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.SaveDone }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
-            Assert.Empty(User.OpenChildWindows());
+        }
+
+        [Fact]
+        public void ASalaryCodeLinkedToTheSalaryIsListedAndAPercentUpdatePreviewsTheSalariesAndIsSaved()
+        {
+            pgSalaryCodeUpdate screen = OpenFromMenu<pgSalaryCodeUpdate>("Payroll", "Salary code update");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ShownMessages.Clear();
+            Func<string, Button> button = name => User.FindAll<Button>(screen, b => b.Name == name).Single();
+            ComboBox linked = User.FindAll<ComboBox>(screen, c => c.Name == "sp2cmbSalaryCode").Single();
+            UiThread.Run(() => linked.SelectedValue = 2m);
+            Assert.Equal("بدل سكن", UiThread.Run(() => ((ComboEntity)linked.SelectedItem).nameA));
+            User.Click(button("btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            DataGrid links = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { 2m }, UiThread.Run(() => links.ItemsSource.Cast<RENVAREX.Entities.PR.PrSalaryCodeUpdateSettings>().Select(l => l.Salary_Code_Id.Value).ToArray()));
+
+            // Percent mode: no amount is refused; 10 previews the salaries the server sends, and Save saves them.
+            User.Click(button("btnUpdate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.No_Amount }, PopUps());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+            User.Type(User.FindAll<TextBox>(screen, t => t.Name == "txtAmount").Single(), "10");
+            User.Click(button("btnUpdate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(PopUps());
+            DataGrid preview = User.FindAll<DataGrid>(screen, g => g.Name == "dg2").Single();
+            Assert.Equal(new[] { "7" }, UiThread.Run(() => preview.ItemsSource.Cast<PrSalariesTransactions_O>().Select(t => t.Emp_Num).ToArray()));
+            User.Click(button("btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.SaveDone }, PopUps());
+        }
+
+        [Fact]
+        public void TheSalarySettingOpensFromTheMenuForNoEmployeeWithoutAskingForTheHireDate()
+        {
+            pgSalarySetting screen = OpenFromMenu<pgSalarySetting>("Payroll", "Salary setting");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // svcSalaryTransaction GetEmployeeById answers null for employee 0: no employee, so no hire date to ask for.
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.Equal("", UiThread.Run(() => User.FindAll<TextBox>(screen, t => t.Name == "txtEmpName").Single().Text ?? ""));
+        }
+
+        [Fact]
+        public void ASalaryStairIsListedAndSavedOnceItsClassDegreeAndYearAreChosen()
+        {
+            pgSalaryStair screen = OpenFromMenu<pgSalaryStair>("Payroll", "Salary stair");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, ComboBox> combo = name => User.FindAll<ComboBox>(screen, c => c.Name == name).Single();
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            Func<string[]> rows = () => UiThread.Run(() => (grid.ItemsSource ?? new RENVAREX.Entities.PR.PrSalaryStair[0]).Cast<RENVAREX.Entities.PR.PrSalaryStair>().Select(r => r.Stair_Class_Id + "/" + r.Stair_Degree_Id + "/" + r.Stair_Year_Id + " " + r.Stair_Basic).ToArray());
+            User.Type(User.FindAll<TextBox>(screen, t => t.Name == "sp1txtStairBasic").Single(), "500");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(rows());
+
+            // svcSalaryTransaction FillComboes: the class, degree and year lists.
+            UiThread.Run(() => { combo("sp1cmbStairClass").SelectedValue = 1m; combo("sp1cmbStairDegree").SelectedValue = 1m; combo("sp1cmbStairYear").SelectedValue = 1m; });
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "1/1/1 500" }, rows());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(screen, b => b.Name == "MybusyIndicator").Single().IsBusy));
+        }
+
+        [Fact]
+        public void ANewSalaryCodeTakesTheNextNumberNeedsItsTypeAndIsSavedAndTheCodesListedAgain()
+        {
+            pgPRSalaryCodeSettings screen = OpenFromMenu<pgPRSalaryCodeSettings>("Payroll", "Salary code settings");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            Button addRow = User.FindAll<Button>(screen, b => b.Name == "btnAddRow").Single();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("3", UiThread.Run(() => box("sp1txtSalaryNum").Text));
+            User.Type(box("sp1txtSalaryNameA"), "بدل نقل");
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: error in data" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            ShownMessages.Clear();
+            UiThread.Run(() => User.FindAll<ComboBox>(screen, c => c.Name == "sp1cmbSalaryType").Single().SelectedValue = 1m);
+            User.Click(addRow);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+            Assert.Equal("", UiThread.Run(() => box("sp1txtSalaryNameA").Text));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "راتب", "بدل سكن" }, UiThread.Run(() => grid.ItemsSource.Cast<PrSalaryCodes_O>().Select(c => c.Salary_Name_A).ToArray()));
+        }
+
+        [Fact]
+        public void TheSalaryOfEmployeeSevenIsCalculatedAndWithoutAnEmployeeItIsRefused()
+        {
+            pgSalaryCalculation screen = OpenFromMenu<pgSalaryCalculation>("Payroll", "Salary calculation");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Button calculate = User.FindAll<Button>(screen, b => b.Name == "btnCalculate").Single();
+            User.Click(calculate);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.DataError }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            // svcSalaryTransaction GetEmployeeByNumPR finds employee 7; calculateSalary accepts the month.
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            User.Type(box("txtEmpNum1"), "7");
+            User.Type(box("txtNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("سامي", UiThread.Run(() => box("txtEmpName1").Text));
+            User.Click(calculate);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.ProcessCompletedSuccessfully }, PopUps());
+            // His month read again: the salary less the deduction.
+            Assert.Equal(new[] { "500", "-50", "450" }, UiThread.Run(() => new[] { box("txtTotalSalary").Text, box("txtTotalDeduct").Text, box("txtTotalNet").Text }));
+        }
+
+        [Fact]
+        public void TheMonthlyListIsPrintedOnlyOnceTheMonthIsCalculated()
+        {
+            pgSalaryMonthlyList screen = OpenFromMenu<pgSalaryMonthlyList>("Payroll", "Salary monthly list");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Button print = User.FindAll<Button>(screen, b => b.Name == "btnPrint").Single();
+            User.Click(print);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.Calculate_The_Month_Or_Press_Execute }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnCalculate").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "7" }, UiThread.Run(() => grid.ItemsSource.Cast<System.Collections.Generic.Dictionary<string, string>>().Select(r => r["EMP_NUM"]).ToArray()));
+            User.Click(print);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=RepSalaryMonthlyList&"));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
         }
 
         [Fact]
