@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Lgs;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Lgs
+{
+    /// <summary>
+    /// Logistics cards whose required fields are filled from searches (owner, client, specs), entered from the menu
+    /// on the server stand-in's search rows.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class LogisticsJobTests
+    {
+        private static void Click(UIElement page, string name)
+        {
+            User.Click(LawFamilyMenu.Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>Types into the box and moves on to the next field as the user does.</summary>
+        private static void Type(UIElement page, string name, string text, string next)
+        {
+            User.Type(LawFamilyMenu.Part<TextBox>(page, name), text);
+            UiThread.Run(() => LawFamilyMenu.Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>The windows open on the host (a search that closed on its one row was never shown).</summary>
+        private static int OpenWindows()
+        {
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            return UiThread.Run(() => host.Windows.Count(w => w.IsOpen));
+        }
+
+        [Fact]
+        public void ATruckTakesItsOwnerClientAndSpecsFromTheSearchesAndSaves()
+        {
+            pgLgsTruck card = LawFamilyMenu.Open<pgLgsTruck>("Logistics", "Logistics truck");
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtLgsTrukNum"), "77");
+            foreach (string box in new[] { "txtLgsTrukLength", "txtLgsTrukWidth", "txtLgsTrukHeight", "txtLgsTrukWeight" })
+            {
+                User.Type(LawFamilyMenu.Part<TextBox>(card, box), "3");
+            }
+            Click(card, "btnSave");
+            UiThread.Run(() => Assert.True(LawFamilyMenu.Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            Assert.Equal(1, OpenWindows());
+
+            Click(card, "btnSearchLgsOwnerName");
+            Click(card, "btnSearchClnName");
+            Click(card, "btnSearchLgsTrckSps");
+            Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
+            Click(card, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(0, OpenWindows());
+        }
+
+        [Fact]
+        public void AnExpenseTakesItsClientAndCodeByNumberAddsALineAndSaves()
+        {
+            pgLgsExpenses card = LawFamilyMenu.Open<pgLgsExpenses>("Logistics", "Expenses");
+            Click(card, "btnNew");
+            Type(card, "txtClnNum", "301", "txtClnName");
+            Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsExpDate").SelectedDate = new DateTime(2026, 1, 5));
+            Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
+            Type(card, "sp1txtLgsExpdAmount", "50", "sp1txtLgsExpdNote");
+            Click(card, "btnAddRow");
+            Click(card, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(0, OpenWindows());
+        }
+
+        [Fact]
+        public void ANewOfferTakesItsClientByNumberAndSavesLocked()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
+            Click(card, "btnNew");
+            Type(card, "txtClnNumClient", "301", "txtClnNameClient");
+            Click(card, "btnSave");
+            MessageBoxPopUp zeroValue = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(zeroValue, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
+            Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
+        }
+
+        [Fact]
+        public void ANewInvoiceTakesTheOfferOfTheReferencePickedAndSavesLocked()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
+            Click(card, "btnNew");
+            Type(card, "txtClnNumClient", "301", "txtClnNameClient");
+            Type(card, "txtLgsRefNum", "12", "txtClnNameClient");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            FloatingWindow search = UiThread.Run(() => host.Windows.Last(w => w.IsOpen));
+            User.Key(User.FindAll<Control>(search, g => g.Name == "dataGrid1").Single(), System.Windows.Input.Key.Enter);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Click(card, "btnSave");
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
+            Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
+        }
+    }
+}
