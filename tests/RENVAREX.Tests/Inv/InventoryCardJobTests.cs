@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using RENVAREX.Entities.INV;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -114,6 +115,55 @@ namespace RENVAREX.Tests.Inv
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
+        [Theory]
+        [InlineData("Inventory and sales", "Purchase")]
+        [InlineData("Inventory and sales", "Purchase return")]
+        [InlineData("Inventory and sales", "Offer")]
+        [InlineData("Inventory and sales", "Out inward")]
+        [InlineData("Inventory and sales", "Actual store")]
+        [InlineData("Phones", "Phone expenses")]
+        public void EachInvoiceKindAddsAnItemLineOfItsVoucherTypeAndSavesIt(string group, string caption)
+        {
+            // The kinds that store in (+1), take out (-1) or leave the store (0), the transfer to a target store and the
+            // stocktake each read their voucher type's row (svcInvoices.FillComboes) on each line and on Save.
+            pgInvoices page = CardMenu.Open<pgInvoices>(group, caption);
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Type(page, "sp1txtInvdQuantity", "3", "sp1txtInvdNote");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 3" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity).ToArray()));
+
+            Click(page, "btnSave");
+            Assert.Equal("Compleated", UiThread.Run(() => Part<Label>(page, "lblContSavedFlag").Content));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void ADropItemsVoucherNeedsItsDatesThenAddsTheItemFoundByItsNumberAndSaves()
+        {
+            pgDropItems page = CardMenu.Open<pgDropItems>("Inventory and sales", "Drop items");
+            myDataGrid lines = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnNew");
+            Type(page, "sp1txtItmNum", "1", "sp1txtDropItmDAmount");
+            Type(page, "sp1txtDropItmDAmount", "5", "sp1txtItmNum");
+            Click(page, "btnAddRow");
+            Assert.Equal(4, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Count));
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<object>().ToArray()));
+
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "dtpDropItmGetSerialDateFrom", "dtpDropItmGetSerialDateTo", "dtpDropItmFromDate", "dtpDropItmToDate" })
+                    Part<DatePicker>(page, name).SelectedDate = new DateTime(2026, 6, 30);
+            });
+            // The item is found by its number in the search INV_ITEM#LAST_MAIN.
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 First item 5" }, UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<InvDropItemsD_Items>().Select(l => l.Itm_Num + " " + l.Itm_Name_E + " " + l.Drop_Itm_D_Amount).ToArray()));
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
         [Fact]
         public void ANewDropSerialsVoucherTakesTheChosenSalesmansSymbolAndDigits()
         {
@@ -154,6 +204,181 @@ namespace RENVAREX.Tests.Inv
                 Assert.Equal(new[] { "1 SN-100" }, ((IEnumerable)lines.ItemsSource).Cast<InvDropSerialsD_Items>().Select(l => l.Itm_Num + " " + l.Drop_Serial_D_Serial_Desc));
                 Assert.Equal(RENVAREXMessages.Save, Part<TextBlock>(page, "btlSave").Text);
             });
+        }
+
+        [Fact]
+        public void ANewSubItemUnderAMainItemTakesASecondUnitAndIsReloadedOnceSaved()
+        {
+            pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
+            Click(page, "btnNew");
+            Type(page, "txtItmNum", "3", "txtItmMainNum");
+            // The main item is found by its number (svcItems.GetItmFromItmNum).
+            Type(page, "txtItmMainNum", "2", "txtItmNameA");
+            Assert.Equal("Second item", UiThread.Run(() => Part<TextBox>(page, "txtItmMainNameA").Text));
+            User.Click(Part<RadioButton>(page, "rdbItmMainFlagS"));
+            Settle();
+            Type(page, "txtItmNameA", "مادة ثالثة", "txtItmNameE");
+            Type(page, "txtItmNameE", "Third item", "txtItmNote");
+            UiThread.Run(() => Part<ComboBox>(page, "cmbComIdItemClass").SelectedValue = 1m);
+
+            // A sub item starts with the first unit; the box of twelve is added beside it (svcItems.FillComboes' units).
+            UiThread.Run(() => Part<TabItem>(page, "ItmTab1").Focus());
+            Settle();
+            UiThread.Run(() => Part<ComboBox>(page, "sp1cmbUnitId").SelectedValue = 2m);
+            Type(page, "sp1txtItmUnitPacket", "12", "sp1txtItmUnitNote");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 1", "2 12" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<RENVAREX.Entities.INV.InvItemsUnits>().Select(u => u.Unit_Id + " " + u.Itm_Unit_Packet).ToArray()));
+
+            // Saved (id 3), the item is reloaded with its prices' summary (GetRowOfItm, GetMinMaxLast).
+            Click(page, "btnSave");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Third item", Part<TextBox>(page, "txtItmNameE").Text);
+                Assert.True(Part<RadioButton>(page, "rdbItmMainFlagS").IsChecked);
+                Assert.Equal("0.000", Part<TextBox>(page, "txtMinBuyPrice").Text);
+                Assert.False(Part<BusyIndicator>(page, "MybusyIndicator").IsBusy);
+                Assert.True(Part<Button>(page, "btnNew").IsEnabled);
+            });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void ACollectionsProcessTakesTheCollectingItemsComponentsNeedsItsDamageStoreAndSaves()
+        {
+            pgItemCollectionsProcess page = CardMenu.Open<pgItemCollectionsProcess>("Inventory and sales", "Item collections process");
+            myDataGrid consumed = Part<myDataGrid>(page, "dg1");
+            Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)consumed.ItemsSource).Cast<ClctdPrc_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Prc_Quantity + " " + l.Store_Id).ToArray());
+            Click(page, "btnNew");
+            // The collecting item is found by its number (search ITM#ALL) and brings its components (item 1, two of it).
+            Type(page, "txtItmNum", "3", "txtClctPrcQuantity");
+            Assert.Equal("مادة ثالثة", UiThread.Run(() => Part<TextBox>(page, "txtItmNameA").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+
+            Click(page, "btnSave");
+            Assert.Contains(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToArray()), i => i.Sources.Any(s => s.Control.Name == "cmbStorIdDamage"));
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStorIdDamage").SelectedValue = 1m);
+            Click(page, "btnSave");
+            // Saved (id 1), the process is reloaded with its number and consumed lines.
+            Assert.Equal("1", UiThread.Run(() => Part<TextBox>(page, "txtClctPrcNum").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            Assert.True(UiThread.Run(() => Part<Button>(page, "btnNew").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AMoveNeedsItsItemsThenMovesTheItemFoundByNumberToTheOneFoundByName()
+        {
+            pgMoveFromItmToOtherItm page = CardMenu.Open<pgMoveFromItmToOtherItm>("Inventory and sales", "Move from item to other item");
+            Click(page, "btnSave");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log.Last());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+
+            // From item 3 (search ITM#ALL by number) to the aspirin (INV_ITEM#SUB by name), through svcItems.MoveFromItmToOtherItm.
+            Type(page, "dsptxtItmNumFrom", "3", "dsptxtItmNameFrom");
+            Type(page, "dsptxtItmNameTo", "Aspirin", "btnSave");
+            Assert.Equal(new[] { "Third item", "5" }, UiThread.Run(() => new[] { Part<TextBox>(page, "dsptxtItmNameFrom").Text, Part<TextBox>(page, "dsptxtItmNumTo").Text }));
+            Click(page, "btnSave");
+            MessageBoxPopUp done = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.MustDelItmCollection + " 3", UiThread.Run(() => Part<TextBox>(done, "MessageTextBlock").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void APriceTypedInTheStoresPriceListIsSavedAndTheListReloaded()
+        {
+            pgInvItemPriceList page = CardMenu.Open<pgInvItemPriceList>("Inventory and sales", "Item price list");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<InvItemStorePrices> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<InvItemStorePrices>().Single());
+            // The main store's prices (svcInvoices.ListInvItemStorePrices): item 1's piece at 10.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = 1m);
+            Settle();
+            Assert.Equal("1 10", row().Item_Num + " " + row().Itm_Unit_Price1);
+
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtItmUnitPrice1", "12");
+            Assert.Equal(12d, row().Itm_Unit_Price1);
+            Assert.NotNull(row().Last_Modified_Date);
+            // Saved ("OK"), the store's list is read again.
+            Click(page, "btnSave");
+            Assert.Equal(10d, row().Itm_Unit_Price1);
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void TheSalesmanCashierReportNeedsItsDatesThenListsTheSalesmansCashBoxDays()
+        {
+            pgSalesManCashierReport page = CardMenu.Open<pgSalesManCashierReport>("Inventory and sales", "Sales man cashier report");
+            Click(page, "btnGetDg");
+            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(HITMessages.EmptyFromToDate, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
+            UiThread.Run(() => alert.Close());
+            Settle();
+
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            // svcInv.GetSalesmanCashierReportEntity: the day's sales, returns and closing amount.
+            Click(page, "btnGetDg");
+            Assert.Equal(new[] { "20260630 100 10 110" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<SalesmanCashierReportEntity>().Select(r => r.Inv_Date + " " + r.Sales + " " + r.Rtrns + " " + r.Sales_Man_Csh_Box_Close_Amount).ToArray()));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void AnInwardVoucherMarkedTransferredIsSavedAndTheListReadAgain()
+        {
+            pgInwardTransferredVouchers page = CardMenu.Open<pgInwardTransferredVouchers>("Inventory and sales", "Inward transferred vouchers");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> flags = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)grid.ItemsSource).Cast<InwardTransferredVouchersEntity>().Select(r => r.Inv_Vchr_Num + ":" + r.Transferred_Flage)));
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            // The inward vouchers of the period (svcInv.GetInvInvoicesForTransferred).
+            Click(page, "btnGet");
+            Assert.Equal("7:0", flags());
+            Click(page, "btnSave");
+            MessageBoxPopUp nothing = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.NothingToSave, UiThread.Run(() => Part<TextBox>(nothing, "MessageTextBlock").Text));
+            UiThread.Run(() => nothing.Close());
+            Settle();
+
+            // A click on the row's transferred cell marks it; Save sends it (SaveTransferredVouchers answers 1) and reads the list again.
+            UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbTransferredFlage");
+            });
+            User.Press(grid);
+            Settle();
+            Assert.Equal("7:1", flags());
+            Click(page, "btnSave");
+            Assert.Equal("7:0", flags());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AMarketCostTypedForAnItemIsSavedAndTheCostsReadAgain()
+        {
+            pgInvItemsMarketCost page = CardMenu.Open<pgInvItemsMarketCost>("Inventory and sales", "Items market cost");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnSave");
+            Assert.Single(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+            UiThread.Run(() => User.OpenChildWindows().Single().Close());
+            Settle();
+
+            // Item 1's market cost (svcItems.GetItemsMarketCost_Itm), typed anew and saved (SaveMarketCost), then read again.
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1InvItmMrktCstCost", "11");
+            Assert.Equal("1 11", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<ItemsMarketCost_Itm>().Select(r => r.Itm_Num + " " + r.Inv_Itm_Mrkt_Cst_Cost).Single()));
+            Click(page, "btnSave");
+            Assert.Equal("1 9", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<ItemsMarketCost_Itm>().Select(r => r.Itm_Num + " " + r.Inv_Itm_Mrkt_Cst_Cost).Single()));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
         [Fact]
