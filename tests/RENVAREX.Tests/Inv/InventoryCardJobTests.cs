@@ -140,6 +140,22 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void TheStocktakeTakesAnItemAlreadyCountedAgain()
+        {
+            pgInvoices page = CardMenu.Open<pgInvoices>("Inventory and sales", "Actual store");
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            foreach (string quantity in new[] { "3", "2" })
+            {
+                Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+                Type(page, "sp1txtInvdQuantity", quantity, "sp1txtInvdNote");
+                Click(page, "btnAddRow");
+            }
+            Assert.Equal(new[] { "1 2" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity).ToArray()));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
         public void ADropItemsVoucherNeedsItsDatesThenAddsTheItemFoundByItsNumberAndSaves()
         {
             pgDropItems page = CardMenu.Open<pgDropItems>("Inventory and sales", "Drop items");
