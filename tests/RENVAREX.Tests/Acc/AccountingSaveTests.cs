@@ -7,6 +7,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
 
@@ -166,6 +167,37 @@ namespace RENVAREX.Tests.Acc
             AccountingMenu.Click(page, "btnAddRow");
             Assert.Equal(100d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtTotalDebit").Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void AVoucherSheetUploadedFromTheMenuIsReadAndSaved()
+        {
+            pgVchrReadFromExcel page = AccountingMenu.Open<pgVchrReadFromExcel>("Voucher read from excel");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vouchers-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            System.IO.File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            User.ChooseFile(file);
+            AccountingMenu.Click(page, "btnOpenFile");
+            // The sheet goes up through the upload handler, then svcVouchers ReadExcelFile reads and saves it.
+            AccountingMenu.Click(page, "OKButton");
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Any(), 30), TreeText.Screen());
+            System.IO.File.Delete(file);
+            Assert.Equal(HITMessages.SaveDone, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void ANewAccountsExpenseTakesItsTypesLineAndSavesItsAmount()
+        {
+            pgAccountsExpenses page = AccountingMenu.Open<pgAccountsExpenses>("Accounts expenses");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(page, "dg1");
+            AccountingMenu.Click(page, "btnNew");
+            // The expense type's lines (svcAccountsExpenses GetAccExpd_AccFromAccExpId): its account and the paying one.
+            Assert.Equal(new[] { "4101 11 0" }, Rows<AccExpd_Acc>(lines, l => l.Acc_Num1 + " " + l.Acc_Num2 + " " + l.Acc_Expd_Amount));
+            AccountingMenu.EditCell(lines, 0, "dg1txtAccExpdAmount", "250");
+            Assert.Equal(250d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtTotal").Text));
+            AccountingMenu.Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(page, "btnSave").IsEnabled));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is MessageBoxPopUp || w.GetType().Name == "ErrorWindow");
         }
     }
 }
