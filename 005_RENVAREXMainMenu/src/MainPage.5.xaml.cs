@@ -87,16 +87,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 800, 500);
                     }
                     break;
-                case "mnuAccFamPayments":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgAccFamPayments(0, 0, 0, 0);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 650, 400);
-                    }
-                    break;
                 case "mnuAccNoticeOfTheDebit":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
@@ -110,15 +100,6 @@ namespace RENVAREX.MainMenu
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Acc.pgNoticeOfTheDebtAndCredit(158);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 800, 500);
-                    }
-                    break;
-                case "mnuNoticeOfTheDebtAndCredit":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Acc.pgNoticeOfTheDebtAndCredit(0);
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 800, 500);
