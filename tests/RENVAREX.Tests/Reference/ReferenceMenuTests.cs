@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
@@ -382,6 +383,75 @@ namespace RENVAREX.Tests.Reference
             Assert.Empty(User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>());
             Assert.Null(UiThread.Run(() => date.SelectedDate));
             Assert.Contains("عمان الغربية", TreeText.Of(User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single()));
+        }
+
+        [Fact]
+        public void ASalesMansWeeklyVisitsPickedByNumberAreListedRenumberedAndSaved()
+        {
+            FloatingWindow1 window = Open("Sales man weekly visits", "pgSalesManWeeklyVisits");
+            TextBox name = PickSalesMan(window, "txtSalesManNum", "txtSalesManName", 0);
+            Assert.Equal("المندوب الأول", UiThread.Run(() => name.Text));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "4101:10" }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManWeeklyVisits>().Select(v => v.Acc_Num + ":" + v.Weekly_Visit_Serial).ToArray()));
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("OK", PopUpMessage());
+        }
+
+        [Fact]
+        public void ASalesMansCompletedVisitsOfADayListTheTimeSpentAtEachAccount()
+        {
+            FloatingWindow1 window = Open("Sales man completed visits", "pgSalesManCompletedVisits");
+            PickSalesMan(window, "txtSalesManNum", "txtSalesManName", 0);
+            UiThread.Run(() => User.FindAll<DatePicker>(window, d => d.Name == "dtpVisitedDate").Single().SelectedDate = new DateTime(2026, 3, 8));
+
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            var visit = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRoundPositions>().Single());
+            Assert.Equal("00:25:30", visit.Time_Spent);
+            Assert.Equal("2026-03-08 09:00", visit.Pos_Date_Time_In);
+        }
+
+        [Fact]
+        public void ASalesMansAccountTickedIsTransferredToTheOtherSalesMan()
+        {
+            FloatingWindow1 window = Open("Sales man trans accs", "pgSalesManTransAccs");
+            PickSalesMan(window, "txtSalesManNumFrom", "txtSalesManNameFrom", 0);
+            PickSalesMan(window, "txtSalesManNumTo", "txtSalesManNameTo", 1);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            var round = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRound>().Single());
+            Assert.Equal("4101", round.Acc_Num);
+
+            User.Click(User.FindAll<CheckBox>(window, c => c.Name == "chkTransToAcc").Single());
+            User.Click(UiThread.Run(() => (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1chkCanceledFlag").GetCellContent(round)));
+            Assert.True(UiThread.Run(() => round.Trans_Flag));
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnTrans").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
+        }
+
+        private static string PopUpMessage()
+        {
+            var box = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Last();
+            return UiThread.Run(() => box.Message);
+        }
+
+        private static TextBox PickSalesMan(FloatingWindow1 window, string number, string name, int row)
+        {
+            User.Type(User.FindAll<TextBox>(window, t => t.Name == number).Single(), (row + 1).ToString());
+            TextBox nameBox = User.FindAll<TextBox>(window, t => t.Name == name).Single();
+            UiThread.Run(() => nameBox.Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            var search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().Last().rootGrid.Children.OfType<RENVAREX.Silverlight.Search.SearchLargeData>().Single());
+            UiThread.Run(() => User.FindAll<myDataGrid>(search, g => g.Name == "dataGrid1").Single().SelectedIndex = row);
+            User.Click(User.FindAll<Button>(search, b => b.Name == "OKButton").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return nameBox;
         }
 
         private static ChildWindow AddCountry()

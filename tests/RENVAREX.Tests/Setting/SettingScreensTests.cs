@@ -180,6 +180,24 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void LoadFromExcelUploadsTheChosenFileAndUpdatesTheItemsSerialsReadFromIt()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgLoadFromExcel screen = Open<pgLoadFromExcel>(page, "Load from Excel");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "items-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            System.IO.File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            User.ChooseFile(file);
+            User.Click(Part<myButton>(screen, "btnOpenFile"));
+            User.Click(Part<myButton>(screen, "OKButton"));
+
+            // The upload closes the window; the rows read from the file go to UpdateInvItemsSerial, whose answer is shown.
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Any(), 30), TreeText.Screen());
+            System.IO.File.Delete(file);
+            Assert.Equal("OK", PopUpMessage());
+            Assert.Empty(UiThread.Run(() => MainMenuApp.Part<FloatingWindowHost>(page, "host").Windows));
+        }
+
+        [Fact]
         public void DataBackupDownloadsTheBackupTheServerMadeIntoTheChosenFile()
         {
             MainPage page = MainMenuApp.Start("2", 30);
