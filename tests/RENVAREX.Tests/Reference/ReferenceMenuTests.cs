@@ -435,6 +435,20 @@ namespace RENVAREX.Tests.Reference
             Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
         }
 
+        [Fact]
+        public void TheVisitsAndTransferScreensRefuseToExecuteWithoutTheirSalesManOrDate()
+        {
+            foreach (var (caption, message) in new (string, Func<string>)[] { ("Sales man completed visits", () => RENVAREX.RENVAREXMessages.ErrorInDate), ("Sales man trans accs", () => RENVAREX.RENVAREXMessages.DataError) })
+            {
+                FloatingWindow1 window = Open(caption, null);
+                User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+                Assert.Equal(message(), PopUpMessage());
+                Assert.Null(UiThread.Run(() => User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single().ItemsSource));
+            }
+        }
+
         private static string PopUpMessage()
         {
             var box = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Last();
