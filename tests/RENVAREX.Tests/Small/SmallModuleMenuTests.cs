@@ -108,6 +108,26 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void ACommitteeMemberFoundByNumberIsSavedAndTheEntryEmptied()
+        {
+            pgCOSCommitteeMembers page = LawFamilyMenu.Open<pgCOSCommitteeMembers>("Societies", "Committee members");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "7");
+            // Leaving the number finds employee 7 through the employee search.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpName"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("سامي", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtEmpName").Text));
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbCommitteeMemberPostion").SelectedIndex = 1;
+                LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeMemberDateFrom").SelectedDate = new DateTime(2026, 1, 1);
+            });
+            Click(page, "btnAddRow");
+
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtEmpNum").Text));
+        }
+
+        [Fact]
         public void ACommitteeSettingIsSavedAndItsWindowCloses()
         {
             pgCommitteeSettings page = LawFamilyMenu.Open<pgCommitteeSettings>("Societies", "Committee settings");
