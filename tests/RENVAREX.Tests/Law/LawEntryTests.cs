@@ -101,13 +101,23 @@ namespace RENVAREX.Tests.Law
         }
 
         [Fact]
-        public void ThePaymentListsTheCasesOfTheChosenAccount()
+        public void APaymentTypedIntoTheAccountsCaseIsSavedComplete()
         {
             pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");
+            Click(page, "btnNew");
             Click(page, "btnAccNumSearch");
-
             Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblResultCount").Content));
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single()["CASE_NUM"].ToString()));
+            User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtPayMChequAmount"), "100");
+            AccountingMenu.EditCell(LawFamilyMenu.Part<DataGrid>(page, "dg1"), 0, "PAY_PAYMENT", "60");
+
+            // The payment is saved (SaveMPayment's id), its line by SaveDPayment, listed below; Save completes it.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(41m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg2").ItemsSource.Cast<RowDic>().Single()["PAY_ID"]));
+            Click(page, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblPayMSavedFlag").Content));
         }
     }
 }
