@@ -62,6 +62,28 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void AFollowUpOfADonorFoundByNumberIsSavedAndTheEntryEmptied()
+        {
+            pgFamDonorFollowUp page = LawFamilyMenu.Open<pgFamDonorFollowUp>("Family aid", "Donor follow up");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtDonorNum"), "1");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtNotes"), "Called");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("جمعية الخير", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtDonorName").Text));
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbDonorType").SelectedIndex = 1;
+                LawFamilyMenu.Part<ComboBox>(page, "cmbDonorConnectionType").SelectedIndex = 1;
+                LawFamilyMenu.Part<DatePicker>(page, "dtpDonorConnectionDate").SelectedDate = DateTime.Today;
+            });
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // SaveFamDonorFollowUp_O answers OK: the list is read again and the entry emptied.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtDonorNum").Text));
+        }
+
+        [Fact]
         public void PayOnceWithNoProgramIsRefused()
         {
             pgFamPayOnce page = LawFamilyMenu.Open<pgFamPayOnce>("Family aid", "Pay once");
