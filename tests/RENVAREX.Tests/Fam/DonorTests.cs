@@ -5,6 +5,7 @@ using RENVAREX;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Fam;
+using RENVAREX.Silverlight.Search;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -90,6 +91,29 @@ namespace RENVAREX.Tests.Fam
             User.Click(LawFamilyMenu.Part<Button>(page, "btnExecute"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { HITMessages.ThereIsNoProgramNumberOrName }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void APayOnceLineOfAFamilyChosenThroughTheSearchIsSavedAndTotalled()
+        {
+            pgFamPayOnce page = LawFamilyMenu.Open<pgFamPayOnce>("Family aid", "Pay once");
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbProgramName").SelectedIndex = 0);
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnExecute"));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFullName"), "خالد");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtAmount"), "50");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<SearchLargeData>()).Single());
+            UiThread.Run(() => LawFamilyMenu.Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 1);
+            User.Click(LawFamilyMenu.Part<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("خالد محمود حسن", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtFullName").Text));
+
+            // The program's donor (ListAllDonors_O) pays; saveFamPaymentSettings' id keeps the line and empties the entry.
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtFullName").Text));
+            Assert.Equal("50", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtTotal").Text));
         }
 
         [Fact]
