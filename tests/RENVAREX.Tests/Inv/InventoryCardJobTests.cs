@@ -417,5 +417,63 @@ namespace RENVAREX.Tests.Inv
             Assert.True(typeFocused);
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
+
+        [Fact]
+        public void ACollectingItemOpensWithItsComponentsAndIsSavedAndReloaded()
+        {
+            pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
+            Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Clctd_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Quantity + " " + l.Store_Id).ToArray());
+            Click(page, "btnSave");
+            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(HITMessages.PackageIsZero, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
+            UiThread.Run(() => alert.Close());
+            Settle();
+
+            // Item 3 (search ITM#ALL) opens its formula (GetClct_Unit_StorFromItmMainId), components and unit packet.
+            Type(page, "txtItmNum", "3", "txtItmNameA");
+            Assert.Equal("1.000", UiThread.Run(() => Part<TextBox>(page, "txtClctQuantity").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            // Saved (SaveM), the formula is read again.
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void APriceTypedInTheAllStoresPriceListIsSavedAndTheListReloaded()
+        {
+            pgInvItemPriceListAll page = CardMenu.Open<pgInvItemPriceListAll>("Inventory and sales", "Item price list all");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<InvItemStorePricesAllEntity>().Select(r => r.Itm_Num + " " + r.Prc_Stor_All_Price1).Single());
+            // The main store's prices (svcInv.GetInvItemStorePricesAllEntity): item 1's piece at 10.
+            Click(page, "btnGet");
+            Assert.Equal("1 10", row());
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtPrcStorAllPrice1", "12");
+            Assert.Equal("1 12", row());
+            // Saved (SaveItemStorePricesEntity succeeds with a value), the list is read again.
+            Click(page, "btnSave");
+            Assert.Equal("1 10", row());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AnOfferForAllStoresNeedsTheRowsItemThenTakesItAndSaves()
+        {
+            pgInvOfferSettingsAll page = CardMenu.Open<pgInvOfferSettingsAll>("Inventory and sales", "Offer settings all");
+            Click(page, "btnNew");
+            Click(page, "btnAddRow");
+            Assert.Contains(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToArray()), i => i.Sources.Any(s => s.Control.Name == "sp1txtItmNum"));
+
+            // Item 1 is found by its number (search INV_ITEM#MAIN); saved (SaveInvOfferSettingsAll), the fields lock.
+            Type(page, "sp1txtItmNum", "1", "sp1txtItmName");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 First item" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvOfferSettingsAllDEntity>().Select(r => r.Itm_Num + " " + r.Itm_Name_E).ToArray()));
+            Click(page, "btnSave");
+            Assert.Equal(new[] { true, false }, UiThread.Run(() => new[] { Part<Button>(page, "btnNew").IsEnabled, Part<Button>(page, "btnSave").IsEnabled }));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
     }
 }
