@@ -475,5 +475,34 @@ namespace RENVAREX.Tests.Inv
             Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
+
+        [Fact]
+        public void AContractsPriceTypedInTheGridIsSavedAndThePeriodsContractsReadAgain()
+        {
+            pgInvItemsContracts page = CardMenu.Open<pgInvItemsContracts>("Inventory and sales", "Items contracts");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Itm_Cont_Price).Single());
+            Click(page, "btnSave");
+            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            Assert.Equal(RENVAREXMessages.ThereIsNoRecordsToSave, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
+            UiThread.Run(() => alert.Close());
+            Settle();
+
+            // The period's contracts (svcInvItemsContracts.GetContracts_Itm_AccFromDate): item 1 at 10.
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpItmContFromDateG").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpItmContToDateG").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnGet");
+            Assert.Equal("1 10", row());
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtItmContPrice", "12");
+            Assert.Equal("1 12", row());
+            // Saved (an id), the period's contracts are read again.
+            Click(page, "btnSave");
+            Assert.Equal("1 10", row());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
     }
 }
