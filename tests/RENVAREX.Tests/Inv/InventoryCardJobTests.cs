@@ -504,5 +504,40 @@ namespace RENVAREX.Tests.Inv
             Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
+
+        [Fact]
+        public void APaymentNeedsItsAccountThenSpreadsAChosenReceiptOverTheAccountsInvoiceAndSaves()
+        {
+            pgInvPayBillsByReceipt page = CardMenu.Open<pgInvPayBillsByReceipt>("Inventory and sales", "Pay bills by receipt");
+            myDataGrid invoices = Part<myDataGrid>(page, "dg1");
+            Func<string> paid = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)invoices.ItemsSource).Cast<InvInvoices>().Select(i => i.Inv_Vchr_Num + ":" + i.Inv_Other_Amount1 + ":" + i.Inv_Other_Amount2)));
+            Func<MessageBoxPopUp, string> read = box => UiThread.Run(() => { string text = Part<TextBox>(box, "MessageTextBlock").Text; box.Close(); return text; });
+            Click(page, "btnGet");
+            Assert.Equal(HITMessages.The_Account_Must_Be_Not_Zero, read(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()));
+            Settle();
+
+            // Account 4101 is the third row of the search ACC_SUB#ACC_DEBIT; its invoice (svcInvoices.GetListInvoice_Acc)
+            // and its open receipt of 60 (GetInvPayReceipt).
+            Type(page, "txtAccNum", "4101", "txtAccNameA");
+            RENVAREX.Silverlight.Search.SearchLargeData search = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            UiThread.Run(() => Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 2);
+            Click(search, "OKButton");
+            Click(page, "btnGet");
+            Assert.Equal(new[] { "9:0:0", "60" }, new[] { paid(), UiThread.Run(() => Part<TextBox>(page, "txtReceipts").Text) });
+
+            // The receipt chosen in its window is spread over the invoice, then saved ("OK") and the account read again.
+            Click(page, "btnReceipts");
+            pgInvPayReceipt receipts = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<pgInvPayReceipt>(w)).Single());
+            myDataGrid vouchers = Part<myDataGrid>(receipts, "dg1");
+            UiThread.Run(() => vouchers.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(vouchers).First());
+            Settle();
+            Assert.Equal("9:0:60", paid());
+            Click(page, "btnSave");
+            Assert.Equal("OK", read(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()));
+            Settle();
+            Assert.Equal("9:0:0", paid());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
     }
 }
