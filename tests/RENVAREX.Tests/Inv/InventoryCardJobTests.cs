@@ -69,6 +69,29 @@ namespace RENVAREX.Tests.Inv
             Settle();
         }
 
+        /// <summary>The text of the one message box open, closed as the user closes it.</summary>
+        private static string Alert()
+        {
+            MessageBoxPopUp box = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            string text = UiThread.Run(() => { string shown = Part<TextBox>(box, "MessageTextBlock").Text; box.Close(); return shown; });
+            Settle();
+            return text;
+        }
+
+        /// <summary>
+        /// Types 12 in the column of the grid's first row and saves: the row as loaded, as typed and as read again.
+        /// </summary>
+        private static string[] TypeTwelveAndSave(UIElement page, string column, Func<string> row)
+        {
+            string loaded = row();
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(Part<myDataGrid>(page, "dg1"), 0, column, "12");
+            string typed = row();
+            Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            return new[] { loaded, typed, row() };
+        }
+
         [Fact]
         public void ANewSalesInvoiceTakesItsNumberAddsAnItemLineAndSavesIt()
         {
@@ -424,10 +447,7 @@ namespace RENVAREX.Tests.Inv
             pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
             Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Clctd_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Quantity + " " + l.Store_Id).ToArray());
             Click(page, "btnSave");
-            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
-            Assert.Equal(HITMessages.PackageIsZero, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
-            UiThread.Run(() => alert.Close());
-            Settle();
+            Assert.Equal(HITMessages.PackageIsZero, Alert());
 
             // Item 3 (search ITM#ALL) opens its formula (GetClct_Unit_StorFromItmMainId), components and unit packet.
             Type(page, "txtItmNum", "3", "txtItmNameA");
@@ -444,18 +464,11 @@ namespace RENVAREX.Tests.Inv
         public void APriceTypedInTheAllStoresPriceListIsSavedAndTheListReloaded()
         {
             pgInvItemPriceListAll page = CardMenu.Open<pgInvItemPriceListAll>("Inventory and sales", "Item price list all");
-            myDataGrid grid = Part<myDataGrid>(page, "dg1");
-            Func<string> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<InvItemStorePricesAllEntity>().Select(r => r.Itm_Num + " " + r.Prc_Stor_All_Price1).Single());
-            // The main store's prices (svcInv.GetInvItemStorePricesAllEntity): item 1's piece at 10.
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvItemStorePricesAllEntity>().Select(r => r.Itm_Num + " " + r.Prc_Stor_All_Price1).Single());
+            // The main store's prices (svcInv.GetInvItemStorePricesAllEntity): item 1's piece at 10; saved
+            // (SaveItemStorePricesEntity succeeds with a value), the list is read again.
             Click(page, "btnGet");
-            Assert.Equal("1 10", row());
-            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtPrcStorAllPrice1", "12");
-            Assert.Equal("1 12", row());
-            // Saved (SaveItemStorePricesEntity succeeds with a value), the list is read again.
-            Click(page, "btnSave");
-            Assert.Equal("1 10", row());
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Assert.Equal(new[] { "1 10", "1 12", "1 10" }, TypeTwelveAndSave(page, "dg1txtPrcStorAllPrice1", row));
         }
 
         [Fact]
@@ -480,29 +493,19 @@ namespace RENVAREX.Tests.Inv
         public void AContractsPriceTypedInTheGridIsSavedAndThePeriodsContractsReadAgain()
         {
             pgInvItemsContracts page = CardMenu.Open<pgInvItemsContracts>("Inventory and sales", "Items contracts");
-            myDataGrid grid = Part<myDataGrid>(page, "dg1");
-            Func<string> row = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Itm_Cont_Price).Single());
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Itm_Cont_Price).Single());
             Click(page, "btnSave");
-            MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
-            Assert.Equal(RENVAREXMessages.ThereIsNoRecordsToSave, UiThread.Run(() => Part<TextBox>(alert, "MessageTextBlock").Text));
-            UiThread.Run(() => alert.Close());
-            Settle();
+            Assert.Equal(RENVAREXMessages.ThereIsNoRecordsToSave, Alert());
 
-            // The period's contracts (svcInvItemsContracts.GetContracts_Itm_AccFromDate): item 1 at 10.
+            // The period's contracts (svcInvItemsContracts.GetContracts_Itm_AccFromDate): item 1 at 10; saved (an id),
+            // they are read again.
             UiThread.Run(() =>
             {
                 Part<DatePicker>(page, "dtpItmContFromDateG").SelectedDate = new DateTime(2026, 1, 1);
                 Part<DatePicker>(page, "dtpItmContToDateG").SelectedDate = new DateTime(2026, 12, 31);
             });
             Click(page, "btnGet");
-            Assert.Equal("1 10", row());
-            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtItmContPrice", "12");
-            Assert.Equal("1 12", row());
-            // Saved (an id), the period's contracts are read again.
-            Click(page, "btnSave");
-            Assert.Equal("1 10", row());
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Assert.Equal(new[] { "1 10", "1 12", "1 10" }, TypeTwelveAndSave(page, "dg1txtItmContPrice", row));
         }
 
         [Fact]
@@ -511,10 +514,8 @@ namespace RENVAREX.Tests.Inv
             pgInvPayBillsByReceipt page = CardMenu.Open<pgInvPayBillsByReceipt>("Inventory and sales", "Pay bills by receipt");
             myDataGrid invoices = Part<myDataGrid>(page, "dg1");
             Func<string> paid = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)invoices.ItemsSource).Cast<InvInvoices>().Select(i => i.Inv_Vchr_Num + ":" + i.Inv_Other_Amount1 + ":" + i.Inv_Other_Amount2)));
-            Func<MessageBoxPopUp, string> read = box => UiThread.Run(() => { string text = Part<TextBox>(box, "MessageTextBlock").Text; box.Close(); return text; });
             Click(page, "btnGet");
-            Assert.Equal(HITMessages.The_Account_Must_Be_Not_Zero, read(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()));
-            Settle();
+            Assert.Equal(HITMessages.The_Account_Must_Be_Not_Zero, Alert());
 
             // Account 4101 is the third row of the search ACC_SUB#ACC_DEBIT; its invoice (svcInvoices.GetListInvoice_Acc)
             // and its open receipt of 60 (GetInvPayReceipt).
@@ -534,8 +535,7 @@ namespace RENVAREX.Tests.Inv
             Settle();
             Assert.Equal("9:0:60", paid());
             Click(page, "btnSave");
-            Assert.Equal("OK", read(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()));
-            Settle();
+            Assert.Equal("OK", Alert());
             Assert.Equal("9:0:0", paid());
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
