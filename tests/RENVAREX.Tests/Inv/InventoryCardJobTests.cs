@@ -69,6 +69,29 @@ namespace RENVAREX.Tests.Inv
             Settle();
         }
 
+        /// <summary>The text of the one message box open, closed as the user closes it.</summary>
+        private static string Alert()
+        {
+            MessageBoxPopUp box = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+            string text = UiThread.Run(() => { string shown = Part<TextBox>(box, "MessageTextBlock").Text; box.Close(); return shown; });
+            Settle();
+            return text;
+        }
+
+        /// <summary>
+        /// Types 12 in the column of the grid's first row and saves: the row as loaded, as typed and as read again.
+        /// </summary>
+        private static string[] TypeTwelveAndSave(UIElement page, string column, Func<string> row)
+        {
+            string loaded = row();
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(Part<myDataGrid>(page, "dg1"), 0, column, "12");
+            string typed = row();
+            Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            return new[] { loaded, typed, row() };
+        }
+
         [Fact]
         public void ANewSalesInvoiceTakesItsNumberAddsAnItemLineAndSavesIt()
         {
@@ -416,6 +439,105 @@ namespace RENVAREX.Tests.Inv
             Settle();
             Assert.True(typeFocused);
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ACollectingItemOpensWithItsComponentsAndIsSavedAndReloaded()
+        {
+            pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
+            Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Clctd_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Quantity + " " + l.Store_Id).ToArray());
+            Click(page, "btnSave");
+            Assert.Equal(HITMessages.PackageIsZero, Alert());
+
+            // Item 3 (search ITM#ALL) opens its formula (GetClct_Unit_StorFromItmMainId), components and unit packet.
+            Type(page, "txtItmNum", "3", "txtItmNameA");
+            Assert.Equal("1.000", UiThread.Run(() => Part<TextBox>(page, "txtClctQuantity").Text));
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            // Saved (SaveM), the formula is read again.
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "1 2 1" }, lines());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void APriceTypedInTheAllStoresPriceListIsSavedAndTheListReloaded()
+        {
+            pgInvItemPriceListAll page = CardMenu.Open<pgInvItemPriceListAll>("Inventory and sales", "Item price list all");
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvItemStorePricesAllEntity>().Select(r => r.Itm_Num + " " + r.Prc_Stor_All_Price1).Single());
+            // The main store's prices (svcInv.GetInvItemStorePricesAllEntity): item 1's piece at 10; saved
+            // (SaveItemStorePricesEntity succeeds with a value), the list is read again.
+            Click(page, "btnGet");
+            Assert.Equal(new[] { "1 10", "1 12", "1 10" }, TypeTwelveAndSave(page, "dg1txtPrcStorAllPrice1", row));
+        }
+
+        [Fact]
+        public void AnOfferForAllStoresNeedsTheRowsItemThenTakesItAndSaves()
+        {
+            pgInvOfferSettingsAll page = CardMenu.Open<pgInvOfferSettingsAll>("Inventory and sales", "Offer settings all");
+            Click(page, "btnNew");
+            Click(page, "btnAddRow");
+            Assert.Contains(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToArray()), i => i.Sources.Any(s => s.Control.Name == "sp1txtItmNum"));
+
+            // Item 1 is found by its number (search INV_ITEM#MAIN); saved (SaveInvOfferSettingsAll), the fields lock.
+            Type(page, "sp1txtItmNum", "1", "sp1txtItmName");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 First item" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvOfferSettingsAllDEntity>().Select(r => r.Itm_Num + " " + r.Itm_Name_E).ToArray()));
+            Click(page, "btnSave");
+            Assert.Equal(new[] { true, false }, UiThread.Run(() => new[] { Part<Button>(page, "btnNew").IsEnabled, Part<Button>(page, "btnSave").IsEnabled }));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AContractsPriceTypedInTheGridIsSavedAndThePeriodsContractsReadAgain()
+        {
+            pgInvItemsContracts page = CardMenu.Open<pgInvItemsContracts>("Inventory and sales", "Items contracts");
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Itm_Cont_Price).Single());
+            Click(page, "btnSave");
+            Assert.Equal(RENVAREXMessages.ThereIsNoRecordsToSave, Alert());
+
+            // The period's contracts (svcInvItemsContracts.GetContracts_Itm_AccFromDate): item 1 at 10; saved (an id),
+            // they are read again.
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpItmContFromDateG").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpItmContToDateG").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnGet");
+            Assert.Equal(new[] { "1 10", "1 12", "1 10" }, TypeTwelveAndSave(page, "dg1txtItmContPrice", row));
+        }
+
+        [Fact]
+        public void APaymentNeedsItsAccountThenSpreadsAChosenReceiptOverTheAccountsInvoiceAndSaves()
+        {
+            pgInvPayBillsByReceipt page = CardMenu.Open<pgInvPayBillsByReceipt>("Inventory and sales", "Pay bills by receipt");
+            myDataGrid invoices = Part<myDataGrid>(page, "dg1");
+            Func<string> paid = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)invoices.ItemsSource).Cast<InvInvoices>().Select(i => i.Inv_Vchr_Num + ":" + i.Inv_Other_Amount1 + ":" + i.Inv_Other_Amount2)));
+            Click(page, "btnGet");
+            Assert.Equal(HITMessages.The_Account_Must_Be_Not_Zero, Alert());
+
+            // Account 4101 is the third row of the search ACC_SUB#ACC_DEBIT; its invoice (svcInvoices.GetListInvoice_Acc)
+            // and its open receipt of 60 (GetInvPayReceipt).
+            Type(page, "txtAccNum", "4101", "txtAccNameA");
+            RENVAREX.Silverlight.Search.SearchLargeData search = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            UiThread.Run(() => Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 2);
+            Click(search, "OKButton");
+            Click(page, "btnGet");
+            Assert.Equal(new[] { "9:0:0", "60" }, new[] { paid(), UiThread.Run(() => Part<TextBox>(page, "txtReceipts").Text) });
+
+            // The receipt chosen in its window is spread over the invoice, then saved ("OK") and the account read again.
+            Click(page, "btnReceipts");
+            pgInvPayReceipt receipts = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<pgInvPayReceipt>(w)).Single());
+            myDataGrid vouchers = Part<myDataGrid>(receipts, "dg1");
+            UiThread.Run(() => vouchers.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(vouchers).First());
+            Settle();
+            Assert.Equal("9:0:60", paid());
+            Click(page, "btnSave");
+            Assert.Equal("OK", Alert());
+            Assert.Equal("9:0:0", paid());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
     }
 }
