@@ -108,6 +108,25 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void PhoneRevenueRowsReadFromACsvFileAreSaved()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "revenue-" + Guid.NewGuid().ToString("N") + ".csv");
+            System.IO.File.WriteAllLines(file, new[] { "Orange;0599;Gaza;10;30;21;2026-12-01", "Orange;0598;Rafah;2;0;8;2026-12-01" });
+            User.ChooseFile(file);
+            Click(page, "btnGetCsvFile");
+            System.IO.File.Delete(file);
+            RowDic[] rows = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.OfType<RowDic>().ToArray());
+            Assert.Equal(new[] { "0599 Gaza", "0598 Rafah" }, rows.Select(r => r["PH_COD_DESC"] + " " + r["PH_RT_DESC_IN_EXCEL"]));
+            Assert.Equal(2d.ToString(CommonValues.DigitFormat), rows[0]["PH_CELL_REV_PRICE"]);
+            // svcPhone SaveDObsPhoneRevenue answers no unknown codes, clients or routes: the rows are saved.
+            Click(page, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void ACommitteeMemberFoundByNumberIsSavedAndTheEntryEmptied()
         {
             pgCOSCommitteeMembers page = LawFamilyMenu.Open<pgCOSCommitteeMembers>("Societies", "Committee members");
