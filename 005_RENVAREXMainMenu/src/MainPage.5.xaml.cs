@@ -3997,16 +3997,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 900, 550);
                     }
                     break;
-                case "mnuPhoneRevenueGet":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Ph.pgPhoneRevenueGet(0m, 0m, "", "");
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 900, 550);
-                    }
-                    break;
                 case "mnuPhoneRoutes":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
