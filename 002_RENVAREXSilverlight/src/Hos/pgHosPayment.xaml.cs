@@ -2296,7 +2296,7 @@ namespace RENVAREX.Silverlight.Hos
                 return;
             }
 
-            _HosPmInvoices.Pinvm_Num = ToolsShare.Nvl(e.Result, 0);
+            _HosPmInvoices.Pinvm_Num = ToolsShare.Nvl(e.Result["MAX"], 0);
 
 
 

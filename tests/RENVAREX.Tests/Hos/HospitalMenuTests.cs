@@ -304,5 +304,32 @@ namespace RENVAREX.Tests.Hos
             Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
             Assert.False(UiThread.Run(() => Named<BusyIndicator>(daily, "MybusyIndicator").IsBusy));
         }
+
+        [Fact]
+        public void AHospitalPaymentLineIsRefusedWithoutThePatientThenAddedAndThePaymentSavedComplete()
+        {
+            pgHosPayment payment = Open<pgHosPayment>("Hospital");
+            Click(payment, "btnNew");
+            Assert.Equal("1", UiThread.Run(() => Named<TextBox>(payment, "sp4txtPayMNum").Text));
+            foreach (string search in new[] { "btnInsSearch", "btnDrSearch", "sp3btnBankSearch" })
+            {
+                Click(payment, search);
+                ChooseFirstRow();
+            }
+            Type(Named<TextBox>(payment, "sp6txtPayPayment"), "30");
+
+            // The patient's name left empty: the line is refused and nothing is saved.
+            Click(payment, "btnAddRow");
+            Assert.True(UiThread.Run(() => Named<ValidationSummary>(payment, "validationSummary").HasDisplayedErrors));
+            Assert.Empty(Lines<object>(payment, "dg2"));
+
+            // The payment is saved (SaveMPayment), then the invoice typed (GetMaxNumInvoice, SaveMInvoice) and its payment.
+            Type(Named<TextBox>(payment, "sp6txtInsPNameFull"), "Ali");
+            Click(payment, "btnAddRow");
+            Assert.Single(Lines<object>(payment, "dg2"));
+            Click(payment, "btnSave");
+            Assert.Equal("completed", UiThread.Run(() => Named<Label>(payment, "lblPayMSavedFlag").Content));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
     }
 }
