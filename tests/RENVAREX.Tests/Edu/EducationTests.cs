@@ -169,7 +169,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void ANewStudentWithNoAccountMadeIsWarnedAndGetsTheFirstNumber()
+        public void ANewStudentWithNoAccountMadeIsWarnedGetsTheFirstNumberAndIsSavedWithItsNames()
         {
             pgEduStudentsInformations card = Open<pgEduStudentsInformations>("Students informations");
             Assert.Equal(RENVAREXMessages.CantCreatAcc, Alert());
@@ -177,7 +177,20 @@ namespace RENVAREX.Tests.Edu
             {
                 Assert.Equal("1", Part<TextBox>(card, "txtStdNum").Text);
                 Assert.Equal("Jordan", ((ListOfCombo)Part<ComboBox>(card, "cmbCountryId").SelectedItem).NameE);
+                User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close();
             });
+
+            // Without its fourth name the student is refused; with it the card is saved (Save answers the new id) and closes.
+            User.Type(Part<TextBox>(card, "txtStdNameA1"), "سامي");
+            User.Type(Part<TextBox>(card, "txtStdNameA2"), "خالد");
+            UiThread.Run(() => Part<DatePicker>(card, "dtpStdBirthday").SelectedDate = new DateTime(2016, 4, 1));
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            User.Type(Part<TextBox>(card, "txtStdNameA4"), "سعيد");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => card.FloatingWinHst.Windows));
         }
 
         [Fact]
