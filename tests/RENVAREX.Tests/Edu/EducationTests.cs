@@ -311,12 +311,27 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void TheMainClassesSearchAddsOnlyUnderAChosenCourse()
+        public void TheMainClassesSearchAddsOnlyUnderAChosenCourseAClassSavedByItsName()
         {
             pgEduMainClassesSearch search = Open<pgEduMainClassesSearch>("Main classes search");
             User.Click(Part<Button>(search, "btnAdd"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREXMessages.EmptyCrsId, Alert());
+            Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
+
+            // Under the course chosen the new class takes the number after the course's last one and is saved by its name.
+            User.Click(Part<Button>(search, "btnSearchCrsNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduMainClasses card = UiThread.Run(() => search.FloatingWinHst.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduMainClasses>().Single());
+            UiThread.Run(() => Assert.Equal("6", Part<TextBox>(card, "txtMainClsNum").Text));
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            User.Type(Part<TextBox>(card, "txtMainClsNameA"), "الصف ب");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
         }
     }
