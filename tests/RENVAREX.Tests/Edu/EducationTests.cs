@@ -203,6 +203,21 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void ANewTeacherTakesTheNumberAfterTheLastAndIsSaved()
+        {
+            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduTeachersInformations card = UiThread.Run(() => User.OpenChildWindows().OfType<pgEduTeachersInformations>().Single());
+            UiThread.Run(() => Assert.Equal("7", Part<TextBox>(card, "txtTchrNum").Text));
+            User.Type(Part<TextBox>(card, "txtTchrNameA"), "هاني سالم");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(card, UiThread.Run(() => User.OpenChildWindows()));
+            Assert.Null(Alert());
+        }
+
+        [Fact]
         public void TheBrothersDiscountTakesItsCensusList()
         {
             pgEduCoursesBrothersDiscount discount = Open<pgEduCoursesBrothersDiscount>("Courses brothers discount");
