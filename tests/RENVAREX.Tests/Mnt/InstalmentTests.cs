@@ -62,7 +62,7 @@ namespace RENVAREX.Tests.Mnt
         }
 
         [Fact]
-        public void ANewPlansInstalmentIsTheBalanceOverTheCountAndOneTooBigIsRefused()
+        public void ANewPlansInstalmentIsTheBalanceOverTheCountOneTooBigIsRefusedAndThePlanSaved()
         {
             pgInstalment page = MntMenu.Open<pgInstalment>("Instalment");
             Func<string, TextBox> box = name => MntMenu.Part<TextBox>(page, name);
@@ -90,6 +90,20 @@ namespace RENVAREX.Tests.Mnt
             User.Click(MntMenu.Part<Button>(page, "btnCalculate"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains("MessageBox: " + HITMessages.DownpaymentAndInsValueCreatTotal, ShownMessages.Log);
+
+            // With the instalment the balance gives, Calculate makes the plan's instalments and Save ends the editing.
+            User.Type(box("txtInstValue"), "250");
+            User.Click(MntMenu.Part<Button>(page, "btnCalculate"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(MntMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal(4, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<InstInstalmentD>().Count());
+                Assert.False(MntMenu.Part<Button>(page, "btnSave").IsEnabled);
+                Assert.True(MntMenu.Part<Button>(page, "btnNew").IsEnabled);
+            });
+            Assert.Empty(User.OpenChildWindows());
         }
     }
 }
