@@ -43,6 +43,31 @@ namespace RENVAREX.Tests.Mnt
         }
 
         [Fact]
+        public void AVisitMarkedTakesTheSalesManSaved()
+        {
+            pgMntConfirm page = MntMenu.Open<pgMntConfirm>("Confirm");
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg1");
+            UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbSaveSalesManFlag");
+            });
+            User.Press(grid);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Equal("1", UiThread.Run(() => MntMenu.Part<Label>(page, "lblSelectedCount").Content));
+
+            // Save sends the visits marked with the sales man chosen (SaveSalesManMntConfirm answers 1) and the rows show him.
+            UiThread.Run(() => MntMenu.Part<ComboBox>(page, "cmbSalesManId").SelectedIndex = 0);
+            User.Click(MntMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Samer Yousef", ((RowDic)grid.ItemsSource.Cast<object>().First())["SALES_MAN_NAME_E"]);
+                Assert.Equal("0", MntMenu.Part<Label>(page, "lblSelectedCount").Content);
+            });
+        }
+
+        [Fact]
         public void ThePaymentsListTheVisitsDueInThePeriod()
         {
             pgMntPayment page = MntMenu.Open<pgMntPayment>("Payment");
