@@ -18,7 +18,7 @@ namespace RENVAREX.Tests.Mnt
     public class MntReferenceItemsTests
     {
         [Fact]
-        public void TheFirstReferenceIsChosenAndItsItemsLoad()
+        public void TheFirstReferenceIsChosenItsItemsLoadAndAreSaved()
         {
             pgMntReferenceItems page = MntMenu.Open<pgMntReferenceItems>("Reference items");
             UiThread.Run(() =>
@@ -26,6 +26,18 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal("Air conditioner service", ((ListOfCombo)MntMenu.Part<ComboBox>(page, "cmbMntTypeRefDId").SelectedItem).NameE);
                 Assert.Equal(new[] { "Air filter", "Refrigerant gas" }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntRefDItems_Itm_Unt>().Select(i => i.Itm_Name_E));
                 Assert.False(MntMenu.Part<Button>(page, "btnSave").IsEnabled);
+            });
+
+            // Edit then Save sends the reference's items (SaveMntTypeReferenceDItems answers 1); they are read again and the card locked.
+            User.Click(MntMenu.Part<Button>(page, "btnEdit"));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.True(MntMenu.Part<Button>(page, "btnSave").IsEnabled));
+            User.Click(MntMenu.Part<Button>(page, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.False(MntMenu.Part<Button>(page, "btnSave").IsEnabled);
+                Assert.Equal(2, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntRefDItems_Itm_Unt>().Count());
             });
         }
     }
