@@ -169,7 +169,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void ANewStudentWithNoAccountMadeIsWarnedAndGetsTheFirstNumber()
+        public void ANewStudentWithNoAccountMadeIsWarnedGetsTheFirstNumberAndIsSavedWithItsNames()
         {
             pgEduStudentsInformations card = Open<pgEduStudentsInformations>("Students informations");
             Assert.Equal(RENVAREXMessages.CantCreatAcc, Alert());
@@ -177,7 +177,20 @@ namespace RENVAREX.Tests.Edu
             {
                 Assert.Equal("1", Part<TextBox>(card, "txtStdNum").Text);
                 Assert.Equal("Jordan", ((ListOfCombo)Part<ComboBox>(card, "cmbCountryId").SelectedItem).NameE);
+                User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close();
             });
+
+            // Without its fourth name the student is refused; with it the card is saved (Save answers the new id) and closes.
+            User.Type(Part<TextBox>(card, "txtStdNameA1"), "سامي");
+            User.Type(Part<TextBox>(card, "txtStdNameA2"), "خالد");
+            UiThread.Run(() => Part<DatePicker>(card, "dtpStdBirthday").SelectedDate = new DateTime(2016, 4, 1));
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            User.Type(Part<TextBox>(card, "txtStdNameA4"), "سعيد");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => card.FloatingWinHst.Windows));
         }
 
         [Fact]
@@ -187,6 +200,21 @@ namespace RENVAREX.Tests.Edu
             UiThread.Run(() => Assert.Equal(new[] { "Sami Khalil" }, Part<myDataGrid>(teachers, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["TCHR_NAME_E"])));
             pgEduExtraFeesSearch fees = Open<pgEduExtraFeesSearch>("Extra fees search");
             UiThread.Run(() => Assert.Equal(new[] { "Books" }, Part<myDataGrid>(fees, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["EXTRA_FEES_NAME_E"])));
+        }
+
+        [Fact]
+        public void ANewTeacherTakesTheNumberAfterTheLastAndIsSaved()
+        {
+            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduTeachersInformations card = UiThread.Run(() => User.OpenChildWindows().OfType<pgEduTeachersInformations>().Single());
+            UiThread.Run(() => Assert.Equal("7", Part<TextBox>(card, "txtTchrNum").Text));
+            User.Type(Part<TextBox>(card, "txtTchrNameA"), "هاني سالم");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(card, UiThread.Run(() => User.OpenChildWindows()));
+            Assert.Null(Alert());
         }
 
         [Fact]
@@ -298,12 +326,27 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void TheMainClassesSearchAddsOnlyUnderAChosenCourse()
+        public void TheMainClassesSearchAddsOnlyUnderAChosenCourseAClassSavedByItsName()
         {
             pgEduMainClassesSearch search = Open<pgEduMainClassesSearch>("Main classes search");
             User.Click(Part<Button>(search, "btnAdd"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREXMessages.EmptyCrsId, Alert());
+            Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
+
+            // Under the course chosen the new class takes the number after the course's last one and is saved by its name.
+            User.Click(Part<Button>(search, "btnSearchCrsNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduMainClasses card = UiThread.Run(() => search.FloatingWinHst.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduMainClasses>().Single());
+            UiThread.Run(() => Assert.Equal("6", Part<TextBox>(card, "txtMainClsNum").Text));
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            User.Type(Part<TextBox>(card, "txtMainClsNameA"), "الصف ب");
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Single(UiThread.Run(() => search.FloatingWinHst.Windows));
         }
     }
