@@ -37,7 +37,6 @@ namespace RENVAREX.Tests.Car
             Action<string> click = name =>
             {
                 Button button = User.FindAll<Button>(order, b => b.Name == name).Single();
-                UiThread.Run(() => button.Focus());
                 User.Click(button);
                 Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             };

@@ -31,7 +31,6 @@ namespace RENVAREX.Tests.Gold
             Action<string> click = name =>
             {
                 Button button = User.FindAll<Button>(card, b => b.Name == name).Single();
-                UiThread.Run(() => button.Focus());
                 User.Click(button);
                 Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             };

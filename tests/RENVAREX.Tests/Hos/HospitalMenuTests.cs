@@ -88,10 +88,7 @@ namespace RENVAREX.Tests.Hos
 
         private static void Click(UIElement root, string button)
         {
-            // A mouse click moves the focus to the button first (the field left raises its LostFocus).
-            Button clicked = Named<Button>(root, button);
-            UiThread.Run(() => clicked.Focus());
-            User.Click(clicked);
+            User.Click(Named<Button>(root, button));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 

@@ -19,21 +19,15 @@ namespace RENVAREX.Tests.Law
     [Collection("MainMenu app")]
     public class LawEntryTests
     {
-        private static void Click(Page page, string name)
-        {
-            User.Click(LawFamilyMenu.Part<Button>(page, name));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-        }
-
         [Fact]
         public void ANewCashReceiptIsSavedComplete()
         {
             pgExpensesReceipt page = LawFamilyMenu.Open<pgExpensesReceipt>("Law", "Expenses receipt");
-            Click(page, "btnNew");
-            Click(page, "btnAccNumSearch");
+            LawFamilyMenu.Click(page, "btnNew");
+            LawFamilyMenu.Click(page, "btnAccNumSearch");
             User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
             User.Type(LawFamilyMenu.Part<TextBox>(page, "txtPayMChequAmount"), "100");
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
 
             // SaveMPayment's voucher note is built from the account name on the screen; the id it answers completes it.
             Assert.Empty(LawFamilyMenu.Messages());
@@ -45,20 +39,20 @@ namespace RENVAREX.Tests.Law
         public void AContractWithAnAddedFeeIsSavedComplete()
         {
             pgContracts page = LawFamilyMenu.Open<pgContracts>("Law", "Contracts");
-            Click(page, "btnNew");
-            Click(page, "btnAccNumSearch");
+            LawFamilyMenu.Click(page, "btnNew");
+            LawFamilyMenu.Click(page, "btnAccNumSearch");
             UiThread.Run(() =>
             {
                 LawFamilyMenu.Part<DatePicker>(page, "dtpContDateFrom").SelectedDate = DateTime.Today.AddDays(-1);
                 LawFamilyMenu.Part<DatePicker>(page, "dtpContDateTo").SelectedDate = DateTime.Today.AddDays(1);
             });
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtFeeAddDiscAmount"), "100");
-            Click(page, "btnAddRow1");
+            LawFamilyMenu.Click(page, "btnAddRow1");
 
             // The line is saved under the contract's new id and listed; Save no longer cancels.
             Assert.Single(UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<LawFeesAddedDisc>().ToList()));
             Assert.Equal(RENVAREXMessages.Save, UiThread.Run(() => LawFamilyMenu.Part<TextBlock>(page, "btlSave").Text));
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
 
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblContSavedFlag").Content));
@@ -69,12 +63,12 @@ namespace RENVAREX.Tests.Law
         public void ACaseExpenseIsSavedWithTheIdsTheServerGives()
         {
             pgCaseExpenses page = LawFamilyMenu.Open<pgCaseExpenses>("Law", "Case expenses");
-            Click(page, "btnNew");
-            Click(page, "btnCaseSearsh");
+            LawFamilyMenu.Click(page, "btnNew");
+            LawFamilyMenu.Click(page, "btnCaseSearsh");
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Text));
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
             AccountingMenu.EditCell(grid, 0, "dg1CasExpDAmount", "25");
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
 
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.True(UiThread.Run(() => LawFamilyMenu.Part<Button>(page, "btnNew").IsEnabled));
@@ -90,11 +84,11 @@ namespace RENVAREX.Tests.Law
         public void ACaseFoundThroughTheSearchPrintsItsVoucher()
         {
             pgCases page = LawFamilyMenu.Open<pgCases>("Law", "Cases");
-            Click(page, "btnSearch");
+            LawFamilyMenu.Click(page, "btnSearch");
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Text));
             User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPrintVoucher"));
             ShownMessages.Clear();
-            Click(page, "btnPrint");
+            LawFamilyMenu.Click(page, "btnPrint");
 
             // svcLawyers GetVchrIdCase answers case 7's voucher, which is posted to the report page.
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchers&VchrId=15 "));
@@ -104,8 +98,8 @@ namespace RENVAREX.Tests.Law
         public void APaymentTypedIntoTheAccountsCaseIsSavedComplete()
         {
             pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");
-            Click(page, "btnNew");
-            Click(page, "btnAccNumSearch");
+            LawFamilyMenu.Click(page, "btnNew");
+            LawFamilyMenu.Click(page, "btnAccNumSearch");
             Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblResultCount").Content));
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single()["CASE_NUM"].ToString()));
             User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
@@ -115,7 +109,7 @@ namespace RENVAREX.Tests.Law
             // The payment is saved (SaveMPayment's id), its line by SaveDPayment, listed below; Save completes it.
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(41m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg2").ItemsSource.Cast<RowDic>().Single()["PAY_ID"]));
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblPayMSavedFlag").Content));
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows;
+using System.Windows.Controls;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -32,6 +33,13 @@ namespace RENVAREX.Tests.Law
         public static T Part<T>(UIElement page, string name) where T : FrameworkElement
         {
             return UiThread.Run(() => (T)((FrameworkElement)page).FindName(name));
+        }
+
+        /// <summary>Clicks the button of that name on the page and waits until the page is idle.</summary>
+        public static void Click(UIElement page, string name)
+        {
+            User.Click(Part<Button>(page, name));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
         /// <summary>The texts of the message boxes open now.</summary>

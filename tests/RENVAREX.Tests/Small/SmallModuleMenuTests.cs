@@ -25,26 +25,20 @@ namespace RENVAREX.Tests.Small
     [Collection("MainMenu app")]
     public class SmallModuleMenuTests
     {
-        private static void Click(UIElement page, string name)
-        {
-            User.Click(LawFamilyMenu.Part<Button>(page, name));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-        }
-
         [Fact]
         public void ANewMeetingOnceSavedTakesItsDecisions()
         {
             pgCOSMeetingRecordShearch search = LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch");
-            Click(search, "btnNew");
+            LawFamilyMenu.Click(search, "btnNew");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>((MainPage)UiThread.Run(() => Application.Current.RootVisual), "host");
             pgCOSMeetingRecords card = UiThread.Run(() => host.Windows.Cast<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.OfType<pgCOSMeetingRecords>()).Single());
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
             UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
 
             // The line goes under the id SaveCosMeetingRecords answered; once saved the entry starts afresh.
             User.Type(LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision"), "Approve the budget");
-            Click(card, "btnAddRow");
+            LawFamilyMenu.Click(card, "btnAddRow");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtMeetingRecordDDecision").Text));
         }
@@ -58,7 +52,7 @@ namespace RENVAREX.Tests.Small
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdQuantity1"), "5");
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
-            Click(page, "btnAddRow");
+            LawFamilyMenu.Click(page, "btnAddRow");
 
             Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
             WhWarehousesD_Stord_Itm_Unt line = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single());
@@ -66,7 +60,7 @@ namespace RENVAREX.Tests.Small
             Assert.Equal(5, line.Whd_Quantity1);
 
             // With the account picked and the header filled, Save sends the card and shows the one the server stored.
-            Click(page, "btnSarchAccNum");
+            LawFamilyMenu.Click(page, "btnSarchAccNum");
             UiThread.Run(() =>
             {
                 LawFamilyMenu.Part<ComboBox>(page, "cmbComIdStoreType").SelectedIndex = 0;
@@ -74,7 +68,7 @@ namespace RENVAREX.Tests.Small
             });
             foreach (string box in new[] { "txtWhCstmDecrn", "txtWhDepositNum", "txtWhWaiverNum", "txtWhBol", "txtWhValueOfGoods", "txtWhFzNum" })
                 User.Type(LawFamilyMenu.Part<TextBox>(page, box), "1");
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("58", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtWhNum").Text));
             Assert.Equal(581m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single().Whd_Id));
@@ -84,9 +78,9 @@ namespace RENVAREX.Tests.Small
         public void ThePhoneRevenueReportPrintsTheOutletChosenThroughItsSearch()
         {
             Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue on operations report");
-            Click(page, "btnPhLocNumSearch");
+            LawFamilyMenu.Click(page, "btnPhLocNumSearch");
             ShownMessages.Clear();
-            Click(page, "btnPrint");
+            LawFamilyMenu.Click(page, "btnPrint");
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=pgPhoneRevOnOprRep&IsToExcel=0&PhLocId=3&AccId=41&PhLocNum=3&"));
         }
 
@@ -94,12 +88,12 @@ namespace RENVAREX.Tests.Small
         public void AnOperatorCustomerChosenThroughTheAccountSearchIsSavedAndListed()
         {
             Page page = LawFamilyMenu.Open<Page>("Phones", "Phone operator");
-            Click(page, "sp1btnAccNumSearch");
+            LawFamilyMenu.Click(page, "sp1btnAccNumSearch");
             SearchLargeData search = User.FindAll<SearchLargeData>(UiThread.Run(() => MainMenuApp.Part<FloatingWindowHost>((MainPage)Application.Current.RootVisual, "host").Windows.Last())).Single();
             UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(search, "dataGrid1").SelectedIndex = 2);
-            Click(search, "OKButton");
+            LawFamilyMenu.Click(search, "OKButton");
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPhOprCustExcelDesc"), "Orange");
-            Click(page, "btnAddRow");
+            LawFamilyMenu.Click(page, "btnAddRow");
 
             Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
             RowDic row = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single());
@@ -114,13 +108,13 @@ namespace RENVAREX.Tests.Small
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "revenue-" + Guid.NewGuid().ToString("N") + ".csv");
             System.IO.File.WriteAllLines(file, new[] { "Orange;0599;Gaza;10;30;21;2026-12-01", "Orange;0598;Rafah;2;0;8;2026-12-01" });
             User.ChooseFile(file);
-            Click(page, "btnGetCsvFile");
+            LawFamilyMenu.Click(page, "btnGetCsvFile");
             System.IO.File.Delete(file);
             RowDic[] rows = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.OfType<RowDic>().ToArray());
             Assert.Equal(new[] { "0599 Gaza", "0598 Rafah" }, rows.Select(r => r["PH_COD_DESC"] + " " + r["PH_RT_DESC_IN_EXCEL"]));
             Assert.Equal(2d.ToString(CommonValues.DigitFormat), rows[0]["PH_CELL_REV_PRICE"]);
             // svcPhone SaveDObsPhoneRevenue answers no unknown codes, clients or routes: the rows are saved.
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
@@ -140,7 +134,7 @@ namespace RENVAREX.Tests.Small
                 LawFamilyMenu.Part<ComboBox>(page, "cmbCommitteeMemberPostion").SelectedIndex = 1;
                 LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeMemberDateFrom").SelectedDate = new DateTime(2026, 1, 1);
             });
-            Click(page, "btnAddRow");
+            LawFamilyMenu.Click(page, "btnAddRow");
 
             Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
             Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtEmpNum").Text));
@@ -157,7 +151,7 @@ namespace RENVAREX.Tests.Small
                 LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingStartDate").SelectedDate = new DateTime(2026, 1, 1);
                 LawFamilyMenu.Part<DatePicker>(page, "dtpCommitteeSettingEndDate").SelectedDate = new DateTime(2026, 12, 31);
             });
-            Click(page, "btnSave");
+            LawFamilyMenu.Click(page, "btnSave");
 
             Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
             Assert.False(UiThread.Run(() => page.FloatingWindowHosted.IsOpen));
