@@ -108,5 +108,44 @@ namespace RENVAREX.Tests.Lgs
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
             Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
         }
+
+        [Fact]
+        public void ANewReferenceTakesItsPartiesPlacesAndPackingFromTheSearchesAndSavesLocked()
+        {
+            pgLgsReferences card = LawFamilyMenu.Open<pgLgsReferences>("Logistics", "References");
+            Click(card, "btnNew");
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsRefDate").SelectedDate = new DateTime(2026, 1, 5));
+            foreach (string search in new[] { "btnSearchClnNameClient", "btnSearchClnNameConsignee", "btnSearchClnNameForwarder", "btnSearchClnNameConsider",
+                "btnSearcLgsDecCls", "btnSearchLgsTrns", "btnSearchLgsLdUnldLd", "btnSearchLgsLdUnldUnld", "btnSearcLgsPac" })
+            {
+                Click(card, search);
+            }
+            Assert.Equal("Carton", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsPacName").Text));
+            Click(card, "btnSave");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
+            Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsRefNum").Text));
+        }
+
+        [Fact]
+        public void TheOfferPrintsTheServiceTypesTickedInThePrintBasedOnDialog()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
+            Click(card, "btnPrint");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            pgPrintBasedOn dialog = UiThread.Run(() => User.FindAll<pgPrintBasedOn>(host.Windows.Last(w => w.IsOpen)).Single());
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(dialog, "dg1");
+            UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbPrintFlag");
+            });
+            User.Press(grid);
+            ShownMessages.Clear();
+            Click(dialog, "btnOk");
+            string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
+            Assert.Contains("RepScreen=pgLgsOffer&LgsBlId=9&LgsSrvTypeId=1 ", post);
+            Assert.Equal(1, OpenWindows());
+        }
     }
 }

@@ -289,5 +289,23 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnSave");
             Assert.Equal(new[] { "Transport company" }, companies());
         }
+
+        [Fact]
+        public void ABusNeedsItsCompanyAndAsManySeatsOnAsItsCountThenSavesAndCloses()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicBus>("Truck queues", "Tickets bus");
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+
+            Type(page, "txtTicBusNum", "7", "txtTicBusName");
+            Click(page, "btnCmpName");
+            Assert.Equal("Transport company", Text(page, "txtCmpName"));
+            Type(page, "txtTicBusChairsNum", "2", "txtTicBusRowsNum");
+            Click(page, "btnChair1");
+            Click(page, "btnChair2");
+            Click(page, "btnSave");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            Assert.Equal(0, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
+        }
     }
 }
