@@ -307,5 +307,45 @@ namespace RENVAREX.Tests.Qu
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
             Assert.Equal(0, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
         }
+
+        [Fact]
+        public void ATripAddedFromTheRoundsNeedsItsBusThenTheDaysTripsAreSavedAndReadAgain()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicTrvels>("Truck queues", "Tickets trvels");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpDate").SelectedDate = new System.DateTime(2026, 1, 5));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            System.Func<RENVAREX.Entities.OtherEntities.TicTrvelsEntity[]> trips = () => UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicTrvelsEntity>().ToArray());
+
+            Click(page, "btnAdd");
+            var add = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Qu.pgTicTrvelsAdd>()).Single());
+            DataGrid rounds = Part<DataGrid>(add, "dg1");
+            UiThread.Run(() =>
+            {
+                rounds.SelectedIndex = 0;
+                rounds.CurrentColumn = rounds.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbIsCheck");
+            });
+            User.Press(rounds);
+            Click(add, "btnSave");
+            Assert.Equal(new[] { "1", "2" }, trips().Select(t => t.Tic_Trvl_Num).ToArray());
+
+            Click(page, "btnSave");
+            MessageBoxPopUp emptyBus = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            Assert.Equal(RENVAREXMessages.EmptyBus, UiThread.Run(() => emptyBus.Message));
+            UiThread.Run(() => emptyBus.Close());
+
+            Button bus = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnTicBusNameSearch").GetCellContent(trips()[1]);
+            });
+            User.Click(bus);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Equal(1m, trips()[1].Tic_Bus_Id);
+            Click(page, "btnSave");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().ToList()));
+            Assert.Equal(new[] { 1m }, trips().Select(t => t.Tic_Trvl_Id).ToArray());
+        }
     }
 }
