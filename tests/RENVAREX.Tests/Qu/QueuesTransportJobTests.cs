@@ -347,5 +347,25 @@ namespace RENVAREX.Tests.Qu
             Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().ToList()));
             Assert.Equal(new[] { 1m }, trips().Select(t => t.Tic_Trvl_Id).ToArray());
         }
+
+        [Theory]
+        [InlineData("Tickets company", "btnAddRow")]
+        [InlineData("Tickets round", "btnAddRow")]
+        [InlineData("Tickets ticket", "btnSave")]
+        public void ATicketScreenLeftEmptyShowsItsOwnMessage(string caption, string button)
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Truck queues");
+            MainMenuApp.ClickMenu(main, 1, caption);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UIElement page = UiThread.Run(() => ((FloatingWindow1)MainMenuApp.Part<FloatingWindowHost>(main, "host").Windows.Single()).rootGrid.Children[0]);
+            if (caption == "Tickets ticket")
+            {
+                Click(page, "btnNew");
+                User.Type(Part<TextBox>(page, "txtTicTicketNum"), "");
+            }
+            Click(page, button);
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+        }
     }
 }
