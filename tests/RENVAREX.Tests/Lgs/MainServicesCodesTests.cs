@@ -19,7 +19,7 @@ namespace RENVAREX.Tests.Lgs
     public class MainServicesCodesTests
     {
         [Fact]
-        public void TheCodesOfTheFirstServiceAreListedAndACodeNeedsAFoundAccount()
+        public void TheCodesOfTheFirstServiceAreListedAndACodeIsSavedOnceItsAccountIsFound()
         {
             pgLgsMainServicesCodes page = LawFamilyMenu.Open<pgLgsMainServicesCodes>("Logistics", "Main services codes");
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
@@ -38,6 +38,13 @@ namespace RENVAREX.Tests.Lgs
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("MessageBox: ") && m.EndsWith(RENVAREXMessages.YouHaveToEnterAccountNumber));
             Assert.Single(UiThread.Run(() => grid.ItemsSource.Cast<LgsCodAccounts>().ToList()));
+
+            // Found by its number, the account is taken and the code is saved and listed under the id the server gave it.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtAccNum"), "4101");
+            UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtLgsRepName").Focus());
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(61m, UiThread.Run(() => grid.ItemsSource.Cast<LgsCodAccounts>().Last().Lgs_Cod_Id));
         }
     }
 }
