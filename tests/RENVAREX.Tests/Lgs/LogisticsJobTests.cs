@@ -147,5 +147,21 @@ namespace RENVAREX.Tests.Lgs
             Assert.Contains("RepScreen=pgLgsOffer&LgsBlId=9&LgsSrvTypeId=1 ", post);
             Assert.Equal(1, OpenWindows());
         }
+
+        [Fact]
+        public void TheCodesTickedInTheAddDialogAreSavedForThePlaceAndItsCodesReadAgain()
+        {
+            pgLgsLoadingUnloadingCodes page = LawFamilyMenu.Open<pgLgsLoadingUnloadingCodes>("Logistics", "Loading unloading codes");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            object listed = UiThread.Run(() => grid.ItemsSource);
+            Click(page, "btnAdd");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            pgLgsLoadingUnloadingCodesAdd dialog = UiThread.Run(() => User.FindAll<pgLgsLoadingUnloadingCodesAdd>(host.Windows.Last(w => w.IsOpen)).Single());
+            Click(dialog, "btnAll");
+            Click(dialog, "btnOk");
+            Assert.Equal(1, OpenWindows());
+            Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
+            Assert.Empty(LawFamilyMenu.Messages());
+        }
     }
 }
