@@ -163,5 +163,24 @@ namespace RENVAREX.Tests.Lgs
             Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
             Assert.Empty(LawFamilyMenu.Messages());
         }
+
+        [Fact]
+        public void AnExpenseAddedFromTheExpensesListIsSavedAndTheListReadAgain()
+        {
+            pgLgsExpensesAdd list = LawFamilyMenu.Open<pgLgsExpensesAdd>("Logistics", "Expenses add");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(list, "dg1");
+            object listed = UiThread.Run(() => grid.ItemsSource);
+            Click(list, "btnNew");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            pgLgsExpenses card = UiThread.Run(() => User.FindAll<pgLgsExpenses>(host.Windows.Last(w => w.IsOpen)).Single());
+            Type(card, "txtClnNum", "301", "txtClnName");
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsExpDate").SelectedDate = new DateTime(2026, 1, 5));
+            Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
+            Type(card, "sp1txtLgsExpdAmount", "50", "sp1txtLgsExpdNote");
+            Click(card, "btnAddRow");
+            Click(card, "btnSave");
+            Assert.Equal(1, OpenWindows());
+            Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
+        }
     }
 }
