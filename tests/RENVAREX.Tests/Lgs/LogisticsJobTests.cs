@@ -182,5 +182,14 @@ namespace RENVAREX.Tests.Lgs
             Assert.Equal(1, OpenWindows());
             Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
         }
+
+        [Fact]
+        public void TheReferencePrintsTheVouchersOfItsExpenses()
+        {
+            pgLgsReferences card = LawFamilyMenu.Open<pgLgsReferences>("Logistics", "References");
+            ShownMessages.Clear();
+            Click(card, "btnPrint");
+            Assert.Contains("RepScreen=pgVouchersALL&lstVchrIds=5 ", ShownMessages.Log.Single(m => m.StartsWith("Page: submit")));
+        }
     }
 }
