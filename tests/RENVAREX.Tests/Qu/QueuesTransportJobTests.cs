@@ -289,5 +289,83 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnSave");
             Assert.Equal(new[] { "Transport company" }, companies());
         }
+
+        [Fact]
+        public void ABusNeedsItsCompanyAndAsManySeatsOnAsItsCountThenSavesAndCloses()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicBus>("Truck queues", "Tickets bus");
+            Click(page, "btnSave");
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+
+            Type(page, "txtTicBusNum", "7", "txtTicBusName");
+            Click(page, "btnCmpName");
+            Assert.Equal("Transport company", Text(page, "txtCmpName"));
+            Type(page, "txtTicBusChairsNum", "2", "txtTicBusRowsNum");
+            Click(page, "btnChair1");
+            Click(page, "btnChair2");
+            Click(page, "btnSave");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            Assert.Equal(0, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
+        }
+
+        [Fact]
+        public void ATripAddedFromTheRoundsNeedsItsBusThenTheDaysTripsAreSavedAndReadAgain()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicTrvels>("Truck queues", "Tickets trvels");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpDate").SelectedDate = new System.DateTime(2026, 1, 5));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            System.Func<RENVAREX.Entities.OtherEntities.TicTrvelsEntity[]> trips = () => UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicTrvelsEntity>().ToArray());
+
+            Click(page, "btnAdd");
+            var add = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Qu.pgTicTrvelsAdd>()).Single());
+            DataGrid rounds = Part<DataGrid>(add, "dg1");
+            UiThread.Run(() =>
+            {
+                rounds.SelectedIndex = 0;
+                rounds.CurrentColumn = rounds.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbIsCheck");
+            });
+            User.Press(rounds);
+            Click(add, "btnSave");
+            Assert.Equal(new[] { "1", "2" }, trips().Select(t => t.Tic_Trvl_Num).ToArray());
+
+            Click(page, "btnSave");
+            MessageBoxPopUp emptyBus = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            Assert.Equal(RENVAREXMessages.EmptyBus, UiThread.Run(() => emptyBus.Message));
+            UiThread.Run(() => emptyBus.Close());
+
+            Button bus = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnTicBusNameSearch").GetCellContent(trips()[1]);
+            });
+            User.Click(bus);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Equal(1m, trips()[1].Tic_Bus_Id);
+            Click(page, "btnSave");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().ToList()));
+            Assert.Equal(new[] { 1m }, trips().Select(t => t.Tic_Trvl_Id).ToArray());
+        }
+
+        [Theory]
+        [InlineData("Tickets company", "btnAddRow")]
+        [InlineData("Tickets round", "btnAddRow")]
+        [InlineData("Tickets ticket", "btnSave")]
+        public void ATicketScreenLeftEmptyShowsItsOwnMessage(string caption, string button)
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Truck queues");
+            MainMenuApp.ClickMenu(main, 1, caption);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UIElement page = UiThread.Run(() => ((FloatingWindow1)MainMenuApp.Part<FloatingWindowHost>(main, "host").Windows.Single()).rootGrid.Children[0]);
+            if (caption == "Tickets ticket")
+            {
+                Click(page, "btnNew");
+                User.Type(Part<TextBox>(page, "txtTicTicketNum"), "");
+            }
+            Click(page, button);
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").HasDisplayedErrors));
+        }
     }
 }
