@@ -20,12 +20,6 @@ namespace RENVAREX.Tests.Lgs
     [Collection("MainMenu app")]
     public class LogisticsJobTests
     {
-        private static void Click(UIElement page, string name)
-        {
-            User.Click(LawFamilyMenu.Part<Button>(page, name));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-        }
-
         /// <summary>Types into the box and moves on to the next field as the user does.</summary>
         private static void Type(UIElement page, string name, string text, string next)
         {
@@ -50,15 +44,15 @@ namespace RENVAREX.Tests.Lgs
             {
                 User.Type(LawFamilyMenu.Part<TextBox>(card, box), "3");
             }
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             UiThread.Run(() => Assert.True(LawFamilyMenu.Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
             Assert.Equal(1, OpenWindows());
 
-            Click(card, "btnSearchLgsOwnerName");
-            Click(card, "btnSearchClnName");
-            Click(card, "btnSearchLgsTrckSps");
+            LawFamilyMenu.Click(card, "btnSearchLgsOwnerName");
+            LawFamilyMenu.Click(card, "btnSearchClnName");
+            LawFamilyMenu.Click(card, "btnSearchLgsTrckSps");
             Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(0, OpenWindows());
         }
@@ -67,14 +61,14 @@ namespace RENVAREX.Tests.Lgs
         public void AnExpenseTakesItsClientAndCodeByNumberAddsALineAndSaves()
         {
             pgLgsExpenses card = LawFamilyMenu.Open<pgLgsExpenses>("Logistics", "Expenses");
-            Click(card, "btnNew");
+            LawFamilyMenu.Click(card, "btnNew");
             Type(card, "txtClnNum", "301", "txtClnName");
             Assert.Equal("Al Noor Co.", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtClnName").Text));
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsExpDate").SelectedDate = new DateTime(2026, 1, 5));
             Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
             Type(card, "sp1txtLgsExpdAmount", "50", "sp1txtLgsExpdNote");
-            Click(card, "btnAddRow");
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnAddRow");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(0, OpenWindows());
         }
@@ -83,9 +77,9 @@ namespace RENVAREX.Tests.Lgs
         public void ANewOfferTakesItsClientByNumberAndSavesLocked()
         {
             pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
-            Click(card, "btnNew");
+            LawFamilyMenu.Click(card, "btnNew");
             Type(card, "txtClnNumClient", "301", "txtClnNameClient");
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             MessageBoxPopUp zeroValue = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
             User.Click(User.FindAll<Button>(zeroValue, b => (b.Content as string) == "Yes").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
@@ -97,14 +91,14 @@ namespace RENVAREX.Tests.Lgs
         public void ANewInvoiceTakesTheOfferOfTheReferencePickedAndSavesLocked()
         {
             pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
-            Click(card, "btnNew");
+            LawFamilyMenu.Click(card, "btnNew");
             Type(card, "txtClnNumClient", "301", "txtClnNameClient");
             Type(card, "txtLgsRefNum", "12", "txtClnNameClient");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             FloatingWindow search = UiThread.Run(() => host.Windows.Last(w => w.IsOpen));
             User.Key(User.FindAll<Control>(search, g => g.Name == "dataGrid1").Single(), System.Windows.Input.Key.Enter);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
             Assert.Equal("15", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsBlNum").Text));
         }
@@ -113,15 +107,15 @@ namespace RENVAREX.Tests.Lgs
         public void ANewReferenceTakesItsPartiesPlacesAndPackingFromTheSearchesAndSavesLocked()
         {
             pgLgsReferences card = LawFamilyMenu.Open<pgLgsReferences>("Logistics", "References");
-            Click(card, "btnNew");
+            LawFamilyMenu.Click(card, "btnNew");
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsRefDate").SelectedDate = new DateTime(2026, 1, 5));
             foreach (string search in new[] { "btnSearchClnNameClient", "btnSearchClnNameConsignee", "btnSearchClnNameForwarder", "btnSearchClnNameConsider",
                 "btnSearcLgsDecCls", "btnSearchLgsTrns", "btnSearchLgsLdUnldLd", "btnSearchLgsLdUnldUnld", "btnSearcLgsPac" })
             {
-                Click(card, search);
+                LawFamilyMenu.Click(card, search);
             }
             Assert.Equal("Carton", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsPacName").Text));
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<Button>(card, "btnSave").IsEnabled));
             Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLgsRefNum").Text));
@@ -131,7 +125,7 @@ namespace RENVAREX.Tests.Lgs
         public void TheOfferPrintsTheServiceTypesTickedInThePrintBasedOnDialog()
         {
             pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
-            Click(card, "btnPrint");
+            LawFamilyMenu.Click(card, "btnPrint");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             pgPrintBasedOn dialog = UiThread.Run(() => User.FindAll<pgPrintBasedOn>(host.Windows.Last(w => w.IsOpen)).Single());
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(dialog, "dg1");
@@ -142,7 +136,7 @@ namespace RENVAREX.Tests.Lgs
             });
             User.Press(grid);
             ShownMessages.Clear();
-            Click(dialog, "btnOk");
+            LawFamilyMenu.Click(dialog, "btnOk");
             string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
             Assert.Contains("RepScreen=pgLgsOffer&LgsBlId=9&LgsSrvTypeId=1 ", post);
             Assert.Equal(1, OpenWindows());
@@ -154,11 +148,11 @@ namespace RENVAREX.Tests.Lgs
             pgLgsLoadingUnloadingCodes page = LawFamilyMenu.Open<pgLgsLoadingUnloadingCodes>("Logistics", "Loading unloading codes");
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
             object listed = UiThread.Run(() => grid.ItemsSource);
-            Click(page, "btnAdd");
+            LawFamilyMenu.Click(page, "btnAdd");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             pgLgsLoadingUnloadingCodesAdd dialog = UiThread.Run(() => User.FindAll<pgLgsLoadingUnloadingCodesAdd>(host.Windows.Last(w => w.IsOpen)).Single());
-            Click(dialog, "btnAll");
-            Click(dialog, "btnOk");
+            LawFamilyMenu.Click(dialog, "btnAll");
+            LawFamilyMenu.Click(dialog, "btnOk");
             Assert.Equal(1, OpenWindows());
             Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
             Assert.Empty(LawFamilyMenu.Messages());
@@ -170,15 +164,15 @@ namespace RENVAREX.Tests.Lgs
             pgLgsExpensesAdd list = LawFamilyMenu.Open<pgLgsExpensesAdd>("Logistics", "Expenses add");
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(list, "dg1");
             object listed = UiThread.Run(() => grid.ItemsSource);
-            Click(list, "btnNew");
+            LawFamilyMenu.Click(list, "btnNew");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             pgLgsExpenses card = UiThread.Run(() => User.FindAll<pgLgsExpenses>(host.Windows.Last(w => w.IsOpen)).Single());
             Type(card, "txtClnNum", "301", "txtClnName");
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpLgsExpDate").SelectedDate = new DateTime(2026, 1, 5));
             Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
             Type(card, "sp1txtLgsExpdAmount", "50", "sp1txtLgsExpdNote");
-            Click(card, "btnAddRow");
-            Click(card, "btnSave");
+            LawFamilyMenu.Click(card, "btnAddRow");
+            LawFamilyMenu.Click(card, "btnSave");
             Assert.Equal(1, OpenWindows());
             Assert.NotSame(listed, UiThread.Run(() => grid.ItemsSource));
         }
@@ -188,7 +182,7 @@ namespace RENVAREX.Tests.Lgs
         {
             pgLgsReferences card = LawFamilyMenu.Open<pgLgsReferences>("Logistics", "References");
             ShownMessages.Clear();
-            Click(card, "btnPrint");
+            LawFamilyMenu.Click(card, "btnPrint");
             Assert.Contains("RepScreen=pgVouchersALL&lstVchrIds=5 ", ShownMessages.Log.Single(m => m.StartsWith("Page: submit")));
         }
     }
