@@ -2430,17 +2430,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 350, 220);
                     }
                     break;
-                case "mnuLogsLgsExpensesDet":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Lgs.pgLgsExpensesDet(0, "", 0, 0);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        window1.Closed += new System.EventHandler(pg1.Event_Closed);
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 500, 350);
-                    }
-                    break;
                 case "mnuLogsLgsLocation":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
