@@ -1,10 +1,13 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.Acc;
 using SilverlightStandIn;
 using Xunit;
 
@@ -23,19 +26,22 @@ namespace RENVAREX.Tests.Mnt
             return UiThread.Run(() => MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["ACC_NAME_E"]).ToArray());
         }
 
+        private static Button Cell(myDataGrid grid, string column)
+        {
+            return UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
+            });
+        }
+
         [Fact]
         public void TheVisitsToConfirmAreListedAndARowOpensItsAccountsStatement()
         {
             pgMntConfirm page = MntMenu.Open<pgMntConfirm>("Confirm");
             Assert.Equal(new[] { "Al Noor Co." }, Accounts(page));
 
-            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg1");
-            Button statement = UiThread.Run(() =>
-            {
-                grid.SelectedIndex = 0;
-                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnSOAccDGHeader").GetCellContent(grid.SelectedItem);
-            });
-            User.Click(statement);
+            User.Click(Cell(MntMenu.Part<myDataGrid>(page, "dg1"), "dg1btnSOAccDGHeader"));
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             pgRepStatementOfDetailAccounts report = UiThread.Run(() => (pgRepStatementOfDetailAccounts)((FloatingWindow1)page.FloatingWinHst.Windows.Last()).rootGrid.Children.Single());
             Assert.Equal("120101", UiThread.Run(() => MntMenu.Part<TextBox>(report, "dsptxtAccNumFrom").Text));
@@ -68,13 +74,51 @@ namespace RENVAREX.Tests.Mnt
         }
 
         [Fact]
-        public void ThePaymentsListTheVisitsDueInThePeriod()
+        public void APaymentTypedOnACustomersVisitIsSavedAndListedWithItsPayments()
         {
+            // Get with neither an account nor a period is refused with the screen's message.
             pgMntPayment page = MntMenu.Open<pgMntPayment>("Payment");
+            User.Click(MntMenu.Part<Button>(page, "btnGet"));
+            MessageBoxPopUp refused = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            Assert.Equal(HITMessages.HaveToSetMntDDatePeriodOrAcc, UiThread.Run(() => refused.Message));
+            Assert.False(UiThread.Run(() => MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            UiThread.Run(() => refused.Close());
 
+            // The customer by number (ACC_SUB#AREA), then his visits: 15 of visit 31's 40 were paid (the lower grid).
+            User.Type(MntMenu.Part<TextBox>(page, "txtAccNum"), "120101");
+            UiThread.Run(() => MntMenu.Part<DatePicker>(page, "dtpMntDOrInvVchrDateFrom").Focus());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             User.Click(MntMenu.Part<Button>(page, "btnGet"));
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { "Al Noor Co." }, Accounts(page));
+
+            // The rest typed as the visit's payment and the save confirmed: SaveDMntPayment's id heads a new payment
+            // below, and the visit and its payments show 40 paid.
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg1");
+            AccountingMenu.EditCell(grid, 0, "MNT_PAY_PAYMENT", "25");
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+                Assert.Equal(40d, System.Convert.ToDouble(((RowDic)grid.ItemsSource.Cast<object>().Single())["MNT_PAY_PAYMENT_SUM"]));
+                var payments = MntMenu.Part<myDataGrid>(page, "dg2").ItemsSource.Cast<RowDic>();
+                Assert.Equal(new[] { 15d, 25d }, payments.Select(r => System.Convert.ToDouble(r["MNT_PAY_PAYMENT"])));
+                Assert.All(payments, r => Assert.Equal(40d, System.Convert.ToDouble(r["MNT_PAY_PAYMENT_SUM"])));
+            });
+
+            // The visit's details button shows its payments (pgMntPaymentDetails, GetAllDMntPaymentDetails for visit 31);
+            // its print button posts the maintenance card's report.
+            User.Click(Cell(grid, "dg1btnCreateClassDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            pgMntPaymentDetails details = User.OpenChildWindows().OfType<pgMntPaymentDetails>().Single();
+            UiThread.Run(() => Assert.Equal(new[] { 15.0 }, MntMenu.Part<myDataGrid>(details, "dg1").ItemsSource.Cast<MntPayment_AccVoucher>().Select(p => p.Mnt_Pay_Payment.Value)));
+            UiThread.Run(() => details.Close());
+            ShownMessages.Clear();
+            User.Click(Cell(grid, "dg1btnPrintDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Contains("&RepScreen=pgMaintenancePrint&IsToExcel=0&MntIds=3,&", ShownMessages.Log.Single(m => m.StartsWith("Page: submit")));
         }
     }
 }
