@@ -40,6 +40,20 @@ namespace RENVAREX.Tests.Trm
             return User.FindAll<T>(root, e => e.Name == name).Single();
         }
 
+        private static void Leave(UIElement root, string next)
+        {
+            UiThread.Run(() => Named<Control>(root, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        private static void PickFirstFound()
+        {
+            SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().SelectMany(w => User.FindAll<SearchLargeData>(w)).Single());
+            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            User.Click(Named<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
         [Fact]
         public void SetupShowsTheStoredRowWithItsAgentsAndASaveReloadsIt()
         {
@@ -65,39 +79,41 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
-        public void CreateFlightMovesAFlightRootIntoTheFlightOnlyWhileItIsNamed()
+        public void CreateFlightSavesANewFlightWithTheRootMovedIntoItOnceItIsNamed()
         {
             pgCreateFlight flight = Open<pgCreateFlight>("Create flight");
             myDataGrid roots = Named<myDataGrid>(flight, "dg1");
             myDataGrid legs = Named<myDataGrid>(flight, "dg2");
-            UiThread.Run(() => Assert.Equal(1, ((IList)roots.ItemsSource).Count));
-            Button move = User.FindAll<Button>(roots, b => (string)b.Content == ">").First();
+            Button move = UiThread.Run(() => { roots.SelectedIndex = 0; return User.FindAll<Button>(roots, b => (string)b.Content == ">").First(); });
 
-            // The flight svcCreateFlight answers (the stand-in's one flight) loads; unnamed, it takes no root.
-            Assert.Equal("Umrah March", UiThread.Run(() => Named<TextBox>(flight, "txtPlaneFlightDesc").Text));
-            User.Type(Named<TextBox>(flight, "txtPlaneFlightDesc"), "");
-            UiThread.Run(() => roots.SelectedIndex = 0);
+            // A new flight (none stored under id 0) starts unnamed, and unnamed it takes no root.
+            Assert.Equal("", UiThread.Run(() => Named<TextBox>(flight, "txtPlaneFlightDesc").Text));
             User.Click(move);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
             {
                 Assert.True(Named<ValidationSummary>(flight, "validationSummary").HasDisplayedErrors, TreeText.Screen());
-                Assert.Empty((IEnumerable)legs.ItemsSource ?? new object[0]);
+                Assert.Empty((IEnumerable)legs.ItemsSource);
             });
 
-            User.Type(Named<TextBox>(flight, "txtPlaneFlightDesc"), "Umrah March");
+            // Named, the flight is saved with the root as its leg and takes the leg's date; OK saves it and closes.
+            User.Type(Named<TextBox>(flight, "txtPlaneFlightDesc"), "Umrah April");
             User.Click(move);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
             {
                 var leg = ((IEnumerable)legs.ItemsSource).Cast<RENVAREX.Silverlight.TrmCreateFlightService.PlaneFlightsRoots_PlaneFlightsD>().Single();
-                Assert.Equal("RJ700", leg.Plane_Flight_Root_Desc);
-                Assert.Equal(61m, leg.Plane_Flight_D_Id);
+                Assert.Equal<(string, decimal?, decimal?)>(("RJ700", 61m, 51m), (leg.Plane_Flight_Root_Desc, leg.Plane_Flight_D_Id, leg.Plane_Flight_Id));
+                Assert.Equal("2025/03/01", Named<DatePicker>(flight, "dtpPlaneFlightDateGo").Text);
             });
+            User.Click(Named<Button>(flight, "btnOk"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(UiThread.Run(() => flight.FloatingWindowHosted.IsOpen), TreeText.Screen());
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
         }
 
         [Fact]
-        public void FlightsSalesOpensTheChosenFlightWithItsSeatsAndSales()
+        public void FlightsSalesSellsSeatsOfTheChosenFlightToTheAccountPicked()
         {
             pgFlightsSearch search = Open<pgFlightsSearch>("Flights sales");
             myDataGrid flights = Named<myDataGrid>(search, "dg1");
@@ -110,16 +126,37 @@ namespace RENVAREX.Tests.Trm
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
             pgFlightsSales sales = User.FindAll<pgFlightsSales>(User.OpenChildWindows().Single()).Single();
+            var rows = UiThread.Run(() => (IList)Named<myDataGrid>(sales, "dg1").ItemsSource);
             UiThread.Run(() =>
             {
                 Assert.Equal("Umrah March", Named<TextBox>(sales, "dsptxtPlaneFlightDesc").Text);
-                Assert.Equal("120", Named<TextBox>(sales, "txtAllSeats").Text);
-                Assert.Equal("40", Named<TextBox>(sales, "txtSeatsReserved").Text);
                 // The seats left are all seats less the reserved.
-                Assert.Equal("80", Named<TextBox>(sales, "txtSeatsAvailable").Text);
-                var sale = ((IEnumerable)Named<myDataGrid>(sales, "dg1").ItemsSource).Cast<RENVAREX.Silverlight.TtmFlightsSalesService.Flight_Source_Acc>().Single();
-                Assert.Equal(10000d, sale.Flight_Sales_Seats_Totals);
+                Assert.Equal(new[] { "120", "40", "80" }, new[] { "txtAllSeats", "txtSeatsReserved", "txtSeatsAvailable" }.Select(n => Named<TextBox>(sales, n).Text));
+                Assert.Equal(1, rows.Count);
+                Named<ComboBox>(sales, "sp1cmbComIdDebitType").SelectedValue = 47m;
             });
+
+            // The account type sends no row until its account is picked.
+            User.Click(Named<Button>(sales, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.True(Named<ValidationSummary>(sales, "validationSummary").HasDisplayedErrors));
+            Assert.Equal(1, UiThread.Run(() => rows.Count));
+
+            User.Type(Named<TextBox>(sales, "sp1txtFlightSalesDebitNameA"), "Clearance");
+            Leave(sales, "sp1txtFlightSalesSeatsNum");
+            PickFirstFound();
+            User.Type(Named<TextBox>(sales, "sp1txtFlightSalesSeatsNum"), "4");
+            Leave(sales, "sp1txtFlightSalesSeatsPrice");
+            User.Type(Named<TextBox>(sales, "sp1txtFlightSalesSeatsPrice"), "250");
+            Leave(sales, "sp1txtFlightSalesSeatsTotals");
+            User.Click(Named<Button>(sales, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // Saved, the sale of 4 seats at 250 (1000 in all) stands for account 41 under the flight's sales.
+            var sale = UiThread.Run(() => rows.Cast<RENVAREX.Silverlight.TtmFlightsSalesService.Flight_Source_Acc>().Last());
+            Assert.Equal<(decimal?, int?, double?, double?)>((41m, 4, 250d, 1000d), (sale.Acc_Id, sale.Flight_Sales_Seats_Num, sale.Flight_Sales_Seats_Price, sale.Flight_Sales_Seats_Totals));
+            Assert.Equal(2, UiThread.Run(() => rows.Count));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
         }
 
         [Fact]
@@ -218,14 +255,10 @@ namespace RENVAREX.Tests.Trm
         public void HotelsSalesAddsTheRoomsOfTheHotelChosenInTheCityForTheAccountPicked()
         {
             pgHotelsSales sales = Open<pgHotelsSales>("Hotels sales");
-            Action<string> leave = next => { UiThread.Run(() => Named<Control>(sales, next).Focus()); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
             UiThread.Run(() => { Named<ComboBox>(sales, "sp1cmbCountryId").SelectedIndex = 0; Named<ComboBox>(sales, "sp1cmbComIdDebitType").SelectedValue = 47m; });
             User.Type(Named<TextBox>(sales, "sp1txtHotelSalesDebitNameA"), "Clearance");
-            leave("sp1txtHotelSaleRoomNum");
-            SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().SelectMany(w => User.FindAll<SearchLargeData>(w)).Single());
-            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
-            User.Click(Named<Button>(search, "OKButton"));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Leave(sales, "sp1txtHotelSaleRoomNum");
+            PickFirstFound();
             foreach (string[] field in new[] { new[] { "sp1txtHotelSaleRoomNum", "2" }, new[] { "sp1txtHotelSaleExtraBed", "0" }, new[] { "sp1txtHotelSaleSofa", "0" } })
                 User.Type(Named<TextBox>(sales, field[0]), field[1]);
             UiThread.Run(() =>
@@ -234,8 +267,8 @@ namespace RENVAREX.Tests.Trm
                 Named<DatePicker>(sales, "sp1dtpHotelSaleFromDate").SelectedDate = new DateTime(2026, 12, 20);
                 Named<DatePicker>(sales, "sp1dtpHotelSaleToDate").SelectedDate = new DateTime(2026, 12, 23);
             });
-            leave("sp1dtpHotelSaleToDate");
-            leave("sp1txtHotelSalePrice");
+            Leave(sales, "sp1dtpHotelSaleToDate");
+            Leave(sales, "sp1txtHotelSalePrice");
             User.Type(Named<TextBox>(sales, "sp1txtHotelSaleCost"), "80");
             User.Click(Named<Button>(sales, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
