@@ -368,10 +368,10 @@ namespace RENVAREX.Silverlight.Trm
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PLANE_FLIGHT_ROOT_ID" });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "COUNT", ColWidth = 0 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_ID", ColNameE = "AIRLINE_ID", ColWidth = 0 });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_ID", ColNameE = "AIR_LINE_ID", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "PLANE_FLIGHT_ROOT_SEATS_NUM", ColNameE = "PLANE_FLIGHT_ROOT_SEATS_NUM", ColHeaderA = "عدد المقاعد", ColHeaderE = "Seats No.", ColWidth = 80 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "SEATS_NUM_SOLD_SUM", ColNameE = "SEATS_NUM_SOLD_SUM", ColHeaderA = "المقاعد المبياع", ColHeaderE = "Seal No.", ColWidth = 90 });
-            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_NAME_A", ColNameE = "AIRLINE_NAME_E", ColHeaderA = "شركة الطيران", ColHeaderE = "Air line", ColWidth = 100 });
+            lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_NAME_A", ColNameE = "AIR_LINE_NAME_E", ColHeaderA = "شركة الطيران", ColHeaderE = "Air line", ColWidth = 100 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_PORT_ID_FROM", ColNameE = "AIR_PORT_ID_FROM", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_PORT_ID_TO", ColNameE = "AIR_PORT_ID_TO", ColWidth = 0 });
             lstSearchColumnInfo.Add(new SearchColumnInfo { ColNameA = "AIR_PORT_NAME_A_FROM", ColNameE = "AIR_PORT_NAME_E_FROM", ColHeaderA = "من مطار", ColHeaderE = "From airport", ColWidth = 100 });

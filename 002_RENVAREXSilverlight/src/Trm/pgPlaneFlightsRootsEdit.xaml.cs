@@ -457,8 +457,8 @@ namespace RENVAREX.Silverlight.Trm
             Columns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "PLANE_RSRV_ID", ColNameE = "PLANE_RSRV_ID", ColWidth = 0 });
 
-            Columns.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_ID", ColNameE = "AIRLINE_ID", ColWidth = 0 });
-            Columns.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_NAME_A", ColNameE = "AIRLINE_NAME_E", ColHeaderA = "شركة الطيران", ColHeaderE = "Air line", ColWidth = 100 });
+            Columns.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_ID", ColNameE = "AIR_LINE_ID", ColWidth = 0 });
+            Columns.Add(new SearchColumnInfo { ColNameA = "AIR_LINE_NAME_A", ColNameE = "AIR_LINE_NAME_E", ColHeaderA = "شركة الطيران", ColHeaderE = "Air line", ColWidth = 100 });
 
             Columns.Add(new SearchColumnInfo { ColNameA = "AIR_PORT_ID_FROM", ColNameE = "AIR_PORT_ID_FROM", ColWidth = 0 });
             Columns.Add(new SearchColumnInfo { ColNameA = "AIR_PORT_ID_TO", ColNameE = "AIR_PORT_ID_TO", ColWidth = 0 });
