@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.MNT;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using SilverlightStandIn;
 using Xunit;
@@ -12,7 +16,9 @@ namespace RENVAREX.Tests.Mnt
     /// <summary>
     /// The visits transfer (menu Visit trans): the main debit accounts the cards go under come from svcChartOfAccounts
     /// GetlistAccountsMainDebit and the maintenance cards brought in from the field from svcMaintenance
-    /// GetListMntMaintenanceMXc, listed for every salesman while none is chosen.
+    /// GetListMntMaintenanceMXc, listed for every salesman while none is chosen. The account cards brought in
+    /// (GetAccAccountsXC) go under the main account chosen (TestIfAccountFound, then SaveAccounts); a card that its row's
+    /// Search links to the salesman's customer account (ACC#ACC_SALES_MAN) is saved by the row's Transfer straight away.
     /// </summary>
     [Collection("MainMenu app")]
     public class MntVisitTransTests
@@ -26,6 +32,51 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal("ذمم العملاء", ((ComboEntity)MntMenu.Part<ComboBox>(page, "cmbAccMain").SelectedItem).nameA);
                 Assert.Equal(new[] { "Al Noor Co." }, MntMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceMXc>().Select(c => c.Acc_Name_E));
             });
+        }
+
+        private static string[] Shown()
+        {
+            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray());
+        }
+
+        private static void Click(Button button)
+        {
+            User.Click(button);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        [Fact]
+        public void TheCardsBroughtInAreSavedUnderTheMainAccountChosenAndRefusedWithNone()
+        {
+            pgMntVisitTrans page = MntMenu.Open<pgMntVisitTrans>("Visit trans");
+            ComboBox main = MntMenu.Part<ComboBox>(page, "cmbAccMain");
+            UiThread.Run(() => main.SelectedIndex = -1);
+            Click(MntMenu.Part<Button>(page, "btnTransAllAcc"));
+            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية" }, Shown());
+
+            UiThread.Run(() => main.SelectedIndex = 0);
+            Click(MntMenu.Part<Button>(page, "btnTransAllAcc"));
+            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية", "تم تخزين الحساب وتحديث الفواتير" }, Shown());
+        }
+
+        [Fact]
+        public void ACardLinkedByItsSearchToTheCustomersAccountIsSavedByItsTransfer()
+        {
+            pgMntVisitTrans page = MntMenu.Open<pgMntVisitTrans>("Visit trans");
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg5");
+            Func<string, Button> rowButton = column => UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
+            });
+            Click(rowButton("dg5btnSearchDGHeader"));
+            AccAccountsXc card = UiThread.Run(() => (AccAccountsXc)grid.SelectedItem);
+            Assert.Equal(("120101", "شركة النور"), UiThread.Run(() => (card.Acc_Xc_Num_2, card.Acc_Xc_Name_A_2)));
+
+            // Linked to an account, the card needs no main account.
+            UiThread.Run(() => MntMenu.Part<ComboBox>(page, "cmbAccMain").SelectedIndex = -1);
+            Click(rowButton("dg5btnTransAccDGHeader"));
+            Assert.Equal(new[] { "تم تخزين الحساب وتحديث الفواتير" }, Shown());
         }
     }
 }
