@@ -3306,17 +3306,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 800, 500);
                     }
                     break;
-                case "mnuEduClsPaymentDays":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClsPaymentDays(0M, 0M, 0);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        window1.Closed += pg1.Event_Closed;
-                        ShowMnuWindow(window1, vScreenName, 400, 300);
-                    }
-                    break;
                 case "mnuEduCoursesBrothersDiscount":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
@@ -3374,16 +3363,6 @@ namespace RENVAREX.MainMenu
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWinHst = host;
                         ShowMnuWindow(window1, vScreenName, 800, 500);
-                    }
-                    break;
-                case "mnuEduStudentsRegistration":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduStudentsRegistration(0M, 0M, false);
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        ShowMnuWindow(window1, vScreenName, 700, 440);
                     }
                     break;
                 case "mnuMoveFromStdToOtherStd":

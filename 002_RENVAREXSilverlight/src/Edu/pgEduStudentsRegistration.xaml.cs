@@ -474,11 +474,11 @@ namespace RENVAREX.Silverlight.Edu
 
 #pragma warning disable 618,612
             txtStdNameA.SetValidation(tmpValidate, ValidationType.NotNullOnSave);
-            // The three amount boxes are checked as integers. A fractional value typed by the user
-            // fails validation when OK is pressed.
-            txtStdRgstrDisPercent.SetValidation(tmpValidate, ValidationType.Integer);
-            txtStdRgstrDisTotal.SetValidation(tmpValidate, ValidationType.Integer);
-            txtStdRgstrTotal.SetValidation(tmpValidate, ValidationType.Integer);
+            // The three amount boxes are checked as numbers when OK is pressed (they show the
+            // amounts in the company's digit format).
+            txtStdRgstrDisPercent.SetValidation(tmpValidate, ValidationType.Numeric);
+            txtStdRgstrDisTotal.SetValidation(tmpValidate, ValidationType.Numeric);
+            txtStdRgstrTotal.SetValidation(tmpValidate, ValidationType.Numeric);
 #pragma warning restore 618,612
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for SilverFlow.Controls.FloatingWindow: a window on a FloatingWindowHost. Show puts it on screen (live,
-// Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable)
-// then Closed and takes it off its host; closing a window that is not open does nothing. No window states
-// (minimized, maximized) are drawn.
+// Loaded) as the active window (Activated; the one active before gets Deactivated); Close raises Closing (cancelable),
+// takes it off its host and raises Closed through the dispatcher, once the handler that called Close has returned (as
+// the real one does at the end of its closing animation); closing a window that is not open does nothing. No window
+// states (minimized, maximized) are drawn.
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -119,7 +120,7 @@ namespace SilverFlow.Controls
             {
                 FloatingWindowHost.Remove(this);
             }
-            if (Closed != null) Closed(this, EventArgs.Empty);
+            Dispatcher.BeginInvoke(() => { if (Closed != null) Closed(this, EventArgs.Empty); });
         }
     }
 }

@@ -42,6 +42,11 @@ namespace RENVAREX.Tests.Edu
             return UiThread.Run(() => (T)((FrameworkElement)page).FindName(name));
         }
 
+        private static List<T> Pages<T>(FloatingWindowHost host) where T : UIElement
+        {
+            return UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<T>().ToList());
+        }
+
         private static string Alert()
         {
             return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => Part<TextBox>(m, "MessageTextBlock").Text).SingleOrDefault());
@@ -81,10 +86,10 @@ namespace RENVAREX.Tests.Edu
             Assert.Equal(new[]
             {
                 "pgEduClassesSearch", "pgEduCourses", "pgEduClasses", "pgEduClassesAcc", "pgEduClassesAccTchr",
-                "pgEduClassesDays", "pgEduClassesPresence", "pgEduClassesSearch", "pgEduClsPaymentDays",
+                "pgEduClassesDays", "pgEduClassesPresence", "pgEduClassesSearch",
                 "pgEduCoursesBrothersDiscount", "pgEduExtraFeesSearch", "pgEduInstalmentD", "pgEduMainClassesSearch",
-                "pgEduStudentsInformations MessageBoxPopUp", "pgEduStudentsInformationsSearch", "pgEduStudentsRegistration",
-                "pgMoveFromStdToOtherStd", "pgEduTeachersInformationsSearch", "pgStdRtrtngReports",
+                "pgEduStudentsInformations MessageBoxPopUp", "pgEduStudentsInformationsSearch", "pgMoveFromStdToOtherStd",
+                "pgEduTeachersInformationsSearch", "pgStdRtrtngReports",
             }, opened);
         }
 
@@ -278,7 +283,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void AClassesPaymentDaysTakeNoMoreDaysThanItsLevelsLessons()
+        public void AClassTakesPaymentDaysMakingUpItsLevelsLessonsAndAsksBeforeALevelChangeDropsThem()
         {
             pgEduClasses card = Open<pgEduClasses>("Classes");
             UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel1").SelectedValue = 10m);
@@ -287,21 +292,63 @@ namespace RENVAREX.Tests.Edu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             User.Click(Part<Button>(card, "btnEduClsPaymentDays"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            FloatingWindowHost host = card.FloatingWinHst;
-            pgEduClsPaymentDays days = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduClsPaymentDays>().Single());
+            pgEduClsPaymentDays days = Pages<pgEduClsPaymentDays>(card.FloatingWinHst).Single();
 
-            // Level one has 12 lessons: 5 days go in, 8 more would make 13.
-            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "2");
-            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "5");
-            User.Click(Part<Button>(days, "btnAddRow"));
+            // Level one has 12 lessons: 5 days go in, 8 more would make 13, 7 more make 12.
+            foreach ((string at, string from) in new[] { ("2", "5"), ("3", "8"), ("3", "7") })
+            {
+                User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), at);
+                User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), from);
+                User.Click(Part<Button>(days, "btnAddRow"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                if (from == "8")
+                {
+                    Assert.Equal(RENVAREXMessages.MoreThenLsnNum + "12", Alert());
+                    UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
+                }
+            }
+            UiThread.Run(() => Assert.Equal(2, Part<myDataGrid>(days, "dg1").ItemsSource.Cast<object>().Count()));
+
+            // OK hands the days to the card, which asks before another level drops them.
+            User.Click(Part<Button>(days, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(Pages<pgEduClsPaymentDays>(card.FloatingWinHst));
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel1").SelectedValue = 20m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Part<ComboBox>(card, "cmbCrsLevel2").SelectedValue = 21m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.ChangCourses, Alert());
+        }
+
+        [Fact]
+        public void AStudentRegisteredFromTheClassInformationWithAnExtraFeeIsSavedOnlyWithHisName()
+        {
+            pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes information");
+            myDataGrid classes = Part<myDataGrid>(search, "dg1");
+            UiThread.Run(() => classes.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(classes).Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgClassesInformation information = Pages<pgClassesInformation>(search.FloatingWinHst).Single();
+            User.Click(Part<Button>(information, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduStudentsRegistration registration = Pages<pgEduStudentsRegistration>(search.FloatingWinHst).Single();
+            UiThread.Run(() => Assert.Equal(("1", "120.000"), (Part<TextBox>(registration, "txtStdRgstrNum").Text, Part<TextBox>(registration, "txtStdRgstrTotal").Text)));
+
+            // Without a student nothing is sent; the books ticked and the student picked make the total 135.
+            User.Click(Part<Button>(registration, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(registration, "validationSummary").HasDisplayedErrors));
+            myDataGrid fees = Part<myDataGrid>(registration, "dg1");
+            UiThread.Run(() => { fees.SelectedIndex = 0; fees.CurrentColumn = fees.Columns[0]; });
+            User.Press(fees);
+            User.Click(Part<Button>(registration, "btnSarchStdNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(("سعيد خالد", "15.000", "135.000"), (Part<TextBox>(registration, "txtStdNameA").Text,
+                Part<TextBox>(registration, "txtStdRgstrExtraFeesTotal").Text, Part<TextBox>(registration, "txtStdRgstrTotal").Text)));
+            User.Click(Part<Button>(registration, "btnOK"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Null(Alert());
-            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysAt"), "3");
-            User.Type(Part<TextBox>(days, "sp1txtClsPayDaysFrom"), "8");
-            User.Click(Part<Button>(days, "btnAddRow"));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Equal(RENVAREXMessages.MoreThenLsnNum + "12", Alert());
-            UiThread.Run(() => Assert.Single(Part<myDataGrid>(days, "dg1").ItemsSource.Cast<object>()));
+            Assert.Empty(Pages<pgEduStudentsRegistration>(search.FloatingWinHst));
         }
 
         [Fact]
