@@ -223,27 +223,66 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void TheBrothersDiscountTakesItsCensusList()
+        public void ABrothersDiscountRowTakesItsCourseAndCensusAndIsSaved()
         {
             pgEduCoursesBrothersDiscount discount = Open<pgEduCoursesBrothersDiscount>("Courses brothers discount");
-            UiThread.Run(() =>
-            {
-                ComboBox census = Part<ComboBox>(discount, "sp1CmbComIdBrthrCensus");
-                Assert.Equal(new[] { "Two brothers", "Three brothers" }, census.Items.Cast<ListOfCombo>().Select(c => c.NameE));
-                Assert.Equal(0, census.SelectedIndex);
-            });
+            myDataGrid grid = Part<myDataGrid>(discount, "dg1");
+            ComboBox census = Part<ComboBox>(discount, "sp1CmbComIdBrthrCensus");
+            UiThread.Run(() => Assert.Equal(new[] { "Two brothers", "Three brothers" }, census.Items.Cast<ListOfCombo>().Select(c => c.NameE)));
+
+            // Without its course and total no row goes in.
+            User.Click(Part<Button>(discount, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(discount, "validationSummary").HasDisplayedErrors));
+            Assert.Null(UiThread.Run(() => grid.ItemsSource));
+
+            // The course its search finds (EDU_COURSES#ALL, course 11), three brothers and 10 off make a row; Save sends it and empties the grid.
+            User.Click(Part<Button>(discount, "sp1btnSrchCrsNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => census.SelectedIndex = 1);
+            User.Type(Part<TextBox>(discount, "sp1txtBrthrDisTotal"), "10");
+            User.Click(Part<Button>(discount, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(new[] { "11 Level one 2 10" }, grid.ItemsSource.Cast<BrthrDis_Crs>()
+                .Select(r => r.Crs_Id + " " + r.Crs_Name_A + " " + r.Com_Id_Brthr_Census + " " + r.Brthr_Dis_Total)));
+            User.Click(Part<Button>(discount, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            Assert.Empty(UiThread.Run(() => grid.ItemsSource.Cast<object>().ToList()));
         }
 
         [Fact]
-        public void TheInstalmentDetailsBuildTheirGridFromTheSearchColumns()
+        public void AStudentsInstalmentsAreListedWithTheirDebtAndTakeADiscountNoHigherThanTheInstalment()
         {
             pgEduInstalmentD instalments = Open<pgEduInstalmentD>("Instalment details");
+            // Student 21's account (120131, the second row of ACC_SUB#ACC_DEBIT): his two instalments of class 42 and their debt.
+            User.Click(Part<Button>(instalments, "btnAccNumSearch"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            RENVAREX.Silverlight.Search.SearchLargeData search = UiThread.Run(() => instalments.FloatingWinHst.Windows.SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            UiThread.Run(() => Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 1);
+            User.Click(Part<Button>(search, "OKButton"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = Part<myDataGrid>(instalments, "dg1");
             UiThread.Run(() =>
             {
-                myDataGrid grid = Part<myDataGrid>(instalments, "dg1");
-                Assert.NotNull(Tools.GetColFromColName(grid, "EDU_INST_D_DATE"));
-                Assert.Empty(grid.ItemsSource.Cast<object>());
+                Assert.Equal(("Saeed Khaled", "120.000"), (Part<TextBox>(instalments, "txtAccNameA").Text, Part<TextBox>(instalments, "txtDebt").Text));
+                Assert.Equal(new[] { "81 60", "82 60" }, grid.ItemsSource.Cast<RowDic>().Select(r => r["EDU_INST_D_ID"] + " " + r["EDU_INST_D_VALUE"]));
+                grid.SelectedIndex = 0;
             });
+
+            // The first instalment's discount: 70 passes its 60 and is refused; 10 is saved.
+            User.Click(User.FindAll<Button>(grid, b => (string)b.Content == "%").First());
+            UiThread.Run(() => Assert.Equal("0.000", Part<TextBox>(instalments, "txtEduInstDInstDis").Text));
+            User.Type(Part<TextBox>(instalments, "txtEduInstDInstDis"), "70");
+            User.Click(Part<Button>(instalments, "btnEduInstDInstDis"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.MoreThanInstValue, Alert());
+            UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
+            User.Type(Part<TextBox>(instalments, "txtEduInstDInstDis"), "10");
+            User.Click(Part<Button>(instalments, "btnEduInstDInstDis"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            UiThread.Run(() => Assert.Equal(("", false), (Part<TextBox>(instalments, "txtEduInstDInstDis").Text, Part<BusyIndicator>(instalments, "MybusyIndicator").IsBusy)));
         }
 
         [Fact]
@@ -274,12 +313,25 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void AMoveWithoutBothStudentsIsRefused()
+        public void AStudentIsMovedOnlyWithBothStudentsPicked()
         {
             pgMoveFromStdToOtherStd move = Open<pgMoveFromStdToOtherStd>("Move from student to other student");
             User.Click(Part<Button>(move, "btnSave"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log);
+
+            // Both students picked from their searches (EDU_STUDENTS#ALL, student 21): the move is sent and accepted.
+            User.Click(Part<Button>(move, "btnSearchStdNameFrom"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(move, "btnSearchStdNameTo"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(("21", "21"), (Part<TextBox>(move, "dsptxtStdNumFrom").Text, Part<TextBox>(move, "dsptxtStdNumTo").Text)));
+            int shown = ShownMessages.Log.Count;
+            User.Click(Part<Button>(move, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(shown, ShownMessages.Log.Count);
+            Assert.Null(Alert());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(move, "MybusyIndicator").IsBusy));
         }
 
         [Fact]
