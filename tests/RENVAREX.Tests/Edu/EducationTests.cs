@@ -118,7 +118,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void ANewClassNarrowsItsLevelsToTheChosenCourseAndTakesEachDayOnce()
+        public void ANewClassFilledFromItsCourseSearchesAndLessonsIsSavedAndItsSaveTurnsToOK()
         {
             pgEduClasses card = Open<pgEduClasses>("Classes");
             ComboBox level1 = Part<ComboBox>(card, "cmbCrsLevel1"), level2 = Part<ComboBox>(card, "cmbCrsLevel2");
@@ -126,51 +126,102 @@ namespace RENVAREX.Tests.Edu
             {
                 Assert.Equal("1", Part<TextBox>(card, "txtClsNum").Text);
                 Assert.Equal(new[] { -1m, 11m, 21m }, level2.Items.Cast<ListOfCombo>().Select(c => c.Id.Value));
-                level1.SelectedValue = 10m;
+                level1.SelectedValue = 20m;
             });
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            UiThread.Run(() => Assert.Equal(new[] { -1m, 11m }, level2.Items.Cast<ListOfCombo>().Select(c => c.Id.Value)));
-
-            // A lesson on Saturday goes into the grid; a second one on the same day is refused.
-            UiThread.Run(() => Part<TimePicker>(card, "sp1tmpLsnTime").Value = DateTime.Today.AddHours(16));
-            User.Click(Part<Button>(card, "btnAddRow"));
+            UiThread.Run(() => Assert.Equal(new[] { -1m, 21m }, level2.Items.Cast<ListOfCombo>().Select(c => c.Id.Value)));
+            UiThread.Run(() => level2.SelectedValue = 21m);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            UiThread.Run(() => Assert.Equal(new[] { "16:00" }, Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>().Select(l => l.Lsn_Time)));
-            Assert.Null(Alert());
-
-            UiThread.Run(() => Part<TimePicker>(card, "sp1tmpLsnTime").Value = DateTime.Today.AddHours(18));
-            User.Click(Part<Button>(card, "btnAddRow"));
+            User.Click(Part<Button>(card, "btnSearchMainClsNameA"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // It starts on a Saturday; a lesson on Saturday goes into the grid, a second one on the same day is refused.
+            UiThread.Run(() => Part<DatePicker>(card, "dtpClsStartDate").SelectedDate = new DateTime(2026, 1, 3));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (int hour in new[] { 16, 18 })
+            {
+                UiThread.Run(() => Part<TimePicker>(card, "sp1tmpLsnTime").Value = DateTime.Today.AddHours(hour));
+                User.Click(Part<Button>(card, "btnAddRow"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
             Assert.Equal(RENVAREXMessages.MultipleDay, Alert());
-            UiThread.Run(() => Assert.Single(Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>()));
-        }
+            UiThread.Run(() =>
+            {
+                Assert.Equal(new[] { "16:00" }, Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>().Select(l => l.Lsn_Time));
+                User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close();
+            });
 
-        [Fact]
-        public void ANewClassTakesItsMainClassLocationAndTeacherFromTheirSearches()
-        {
-            pgEduClasses card = Open<pgEduClasses>("Classes");
-            foreach (string button in new[] { "btnSearchMainClsNameA", "btnSarchLctnNameA", "btnSarchTchrNameA" })
+            // Without its location and teacher the class is refused.
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            foreach (string button in new[] { "btnSarchLctnNameA", "btnSarchTchrNameA" })
             {
                 User.Click(Part<Button>(card, button));
                 Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             }
             UiThread.Run(() => Assert.Equal(new[] { "الصف أ", "المركز", "سامي خليل" }, new[] { "txtMainClsNameA", "txtLctnNameA", "txtTchrNameA" }.Select(n => Part<TextBox>(card, n).Text)));
+
+            // The level's accounts and payment days came with it; asked about the teacher's empty accounts, Yes saves the class.
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.ValidationAccTchr, Alert());
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            UiThread.Run(() => Assert.Equal("موافق", Part<TextBlock>(card, "btlOK").Text));
         }
 
         [Fact]
-        public void ThePresenceTakesTheClassItsSearchFinds()
+        public void ThePresenceOfTheClassItsSearchFindsIsTickedAndSaved()
         {
             pgEduClassesPresence presence = Open<pgEduClassesPresence>("Classes presence");
             User.Click(Part<Button>(presence, "btnSearch"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() => Assert.Equal(("الصف أ", "المستوى الأول"), (Part<TextBox>(presence, "txtMainClsNameA").Text, Part<TextBox>(presence, "txtCrsLevel2").Text)));
+            User.Click(Part<Button>(presence, "btnGet"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The student was there on the 7th; ticking the 14th marks him present, and Save reloads the students.
+            DataGrid grid = Part<DataGrid>(presence, "dg1");
+            IEnumerable<Dictionary<string, string>> loaded = UiThread.Run(() =>
+            {
+                Assert.Equal(new[] { "الاسم", "STD_ID", "2024/09/07", "2024/09/14" }, grid.Columns.Select(c => (string)c.Header));
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns[3];
+                return (IEnumerable<Dictionary<string, string>>)grid.ItemsSource;
+            });
+            User.Press(grid);
+            UiThread.Run(() => Assert.Equal(("1", "1"), (loaded.Single()["4201"], loaded.Single()["4202"])));
+            User.Click(Part<Button>(presence, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            UiThread.Run(() => Assert.NotSame(loaded, grid.ItemsSource));
         }
 
         [Fact]
-        public void TheCoursesScreenListsTheCourses()
+        public void TheCoursesScreenListsTheCoursesAndANewMainCourseSavedByItsNameJoinsTheTree()
         {
             pgEduCourses courses = Open<pgEduCourses>("Cours search");
             UiThread.Run(() => Assert.Equal(new[] { "Level one" }, Part<myDataGrid>(courses, "dataGrid1").ItemsSource.Cast<RowDic>().Select(r => (string)r["CRS_NAME_E"])));
+            User.Click(Part<Button>(courses, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(Part<TextBox>(courses, "txtCrsNum"), "3");
+            User.Click(Part<Button>(courses, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(UiThread.Run(() => Part<ValidationSummary>(courses, "validationSummary").HasDisplayedErrors));
+
+            // Its own number as the main number makes it a main course, named as the course; saved, it is a node of the tree and the card locks.
+            User.Type(Part<TextBox>(courses, "txtCrsNameA"), "الرياضيات");
+            User.Type(Part<TextBox>(courses, "txtCrsMainNum"), "3");
+            User.Click(Part<Button>(courses, "btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal("الرياضيات", Part<TextBox>(courses, "txtCrsMainNameA").Text);
+                Assert.Equal(new[] { "3.الرياضيات" }, Part<TreeView>(courses, "treeView1").Items.Cast<TreeViewItem>().Select(i => (string)i.Header));
+                Assert.False(Part<TextBox>(courses, "txtCrsNum").IsEnabled);
+            });
         }
 
         [Fact]
