@@ -302,9 +302,14 @@ namespace RENVAREX.Silverlight.Edu
            
             FloatingWindow1 _FloatingWindow = new FloatingWindow1();
             SearchLargeData _Search=null;
+            // The search builds its box and grid from these columns, and the close handler reads ACC_ID, ACC_NUM and the name.
+            List<SearchColumnInfo> lstCol = new List<SearchColumnInfo>();
+            lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_ID", ColWidth = 0 });
+            lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NUM", ColNameE = "ACC_NUM", ColHeaderA = "الرقم", ColHeaderE = "No", ColWidth = 100 });
+            lstCol.Add(new SearchColumnInfo { ColNameA = "ACC_NAME_A", ColNameE = "ACC_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200 });
             if (vType.ToUpper() == "Name".ToUpper())
             {
-                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", null);
+                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NAME_A@الاسم", "ACC_NAME_E@Name", SearchMode.Text, "ACC_ID", lstCol);
                 if (vIsEmpty == false)
                 {
                     _Search.SearchValue = sp1txtAccName.Text.Trim();
@@ -313,7 +318,7 @@ namespace RENVAREX.Silverlight.Edu
             }
             else if (vType.ToUpper() == "Num".ToUpper())
             {
-                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", null);
+                _Search = new SearchLargeData("ACC_SUB", "ALL", "ACC_NUM@الرقم", "ACC_NUM@No", SearchMode.Text, "ACC_ID", lstCol);
                 if (vIsEmpty == false)
                 {
                     _Search.SearchValue = sp1txtAccNum.Text.Trim();

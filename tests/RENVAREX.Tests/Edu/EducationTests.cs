@@ -225,6 +225,52 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void ALevelUnderTheCourseFoundByItsNumberIsSavedWithItsAccountOncePaymentDaysMakeUpItsLessons()
+        {
+            pgEduCourses courses = Open<pgEduCourses>("Cours search");
+            User.Click(Part<Button>(courses, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(Part<TextBox>(courses, "txtCrsNum"), "12");
+            User.Type(Part<TextBox>(courses, "txtCrsNameA"), "المستوى الثاني");
+            User.Type(Part<TextBox>(courses, "txtCrsMainNum"), "10");
+            User.Click(Part<RadioButton>(courses, "rdbCrsMainFlagS"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal("English", Part<TextBox>(courses, "txtCrsMainNameA").Text));
+            User.Type(Part<TextBox>(courses, "txtCrsNumOfLsn"), "10");
+
+            // The accounts dialog: account 4101 found by its number takes the whole 100%.
+            User.Click(Part<Button>(courses, "btnCoursesAcc"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduClassesAcc accounts = Pages<pgEduClassesAcc>(courses.FloatingWinHst).Single();
+            User.Type(Part<TextBox>(accounts, "sp1txtAccNum"), "4101");
+            User.Type(Part<TextBox>(accounts, "sp1txtClsAccPercentage"), "100");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            foreach (string button in new[] { "btnAddRow", "btnOK" })
+            {
+                User.Click(Part<Button>(accounts, button));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            Assert.Empty(Pages<pgEduClassesAcc>(courses.FloatingWinHst));
+
+            // Payment days for 6 of the 10 lessons are refused; 4 more make them up, and the level is saved and the card locked.
+            foreach ((string at, string from) in new[] { ("1", "6"), ("2", "4") })
+            {
+                User.Type(Part<TextBox>(courses, "sp2txtPayDaysAt"), at);
+                User.Type(Part<TextBox>(courses, "sp2txtPayDaysFrom"), from);
+                User.Click(Part<Button>(courses, "btnAddRow2"));
+                User.Click(Part<Button>(courses, "btnSave"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                if (from == "6")
+                {
+                    Assert.Equal(RENVAREXMessages.LessThenLsnNum + "10", Alert());
+                    UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
+                }
+            }
+            Assert.Null(Alert());
+            UiThread.Run(() => Assert.Equal((false, true), (Part<TextBox>(courses, "txtCrsNum").IsEnabled, Part<Button>(courses, "btnNew").IsEnabled)));
+        }
+
+        [Fact]
         public void ANewStudentWithNoAccountMadeIsWarnedGetsTheFirstNumberAndIsSavedWithItsNames()
         {
             pgEduStudentsInformations card = Open<pgEduStudentsInformations>("Students informations");
