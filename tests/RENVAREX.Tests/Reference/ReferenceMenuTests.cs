@@ -58,6 +58,7 @@ namespace RENVAREX.Tests.Reference
         [InlineData("Rate", "pgRate")]
         [InlineData("Carderence", "pgReferenceCards")]
         [InlineData("Reference cards search", "pgReferenceCardsSearch")]
+        [InlineData("Sales man cards search", "pgSalesManCardsSearch")]
         [InlineData("Sales man completed visits", "pgSalesManCompletedVisits")]
         [InlineData("Sales man trans accs", "pgSalesManTransAccs")]
         [InlineData("Sales man weekly visits", "pgSalesManWeeklyVisits")]
