@@ -26,22 +26,13 @@ namespace RENVAREX.Tests.Mnt
             return UiThread.Run(() => MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["ACC_NAME_E"]).ToArray());
         }
 
-        private static Button Cell(myDataGrid grid, string column)
-        {
-            return UiThread.Run(() =>
-            {
-                grid.SelectedIndex = 0;
-                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
-            });
-        }
-
         [Fact]
         public void TheVisitsToConfirmAreListedAndARowOpensItsAccountsStatement()
         {
             pgMntConfirm page = MntMenu.Open<pgMntConfirm>("Confirm");
             Assert.Equal(new[] { "Al Noor Co." }, Accounts(page));
 
-            User.Click(Cell(MntMenu.Part<myDataGrid>(page, "dg1"), "dg1btnSOAccDGHeader"));
+            User.Click(MntMenu.Cell(MntMenu.Part<myDataGrid>(page, "dg1"), "dg1btnSOAccDGHeader"));
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             pgRepStatementOfDetailAccounts report = UiThread.Run(() => (pgRepStatementOfDetailAccounts)((FloatingWindow1)page.FloatingWinHst.Windows.Last()).rootGrid.Children.Single());
             Assert.Equal("120101", UiThread.Run(() => MntMenu.Part<TextBox>(report, "dsptxtAccNumFrom").Text));
@@ -110,13 +101,13 @@ namespace RENVAREX.Tests.Mnt
 
             // The visit's details button shows its payments (pgMntPaymentDetails, GetAllDMntPaymentDetails for visit 31);
             // its print button posts the maintenance card's report.
-            User.Click(Cell(grid, "dg1btnCreateClassDGHeader"));
+            User.Click(MntMenu.Cell(grid, "dg1btnCreateClassDGHeader"));
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             pgMntPaymentDetails details = User.OpenChildWindows().OfType<pgMntPaymentDetails>().Single();
             UiThread.Run(() => Assert.Equal(new[] { 15.0 }, MntMenu.Part<myDataGrid>(details, "dg1").ItemsSource.Cast<MntPayment_AccVoucher>().Select(p => p.Mnt_Pay_Payment.Value)));
             UiThread.Run(() => details.Close());
             ShownMessages.Clear();
-            User.Click(Cell(grid, "dg1btnPrintDGHeader"));
+            User.Click(MntMenu.Cell(grid, "dg1btnPrintDGHeader"));
             Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
             Assert.Contains("&RepScreen=pgMaintenancePrint&IsToExcel=0&MntIds=3,&", ShownMessages.Log.Single(m => m.StartsWith("Page: submit")));
         }

@@ -33,5 +33,15 @@ namespace RENVAREX.Tests.Mnt
         {
             return UiThread.Run(() => (T)((FrameworkElement)page).FindName(name));
         }
+
+        /// <summary>The button of that column in the grid's first row, the row selected.</summary>
+        public static Button Cell(myDataGrid grid, string column)
+        {
+            return UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
+            });
+        }
     }
 }

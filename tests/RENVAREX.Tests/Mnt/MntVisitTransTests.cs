@@ -9,6 +9,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using SilverlightStandIn;
+using RENVAREX.Tests.Law;
 using Xunit;
 
 namespace RENVAREX.Tests.Mnt
@@ -34,11 +35,6 @@ namespace RENVAREX.Tests.Mnt
             });
         }
 
-        private static string[] Shown()
-        {
-            return UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => m.Message).ToArray());
-        }
-
         private static void Click(Button button)
         {
             User.Click(button);
@@ -51,12 +47,12 @@ namespace RENVAREX.Tests.Mnt
             pgMntVisitTrans page = MntMenu.Open<pgMntVisitTrans>("Visit trans");
             ComboBox main = MntMenu.Part<ComboBox>(page, "cmbAccMain");
             UiThread.Run(() => main.SelectedIndex = -1);
-            Click(MntMenu.Part<Button>(page, "btnTransAllAcc"));
-            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية" }, Shown());
+            LawFamilyMenu.Click(page, "btnTransAllAcc");
+            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية" }, LawFamilyMenu.Messages());
 
             UiThread.Run(() => main.SelectedIndex = 0);
-            Click(MntMenu.Part<Button>(page, "btnTransAllAcc"));
-            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية", "تم تخزين الحساب وتحديث الفواتير" }, Shown());
+            LawFamilyMenu.Click(page, "btnTransAllAcc");
+            Assert.Equal(new[] { "يجب اختيار حساب من الحسابات الرئيسية", "تم تخزين الحساب وتحديث الفواتير" }, LawFamilyMenu.Messages());
         }
 
         [Fact]
@@ -64,19 +60,14 @@ namespace RENVAREX.Tests.Mnt
         {
             pgMntVisitTrans page = MntMenu.Open<pgMntVisitTrans>("Visit trans");
             myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg5");
-            Func<string, Button> rowButton = column => UiThread.Run(() =>
-            {
-                grid.SelectedIndex = 0;
-                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
-            });
-            Click(rowButton("dg5btnSearchDGHeader"));
+            Click(MntMenu.Cell(grid, "dg5btnSearchDGHeader"));
             AccAccountsXc card = UiThread.Run(() => (AccAccountsXc)grid.SelectedItem);
             Assert.Equal(("120101", "شركة النور"), UiThread.Run(() => (card.Acc_Xc_Num_2, card.Acc_Xc_Name_A_2)));
 
             // Linked to an account, the card needs no main account.
             UiThread.Run(() => MntMenu.Part<ComboBox>(page, "cmbAccMain").SelectedIndex = -1);
-            Click(rowButton("dg5btnTransAccDGHeader"));
-            Assert.Equal(new[] { "تم تخزين الحساب وتحديث الفواتير" }, Shown());
+            Click(MntMenu.Cell(grid, "dg5btnTransAccDGHeader"));
+            Assert.Equal(new[] { "تم تخزين الحساب وتحديث الفواتير" }, LawFamilyMenu.Messages());
         }
     }
 }
