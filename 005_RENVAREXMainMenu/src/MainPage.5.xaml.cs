@@ -415,6 +415,8 @@ namespace RENVAREX.MainMenu
                         window1.rootGrid.Children.Add(pg1);
                         pg1.FloatingWindowHosted = window1;
                         pg1.FloatingWinHst = host;
+                        // Save and Delete raise it unchecked before the card closes its window; the menu has no list to refresh.
+                        pg1.SubmitClicked += delegate(object s, System.EventArgs a) { };
                         ShowMnuWindow(window1, vScreenName, 920, 600);
                     }
                     break;

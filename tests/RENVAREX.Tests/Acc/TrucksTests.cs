@@ -1,10 +1,13 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Utilities;
+using RENVAREX.Tests.Law;
 using SilverlightStandIn;
 using Xunit;
 
@@ -39,6 +42,66 @@ namespace RENVAREX.Tests.Acc
             {
                 Assert.Equal("7", AccountingMenu.Find<TextBox>(card, "txtTrckId").Text);
                 Assert.False(window.IsOpen);
+            });
+        }
+
+        [Fact]
+        public void ANewTrucksFirstPaymentOf25SavesTheTruckThenTheLineWhichWantsItsReceiptBeforeOK()
+        {
+            pgTrucks card = AccountingMenu.Open<pgTrucks>("Trucks");
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtTrckNum"), "4471");
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtAccNum"), "2101");
+            User.Type(AccountingMenu.Find<TextBox>(card, "sp1txtTrkPayPayment"), "15");
+            AccountingMenu.Click(card, "btnAddRow1");
+            Assert.Equal(new[] { RENVAREXMessages.EmptyFirstPay }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().Single().Close());
+
+            // The truck is saved first (7), then its line: svcTrucks SaveD answers the payment as JSON.
+            User.Type(AccountingMenu.Find<TextBox>(card, "sp1txtTrkPayPayment"), "25");
+            AccountingMenu.Click(card, "btnAddRow1");
+            Assert.Equal(new[] { "11 1 7" }, UiThread.Run(() => ((System.Collections.IEnumerable)AccountingMenu.Find<myDataGrid>(card, "dg1").ItemsSource).Cast<TrucksPayment_Vchr>().Select(p => p.Trk_Pay_Id + " " + p.Trk_Pay_Num + " " + p.Trck_Id).ToArray()));
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(card, "MybusyIndicator").IsBusy));
+            AccountingMenu.Click(card, "btnOK");
+            Assert.Equal(new[] { RENVAREXMessages.QuEmptyVchr }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
+        public void ATruckSavedOrDeletedFromTheMenuClosesItsWindow()
+        {
+            pgTrucks card = AccountingMenu.Open<pgTrucks>("Trucks");
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)card.FloatingWinHst.Windows.Single());
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtTrckNum"), "4471");
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtAccNum"), "2101");
+            AccountingMenu.Click(card, "btnOK");
+            Assert.False(UiThread.Run(() => window.IsOpen));
+
+            card = AccountingMenu.Open<pgTrucks>("Trucks");
+            window = UiThread.Run(() => (FloatingWindow1)card.FloatingWinHst.Windows.Single());
+            AccountingMenu.Click(card, "btnDelete");
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(UiThread.Run(() => window.IsOpen));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void TheTrucksSearchListsTruck7AndItsEditOpensItWithItsAccount()
+        {
+            pgTrucksSearch search = AccountingMenu.Open<pgTrucksSearch>("Trucks search");
+            myDataGrid rows = AccountingMenu.Find<myDataGrid>(search, "dg1");
+            // QUEUE#TRUCKS lists the truck; its Edit loads it by its id (svcTrucks GetGenTrucks_AccFromTrckId).
+            Button edit = UiThread.Run(() =>
+            {
+                rows.SelectedIndex = 0;
+                return (Button)rows.Columns.OfType<DataGridTemplateColumn>().First().GetCellContent(rows.SelectedItem);
+            });
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgTrucks card = User.FindAll<pgTrucks>(UiThread.Run(() => (FloatingWindow1)search.FloatingWinHst.Windows.Last())).Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("7 4471 4101 Clearance revenue", string.Join(" ", new[] { "txtTrckId", "txtTrckNum", "txtAccNum", "txtAccName" }.Select(n => AccountingMenu.Find<TextBox>(card, n).Text)));
+                Assert.Equal("Dyna", ((ListOfCombo)AccountingMenu.Find<ComboBox>(card, "cmbComIdTruckType").SelectedItem).NameE);
             });
         }
     }
