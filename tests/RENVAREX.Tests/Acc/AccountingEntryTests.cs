@@ -22,9 +22,10 @@ namespace RENVAREX.Tests.Acc
             foreach (string mode in new[] { "Receipts", "Payments" })
             {
                 pgReceipts voucher = AccountingMenu.Open<pgReceipts>(mode);
-                // svcReceipts' FillComboes: the cash and bank accounts, the cheque state of the mode (7 for payments).
+                // svcReceipts' FillComboes for the mode: its voucher type, the cash and bank accounts, the cheque state of the mode (7 for payments).
                 UiThread.Run(() =>
                 {
+                    Assert.Equal(mode.TrimEnd('s'), ((ListOfCombo)AccountingMenu.Find<ComboBox>(voucher, "cmbVchrType").SelectedItem).NameE);
                     Assert.Equal("Cash box", ((ListOfCombo)AccountingMenu.Find<ComboBox>(voucher, "cmbAccId").SelectedItem).NameE);
                     Assert.Equal("Bank", ((ListOfCombo)AccountingMenu.Find<ComboBox>(voucher, "cmbAccId2").SelectedItem).NameE);
                     Assert.Equal(mode == "Payments" ? 7m : 1m, AccountingMenu.Find<ComboBox>(voucher, "sp2cmbChqStatesName").SelectedValue);
