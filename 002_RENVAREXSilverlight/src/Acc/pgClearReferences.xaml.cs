@@ -856,7 +856,7 @@ namespace RENVAREX.Silverlight.Acc
                         MybusyIndicator.IsBusy = true;
                         svcClearReferencesClient vsvcClearReferencesClient = HitWcfFactory.Create<svcClearReferencesClient>();
                         vsvcClearReferencesClient.GetGenGoodsDetailsFromClrRefIdCompleted += new EventHandler<GetGenGoodsDetailsFromClrRefIdCompletedEventArgs>(GetGenGoodsDetailsFromClrRefId_Completed);
-                        vsvcClearReferencesClient.GetGenGoodsDetailsFromClrRefIdAsync(Tools.Nvl(_ClrRefAccountsOne.Clr_Ref_Id, 0m));
+                        vsvcClearReferencesClient.GetGenGoodsDetailsFromClrRefIdAsync(Tools.Nvl(_ClrRefId, 0m));
                     }
                     EnableBtnFields(false);
                 }
@@ -1520,7 +1520,7 @@ namespace RENVAREX.Silverlight.Acc
             StringBuilder urlRequest = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             urlRequest.AppendFormat("{0}={1}&", "RepScreen", "pgClearBills");
             urlRequest.AppendFormat("{0}={1}&", "IsToExcel", "false");
-            urlRequest.AppendFormat("{0}={1}&", "RefId", Tools.Nvl(_ClrRefAccountsOne.Clr_Ref_Id, 0m));
+            urlRequest.AppendFormat("{0}={1}&", "RefId", Tools.Nvl(_ClrRefId, 0m));
             urlRequest.Remove(urlRequest.Length - 1, 1);
             
             HtmlElement form = doc.CreateElement("form");

@@ -294,7 +294,13 @@ namespace RENVAREX.Tests.Acc
             User.Click(view);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)history.FloatingWinHst.Windows.Last());
-            Assert.Single(User.FindAll<pgVouchers>(window));
+            // The version chosen (history 10: GetHistoryVchr, GetHistoryVchrD) shows its number and lines.
+            pgVouchers voucher = User.FindAll<pgVouchers>(window).Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("205", AccountingMenu.Find<TextBox>(voucher, "txtVchrNum").Text);
+                Assert.Equal(new[] { "5101 250/0", "11 0/250" }, ((System.Collections.IEnumerable)AccountingMenu.Find<myDataGrid>(voucher, "dg1").ItemsSource).Cast<VouchersD_Cheques>().Select(l => l.Acc_Num + " " + l.Vchrd_Debit + "/" + l.Vchrd_Credit));
+            });
         }
     }
 }

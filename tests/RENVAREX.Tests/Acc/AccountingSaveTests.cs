@@ -7,6 +7,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
@@ -162,11 +163,25 @@ namespace RENVAREX.Tests.Acc
             // The account search's number column is a FullText one (ACC_SUB#ALL).
             TypeThenLeave(page, "sp1txtACC_NUM", "4101", "sp1txtVCHRD_DEBIT");
             Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "sp1txtACC_NAME").Text));
-            UiThread.Run(() => AccountingMenu.Find<ComboBox>(page, "sp1cmbCUR_NAME").SelectedIndex = 0);
+            // The line keeps the default currency (0, svcVouchers FillComboes' local currency).
             TypeThenLeave(page, "sp1txtVCHRD_DEBIT", "100", "sp1txtVCHRD_NOTE");
             AccountingMenu.Click(page, "btnAddRow");
-            Assert.Equal(100d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtTotalDebit").Text));
+            Func<string> total = () => UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtTotalDebit").Text);
+            Assert.Equal(100d.ToString(CommonValues.DigitFormat), total());
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+
+            // Its row's delete, answered Yes, is deleted by svcVouchers (key 1 = 1) and leaves the totals.
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(page, "dg1");
+            Button delete = UiThread.Run(() =>
+            {
+                lines.SelectedIndex = 0;
+                return (Button)lines.Columns.OfType<DataGridTemplateColumn>().First().GetCellContent(lines.SelectedItem);
+            });
+            User.Click(delete);
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(0d.ToString(CommonValues.DigitFormat), total());
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(page, "MybusyIndicator").IsBusy));
         }
 
         [Fact]
@@ -198,6 +213,75 @@ namespace RENVAREX.Tests.Acc
             AccountingMenu.Click(page, "btnSave");
             Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(page, "btnSave").IsEnabled));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is MessageBoxPopUp || w.GetType().Name == "ErrorWindow");
+            // Reloaded by the id saved (2), the line keeps its 250; Print posts the expense's voucher.
+            Assert.Equal(new[] { "21 250" }, Rows<AccExpd_Acc>(lines, l => l.Acc_Expd_Id + " " + l.Acc_Expd_Amount));
+            AccountingMenu.Click(page, "btnPrint");
+            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=pgVouchersALL&lstVchrIds=8 target=_blank", ShownMessages.Log.Last());
+        }
+
+        [Fact]
+        public void ANewClearReferenceWithoutItsNumberIsRefusedThenSavesAndPrintsUnderItsNewId()
+        {
+            pgClearReferences page = AccountingMenu.Open<pgClearReferences>("Clear references");
+            AccountingMenu.Click(page, "btnNew");
+            TypeThenLeave(page, "txtAccNum", "4101", "txtClrRefDecNum");
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtAccNameA").Text));
+            AccountingMenu.Click(page, "btnSave");
+            UiThread.Run(() => Assert.Contains(AccountingMenu.Find<ValidationSummary>(page, "validationSummary").DisplayedErrors, i => i.Sources.Any(c => c.Control.Name == "txtClrRefNum")));
+
+            // Saved, svcClearReferences answers the new reference's id (2), which Print posts.
+            TypeThenLeave(page, "txtClrRefNum", "2026-7", "txtClrRefDecNum");
+            AccountingMenu.Click(page, "btnSave");
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<Button>(page, "btnSave").IsEnabled));
+            AccountingMenu.Click(page, "btnPrint");
+            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=pgClearBills&IsToExcel=false&RefId=2 target=_blank", ShownMessages.Log.Last());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void AChequeTickedInTheSearchIsCollectedIntoAVoucherThatOpensAndNoneTickedIsRefused()
+        {
+            pgChequesSearch search = AccountingMenu.Open<pgChequesSearch>("Cheques search");
+            AccountingMenu.Click(search, "btnCreateVoucher");
+            Assert.Equal(new[] { RENVAREXMessages.PleaseChooseAtLeastOneCheque }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().Single().Close());
+
+            // All statuses (CHQ#ALL) list the cheque received on receipt 1, ticked in its row.
+            UiThread.Run(() => AccountingMenu.Find<ComboBox>(search, "dspcmbAllOrLastChequesStatus").SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid rows = AccountingMenu.Find<myDataGrid>(search, "dg1");
+            User.Click(UiThread.Run(() => (CheckBox)rows.Columns.OfType<DataGridCheckBoxColumn>().Single().GetCellContent(((System.Collections.IEnumerable)rows.ItemsSource).Cast<object>().First())));
+            // The search gives the focus back to the list 200 ms after its reply; a user takes that long before the next click.
+            System.Threading.Thread.Sleep(400);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // svcChequesSearch CreateVoucher answers voucher 9001, which opens with its lines.
+            AccountingMenu.Click(search, "btnCreateVoucher");
+            pgVouchers voucher = User.FindAll<pgVouchers>(UiThread.Run(() => (FloatingWindow1)search.FloatingWinHst.Windows.Last())).Single();
+            Assert.Equal("206", UiThread.Run(() => AccountingMenu.Find<TextBox>(voucher, "txtVchrNum").Text));
+            Assert.Equal(new[] { "11 200", "4101 200" }, Rows<VouchersD_Cheques>(AccountingMenu.Find<myDataGrid>(voucher, "dg1"), l => l.Acc_Num + " " + (l.Vchrd_Debit + l.Vchrd_Credit)));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ABudgetsItemLineTakesTheItemsUnitAndPacketAndWithoutItsItemIsRefused()
+        {
+            pgBudget budget = AccountingMenu.Open<pgBudget>("Budget");
+            TypeThenLeave(budget, "txtCostCenterNum", "4", "txtCostCenterName");
+            AccountingMenu.Click(budget, "btnAddRow2");
+            UiThread.Run(() => Assert.Contains(AccountingMenu.Find<ValidationSummary>(budget, "validationSummary").DisplayedErrors, i => i.Sources.Any(c => c.Control.Name == "sp2txtItmNum")));
+
+            // Item 5 is found by its number (INV_ITEM#SUB); its units (svcInv GetItmUnits) give the packet.
+            TypeThenLeave(budget, "sp2txtItmNum", "5", "sp2txtBdgItmQuantity");
+            UiThread.Run(() =>
+            {
+                Assert.Equal("Aspirin", AccountingMenu.Find<TextBox>(budget, "sp2txtItmName").Text);
+                Assert.Equal("Piece", ((ListOfCombo)AccountingMenu.Find<ComboBox>(budget, "sp2cmbUnitId").SelectedItem).NameE);
+                Assert.Equal(1d.ToString(CommonValues.DigitFormat), AccountingMenu.Find<TextBox>(budget, "sp2txtItmUnitPacket").Text);
+            });
+            TypeThenLeave(budget, "sp2txtBdgItmQuantity", "10", "sp2txtItmName");
+            AccountingMenu.Click(budget, "btnAddRow2");
+            Assert.Equal(new[] { "5 1 1 10" }, Rows<AccBudget_Items>(AccountingMenu.Find<myDataGrid>(budget, "dg2"), l => l.Itm_Num + " " + l.Unit_Id + " " + l.Itm_Unit_Packet + " " + l.Bdg_Itm_Quantity));
         }
     }
 }
