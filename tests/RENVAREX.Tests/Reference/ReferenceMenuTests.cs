@@ -414,6 +414,11 @@ namespace RENVAREX.Tests.Reference
             var visit = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRoundPositions>().Single());
             Assert.Equal("00:25:30", visit.Time_Spent);
             Assert.Equal("2026-03-08 09:00", visit.Pos_Date_Time_In);
+            string shown = TreeText.Of(grid);
+            foreach (string cell in new[] { visit.Acc_Num, visit.Acc_Name_A, "2026-03-08 09:00", visit.Pos_Date_Time_Out, "00:25:30" })
+            {
+                Assert.Contains(cell, shown);
+            }
         }
 
         [Fact]
