@@ -227,7 +227,7 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void ApprovedListOpensForTheSignedInUserWithTheUserFixed()
+        public void ApprovedListOpensForTheSignedInUserWithTheUserFixedAndShowsTheVouchersTexts()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgApprovedList screen = Open<pgApprovedList>(page, "Approved list");
@@ -235,6 +235,11 @@ namespace RENVAREX.Tests.Setting
             Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser").IsEnabled));
             Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser2").IsEnabled));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+            string shown = TreeText.Of(Part<DataGrid>(screen, "dg1"));
+            foreach (string cell in new[] { "Sales invoice", "01/03/2026", "إيرادات التخليص", "100.000" })
+            {
+                Assert.Contains(cell, shown);
+            }
         }
 
         [Fact]
