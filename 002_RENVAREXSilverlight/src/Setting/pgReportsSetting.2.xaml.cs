@@ -336,10 +336,7 @@ namespace RENVAREX.Silverlight.Setting
               }
               else if (_Lng == RENVAREXLaneguage.English)
               {
-                  // The English branch passes "Img" while the Arabic branch passes
-                  // "Rep_Img_Reference". The first argument differs by language, so both branches
-                  // must be kept in step when the converter key changes.
-                  convSetReportsImages2 = new RepReportsImagesConverter("Img", "IdName", "NameE");
+                  convSetReportsImages2 = new RepReportsImagesConverter("Rep_Img_Reference", "IdName", "NameE");
               }
              convSetReportsImages2.ComboList = lstRepImgReference;
              dg3txtRepImgReference = Tools.GetColFromColName(this.dg3, "dg3txtRepImgReference") as DataGridTextColumn;

@@ -180,6 +180,32 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void AReportSettingEditedListsItsTablesColumnsAndTakesALineShownByItsTypeAndReferenceNames()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgReportsSetting screen = Open<pgReportsSetting>(page, "Report setting");
+            User.Click(Part<myButton>(screen, "btnEdit"));
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbRepSetTableName").SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "INV_NUM", "INV_DATE", "ACC_NAME_A" }, UiThread.Run(() => Part<ComboBox>(screen, "sp1cmbRepdSetColInDbE").Items.Cast<ListOfCombo>().Select(c => c.NameE).ToArray()));
+
+            foreach (var field in new[] { ("sp3txtRepImgX", "10"), ("sp3txtRepImgY", "20"), ("sp3txtRepImgLineXEnd", "500"), ("sp3txtRepImgLineYEnd", "20") })
+            {
+                User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+            }
+            User.Click(Part<myButton>(screen, "btnAddRow3"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            myDataGrid lines = Part<myDataGrid>(screen, "dg3");
+            RepReportsImages line = UiThread.Run(() => ((System.Collections.IEnumerable)lines.ItemsSource).Cast<RepReportsImages>().Single());
+            Assert.Equal(500d, line.Rep_Img_Line_X_End);
+            Assert.Contains("Drawn line", TreeText.Of(lines));
+            Assert.Contains("Whole page", TreeText.Of(lines));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "sp3txtRepImgX").Text));
+        }
+
+        [Fact]
         public void LoadFromExcelUploadsTheChosenFileAndUpdatesTheItemsSerialsReadFromIt()
         {
             MainPage page = MainMenuApp.Start("2", 30);
