@@ -306,21 +306,33 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void AWorkflowStageIsAddedWithTheZeroBudgetTheScreenPutsThere()
+        public void ANewWorkflowIsRefusedWithoutItsNameAndTypeThenItsStageIsSentUnderTheSavedWorkflow()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgWorkflow screen = Open<pgWorkflow>(page, "Workflow");
             User.Click(Part<Button>(screen, "btnNew"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            foreach (var field in new[] { ("txtWfNameA", "اعتماد"), ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", "مدير"), ("sp1txtWfdNameE", "Manager") })
+            foreach (var field in new[] { ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", "مدير"), ("sp1txtWfdNameE", "Manager") })
             {
                 User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
             }
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            ValidationSummary summary = Part<ValidationSummary>(screen, "validationSummary");
 
             User.Click(Part<Button>(screen, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(RENVAREX.RENVAREXMessages.NoType, UiThread.Run(() => summary.DisplayedErrors.Select(m => m.Message).ToList()));
+            Assert.Empty(UiThread.Run(() => (System.Collections.IEnumerable)grid.ItemsSource).Cast<object>());
 
-            Assert.Contains("Manager", TreeText.Of(Part<myDataGrid>(screen, "dg1")));
+            User.Type(Part<TextBox>(screen, "txtWfNameA"), "اعتماد المبيعات");
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbWfTableInfoId").SelectedIndex = 0);
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            WfWorkflowsD stage = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<WfWorkflowsD>().Single());
+            Assert.Equal(3m, stage.Wf_Id);
+            Assert.Contains("Manager", TreeText.Of(grid));
+            Assert.False(UiThread.Run(() => summary.HasDisplayedErrors));
             Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "sp1txtWfdNameE").Text));
         }
 
