@@ -442,6 +442,28 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void ATransferTickedOnTheCancelTabIsCancelledAndRefusedWithNoneTicked()
+        {
+            FloatingWindow1 window = Open("Sales man trans accs", "pgSalesManTransAccs");
+            PickSalesMan(window, "txtSalesManNumFrom", "txtSalesManNameFrom", 0);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg2").Single();
+            var transfer = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRound>().Single());
+            Assert.Contains("المندوب الثاني", TreeText.Of(grid));
+            Button cancel = User.FindAll<Button>(window, b => b.Name == "btnCanceledTrans").Single();
+
+            User.Click(cancel);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("لا يوجد معلومات للنقل", PopUpMessage());
+
+            User.Click(UiThread.Run(() => (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg2chkCanceledFlag").GetCellContent(transfer)));
+            User.Click(cancel);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
+        }
+
+        [Fact]
         public void TheVisitsAndTransferScreensRefuseToExecuteWithoutTheirSalesManOrDate()
         {
             foreach (var (caption, message) in new (string, Func<string>)[] { ("Sales man completed visits", () => RENVAREX.RENVAREXMessages.ErrorInDate), ("Sales man trans accs", () => RENVAREX.RENVAREXMessages.DataError) })

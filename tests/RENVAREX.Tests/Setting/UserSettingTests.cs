@@ -68,6 +68,28 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void ASettingTickedOnTheFourthTabIsSavedForTheUserAndTakesTheIdTheServerGave()
+        {
+            pgUserSetting screen = Open();
+            myDataGrid grid = Named<myDataGrid>(screen, "dg4");
+            SettingUserDeffintion setting = UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<SettingUserDeffintion>().Single());
+            Assert.Contains("المستودع الافتراضي", TreeText.Of(grid));
+            System.Windows.FrameworkElement tick = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                grid.CurrentColumn = grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dg4ckbIsCheck");
+                return grid.CurrentColumn.GetCellContent(setting);
+            });
+
+            User.Press(tick);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(1, UiThread.Run(() => setting.Is_Check));
+            Assert.True(UiThread.Run(() => setting.Set_User_Id) > 0);
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+        }
+
+        [Fact]
         public void ASupervisorSavedTakesTheIdTheServerGaveAndJoinsTheUsersSupervisors()
         {
             pgUserSetting screen = Open();
