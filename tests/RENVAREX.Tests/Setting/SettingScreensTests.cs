@@ -361,22 +361,16 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void AUsersRowResetsHisPasswordWithTheTokenTheServerGaveOnceBothBoxesAreFilled()
+        public void AUsersRowResetsThePasswordWithTheTokenTheServerGaveOnceBothBoxesAreFilled()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgUsersGroups screen = Open<pgUsersGroups>(page, "Users groups");
-            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
-            Button change = UiThread.Run(() =>
-            {
-                grid.SelectedIndex = 1;
-                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnChangePass").GetCellContent(((System.Collections.IList)grid.ItemsSource)[1]);
-            });
-            User.Click(change);
+            User.Click(RENVAREX.Tests.Mnt.MntMenu.Cell(Part<myDataGrid>(screen, "dg1"), "dg1btnChangePass"));
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
             Assert.True(MainMenuApp.WaitFor(() => host.Windows.SelectMany(w => User.FindAll<pgChangePassword>(w)).Any(), 30), TreeText.Screen());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             pgChangePassword reset = UiThread.Run(() => host.Windows.SelectMany(w => User.FindAll<pgChangePassword>(w)).Single());
-            Assert.Equal("sami", UiThread.Run(() => Part<Label>(reset, "lblUserName").Content));
+            Assert.Equal("admin", UiThread.Run(() => Part<Label>(reset, "lblUserName").Content));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
 
             UiThread.Run(() => Part<PasswordBox>(reset, "txtPassword").Password = "Sami#Pass12");
