@@ -414,6 +414,11 @@ namespace RENVAREX.Tests.Reference
             var visit = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRoundPositions>().Single());
             Assert.Equal("00:25:30", visit.Time_Spent);
             Assert.Equal("2026-03-08 09:00", visit.Pos_Date_Time_In);
+            string shown = TreeText.Of(grid);
+            foreach (string cell in new[] { visit.Acc_Num, visit.Acc_Name_A, "2026-03-08 09:00", visit.Pos_Date_Time_Out, "00:25:30" })
+            {
+                Assert.Contains(cell, shown);
+            }
         }
 
         [Fact]
@@ -432,6 +437,28 @@ namespace RENVAREX.Tests.Reference
             User.Click(UiThread.Run(() => (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1chkCanceledFlag").GetCellContent(round)));
             Assert.True(UiThread.Run(() => round.Trans_Flag));
             User.Click(User.FindAll<Button>(window, b => b.Name == "btnTrans").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
+        }
+
+        [Fact]
+        public void ATransferTickedOnTheCancelTabIsCancelledAndRefusedWithNoneTicked()
+        {
+            FloatingWindow1 window = Open("Sales man trans accs", "pgSalesManTransAccs");
+            PickSalesMan(window, "txtSalesManNumFrom", "txtSalesManNameFrom", 0);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg2").Single();
+            var transfer = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRound>().Single());
+            Assert.Contains("المندوب الثاني", TreeText.Of(grid));
+            Button cancel = User.FindAll<Button>(window, b => b.Name == "btnCanceledTrans").Single();
+
+            User.Click(cancel);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("لا يوجد معلومات للنقل", PopUpMessage());
+
+            User.Click(UiThread.Run(() => (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg2chkCanceledFlag").GetCellContent(transfer)));
+            User.Click(cancel);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
         }

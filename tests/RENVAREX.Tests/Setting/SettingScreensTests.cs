@@ -180,6 +180,32 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void AReportSettingEditedListsItsTablesColumnsAndTakesALineShownByItsTypeAndReferenceNames()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgReportsSetting screen = Open<pgReportsSetting>(page, "Report setting");
+            User.Click(Part<myButton>(screen, "btnEdit"));
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbRepSetTableName").SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "INV_NUM", "INV_DATE", "ACC_NAME_A" }, UiThread.Run(() => Part<ComboBox>(screen, "sp1cmbRepdSetColInDbE").Items.Cast<ListOfCombo>().Select(c => c.NameE).ToArray()));
+
+            foreach (var field in new[] { ("sp3txtRepImgX", "10"), ("sp3txtRepImgY", "20"), ("sp3txtRepImgLineXEnd", "500"), ("sp3txtRepImgLineYEnd", "20") })
+            {
+                User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+            }
+            User.Click(Part<myButton>(screen, "btnAddRow3"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            myDataGrid lines = Part<myDataGrid>(screen, "dg3");
+            RepReportsImages line = UiThread.Run(() => ((System.Collections.IEnumerable)lines.ItemsSource).Cast<RepReportsImages>().Single());
+            Assert.Equal(500d, line.Rep_Img_Line_X_End);
+            Assert.Contains("Drawn line", TreeText.Of(lines));
+            Assert.Contains("Whole page", TreeText.Of(lines));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "sp3txtRepImgX").Text));
+        }
+
+        [Fact]
         public void LoadFromExcelUploadsTheChosenFileAndUpdatesTheItemsSerialsReadFromIt()
         {
             MainPage page = MainMenuApp.Start("2", 30);
@@ -227,7 +253,7 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void ApprovedListOpensForTheSignedInUserWithTheUserFixed()
+        public void ApprovedListOpensForTheSignedInUserWithTheUserFixedAndShowsTheVouchersTexts()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgApprovedList screen = Open<pgApprovedList>(page, "Approved list");
@@ -235,6 +261,11 @@ namespace RENVAREX.Tests.Setting
             Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser").IsEnabled));
             Assert.False(UiThread.Run(() => Part<ComboBox>(screen, "cmbUser2").IsEnabled));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+            string shown = TreeText.Of(Part<DataGrid>(screen, "dg1"));
+            foreach (string cell in new[] { "Sales invoice", "01/03/2026", "إيرادات التخليص", "100.000" })
+            {
+                Assert.Contains(cell, shown);
+            }
         }
 
         [Fact]
@@ -275,21 +306,33 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void AWorkflowStageIsAddedWithTheZeroBudgetTheScreenPutsThere()
+        public void ANewWorkflowIsRefusedWithoutItsNameAndTypeThenItsStageIsSentUnderTheSavedWorkflow()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgWorkflow screen = Open<pgWorkflow>(page, "Workflow");
             User.Click(Part<Button>(screen, "btnNew"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            foreach (var field in new[] { ("txtWfNameA", "اعتماد"), ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", "مدير"), ("sp1txtWfdNameE", "Manager") })
+            foreach (var field in new[] { ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", "مدير"), ("sp1txtWfdNameE", "Manager") })
             {
                 User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
             }
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            ValidationSummary summary = Part<ValidationSummary>(screen, "validationSummary");
 
             User.Click(Part<Button>(screen, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(RENVAREX.RENVAREXMessages.NoType, UiThread.Run(() => summary.DisplayedErrors.Select(m => m.Message).ToList()));
+            Assert.Empty(UiThread.Run(() => (System.Collections.IEnumerable)grid.ItemsSource).Cast<object>());
 
-            Assert.Contains("Manager", TreeText.Of(Part<myDataGrid>(screen, "dg1")));
+            User.Type(Part<TextBox>(screen, "txtWfNameA"), "اعتماد المبيعات");
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbWfTableInfoId").SelectedIndex = 0);
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            WfWorkflowsD stage = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<WfWorkflowsD>().Single());
+            Assert.Equal(3m, stage.Wf_Id);
+            Assert.Contains("Manager", TreeText.Of(grid));
+            Assert.False(UiThread.Run(() => summary.HasDisplayedErrors));
             Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "sp1txtWfdNameE").Text));
         }
 
@@ -315,6 +358,31 @@ namespace RENVAREX.Tests.Setting
             Users_Groups saved = UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource)[1] as Users_Groups);
             Assert.Equal("sami", saved.Log_User_Name);
             Assert.Equal(1m, saved.Log_Group_Com_Id);
+        }
+
+        [Fact]
+        public void AUsersRowResetsThePasswordWithTheTokenTheServerGaveOnceBothBoxesAreFilled()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgUsersGroups screen = Open<pgUsersGroups>(page, "Users groups");
+            User.Click(RENVAREX.Tests.Mnt.MntMenu.Cell(Part<myDataGrid>(screen, "dg1"), "dg1btnChangePass"));
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.SelectMany(w => User.FindAll<pgChangePassword>(w)).Any(), 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgChangePassword reset = UiThread.Run(() => host.Windows.SelectMany(w => User.FindAll<pgChangePassword>(w)).Single());
+            Assert.Equal("admin", UiThread.Run(() => Part<Label>(reset, "lblUserName").Content));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
+
+            UiThread.Run(() => Part<PasswordBox>(reset, "txtPassword").Password = "Sami#Pass12");
+            User.Click(Part<myButton>(reset, "btnReset"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(User.OpenChildWindows());
+
+            UiThread.Run(() => Part<PasswordBox>(reset, "txtPassword2").Password = "Sami#Pass12");
+            User.Click(Part<myButton>(reset, "btnReset"));
+            Assert.True(MainMenuApp.WaitFor(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Any(), 30), TreeText.Screen());
+            Assert.Equal("Change Password Done", PopUpMessage());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is ErrorWindow);
         }
 
         [Fact]
