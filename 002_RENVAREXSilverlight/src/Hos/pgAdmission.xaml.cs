@@ -702,10 +702,12 @@ namespace RENVAREX.Silverlight.Hos
                     // The chosen doctor is filled into the nested HosDoctors object, which is the
                     // one the entry row and the grid bind to.
                     _PatientDoctore.Dr_Id = ToolsShare.Nvl(fSearch.ReValueDic["DR_ID"], decimal.Zero);
+                    _PatientDoctore.HosDoctors = new HosDoctors();
                     _PatientDoctore.HosDoctors.Dr_Name_A = ToolsShare.Nvl(fSearch.ReValueDic["DR_NAME_A"], "");
                     _PatientDoctore.HosDoctors.Dr_Num = ToolsShare.Nvl(fSearch.ReValueDic["DR_NUM"], 0);
                     // Each doctor row carries the page's current patient id.
                     _PatientDoctore.P_Id = _PId;
+                    sv1.DataContext = _PatientDoctore;
                 }
             }
         }

@@ -571,18 +571,13 @@ namespace RENVAREX.Silverlight.Hos
 
         #region Saving Process............
         /// <summary>
-        /// This shows the saving state and then raises SubmitClicked.
+        /// This shows the saving state and sends the patient; SavePatientCompleted raises SubmitClicked.
         /// </summary>
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
-            populatePatient();
-
-
-            // Raise the ChildWindowborderType Event (if necessary)
-            if (SubmitClicked != null)
-                SubmitClicked(this, new EventArgs());
+            svcHos.SavePatientAsync(populatePatient(), new ObservableCollection<HosPatientDoctores>(), null);
         }
         #endregion
 
@@ -601,7 +596,7 @@ namespace RENVAREX.Silverlight.Hos
             patient.P_Address = txtPAddress.Text;
             patient.P_File_Num = txtPFileNum.Text;
             patient.P_Num = txtPNum.Text;
-            patient.HosDoctors.Dr_Id = drId;
+            patient.Dr_Id = drId;
 
             patient.Adm_Id = (decimal?)(ToolsShare.Nvl(admissionTypeId, 0));
             patient.Deg_Calc_Id = (decimal?)(ToolsShare.Nvl(cmbDegId.SelectedValue, 0));

@@ -92,10 +92,11 @@ namespace RENVAREX.Tests.Hos
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
-        private static void ChooseFirstRow()
+        /// <summary>The row of that index in the search window open last, chosen with OK.</summary>
+        internal static void ChooseRow(int row = 0)
         {
             SearchLargeData search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<SearchLargeData>()).Last());
-            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            UiThread.Run(() => Named<myDataGrid>(search, "dataGrid1").SelectedIndex = row);
             Click(search, "OKButton");
         }
 
@@ -117,7 +118,7 @@ namespace RENVAREX.Tests.Hos
         {
             pgHosInvoice invoice = Open<pgHosInvoice>("Invoice");
             Click(invoice, "btnHosSearch");
-            ChooseFirstRow();
+            ChooseRow();
             Type(Named<TextBox>(invoice, "txtPinvmHosPayment"), "50");
 
             // No procedure chosen: the validation refuses the line and nothing is saved.
@@ -127,7 +128,7 @@ namespace RENVAREX.Tests.Hos
 
             // The procedure search and the degree and insurance/cash lists (FillComboes) let the line be added as cash.
             Click(invoice, "sp1btnProcNumSearch");
-            ChooseFirstRow();
+            ChooseRow();
             Type(Named<TextBox>(invoice, "sp1txtPinvPrice"), "20");
             Click(invoice, "btnAddRow");
             HosPinvoices line = Lines<HosPinvoices>(invoice, "dg1").Single();
@@ -236,7 +237,7 @@ namespace RENVAREX.Tests.Hos
         {
             pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
             Click(rooms, "btnDrSearch");
-            ChooseFirstRow();
+            ChooseRow();
             UiThread.Run(() =>
             {
                 Assert.Equal("3", Named<TextBox>(rooms, "sv7txtDrNum").Text);
@@ -245,7 +246,7 @@ namespace RENVAREX.Tests.Hos
 
             // The patient chosen is looked up by its id (GetPatientByPId) and opens the rooms' tabs.
             Click(rooms, "btnPSearch");
-            ChooseFirstRow();
+            ChooseRow();
             UiThread.Run(() =>
             {
                 Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
@@ -277,16 +278,104 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
-        public void AnAdmissionIsRefusedWithoutTheNameAndSavedWithIt()
+        public void AnAdmissionTakesItsDoctorsFromTheSearchAndByNumberAndIsSavedOnlyWithTheName()
         {
             pgAdmission admission = Open<pgAdmission>("Admission");
             Click(admission, "btnSave");
             Assert.Equal(HITMessages.NameNotFound, TakeMessage());
 
+            // A doctor picked from the doctors' search fills the entry row and is added.
+            Click(admission, "sv1btnDrSearch");
+            ChooseRow();
+            Assert.Equal("سامر حداد", UiThread.Run(() => Named<TextBox>(admission, "sv1txtDrName").Text));
+            Click(admission, "btnAddRow");
+
+            // A doctor typed by number (GetDoctorByDrNum): an unknown number is reported, doctor 3 found and added.
+            TextBox number = Named<TextBox>(admission, "sv1txtDrNum");
+            Action<string> enter = text =>
+            {
+                Type(number, text);
+                User.Key(number, System.Windows.Input.Key.Enter);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            enter("9");
+            Assert.Equal(HITMessages.DoctorNotFound, TakeMessage());
+            enter("3");
+            Assert.Equal("سامر حداد", UiThread.Run(() => Named<TextBox>(admission, "sv1txtDrName").Text));
+            Click(admission, "btnAddRow");
+            Assert.Equal(new decimal?[] { 3m, 3m }, Lines<HosPatientDoctores>(admission, "dg1").Select(d => d.Dr_Id));
+
             // SavePatient answers "Ok", the one answer the screen takes as saved.
             Type(Named<TextBox>(admission, "txtPNameA"), "سعاد");
             Click(admission, "btnSave");
             Assert.Equal(HITMessages.SaveDone, TakeMessage());
+        }
+
+        [Fact]
+        public void ANewPatientIsSentBySavePatientAndTheSearchListedAgainAfterItsReply()
+        {
+            pgPatientSearch search = Open<pgPatientSearch>("Patients search");
+            int listed = 0;
+            Click(search, "btnAdd");
+            pgPatient card = UiThread.Run(() => User.OpenChildWindows().OfType<pgPatient>().Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Type(Named<TextBox>(card, "txtPName"), "سعاد");
+            UiThread.Run(() => ((System.Collections.Specialized.INotifyCollectionChanged)Named<myDataGrid>(search, "dg1").ItemsSource).CollectionChanged += (s, e) => listed++);
+            Click(card, "btnSave");
+            // SavePatientCompleted closes the card and raises SubmitClicked, on which the search binds its rows again.
+            Assert.DoesNotContain(card, User.OpenChildWindows());
+            Assert.False(UiThread.Run(() => Named<BusyIndicator>(card, "MybusyIndicator").IsBusy));
+            Assert.NotEqual(0, listed);
+        }
+
+        [Fact]
+        public void AnInsurancePatientsContractTakesTheInsuranceSearchedAndIsAddedOnceThePatientIsComplete()
+        {
+            pgInsPatientSearch search = Open<pgInsPatientSearch>("Insurance patients search");
+            Click(search, "btnAdd");
+            pgInsPatient card = UiThread.Run(() => User.OpenChildWindows().OfType<pgInsPatient>().Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The insurance chosen in the search (its fund flag read with it) fills the contract.
+            Click(card, "sp1btnInsSearch");
+            ChooseRow();
+            Assert.Equal("Arab Orient insurance", UiThread.Run(() => Named<TextBox>(card, "sp1txtInsName").Text));
+            Type(Named<TextBox>(card, "sp1txtInsPContNum"), "C-1");
+            UiThread.Run(() =>
+            {
+                Named<DatePicker>(card, "sp1dtpInsPContReleaseDate").SelectedDate = new DateTime(2026, 1, 1);
+                Named<DatePicker>(card, "sp1dtpInsPContEndDate").SelectedDate = new DateTime(2026, 12, 31);
+                Named<ComboBox>(card, "sp1cmbDegId").SelectedIndex = 0;
+            });
+            Type(Named<TextBox>(card, "sp1txtInsPContCarryingClinic"), "10");
+            Type(Named<TextBox>(card, "sp1txtInsPContCarryingHos"), "20");
+
+            // The patient's fields left empty: the line is refused.
+            Click(card, "btnAddRow");
+            Assert.True(UiThread.Run(() => Named<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            Assert.Empty(Lines<HosInsPatientContract>(card, "dg1"));
+
+            foreach (string name in new[] { "txtInsPNameA1", "txtInsPNameA2", "txtInsPNameA3", "txtInsPNameA4", "txtInsPPhone", "txtInsPMobile", "txtInsPNatNum", "txtInsPPassportNum" })
+                Type(Named<TextBox>(card, name), "1");
+            UiThread.Run(() => Named<DatePicker>(card, "dtpInsPBirthDay").SelectedDate = new DateTime(1990, 5, 1));
+            // The patient is saved first (SaveMInsPatient), then the contract (SaveDInsPatient), listed with its insurance.
+            Click(card, "btnAddRow");
+            HosInsPatientContract contract = Lines<HosInsPatientContract>(card, "dg1").Single();
+            Assert.Equal(new object[] { 1m, "C-1", "Arab Orient insurance" }, new object[] { contract.Ins_Id, contract.Ins_P_Cont_Num, contract.HosInsurances.Ins_Name_E });
+        }
+
+        [Fact]
+        public void TheSpecialtySearchsAddOpensABlankCardWhoseSaveClosesIt()
+        {
+            pgSpecilistSearch search = Open<pgSpecilistSearch>("Specilist search");
+            Click(search, "btnAdd");
+            pgSpecilist card = UiThread.Run(() => User.OpenChildWindows().OfType<pgSpecilist>().Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // Id 0 is no stored specialty: GetSpecialistBySpltId answers none and the card stays blank.
+            Assert.Equal(new[] { "", "" }, UiThread.Run(() => new[] { Named<TextBox>(card, "txtSpltNameA").Text, Named<TextBox>(card, "txtSpltNameE").Text }));
+            Type(Named<TextBox>(card, "txtSpltNameA"), "العظام");
+            Click(card, "btnSave");
+            Assert.True(UiThread.Run(() => card.DialogResult));
         }
 
         [Fact]
@@ -311,7 +400,7 @@ namespace RENVAREX.Tests.Hos
             foreach (string search in new[] { "btnInsSearch", "btnDrSearch", "sp3btnBankSearch" })
             {
                 Click(payment, search);
-                ChooseFirstRow();
+                ChooseRow();
             }
             Type(Named<TextBox>(payment, "sp6txtPayPayment"), "30");
 
