@@ -260,7 +260,7 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg11 = new myDataGrid();
         internal DataGridTemplateColumn dg11btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg11btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg11txtEmpShiftId = new DataGridTextColumn();
+        internal DataGridTextColumn dg11txtEmpShiftId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Emp_Shift_Id") };
         internal DataGridTextColumn dg11txtShiftNameA = new DataGridTextColumn();
         internal DataGridTextColumn dg11txtStartDate = new DataGridTextColumn();
         internal DataGridTextColumn dg11txtEndDate = new DataGridTextColumn();
@@ -398,13 +398,13 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg1 = new myDataGrid();
         internal DataGridTemplateColumn dg1btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg1btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg1txtVacBalId = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacYear = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacAnualBalance = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacPrevBalance = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacBalance = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacAnualSickBalance = new DataGridTextColumn();
-        internal DataGridTextColumn dg1txtVacHospitalBalance = new DataGridTextColumn();
+        internal DataGridTextColumn dg1txtVacBalId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Bal_Id") };
+        internal DataGridTextColumn dg1txtVacYear = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Year") };
+        internal DataGridTextColumn dg1txtVacAnualBalance = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Annual_Balance") };
+        internal DataGridTextColumn dg1txtVacPrevBalance = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Prev_Balance") };
+        internal DataGridTextColumn dg1txtVacBalance = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Balance") };
+        internal DataGridTextColumn dg1txtVacAnualSickBalance = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Annual_Sick_Balance") };
+        internal DataGridTextColumn dg1txtVacHospitalBalance = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Vac_Hospital_Balance") };
 
         internal TabItem EmpTab6 = new TabItem();
         internal Button btnAddRow2 = new Button();
@@ -424,10 +424,10 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg2 = new myDataGrid();
         internal DataGridTemplateColumn dg2btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg2btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg2txtBookId = new DataGridTextColumn();
-        internal DataGridTextColumn dg2txtBookNum = new DataGridTextColumn();
+        internal DataGridTextColumn dg2txtBookId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Id") };
+        internal DataGridTextColumn dg2txtBookNum = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Num") };
         internal DataGridTextColumn dg2txtBookDate = new DataGridTextColumn();
-        internal DataGridTextColumn dg2txtBookNote = new DataGridTextColumn();
+        internal DataGridTextColumn dg2txtBookNote = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Notes") };
 
         internal TabItem EmpTab7 = new TabItem();
         internal ComboBox cmbPunishYear = new ComboBox();
@@ -459,13 +459,13 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg3 = new myDataGrid();
         internal DataGridTemplateColumn dg3btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg3btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg3txtBookId = new DataGridTextColumn();
-        internal DataGridTextColumn dg3txtBookNum = new DataGridTextColumn();
+        internal DataGridTextColumn dg3txtBookId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Id") };
+        internal DataGridTextColumn dg3txtBookNum = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Num") };
         internal DataGridTextColumn dg3txtBookDate = new DataGridTextColumn();
         internal DataGridTextColumn dg3txtBookType = new DataGridTextColumn();
-        internal DataGridTextColumn dg3txtBookNote = new DataGridTextColumn();
-        internal DataGridTextColumn dg3txtDiscountDays = new DataGridTextColumn();
-        internal DataGridTextColumn dg3txtDiscountAmount = new DataGridTextColumn();
+        internal DataGridTextColumn dg3txtBookNote = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Book_Notes") };
+        internal DataGridTextColumn dg3txtDiscountDays = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Discount_Days") };
+        internal DataGridTextColumn dg3txtDiscountAmount = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Discount_Amount") };
         internal DataGridTextColumn dg3txtLateNoOfTimeId = new DataGridTextColumn();
         internal DataGridTextColumn dg3txtAbsntNoOfTimeId = new DataGridTextColumn();
 
@@ -490,11 +490,11 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg4 = new myDataGrid();
         internal DataGridTemplateColumn dg4btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg4btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg4txtQId = new DataGridTextColumn();
+        internal DataGridTextColumn dg4txtQId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Q_Id") };
         internal DataGridTextColumn dg4txtQfId = new DataGridTextColumn();
         internal DataGridTextColumn dg4txtQFromDate = new DataGridTextColumn();
         internal DataGridTextColumn dg4txtQToDate = new DataGridTextColumn();
-        internal DataGridTextColumn dg4txtQNotes = new DataGridTextColumn();
+        internal DataGridTextColumn dg4txtQNotes = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Q_Notes") };
 
         internal TabItem EmpTab9 = new TabItem();
         internal Button btnAddRow5 = new Button();
@@ -523,13 +523,13 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg5 = new myDataGrid();
         internal DataGridTemplateColumn dg5btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg5btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg5txtXpId = new DataGridTextColumn();
-        internal DataGridTextColumn dg5txtXpNameA = new DataGridTextColumn();
-        internal DataGridTextColumn dg5txtXpNameE = new DataGridTextColumn();
+        internal DataGridTextColumn dg5txtXpId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Xp_Id") };
+        internal DataGridTextColumn dg5txtXpNameA = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Xp_Name_A") };
+        internal DataGridTextColumn dg5txtXpNameE = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Xp_Name_E") };
         internal DataGridTextColumn dg5txtXpFromDate = new DataGridTextColumn();
         internal DataGridTextColumn dg5txtXpToDate = new DataGridTextColumn();
-        internal DataGridTextColumn dg5txtXpLocation = new DataGridTextColumn();
-        internal DataGridTextColumn dg5txtXpNotes = new DataGridTextColumn();
+        internal DataGridTextColumn dg5txtXpLocation = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Xp_Location") };
+        internal DataGridTextColumn dg5txtXpNotes = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Xp_Notes") };
 
         internal TabItem EmpTab10 = new TabItem();
         internal Button btnAddRow6 = new Button();
@@ -554,9 +554,9 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg6 = new myDataGrid();
         internal DataGridTemplateColumn dg6btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg6btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg6txtChId = new DataGridTextColumn();
-        internal DataGridTextColumn dg6txtChNameA = new DataGridTextColumn();
-        internal DataGridTextColumn dg6txtChNameE = new DataGridTextColumn();
+        internal DataGridTextColumn dg6txtChId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Ch_Id") };
+        internal DataGridTextColumn dg6txtChNameA = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Ch_Name_A") };
+        internal DataGridTextColumn dg6txtChNameE = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Ch_Name_E") };
         internal DataGridTextColumn dg6txtRelationId = new DataGridTextColumn();
         internal DataGridTextColumn dg6txtChBirthday = new DataGridTextColumn();
         internal DataGridCheckBoxColumn dg6chkInsurFlag = new DataGridCheckBoxColumn();
@@ -584,9 +584,9 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg7 = new myDataGrid();
         internal DataGridTemplateColumn dg7btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg7btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg7txtRelId = new DataGridTextColumn();
-        internal DataGridTextColumn dg7txtRelNameA = new DataGridTextColumn();
-        internal DataGridTextColumn dg7txtRelNameE = new DataGridTextColumn();
+        internal DataGridTextColumn dg7txtRelId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Rel_Id") };
+        internal DataGridTextColumn dg7txtRelNameA = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Rel_Name_A") };
+        internal DataGridTextColumn dg7txtRelNameE = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Rel_Name_E") };
         internal DataGridTextColumn dg7txtRelativeId = new DataGridTextColumn();
         internal DataGridTextColumn dg7txtRelBirthday = new DataGridTextColumn();
         internal DataGridCheckBoxColumn dg7chkInsurFlag = new DataGridCheckBoxColumn();
@@ -615,12 +615,12 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg8 = new myDataGrid();
         internal DataGridTemplateColumn dg8btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg8btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg8txtTrainId = new DataGridTextColumn();
-        internal DataGridTextColumn dg8txtTrainNameA = new DataGridTextColumn();
-        internal DataGridTextColumn dg8txtTrainNameE = new DataGridTextColumn();
+        internal DataGridTextColumn dg8txtTrainId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Train_Id") };
+        internal DataGridTextColumn dg8txtTrainNameA = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Train_Name_A") };
+        internal DataGridTextColumn dg8txtTrainNameE = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Train_Name_E") };
         internal DataGridTextColumn dg8txtTrainDateFrom = new DataGridTextColumn();
         internal DataGridTextColumn dg8txtTrainDateTo = new DataGridTextColumn();
-        internal DataGridTextColumn dg8txtTrainNotes = new DataGridTextColumn();
+        internal DataGridTextColumn dg8txtTrainNotes = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Train_Notes") };
 
         internal TabItem EmpTab13 = new TabItem();
         internal Button btnAddRow9 = new Button();
@@ -640,10 +640,10 @@ namespace RENVAREX.Silverlight.Hr
         internal myDataGrid dg9 = new myDataGrid();
         internal DataGridTemplateColumn dg9btnDelDGHeader = new DataGridTemplateColumn();
         internal DataGridTemplateColumn dg9btnEditDGHeader = new DataGridTemplateColumn();
-        internal DataGridTextColumn dg9txtLngId = new DataGridTextColumn();
+        internal DataGridTextColumn dg9txtLngId = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Lng_Id") };
         internal DataGridTextColumn dg9txtLngNameId = new DataGridTextColumn();
         internal DataGridTextColumn dg9txtLngLevelId = new DataGridTextColumn();
-        internal DataGridTextColumn dg9txtLngNotes = new DataGridTextColumn();
+        internal DataGridTextColumn dg9txtLngNotes = new DataGridTextColumn { Binding = new System.Windows.Data.Binding("Lng_Notes") };
 
         internal myButton btnImgViewer = new myButton();
         internal Button btnSave = new Button();

@@ -324,6 +324,104 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(new[] { "MessageBox: OK" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
         }
 
+        [Fact]
+        public void ACompaniesInvoiceNeedsItsSectionAndTheSectionsCreditAccountAndIsSentOnceAgreed()
+        {
+            pgHrCompaniesInvoices page = LawFamilyMenu.Open<pgHrCompaniesInvoices>("Human resources", "Companies invoices");
+            ShownMessages.Clear();
+            Action<string, string> refused = (button, message) =>
+            {
+                LawFamilyMenu.Click(page, button);
+                Assert.Equal(new[] { message }, LawFamilyMenu.Messages());
+                UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+                Settle();
+            };
+            refused("btnSalaryToInvoice", HITMessages.Select_Company_Num);
+
+            // Section 3 keeps no credit account (FindHrSectionsById): refused; section 4's account 41 is chosen for it.
+            LawFamilyMenu.Click(page, "btnSecSearch");
+            RENVAREX.Tests.Hos.HospitalMenuTests.ChooseRow(0);
+            refused("btnSalaryToInvoice", HITMessages.Select_Acc_Credit);
+            LawFamilyMenu.Click(page, "btnSecSearch");
+            RENVAREX.Tests.Hos.HospitalMenuTests.ChooseRow(1);
+            Assert.Equal(41m, UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbAccCredit").SelectedValue));
+
+            // Each button asks first; on Ok the month goes to CompaniesInvoice, whose "OK" is Save done.
+            foreach (string button in new[] { "btnSalaryToInvoice", "btnSalaryToInvoice2" })
+            {
+                ShownMessages.Clear();
+                LawFamilyMenu.Click(page, button);
+                MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+                User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single()));
+                Settle();
+                Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.SaveDone }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            }
+        }
+
+        [Fact]
+        public void TheEnglishEmployeeProofFindsEmployeeSevenByNumberAndPrintsOnlyWithHim()
+        {
+            pgHrEmpProof page = LawFamilyMenu.Open<pgHrEmpProof>("Human resources", "Employee proof");
+            ShownMessages.Clear();
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintProof"));
+            Settle();
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.DataError }, ShownMessages.Log);
+            Assert.Empty(Posts());
+
+            // The number's search finds one employee and closes itself: his English name is shown.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "7");
+            UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtEmpName").Focus());
+            Settle();
+            Assert.Equal("Sami", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtEmpName").Text));
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnPrintProof"));
+            Settle();
+            Assert.Contains("&RepScreen=pgHrEmpProof&EmpId=7&IsToExcel=0&RepType=PROOF_REPORT", Assert.Single(Posts()));
+        }
+
+        [Fact]
+        public void TheEmployeeSearchListsEmployeeSevenAndItsEditOpensHisCard()
+        {
+            pgEmpSearch search = LawFamilyMenu.Open<pgEmpSearch>("Human resources", "Employee search");
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(search, "dg1");
+            Assert.Equal(new[] { "سامي" }, UiThread.Run(() => ((AsyncVirtualizingCollection)grid.ItemsSource).Select(r => Convert.ToString(r["EMP_NAME_A"])).ToArray()));
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(UiThread.Run(() => User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First()));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            Assert.Single(UiThread.Run(() => User.FindAll<pgEmployee>(host.Windows.Last()).ToList()));
+        }
+
+        [Fact]
+        public void TheHistorysTransferShowsTheServersAnswerAndListsAgain()
+        {
+            pgHistory page = LawFamilyMenu.Open<pgHistory>("Human resources", "History");
+            ShownMessages.Clear();
+            LawFamilyMenu.Click(page, "btnTrans");
+            Assert.Equal(new[] { "MessageBox: OK" }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void TheShiftHolydaysOfEmployeeSevenAreSavedAndATimeOfThreePartsRefused()
+        {
+            pgHrShiftHolydaysSetting page = LawFamilyMenu.Open<pgHrShiftHolydaysSetting>("Human resources", "Shift holydays setting");
+            ShownMessages.Clear();
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            HrShiftHolydaysSetting row = UiThread.Run(() => grid.ItemsSource.Cast<HrShiftHolydaysSetting>().Single());
+            Assert.Equal("سامي", row.Emp_Name);
+
+            UiThread.Run(() => row.Friday_Time_From = "8:30:00");
+            LawFamilyMenu.Click(page, "btnSave");
+            Assert.Equal(new[] { "Error in time formate for  emp=سامي" }, LawFamilyMenu.Messages().Select(m => m.Trim()));
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+            Settle();
+
+            // A time of hours and minutes is sent (SaveListHrShiftHolydaysSetting), its answer shown.
+            UiThread.Run(() => row.Friday_Time_From = "8:30");
+            LawFamilyMenu.Click(page, "btnSave");
+            Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
+        }
+
         /// <summary>The employee card as the menu opens it (a new employee).</summary>
         private static void OnANewEmployeeCard(Action<pgEmployee> job)
         {
@@ -347,6 +445,8 @@ namespace RENVAREX.Tests.Hr
                 Settle();
                 DataGrid experiences = LawFamilyMenu.Part<DataGrid>(card, "dg5");
                 Assert.Equal(new[] { "محاسب" }, UiThread.Run(() => experiences.ItemsSource.Cast<HrExperiences>().Select(x => x.Xp_Name_A).ToArray()));
+                // The line shows its name in the grid's name column.
+                Assert.Equal("محاسب", UiThread.Run(() => ((TextBlock)experiences.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dg5txtXpNameA").GetCellContent(experiences.ItemsSource.Cast<object>().Single())).Text));
                 Assert.Equal("", UiThread.Run(() => experience.Text));
 
                 Button save = LawFamilyMenu.Part<Button>(card, "btnSave");

@@ -240,5 +240,61 @@ namespace RENVAREX.Tests.Hr
                 Assert.Equal(new[] { 3m }, combo("sp1cmbComIdCase").Items.Cast<ListOfCombo>().Select(c => c.Id.Value));
             });
         }
+
+        [Fact]
+        public void TheOverTimePercentNeedsItsPercentGivesItToEmployeeSevenAndSavesOnceAgreed()
+        {
+            pgOverTimePercent screen = OpenFromMenu<pgOverTimePercent>("Payroll", "Over time percent");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Func<double?[]> percents = () => UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.HR.HrEmployees>().Select(x => x.OT_Percent).ToArray());
+            Assert.Equal(new double?[] { 0 }, percents());
+            Button update = User.FindAll<Button>(screen, b => b.Name == "btnUpdatePercents").Single();
+            User.Click(update);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { RENVAREXMessages.Determin_The_Percents }, PopUps());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            User.Type(User.FindAll<TextBox>(screen, t => t.Name == "txtPercent").Single(), "25");
+            User.Click(update);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new double?[] { 25 }, percents());
+
+            // Save asks first; agreed, the list goes to UpdateEmp_OT_Percents, whose answer is shown.
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "OK" }, PopUps());
+        }
+
+        [Fact]
+        public void TheSocialSecurityTakesTheEmployeesSocialsAndSavesThemOnceAgreed()
+        {
+            pgSocialSecurity screen = OpenFromMenu<pgSocialSecurity>("Payroll", "Social security");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnGetFromEmpWBasic").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid grid = User.FindAll<DataGrid>(screen, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "7 500" }, UiThread.Run(() => grid.ItemsSource.Cast<PrSocialSecurity_O>().Select(x => x.Emp_Num + " " + x.Social_Amount).ToArray()));
+
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("MessageBox: save OK", ShownMessages.Log.Last());
+        }
+
+        [Fact]
+        public void TheSalarySearchListsEmployeeSevenAndItsEditOpensHisSalarySetting()
+        {
+            pgSalarySearch2 search = OpenFromMenu<pgSalarySearch2>("Payroll", "Salary search 2");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(search, g => g.Name == "dg1").Single();
+            Assert.Equal(new[] { "سامي" }, UiThread.Run(() => ((RENVAREX.Silverlight.Utilities.AsyncVirtualizingCollection)grid.ItemsSource).Select(r => Convert.ToString(r["EMP_NAME"])).ToArray()));
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(UiThread.Run(() => User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First()));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            Assert.Single(UiThread.Run(() => User.FindAll<pgSalarySetting>(host.Windows.Last()).ToList()));
+        }
     }
 }
