@@ -1,8 +1,12 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Gold;
+using RENVAREX.Silverlight.GoldInvoicesService;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -59,6 +63,66 @@ namespace RENVAREX.Tests.Gold
                 Assert.Equal("عميل نقدي", box("txtAccName").Text);
                 Assert.Equal(2, ((System.Collections.IEnumerable)User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single().ItemsSource).Cast<object>().Count());
                 Assert.False(User.FindAll<BusyIndicator>(card).Single().IsBusy);
+            });
+        }
+
+        private static T Open<T>(string item) where T : FrameworkElement
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Gold");
+            MainMenuApp.ClickMenu(page, 1, item);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        [Fact]
+        public void AGoldBudgetLineNeedsAnAccountAndWithTheDebitAccountIsSavedAndTheEntryCleared()
+        {
+            pgGoldBudget budget = Open<pgGoldBudget>("Gold budget");
+            ComboBox debit = User.FindAll<ComboBox>(budget, c => c.Name == "cmbAccGoldDebit").Single();
+            Button add = User.FindAll<Button>(budget, b => b.Name == "btnAddRow2").Single();
+            User.Click(add);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            MessageBoxPopUp refused = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            Assert.Equal(HITMessages.SomeFieldsMustBeEntered, UiThread.Run(() => refused.Message));
+            UiThread.Run(() => refused.Close());
+
+            // The accounts list (FillComboEntity ACC_ACCOUNTS) offers account 41; saveBudgetSetting answers the setting's id.
+            UiThread.Run(() => debit.SelectedValue = 41m);
+            User.Click(add);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+                Assert.Equal(-1, debit.SelectedIndex);
+                Assert.False(User.FindAll<BusyIndicator>(budget).Single().IsBusy);
+            });
+        }
+
+        [Fact]
+        public void TheInvoiceSearchListsAnInvoicesHistoryAndItsViewOpensTheInvoiceAsItWas()
+        {
+            pgHGldInvoiceSearch search = Open<pgHGldInvoiceSearch>("Gold invoice search");
+            Func<string, DataGrid> grid = name => User.FindAll<DataGrid>(search, g => g.Name == name).Single();
+            Func<string, HGoldInvoices[]> rows = name => UiThread.Run(() => ((System.Collections.IEnumerable)grid(name).ItemsSource ?? new HGoldInvoices[0]).Cast<HGoldInvoices>().ToArray());
+            Assert.Equal(new[] { "1" }, rows("dg4").Select(r => r.Gld_Inv_Num));
+
+            // The invoice's number lists its versions (LoadHGoldInvoicesList); View opens the version read (GetHGoldInvoicesById, ...DById).
+            User.Type(User.FindAll<TextBox>(search, t => t.Name == "txtNum").Single(), "1");
+            UiThread.Run(() => User.FindAll<ComboBox>(search, c => c.Name == "cmbYear").Single().Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "admin MODIFY" }, rows("dg2").Select(r => r.User_Name + " " + r.Status));
+            UiThread.Run(() => grid("dg2").SelectedIndex = 0);
+            User.Click(UiThread.Run(() => User.FindAll<Button>((FrameworkElement)grid("dg2").Columns[0].GetCellContent(grid("dg2").SelectedItem)).First()));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            pgGoldInvoices card = UiThread.Run(() => User.FindAll<pgGoldInvoices>(host.Windows.Last()).Single());
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", User.FindAll<TextBox>(card, t => t.Name == "txtGldInvNum").Single().Text);
+                Assert.Equal(2, ((System.Collections.IEnumerable)User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single().ItemsSource).Cast<object>().Count());
             });
         }
     }
