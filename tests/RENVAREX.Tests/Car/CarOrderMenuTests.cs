@@ -79,5 +79,35 @@ namespace RENVAREX.Tests.Car
             click("btnPrint");
             Assert.Contains(ShownMessages.Log, m => m.Contains("ReportPage.aspx") && m.Contains("RepScreen=pgCarOrder&CarInvId=4&"));
         }
+
+        [Fact]
+        public void ADriversEditOpensDriverTwoAndItsSaveNeedsTheEnglishNameThenUpdatesHimAndCloses()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Car trade");
+            MainMenuApp.ClickMenu(page, 1, "Car drivers search");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgCarDriversSearch search = User.FindAll<pgCarDriversSearch>(UiThread.Run(() => host.Windows.Single())).Single();
+            DataGrid grid = User.FindAll<DataGrid>(search, g => g.Name == "dg1").Single();
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(UiThread.Run(() => (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dataGridTemplateEdit").GetCellContent(grid.SelectedItem)));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // GetCarDrv_Acc answers driver 2 with his account; the English name is not part of it.
+            pgCarDrivers card = UiThread.Run(() => User.FindAll<pgCarDrivers>(host.Windows.Last()).Single());
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            Assert.Equal(new[] { "2", "خالد سمير", "4101", "Clearance revenue" }, UiThread.Run(() => new[] { box("txtCarDrvNum").Text, box("txtCarDrvNameA").Text, box("txtAccNum").Text, box("txtAccName").Text }));
+            Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Single(UiThread.Run(() => User.FindAll<ValidationSummary>(card).Single().DisplayedErrors.ToList()));
+
+            User.Type(box("txtCarDrvNameE"), "Khaled Samir");
+            User.Click(save);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
+        }
     }
 }

@@ -42,6 +42,13 @@ namespace RENVAREX.Tests.CarShipping
                 Assert.Equal(350d, double.Parse(text("txtCarShipCarTransferPrice")));
             });
 
+            // Print with the voucher box asks the car's vouchers (GetVchrIdCarShip) and posts them to the report.
+            UiThread.Run(() => User.FindAll<CheckBox>(cars, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(cars, b => b.Name == "btnPrint").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=31 "));
+
             // A new car's auction is found by the number typed (the auction search answering one row closes itself).
             User.Click(User.FindAll<Button>(cars, b => b.Name == "btnNew").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
@@ -49,6 +56,24 @@ namespace RENVAREX.Tests.CarShipping
             UiThread.Run(() => User.FindAll<TextBox>(cars, t => t.Name == "txtCarShipActnName").Single().Focus());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal("مزاد كوبارت", UiThread.Run(() => text("txtCarShipActnName")));
+        }
+
+        [Fact]
+        public void TheLastContainersExpensesPrintTheirVoucher()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Car shipping");
+            MainMenuApp.ClickMenu(page, 1, "Car ship container expenses");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgContainerExpenses expenses = User.FindAll<pgContainerExpenses>(UiThread.Run(() => host.Windows.Single())).Single();
+            // Container 14's vouchers (GetVchrIdContExp) are posted to the report.
+            UiThread.Run(() => User.FindAll<CheckBox>(expenses, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(expenses, b => b.Name == "btnPrint").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=32 "));
         }
     }
 }
