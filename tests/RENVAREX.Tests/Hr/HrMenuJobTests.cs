@@ -422,6 +422,22 @@ namespace RENVAREX.Tests.Hr
             Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
         }
 
+        [Fact]
+        public void TheAttendanceReportsNotesTabShowsEmployeeSevensNoteAndSavesItIntoHisRow()
+        {
+            pgHrAttendanceRep page = LawFamilyMenu.Open<pgHrAttendanceRep>("Human resources", "Attendance report");
+            LawFamilyMenu.Click(page, "btnExecute");
+            // The period's employees (ListHrEmployeesWDate) and the month's notes (ListHrRepNotes), matched by employee.
+            HrRepNotes_O note = UiThread.Run(() => ((System.Collections.IEnumerable)LawFamilyMenu.Part<DataGrid>(page, "dg2").ItemsSource).Cast<HrRepNotes_O>().Single());
+            Assert.Equal(new[] { "7", "سامي", "حضر دورة" }, new[] { note.Emp_Num, note.Emp_Name, note.Rep_Notes });
+
+            UiThread.Run(() => note.Rep_Notes = "اجازة مرضية");
+            LawFamilyMenu.Click(page, "btnSaveNotes");
+            // SaveListHrRepNotes answers OK: the note goes into the employee's attendance row.
+            System.Collections.Generic.Dictionary<string, string> row = UiThread.Run(() => ((System.Collections.IEnumerable)LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource).Cast<System.Collections.Generic.Dictionary<string, string>>().Single());
+            Assert.Equal("اجازة مرضية", row["REP_NOTES"]);
+        }
+
         /// <summary>The employee card as the menu opens it (a new employee).</summary>
         private static void OnANewEmployeeCard(Action<pgEmployee> job)
         {
