@@ -5,6 +5,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Car;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -83,13 +84,8 @@ namespace RENVAREX.Tests.Car
         [Fact]
         public void ADriversEditOpensDriverTwoAndItsSaveNeedsTheEnglishNameThenUpdatesHimAndCloses()
         {
-            MainPage page = MainMenuApp.Start("2", 30);
-            MainMenuApp.ClickMenu(page, 0, "Car trade");
-            MainMenuApp.ClickMenu(page, 1, "Car drivers search");
-            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
-            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            pgCarDriversSearch search = User.FindAll<pgCarDriversSearch>(UiThread.Run(() => host.Windows.Single())).Single();
+            pgCarDriversSearch search = LawFamilyMenu.Open<pgCarDriversSearch>("Car trade", "Car drivers search");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             DataGrid grid = User.FindAll<DataGrid>(search, g => g.Name == "dg1").Single();
             UiThread.Run(() => grid.SelectedIndex = 0);
             User.Click(UiThread.Run(() => (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dataGridTemplateEdit").GetCellContent(grid.SelectedItem)));

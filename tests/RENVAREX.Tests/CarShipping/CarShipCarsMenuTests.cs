@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -14,7 +15,7 @@ namespace RENVAREX.Tests.CarShipping
     /// <summary>
     /// The Car shipping menu's Car ship cars item opens the shipped cars screen (ShowMnuScreen, no history id): with
     /// its lists from svcCarShipping FillComboes it goes to the last car (NavigationCars, then
-    /// GetCShCarsFromCarShipCarId) and shows it.
+    /// GetCShCarsFromCarShipCarId) and shows it; Print with the voucher box posts its vouchers, as the container expenses' does.
     /// </summary>
     [Collection("MainMenu app")]
     public class CarShipCarsMenuTests
@@ -43,11 +44,7 @@ namespace RENVAREX.Tests.CarShipping
             });
 
             // Print with the voucher box asks the car's vouchers (GetVchrIdCarShip) and posts them to the report.
-            UiThread.Run(() => User.FindAll<CheckBox>(cars, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
-            ShownMessages.Clear();
-            User.Click(User.FindAll<Button>(cars, b => b.Name == "btnPrint").Single());
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=31 "));
+            PrintsVouchers(cars, "31");
 
             // A new car's auction is found by the number typed (the auction search answering one row closes itself).
             User.Click(User.FindAll<Button>(cars, b => b.Name == "btnNew").Single());
@@ -61,19 +58,19 @@ namespace RENVAREX.Tests.CarShipping
         [Fact]
         public void TheLastContainersExpensesPrintTheirVoucher()
         {
-            MainPage page = MainMenuApp.Start("2", 30);
-            MainMenuApp.ClickMenu(page, 0, "Car shipping");
-            MainMenuApp.ClickMenu(page, 1, "Car ship container expenses");
-            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
-            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            pgContainerExpenses expenses = User.FindAll<pgContainerExpenses>(UiThread.Run(() => host.Windows.Single())).Single();
+            pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
             // Container 14's vouchers (GetVchrIdContExp) are posted to the report.
-            UiThread.Run(() => User.FindAll<CheckBox>(expenses, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
+            PrintsVouchers(expenses, "32");
+        }
+
+        /// <summary>Print with the voucher box ticked posts to the report the vouchers the server gives for the record shown.</summary>
+        private static void PrintsVouchers(System.Windows.UIElement screen, string vouchers)
+        {
+            UiThread.Run(() => User.FindAll<CheckBox>(screen, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
             ShownMessages.Clear();
-            User.Click(User.FindAll<Button>(expenses, b => b.Name == "btnPrint").Single());
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnPrint").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=32 "));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=" + vouchers + " "));
         }
     }
 }

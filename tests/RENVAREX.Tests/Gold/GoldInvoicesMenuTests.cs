@@ -7,6 +7,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Gold;
 using RENVAREX.Silverlight.GoldInvoicesService;
+using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -66,21 +67,10 @@ namespace RENVAREX.Tests.Gold
             });
         }
 
-        private static T Open<T>(string item) where T : FrameworkElement
-        {
-            MainPage page = MainMenuApp.Start("2", 30);
-            MainMenuApp.ClickMenu(page, 0, "Gold");
-            MainMenuApp.ClickMenu(page, 1, item);
-            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
-            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
-        }
-
         [Fact]
         public void AGoldBudgetLineNeedsAnAccountAndWithTheDebitAccountIsSavedAndTheEntryCleared()
         {
-            pgGoldBudget budget = Open<pgGoldBudget>("Gold budget");
+            pgGoldBudget budget = LawFamilyMenu.Open<pgGoldBudget>("Gold", "Gold budget");
             ComboBox debit = User.FindAll<ComboBox>(budget, c => c.Name == "cmbAccGoldDebit").Single();
             Button add = User.FindAll<Button>(budget, b => b.Name == "btnAddRow2").Single();
             User.Click(add);
@@ -104,7 +94,7 @@ namespace RENVAREX.Tests.Gold
         [Fact]
         public void TheInvoiceSearchListsAnInvoicesHistoryAndItsViewOpensTheInvoiceAsItWas()
         {
-            pgHGldInvoiceSearch search = Open<pgHGldInvoiceSearch>("Gold invoice search");
+            pgHGldInvoiceSearch search = LawFamilyMenu.Open<pgHGldInvoiceSearch>("Gold", "Gold invoice search");
             Func<string, DataGrid> grid = name => User.FindAll<DataGrid>(search, g => g.Name == name).Single();
             Func<string, HGoldInvoices[]> rows = name => UiThread.Run(() => ((System.Collections.IEnumerable)grid(name).ItemsSource ?? new HGoldInvoices[0]).Cast<HGoldInvoices>().ToArray());
             Assert.Equal(new[] { "1" }, rows("dg4").Select(r => r.Gld_Inv_Num));
