@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -14,7 +15,7 @@ namespace RENVAREX.Tests.CarShipping
     /// <summary>
     /// The Car shipping menu's Car ship cars item opens the shipped cars screen (ShowMnuScreen, no history id): with
     /// its lists from svcCarShipping FillComboes it goes to the last car (NavigationCars, then
-    /// GetCShCarsFromCarShipCarId) and shows it.
+    /// GetCShCarsFromCarShipCarId) and shows it; Print with the voucher box posts its vouchers, as the container expenses' does.
     /// </summary>
     [Collection("MainMenu app")]
     public class CarShipCarsMenuTests
@@ -42,6 +43,9 @@ namespace RENVAREX.Tests.CarShipping
                 Assert.Equal(350d, double.Parse(text("txtCarShipCarTransferPrice")));
             });
 
+            // Print with the voucher box asks the car's vouchers (GetVchrIdCarShip) and posts them to the report.
+            PrintsVouchers(cars, "31");
+
             // A new car's auction is found by the number typed (the auction search answering one row closes itself).
             User.Click(User.FindAll<Button>(cars, b => b.Name == "btnNew").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
@@ -49,6 +53,24 @@ namespace RENVAREX.Tests.CarShipping
             UiThread.Run(() => User.FindAll<TextBox>(cars, t => t.Name == "txtCarShipActnName").Single().Focus());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal("مزاد كوبارت", UiThread.Run(() => text("txtCarShipActnName")));
+        }
+
+        [Fact]
+        public void TheLastContainersExpensesPrintTheirVoucher()
+        {
+            pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
+            // Container 14's vouchers (GetVchrIdContExp) are posted to the report.
+            PrintsVouchers(expenses, "32");
+        }
+
+        /// <summary>Print with the voucher box ticked posts to the report the vouchers the server gives for the record shown.</summary>
+        private static void PrintsVouchers(System.Windows.UIElement screen, string vouchers)
+        {
+            UiThread.Run(() => User.FindAll<CheckBox>(screen, c => c.Name == "ckbPrintVoucher").Single().IsChecked = true);
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnPrint").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&RepScreen=pgVouchersALL&lstVchrIds=" + vouchers + " "));
         }
     }
 }
