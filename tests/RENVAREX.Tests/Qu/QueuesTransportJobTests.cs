@@ -135,7 +135,7 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
-        public void ABonExpenseTakesItsTruckAndPriceListLineAndSavesLocked()
+        public void ABonExpenseTakesItsTruckAndPriceListLineAndItsCreditPaymentAccountSavesLockedAndPrintsItsVoucher()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
             Click(page, "btnNew");
@@ -154,10 +154,28 @@ namespace RENVAREX.Tests.Qu
             Type(page, "sp1txtTrnsBonExpDMnfstNum", "7", "sp1txtTrnsBonExpDCnt");
             Type(page, "sp1txtTrnsBonExpDCnt", "MSCU1234567", "sp1txtTrnsBonExpDAmountInv");
             Type(page, "sp1txtTrnsBonExpDAmountInv", "100", "sp1txtTrnsBonExpDBill");
+            Type(page, "sp1txtTrnsBonExpDAmount", "100", "sp1txtTrnsBonExpDBill");
             Click(page, "btnAddRow");
+
+            // Paid on credit: the payment account dialog refuses a line without its account, then takes account 4101.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbAccIdCach").SelectedIndex = 1);
+            Click(page, "btnAccPay");
+            var payment = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Trns.pgTransPaymentAcc>()).Single());
+            Click(payment, "btnAddRow");
+            UiThread.Run(() => Assert.Equal(new[] { "sp1txtAccNum", "sp1txtAccName" }, Part<ValidationSummary>(payment, "validationSummary").DisplayedErrors
+                .Where(i => i.Message == HITMessages.ThisFieldMustBeFill).Select(i => i.Sources.Single().Control.Name)));
+            Type(payment, "sp1txtAccNum", "4101", "sp1txtTrnsExpCNote");
+            Click(payment, "btnAddRow");
+            Click(payment, "btnOk");
+            var credit = UiThread.Run(() => Part<DataGrid>(page, "dg2").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TransExpensesCredit_Acc_Chq>().Single());
+            Assert.Equal(new object[] { 41m, 100.0, "Arab Bank" }, new object[] { credit.Acc_Id, credit.Trns_Exp_C_Credit, credit.Bank_Name_E });
+
             Click(page, "btnSave");
             Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
             Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+            Click(page, "btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgVouchers&VchrId=6"));
         }
 
         [Fact]
