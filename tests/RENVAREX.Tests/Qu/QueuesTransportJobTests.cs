@@ -250,6 +250,68 @@ namespace RENVAREX.Tests.Qu
             Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
         }
 
+        /// <summary>Chooses the row of the search window open now and takes it with OK.</summary>
+        private static void Choose(int row)
+        {
+            var search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Search.SearchLargeData>()).Single());
+            UiThread.Run(() => Part<DataGrid>(search, "dataGrid1").SelectedIndex = row);
+            Click(search, "OKButton");
+        }
+
+        /// <summary>The text of the message box open now, closed as the user closes it.</summary>
+        private static string Message()
+        {
+            MessageBoxPopUp box = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            UiThread.Run(() => box.Close());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => box.Message);
+        }
+
+        [Fact]
+        public void ACarMovementNeedsItsCarAndBothAreasThenSaves()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
+            Click(page, "btnAddRow");
+            Assert.Equal(" السياره غير موجود", Message());
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
+            Type(page, "txtEmpNum", "7", "txtEmpName");
+            Choose(0);
+            Assert.Equal("سامي", Text(page, "txtEmpName"));
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = System.DateTime.Today);
+            Type(page, "txtMovCarMovingCounterPresent", "1000", "txtMovCarMovingCounterFinal");
+            Type(page, "txtMovCarMovingCounterFinal", "1100", "txtMovCarMovingTimeGo");
+            Type(page, "txtMovCarMovingTimeGo", "08:00", "txtMovCarMovingTimeBack");
+            Type(page, "txtMovCarMovingTimeBack", "12:00", "txtAreaNumTo");
+            Type(page, "txtAreaNumTo", "2", "txtAreaNameTo");
+            Choose(1);
+            Assert.Equal("جدة", Text(page, "txtAreaNameTo"));
+            Click(page, "btnAddRow");
+            Assert.Equal("(لم يتم ادخال حقل (من المنطقه  ", Message());
+
+            Type(page, "txtAreaNumFrom", "1", "txtAreaNameFrom");
+            Choose(0);
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", Message());
+            Assert.Equal("", Text(page, "txtMovCarInfoNum"));
+        }
+
+        [Fact]
+        public void AFillUpTakesTheStoredCarWithItsLastCounterAndSaves()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovFuel>("Vehicle movement", "Fuel");
+            Type(page, "txtMovCarInfoNum", "5500", "txtMovFuelCounter");
+            Assert.Equal(" رقم السياره غير موجود", Message());
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtMovFuelCounter");
+            Assert.Equal("15000", Text(page, "txtMovFuelPrevCounter"));
+            Type(page, "txtMovFuelCounter", "15400", "txtMovFuelVolume");
+            Type(page, "txtMovFuelVolume", "40", "txtMovCarInfoNum");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovFuelDate").SelectedDate = System.DateTime.Today);
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", Message());
+        }
+
         [Fact]
         public void TheRoundPricesStayOnTheGridAfterSaveAsTheRoundReloads()
         {
