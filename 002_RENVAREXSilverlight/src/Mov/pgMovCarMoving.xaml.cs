@@ -60,6 +60,8 @@ namespace RENVAREX.Silverlight.Mov
             new TextChangeFlag(txtEmpName, _TextChangedFlag);
             new TextChangeFlag(txtMovCarMovingTimeGo, _TextChangedFlag);
             new TextChangeFlag(txtMovCarMovingTimeBack, _TextChangedFlag);
+            new TextChangeFlag(txtAreaNumFrom, _TextChangedFlag);
+            new TextChangeFlag(txtAreaNameFrom, _TextChangedFlag);
             new TextChangeFlag(txtAreaNumTo, _TextChangedFlag);
             new TextChangeFlag(txtAreaNameTo, _TextChangedFlag);
             // The busy indicator stays on until the first list call completes and clears it.
@@ -219,8 +221,6 @@ namespace RENVAREX.Silverlight.Mov
                 MessageBoxPopUp.Show("التاريخ خارج الفتره المحدده");
                 return;
             }
-            // Nothing on this screen calls the "From" area handlers, so _AreaIdFrom is set only
-            // when a grid row is loaded for editing; a fresh entry stops here until one is.
             if (Tools.Nvl(_AreaIdFrom, 0M) == 0M)
             {
                 MessageBoxPopUp.Show("(لم يتم ادخال حقل (من المنطقه  ");

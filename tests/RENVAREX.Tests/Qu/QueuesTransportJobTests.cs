@@ -401,6 +401,8 @@ namespace RENVAREX.Tests.Qu
             var add = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
                 .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Qu.pgTicTrvelsAdd>()).Single());
             DataGrid rounds = Part<DataGrid>(add, "dg1");
+            UiThread.Run(() => Assert.Equal(new[] { "Transport company", "Riyadh - Jeddah", "08:00" }, new[] { "dg1txtCmpNameE", "dg1txtRndNameE", "dg1txtTicTrvlTime" }
+                .Select(c => ((TextBlock)Tools.GetColFromColName(rounds, c).GetCellContent(rounds.ItemsSource.Cast<object>().First())).Text)));
             UiThread.Run(() =>
             {
                 rounds.SelectedIndex = 0;
