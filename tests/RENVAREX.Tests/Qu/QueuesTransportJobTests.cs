@@ -313,6 +313,33 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void ATruckAddedToTheQueueNeedsItsTruckDriverAndReceiptThenSavesAndOffersItsPrint()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckQueue>("Truck queues", "Truck queue");
+            Click(page, "btnAdd");
+            var add = UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckQueueAddBtn>().Single());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
+            Assert.Equal("1", Text(add, "txtTrckQuNum"));
+            Assert.Equal("Jordan", UiThread.Run(() => ((RENVAREX.Entities.OtherEntities.ListOfCombo)Part<ComboBox>(add, "cmbCountryId").SelectedItem).NameE));
+
+            Click(add, "btnOK");
+            UiThread.Run(() => Assert.Equal(new[] { "txtDriverNameA", "txtTrckNum", "txtTrckQuReceiptNum" }, Part<ValidationSummary>(add, "validationSummary").DisplayedErrors
+                .Where(i => i.Message == HITMessages.ThisFieldMustBeFill).Select(i => i.Sources.Single().Control.Name).OrderBy(n => n)));
+
+            Type(add, "txtTrckQuReceiptNum", "15", "txtTrckNum");
+            Type(add, "txtTrckNum", "7788", "txtTrckLength");
+            Type(add, "txtTrckLength", "12", "txtTrckTrckWeight");
+            Type(add, "txtTrckTrckWeight", "2", "txtDriverNameA");
+            Type(add, "txtDriverNameA", "علي", "txtDriverNtNum");
+            // No stored driver of that name: the driver search is cancelled and the driver is saved as a new one.
+            Click(UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().Single()), "CancelButton");
+            UiThread.Run(() => Part<DatePicker>(add, "dtpTrckQuLicenseDateTrk").SelectedDate = System.DateTime.Today.AddDays(1));
+            Click(add, "btnOK");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckQueueAddBtn>().ToList()));
+            Assert.Equal(RENVAREXMessages.PrintQu + "1 ?", Message());
+        }
+
+        [Fact]
         public void TheRoundPricesStayOnTheGridAfterSaveAsTheRoundReloads()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicRoundPrice>("Truck queues", "Tickets round price");
