@@ -340,6 +340,25 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void ASeatOfTheTripFoundByItsNumberIsSoldAtTheRoundPriceAndItsTicketPrinted()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicTicketBus>("Truck queues", "Tickets ticket bus");
+            Type(page, "txtTicTrvlNum", "1", "txtTicTime");
+            Assert.Equal("23:00", Text(page, "txtTicTime"));
+
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").Text = "");
+            Click(page, "btnChair2");
+            Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(i => i.Message).ToArray()));
+
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = System.DateTime.Today);
+            Click(page, "btnChair2");
+            var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
+            Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
+            Click(page, "btnSaveTic");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId=51"));
+        }
+
+        [Fact]
         public void TheRoundPricesStayOnTheGridAfterSaveAsTheRoundReloads()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicRoundPrice>("Truck queues", "Tickets round price");
