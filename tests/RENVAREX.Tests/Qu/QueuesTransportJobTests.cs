@@ -135,7 +135,7 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
-        public void ABonExpenseTakesItsTruckAndPriceListLineAndSavesLocked()
+        public void ABonExpenseTakesItsTruckAndPriceListLineAndItsCreditPaymentAccountSavesLockedAndPrintsItsVoucher()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
             Click(page, "btnNew");
@@ -154,10 +154,28 @@ namespace RENVAREX.Tests.Qu
             Type(page, "sp1txtTrnsBonExpDMnfstNum", "7", "sp1txtTrnsBonExpDCnt");
             Type(page, "sp1txtTrnsBonExpDCnt", "MSCU1234567", "sp1txtTrnsBonExpDAmountInv");
             Type(page, "sp1txtTrnsBonExpDAmountInv", "100", "sp1txtTrnsBonExpDBill");
+            Type(page, "sp1txtTrnsBonExpDAmount", "100", "sp1txtTrnsBonExpDBill");
             Click(page, "btnAddRow");
+
+            // Paid on credit: the payment account dialog refuses a line without its account, then takes account 4101.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbAccIdCach").SelectedIndex = 1);
+            Click(page, "btnAccPay");
+            var payment = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Trns.pgTransPaymentAcc>()).Single());
+            Click(payment, "btnAddRow");
+            UiThread.Run(() => Assert.Equal(new[] { "sp1txtAccNum", "sp1txtAccName" }, Part<ValidationSummary>(payment, "validationSummary").DisplayedErrors
+                .Where(i => i.Message == HITMessages.ThisFieldMustBeFill).Select(i => i.Sources.Single().Control.Name)));
+            Type(payment, "sp1txtAccNum", "4101", "sp1txtTrnsExpCNote");
+            Click(payment, "btnAddRow");
+            Click(payment, "btnOk");
+            var credit = UiThread.Run(() => Part<DataGrid>(page, "dg2").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TransExpensesCredit_Acc_Chq>().Single());
+            Assert.Equal(new object[] { 41m, 100.0, "Arab Bank" }, new object[] { credit.Acc_Id, credit.Trns_Exp_C_Credit, credit.Bank_Name_E });
+
             Click(page, "btnSave");
             Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
             Assert.False(UiThread.Run(() => Part<Button>(page, "btnSave").IsEnabled));
+            Click(page, "btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgVouchers&VchrId=6"));
         }
 
         [Fact]
@@ -230,6 +248,114 @@ namespace RENVAREX.Tests.Qu
             });
             Click(page, "btnSave");
             Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+        }
+
+        /// <summary>Chooses the row of the search window open now and takes it with OK.</summary>
+        private static void Choose(int row)
+        {
+            var search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Search.SearchLargeData>()).Single());
+            UiThread.Run(() => Part<DataGrid>(search, "dataGrid1").SelectedIndex = row);
+            Click(search, "OKButton");
+        }
+
+        /// <summary>The text of the message box open now, closed as the user closes it.</summary>
+        private static string Message()
+        {
+            MessageBoxPopUp box = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            UiThread.Run(() => box.Close());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => box.Message);
+        }
+
+        [Fact]
+        public void ACarMovementNeedsItsCarAndBothAreasThenSaves()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
+            Click(page, "btnAddRow");
+            Assert.Equal(" السياره غير موجود", Message());
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
+            Type(page, "txtEmpNum", "7", "txtEmpName");
+            Choose(0);
+            Assert.Equal("سامي", Text(page, "txtEmpName"));
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = System.DateTime.Today);
+            Type(page, "txtMovCarMovingCounterPresent", "1000", "txtMovCarMovingCounterFinal");
+            Type(page, "txtMovCarMovingCounterFinal", "1100", "txtMovCarMovingTimeGo");
+            Type(page, "txtMovCarMovingTimeGo", "08:00", "txtMovCarMovingTimeBack");
+            Type(page, "txtMovCarMovingTimeBack", "12:00", "txtAreaNumTo");
+            Type(page, "txtAreaNumTo", "2", "txtAreaNameTo");
+            Choose(1);
+            Assert.Equal("جدة", Text(page, "txtAreaNameTo"));
+            Click(page, "btnAddRow");
+            Assert.Equal("(لم يتم ادخال حقل (من المنطقه  ", Message());
+
+            Type(page, "txtAreaNumFrom", "1", "txtAreaNameFrom");
+            Choose(0);
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", Message());
+            Assert.Equal("", Text(page, "txtMovCarInfoNum"));
+        }
+
+        [Fact]
+        public void AFillUpTakesTheStoredCarWithItsLastCounterAndSaves()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovFuel>("Vehicle movement", "Fuel");
+            Type(page, "txtMovCarInfoNum", "5500", "txtMovFuelCounter");
+            Assert.Equal(" رقم السياره غير موجود", Message());
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtMovFuelCounter");
+            Assert.Equal("15000", Text(page, "txtMovFuelPrevCounter"));
+            Type(page, "txtMovFuelCounter", "15400", "txtMovFuelVolume");
+            Type(page, "txtMovFuelVolume", "40", "txtMovCarInfoNum");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovFuelDate").SelectedDate = System.DateTime.Today);
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", Message());
+        }
+
+        [Fact]
+        public void ATruckAddedToTheQueueNeedsItsTruckDriverAndReceiptThenSavesAndOffersItsPrint()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckQueue>("Truck queues", "Truck queue");
+            Click(page, "btnAdd");
+            var add = UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckQueueAddBtn>().Single());
+            Assert.DoesNotContain(ShownMessages.Log, m => m.Contains("Must direct"));
+            Assert.Equal("1", Text(add, "txtTrckQuNum"));
+            Assert.Equal("Jordan", UiThread.Run(() => ((RENVAREX.Entities.OtherEntities.ListOfCombo)Part<ComboBox>(add, "cmbCountryId").SelectedItem).NameE));
+
+            Click(add, "btnOK");
+            UiThread.Run(() => Assert.Equal(new[] { "txtDriverNameA", "txtTrckNum", "txtTrckQuReceiptNum" }, Part<ValidationSummary>(add, "validationSummary").DisplayedErrors
+                .Where(i => i.Message == HITMessages.ThisFieldMustBeFill).Select(i => i.Sources.Single().Control.Name).OrderBy(n => n)));
+
+            Type(add, "txtTrckQuReceiptNum", "15", "txtTrckNum");
+            Type(add, "txtTrckNum", "7788", "txtTrckLength");
+            Type(add, "txtTrckLength", "12", "txtTrckTrckWeight");
+            Type(add, "txtTrckTrckWeight", "2", "txtDriverNameA");
+            Type(add, "txtDriverNameA", "علي", "txtDriverNtNum");
+            // No stored driver of that name: the driver search is cancelled and the driver is saved as a new one.
+            Click(UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().Single()), "CancelButton");
+            UiThread.Run(() => Part<DatePicker>(add, "dtpTrckQuLicenseDateTrk").SelectedDate = System.DateTime.Today.AddDays(1));
+            Click(add, "btnOK");
+            Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckQueueAddBtn>().ToList()));
+            Assert.Equal(RENVAREXMessages.PrintQu + "1 ?", Message());
+        }
+
+        [Fact]
+        public void ASeatOfTheTripFoundByItsNumberIsSoldAtTheRoundPriceAndItsTicketPrinted()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicTicketBus>("Truck queues", "Tickets ticket bus");
+            Type(page, "txtTicTrvlNum", "1", "txtTicTime");
+            Assert.Equal("23:00", Text(page, "txtTicTime"));
+
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").Text = "");
+            Click(page, "btnChair2");
+            Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(i => i.Message).ToArray()));
+
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = System.DateTime.Today);
+            Click(page, "btnChair2");
+            var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
+            Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
+            Click(page, "btnSaveTic");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId=51"));
         }
 
         [Fact]
@@ -321,6 +447,8 @@ namespace RENVAREX.Tests.Qu
             var add = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
                 .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Qu.pgTicTrvelsAdd>()).Single());
             DataGrid rounds = Part<DataGrid>(add, "dg1");
+            UiThread.Run(() => Assert.Equal(new[] { "Transport company", "Riyadh - Jeddah", "08:00" }, new[] { "dg1txtCmpNameE", "dg1txtRndNameE", "dg1txtTicTrvlTime" }
+                .Select(c => ((TextBlock)Tools.GetColFromColName(rounds, c).GetCellContent(rounds.ItemsSource.Cast<object>().First())).Text)));
             UiThread.Run(() =>
             {
                 rounds.SelectedIndex = 0;
