@@ -1389,6 +1389,7 @@ namespace RENVAREX.Silverlight.Trm
                     tmpRowDic["HOTEL_SALE_SOFA"] = ToolsShare.Nvl(sp1txtHotelSaleSofa.Text, 0);
                     tmpRowDic["HOTEL_SALE_PRICE"] = ToolsShare.Nvl(sp1txtHotelSalePrice.Text, (double)0);
                     tmpRowDic["HOTEL_SALE_PRICE_TOTAL"] = ToolsShare.Nvl(sp1txtHotelSalePriceTotal.Text, (double)0);
+                    tmpRowDic["HOTEL_SALE_COST"] = ToolsShare.Nvl(sp1txtHotelSaleCost.Text, (double)0);
                     tmpRowDic["HOTEL_SALE_COST_TOTAL"] = ToolsShare.Nvl(sp1txtHotelSaleCostTotal.Text, (double)0);
                     
 

@@ -135,8 +135,8 @@ namespace RENVAREX.Silverlight.Trm
             // yyyy/MM/dd pattern decides how the leg dates are read.
             Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = "yyyy/MM/dd";
             Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortTimePattern = "h:mm tt";
-            sp1dtpPlaneFlightRootDepDate.SelectedDateFormat = DatePickerFormat.Long;
-            sp1dtpPlaneFlightRootArrDate.SelectedDateFormat = DatePickerFormat.Long;
+            sp1dtpPlaneFlightRootDepDate.SelectedDateFormat = DatePickerFormat.Short;
+            sp1dtpPlaneFlightRootArrDate.SelectedDateFormat = DatePickerFormat.Short;
             sp1tmpPlaneFlightRootDepTime.Format = new CustomTimeFormat("HH:mm");
             sp1tmpPlaneFlightRootArrTime.Format = new CustomTimeFormat("HH:mm");
             sp1txtPlaneFlightRootSeatsNum.Text = _PlaneRsrvSeatNum.Nvl("");

@@ -131,9 +131,9 @@ namespace RENVAREX.Silverlight.Trm
             //========================================================
             //Change the Source Format of the date picker
             //========================================================
-            this.dtpPlaneRsrvContractDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Long;
-            this.dtpPlaneRsrvFromDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Long;
-            this.dtpPlaneRsrvContractDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Long;
+            this.dtpPlaneRsrvContractDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Short;
+            this.dtpPlaneRsrvFromDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Short;
+            this.dtpPlaneRsrvContractDate.SelectedDateFormat = System.Windows.Controls.DatePickerFormat.Short;
             //========================================================
             //Initialize the Tab Order
             //========================================================

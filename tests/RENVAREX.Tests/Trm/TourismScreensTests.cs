@@ -7,6 +7,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Entities.TRM;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Search;
 using RENVAREX.Silverlight.Trm;
@@ -33,6 +34,14 @@ namespace RENVAREX.Tests.Trm
             Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
             Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
             return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
+        }
+
+        private static T Chosen<T>(string caption) where T : FrameworkElement
+        {
+            pgToursTypeSetting chooser = Open<pgToursTypeSetting>(caption);
+            User.Click(Named<Button>(chooser, "btnOk"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => chooser.FloatingWinHst.Windows.SelectMany(w => User.FindAll<T>(w)).Single());
         }
 
         private static T Named<T>(UIElement root, string name) where T : FrameworkElement
@@ -172,13 +181,31 @@ namespace RENVAREX.Tests.Trm
             User.Click(User.FindAll<Button>(reservations, b => (string)b.Content == "Edit").First());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            pgPlaneReservations card = (pgPlaneReservations)User.OpenChildWindows().Single();
+            pgPlaneReservations card = User.OpenChildWindows().OfType<pgPlaneReservations>().Single();
             UiThread.Run(() =>
             {
                 Assert.Equal("PR-77", Named<TextBox>(card, "txtPlaneRsrvContractNum").Text);
                 Assert.Equal("150", Named<TextBox>(card, "txtPlaneRsrvSeatNum").Text);
                 Assert.Equal("Royal Jordanian", ((ListOfCombo)Named<ComboBox>(card, "cmbAirLineId").SelectedItem).NameE);
+                // OK sends the dates as Date_To_Char reads them from the pickers' text.
+                Assert.Equal(new[] { "20250115", "20250301", "20250310" }, new[] { "dtpPlaneRsrvContractDate", "dtpPlaneRsrvFromDate", "dtpPlaneRsrvToDate" }
+                    .Select(n => ToolsShare.Date_To_Char(Named<DatePicker>(card, n).Text)));
             });
+            User.Click(Named<Button>(card, "btnOk"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(User.OpenChildWindows().OfType<pgPlaneReservations>());
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+        }
+
+        [Fact]
+        public void PlaneReservationsSearchAddOpensABlankReservation()
+        {
+            pgPlaneReservationsSearch search = Open<pgPlaneReservationsSearch>("Plane reservations search");
+            User.Click(Named<Button>(search, "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgPlaneReservations card = User.OpenChildWindows().OfType<pgPlaneReservations>().Single();
+            UiThread.Run(() => Assert.Equal(("", ""), (Named<TextBox>(card, "txtPlaneRsrvContractNum").Text, Named<TextBox>(card, "txtPlaneRsrvSeatNum").Text)));
+            UiThread.Run(() => card.Close());
         }
 
         [Fact]
@@ -196,9 +223,36 @@ namespace RENVAREX.Tests.Trm
             User.Click(User.FindAll<Button>(reservations, b => (string)b.Content == "...").First());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            // The routes editor takes the reservation's seats for a new route.
-            pgPlaneFlightsRoots routes = (pgPlaneFlightsRoots)User.OpenChildWindows().Single();
-            Assert.Equal("150", UiThread.Run(() => Named<TextBox>(routes, "sp1txtPlaneFlightRootSeatsNum").Text));
+            // The routes editor takes the reservation's seats for a new route; without its dates a route has no period.
+            pgPlaneFlightsRoots routes = User.OpenChildWindows().OfType<pgPlaneFlightsRoots>().Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal("150", Named<TextBox>(routes, "sp1txtPlaneFlightRootSeatsNum").Text);
+                Assert.Equal(new[] { "Queen Alia airport", "Jeddah airport" }, Named<ComboBox>(routes, "sp1cmbAirPortIdTo").Items.Cast<ListOfCombo>().Select(a => a.NameE));
+                Named<ComboBox>(routes, "sp1cmbAirPortIdTo").SelectedIndex = 1;
+            });
+            User.Click(Named<Button>(routes, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(RENVAREXMessages.EmptyPeriod, Named<ValidationSummary>(routes, "validationSummary").DisplayedErrors.Single().Message));
+
+            // A leg inside the reservation's days gets its period and is saved with the dates chosen.
+            Leave(routes, "sp1dtpPlaneFlightRootDepDate");
+            UiThread.Run(() =>
+            {
+                Named<DatePicker>(routes, "sp1dtpPlaneFlightRootDepDate").SelectedDate = new DateTime(2025, 3, 2);
+                Named<DatePicker>(routes, "sp1dtpPlaneFlightRootArrDate").SelectedDate = new DateTime(2025, 3, 2);
+                Named<TimePicker>(routes, "sp1tmpPlaneFlightRootDepTime").Value = new DateTime(2025, 3, 2, 10, 0, 0);
+                Named<TimePicker>(routes, "sp1tmpPlaneFlightRootArrTime").Value = new DateTime(2025, 3, 2, 12, 30, 0);
+            });
+            Leave(routes, "sp1dtpPlaneFlightRootArrDate");
+            Leave(routes, "btnAddRow");
+            UiThread.Run(() => Assert.Equal("2:30", Named<TextBox>(routes, "sp1txtPlaneFlightRootPeriod").Text));
+            User.Click(Named<Button>(routes, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            TrmPlaneFlightsRoots leg = UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(routes, "dg1").ItemsSource).Cast<TrmPlaneFlightsRoots>().Single());
+            Assert.Equal<(string, string, decimal?, decimal?)>(("20250302", "20250302", 2m, 3m), (leg.Plane_Flight_Root_Dep_Date, leg.Plane_Flight_Root_Arr_Date, leg.Air_Port_Id_To, leg.Plane_Rsrv_Id));
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+            UiThread.Run(() => routes.Close());
         }
 
         [Fact]
@@ -209,7 +263,7 @@ namespace RENVAREX.Tests.Trm
             {
                 Assert.Equal("1", Named<Label>(edit, "lblResultCount").Content);
                 RowDic sale = ((IEnumerable)Named<myDataGrid>(edit, "dg1").ItemsSource).Cast<RowDic>().Single();
-                Assert.Equal("Safwa hotel", sale["HOTEL_NAME_E"]);
+                Assert.Equal("Al Safwa hotel", sale["HOTEL_NAME_E"]);
             });
         }
 
@@ -234,6 +288,111 @@ namespace RENVAREX.Tests.Trm
             });
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(0, UiThread.Run(() => panel.VerticalOffset));
+        }
+
+        [Fact]
+        public void HotelsSalesEditSavesTheSaleChosenWithItsCityHotelRoomAndView()
+        {
+            pgHotelsSalesEdit edit = Open<pgHotelsSalesEdit>("Hotels sales edit");
+            User.Click(Named<Button>(edit, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("MessageBox: " + HITMessages.SelectVoucherToEdit, ShownMessages.Log);
+
+            myDataGrid grid = Named<myDataGrid>(edit, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1btnEditDGHeader").GetCellContent(grid.SelectedItem);
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal("46 966 1 1 1 1", string.Join(" ",
+                new[] { "sp1cmbComIdDebitType", "sp1cmbCountryId", "sp1cmbCtyId", "sp1cmbHotelId", "sp1cmbHotelRoomId", "sp1cmbHotelViewId" }.Select(n => Named<ComboBox>(edit, n).SelectedValue))));
+            User.Click(Named<Button>(edit, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.False(Named<ValidationSummary>(edit, "validationSummary").HasDisplayedErrors);
+                Assert.False(Named<BusyIndicator>(edit, "MybusyIndicator").IsBusy);
+            });
+            Assert.False(TreeText.Screen().Contains("ErrorWindow"), TreeText.Screen());
+        }
+
+        [Fact]
+        public void HotelReservationPeriodsSearchListsTheHotelsReservationsAndAddsAPeriodInsideOne()
+        {
+            pgHotelReservationPeriodsSearch search = Open<pgHotelReservationPeriodsSearch>("Hotel reservation periods search");
+            myDataGrid reservations = Named<myDataGrid>(search, "dg1");
+            UiThread.Run(() =>
+            {
+                Assert.Equal(("Saudi Arabia", "Makkah", "Al Safwa hotel"), (((ListOfCombo)Named<ComboBox>(search, "cmbCountryId").SelectedItem).NameE,
+                    ((GenCities)Named<ComboBox>(search, "cmbCtyId").SelectedItem).Cty_Name_E, ((TrmHotels)Named<ComboBox>(search, "cmbHotelId").SelectedItem).Hotel_Name_E));
+                Assert.Equal("HR-8", ((IEnumerable)reservations.ItemsSource).Cast<TrmHotelReservations>().Single().H_Rsrv_Contract);
+                reservations.SelectedIndex = 0;
+            });
+            User.Click(User.FindAll<Button>(search, b => (string)b.Content == "Add").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The period's dates inside the reservation's give its nights.
+            pgHotelReservationPeriods periods = User.OpenChildWindows().OfType<pgHotelReservationPeriods>().Single();
+            foreach (string[] day in new[] { new[] { "sp1dtpHRsrvPerFromDate", "5" }, new[] { "sp1dtpHRsrvPerToDate", "8" } })
+            {
+                Leave(periods, day[0]);
+                UiThread.Run(() =>
+                {
+                    DatePicker picker = Named<DatePicker>(periods, day[0]);
+                    picker.IsDropDownOpen = true;
+                    picker.SelectedDate = new DateTime(2025, 3, int.Parse(day[1]));
+                    picker.IsDropDownOpen = false;
+                });
+            }
+            Leave(periods, "sp1txtHRsrvPerNightOccRate");
+            UiThread.Run(() => Assert.Equal("3", Named<TextBox>(periods, "sp1txtHRsrvPerNightNum").Text));
+            User.Click(Named<Button>(periods, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            TrmHotelReservationPeriods period = UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(periods, "dg1").ItemsSource).Cast<TrmHotelReservationPeriods>().Single());
+            Assert.Equal<(string, string, int?, decimal?)>(("20250305", "20250308", 3, 8m), (period.H_Rsrv_Per_From_Date, period.H_Rsrv_Per_To_Date, period.H_Rsrv_Per_Night_Num, period.H_Rsrv_Id));
+            UiThread.Run(() => periods.Close());
+        }
+
+        [Fact]
+        public void PassengersReportPrintsTheReportChosenForThePassengersChosenOrAll()
+        {
+            pgPassengersReport report = Chosen<pgPassengersReport>("Passengers report");
+            UiThread.Run(() => Assert.Equal("Visas list", ((ListOfCombo)Named<ComboBox>(report, "cmbReportName").SelectedItem).NameE));
+            User.Click(Named<Button>(report, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("MessageBox: " + HITMessages.NoSelected, ShownMessages.Log);
+
+            UiThread.Run(() => Named<CheckBox>(report, "ckbGetAll").IsChecked = true);
+            User.Click(Named<Button>(report, "btnPrint"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            string post = ShownMessages.Log.Single(m => m.StartsWith("Page: submit"));
+            Assert.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?RepScreen=pgPassengersReport&RepSerial=1&ReportName=VisasList&", post);
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+        }
+
+        [Fact]
+        public void PassengersImportsTakesTheFilesOfTheImportTypeChosen()
+        {
+            pgPassengersImports imports = Chosen<pgPassengersImports>("Passengers imports");
+            ComboBox type = Named<ComboBox>(imports, "cmbExportType");
+            UiThread.Run(() => Assert.Equal(new[] { "YH site", "BU site", "TF site", "UW site" }, type.Items.Cast<ListOfCombo>().Select(c => c.NameE)));
+            User.Click(Named<Button>(imports, "btnUpLaodLargFile"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                MessageBoxPopUp alert = User.OpenChildWindows().OfType<MessageBoxPopUp>().Single();
+                Assert.Equal(RENVAREXMessages.NoInterNetSelected, alert.Message);
+                alert.Close();
+                type.SelectedValue = 85m;
+            });
+
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "passport,name\nA123,Saeed");
+            User.ChooseFile(file);
+            User.Click(Named<Button>(imports, "btnUpLaodLargFile"));
+            Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Contains("MessageBox:  تم تحميل 3"), 30), string.Join("\n", ShownMessages.Log));
+            System.IO.File.Delete(file);
         }
 
         [Fact]
