@@ -35,6 +35,21 @@ namespace RENVAREX.Tests.Mnt
         }
 
         [Fact]
+        public void TheSearchsEditOpensTheCategoryChosenWithItsRows()
+        {
+            pgInstCategoryInfoSearch search = MntMenu.Open<pgInstCategoryInfoSearch>("Instalments category info search");
+            myDataGrid grid = MntMenu.Part<myDataGrid>(search, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return User.FindAll<Button>(grid, b => (string)b.Content == "...").First(); }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgInstCategoryInfo card = UiThread.Run(() => search.FloatingWinHst.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgInstCategoryInfo>().Single());
+            UiThread.Run(() =>
+            {
+                Assert.Equal(("1", "First grade", 3m), (MntMenu.Part<TextBox>(card, "txtInstCtgryNum").Text, MntMenu.Part<TextBox>(card, "txtInstCtgryNameE").Text, MntMenu.Part<ComboBox>(card, "cmbInstRefIdSchool").SelectedValue));
+                Assert.Equal(new decimal?[] { 5m, 7m, 9m }, new[] { "dg1", "dg2", "dg3" }.Select(g => MntMenu.Part<myDataGrid>(card, g).ItemsSource.Cast<InstCategoryInfoD>().Single().Inst_Ref_Id));
+            });
+        }
+
+        [Fact]
         public void AStatementRowTakesTheStatementsAmountAndOkSavesTheCategory()
         {
             pgInstCategoryInfo card = MntMenu.Open<pgInstCategoryInfo>("Instalments category info");

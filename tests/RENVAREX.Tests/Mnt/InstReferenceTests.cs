@@ -55,5 +55,24 @@ namespace RENVAREX.Tests.Mnt
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(1, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
         }
+
+        [Fact]
+        public void TheSearchsEditOpensTheReferenceChosenWhichOkSaves()
+        {
+            pgInstReferenceSearch search = MntMenu.Open<pgInstReferenceSearch>("Instalments reference search");
+            myDataGrid grid = MntMenu.Part<myDataGrid>(search, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 1; return User.FindAll<Button>(grid, b => (string)b.Content == "...").ElementAt(1); }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            FloatingWindowHost host = search.FloatingWinHst;
+            pgInstReference card = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgInstReference>().Single());
+            UiThread.Run(() =>
+            {
+                Assert.Equal(new[] { "6", "2", "Books fee", "Sales" }, new[] { "txtInstRefId", "txtInstRefNum", "txtInstRefNameE", "txtCostCenter" }.Select(n => MntMenu.Part<TextBox>(card, n).Text));
+                Assert.Equal("Statement", ((ListOfCombo)MntMenu.Part<ComboBox>(card, "cmbInstRefType").SelectedItem).NameE);
+            });
+            User.Click(MntMenu.Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(1, UiThread.Run(() => host.Windows.Count(w => w.IsOpen)));
+        }
     }
 }

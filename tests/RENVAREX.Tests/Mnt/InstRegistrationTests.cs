@@ -54,7 +54,9 @@ namespace RENVAREX.Tests.Mnt
             Func<bool> idle = () => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy;
             Assert.True(MainMenuApp.WaitFor(idle, 30));
             click("btnNew");
-            pick("txtAccName", "Khaled", "txtAccPhone1", 0);
+            // The guardian is account 4101, the search's last row.
+            pick("txtAccName", "Clearance", "txtAccPhone1", 2);
+            UiThread.Run(() => Assert.Equal("Clearance revenue", MntMenu.Part<TextBox>(page, "txtAccName").Text));
             pick("sp1txtInstRegdName", "Saeed", "sp1txtInstCtgryName", 1);
             User.Type(MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName"), "First");
             UiThread.Run(() => MntMenu.Part<Control>(page, "txtAccPhone1").Focus());

@@ -68,16 +68,17 @@ namespace RENVAREX.Tests.Mnt
             Func<string, TextBox> box = name => MntMenu.Part<TextBox>(page, name);
             User.Click(MntMenu.Part<Button>(page, "btnNew"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            // The invoice as its search hands it over.
             UiThread.Run(() =>
             {
                 MntMenu.Part<DatePicker>(page, "dtpInstDate").SelectedDate = new DateTime(2024, 1, 5);
-                MntMenu.Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2024, 1, 5);
                 MntMenu.Part<DatePicker>(page, "dtpInstFirstPaymentDate").SelectedDate = new DateTime(2024, 1, 5);
-                box("txtInvVchrNum").Text = "77";
-                box("txtAccNum").Text = "120101";
-                box("txtAccName").Text = "Al Noor Co.";
             });
+            // The invoice typed is the one its search finds; its customer and total come with it.
+            User.Type(box("txtInvVchrNum"), "77");
+            UiThread.Run(() => box("txtInstTotal").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(("120101", "Al Noor Co.", "2024/01/05", 1200m), (box("txtAccNum").Text, box("txtAccName").Text,
+                MntMenu.Part<DatePicker>(page, "dtpInvVchrDate").Text, decimal.Parse(box("txtInstTotal").Text))));
 
             User.Type(box("txtInstTotal"), "1200");
             User.Type(box("txtInstFirstPayment"), "200");
