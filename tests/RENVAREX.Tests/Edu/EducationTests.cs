@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.EDU;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.MenuControls;
@@ -104,6 +105,62 @@ namespace RENVAREX.Tests.Edu
             FloatingWindowHost host = search.FloatingWinHst;
             pgEduClasses card = UiThread.Run(() => host.Windows.Select(w => ((FloatingWindow1)w).rootGrid.Children.Single()).OfType<pgEduClasses>().Single());
             UiThread.Run(() => Assert.Equal("1", Part<TextBox>(card, "txtClsNum").Text));
+        }
+
+        [Fact]
+        public void TheClassesSearchsEditOpensTheClassWithItsLessonsAccountsAndPaymentDaysAndOkSavesIt()
+        {
+            pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes search");
+            myDataGrid classes = Part<myDataGrid>(search, "dg1");
+            User.Click(UiThread.Run(() => { classes.SelectedIndex = 0; return User.FindAll<Button>(classes).First(); }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduClasses card = Pages<pgEduClasses>(search.FloatingWinHst).Single();
+            UiThread.Run(() =>
+            {
+                Assert.Equal(("42", "2024/09/07"), (Part<TextBox>(card, "txtClsNum").Text, Part<DatePicker>(card, "dtpClsStartDate").Text));
+                Assert.Equal(new[] { "16:00" }, Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>().Select(l => l.Lsn_Time));
+            });
+
+            // Its accounts, teacher's accounts and payment days came with it: OK saves the class and closes it.
+            User.Click(Part<Button>(card, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            Assert.Empty(Pages<pgEduClasses>(search.FloatingWinHst));
+        }
+
+        [Fact]
+        public void TheDaysOfTheClassFoundAreListedADayWithoutPresenceIsMovedAndTheDaysSaved()
+        {
+            pgEduClassesDays page = Open<pgEduClassesDays>("Classes days");
+            User.Click(Part<Button>(page, "btnSearchClsNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnGet"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            List<EduClassesDays> days = UiThread.Run(() => grid.ItemsSource.Cast<EduClassesDays>().ToList());
+            Assert.Equal(new[] { "20240907", "20240914" }, days.Select(d => d.Cls_Days_Date));
+            Func<int, Button> edit = row => UiThread.Run(() =>
+            {
+                grid.SelectedIndex = row;
+                return (Button)RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1btnEditDGHeader").GetCellContent(days[row]);
+            });
+
+            // The 7th has its presence taken, so it stays; the 14th moves to the 21st.
+            User.Click(edit(0));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.HaveClsPresence, Alert());
+            UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
+            User.Click(edit(1));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Part<DatePicker>(page, "sp1dtpClsDaysDate").SelectedDate = new DateTime(2024, 9, 21));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(new[] { "20240907", "20240921" }, grid.ItemsSource.Cast<EduClassesDays>().Select(d => d.Cls_Days_Date)));
+            User.Click(Part<Button>(page, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
         }
 
         [Fact]
