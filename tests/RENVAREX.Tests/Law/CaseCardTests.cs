@@ -71,6 +71,7 @@ namespace RENVAREX.Tests.Law
             User.Click(LawFamilyMenu.Part<Button>(card, "btnNew"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(card, "validationSummary").HasDisplayedErrors));
+            Assert.Equal("116", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtCaseNum").Text));
 
             User.Type(LawFamilyMenu.Part<TextBox>(card, "txtAccNum"), "4101");
             UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtCaseNum").Focus());

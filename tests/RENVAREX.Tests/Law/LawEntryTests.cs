@@ -13,8 +13,9 @@ using Xunit;
 namespace RENVAREX.Tests.Law
 {
     /// <summary>
-    /// The law entries from the menu, as a user makes them: New, the account or case picked through its search (the
-    /// search's one row is taken by itself), the amounts typed, Save; each ends as its code shows it saved.
+    /// The law entries from the menu, as a user makes them: New (the next number svcLawyers gives), the account or case
+    /// picked through its search (the search's one row is taken by itself), the amounts typed, Save; each ends as its
+    /// code shows it saved.
     /// </summary>
     [Collection("MainMenu app")]
     public class LawEntryTests
@@ -24,9 +25,17 @@ namespace RENVAREX.Tests.Law
         {
             pgExpensesReceipt page = LawFamilyMenu.Open<pgExpensesReceipt>("Law", "Expenses receipt");
             LawFamilyMenu.Click(page, "btnNew");
-            LawFamilyMenu.Click(page, "btnAccNumSearch");
+            Assert.Equal("9", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtPayMNum").Text));
             User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
             User.Type(LawFamilyMenu.Part<TextBox>(page, "txtPayMChequAmount"), "100");
+
+            // No account: the summary beside the fields shows the required field's message and nothing is sent.
+            LawFamilyMenu.Click(page, "btnSave");
+            Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill, HITMessages.ThisFieldMustBeFill }, UiThread.Run(() =>
+                LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(m => m.Message).ToArray()));
+            Assert.Null(UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblPayMSavedFlag").Content));
+
+            LawFamilyMenu.Click(page, "btnAccNumSearch");
             LawFamilyMenu.Click(page, "btnSave");
 
             // SaveMPayment's voucher note is built from the account name on the screen; the id it answers completes it.
@@ -40,6 +49,7 @@ namespace RENVAREX.Tests.Law
         {
             pgContracts page = LawFamilyMenu.Open<pgContracts>("Law", "Contracts");
             LawFamilyMenu.Click(page, "btnNew");
+            Assert.Equal("12", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtContNum").Text));
             LawFamilyMenu.Click(page, "btnAccNumSearch");
             UiThread.Run(() =>
             {
@@ -64,6 +74,7 @@ namespace RENVAREX.Tests.Law
         {
             pgCaseExpenses page = LawFamilyMenu.Open<pgCaseExpenses>("Law", "Case expenses");
             LawFamilyMenu.Click(page, "btnNew");
+            Assert.Equal("4", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCasExpNum").Text));
             LawFamilyMenu.Click(page, "btnCaseSearsh");
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Text));
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
@@ -99,6 +110,7 @@ namespace RENVAREX.Tests.Law
         {
             pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");
             LawFamilyMenu.Click(page, "btnNew");
+            Assert.Equal("42", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtPayMNum").Text));
             LawFamilyMenu.Click(page, "btnAccNumSearch");
             Assert.Equal("1", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblResultCount").Content));
             Assert.Equal("115", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<RowDic>().Single()["CASE_NUM"].ToString()));
