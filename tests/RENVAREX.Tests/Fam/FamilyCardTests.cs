@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using RENVAREX.Entities.FAM;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Fam;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Controls;
@@ -20,8 +21,8 @@ namespace RENVAREX.Tests.Fam
     /// <summary>
     /// The family card (menu Family, and the family search's Add, Edit and View): its lists filled at open, a new
     /// family saved through svcFamily SaveFamilyAll once a member is added (none added: its message, nothing sent),
-    /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not; the photo's delete
-    /// shows the placeholder picture.
+    /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not; its lines named from
+    /// the types chosen; the photo's delete shows the placeholder picture.
     /// </summary>
     [Collection("MainMenu app")]
     public class FamilyCardTests
@@ -57,12 +58,12 @@ namespace RENVAREX.Tests.Fam
             return UiThread.Run(() => User.FindAll<pgFAMFamily>(host.Windows.Last()).Single());
         }
 
-        private static Button RowButton(pgFAMFamilySearch search, int column)
+        private static Button RowButton(pgFAMFamilySearch search, int row, int column)
         {
             myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(search, "dg1");
             return UiThread.Run(() =>
             {
-                grid.SelectedIndex = 1;
+                grid.SelectedIndex = row;
                 return User.FindAll<Button>((FrameworkElement)grid.Columns[column].GetCellContent(grid.SelectedItem)).First();
             });
         }
@@ -90,6 +91,35 @@ namespace RENVAREX.Tests.Fam
             Assert.Equal(new[] { "OK" }, LawFamilyMenu.Messages());
             Assert.False(Enabled(card, "btnSave"));
             Assert.True(Enabled(card, "btnEdit"));
+        }
+
+        [Fact]
+        public void TheCardsLinesTakeTheNamesOfTheTypesChosen()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(card, "sp2cmbIncome").SelectedIndex = 0;
+                LawFamilyMenu.Part<ComboBox>(card, "sp3cmbExpense").SelectedIndex = 1;
+                LawFamilyMenu.Part<DatePicker>(card, "sp4dtpProcDate").SelectedDate = new DateTime(2026, 12, 1);
+                LawFamilyMenu.Part<TextBox>(card, "sp4txtProcNote1").Text = "زيارة منزلية";
+                foreach (string list in new[] { "sp4cmbFamilyStatus", "sp4cmbFamRecomend", "sp4cmbFamSearcher" })
+                    LawFamilyMenu.Part<ComboBox>(card, list).SelectedIndex = 0;
+                LawFamilyMenu.Part<ComboBox>(card, "sp5cmbEquipmentType").SelectedIndex = 1;
+            });
+            foreach (string add in new[] { "btnAddRow2", "btnAddRow3", "btnAddRow4", "btnAddRow5" })
+                LawFamilyMenu.Click(card, add);
+
+            Assert.Empty(User.OpenChildWindows());
+            UiThread.Run(() =>
+            {
+                Func<string, object> line = grid => LawFamilyMenu.Part<DataGrid>(card, grid).ItemsSource.Cast<object>().Single();
+                Assert.Equal("راتب تقاعد", ((FamFamilyIncomes_O)line("dg2")).Income_Type_Name);
+                Assert.Equal("علاج", ((FamFamilyExpenses_O)line("dg3")).Expense_Type_Name);
+                FamProcedures_O procedure = (FamProcedures_O)line("dg4");
+                Assert.Equal("أرملة / كفالة شهرية / الباحثة سعاد", procedure.Status_Name + " / " + procedure.Recomend_Type_Name + " / " + procedure.Searcher_Name);
+                Assert.Equal("غسالة", ((FamFamilyEquipments_O)line("dg5")).Equipment_Name);
+            });
         }
 
         [Fact]
@@ -123,7 +153,7 @@ namespace RENVAREX.Tests.Fam
             {
                 Assert.Equal(new[] { "سالم أحمد العلي", "خالد محمود حسن" }, UiThread.Run(() =>
                     ((AsyncVirtualizingCollection)LawFamilyMenu.Part<myDataGrid>(search, "dg1").ItemsSource).Select(r => Convert.ToString(r["FULL_NAME"])).ToArray()));
-                return RowButton(search, 0);
+                return RowButton(search, 1, 0);
             });
 
             Assert.Equal("0791234567", Text(card, "txtPhone1"));
@@ -148,8 +178,10 @@ namespace RENVAREX.Tests.Fam
         [Fact]
         public void ViewShowsTheFamilyWithSaveClosedUntilEditIsPressed()
         {
-            pgFAMFamily card = FromSearch(search => RowButton(search, 1));
-            Assert.Equal("0791234567", Text(card, "txtPhone1"));
+            // The first row's family (7), not another of the search's.
+            pgFAMFamily card = FromSearch(search => RowButton(search, 0, 1));
+            Assert.Equal("0785550117", Text(card, "txtPhone1"));
+            Assert.Equal(new[] { "سالم أحمد العلي" }, Members(card));
             Assert.False(Enabled(card, "btnSave"));
 
             User.Click(LawFamilyMenu.Part<Button>(card, "btnEdit"));

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Controls;
 using RENVAREX;
 using RENVAREX.Entities.FAM;
@@ -88,6 +89,24 @@ namespace RENVAREX.Tests.Fam
             Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text));
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        /// <summary>A list kept as common entries, empty yet, asks svcFamily GetComTypeId for its type by name.</summary>
+        [Theory]
+        [InlineData("Society status", 41)]
+        [InlineData("Disease types", 42)]
+        [InlineData("Home types", 43)]
+        [InlineData("Study stage", 44)]
+        [InlineData("Home status", 45)]
+        public void ACommonEntryIsSavedUnderItsListsCommonType(string caption, int type)
+        {
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", caption);
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Other");
+            LawFamilyMenu.Click(page, "btnAddRow");
+
+            // The type the entry was sent under (GenCommons.Com_Type_Id).
+            Assert.Equal((decimal)type, UiThread.Run(() => typeof(pgFamilyStatus).GetField("_ComTypeId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)));
+            Assert.Empty(LawFamilyMenu.Messages());
         }
 
         [Fact]
