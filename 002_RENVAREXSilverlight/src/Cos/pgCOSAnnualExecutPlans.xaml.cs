@@ -165,6 +165,7 @@ namespace RENVAREX.Silverlight.Cos
             cmbBranchId.SelectedValue = ToolsShare.Nvl(oT.Branch_Id, 0m);
             txtAnnualExecutPlanStandard.Text = ToolsShare.Nvl(oT.Annual_Execut_Plan_Standard, "");
             txtAnnualExecutPlanCost.Text = ToolsShare.Nvl(oT.Annual_Execut_Plan_Cost, "");
+            txtAnnualExecutPlanPercent.Text = ToolsShare.Nvl(oT.Annual_Execut_Plan_Percent, "");
             _AnnualExecutPlanId = ToolsShare.Nvl(oT.Annual_Execut_Plan_Id, 0m);
             cmbAnnualPlanNameA.SelectedValue = ToolsShare.Nvl(oT.Annual_Plan_Id, 0m);
 

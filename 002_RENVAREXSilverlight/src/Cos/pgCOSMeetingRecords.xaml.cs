@@ -112,8 +112,8 @@ namespace RENVAREX.Silverlight.Cos
             {
                 txtMeetingRecordNum.Text = ToolsShare.Nvl(_CosMeetingRecords.Meeting_Record_Num, "");
                 cmbMeetingRecordYaer.SelectedValue = ToolsShare.Nvl(_CosMeetingRecords.Meeting_Record_Year, 0);
-                cmbMeetingRecordNameA.SelectedValue = ToolsShare.Nvl(_CosMeetingRecords.Committee_Setting_Id, 0);
-                cmbBrnchId.SelectedValue = ToolsShare.Nvl(_CosMeetingRecords.Brnch_Id, 0);
+                cmbMeetingRecordNameA.SelectedValue = ToolsShare.Nvl(_CosMeetingRecords.Committee_Setting_Id, 0m);
+                cmbBrnchId.SelectedValue = ToolsShare.Nvl(_CosMeetingRecords.Brnch_Id, 0m);
 
                 dtpMeetingRecordDate.DisplayDate = Tools.CharToDataTime(_CosMeetingRecords.Meeting_Record_Date);
                 dtpMeetingRecordDate.Text = Tools.Char_To_Date(_CosMeetingRecords.Meeting_Record_Date);

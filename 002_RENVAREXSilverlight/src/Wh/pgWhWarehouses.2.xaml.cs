@@ -345,10 +345,10 @@ namespace RENVAREX.Silverlight.Wh
             this.sp1txtItmNum.SetValidation(vd, ValidationType.Integer);
             this.sp1txtItmNameA.SetValidation(vd, ValidationType.NotNullOnSave);
             this.sp1txtWhdPackage1.SetValidation(vd, ValidationType.Integer);
-            this.sp1txtWhdWeight.SetValidation(vd, ValidationType.Integer);
-            this.sp1txtWhdWidth.SetValidation(vd, ValidationType.Integer);
-            this.sp1txtWhdHight.SetValidation(vd, ValidationType.Integer);
-            this.sp1txtWhdLength.SetValidation(vd, ValidationType.Integer);
+            this.sp1txtWhdWeight.SetValidation(vd, ValidationType.Numeric);
+            this.sp1txtWhdWidth.SetValidation(vd, ValidationType.Numeric);
+            this.sp1txtWhdHight.SetValidation(vd, ValidationType.Numeric);
+            this.sp1txtWhdLength.SetValidation(vd, ValidationType.Numeric);
             this.sp1cmbStordId.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
             this.sp1cmbUnitId1.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);
             this.sp1cmbUnitId2.SetValidationCmb(vd, ValidationType.NotNullOnSaveCmb);

@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.COS;
 using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Entities.OtherEntities.Cos;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -12,6 +14,7 @@ using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Silverlight.Wh;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
+using RENVAREX.Tests.Mnt;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -19,8 +22,8 @@ using Xunit;
 namespace RENVAREX.Tests.Small
 {
     /// <summary>
-    /// Societies and warehouses entries from the menu, as a user makes them: a meeting saved then given its
-    /// decisions, a deposit card given its lines.
+    /// Societies, offices and warehouses entries from the menu, as a user makes them: a meeting saved then given its
+    /// decisions, the lists' rows opened for editing, a deposit card given its lines, the factors.
     /// </summary>
     [Collection("MainMenu app")]
     public class SmallModuleMenuTests
@@ -44,20 +47,72 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
-        public void AnItemLineIsAddedToTheDepositCard()
+        public void AMeetingOfTheSearchOpensWithItsCommitteeDecisionsAndAttendance()
+        {
+            pgCOSMeetingRecordShearch search = LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch");
+            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(search, "dg1"), "dg1btnEditDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgCOSMeetingRecords card = UiThread.Run(() => User.FindAll<pgCOSMeetingRecords>(Host().Windows.Last()).Single());
+
+            Assert.Equal(4m, UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(card, "cmbMeetingRecordNameA").SelectedValue));
+            Assert.Equal("اعتماد الخطة السنوية", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(card, "dg1").ItemsSource.Cast<CosMeetingRecordsD>().Single().Meeting_Record_D_Decision));
+            Assert.Equal("سامي", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(card, "dg2").ItemsSource.Cast<CosMeetingAttandace_O>().Single().Emp_Name_A));
+        }
+
+        [Fact]
+        public void AnAnnualPlanEditedKeepsItsPlanAndPercentAndIsSaved()
+        {
+            pgCOSAnnualExecutPlans page = LawFamilyMenu.Open<pgCOSAnnualExecutPlans>("Societies", "Annual execut plans");
+            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(page, "dg1"), "dg1btnEditDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("تدريب المتطوعين", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAnnualExecutPlanName").Text));
+            Assert.Equal("40", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAnnualExecutPlanPercent").Text));
+            Assert.Equal(3m, UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbAnnualPlanNameA").SelectedValue));
+            LawFamilyMenu.Click(page, "btnAddRow");
+            Assert.Equal(new[] { RENVAREXMessagesNew.OK }, LawFamilyMenu.Messages());
+        }
+
+        /// <summary>A list's row Edit fills the entry or opens the card (the newest window) with the row's record.</summary>
+        [Theory]
+        [InlineData("Societies", "Firm search", "txtCosFirmNameA", "شركة البناء الحديث")]
+        [InlineData("Societies", "Committee setting search", "txtCommitteeSettingNameA", "لجنة المشاريع")]
+        [InlineData("Societies", "Committee members", "txtEmpName", "سامي")]
+        [InlineData("Offices", "Firm search", "txtOffFirmNameA", "البلدية")]
+        [InlineData("Offices", "Procedure search", "txtOffProcedureNameA", "وارد")]
+        public void ARowsEditShowsItsRecord(string group, string caption, string box, string name)
+        {
+            Page page = LawFamilyMenu.Open<Page>(group, caption);
+            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(page, "dg1"), "dg1btnEditDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(name, UiThread.Run(() => User.FindAll<TextBox>(Host().Windows.Last(), t => t.Name == box).Single().Text));
+        }
+
+        private static FloatingWindowHost Host()
+        {
+            return MainMenuApp.Part<FloatingWindowHost>((MainPage)UiThread.Run(() => Application.Current.RootVisual), "host");
+        }
+
+        [Fact]
+        public void TwoItemLinesOfWeight10AreAddedToTheDepositCard()
         {
             pgWhWarehouses page = LawFamilyMenu.Open<pgWhWarehouses>("Warehouses", "Warehouses");
-            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtItmNum"), "5");
-            // Leaving the number looks the item up and writes its name.
-            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdQuantity1"), "5");
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
-            LawFamilyMenu.Click(page, "btnAddRow");
+            for (int i = 0; i < 2; i++)
+            {
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtItmNum"), "5");
+                // Leaving the number looks the item up and writes its name; leaving the weight writes it "10.000".
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdQuantity1"), "5");
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtWhdWeight"), "10");
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
+                LawFamilyMenu.Click(page, "btnAddRow");
+                Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(m => i + m.Message).ToList()));
+            }
 
-            Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToList()));
-            WhWarehousesD_Stord_Itm_Unt line = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single());
-            Assert.Equal("5", line.Itm_Num);
-            Assert.Equal(5, line.Whd_Quantity1);
+            // The second line too, though Add row wrote the dimension boxes "0.000" after the first.
+            WhWarehousesD_Stord_Itm_Unt[] lines = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().ToArray());
+            Assert.Equal(new[] { "5", "5" }, lines.Select(l => l.Itm_Num));
+            Assert.Equal(new double?[] { 10, 10 }, lines.Select(l => l.Whd_Weight));
 
             // With the account picked and the header filled, Save sends the card and shows the one the server stored.
             LawFamilyMenu.Click(page, "btnSarchAccNum");
@@ -72,6 +127,19 @@ namespace RENVAREX.Tests.Small
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("58", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtWhNum").Text));
             Assert.Equal(581m, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<WhWarehousesD_Stord_Itm_Unt>().Single().Whd_Id));
+        }
+
+        [Fact]
+        public void TheFactorsOpenWithTheStoredOnesAndAreSaved()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Warehouses", "Factors");
+            Assert.Equal("1.5", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtFacFactor").Text));
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtFacFactor"), "2");
+            LawFamilyMenu.Click(page, "btnOK");
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
         }
 
         [Fact]
