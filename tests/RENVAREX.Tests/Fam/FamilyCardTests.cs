@@ -97,6 +97,7 @@ namespace RENVAREX.Tests.Fam
         public void TheCardsLinesTakeTheNamesOfTheTypesChosen()
         {
             pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<ComboBox>(card, "sp5cmbEquipmentType").Items.Count == 2, 30));
             UiThread.Run(() =>
             {
                 LawFamilyMenu.Part<ComboBox>(card, "sp2cmbIncome").SelectedIndex = 0;

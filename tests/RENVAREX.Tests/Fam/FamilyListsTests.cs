@@ -6,6 +6,7 @@ using RENVAREX;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
 
@@ -103,6 +104,8 @@ namespace RENVAREX.Tests.Fam
             pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", caption);
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Other");
             LawFamilyMenu.Click(page, "btnAddRow");
+            // Saved, the entry is cleared (svcFamily through tasks the UI thread does not count as busy).
+            Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text == "", 30));
 
             // The type the entry was sent under (GenCommons.Com_Type_Id).
             Assert.Equal((decimal)type, UiThread.Run(() => typeof(pgFamilyStatus).GetField("_ComTypeId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)));

@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using RENVAREX.Entities.COS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Cos;
+using RENVAREX.Entities.Reference;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -49,12 +50,12 @@ namespace RENVAREX.Tests.Small
         [Fact]
         public void AMeetingOfTheSearchOpensWithItsCommitteeDecisionsAndAttendance()
         {
-            pgCOSMeetingRecordShearch search = LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch");
-            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(search, "dg1"), "dg1btnEditDGHeader"));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            EditFirstRow(LawFamilyMenu.Open<pgCOSMeetingRecordShearch>("Societies", "Meeting record shearch"));
             pgCOSMeetingRecords card = UiThread.Run(() => User.FindAll<pgCOSMeetingRecords>(Host().Windows.Last()).Single());
+            // The card's lists come after its combos (svcCos through tasks the UI thread does not count as busy).
+            MainMenuApp.WaitFor(() => new[] { "dg1", "dg2" }.All(g => LawFamilyMenu.Part<DataGrid>(card, g).ItemsSource != null), 30);
 
-            Assert.Equal(4m, UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(card, "cmbMeetingRecordNameA").SelectedValue));
+            Assert.Equal("لجنة المشاريع", UiThread.Run(() => ((ComboEntity)LawFamilyMenu.Part<ComboBox>(card, "cmbMeetingRecordNameA").SelectedItem)?.nameA));
             Assert.Equal("اعتماد الخطة السنوية", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(card, "dg1").ItemsSource.Cast<CosMeetingRecordsD>().Single().Meeting_Record_D_Decision));
             Assert.Equal("سامي", UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(card, "dg2").ItemsSource.Cast<CosMeetingAttandace_O>().Single().Emp_Name_A));
         }
@@ -63,8 +64,7 @@ namespace RENVAREX.Tests.Small
         public void AnAnnualPlanEditedKeepsItsPlanAndPercentAndIsSaved()
         {
             pgCOSAnnualExecutPlans page = LawFamilyMenu.Open<pgCOSAnnualExecutPlans>("Societies", "Annual execut plans");
-            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(page, "dg1"), "dg1btnEditDGHeader"));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            EditFirstRow(page);
 
             Assert.Equal("تدريب المتطوعين", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAnnualExecutPlanName").Text));
             Assert.Equal("40", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAnnualExecutPlanPercent").Text));
@@ -82,10 +82,19 @@ namespace RENVAREX.Tests.Small
         [InlineData("Offices", "Procedure search", "txtOffProcedureNameA", "وارد")]
         public void ARowsEditShowsItsRecord(string group, string caption, string box, string name)
         {
-            Page page = LawFamilyMenu.Open<Page>(group, caption);
-            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(page, "dg1"), "dg1btnEditDGHeader"));
+            EditFirstRow(LawFamilyMenu.Open<Page>(group, caption));
+            Func<string> shown = () => User.FindAll<TextBox>(Host().Windows.Last(), t => t.Name == box).Single().Text;
+            MainMenuApp.WaitFor(() => shown() == name, 30);
+            Assert.Equal(name, UiThread.Run(shown));
+        }
+
+        /// <summary>Clicks the Edit of the first row of the page's list once the list has come.</summary>
+        private static void EditFirstRow(Page page)
+        {
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(page, "dg1");
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource != null && grid.ItemsSource.Cast<object>().Any(), 30));
+            User.Click(MntMenu.Cell(grid, "dg1btnEditDGHeader"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Equal(name, UiThread.Run(() => User.FindAll<TextBox>(Host().Windows.Last(), t => t.Name == box).Single().Text));
         }
 
         private static FloatingWindowHost Host()
@@ -106,7 +115,7 @@ namespace RENVAREX.Tests.Small
                 Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
                 UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "sp1cmbStordId").SelectedIndex = 0);
                 LawFamilyMenu.Click(page, "btnAddRow");
-                Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(m => i + m.Message).ToList()));
+                Assert.Empty(UiThread.Run(() => LawFamilyMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(m => m.Message).ToList()));
             }
 
             // The second line too, though Add row wrote the dimension boxes "0.000" after the first.
