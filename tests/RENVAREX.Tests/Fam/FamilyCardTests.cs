@@ -98,6 +98,10 @@ namespace RENVAREX.Tests.Fam
         {
             pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
             Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<ComboBox>(card, "sp5cmbEquipmentType").Items.Count == 2, 30));
+            // A procedure with no date, note, status, recommendation or searcher: refused with the code's message.
+            LawFamilyMenu.Click(card, "btnAddRow4");
+            Assert.Equal(new[] { RENVAREX.RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
             UiThread.Run(() =>
             {
                 LawFamilyMenu.Part<ComboBox>(card, "sp2cmbIncome").SelectedIndex = 0;
