@@ -5,7 +5,8 @@
 // An operation whose name begins with Save, Update, Delete or Insert (any case) and has no data file answers as a
 // server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls, a
 // string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
-// The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json.
+// The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
+// the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -116,7 +117,7 @@ namespace Server
                 }
                 if (operation.Contract == "svcSearchVirual" && parts.Count > 0 && parts[0].Name == "vSearchIn")
                 {
-                    dataFolder += argument + "/";
+                    dataFolder = DataFiles.Folder(dataFolder + argument + "/");
                     argument = null;
                 }
                 // SOAP 1.1 without WS-Addressing carries no Action header in the reply.
@@ -226,6 +227,10 @@ namespace Server
             if (operation.Contract == "svcPermissionSetting" && name == "GetPermissionValueMenu" && ErpServer.PermissionValueMenu != null)
             {
                 return ErpServer.PermissionValueMenu;
+            }
+            if (operation.Contract == "svcSearchVirual" && name == "ToExcel")
+            {
+                return Interlocked.Increment(ref _LastSavedId).ToString();
             }
             string json = (argument == null ? null : DataFiles.Read(dataFolder + name + "." + argument + ".json"))
                 ?? DataFiles.Read(dataFolder + name + ".json");

@@ -349,6 +349,15 @@ namespace System.Windows.Controls
             }
         }
 
+        /// <summary>Rebuilds the column's cells in the rows shown, as editing where the cell is in edit.</summary>
+        internal void ColumnBindingChanged(DataGridColumn column)
+        {
+            foreach (DataGridRow row in _Rows.Values)
+            {
+                row.RebuildCell(column, row == _EditingRow && column == _EditingColumn);
+            }
+        }
+
         /// <summary>Rebuilds the rows in view on the next layout pass (after the current change has finished).</summary>
         private void ScheduleRealize()
         {

@@ -1,4 +1,5 @@
-// Stand-in for Silverlight 5 SDK's System.Windows.Controls.DataGridBoundColumn: a column whose cells show one binding of the row's item.
+// Stand-in for Silverlight 5 SDK's System.Windows.Controls.DataGridBoundColumn: a column whose cells show one binding of the row's item;
+// a binding set while rows are shown is shown in them.
 using System.Windows.Data;
 
 namespace System.Windows.Controls
@@ -16,6 +17,10 @@ namespace System.Windows.Controls
                 if (value != null && string.IsNullOrEmpty(SortMemberPath) && value.Path != null)
                 {
                     SortMemberPath = value.Path.Path;
+                }
+                if (OwningGrid != null)
+                {
+                    OwningGrid.ColumnBindingChanged(this);
                 }
             }
         }

@@ -2,7 +2,7 @@
 // "TextBox") or picked. As in the real control, Text and SelectedDate follow each other through the current
 // culture's short (or long) date pattern: text is read when set, on Enter and when the box loses focus; text that is
 // no date raises DateValidationError and stays as typed, for the program's own validation. SelectedDateChanged fires
-// on change.
+// on change. Once loaded with no date selected its Text reads "" where a binding or the code had set it null.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Controls.Primitives;
@@ -152,6 +152,15 @@ namespace System.Windows.Controls
             _SettingText = true;
             try { Text = _TextBox.Text; }
             finally { _SettingText = false; }
+        }
+
+        internal override void OnLoaded()
+        {
+            base.OnLoaded();
+            if (SelectedDate == null && Text == null)
+            {
+                SetValueCore(TextProperty, "");
+            }
         }
 
         /// <summary>Enter in the picker (its text box's key comes up to it) reads the typed text.</summary>
