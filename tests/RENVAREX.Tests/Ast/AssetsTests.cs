@@ -21,7 +21,8 @@ namespace RENVAREX.Tests.Ast
     [Collection("MainMenu app")]
     public class AssetsTests
     {
-        private static void TypeAndLeave(UIElement page, string name, string text, string next)
+        /// <summary>Types into the box and moves on to the next field as the user does, the page left idle.</summary>
+        internal static void TypeAndLeave(UIElement page, string name, string text, string next)
         {
             User.Type(MntMenu.Part<TextBox>(page, name), text);
             UiThread.Run(() => MntMenu.Part<Control>(page, next).Focus());
@@ -83,6 +84,18 @@ namespace RENVAREX.Tests.Ast
             Click(page, "btnSave");
             Assert.DoesNotContain(ShownMessages.Log, m => m.EndsWith(HITMessages.AstItem_Already_Exist));
             UiThread.Run(() => Assert.Contains("5.Printer", MntMenu.Part<TreeView>(page, "treeView1").Items.Cast<TreeViewItem>().Select(i => i.Header)));
+        }
+
+        [Fact]
+        public void TheTrackReportPrintsForTheEmployeeFoundByItsNumber()
+        {
+            UIElement page = CardMenu.Open<pgAstTrackRep>("Assets", "Track report");
+            UiThread.Run(() => MntMenu.Part<DatePicker>(page, "dtpDateFrom").SelectedDate = new DateTime(2026, 1, 1));
+            TypeAndLeave(page, "txtEmpNum", "7", "txtEmpName");
+            UiThread.Run(() => Assert.Equal("سامي", MntMenu.Part<TextBox>(page, "txtEmpName").Text));
+            ShownMessages.Clear();
+            Click(page, "btnPrint");
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?") && m.Contains("&RepScreen=AstTrackingReport&DateFrom=20260101&") && m.Contains("&EmpId=7&"));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace RENVAREX.Tests.Setting
 {
     /// <summary>
     /// Workflow main connect: the voucher types svcVoucherTypes lists, each joined to a workflow of svcWorkflowSetting's
-    /// GetWfMain; a row's Edit takes it into the fields and Save sends UpdateWf, whose reply puts the workflow in the row.
+    /// GetWfMain, whose name the workflow column shows; a row's Edit takes it into the fields and Save sends UpdateWf, whose reply puts the workflow in the row.
     /// </summary>
     [Collection("MainMenu app")]
     public class WorkflowMainConnectTests
@@ -36,6 +36,8 @@ namespace RENVAREX.Tests.Setting
             {
                 Assert.Equal(new[] { "Sales invoice", "Sales return" }, ((IEnumerable)grid.ItemsSource).Cast<GenVoucherTypes>().Select(t => t.Vchr_Type_Name_E));
                 Assert.Equal(new[] { "Manager approval" }, workflows.Items.Cast<RENVAREX.Entities.Setting.WfMains>().Select(w => w.Wf_Main_Name_E));
+                DataGridColumn workflow = RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1txtWfMainId");
+                Assert.Equal(new[] { "", "اعتماد المدير" }, ((IEnumerable)grid.ItemsSource).Cast<object>().Select(t => ((TextBlock)workflow.GetCellContent(t)).Text));
                 grid.SelectedIndex = 0;
             });
             User.Click(User.FindAll<Button>(grid, b => (string)b.Content == "Edit").First());

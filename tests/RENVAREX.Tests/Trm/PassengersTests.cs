@@ -1,9 +1,11 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Trm;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -13,8 +15,8 @@ using Xunit;
 namespace RENVAREX.Tests.Trm
 {
     /// <summary>
-    /// Passengers, Passengers report and Program from the Tourism menu: the passenger screens open through the tour
-    /// type chooser (pgToursTypeSetting), which offers svcSetup's tour types, starts on the stored one and closes once
+    /// Passengers, Passengers report, Upload images and Program from the Tourism menu: the passenger screens open through
+    /// the tour type chooser (pgToursTypeSetting), which offers svcSetup's tour types, starts on the stored one and closes once
     /// it has opened the screen of the menu item; Program asks svcProgram for the first program.
     /// </summary>
     [Collection("MainMenu app")]
@@ -50,10 +52,41 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void NewOnPassengersGivesTheFirstNumberAndKeepsTheSession()
+        {
+            pgPassengers passengers = OpenedFromChooser<pgPassengers>("Passengers");
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(passengers, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("Page: navigate"));
+            UiThread.Run(() =>
+            {
+                Assert.Equal("1", User.FindAll<TextBox>(passengers, t => t.Name == "txtPsgNum").Single().Text);
+                Assert.False(User.FindAll<BusyIndicator>(passengers, b => b.Name == "MybusyIndicator").Single().IsBusy);
+            });
+        }
+
+        [Fact]
         public void PassengersReportOpensForTheStoredTourTypeAndTheChooserCloses()
         {
             pgPassengersReport report = OpenedFromChooser<pgPassengersReport>("Passengers report");
             Assert.NotNull(report.FloatingWinHst);
+        }
+
+        [Fact]
+        public void AnImageChosenInUploadImagesReachesTheUploadHandlerAndIsRegistered()
+        {
+            pgUploadImages upload = OpenedFromChooser<pgUploadImages>("Upload images");
+            // A passport number names the image (the check box off); 2 to 15 KB are taken.
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllBytes(Path.Combine(folder, "1234.jpg"), new byte[4096]);
+            User.ChooseFile(Path.Combine(folder, "1234.jpg"));
+            User.Click(User.FindAll<Button>(upload, b => b.Name == "btnUpLaodLargFile").Single());
+            UploadControl file = User.FindAll<UploadControl>(upload).Single();
+            // The bar stands at 99 once SaveImage has registered a file whose chunks all reached the handler.
+            Assert.True(MainMenuApp.WaitFor(() => User.FindAll<ProgressBar>(file, p => p.Name == "progressBar1").Single().Value == 99, 30), TreeText.Of(file));
+            Assert.Equal("File upload completed!", UiThread.Run(() => User.FindAll<Label>(file, l => l.Name == "lblUpdateStatus").Single().Content));
+            Directory.Delete(folder, true);
         }
 
         [Fact]
