@@ -801,8 +801,7 @@ namespace RENVAREX.Silverlight.Trm
         }
         /// <summary>
         /// On success the row is added, or in edit mode replaces the slot it came from. The edit
-        /// state and the entry fields are then reset. This handler does not change the busy
-        /// indicator.
+        /// state and the entry fields are then reset and the busy indicator turned off.
         /// </summary>
         private void Save_Completed(object sender, RENVAREX.Silverlight.TrmHotelsSalesService.SaveCompletedEventArgs e)
         {
@@ -829,6 +828,7 @@ namespace RENVAREX.Silverlight.Trm
             _sp1HotelSalesId = 0;
             Tools.ClearStackPanelFields(sp1);
             txbAddRow.Text = "اضافة";
+            MybusyIndicator.IsBusy = false;
         }
 
         /// <summary>
