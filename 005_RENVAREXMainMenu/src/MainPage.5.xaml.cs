@@ -3268,17 +3268,6 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 700, 400);
                     }
                     break;
-                case "mnuEduClassesAccTchr":
-                    {
-                        var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                        var pg1 = new RENVAREX.Silverlight.Edu.pgEduClassesAccTchr(0M, 0M, 0M, "CLS");
-                        window1.rootGrid.Children.Add(pg1);
-                        pg1.FloatingWindowHosted = window1;
-                        pg1.FloatingWinHst = host;
-                        window1.Closed += pg1.Event_Closed;
-                        ShowMnuWindow(window1, vScreenName, 700, 400);
-                    }
-                    break;
                 case "mnuEduClassesDays":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();

@@ -86,8 +86,8 @@ namespace RENVAREX.Tests.Edu
             // The new student's alert: the stand-in makes no account for it (CreatAcc answers 0).
             Assert.Equal(new[]
             {
-                "pgEduClassesSearch", "pgEduCourses", "pgEduClasses", "pgEduClassesAcc", "pgEduClassesAccTchr",
-                "pgEduClassesDays", "pgEduClassesPresence", "pgEduClassesSearch",
+                "pgEduClassesSearch", "pgEduCourses", "pgEduClasses", "pgEduClassesAcc", "pgEduClassesDays",
+                "pgEduClassesPresence", "pgEduClassesSearch",
                 "pgEduCoursesBrothersDiscount", "pgEduExtraFeesSearch", "pgEduInstalmentD", "pgEduMainClassesSearch",
                 "pgEduStudentsInformations MessageBoxPopUp", "pgEduStudentsInformationsSearch", "pgMoveFromStdToOtherStd",
                 "pgEduTeachersInformationsSearch", "pgStdRtrtngReports",
@@ -108,7 +108,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void TheClassesSearchsEditOpensTheClassWithItsLessonsAccountsAndPaymentDaysAndOkSavesIt()
+        public void TheClassesSearchsEditOpensTheClassWithItsLessonsTakesItsTeachersBalancedAccountsAndOkSavesIt()
         {
             pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes search");
             myDataGrid classes = Part<myDataGrid>(search, "dg1");
@@ -121,7 +121,13 @@ namespace RENVAREX.Tests.Edu
                 Assert.Equal(new[] { "16:00" }, Part<myDataGrid>(card, "dg1").ItemsSource.Cast<Lessons_Commons>().Select(l => l.Lsn_Time));
             });
 
-            // Its accounts, teacher's accounts and payment days came with it: OK saves the class and closes it.
+            // Its teacher's accounts (the stored cash debit of 50) balanced with account 4101 found by its number are taken by the card.
+            User.Click(Part<Button>(card, "btnClassesAccTchr"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            BalanceWith4101(Pages<pgEduClassesAccTchr>(search.FloatingWinHst).Single());
+            Assert.Empty(Pages<pgEduClassesAccTchr>(search.FloatingWinHst));
+
+            // Its accounts and payment days came with it: OK saves the class and closes it.
             User.Click(Part<Button>(card, "btnOK"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Null(Alert());
@@ -373,6 +379,40 @@ namespace RENVAREX.Tests.Edu
             User.Click(Part<Button>(card, "btnOK"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.DoesNotContain(card, UiThread.Run(() => User.OpenChildWindows()));
+            Assert.Null(Alert());
+        }
+
+        [Fact]
+        public void ATeachersAccountsAreRefusedUnbalancedAndSavedOnceAccount4101BalancesThem()
+        {
+            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            myDataGrid teachers = Part<myDataGrid>(search, "dg1");
+            UiThread.Run(() => teachers.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(teachers, b => (string)b.Content == "Accounts").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduClassesAccTchr accounts = Pages<pgEduClassesAccTchr>(search.FloatingWinHst).Single();
+
+            // Teacher 6's stored cash debit of 50 alone is refused; with account 4101's credit of 50 it is saved and the window closes.
+            User.Click(Part<Button>(accounts, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(RENVAREXMessages.DebitAndCreditNotEqual, Alert());
+            UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
+            BalanceWith4101(accounts);
+            Assert.Empty(Pages<pgEduClassesAccTchr>(search.FloatingWinHst));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(search, "MybusyIndicator").IsBusy));
+        }
+
+        /// <summary>Adds account 4101, found by its number, with a credit of 50 to the accounts dialog and presses OK.</summary>
+        private static void BalanceWith4101(pgEduClassesAccTchr accounts)
+        {
+            User.Type(Part<TextBox>(accounts, "sp1txtAccNum"), "4101");
+            User.Type(Part<TextBox>(accounts, "sp1txtClsAccTchrCredit"), "50");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(accounts, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(2, Part<myDataGrid>(accounts, "dg1").ItemsSource.Cast<object>().Count()));
+            User.Click(Part<Button>(accounts, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Null(Alert());
         }
 
