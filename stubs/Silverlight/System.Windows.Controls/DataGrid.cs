@@ -543,6 +543,8 @@ namespace System.Windows.Controls
             grid.CancelEdit();
             grid._FirstRowInView = 0;
             grid.ReadItems();
+            // Silverlight moves the current cell to the new rows' first cell and reports no cell in between.
+            if (grid._Items.Count > 0) grid._CurrentColumn = null;
             grid.Select(-1);
             grid.ScheduleRealize();
         }
