@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Inv
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
             // Both dates are required; without them the report request is never built.
-            if (dtpFromDate.Nvl("") == "" || dtpToDate.Nvl("") == "")
+            if (dtpFromDate.Text.Nvl("") == "" || dtpToDate.Text.Nvl("") == "")
             {
                 MessageBoxPopUp MsgPop1 = new MessageBoxPopUp();
                 MsgPop1.Show(RENVAREXMessages.Alert, RENVAREXMessages.EmptyFromToDate, Buttons.Ok);
@@ -131,8 +131,8 @@ namespace RENVAREX.Silverlight.Inv
             // earlier report from cache.
             StringBuilder url = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             url.AppendFormat("{0}={1}&", "RepScreen", "pgRepCashForWhile");
-            url.AppendFormat("{0}={1}&", "FromDate", dtpFromDate.Text.Date_To_Char());
-            url.AppendFormat("{0}={1}&", "ToDate", dtpToDate.Text.Date_To_Char());
+            url.AppendFormat("{0}={1}&", "FromDate", dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd"));
+            url.AppendFormat("{0}={1}&", "ToDate", dtpToDate.SelectedDate.Value.ToString("yyyyMMdd"));
             // This screen always asks for the spreadsheet form.
             url.AppendFormat("{0}={1}&", "IsToExcel", "1");
 
