@@ -9,6 +9,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Inv;
+using RENVAREX.Silverlight.Utilities;
 using RENVAREX.MainMenu;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -537,6 +538,171 @@ namespace RENVAREX.Tests.Inv
             Click(page, "btnSave");
             Assert.Equal("OK", Alert());
             Assert.Equal("9:0:0", paid());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+    
+
+        [Fact]
+        public void APrepareRequestsBuyingQuantityIsSavedAsAPurchaseOrderAndTheRequestsReadAgain()
+        {
+            pgPrepareRequest page = CardMenu.Open<pgPrepareRequest>("Inventory and sales", "Prepare request");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> rows = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)grid.ItemsSource).Cast<PrepareRequest>().Select(r => r.Itm_Num + ":" + r.Request_Quantity + ":" + r.Buying_Quantity)));
+            // The requests of all stores (svcInv.GetPrepareRequest): item 1, five asked for, none to buy yet.
+            Click(page, "btnReload");
+            Assert.Equal("1:5:0", rows());
+            Click(page, "btnSavePurchase");
+            Assert.Equal(RENVAREXMessages.ThereIsNoRecordsToSave, Alert());
+
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtBuyingQuantity", "3");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpVchrDate").SelectedDate = null);
+            Click(page, "btnSavePurchase");
+            Assert.Contains(HITMessages.ThisFieldMustBeFill, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(d => d.Message).ToArray()));
+
+            // Saved (svcInvoices.SaveRequestToPurchaseorder answers "1"), the requests are read again with the cell
+            // last edited no longer current.
+            UiThread.Run(() => Part<DatePicker>(page, "dtpVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            Click(page, "btnSavePurchase");
+            Assert.Equal("1:5:0", rows());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void TheCashForWhileReportNeedsItsDatesThenPostsTheDatesChosen()
+        {
+            pgRepCashForWhile page = CardMenu.Open<pgRepCashForWhile>("Inventory and sales", "Report cash for while");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpFromDate").SelectedDate = null);
+            Click(page, "btnPrint");
+            Assert.Equal(RENVAREXMessages.EmptyFromToDate, Alert());
+
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 6, 30);
+            });
+            Click(page, "btnPrint");
+            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=pgRepCashForWhile&FromDate=20260101&ToDate=20260630&IsToExcel=1&IsDetails=0 ", ShownMessages.Log.Last());
+        }
+
+        [Theory]
+        [InlineData("Sales man cheques approve", "sp1txtSalesManInvChqAprvVchrNum", "sp1txtSalesManInvChqAprvChqNum")]
+        [InlineData("Sales man invoices approve", "sp1txtSalesManAprvInvVchrNum")]
+        public void AnApprovalRowNeedsItsFieldsThenIsSavedForTheFirstSalesmanAndListed(string caption, params string[] numbers)
+        {
+            // The salesmen are svcInvoices.FillComboes' (its sales voucher type, 52); the row is saved by SaveD... and
+            // added to the listed approvals.
+            Page page = CardMenu.Open<Page>("Inventory and sales", caption);
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<int> count = () => UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<object>().Count());
+            int listed = count();
+            Click(page, "btnAddRow");
+            Assert.Contains(HITMessages.ThisFieldMustBeFill, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(d => d.Message).ToArray()));
+            Assert.Equal(listed, count());
+
+            foreach (string number in numbers) User.Type(Part<TextBox>(page, number), "5");
+            UiThread.Run(() =>
+            {
+                foreach (DatePicker picker in User.FindAll<DatePicker>(page, d => d.Name.StartsWith("sp1dtp")))
+                    picker.SelectedDate = new DateTime(2026, 6, 30);
+            });
+            Click(page, "btnAddRow");
+            Assert.Equal(listed + 1, count());
+            Assert.Equal("First salesman", UiThread.Run(() => ((ListOfCombo)Part<ComboBox>(page, "sp1cbmSalesManId").SelectedItem).NameE));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+    
+
+        [Fact]
+        public void ACollectingItemsComponentLineNeedsItsStoreThenIsAddedWithNoDamageStore()
+        {
+            pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
+            Func<string[]> lines = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Clctd_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Quantity + " " + l.Store_Id + " " + l.Stor_Id_Damage + ":" + l.Stor_Name_A_Damage).ToArray());
+            Type(page, "txtItmNum", "3", "txtItmNameA");
+            // A component found by its number (search ITM#ALL: item 3), four of it; the stores and store references start on their
+            // "none" row (svcItemCollections.FillComboes, Id 0).
+            Type(page, "sp1txtItmNum", "3", "sp1txtClctdQuantity");
+            Type(page, "sp1txtClctdQuantity", "4", "sp1txtClctdItmPrice");
+            Click(page, "btnAddRow");
+            Assert.Equal(HITMessages.MustSelectStor, Alert());
+
+            UiThread.Run(() => Part<ComboBox>(page, "sp1cmbStorId").SelectedValue = 1m);
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 2 1 :", "3 4 1 0:" }, lines());
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(page, "sp1txtItmNum").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AnInvoiceFollowedTakesAnOrderStatusWithItsNoteAndIsListedAgain()
+        {
+            pgInvoiceFollow page = CardMenu.Open<pgInvoiceFollow>("Inventory and sales", "Invoice follow");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            // The sales invoices followed (search INV_FOLLOW#ALL): invoice 9 of account 4101.
+            Assert.Equal("9 4101", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<RowDic>().Select(r => r["INV_VCHR_NUM"] + " " + r["ACC_NUM"]).Single()));
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(grid).First());
+            Settle();
+            FloatingWindow1 window = UiThread.Run(() => page.FloatingWinHst.Windows.Cast<FloatingWindow1>().Last());
+            pgInvOrderStatus status = User.FindAll<pgInvOrderStatus>(window).Single();
+            Func<string[]> rows = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(status, "dg1").ItemsSource).Cast<InvOrderStatus_StatusCommon>().Select(r => r.Inv_Id + " " + r.Ordr_Com_Id + " " + r.Ordr_Note).ToArray());
+
+            // The statuses are svcInvoices.FillComboesOrderStatus'; a row needs its note.
+            UiThread.Run(() => Part<ComboBox>(status, "sp1CmbOrdrComId").SelectedValue = 301m);
+            Click(status, "btnAddRow");
+            Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, UiThread.Run(() => Part<ValidationSummary>(status, "validationSummary").DisplayedErrors.Select(d => d.Message).ToArray()));
+            Assert.Empty(rows());
+            User.Type(Part<TextBox>(status, "sp1txtOrdrNote"), "Ready for delivery");
+            Click(status, "btnAddRow");
+            Assert.Equal(new[] { "9 301 Ready for delivery" }, rows());
+
+            // Saved (SaveInvOrderStatus), the window closes and the list is read again.
+            Click(status, "btnOK");
+            Assert.False(UiThread.Run(() => window.IsOpen));
+            Assert.Equal("9 4101", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<RowDic>().Select(r => r["INV_VCHR_NUM"] + " " + r["ACC_NUM"]).Single()));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void ThePriceListOfAllStoresShowsEachStoresPricesInDetailsAndTheirCommonPricesInTotal()
+        {
+            pgInvItemPriceList page = CardMenu.Open<pgInvItemPriceList>("Inventory and sales", "Item price list");
+            Func<decimal, string[]> rows = store =>
+            {
+                UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = store);
+                Settle();
+                return UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvItemStorePrices>().Select(r => r.Stor_Id + ":" + r.Itm_Unit_Price1 + ":" + r.Itm_Unit_Buy_Price).ToArray());
+            };
+            // svcInvoices.ListInvItemStorePrices for all stores: item 1 at 10 in the main store and 12 in the sub store,
+            // bought at 8 in both. The total shows the item once, its price differing between stores left at 0.
+            Assert.Equal(new[] { "1:10:8", "2:12:8" }, rows(0m));
+            Assert.Equal(new[] { "1:0:8" }, rows(-2m));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+    
+
+        [Theory]
+        [InlineData("Item groups search", 1, "txtItmGrpNameE", "Foods")]
+        [InlineData("Store references search", 0, "txtInvStorRefNameE", "Store reference")]
+        [InlineData("Restaurant tables search", 1, "txtRstTblNum", "4")]
+        [InlineData("Pos discount percent search", 1, "txtPosDisPerPercent", "10")]
+        [InlineData("Insurances search", 1, "txtInsrncNameE", "Al Noor insurance")]
+        [InlineData("Employees search", 1, "txtInvEmpNameE", "Sami")]
+        public void ASearchListsItsCardsAndItsRowsEditOpensThatCard(string caption, int edit, string box, string text)
+        {
+            // Each search's one stored card (svcSearchVirual), opened by its row's Edit and loaded by its id.
+            Page search = CardMenu.Open<Page>("Inventory and sales", caption);
+            myDataGrid grid = Part<myDataGrid>(search, "dg1");
+            Assert.Single(UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<object>().ToArray()));
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(grid).ElementAt(edit));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            Page card = User.FindAll<Page>(UiThread.Run(() => host.Windows.Last())).Single();
+            Assert.Equal(text, UiThread.Run(() => Part<TextBox>(card, box).Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
     }
