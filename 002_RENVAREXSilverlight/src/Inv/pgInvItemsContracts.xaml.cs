@@ -438,8 +438,7 @@ namespace RENVAREX.Silverlight.Inv
             RENVAREX.Silverlight.Controls.Extensions.RaiseValidationError(sp1txtItmContPer2);
 
 
-            // validationSummary is the summary placed in the filter row. Both areas report errors
-            // through it.
+            // validationSummary stands in the page's grid, so both areas report errors through it.
             if (this.validationSummary.HasDisplayedErrors == true) { return; }
 
             if (ToolsShare.Nvl(sp1dtpItmContFromDate.Text, "") == "" || ToolsShare.Nvl(sp1dtpItmContToDate.Text, "") == "")
