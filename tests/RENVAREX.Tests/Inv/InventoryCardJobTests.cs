@@ -705,5 +705,121 @@ namespace RENVAREX.Tests.Inv
             Assert.Equal(text, UiThread.Run(() => Part<TextBox>(card, box).Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
+    
+
+        [Fact]
+        public void AnOpeningBalanceLineNeedsItsItemThenIsSavedOnTheOpeningVoucher()
+        {
+            // svcInvoices.FillComboes for the opening balance (102) gives its voucher type, input types and stores; the
+            // voucher type's last voucher (Navigation, GetInvoice) is opened and the screen is free.
+            pgItemsOpeningBalance page = CardMenu.Open<pgItemsOpeningBalance>("Inventory and sales", "Items opening balance");
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            UiThread.Run(() => Part<ComboBox>(page, "cmbInputType").SelectedValue = 2m);
+            Settle();
+            Click(page, "btnAddRow");
+            Assert.Contains(HITMessages.ThisFieldMustBeFill, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(d => d.Message).ToArray()));
+
+            // Item 1 is found by its number (search INV_ITEM#ALL) and takes the main store; saved (SaveDOpeningBalance).
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Assert.Equal("First item", UiThread.Run(() => Part<TextBox>(page, "sp1txtItmName").Text));
+            Type(page, "sp1txtInvdQuantity", "20", "sp1txtInvdBeginCost");
+            Type(page, "sp1txtInvdBeginCost", "7", "sp1cmbStorIdDetails");
+            Click(page, "btnAddRow");
+            Assert.Equal(HITMessages.Save, UiThread.Run(() => Part<TextBlock>(page, "txbAddRow").Text));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AContractLineNeedsItsFieldsThenTakesTheItemAndTheAccountsFoundByNumber()
+        {
+            pgInvItemsContracts page = CardMenu.Open<pgInvItemsContracts>("Inventory and sales", "Items contracts");
+            Func<string[]> rows = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource ?? new object[0]).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Acc_Id1 + ":" + r.Acc_Num1 + " " + r.Acc_Id2 + ":" + r.Acc_Num2).ToArray());
+            Click(page, "btnAddRow");
+            Assert.NotEmpty(UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.ToArray()));
+            Assert.Empty(rows());
+
+            // The item by its number (search INV_ITEM#SUB), each account by its number (ACCAccountTree#ACCOUNT: 4101).
+            Type(page, "sp1txtItmNum", "5", "sp1txtItmNameA");
+            Type(page, "sp1txtAccNum1", "4101", "sp1txtAccNameA1");
+            Type(page, "sp1txtAccNum2", "4101", "sp1txtAccNameA2");
+            Assert.Equal("إيرادات التخليص", UiThread.Run(() => Part<TextBox>(page, "sp1txtAccNameA2").Text));
+            foreach (var field in new[] { ("sp1txtItmContPrice", "10"), ("sp1txtItmContCost", "8"), ("sp1txtItmContPer1", "5"), ("sp1txtItmContPer2", "3") })
+                User.Type(Part<TextBox>(page, field.Item1), field.Item2);
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "sp1dtpItmContFromDate").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "sp1dtpItmContToDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "5 41:4101 41:4101" }, rows());
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AnOfferLineNeedsItsItemThenTakesTheStoresPriceOfTheItemFoundByNumber()
+        {
+            pgInvOfferSettings page = CardMenu.Open<pgInvOfferSettings>("Inventory and sales", "Offer settings");
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = 1m);
+            Settle();
+            Click(page, "btnNew");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpOfferStartDate").SelectedDate = new DateTime(2026, 6, 1);
+                Part<DatePicker>(page, "dtpOfferEndDate").SelectedDate = new DateTime(2026, 6, 30);
+            });
+            Click(page, "btnAddRow");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.Item_Num_Empty, ShownMessages.Log.Last());
+
+            // Item 1's piece at 10 in the main store (search INV_ITEM_UNIT_PRICE#SUB); the offer takes its name.
+            Type(page, "sp1txtItmNum", "1", "sp1txtItmName");
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 10 1" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvOfferSettings>().Select(r => r.Itm_Num + " " + r.Itm_Unit_Price + " " + r.Quantity).ToArray()));
+            Assert.Equal("First item", UiThread.Run(() => Part<TextBox>(page, "txtOfferName").Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void APosAdminsPasswordEditedFromItsRowIsSavedAndTheEntryCleared()
+        {
+            // The users' admin passwords (svcInvoices.GetInvPosUserAdmin): admin's.
+            pgPosUserAdmin page = CardMenu.Open<pgPosUserAdmin>("Inventory and sales", "Pos user admin");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Func<string> rows = () => UiThread.Run(() => string.Join(" ", ((IEnumerable)grid.ItemsSource).Cast<InvPosUserAdmin>().Select(r => r.Username + ":" + r.Pos_User_Admin_Pass)));
+            Assert.Equal("admin:1111", rows());
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(grid).First());
+            Settle();
+            Assert.Equal("admin", UiThread.Run(() => Part<TextBox>(page, "sp1txtUsername").Text));
+
+            Click(page, "btnHideShow");
+            User.Type(Part<TextBox>(page, "sp1txtPosUserAdminPassShow"), "4444");
+            // Saved (SaveInvPosUserAdmin), the row keeps the new password and the entry is emptied.
+            Click(page, "btnAddRow");
+            Assert.Equal("admin:4444", rows());
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(page, "sp1txtUsername").Text));
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void TheDaysPointOfSaleTotalsAreSavedOnceReadAsOneInvoiceWhichOpens()
+        {
+            pgInvoiceTotal page = CardMenu.Open<pgInvoiceTotal>("Inventory and sales", "Invoice total");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnSave");
+            Assert.Equal(HITMessages.NothingToSave, Alert());
+
+            // The day's totals (svcInvoices.GetTotalInvoice): three of item 1 sold at 10.
+            UiThread.Run(() => Part<DatePicker>(page, "dtpDate").SelectedDate = new DateTime(2026, 6, 30));
+            Click(page, "btnGet");
+            Assert.Equal(new[] { "1 3 10" }, UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<TotalInvoices>().Select(r => r.Itm_Num + " " + r.Invd_Quantity + " " + r.Invd_Price).ToArray()));
+
+            // Saved as one invoice (SaveTotalInvoice answers its id), the grid empties and the invoice opens.
+            Click(page, "btnSave");
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<object>().ToArray()));
+            Assert.Single(UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<pgInvoices>(w)).ToArray()));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
     }
 }

@@ -116,7 +116,7 @@ namespace RENVAREX.Tests.Inv
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(6, UiThread.Run(() => User.FindAll<ValidationSummary>(page).Single().DisplayedErrors.Count));
 
-            foreach (var field in new[] { ("txtAccNum1F", "101"), ("txtAccNameA1F", "Cash"), ("txtItmContPer1F", "5"), ("txtAccNum2F", "102"), ("txtAccNameA2F", "Bank"), ("txtItmContPer2F", "3") })
+            foreach (var field in new[] { ("txtAccNum1F", "4101"), ("txtAccNameA1F", "Cash"), ("txtItmContPer1F", "5"), ("txtAccNum2F", "4101"), ("txtAccNameA2F", "Bank"), ("txtItmContPer2F", "3") })
             {
                 User.Type(box(field.Item1), field.Item2);
             }
@@ -132,7 +132,7 @@ namespace RENVAREX.Tests.Inv
             {
                 // svcInvItemsContracts.GetContracts_Itm_Acc's item, stamped with the filter row.
                 var row = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.OtherEntities.Contracts_Itm_Acc>().Single();
-                Assert.Equal("1 10 101 5 102 3", row.Itm_Num + " " + row.Itm_Cont_Price + " " + row.Acc_Num1 + " " + row.Itm_Cont_Per1 + " " + row.Acc_Num2 + " " + row.Itm_Cont_Per2);
+                Assert.Equal("1 10 4101 5 4101 3", row.Itm_Num + " " + row.Itm_Cont_Price + " " + row.Acc_Num1 + " " + row.Itm_Cont_Per1 + " " + row.Acc_Num2 + " " + row.Itm_Cont_Per2);
                 Assert.Equal("20260101 20261231", row.Itm_Cont_From_Date + " " + row.Itm_Cont_To_Date);
             });
         }
