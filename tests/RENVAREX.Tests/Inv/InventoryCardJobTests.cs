@@ -79,6 +79,13 @@ namespace RENVAREX.Tests.Inv
             return text;
         }
 
+        /// <summary>The page is no longer busy and shows no error window or message.</summary>
+        private static void Free(UIElement page)
+        {
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
         /// <summary>
         /// Types 12 in the column of the grid's first row and saves: the row as loaded, as typed and as read again.
         /// </summary>
@@ -564,8 +571,7 @@ namespace RENVAREX.Tests.Inv
             UiThread.Run(() => Part<DatePicker>(page, "dtpVchrDate").SelectedDate = new DateTime(2026, 6, 30));
             Click(page, "btnSavePurchase");
             Assert.Equal("1:5:0", rows());
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
 
         [Fact]
@@ -609,8 +615,7 @@ namespace RENVAREX.Tests.Inv
             Click(page, "btnAddRow");
             Assert.Equal(listed + 1, count());
             Assert.Equal("First salesman", UiThread.Run(() => ((ListOfCombo)Part<ComboBox>(page, "sp1cbmSalesManId").SelectedItem).NameE));
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
     
 
@@ -661,8 +666,7 @@ namespace RENVAREX.Tests.Inv
             Click(status, "btnOK");
             Assert.False(UiThread.Run(() => window.IsOpen));
             Assert.Equal("9 4101", UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<RowDic>().Select(r => r["INV_VCHR_NUM"] + " " + r["ACC_NUM"]).Single()));
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
 
         [Fact]
@@ -679,8 +683,7 @@ namespace RENVAREX.Tests.Inv
             // bought at 8 in both. The total shows the item once, its price differing between stores left at 0.
             Assert.Equal(new[] { "1:10:8", "2:12:8" }, rows(0m));
             Assert.Equal(new[] { "1:0:8" }, rows(-2m));
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
     
 
@@ -726,8 +729,7 @@ namespace RENVAREX.Tests.Inv
             Type(page, "sp1txtInvdBeginCost", "7", "sp1cmbStorIdDetails");
             Click(page, "btnAddRow");
             Assert.Equal(HITMessages.Save, UiThread.Run(() => Part<TextBlock>(page, "txbAddRow").Text));
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
 
         [Fact]
@@ -798,8 +800,7 @@ namespace RENVAREX.Tests.Inv
             Click(page, "btnAddRow");
             Assert.Equal("admin:4444", rows());
             Assert.Equal("", UiThread.Run(() => Part<TextBox>(page, "sp1txtUsername").Text));
-            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
-            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+            Free(page);
         }
 
         [Fact]
