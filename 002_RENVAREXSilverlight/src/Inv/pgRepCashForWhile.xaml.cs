@@ -60,10 +60,8 @@ namespace RENVAREX.Silverlight.Inv
             _imgPrint = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Print.png", UriKind.RelativeOrAbsolute));
             _imgExcel = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Excel.png", UriKind.RelativeOrAbsolute));
 
-            dtpFromDate.SelectedDateFormat = DatePickerFormat.Long;
             dtpFromDate.SelectedDate = DateTime.Today.Date;
 
-            dtpToDate.SelectedDateFormat = DatePickerFormat.Long;
             dtpToDate.SelectedDate = DateTime.Today.Date;
 
             rdbTotal.IsChecked = true;
@@ -131,8 +129,8 @@ namespace RENVAREX.Silverlight.Inv
             // earlier report from cache.
             StringBuilder url = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             url.AppendFormat("{0}={1}&", "RepScreen", "pgRepCashForWhile");
-            url.AppendFormat("{0}={1}&", "FromDate", dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd"));
-            url.AppendFormat("{0}={1}&", "ToDate", dtpToDate.SelectedDate.Value.ToString("yyyyMMdd"));
+            url.AppendFormat("{0}={1}&", "FromDate", dtpFromDate.Text.Date_To_Char());
+            url.AppendFormat("{0}={1}&", "ToDate", dtpToDate.Text.Date_To_Char());
             // This screen always asks for the spreadsheet form.
             url.AppendFormat("{0}={1}&", "IsToExcel", "1");
 

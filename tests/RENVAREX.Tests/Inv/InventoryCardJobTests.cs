@@ -582,13 +582,15 @@ namespace RENVAREX.Tests.Inv
             Click(page, "btnPrint");
             Assert.Equal(RENVAREXMessages.EmptyFromToDate, Alert());
 
-            UiThread.Run(() =>
+            // Each date is picked and left as the user does (leaving checks it against the editing period).
+            foreach (var date in new[] { ("dtpFromDate", new DateTime(2026, 3, 1)), ("dtpToDate", new DateTime(2026, 6, 30)) })
             {
-                Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 1, 1);
-                Part<DatePicker>(page, "dtpToDate").SelectedDate = new DateTime(2026, 6, 30);
-            });
+                UiThread.Run(() => { Part<DatePicker>(page, date.Item1).Focus(); Part<DatePicker>(page, date.Item1).SelectedDate = date.Item2; });
+                Settle();
+            }
+            UiThread.Run(() => Part<Control>(page, "btnPrint").Focus());
             Click(page, "btnPrint");
-            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=pgRepCashForWhile&FromDate=20260101&ToDate=20260630&IsToExcel=1&IsDetails=0 ", ShownMessages.Log.Last());
+            Assert.Matches("^Page: submit POST /RENVAREX/ReportPage.aspx\\?r=\\d+&RepScreen=pgRepCashForWhile&FromDate=20260301&ToDate=20260630&IsToExcel=1&IsDetails=0 ", ShownMessages.Log.Last());
         }
 
         [Theory]
