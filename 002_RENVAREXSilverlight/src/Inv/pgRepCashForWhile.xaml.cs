@@ -60,10 +60,8 @@ namespace RENVAREX.Silverlight.Inv
             _imgPrint = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Print.png", UriKind.RelativeOrAbsolute));
             _imgExcel = new BitmapImage(new Uri("/RENVAREX.Silverlight;component/Images/Excel.png", UriKind.RelativeOrAbsolute));
 
-            dtpFromDate.SelectedDateFormat = DatePickerFormat.Long;
             dtpFromDate.SelectedDate = DateTime.Today.Date;
 
-            dtpToDate.SelectedDateFormat = DatePickerFormat.Long;
             dtpToDate.SelectedDate = DateTime.Today.Date;
 
             rdbTotal.IsChecked = true;
@@ -120,7 +118,7 @@ namespace RENVAREX.Silverlight.Inv
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
             // Both dates are required; without them the report request is never built.
-            if (dtpFromDate.Nvl("") == "" || dtpToDate.Nvl("") == "")
+            if (dtpFromDate.Text.Nvl("") == "" || dtpToDate.Text.Nvl("") == "")
             {
                 MessageBoxPopUp MsgPop1 = new MessageBoxPopUp();
                 MsgPop1.Show(RENVAREXMessages.Alert, RENVAREXMessages.EmptyFromToDate, Buttons.Ok);
