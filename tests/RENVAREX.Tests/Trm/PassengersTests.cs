@@ -22,7 +22,7 @@ namespace RENVAREX.Tests.Trm
     [Collection("MainMenu app")]
     public class PassengersTests
     {
-        private static T OpenedFromChooser<T>(string caption) where T : FrameworkElement
+        internal static T OpenedFromChooser<T>(string caption) where T : FrameworkElement
         {
             MainPage page = MainMenuApp.Start("2", 30);
             MainMenuApp.ClickMenu(page, 0, "Tourism");

@@ -36,14 +36,6 @@ namespace RENVAREX.Tests.Trm
             return User.FindAll<T>(UiThread.Run(() => host.Windows.Single())).Single();
         }
 
-        private static T Chosen<T>(string caption) where T : FrameworkElement
-        {
-            pgToursTypeSetting chooser = Open<pgToursTypeSetting>(caption);
-            User.Click(Named<Button>(chooser, "btnOk"));
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            return UiThread.Run(() => chooser.FloatingWinHst.Windows.SelectMany(w => User.FindAll<T>(w)).Single());
-        }
-
         private static T Named<T>(UIElement root, string name) where T : FrameworkElement
         {
             return User.FindAll<T>(root, e => e.Name == name).Single();
@@ -357,7 +349,7 @@ namespace RENVAREX.Tests.Trm
         [Fact]
         public void PassengersReportPrintsTheReportChosenForThePassengersChosenOrAll()
         {
-            pgPassengersReport report = Chosen<pgPassengersReport>("Passengers report");
+            pgPassengersReport report = PassengersTests.OpenedFromChooser<pgPassengersReport>("Passengers report");
             UiThread.Run(() => Assert.Equal("Visas list", ((ListOfCombo)Named<ComboBox>(report, "cmbReportName").SelectedItem).NameE));
             User.Click(Named<Button>(report, "btnPrint"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
@@ -374,7 +366,7 @@ namespace RENVAREX.Tests.Trm
         [Fact]
         public void PassengersImportsTakesTheFilesOfTheImportTypeChosen()
         {
-            pgPassengersImports imports = Chosen<pgPassengersImports>("Passengers imports");
+            pgPassengersImports imports = PassengersTests.OpenedFromChooser<pgPassengersImports>("Passengers imports");
             ComboBox type = Named<ComboBox>(imports, "cmbExportType");
             UiThread.Run(() => Assert.Equal(new[] { "YH site", "BU site", "TF site", "UW site" }, type.Items.Cast<ListOfCombo>().Select(c => c.NameE)));
             User.Click(Named<Button>(imports, "btnUpLaodLargFile"));
