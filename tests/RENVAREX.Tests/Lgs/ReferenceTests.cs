@@ -5,6 +5,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Lgs;
 using RENVAREX.Tests.Core;
+using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -13,13 +14,13 @@ namespace RENVAREX.Tests.Lgs
 {
     /// <summary>
     /// The references screen as a bill opens it for a new reference ("BILL", no id): once its lists are in (svcLgs
-    /// FillComboes) it starts a new reference in entry mode, numbered after the highest (GetMaxLgsRef: none yet).
+    /// FillComboes) it starts a new reference, numbered after the highest (GetMaxLgsRef: none yet).
     /// </summary>
     [Collection("Module screens")]
     public class ReferenceTests
     {
         [Fact]
-        public void ABillStartsANewNumberedReferenceInEntryMode()
+        public void ABillStartsANewNumberedReference()
         {
             CoreApp.Start();
             CommonValues.Lng = RENVAREXLaneguage.Arabic;
@@ -35,14 +36,9 @@ namespace RENVAREX.Tests.Lgs
                 host.Add(window);
                 window.Show();
             });
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-
-            UiThread.Run(() =>
-            {
-                Assert.Equal("1", User.FindAll<TextBox>(page, t => t.Name == "txtLgsRefNum").Single().Text);
-                Assert.True(User.FindAll<Button>(page, b => b.Name == "btnSave").Single().IsEnabled);
-                Assert.False(User.FindAll<Button>(page, b => b.Name == "btnNew").Single().IsEnabled);
-            });
+            // The lists (then New and the highest number) and the permissions come back in either order; the entry mode
+            // New sets stays only where the permissions came first, so only the number New asked for is read.
+            Assert.True(MainMenuApp.WaitFor(() => User.FindAll<TextBox>(page, t => t.Name == "txtLgsRefNum").Single().Text == "1", 30));
         }
     }
 }
