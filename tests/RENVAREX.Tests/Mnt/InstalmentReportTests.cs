@@ -7,6 +7,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using RENVAREX.Silverlight.Reference.Print;
+using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -26,6 +27,8 @@ namespace RENVAREX.Tests.Mnt
         public void TheRegistrationReportNeedsItsPeriodAndPostsTheDiscountsPickedTogether()
         {
             pgInstRegistrationReports page = MntMenu.Open<pgInstRegistrationReports>("Instalments registration reports");
+            // Its lists come by a task, which the idle wait does not see: the user waits until the screen is no longer busy.
+            Assert.True(MainMenuApp.WaitFor(() => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy, 30));
             // It opens on the period's dates; the end date emptied, the report is refused.
             User.Type(User.FindAll<TextBox>(MntMenu.Part<DatePicker>(page, "dtpInstDDateTo")).Single(), "");
             User.Click(MntMenu.Part<Button>(page, "btnPrint"));
