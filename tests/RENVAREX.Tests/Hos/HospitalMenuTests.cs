@@ -101,10 +101,11 @@ namespace RENVAREX.Tests.Hos
         }
 
         // The message shown, closed as the user closes it.
-        private static string TakeMessage()
+        internal static string TakeMessage()
         {
             MessageBoxPopUp box = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
             UiThread.Run(() => box.Close());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             return UiThread.Run(() => box.Message);
         }
 

@@ -6,6 +6,7 @@ using RENVAREX.Entities.MOV;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Hos;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -251,32 +252,16 @@ namespace RENVAREX.Tests.Qu
         }
 
         /// <summary>Chooses the row of the search window open now and takes it with OK.</summary>
-        private static void Choose(int row)
-        {
-            var search = UiThread.Run(() => User.OpenChildWindows().OfType<ChildWindow1>().SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Search.SearchLargeData>()).Single());
-            UiThread.Run(() => Part<DataGrid>(search, "dataGrid1").SelectedIndex = row);
-            Click(search, "OKButton");
-        }
-
-        /// <summary>The text of the message box open now, closed as the user closes it.</summary>
-        private static string Message()
-        {
-            MessageBoxPopUp box = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
-            UiThread.Run(() => box.Close());
-            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
-            return UiThread.Run(() => box.Message);
-        }
-
         [Fact]
         public void ACarMovementNeedsItsCarAndBothAreasThenSaves()
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
             Click(page, "btnAddRow");
-            Assert.Equal(" السياره غير موجود", Message());
+            Assert.Equal(" السياره غير موجود", HospitalMenuTests.TakeMessage());
 
             Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
             Type(page, "txtEmpNum", "7", "txtEmpName");
-            Choose(0);
+            HospitalMenuTests.ChooseRow(0);
             Assert.Equal("سامي", Text(page, "txtEmpName"));
             UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = System.DateTime.Today);
             Type(page, "txtMovCarMovingCounterPresent", "1000", "txtMovCarMovingCounterFinal");
@@ -284,15 +269,15 @@ namespace RENVAREX.Tests.Qu
             Type(page, "txtMovCarMovingTimeGo", "08:00", "txtMovCarMovingTimeBack");
             Type(page, "txtMovCarMovingTimeBack", "12:00", "txtAreaNumTo");
             Type(page, "txtAreaNumTo", "2", "txtAreaNameTo");
-            Choose(1);
+            HospitalMenuTests.ChooseRow(1);
             Assert.Equal("جدة", Text(page, "txtAreaNameTo"));
             Click(page, "btnAddRow");
-            Assert.Equal("(لم يتم ادخال حقل (من المنطقه  ", Message());
+            Assert.Equal("(لم يتم ادخال حقل (من المنطقه  ", HospitalMenuTests.TakeMessage());
 
             Type(page, "txtAreaNumFrom", "1", "txtAreaNameFrom");
-            Choose(0);
+            HospitalMenuTests.ChooseRow(0);
             Click(page, "btnAddRow");
-            Assert.Equal("OK", Message());
+            Assert.Equal("OK", HospitalMenuTests.TakeMessage());
             Assert.Equal("", Text(page, "txtMovCarInfoNum"));
         }
 
@@ -301,7 +286,7 @@ namespace RENVAREX.Tests.Qu
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovFuel>("Vehicle movement", "Fuel");
             Type(page, "txtMovCarInfoNum", "5500", "txtMovFuelCounter");
-            Assert.Equal(" رقم السياره غير موجود", Message());
+            Assert.Equal(" رقم السياره غير موجود", HospitalMenuTests.TakeMessage());
 
             Type(page, "txtMovCarInfoNum", "1200", "txtMovFuelCounter");
             Assert.Equal("15000", Text(page, "txtMovFuelPrevCounter"));
@@ -309,7 +294,7 @@ namespace RENVAREX.Tests.Qu
             Type(page, "txtMovFuelVolume", "40", "txtMovCarInfoNum");
             UiThread.Run(() => Part<DatePicker>(page, "dtpMovFuelDate").SelectedDate = System.DateTime.Today);
             Click(page, "btnAddRow");
-            Assert.Equal("OK", Message());
+            Assert.Equal("OK", HospitalMenuTests.TakeMessage());
         }
 
         [Fact]
@@ -336,7 +321,7 @@ namespace RENVAREX.Tests.Qu
             UiThread.Run(() => Part<DatePicker>(add, "dtpTrckQuLicenseDateTrk").SelectedDate = System.DateTime.Today.AddDays(1));
             Click(add, "btnOK");
             Assert.Empty(UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckQueueAddBtn>().ToList()));
-            Assert.Equal(RENVAREXMessages.PrintQu + "1 ?", Message());
+            Assert.Equal(RENVAREXMessages.PrintQu + "1 ?", HospitalMenuTests.TakeMessage());
         }
 
         [Fact]
