@@ -3,8 +3,8 @@
 // operation's result type, read from data/<contract>/<operation>.<first argument>.json where one exists (a lookup
 // that finds one number and not another), else data/<contract>/<operation>.json, else the empty value of that type.
 // An operation whose name begins with Save, Update, Delete or Insert (any case) and has no data file answers as a
-// server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls, a
-// string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+// server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls (a
+// Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -248,7 +248,8 @@ namespace Server
                 }
                 else if (underlying.IsPrimitive && underlying != typeof(char) || underlying == typeof(decimal))
                 {
-                    result = Convert.ChangeType(Interlocked.Increment(ref _LastSavedId), underlying);
+                    // A delete answers the rows it deleted: one.
+                    result = Convert.ChangeType(name.StartsWith("Delete", StringComparison.OrdinalIgnoreCase) ? 1 : Interlocked.Increment(ref _LastSavedId), underlying);
                 }
             }
             if (operation.Contract == "svcUserCompanies" && name == "LoadCompany")

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Setting;
 using RENVAREX.Tests.MainMenu;
@@ -68,7 +69,7 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void ASettingTickedOnTheFourthTabIsSavedForTheUserAndTakesTheIdTheServerGave()
+        public void ASettingTickedOnTheFourthTabIsSavedForTheUserAndTakesTheIdTheServerGaveThenAGuideDeletedLeavesItsGrid()
         {
             pgUserSetting screen = Open();
             myDataGrid grid = Named<myDataGrid>(screen, "dg4");
@@ -87,6 +88,13 @@ namespace RENVAREX.Tests.Setting
             Assert.Equal(1, UiThread.Run(() => setting.Is_Check));
             Assert.True(UiThread.Run(() => setting.Set_User_Id) > 0);
             Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+
+            // After that save, a row's Delete on the first tab takes the row away: one row deleted.
+            myDataGrid guides = Named<myDataGrid>(screen, "dg1");
+            User.Click(UiThread.Run(() => { guides.SelectedIndex = 0; return User.FindAll<Button>(guides, b => (b.Content as string) == "Delete").Single(); }));
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => (IEnumerable)guides.ItemsSource));
         }
 
         [Fact]

@@ -201,7 +201,7 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
-        public void PlaneFlightSearchListsTheAirLinesReservationsAndOpensTheRoutesOfTheOneChosen()
+        public void PlaneFlightSearchListsTheAirLinesReservationsAndOpensTheRoutesOfTheOneChosenWhereALegIsSavedAndDeleted()
         {
             pgPlaneFlightsSearch search = Open<pgPlaneFlightsSearch>("Plane flight search");
             UiThread.Run(() => Named<ComboBox>(search, "cmbAirLineId").SelectedIndex = 0);
@@ -244,6 +244,13 @@ namespace RENVAREX.Tests.Trm
             TrmPlaneFlightsRoots leg = UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(routes, "dg1").ItemsSource).Cast<TrmPlaneFlightsRoots>().Single());
             Assert.Equal<(string, string, decimal?, decimal?)>(("20250302", "20250302", 2m, 3m), (leg.Plane_Flight_Root_Dep_Date, leg.Plane_Flight_Root_Arr_Date, leg.Air_Port_Id_To, leg.Plane_Rsrv_Id));
             Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+
+            // The saved leg's Delete takes it off the grid: the server deleted its one row.
+            myDataGrid legs = Named<myDataGrid>(routes, "dg1");
+            User.Click(UiThread.Run(() => { legs.SelectedIndex = 0; return User.FindAll<Button>(legs, b => (b.Content as string) == "X").Single(); }));
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => (IEnumerable)legs.ItemsSource));
             UiThread.Run(() => routes.Close());
         }
 
