@@ -5,6 +5,7 @@
 // An operation whose name begins with Save, Update, Delete or Insert (any case) and has no data file answers as a
 // server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls (a
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
+// A few answers come from the request's arguments, as a server's do (Computed): a date's weekday.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -20,6 +21,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
@@ -110,10 +112,11 @@ namespace Server
                 string dataFolder = operation.Contract + "/";
                 MessagePartDescriptionCollection parts = operation.Description.Messages[0].Body.Parts;
                 string argument = null;
+                XElement request = parts.Count > 0 ? await Request(context) : null;
                 Type first = parts.Count > 0 ? Nullable.GetUnderlyingType(parts[0].Type) ?? parts[0].Type : null;
                 if (first != null && (first == typeof(string) || first.IsPrimitive || first == typeof(decimal)))
                 {
-                    argument = await FirstArgument(context);
+                    argument = request.Elements().First().Value;
                 }
                 if (operation.Contract == "svcSearchVirual" && parts.Count > 0 && parts[0].Name == "vSearchIn")
                 {
@@ -121,7 +124,7 @@ namespace Server
                     argument = null;
                 }
                 // SOAP 1.1 without WS-Addressing carries no Action header in the reply.
-                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description, dataFolder, argument));
+                reply = Message.CreateMessage(MessageVersion.Soap11, null, new ReplyBody(operation, description, dataFolder, argument, request));
             }
             MemoryStream body = new MemoryStream();
             _Encoder.WriteMessage(reply, body);
@@ -130,9 +133,9 @@ namespace Server
         }
 
         /// <summary>
-        /// The text of the request's first argument.
+        /// The request's wrapper element, holding its arguments in order.
         /// </summary>
-        private static async Task<string> FirstArgument(HttpContext context)
+        private static async Task<XElement> Request(HttpContext context)
         {
             MemoryStream body = new MemoryStream();
             await context.Request.Body.CopyToAsync(body);
@@ -140,9 +143,21 @@ namespace Server
             Message request = _Encoder.ReadMessage(body, int.MaxValue, context.Request.ContentType);
             using (XmlDictionaryReader reader = request.GetReaderAtBodyContents())
             {
-                reader.ReadStartElement();
-                reader.MoveToContent();
-                return reader.ReadElementContentAsString();
+                return (XElement)XNode.ReadFrom(reader);
+            }
+        }
+
+        /// <summary>
+        /// The request's argument at that place, read with its part's type.
+        /// </summary>
+        private static object Argument(Operation operation, XElement request, int index)
+        {
+            MessagePartDescription part = operation.Description.Messages[0].Body.Parts[index];
+            using (XmlReader reader = request.Elements().ElementAt(index).CreateReader())
+            {
+                return operation.XmlSerializerFormat
+                    ? new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = part.Namespace }).Deserialize(reader)
+                    : new DataContractSerializer(part.Type, part.Name, part.Namespace, operation.Description.KnownTypes).ReadObject(reader);
             }
         }
 
@@ -155,13 +170,15 @@ namespace Server
             private readonly MessageDescription _Description;
             private readonly string _DataFolder;
             private readonly string _Argument;
+            private readonly XElement _Request;
 
-            public ReplyBody(Operation operation, MessageDescription description, string dataFolder, string argument) : base(true)
+            public ReplyBody(Operation operation, MessageDescription description, string dataFolder, string argument, XElement request) : base(true)
             {
                 _Operation = operation;
                 _Description = description;
                 _DataFolder = dataFolder;
                 _Argument = argument;
+                _Request = request;
             }
 
             protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
@@ -170,7 +187,7 @@ namespace Server
                 writer.WriteStartElement(body.WrapperName, body.WrapperNamespace);
                 if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
                 {
-                    WritePart(writer, body.ReturnValue, Result(_Operation, _DataFolder, _Argument, body.ReturnValue.Type));
+                    WritePart(writer, body.ReturnValue, Result(_Operation, _DataFolder, _Argument, _Request, body.ReturnValue.Type));
                 }
                 foreach (MessagePartDescription part in body.Parts)
                 {
@@ -214,10 +231,10 @@ namespace Server
         }
 
         /// <summary>
-        /// The operation's result: its data file for the first argument or for every argument where one exists, else
-        /// the empty value of the type.
+        /// The operation's result: computed from the request where a server's answer must come from it, else its data
+        /// file for the first argument or for every argument where one exists, else the empty value of the type.
         /// </summary>
-        private static object Result(Operation operation, string dataFolder, string argument, Type type)
+        private static object Result(Operation operation, string dataFolder, string argument, XElement request, Type type)
         {
             string name = operation.Description.Name;
             if (operation.Contract == "svcUsers" && name == "GetLngSet" && ErpServer.Language != null)
@@ -231,6 +248,11 @@ namespace Server
             if (operation.Contract == "svcSearchVirual" && name == "ToExcel")
             {
                 return Interlocked.Increment(ref _LastSavedId).ToString();
+            }
+            object computed = Computed(operation, argument, request);
+            if (computed != null)
+            {
+                return JsonConvert.DeserializeObject(JsonConvert.SerializeObject(computed), type);
             }
             string json = (argument == null ? null : DataFiles.Read(dataFolder + name + "." + argument + ".json"))
                 ?? DataFiles.Read(dataFolder + name + ".json");
@@ -258,6 +280,20 @@ namespace Server
                 ((Dictionary<string, string>)result)["CompanyEndDate"] = ErpServer.CompanyEndDate.ToString();
             }
             return result;
+        }
+
+        /// <summary>
+        /// The answers a server computes from the request: the English name of a date's weekday; null for every
+        /// other operation.
+        /// </summary>
+        private static object Computed(Operation operation, string argument, XElement request)
+        {
+            switch (operation.Contract + "/" + operation.Description.Name)
+            {
+                case "svcEduClasses/GetDayFromDate":
+                    return new[] { ((DateTime)Argument(operation, request, 0)).DayOfWeek.ToString() };
+            }
+            return null;
         }
 
         /// <summary>

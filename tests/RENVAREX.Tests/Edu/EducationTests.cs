@@ -135,7 +135,7 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
-        public void TheDaysOfTheClassFoundAreListedADayWithoutPresenceIsMovedAndTheDaysSaved()
+        public void TheDaysOfTheClassFoundAreListedADayWithoutPresenceIsMovedTakingItsWeekdayAndTheDaysSaved()
         {
             pgEduClassesDays page = Open<pgEduClassesDays>("Classes days");
             User.Click(Part<Button>(page, "btnSearchClsNameA"));
@@ -151,18 +151,18 @@ namespace RENVAREX.Tests.Edu
                 return (Button)RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1btnEditDGHeader").GetCellContent(days[row]);
             });
 
-            // The 7th has its presence taken, so it stays; the 14th moves to the 21st.
+            // The 7th has its presence taken, so it stays; the 14th moves to Sunday the 22nd and takes its day's name.
             User.Click(edit(0));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREXMessages.HaveClsPresence, Alert());
             UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Close());
             User.Click(edit(1));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            UiThread.Run(() => Part<DatePicker>(page, "sp1dtpClsDaysDate").SelectedDate = new DateTime(2024, 9, 21));
+            UiThread.Run(() => Part<DatePicker>(page, "sp1dtpClsDaysDate").SelectedDate = new DateTime(2024, 9, 22));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             User.Click(Part<Button>(page, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            UiThread.Run(() => Assert.Equal(new[] { "20240907", "20240921" }, grid.ItemsSource.Cast<EduClassesDays>().Select(d => d.Cls_Days_Date)));
+            UiThread.Run(() => Assert.Equal(new[] { "20240907 السبت", "20240922 الأحد" }, grid.ItemsSource.Cast<EduClassesDays>().Select(d => d.Cls_Days_Date + " " + d.Cls_Days_Day)));
             User.Click(Part<Button>(page, "btnOK"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Null(Alert());
