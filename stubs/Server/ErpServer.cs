@@ -1,7 +1,9 @@
 // Stand-in for the ERP server that RENVAREX talks to: the WCF services, the captcha handler, the
-// sign-in post, the file upload handler and the HTTP API routes, answered plainly on 127.0.0.1. It computes no business
-// results and keeps no state.
+// sign-in post, the file upload handler and the HTTP API routes, answered plainly on 127.0.0.1. It computes only the
+// few answers that must come from the request (SoapService.Computed) and keeps only the files uploaded, for their import.
 using System;
+using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -32,6 +34,11 @@ namespace Server
         /// The GetPermissionValueMenu answer a test may set ("NO" opens the screen); null keeps the data file's value.
         /// </summary>
         internal static string PermissionValueMenu;
+
+        /// <summary>
+        /// The files uploaded (svcUploadDownload.ashx), by the name they were sent under.
+        /// </summary>
+        private static readonly ConcurrentDictionary<string, byte[]> _Uploads = new ConcurrentDictionary<string, byte[]>();
 
         private readonly WebApplication _App;
 
@@ -85,7 +92,12 @@ namespace Server
             }
             else if (path.EndsWith("/Services/UploadDownload/svcUploadDownload.ashx", StringComparison.OrdinalIgnoreCase))
             {
-                // A file upload (UploadControl's create request and chunks): taken and answered, stored nowhere.
+                // A file upload: UploadControl's create request (filename=...&filestream=*#CREATE#*), then its chunks
+                // (FileName=...&FileStream=base64), kept by the file's name.
+                string[] form = (await new StreamReader(context.Request.Body).ReadToEndAsync()).Split('&');
+                string fileName = form[0].Substring(form[0].IndexOf('=') + 1), stream = form[1].Substring(form[1].IndexOf('=') + 1);
+                byte[] chunk = stream == "*#CREATE#*" ? new byte[0] : Convert.FromBase64String(stream);
+                _Uploads.AddOrUpdate(fileName, chunk, (name, kept) => stream == "*#CREATE#*" ? chunk : kept.Concat(chunk).ToArray());
                 await Write(context, "text/plain", "");
             }
             else if (path.EndsWith("/Home/Reconnect", StringComparison.OrdinalIgnoreCase))
@@ -97,6 +109,15 @@ namespace Server
             {
                 context.Response.StatusCode = StatusCodes.Status404NotFound;
             }
+        }
+
+        /// <summary>
+        /// The rows (the lines holding text) of the file uploaded under that name; 0 where none was.
+        /// </summary>
+        internal static int UploadedRows(string fileName)
+        {
+            byte[] file;
+            return _Uploads.TryGetValue(fileName, out file) ? Encoding.UTF8.GetString(file).Split('\n').Count(l => l.Trim().Length > 0) : 0;
         }
 
         internal static Task Write(HttpContext context, string contentType, string text)

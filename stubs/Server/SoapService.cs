@@ -5,7 +5,8 @@
 // An operation whose name begins with Save, Update, Delete or Insert (any case) and has no data file answers as a
 // server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls (a
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
-// A few answers come from the request's arguments, as a server's do (Computed): a date's weekday.
+// A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
+// asked, the rows of a file uploaded.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -283,8 +284,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The answers a server computes from the request: the English name of a date's weekday; null for every
-        /// other operation.
+        /// The answers a server computes from the request: the English name of a date's weekday, as many new ids as
+        /// asked, the rows of the file uploaded under the name given; null for every other operation.
         /// </summary>
         private static object Computed(Operation operation, string argument, XElement request)
         {
@@ -292,8 +293,20 @@ namespace Server
             {
                 case "svcEduClasses/GetDayFromDate":
                     return new[] { ((DateTime)Argument(operation, request, 0)).DayOfWeek.ToString() };
+                case "svcPassengersImports/GetIdFromServer":
+                    return NewIds(int.Parse(argument));
+                case "svcPassengersImports/StartImports":
+                    return ErpServer.UploadedRows(argument);
             }
             return null;
+        }
+
+        /// <summary>
+        /// New ids, counted on from the saved records' ids.
+        /// </summary>
+        private static long[] NewIds(int count)
+        {
+            return Enumerable.Range(0, count).Select(i => Interlocked.Increment(ref _LastSavedId)).ToArray();
         }
 
         /// <summary>

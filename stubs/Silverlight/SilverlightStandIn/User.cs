@@ -12,15 +12,22 @@ namespace SilverlightStandIn
 {
     public static class User
     {
-        private static readonly Queue<string> _Files = new Queue<string>();
+        private static readonly Queue<string[]> _Files = new Queue<string[]>();
 
-        /// <summary>The file the next open-file or save-file dialog gets (without one the dialog is cancelled).</summary>
-        public static void ChooseFile(string path)
+        /// <summary>The file the next open-file or save-file dialog gets, or the files an open-file dialog that picks
+        /// several gets (without one the dialog is cancelled).</summary>
+        public static void ChooseFile(params string[] paths)
         {
-            lock (_Files) { _Files.Enqueue(path); }
+            lock (_Files) { _Files.Enqueue(paths); }
         }
 
         internal static string NextFile()
+        {
+            string[] paths = NextFiles();
+            return paths == null ? null : paths[0];
+        }
+
+        internal static string[] NextFiles()
         {
             lock (_Files) { return _Files.Count > 0 ? _Files.Dequeue() : null; }
         }

@@ -1,6 +1,6 @@
 // Stand-in for Silverlight 5's System.Windows.Controls.OpenFileDialog: the browser's file picker. Nobody sits at the
-// stand-in's screen, so the file picked is the one a test chose (SilverlightStandIn.User.ChooseFile); with none
-// chosen ShowDialog reports the dialog cancelled (false) and Files stays empty.
+// stand-in's screen, so the file picked is the one a test chose (SilverlightStandIn.User.ChooseFile), or the files
+// where it lets several be picked; with none chosen ShowDialog reports the dialog cancelled (false) and Files stays empty.
 using System.Collections.Generic;
 using System.IO;
 
@@ -29,12 +29,15 @@ namespace System.Windows.Controls
         public bool? ShowDialog()
         {
             _Files.Clear();
-            string path = SilverlightStandIn.User.NextFile();
-            if (path == null)
+            string[] paths = SilverlightStandIn.User.NextFiles();
+            if (paths == null)
             {
                 return false;
             }
-            _Files.Add(new FileInfo(path));
+            foreach (string path in paths)
+            {
+                _Files.Add(new FileInfo(path));
+            }
             return true;
         }
     }

@@ -371,7 +371,7 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
-        public void PassengersImportsTakesTheFilesOfTheImportTypeChosen()
+        public void PassengersImportsTakesTheFilesOfTheImportTypeChosenEachUnderItsOwnIdWithItsOwnCount()
         {
             pgPassengersImports imports = PassengersTests.OpenedFromChooser<pgPassengersImports>("Passengers imports");
             ComboBox type = Named<ComboBox>(imports, "cmbExportType");
@@ -386,12 +386,19 @@ namespace RENVAREX.Tests.Trm
                 type.SelectedValue = 85m;
             });
 
-            string file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "passport,name\nA123,Saeed");
-            User.ChooseFile(file);
+            // Three files of 3, 1 and 2 passengers: each is uploaded under its own new id and imported; the last one's count is shown.
+            string[] files = new[] { "A123,Saeed\nB456,Omar\nC789,Huda", "D012,Ali", "E345,Sara\nF678,Nour" }.Select(rows =>
+            {
+                string file = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(file, rows);
+                return file;
+            }).ToArray();
+            User.ChooseFile(files);
             User.Click(Named<Button>(imports, "btnUpLaodLargFile"));
-            Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Contains("MessageBox:  تم تحميل 3"), 30), string.Join("\n", ShownMessages.Log));
-            System.IO.File.Delete(file);
+            Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Any(m => m.StartsWith("MessageBox:  تم تحميل")), 30), string.Join("\n", ShownMessages.Log));
+            Assert.Equal("MessageBox:  تم تحميل 2", ShownMessages.Log.Last());
+            Assert.Equal(3, UiThread.Run(() => User.FindAll<UploadControl>(imports).Select(u => u.FileName).Distinct().Count()));
+            foreach (string file in files) System.IO.File.Delete(file);
         }
 
         [Fact]
