@@ -6,10 +6,11 @@
 // server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls (a
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
-// asked, the rows of a file uploaded.
+// asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -26,6 +27,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Server
 {
@@ -285,7 +287,8 @@ namespace Server
 
         /// <summary>
         /// The answers a server computes from the request: the English name of a date's weekday, as many new ids as
-        /// asked, the rows of the file uploaded under the name given; null for every other operation.
+        /// asked or as tickets sent, the rows of the file uploaded under the name given, the truck payment sent with
+        /// its new id; null for every other operation.
         /// </summary>
         private static object Computed(Operation operation, string argument, XElement request)
         {
@@ -297,6 +300,12 @@ namespace Server
                     return NewIds(int.Parse(argument));
                 case "svcPassengersImports/StartImports":
                     return ErpServer.UploadedRows(argument);
+                case "svcTic/SaveTicketsList":
+                    return NewIds(((ICollection)Argument(operation, request, 0)).Count);
+                case "svcTrucks/SaveD":
+                    JObject payment = JObject.FromObject(Argument(operation, request, 0));
+                    payment["Trk_Pay_Id"] = payment.Value<decimal?>("Trk_Pay_Id") > 0 ? payment["Trk_Pay_Id"] : NewIds(1)[0];
+                    return JsonConvert.SerializeObject(new { IsSuccess = true, Val = payment });
             }
             return null;
         }

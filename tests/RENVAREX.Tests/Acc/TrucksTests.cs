@@ -46,7 +46,7 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
-        public void ANewTrucksFirstPaymentOf25SavesTheTruckThenTheLineWhichWantsItsReceiptBeforeOK()
+        public void ANewTrucksFirstPaymentOf25SavesTheTruckThenTheLinesEachWithItsNumberWhichWantTheirReceiptBeforeOK()
         {
             pgTrucks card = AccountingMenu.Open<pgTrucks>("Trucks");
             User.Type(AccountingMenu.Find<TextBox>(card, "txtTrckNum"), "4471");
@@ -56,10 +56,17 @@ namespace RENVAREX.Tests.Acc
             Assert.Equal(new[] { RENVAREXMessages.EmptyFirstPay }, LawFamilyMenu.Messages());
             UiThread.Run(() => User.OpenChildWindows().Single().Close());
 
-            // The truck is saved first (7), then its line: svcTrucks SaveD answers the payment as JSON.
-            User.Type(AccountingMenu.Find<TextBox>(card, "sp1txtTrkPayPayment"), "25");
-            AccountingMenu.Click(card, "btnAddRow1");
-            Assert.Equal(new[] { "11 1 7" }, UiThread.Run(() => ((System.Collections.IEnumerable)AccountingMenu.Find<myDataGrid>(card, "dg1").ItemsSource).Cast<TrucksPayment_Vchr>().Select(p => p.Trk_Pay_Id + " " + p.Trk_Pay_Num + " " + p.Trck_Id).ToArray()));
+            // The truck is saved first (7), then its lines 5 and 6: svcTrucks SaveD answers each payment as JSON, its number
+            // kept, with its new id.
+            foreach (string[] line in new[] { new[] { "5", "25" }, new[] { "6", "15" } })
+            {
+                User.Type(AccountingMenu.Find<TextBox>(card, "sp1txtTrkPayNum"), line[0]);
+                User.Type(AccountingMenu.Find<TextBox>(card, "sp1txtTrkPayPayment"), line[1]);
+                AccountingMenu.Click(card, "btnAddRow1");
+            }
+            TrucksPayment_Vchr[] payments = UiThread.Run(() => ((System.Collections.IEnumerable)AccountingMenu.Find<myDataGrid>(card, "dg1").ItemsSource).Cast<TrucksPayment_Vchr>().ToArray());
+            Assert.Equal(new[] { "5 7", "6 7" }, payments.Select(p => p.Trk_Pay_Num + " " + p.Trck_Id));
+            Assert.Equal(2, payments.Select(p => p.Trk_Pay_Id).Distinct().Count());
             Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(card, "MybusyIndicator").IsBusy));
             AccountingMenu.Click(card, "btnOK");
             Assert.Equal(new[] { RENVAREXMessages.QuEmptyVchr }, LawFamilyMenu.Messages());

@@ -325,7 +325,7 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
-        public void ASeatOfTheTripFoundByItsNumberIsSoldAtTheRoundPriceAndItsTicketPrinted()
+        public void TwoSeatsOfTheTripFoundByItsNumberAreSoldAtTheRoundPriceAndTheirTwoTicketsPrinted()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicTicketBus>("Truck queues", "Tickets ticket bus");
             Type(page, "txtTicTrvlNum", "1", "txtTicTime");
@@ -339,8 +339,11 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnChair2");
             var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
             Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
+            // A second seat: the two tickets saved get their own ids, and both are printed.
+            Click(page, "btnChair1");
             Click(page, "btnSaveTic");
-            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId=51"));
+            string print = ShownMessages.Log.Single(m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId="));
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Match(print, @"TicId=([\d,]+)").Groups[1].Value.Split(',').Distinct().Count());
         }
 
         [Fact]
