@@ -172,6 +172,8 @@ namespace RENVAREX.Silverlight.Mov
         private void ClearFields()
         {
             txtMovCarInfoNum.Text = "";
+            txtAreaNumFrom.Text = "";
+            txtAreaNameFrom.Text = "";
             txtAreaNumTo.Text = "";
             txtAreaNameTo.Text = "";
             txtEmpNum.Text = "";
@@ -356,6 +358,8 @@ namespace RENVAREX.Silverlight.Mov
                 txtEmpName.Text = Tools.Nvl(xItem.Emp_Id, "");
                 _AreaIdFrom = Tools.Nvl(xItem.Area_Id_From, 0M);
                 _AreaIdTo = Tools.Nvl( xItem.Area_Id_To, 0M);
+                txtAreaNumFrom.Text = Tools.Nvl(xItem.Area_Num_From, "");
+                txtAreaNameFrom.Text = Tools.Nvl(xItem.Area_Name_From, "");
                 txtAreaNumTo.Text = Tools.Nvl(xItem.Area_Num_To, "");
                 txtAreaNameTo.Text = Tools.Nvl(xItem.Area_Name_To, "");
                 txtMovCarMovingCounterPresent.Text = Tools.Nvl(xItem.Mov_Car_Moving_Counter_Present, "");
@@ -813,6 +817,8 @@ namespace RENVAREX.Silverlight.Mov
             if (_SrchBsic.DialogResult == true && this._FromTo.Equals("From"))
             {
                 _AreaIdFrom = Tools.Nvl(_SrchBsic.ReValueDic["AREA_ID"], 0M);
+                txtAreaNumFrom.Text = Tools.Nvl(_SrchBsic.ReValueDic["AREA_NUM"], "");
+                txtAreaNameFrom.Text = Tools.Nvl(_SrchBsic.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "AREA_NAME_A" : "AREA_NAME_E"], "");
             }
             else if (_SrchBsic.DialogResult == true && this._FromTo.Equals("To"))
             {
@@ -823,6 +829,8 @@ namespace RENVAREX.Silverlight.Mov
             else if (_SrchBsic.DialogResult == false && this._FromTo.Equals("From"))
             {
                 _AreaIdFrom = 0;
+                txtAreaNumFrom.Text = "";
+                txtAreaNameFrom.Text = "";
             }
             else if (_SrchBsic.DialogResult == false && this._FromTo.Equals("To"))
             {

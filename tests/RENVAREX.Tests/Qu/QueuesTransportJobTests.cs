@@ -251,11 +251,16 @@ namespace RENVAREX.Tests.Qu
             Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
         }
 
-        /// <summary>Chooses the row of the search window open now and takes it with OK.</summary>
         [Fact]
-        public void ACarMovementNeedsItsCarAndBothAreasThenSaves()
+        public void ACarMovementNeedsItsCarAndBothAreasThenSavesAndTheNextShowsItsOwnFromArea()
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
+            // A day of the stand-in's year 2026, in the month and year chosen above it.
+            UiThread.Run(() =>
+            {
+                Part<ComboBox>(page, "cmbMovCarMovingYear").SelectedValue = "2026";
+                Part<ComboBox>(page, "cmbMovCarMovingMonth").SelectedValue = "1";
+            });
             Click(page, "btnAddRow");
             Assert.Equal(" السياره غير موجود", HospitalMenuTests.TakeMessage());
 
@@ -263,7 +268,7 @@ namespace RENVAREX.Tests.Qu
             Type(page, "txtEmpNum", "7", "txtEmpName");
             HospitalMenuTests.ChooseRow(0);
             Assert.Equal("سامي", Text(page, "txtEmpName"));
-            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = System.DateTime.Today);
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = new System.DateTime(2026, 1, 5));
             Type(page, "txtMovCarMovingCounterPresent", "1000", "txtMovCarMovingCounterFinal");
             Type(page, "txtMovCarMovingCounterFinal", "1100", "txtMovCarMovingTimeGo");
             Type(page, "txtMovCarMovingTimeGo", "08:00", "txtMovCarMovingTimeBack");
@@ -276,9 +281,22 @@ namespace RENVAREX.Tests.Qu
 
             Type(page, "txtAreaNumFrom", "1", "txtAreaNameFrom");
             HospitalMenuTests.ChooseRow(0);
+            Assert.Equal("الرياض", Text(page, "txtAreaNameFrom"));
             Click(page, "btnAddRow");
             Assert.Equal("OK", HospitalMenuTests.TakeMessage());
-            Assert.Equal("", Text(page, "txtMovCarInfoNum"));
+            Assert.Equal(new[] { "", "", "" }, new[] { Text(page, "txtMovCarInfoNum"), Text(page, "txtAreaNumFrom"), Text(page, "txtAreaNameFrom") });
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = new System.DateTime(2026, 1, 6));
+            Type(page, "txtMovCarMovingTimeGo", "13:00", "txtMovCarMovingTimeBack");
+            Type(page, "txtMovCarMovingTimeBack", "17:00", "txtAreaNumFrom");
+            Type(page, "txtAreaNumFrom", "2", "txtAreaNameFrom");
+            HospitalMenuTests.ChooseRow(1);
+            Type(page, "txtAreaNumTo", "1", "txtAreaNameTo");
+            HospitalMenuTests.ChooseRow(0);
+            Assert.Equal("جدة", Text(page, "txtAreaNameFrom"));
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", HospitalMenuTests.TakeMessage());
         }
 
         [Fact]
