@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Trm
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_Id, 0m),
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_From_Date, ""),
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_To_Date, ""),
-                ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_Total, 0),
+                ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_Room_Total, 0),
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_Night_Cost, 0d)
                );
 

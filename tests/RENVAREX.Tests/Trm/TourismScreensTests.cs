@@ -339,10 +339,15 @@ namespace RENVAREX.Tests.Trm
             }
             Leave(periods, "sp1txtHRsrvPerNightOccRate");
             UiThread.Run(() => Assert.Equal("3", Named<TextBox>(periods, "sp1txtHRsrvPerNightNum").Text));
+            // 10 of the reservation's 20 rooms for 2 of the 3 nights at 100: the 10 empty rooms' night spread over them.
+            User.Type(Named<TextBox>(periods, "sp1txtHRsrvPerOccNightNum"), "2");
+            User.Type(Named<TextBox>(periods, "sp1txtHRsrvPerOccRoomNum"), "10");
+            Leave(periods, "sp1txtHRsrvPerNightPrice");
             User.Click(Named<Button>(periods, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             TrmHotelReservationPeriods period = UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(periods, "dg1").ItemsSource).Cast<TrmHotelReservationPeriods>().Single());
             Assert.Equal<(string, string, int?, decimal?)>(("20250305", "20250308", 3, 8m), (period.H_Rsrv_Per_From_Date, period.H_Rsrv_Per_To_Date, period.H_Rsrv_Per_Night_Num, period.H_Rsrv_Id));
+            Assert.Equal<(int?, int?, double?)>((20, 10, 3000), (period.H_Rsrv_Per_Room_Num, period.H_Rsrv_Per_Occ_Room_Num, period.H_Rsrv_Per_Total_Cost));
             UiThread.Run(() => periods.Close());
         }
 
