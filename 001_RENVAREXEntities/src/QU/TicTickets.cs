@@ -192,7 +192,7 @@ namespace RENVAREX.Entities.QU
         /// </summary>
         public Nullable<double> Tic_Total_Price {
             get {
-                return ToolsShare.Nvl(this._TicTotalPrice,0);
+                return ToolsShare.Nvl(this._TicTotalPrice,0.0);
             }
             set {
                 if ((this._TicTotalPrice != value)) {
@@ -209,7 +209,7 @@ namespace RENVAREX.Entities.QU
         {
             get
             {
-                return ToolsShare.Nvl(this._TicPrice, 0);
+                return ToolsShare.Nvl(this._TicPrice, 0.0);
             }
             set
             {

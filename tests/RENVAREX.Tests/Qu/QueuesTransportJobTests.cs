@@ -6,6 +6,7 @@ using RENVAREX.Entities.MOV;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Core;
 using RENVAREX.Tests.Hos;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -357,7 +358,9 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnChair2");
             var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
             Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
+            using SentRequests sent = new SentRequests();
             Click(page, "btnSaveTic");
+            Assert.Contains(sent.Bodies, b => b.Contains("Tic_Price>12.5<") && b.Contains("Tic_Total_Price>12.5<"));
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId=51"));
         }
 
