@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Inv
                 _InvRestaurantTables = e.Result;
                 txtRstTblNum.Text = ((string)_InvRestaurantTables.Rst_Tbl_Num).Nvl("");
                 // A missing centre selects the id 0 entry added in FillComboEntity_Completed.
-                cmbPosCenterId.SelectedValue = ((decimal?)_InvRestaurantTables.Pos_Center_Id).Nvl(0);
+                cmbPosCenterId.SelectedValue = ((decimal?)_InvRestaurantTables.Pos_Center_Id).Nvl(0M);
             }
             MybusyIndicator.IsBusy = false;
         }

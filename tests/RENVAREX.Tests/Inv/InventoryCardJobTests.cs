@@ -692,7 +692,6 @@ namespace RENVAREX.Tests.Inv
         [Theory]
         [InlineData("Item groups search", 1, "txtItmGrpNameE", "Foods")]
         [InlineData("Store references search", 0, "txtInvStorRefNameE", "Store reference")]
-        [InlineData("Restaurant tables search", 1, "txtRstTblNum", "4")]
         [InlineData("Pos discount percent search", 1, "txtPosDisPerPercent", "10")]
         [InlineData("Insurances search", 1, "txtInsrncNameE", "Al Noor insurance")]
         [InlineData("Employees search", 1, "txtInvEmpNameE", "Sami")]
@@ -709,6 +708,23 @@ namespace RENVAREX.Tests.Inv
             Page card = User.FindAll<Page>(UiThread.Run(() => host.Windows.Last())).Single();
             Assert.Equal(text, UiThread.Run(() => Part<TextBox>(card, box).Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void RestaurantTableFourOpensFromItsSearchWithItsCentreAndSaves()
+        {
+            Page search = CardMenu.Open<Page>("Inventory and sales", "Restaurant tables search");
+            myDataGrid grid = Part<myDataGrid>(search, "dg1");
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(grid).ElementAt(1));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            pgRestaurantTables card = User.FindAll<pgRestaurantTables>(UiThread.Run(() => host.Windows.Last())).Single();
+            // Table 4's centre is 0, the entry for all centres that the card adds to the list.
+            Assert.Equal(new[] { "4", "الجميع" }, UiThread.Run(() => new[] { Part<TextBox>(card, "txtRstTblNum").Text, ((RENVAREX.Entities.Reference.ComboEntity)Part<ComboBox>(card, "cmbPosCenterId").SelectedItem).nameA }));
+            Click(card, "btnSave");
+            Assert.False(UiThread.Run(() => card.FloatingWindowHosted.IsOpen));
+            Free(search);
         }
     
 
