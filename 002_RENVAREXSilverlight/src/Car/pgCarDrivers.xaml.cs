@@ -123,9 +123,9 @@ namespace RENVAREX.Silverlight.Car
 
                 txtCarDrvNum.Text = ToolsShare.Nvl(e.Result.Car_Drv_Num, "");
                 txtCarDrvNameA.Text = ToolsShare.Nvl(e.Result.Car_Drv_Name_A, "");
+                txtCarDrvNameE.Text = ToolsShare.Nvl(e.Result.Car_Drv_Name_E, "");
                 txtAccNum.Text = ToolsShare.Nvl(e.Result.Acc_Num, "");
-                // The account name follows the UI language; the English driver name box is not
-                // filled here.
+                // The account name follows the UI language.
                 txtAccName.Text = (_Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.Acc_Name_A, "") : ToolsShare.Nvl(e.Result.Acc_Name_E, ""));
             }
 

@@ -5,6 +5,7 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Car;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Core;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -81,29 +82,26 @@ namespace RENVAREX.Tests.Car
             Assert.Contains(ShownMessages.Log, m => m.Contains("ReportPage.aspx") && m.Contains("RepScreen=pgCarOrder&CarInvId=4&"));
         }
 
-        [Fact]
-        public void ADriversEditOpensDriverTwoAndItsSaveNeedsTheEnglishNameThenUpdatesHimAndCloses()
+        [Theory]
+        [InlineData("2", "Car trade", "Car drivers search", "Clearance revenue")]
+        [InlineData("1", "تجارة السيارات", "بحث السائقون السيارة", "إيرادات التخليص")]
+        public void ADriversEditOpensDriverTwoWithBothNamesAndSavesHimInEitherLanguageAndCloses(string language, string group, string caption, string account)
         {
-            pgCarDriversSearch search = LawFamilyMenu.Open<pgCarDriversSearch>("Car trade", "Car drivers search");
+            pgCarDriversSearch search = LawFamilyMenu.Open<pgCarDriversSearch>(group, caption, language);
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             DataGrid grid = User.FindAll<DataGrid>(search, g => g.Name == "dg1").Single();
             UiThread.Run(() => grid.SelectedIndex = 0);
             User.Click(UiThread.Run(() => (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dataGridTemplateEdit").GetCellContent(grid.SelectedItem)));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
-            // GetCarDrv_Acc answers driver 2 with his account; the English name is not part of it.
+            // GetCarDrv_Acc answers driver 2 with both his names and his account, which Save sends back as they are.
             pgCarDrivers card = UiThread.Run(() => User.FindAll<pgCarDrivers>(host.Windows.Last()).Single());
             Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
-            Assert.Equal(new[] { "2", "خالد سمير", "4101", "Clearance revenue" }, UiThread.Run(() => new[] { box("txtCarDrvNum").Text, box("txtCarDrvNameA").Text, box("txtAccNum").Text, box("txtAccName").Text }));
-            Button save = User.FindAll<Button>(card, b => b.Name == "btnSave").Single();
-            User.Click(save);
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
-            Assert.Single(UiThread.Run(() => User.FindAll<ValidationSummary>(card).Single().DisplayedErrors.ToList()));
-
-            User.Type(box("txtCarDrvNameE"), "Khaled Samir");
-            User.Click(save);
-            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "2", "خالد سمير", "Khaled Samir", "4101", account }, UiThread.Run(() => new[] { box("txtCarDrvNum").Text, box("txtCarDrvNameA").Text, box("txtCarDrvNameE").Text, box("txtAccNum").Text, box("txtAccName").Text }));
+            using SentRequests sent = new SentRequests();
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
             Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
+            Assert.Contains(sent.Bodies, b => b.Contains("Car_Drv_Name_A>خالد سمير<") && b.Contains("Car_Drv_Name_E>Khaled Samir<"));
         }
     }
 }

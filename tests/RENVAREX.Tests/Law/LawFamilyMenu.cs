@@ -13,14 +13,15 @@ using Xunit;
 namespace RENVAREX.Tests.Law
 {
     /// <summary>
-    /// Opens an item of the menu group "Law" or "Family aid" as the user does (the English menu, a live subscription)
-    /// and hands back the page its window shows once the page has loaded; the messages the page shows.
+    /// Opens an item of the menu group "Law" or "Family aid" as the user does (the English menu unless the Arabic one,
+    /// "1", is asked; a live subscription) and hands back the page its window shows once the page has loaded; the
+    /// messages the page shows.
     /// </summary>
     internal static class LawFamilyMenu
     {
-        public static T Open<T>(string group, string caption) where T : UIElement
+        public static T Open<T>(string group, string caption, string language = "2") where T : UIElement
         {
-            MainPage main = MainMenuApp.Start("2", 30);
+            MainPage main = MainMenuApp.Start(language, 30);
             MainMenuApp.ClickMenu(main, 0, group);
             MainMenuApp.ClickMenu(main, 1, caption);
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
