@@ -461,6 +461,7 @@ namespace RENVAREX.Tests.Qu
                 rounds.CurrentColumn = rounds.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbIsCheck");
             });
             User.Press(rounds);
+            Assert.True(UiThread.Run(() => ((CheckBox)rounds.Columns[0].GetCellContent(rounds.SelectedItem)).IsChecked));
             Click(add, "btnSave");
             Assert.Equal(new[] { "1", "2" }, trips().Select(t => t.Tic_Trvl_Num).ToArray());
 
