@@ -6,6 +6,7 @@ using RENVAREX.Entities.MOV;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Tests.Core;
 using RENVAREX.Tests.Hos;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -251,11 +252,16 @@ namespace RENVAREX.Tests.Qu
             Assert.Equal("OK", UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
         }
 
-        /// <summary>Chooses the row of the search window open now and takes it with OK.</summary>
         [Fact]
-        public void ACarMovementNeedsItsCarAndBothAreasThenSaves()
+        public void ACarMovementNeedsItsCarAndBothAreasThenSavesAndTheNextShowsItsOwnFromArea()
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
+            // A day of the stand-in's year 2026, in the month and year chosen above it.
+            UiThread.Run(() =>
+            {
+                Part<ComboBox>(page, "cmbMovCarMovingYear").SelectedValue = "2026";
+                Part<ComboBox>(page, "cmbMovCarMovingMonth").SelectedValue = "1";
+            });
             Click(page, "btnAddRow");
             Assert.Equal(" السياره غير موجود", HospitalMenuTests.TakeMessage());
 
@@ -263,7 +269,7 @@ namespace RENVAREX.Tests.Qu
             Type(page, "txtEmpNum", "7", "txtEmpName");
             HospitalMenuTests.ChooseRow(0);
             Assert.Equal("سامي", Text(page, "txtEmpName"));
-            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = System.DateTime.Today);
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = new System.DateTime(2026, 1, 5));
             Type(page, "txtMovCarMovingCounterPresent", "1000", "txtMovCarMovingCounterFinal");
             Type(page, "txtMovCarMovingCounterFinal", "1100", "txtMovCarMovingTimeGo");
             Type(page, "txtMovCarMovingTimeGo", "08:00", "txtMovCarMovingTimeBack");
@@ -276,9 +282,22 @@ namespace RENVAREX.Tests.Qu
 
             Type(page, "txtAreaNumFrom", "1", "txtAreaNameFrom");
             HospitalMenuTests.ChooseRow(0);
+            Assert.Equal("الرياض", Text(page, "txtAreaNameFrom"));
             Click(page, "btnAddRow");
             Assert.Equal("OK", HospitalMenuTests.TakeMessage());
-            Assert.Equal("", Text(page, "txtMovCarInfoNum"));
+            Assert.Equal(new[] { "", "", "" }, new[] { Text(page, "txtMovCarInfoNum"), Text(page, "txtAreaNumFrom"), Text(page, "txtAreaNameFrom") });
+
+            Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpMovCarMovingDate").SelectedDate = new System.DateTime(2026, 1, 6));
+            Type(page, "txtMovCarMovingTimeGo", "13:00", "txtMovCarMovingTimeBack");
+            Type(page, "txtMovCarMovingTimeBack", "17:00", "txtAreaNumFrom");
+            Type(page, "txtAreaNumFrom", "2", "txtAreaNameFrom");
+            HospitalMenuTests.ChooseRow(1);
+            Type(page, "txtAreaNumTo", "1", "txtAreaNameTo");
+            HospitalMenuTests.ChooseRow(0);
+            Assert.Equal("جدة", Text(page, "txtAreaNameFrom"));
+            Click(page, "btnAddRow");
+            Assert.Equal("OK", HospitalMenuTests.TakeMessage());
         }
 
         [Fact]
@@ -339,9 +358,11 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnChair2");
             var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
             Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
-            // A second seat: the two tickets saved get their own ids, and both are printed.
+            // A second seat: the two tickets saved are sent at the seat's price, get their own ids, and both are printed.
             Click(page, "btnChair1");
+            using SentRequests sent = new SentRequests();
             Click(page, "btnSaveTic");
+            Assert.Contains(sent.Bodies, b => b.Contains("Tic_Price>12.5<") && b.Contains("Tic_Total_Price>12.5<"));
             string print = ShownMessages.Log.Single(m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId="));
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Match(print, @"TicId=([\d,]+)").Groups[1].Value.Split(',').Distinct().Count());
         }
@@ -443,6 +464,7 @@ namespace RENVAREX.Tests.Qu
                 rounds.CurrentColumn = rounds.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1ckbIsCheck");
             });
             User.Press(rounds);
+            Assert.True(UiThread.Run(() => ((CheckBox)rounds.Columns[0].GetCellContent(rounds.SelectedItem)).IsChecked));
             Click(add, "btnSave");
             Assert.Equal(new[] { "1", "2" }, trips().Select(t => t.Tic_Trvl_Num).ToArray());
 
