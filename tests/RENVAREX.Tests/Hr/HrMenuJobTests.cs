@@ -388,7 +388,11 @@ namespace RENVAREX.Tests.Hr
             User.Click(UiThread.Run(() => User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First()));
             Settle();
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
-            Assert.Single(UiThread.Run(() => User.FindAll<pgEmployee>(host.Windows.Last()).ToList()));
+            pgEmployee card = UiThread.Run(() => User.FindAll<pgEmployee>(host.Windows.Last()).Single());
+            // The card is employee 7's, read by his id (GetEmployeeById), with his vacation balance.
+            Assert.Equal(new[] { "7", "سامي", "Sami", "الادارة", "المحاسبة" }, UiThread.Run(() => new[] { "txtEmpNum", "txtEmpNameA", "txtEmpNameE", "txtDepName", "txtSecName" }
+                .Select(n => LawFamilyMenu.Part<TextBox>(card, n).Text).ToArray()));
+            Assert.Equal(new double?[] { 19 }, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(card, "dg1").ItemsSource.Cast<HrVacBalance>().Select(b => b.Vac_Balance).ToArray()));
         }
 
         [Fact]
