@@ -379,6 +379,24 @@ namespace RENVAREX.Tests.Hos
             Assert.True(UiThread.Run(() => card.DialogResult));
         }
 
+        /// <summary>A search's row Edit opens the card of the row's record, read by its id (GetSpecialistBySpltId, GetPatientByPId with the patient's doctor).</summary>
+        [Theory]
+        [InlineData("Specilist search", "txtSpltNum txtSpltNameA txtSpltNameE", "2 الجراحة Surgery")]
+        [InlineData("Patients search", "txtPNum txtPName txtDrNameA", "1 ليلى سالم سامر حداد")]
+        public void ASearchsEditOpensTheCardOfItsRowsRecord(string caption, string boxes, string values)
+        {
+            Page search = Open<Page>(caption);
+            myDataGrid grid = Named<myDataGrid>(search, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First();
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = UiThread.Run(() => User.OpenChildWindows().Last());
+            Assert.Equal(values, UiThread.Run(() => string.Join(" ", boxes.Split(' ').Select(b => Named<TextBox>(card, b).Text))));
+        }
+
         [Fact]
         public void TheDoctorsOfADayAreListedAndTheirDailyCountsSaved()
         {
