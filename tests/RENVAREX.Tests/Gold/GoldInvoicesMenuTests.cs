@@ -9,6 +9,7 @@ using RENVAREX.Silverlight.Gold;
 using RENVAREX.Silverlight.GoldInvoicesService;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
+using RENVAREX.Tests.Mnt;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -89,6 +90,20 @@ namespace RENVAREX.Tests.Gold
                 Assert.Equal(-1, debit.SelectedIndex);
                 Assert.False(User.FindAll<BusyIndicator>(budget).Single().IsBusy);
             });
+        }
+
+        [Fact]
+        public void TheGoldBudgetListsTheStoredGoldAndCashSettingsAndACashRowsEditTakesItsAccountAndKind()
+        {
+            pgGoldBudget budget = LawFamilyMenu.Open<pgGoldBudget>("Gold", "Gold budget");
+            Func<string, myDataGrid> grid = name => User.FindAll<myDataGrid>(budget, g => g.Name == name).Single();
+            Func<string, string[]> kinds = name => UiThread.Run(() => grid(name).ItemsSource.Cast<GoldBudgetSettings>().Select(s => s.Debit_Credit_Name).ToArray());
+            Assert.Equal(new[] { "مجموع مدين مجموع دائن" }, kinds("dg2"));
+            Assert.Equal(new[] { "رصيد مدين أو رصيد دائن" }, kinds("dg3"));
+
+            User.Click(MntMenu.Cell(grid("dg3"), "dg3btnEditDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new object[] { 41m, 2m }, UiThread.Run(() => new[] { "cmbAccCashDebit", "cmbCashDebitCredit" }.Select(n => User.FindAll<ComboBox>(budget, c => c.Name == n).Single().SelectedValue).ToArray()));
         }
 
         [Fact]

@@ -53,6 +53,16 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void ChoosingAnotherUserShowsHisOwnSettings()
+        {
+            pgUserSetting screen = Open();
+            UiThread.Run(() => Named<ComboBox>(screen, "cmbLogUserId").SelectedIndex = 1);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // sami's account guides (GetUserSettingEntity for his id), not admin's 1101.
+            Assert.Equal(new[] { "4101" }, UiThread.Run(() => ((IEnumerable)Named<myDataGrid>(screen, "dg1").ItemsSource).Cast<AccountsGuidesUser>().Select(a => a.Acc_Num).ToArray()));
+        }
+
+        [Fact]
         public void AnAccountGuideIsNotAddedWithItsFieldsEmpty()
         {
             pgUserSetting screen = Open();

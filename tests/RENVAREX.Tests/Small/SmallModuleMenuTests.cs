@@ -78,6 +78,7 @@ namespace RENVAREX.Tests.Small
         [InlineData("Societies", "Firm search", "txtCosFirmNameA", "شركة البناء الحديث")]
         [InlineData("Societies", "Committee setting search", "txtCommitteeSettingNameA", "لجنة المشاريع")]
         [InlineData("Societies", "Committee members", "txtEmpName", "سامي")]
+        [InlineData("Societies", "Annual plans", "txtAnnualPlanNameA", "خطة 2026")]
         [InlineData("Offices", "Firm search", "txtOffFirmNameA", "البلدية")]
         [InlineData("Offices", "Procedure search", "txtOffProcedureNameA", "وارد")]
         public void ARowsEditShowsItsRecord(string group, string caption, string box, string name)
