@@ -180,7 +180,7 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
-        public void AReportSettingEditedListsItsTablesColumnsAndTakesALineShownByItsTypeAndReferenceNames()
+        public void AReportSettingEditedListsItsTablesColumnsAndTakesAColumnLineAndADrawnLineShownByTheirNames()
         {
             MainPage page = MainMenuApp.Start("2", 30);
             pgReportsSetting screen = Open<pgReportsSetting>(page, "Report setting");
@@ -188,6 +188,21 @@ namespace RENVAREX.Tests.Setting
             UiThread.Run(() => Part<ComboBox>(screen, "cmbRepSetTableName").SelectedIndex = 0);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { "INV_NUM", "INV_DATE", "ACC_NAME_A" }, UiThread.Run(() => Part<ComboBox>(screen, "sp1cmbRepdSetColInDbE").Items.Cast<ListOfCombo>().Select(c => c.NameE).ToArray()));
+
+            // A line of the table's second column, aligned left, of data: listed with the names of its alignment, type and reference.
+            UiThread.Run(() =>
+            {
+                Part<ComboBox>(screen, "sp1cmbRepdSetColInDbA").SelectedIndex = 1;
+                Part<ComboBox>(screen, "sp1cmbRepdSetColAlignment").SelectedValue = "L";
+                Part<ComboBox>(screen, "sp1cmbRepdSetFeildType").SelectedValue = "Data";
+            });
+            User.Type(Part<TextBox>(screen, "sp1txtRepdSetSerial"), "1");
+            User.Click(Part<myButton>(screen, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid columns = Part<myDataGrid>(screen, "dg1");
+            RepReportsSettingD column = UiThread.Run(() => ((System.Collections.IEnumerable)columns.ItemsSource).Cast<RepReportsSettingD>().Single());
+            Assert.Equal(("INV_DATE", "L"), (column.Repd_Set_Col_In_Db_E, column.Repd_Set_Col_Alignment));
+            Assert.All(new[] { "يسار", "بيانات", "نسبة الى السابق" }, name => Assert.Contains(name, TreeText.Of(columns)));
 
             foreach (var field in new[] { ("sp3txtRepImgX", "10"), ("sp3txtRepImgY", "20"), ("sp3txtRepImgLineXEnd", "500"), ("sp3txtRepImgLineYEnd", "20") })
             {
