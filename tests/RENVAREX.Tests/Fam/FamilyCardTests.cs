@@ -6,6 +6,7 @@ using System.Windows.Media.Imaging;
 using RENVAREX.Entities.FAM;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Fam;
+using RENVAREX.Entities.Reference;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Fam;
@@ -77,6 +78,9 @@ namespace RENVAREX.Tests.Fam
             {
                 Assert.Equal(new decimal?[] { 1, 3 }, LawFamilyMenu.Part<DataGrid>(card, "dg8_1").ItemsSource.Cast<FamFamilyFormula_O>().Select(f => f.Formula_Id));
                 Assert.Equal(1m, LawFamilyMenu.Part<ComboBox>(card, "sp1cmbRelated").SelectedValue);
+                // The second tab's lists (the cities, banks, home and health insurance kinds) offer their entries past "not set".
+                Assert.Equal(new[] { "عمان", "البنك العربي", "جيد", "شقة", "تأمين حكومي" }, new[] { "cmbCity", "cmbBankId", "cmbFamHomeStatus", "cmbFamHomeType", "cmbFamHealthInsurance" }
+                    .Select(n => LawFamilyMenu.Part<ComboBox>(card, n).Items.Cast<ComboEntity>().First(c => c.id != 0).nameA));
             });
 
             User.Type(LawFamilyMenu.Part<TextBox>(card, "sp1txtFullName"), "سالم أحمد العلي");

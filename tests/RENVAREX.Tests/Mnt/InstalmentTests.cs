@@ -68,6 +68,8 @@ namespace RENVAREX.Tests.Mnt
             Func<string, TextBox> box = name => MntMenu.Part<TextBox>(page, name);
             User.Click(MntMenu.Part<Button>(page, "btnNew"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // The new plan takes the next number (GetMaxNumInstalment), after plan 21.
+            Assert.Equal("22", UiThread.Run(() => box("txtInstNum").Text));
             UiThread.Run(() =>
             {
                 MntMenu.Part<DatePicker>(page, "dtpInstDate").SelectedDate = new DateTime(2024, 1, 5);

@@ -260,6 +260,7 @@ namespace RENVAREX.Tests.Qu
             Assert.Equal(" السياره غير موجود", HospitalMenuTests.TakeMessage());
 
             Type(page, "txtMovCarInfoNum", "1200", "txtEmpNum");
+            Assert.Equal("شاحنة", UiThread.Run(() => ((RENVAREX.Entities.Reference.ComboEntity)Part<ComboBox>(page, "cmbMovCarTypeId").SelectedItem)?.nameA));
             Type(page, "txtEmpNum", "7", "txtEmpName");
             HospitalMenuTests.ChooseRow(0);
             Assert.Equal("سامي", Text(page, "txtEmpName"));
@@ -290,6 +291,7 @@ namespace RENVAREX.Tests.Qu
 
             Type(page, "txtMovCarInfoNum", "1200", "txtMovFuelCounter");
             Assert.Equal("15000", Text(page, "txtMovFuelPrevCounter"));
+            Assert.Equal("شاحنة", UiThread.Run(() => ((RENVAREX.Entities.Reference.ComboEntity)Part<ComboBox>(page, "cmbMovCarTypeId").SelectedItem)?.nameA));
             Type(page, "txtMovFuelCounter", "15400", "txtMovFuelVolume");
             Type(page, "txtMovFuelVolume", "40", "txtMovCarInfoNum");
             UiThread.Run(() => Part<DatePicker>(page, "dtpMovFuelDate").SelectedDate = System.DateTime.Today);
