@@ -6,7 +6,8 @@
 // server that accepted it: a bool true, a number the id of the saved record, counted up from 1 over such calls (a
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
-// asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id.
+// asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id, a hotel's periods
+// that meet the dates asked.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -288,7 +289,7 @@ namespace Server
         /// <summary>
         /// The answers a server computes from the request: the English name of a date's weekday, as many new ids as
         /// asked or as tickets sent, the rows of the file uploaded under the name given, the truck payment sent with
-        /// its new id; null for every other operation.
+        /// its new id, the hotel's stored periods that meet the dates asked; null for every other operation.
         /// </summary>
         private static object Computed(Operation operation, string argument, XElement request)
         {
@@ -306,6 +307,10 @@ namespace Server
                     JObject payment = JObject.FromObject(Argument(operation, request, 0));
                     payment["Trk_Pay_Id"] = payment.Value<decimal?>("Trk_Pay_Id") > 0 ? payment["Trk_Pay_Id"] : NewIds(1)[0];
                     return JsonConvert.SerializeObject(new { IsSuccess = true, Val = payment });
+                case "svcHotelsSales/GetHotelPriceInPeriod":
+                    string from = (string)Argument(operation, request, 1), to = (string)Argument(operation, request, 2);
+                    return JArray.Parse(DataFiles.Read(operation.Contract + "/GetHotelPriceInPeriod." + argument + ".json") ?? "[]").Where(p =>
+                        string.CompareOrdinal((string)p["H_RSRV_PER_FROM_DATE"], to) <= 0 && string.CompareOrdinal((string)p["H_RSRV_PER_TO_DATE"], from) >= 0);
             }
             return null;
         }
