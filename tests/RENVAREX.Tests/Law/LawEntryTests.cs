@@ -53,8 +53,12 @@ namespace RENVAREX.Tests.Law
             LawFamilyMenu.Click(page, "btnAccNumSearch");
             UiThread.Run(() =>
             {
-                LawFamilyMenu.Part<DatePicker>(page, "dtpContDateFrom").SelectedDate = DateTime.Today.AddDays(-1);
-                LawFamilyMenu.Part<DatePicker>(page, "dtpContDateTo").SelectedDate = DateTime.Today.AddDays(1);
+                // The contract and its fee dated in the fiscal year (2026), within the contract's period.
+                foreach (string picker in new[] { "dtpContDate", "dtpContDateFrom", "sp1dtpFeeAddDiscDate" })
+                {
+                    LawFamilyMenu.Part<DatePicker>(page, picker).SelectedDate = new DateTime(2026, 1, 5);
+                }
+                LawFamilyMenu.Part<DatePicker>(page, "dtpContDateTo").SelectedDate = new DateTime(2026, 12, 31);
             });
             User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtFeeAddDiscAmount"), "100");
             LawFamilyMenu.Click(page, "btnAddRow1");

@@ -335,7 +335,7 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnChair2");
             Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(i => i.Message).ToArray()));
 
-            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = System.DateTime.Today);
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = new System.DateTime(2026, 12, 31));
             Click(page, "btnChair2");
             var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
             Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
