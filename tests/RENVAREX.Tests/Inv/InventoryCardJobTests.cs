@@ -690,13 +690,13 @@ namespace RENVAREX.Tests.Inv
     
 
         [Theory]
-        [InlineData("Item groups search", 1, "txtItmGrpNameE", "Foods")]
-        [InlineData("Store references search", 0, "txtInvStorRefNameE", "Store reference")]
-        [InlineData("Restaurant tables search", 1, "txtRstTblNum", "4")]
-        [InlineData("Pos discount percent search", 1, "txtPosDisPerPercent", "10")]
-        [InlineData("Insurances search", 1, "txtInsrncNameE", "Al Noor insurance")]
-        [InlineData("Employees search", 1, "txtInvEmpNameE", "Sami")]
-        public void ASearchListsItsCardsAndItsRowsEditOpensThatCard(string caption, int edit, string box, string text)
+        [InlineData("Item groups search", 1, "txtItmGrpNameE", "Foods", "btnOK", "urn:svcItemGroups/Save", "Itm_Grp_Id=3, Itm_Grp_Name_E=Foods")]
+        [InlineData("Store references search", 0, "txtInvStorRefNameE", "Store reference", "btnSave", "urn:svcInv/SaveInvStoreReferences", "Inv_Stor_Ref_Id=1, Inv_Stor_Ref_Name_E=Store reference")]
+        [InlineData("Restaurant tables search", 1, "txtRstTblNum", "4", "btnSave", "urn:svcRestaurants/SaveRestaurantTables", "Rst_Tbl_Id=4, Rst_Tbl_Num=4")]
+        [InlineData("Pos discount percent search", 1, "txtPosDisPerPercent", "10", "btnSave", "urn:svcInv/SaveInvPosDiscountPercent", "Pos_Dis_Per_Id=2, Pos_Dis_Per_Percent=10")]
+        [InlineData("Insurances search", 1, "txtInsrncNameE", "Al Noor insurance", "btnSave", "urn:svcInv/SaveInsurances", "Insrnc_Id=5, Insrnc_Name_E=Al Noor insurance")]
+        [InlineData("Employees search", 1, "txtInvEmpNameE", "Sami", "btnSave", "urn:svcInv/SaveInvEmployees", "Inv_Emp_Id=7, Inv_Emp_Name_E=Sami")]
+        public void ASearchListsItsCardsAndItsRowsEditOpensThatCardWhoseSaveSendsIt(string caption, int edit, string box, string text, string save, string action, string sent)
         {
             // Each search's one stored card (svcSearchVirual), opened by its row's Edit and loaded by its id.
             Page search = CardMenu.Open<Page>("Inventory and sales", caption);
@@ -708,6 +708,15 @@ namespace RENVAREX.Tests.Inv
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
             Page card = User.FindAll<Page>(UiThread.Run(() => host.Windows.Last())).Single();
             Assert.Equal(text, UiThread.Run(() => Part<TextBox>(card, box).Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+
+            // Saved as opened: the card is sent under its id (an update, not a new card) and its window closes.
+            System.Xml.Linq.XElement saved = MainMenuApp.Sent(action, () =>
+            {
+                Click(card, save);
+                Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
+            }).Single();
+            Assert.Equal(sent, string.Join(", ", sent.Split(", ").Select(f => f.Split('=')[0]).Select(n => n + "=" + saved.Descendants(n).First().Value)));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
     

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Net.Http;
 using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.MainMenu;
 using RENVAREX.MenuControls;
 using RENVAREX.Silverlight;
@@ -100,6 +103,81 @@ namespace RENVAREX.Tests.MainMenu
                     return false;
                 }
                 System.Threading.Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// What the program sends while the job runs: each request of this SOAP action (e.g. "urn:svcInv/SaveInvEmployees")
+        /// as it leaves (HttpClient's diagnostic events), the operation's element of its body, names without namespaces.
+        /// </summary>
+        public static List<XElement> Sent(string action, Action job)
+        {
+            List<XElement> sent = new List<XElement>();
+            List<IDisposable> subscriptions = new List<IDisposable>();
+            Observer<KeyValuePair<string, object>> requests = new Observer<KeyValuePair<string, object>>(e =>
+            {
+                HttpRequestMessage request = e.Key == "System.Net.Http.Request" ? e.Value.GetType().GetProperty("Request").GetValue(e.Value) as HttpRequestMessage : null;
+                IEnumerable<string> actions;
+                if (request != null && request.Headers.TryGetValues("SOAPAction", out actions) && actions.Single().Trim('"') == action)
+                {
+                    XElement operation = XElement.Parse(request.Content.ReadAsStringAsync().Result).Elements().Last().Elements().Single();
+                    foreach (XElement element in operation.DescendantsAndSelf())
+                    {
+                        element.Name = element.Name.LocalName;
+                    }
+                    lock (sent)
+                    {
+                        sent.Add(operation);
+                    }
+                }
+            });
+            lock (subscriptions)
+            {
+                subscriptions.Add(DiagnosticListener.AllListeners.Subscribe(new Observer<DiagnosticListener>(listener =>
+                {
+                    if (listener.Name == "HttpHandlerDiagnosticListener")
+                    {
+                        lock (subscriptions)
+                        {
+                            subscriptions.Add(listener.Subscribe(requests));
+                        }
+                    }
+                })));
+            }
+            try
+            {
+                job();
+            }
+            finally
+            {
+                lock (subscriptions)
+                {
+                    subscriptions.ForEach(s => s.Dispose());
+                }
+            }
+            return sent;
+        }
+
+        private sealed class Observer<T> : IObserver<T>
+        {
+            private readonly Action<T> _Next;
+
+            public Observer(Action<T> next)
+            {
+                _Next = next;
+            }
+
+            public void OnNext(T value)
+            {
+                _Next(value);
+            }
+
+            public void OnCompleted()
+            {
+            }
+
+            public void OnError(Exception error)
+            {
             }
         }
     }
