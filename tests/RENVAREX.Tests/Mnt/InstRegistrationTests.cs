@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
@@ -54,9 +55,16 @@ namespace RENVAREX.Tests.Mnt
             Func<bool> idle = () => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy;
             Assert.True(MainMenuApp.WaitFor(idle, 30));
             click("btnNew");
-            // The guardian is account 4101, the search's last row.
-            pick("txtAccName", "Clearance", "txtAccPhone1", 2);
-            UiThread.Run(() => Assert.Equal("Clearance revenue", MntMenu.Part<TextBox>(page, "txtAccName").Text));
+            // Dated in the fiscal year (2026), as registration 13 is stored; New's date of today, once past that year, is
+            // out of the edit period and its alert is closed.
+            UiThread.Run(() =>
+            {
+                MntMenu.Part<DatePicker>(page, "dtpInstRegDate").SelectedDate = new DateTime(2026, 12, 1);
+                foreach (ChildWindow alert in User.OpenChildWindows()) alert.Close();
+            });
+            // The guardian is account 30, the search's first row.
+            pick("txtAccName", "Khaled", "txtAccPhone1", 0);
+            UiThread.Run(() => Assert.Equal("Khaled Saeed", MntMenu.Part<TextBox>(page, "txtAccName").Text));
             pick("sp1txtInstRegdName", "Saeed", "sp1txtInstCtgryName", 1);
             User.Type(MntMenu.Part<TextBox>(page, "sp1txtInstCtgryName"), "First");
             UiThread.Run(() => MntMenu.Part<Control>(page, "txtAccPhone1").Focus());
@@ -65,8 +73,15 @@ namespace RENVAREX.Tests.Mnt
             UiThread.Run(() => Assert.Equal((31m, 4m, 9m), MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<InstRegistrationDRowEntity>()
                 .Select(r => (r.Acc_Id.Value, r.Inst_Ctgry_Id.Value, r.Inst_Ref_Id_Section.Value)).Single()));
 
-            click("btnSave");
-            Assert.True(MainMenuApp.WaitFor(() => idle() && MntMenu.Part<Button>(page, "btnNew").IsEnabled, 30), TreeText.Screen());
+            // Sent as a new registration of the guardian and the student chosen; the id answered (13) is loaded again.
+            XElement sent = MainMenuApp.Sent("urn:svcMaintenance/SaveInstRegistration", () =>
+            {
+                click("btnSave");
+                Assert.True(MainMenuApp.WaitFor(() => idle() && MntMenu.Part<Button>(page, "btnNew").IsEnabled, 30), TreeText.Screen());
+            }).Single();
+            XElement registration = sent.Descendants("InstRegistration").Single();
+            Assert.Equal(("0", "20261201", "30", "31"), (registration.Element("Inst_Reg_Id").Value, registration.Element("Inst_Reg_Date").Value, registration.Element("Acc_Id").Value,
+                sent.Descendants("InstRegistrationD").Single().Element("Acc_Id").Value));
             UiThread.Run(() => Assert.Equal(("13", "خالد سعيد"), (MntMenu.Part<TextBox>(page, "txtInstRegNum").Text, MntMenu.Part<TextBox>(page, "txtAccName").Text)));
         }
     }
