@@ -98,10 +98,12 @@ namespace RENVAREX.Tests.Car
             pgCarDrivers card = UiThread.Run(() => User.FindAll<pgCarDrivers>(host.Windows.Last()).Single());
             Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
             Assert.Equal(new[] { "2", "خالد سمير", "Khaled Samir", "4101", account }, UiThread.Run(() => new[] { box("txtCarDrvNum").Text, box("txtCarDrvNameA").Text, box("txtCarDrvNameE").Text, box("txtAccNum").Text, box("txtAccName").Text }));
-            using SentRequests sent = new SentRequests();
-            User.Click(User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
-            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
-            Assert.Contains(sent.Bodies, b => b.Contains("Car_Drv_Name_A>خالد سمير<") && b.Contains("Car_Drv_Name_E>Khaled Samir<"));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcCarInv/SaveCarDrivers", () =>
+            {
+                User.Click(User.FindAll<Button>(card, b => b.Name == "btnSave").Single());
+                Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
+            }).Single();
+            Assert.Equal(new[] { "خالد سمير", "Khaled Samir" }, new[] { sent.Descendants("Car_Drv_Name_A").First().Value, sent.Descendants("Car_Drv_Name_E").First().Value });
         }
     }
 }

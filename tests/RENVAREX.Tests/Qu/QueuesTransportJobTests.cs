@@ -356,15 +356,14 @@ namespace RENVAREX.Tests.Qu
             Click(page, "btnChair2");
             Assert.Equal(new[] { HITMessages.ThisFieldMustBeFill }, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(i => i.Message).ToArray()));
 
-            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = System.DateTime.Today);
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTicDate").SelectedDate = new System.DateTime(2026, 12, 31));
             Click(page, "btnChair2");
             var ticket = UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TicketEntity>().Single());
             Assert.Equal(new object[] { 2, 12.5 }, new object[] { ticket.Tic_Bus_Chair_Num, ticket.Tic_Total_Price });
             // A second seat: the two tickets saved are sent at the seat's price, get their own ids, and both are printed.
             Click(page, "btnChair1");
-            using SentRequests sent = new SentRequests();
-            Click(page, "btnSaveTic");
-            Assert.Contains(sent.Bodies, b => b.Contains("Tic_Price>12.5<") && b.Contains("Tic_Total_Price>12.5<"));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcTic/SaveTicketsList", () => Click(page, "btnSaveTic")).Single();
+            Assert.Equal(Enumerable.Repeat("12.5", 4), sent.Descendants("Tic_Price").Concat(sent.Descendants("Tic_Total_Price")).Select(p => p.Value));
             string print = ShownMessages.Log.Single(m => m.StartsWith("Page: submit") && m.Contains("RepScreen=pgTicTicketBus&TicId="));
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Match(print, @"TicId=([\d,]+)").Groups[1].Value.Split(',').Distinct().Count());
         }
