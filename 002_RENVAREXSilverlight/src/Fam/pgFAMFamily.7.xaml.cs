@@ -74,7 +74,7 @@ namespace RENVAREX.Silverlight.Fam
                 // returns the GUID set above, and for a loaded case it returns the stored key or
                 // an empty string.
                 _FamRefKey = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Ref_Key,"");
-                cmbCity.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.City_Id, 0);
+                cmbCity.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.City_Id, 0m);
                 // The area combo is refilled right after the city is chosen and before the area
                 // value is set. If that order changes, the stored area may not be in the list when
                 // it is selected.
@@ -84,10 +84,10 @@ namespace RENVAREX.Silverlight.Fam
                 txtPhone2.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Phone2, "");
                 txtAddress.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Address, "");
 
-                cmbFamHealthInsurance.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Health_Insurance_Id, 0);
-                cmbFamHomeStatus.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Status_Id, 0);
-                cmbFamHomeType.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Type_Id, 0);
-                cmbFamHomeOwn.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Own_Id, 0);
+                cmbFamHealthInsurance.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Health_Insurance_Id, 0m);
+                cmbFamHomeStatus.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Status_Id, 0m);
+                cmbFamHomeType.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Type_Id, 0m);
+                cmbFamHomeOwn.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Home_Own_Id, 0m);
                 txtFamEmail.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_Email, "");
                 txtFamFileNo.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Fam_File_No, "");
                 txtFamilySize.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Family_Size, "");
@@ -183,8 +183,8 @@ namespace RENVAREX.Silverlight.Fam
                     dtpAdminBoardAppDate.SelectedDate = null;
                 }
                 txtAdminBoardSessionNo.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Session_No, "");
-                cmbApprovedCase.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Approved_Case_Id, 0);
-                cmbBankId.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Bank_Id, 0);
+                cmbApprovedCase.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Approved_Case_Id, 0m);
+                cmbBankId.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Bank_Id, 0m);
                 
                 txtIBANNum.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.IBAN_Num, "");
                 txtAccountNum.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Account_Num, "");

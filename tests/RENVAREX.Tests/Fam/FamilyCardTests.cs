@@ -168,6 +168,9 @@ namespace RENVAREX.Tests.Fam
             Assert.Equal("0791234567", Text(card, "txtPhone1"));
             Assert.Equal("20240008", Text(card, "txtFamFileNo"));
             Assert.Equal(new object[] { 2m, 1m }, UiThread.Run(() => new[] { LawFamilyMenu.Part<ComboBox>(card, "cmbFamType").SelectedValue, LawFamilyMenu.Part<ComboBox>(card, "cmbBranch").SelectedValue }));
+            // The second tab shows the family's city, bank, home status and type and health insurance.
+            Assert.Equal(new[] { "عمان", "البنك العربي", "سيء", "بيت مستقل", "تأمين خاص" }, UiThread.Run(() => new[] { "cmbCity", "cmbBankId", "cmbFamHomeStatus", "cmbFamHomeType", "cmbFamHealthInsurance" }
+                .Select(n => ((ComboEntity)LawFamilyMenu.Part<ComboBox>(card, n).SelectedItem)?.nameA).ToArray()));
             Assert.Equal(new[] { "خالد محمود حسن", "منى خالد محمود" }, Members(card));
             Assert.True(Enabled(card, "btnSave"));
             Assert.Empty(User.OpenChildWindows());
