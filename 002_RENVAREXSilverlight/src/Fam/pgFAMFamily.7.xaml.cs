@@ -133,13 +133,13 @@ namespace RENVAREX.Silverlight.Fam
                 _Manager_Id = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Id, 0);
                 txtManagerNum.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Num, "");
                 txtManagerName.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Name, "");
-                cmbManagerApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Approved_Id, 0);
+                cmbManagerApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Approved_Id, 0m);
                 txtManagerNotes.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Notes, "");
                 
                 txtCommitteeNum.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Num, "");
                 txtCommitteeName.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Name, "");
                 _Committee_Care_Id = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Care_Id, 0);
-                cmbCommitteeCareApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Care_Approved_Id, 0);
+                cmbCommitteeCareApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Care_Approved_Id, 0m);
                 txtCommitteeCareNotes.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Committee_Care_Notes, "");
                  
                 if(ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Manager_Approved_Date,"").Trim().Length>0)
@@ -168,7 +168,7 @@ namespace RENVAREX.Silverlight.Fam
                 _Admin_Board_Id = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Id, 0);
                 txtAdminBoardNum.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Num, "");
                 txtAdminBoardName.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Name, "");
-                cmbAdminBoardApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Approved_Id, 0);
+                cmbAdminBoardApproved.SelectedValue = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Approved_Id, 0m);
                 txtAdminBoardNotes.Text = ToolsShare.Nvl(_ArgFam.vFamFamilyInfos_O.Admin_Board_Notes, "");
 
                 
