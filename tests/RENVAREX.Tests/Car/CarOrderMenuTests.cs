@@ -5,7 +5,6 @@ using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Car;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Tests.Core;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;

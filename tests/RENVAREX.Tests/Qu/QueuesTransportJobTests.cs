@@ -6,7 +6,6 @@ using RENVAREX.Entities.MOV;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
-using RENVAREX.Tests.Core;
 using RENVAREX.Tests.Hos;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
