@@ -11,9 +11,11 @@ namespace RENVAREX.Tests.MainMenu
     [Collection("MainMenu app")]
     public class StoredRecordsTests
     {
-        // Reference cards
+        // Reference cards: additional amount to hotels
 
-        // Reference cards: lists and list operations
+        // Reference cards: items colors to vessel agent, cheques drawers, place setting
+
+        // Reference cards: common types, commons, extra services, houses, voucher types
 
         // Hospital
 
@@ -21,9 +23,11 @@ namespace RENVAREX.Tests.MainMenu
 
         // Family aid
 
-        // Human resources, payroll, education, assets, car shipping
+        // Human resources, payroll, education, assets
 
-        // Phones, maintenance, system, vehicle movement, truck queues
+        // Car shipping, vehicle movement, transport, truck queues
+
+        // Phones, maintenance, system
 
         /// <summary>The menu item's search lists a row showing that text, and the row's button opens its card showing the other.</summary>
         private static void Search(string group, string item, string grid, string column, string shown, string opened)
