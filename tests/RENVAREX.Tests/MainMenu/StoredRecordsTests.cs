@@ -24,6 +24,29 @@ namespace RENVAREX.Tests.MainMenu
         // Family aid
 
         // Human resources, payroll, education, assets
+        [Theory]
+        [InlineData("Human resources", "Courses search", "dg1", "dataGridTemplateEdit", "Accounting basics", "Accounting basics")]
+        [InlineData("Human resources", "HR Employees Search", "dg1", "dg1btnViewHeader", "سامي", "Sami")]
+        [InlineData("Human resources", "Vac class search", "dg1", "dataGridTemplateEdit", "Administrative staff", "Administrative staff")]
+        [InlineData("Education", "Main classes search", "dg1", "0", "Class A", "Class A")]
+        [InlineData("Education", "Students informations search", "dg1", "0", "Saeed", "Al Ali")]
+        [InlineData("Assets", "Place search", "dg1", "dataGridTemplateEdit", "Head office", "Head office")]
+        public void TheHrEducationAndAssetsSearchesListAStoredRowWhoseButtonOpensIt(string group, string item, string grid, string column, string shown, string opened)
+        {
+            Search(group, item, grid, column, shown, opened);
+        }
+
+        [Theory]
+        [InlineData("Human resources", "Branches", "dg1", "الفرع الرئيسي")]
+        [InlineData("Human resources", "Job description", "dg1", "Bookkeeping")]
+        [InlineData("Human resources", "Languages", "dg1", "English")]
+        [InlineData("Payroll", "Tax salary amount", "dg1", "1000")]
+        [InlineData("Payroll", "Close month", "dg1", "2025/01/31")]
+        [InlineData("Assets", "Employee", "dg1", "سامي")]
+        public void TheHrPayrollAndAssetsListsShowAStoredRow(string group, string item, string grid, string shown)
+        {
+            List(group, item, grid, shown);
+        }
 
         // Car shipping, vehicle movement, transport, truck queues
 
