@@ -7,7 +7,8 @@
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
 // asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id, a hotel's periods
-// that meet the dates asked.
+// that meet the dates asked, the family lists a where clause picks (svcFamily ListGenCommons by common type name,
+// GetListFamClearances by main flag: <operation>.<value>.json).
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -21,6 +22,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
@@ -289,7 +291,8 @@ namespace Server
         /// <summary>
         /// The answers a server computes from the request: the English name of a date's weekday, as many new ids as
         /// asked or as tickets sent, the rows of the file uploaded under the name given, the truck payment sent with
-        /// its new id, the hotel's stored periods that meet the dates asked; null for every other operation.
+        /// its new id, the hotel's stored periods that meet the dates asked, the family list its where clause asks;
+        /// null for every other operation.
         /// </summary>
         private static object Computed(Operation operation, string argument, XElement request)
         {
@@ -311,8 +314,22 @@ namespace Server
                     string from = (string)Argument(operation, request, 1), to = (string)Argument(operation, request, 2);
                     return JArray.Parse(DataFiles.Read(operation.Contract + "/GetHotelPriceInPeriod." + argument + ".json") ?? "[]").Where(p =>
                         string.CompareOrdinal((string)p["H_RSRV_PER_FROM_DATE"], to) <= 0 && string.CompareOrdinal((string)p["H_RSRV_PER_TO_DATE"], from) >= 0);
+                case "svcFamily/ListGenCommons":
+                    return Asked(operation, request, "COM_TYPE_NAME\\) = '(\\w+)'");
+                case "svcFamily/GetListFamClearances":
+                    return Asked(operation, request, "FAM_CLR_MAIN_FLAG=(\\d+)");
             }
             return null;
+        }
+
+        /// <summary>
+        /// The rows of the list its where clause asks for (a common type by name, the clearances' header or names):
+        /// data/<contract>/<operation>.<the value the pattern finds>.json, none where no such file.
+        /// </summary>
+        private static JArray Asked(Operation operation, XElement request, string pattern)
+        {
+            string where = JObject.FromObject(Argument(operation, request, 0)).Value<string>("vWhere") ?? "";
+            return JArray.Parse(DataFiles.Read(operation.Contract + "/" + operation.Description.Name + "." + Regex.Match(where, pattern).Groups[1].Value + ".json") ?? "[]");
         }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace RENVAREX.Tests.Fam
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
 
-        /// <summary>A list kept as common entries, empty yet, asks svcFamily GetComTypeId for its type by name.</summary>
+        /// <summary>A list kept as common entries saves a new one under its stored entries' common type (svcFamily GetComTypeId's by name where it has none).</summary>
         [Theory]
         [InlineData("Society status", 41)]
         [InlineData("Disease types", 42)]

@@ -22,6 +22,35 @@ namespace RENVAREX.Tests.MainMenu
         // Logistics
 
         // Family aid
+        [Theory]
+        [InlineData("Family aid", "Donor search", "dg1", "dg1btnEditDGHeader", "جمعية الخير", "0795550101")]
+        public void TheDonorSearchListsAStoredDonorWhoseEditOpensItsCard(string group, string item, string grid, string column, string shown, string opened)
+        {
+            Search(group, item, grid, column, shown, opened);
+        }
+
+        [Theory]
+        [InlineData("Family aid", "Clearance", "مدير مكتب العمل")]
+        [InlineData("Family aid", "Disease types", "سكري")]
+        [InlineData("Family aid", "Donor follow up", "\"زيارة\"")]
+        [InlineData("Family aid", "Equipment type", "ثلاجة")]
+        [InlineData("Family aid", "Expense", "الإيجار")]
+        [InlineData("Family aid", "Health", "سليم")]
+        [InlineData("Family aid", "Home status", "جيد")]
+        [InlineData("Family aid", "Home types", "شقة")]
+        [InlineData("Family aid", "Income type", "التقاعد")]
+        [InlineData("Family aid", "Payments", "جمعية الخير")]
+        [InlineData("Family aid", "Programd", "كفالة الأيتام")]
+        [InlineData("Family aid", "Recomendation types", "كفالة شهرية")]
+        [InlineData("Family aid", "Related", "رب الأسرة")]
+        [InlineData("Family aid", "Searcher", "الباحثة سعاد")]
+        [InlineData("Family aid", "Society status", "متزوج")]
+        [InlineData("Family aid", "Study stage", "ابتدائي")]
+        [InlineData("Family aid", "Works", "لا يعمل")]
+        public void TheFamilyAidListsShowTheirStoredEntries(string group, string item, string shown)
+        {
+            List(group, item, "dg1", shown);
+        }
 
         // Human resources, payroll, education, assets
 
