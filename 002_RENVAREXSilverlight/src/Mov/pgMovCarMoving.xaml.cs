@@ -353,9 +353,9 @@ namespace RENVAREX.Silverlight.Mov
                 _MovCarMovingId = Tools.Nvl(xItem.Mov_Car_Moving_Id, 0M);
                 txtMovCarInfoNum.Text = Tools.Nvl(xItem.Mov_Car_Info_Num, "");
                 dtpMovCarMovingDate.SelectedDate = Tools.CharToDataTime(xItem.Mov_Car_Moving_Date);
-                // Both driver boxes are filled from Emp_Id here.
-                txtEmpNum.Text = Tools.Nvl(xItem.Emp_Id, "");
-                txtEmpName.Text = Tools.Nvl(xItem.Emp_Id, "");
+                _EmpId = xItem.Emp_Id;
+                txtEmpNum.Text = Tools.Nvl(xItem.Emp_Num, "");
+                txtEmpName.Text = Tools.Nvl(xItem.Emp_Name, "");
                 _AreaIdFrom = Tools.Nvl(xItem.Area_Id_From, 0M);
                 _AreaIdTo = Tools.Nvl( xItem.Area_Id_To, 0M);
                 txtAreaNumFrom.Text = Tools.Nvl(xItem.Area_Num_From, "");

@@ -26,6 +26,21 @@ namespace RENVAREX.Tests.MainMenu
         // Human resources, payroll, education, assets
 
         // Car shipping, vehicle movement, transport, truck queues
+        [Theory]
+        [InlineData("Car shipping", "Cars type search", "dg1", "1", "Toyota", "Toyota")]
+        [InlineData("Truck queues", "Tickets bus search", "dg1", "1", "Transport company", "شركة النقل")]
+        public void TheCarsTypeAndTicketsBusSearchesListAStoredRowWhoseEditOpensIt(string group, string item, string grid, string column, string shown, string opened)
+        {
+            Search(group, item, grid, column, shown, opened);
+        }
+
+        [Theory]
+        [InlineData("Vehicle movement", "Car moving", "dg1", "سامي")]
+        [InlineData("Vehicle movement", "Fuel", "dg1", "15450")]
+        public void TheMonthsCarMovementsAndFillUpsListAStoredRow(string group, string item, string grid, string shown)
+        {
+            List(group, item, grid, shown);
+        }
 
         // Phones, maintenance, system
 
