@@ -394,13 +394,13 @@ namespace RENVAREX.Silverlight.CarShipping
             }
             else if (ToolsShare.Nvl(_Type, "").ToUpper() == "Container".ToUpper())
             {
-                // Container rows carry only the Ex account pair, so the other account boxes keep
-                // their previous text.
                 _CarShipContExpStngId = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Id, 0m);
                 sp1txtCarShipExpStngSpecs.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Car_Ship_Cont_Exp_Stng_Specs, "");
                 _AccId = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id, 0m);
                 _AccIdEx = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Id_Ex, 0m);
+                sp1txtAccNum.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Num, "");
                 sp1txtAccNumEx.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Num_Ex, "");
+                sp1txtAccName.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Name_A, "");
                 sp1txtAccNameEx.Text = ToolsShare.Nvl(_ObsCShContainerExpStng[dg1.SelectedIndex].Acc_Name_A_Ex, "");
             }
             // The country is locked while editing so the saved row keeps the country it was loaded

@@ -7,6 +7,8 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Tests.Core;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -52,6 +54,22 @@ namespace RENVAREX.Tests.CarShipping
             User.Click(User.FindAll<Button>(page, b => b.Name == "btnEdit").Single());
             User.Click(User.FindAll<Button>(page, b => b.Name == "btnReCalculateAll").Single());
             UiThread.Run(() => Assert.Equal(new[] { 100d / 3, 200d / 3 }, shares()));
+        }
+    }
+
+    /// <summary>A stored container expense setting, opened by its row's Edit from the menu, saves under its id with both its accounts.</summary>
+    [Collection("MainMenu app")]
+    public class ContainerExpensesSettingTests
+    {
+        [Fact]
+        public void AStoredSettingEditedSavesUnderItsIdWithBothItsAccounts()
+        {
+            var page = LawFamilyMenu.Open<pgContainerCarExpensesStng>("Car shipping", "Car ship container expenses setting");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return (Button)grid.Columns[1].GetCellContent(grid.SelectedItem); }));
+
+            var setting = MainMenuApp.Sent("urn:svcCarShipping/SaveContainerExpStng", () => LawFamilyMenu.Click(page, "btnAddRow")).Single().Descendants("CarShipContainerExpStng").Single();
+            Assert.Equal(new[] { "8", "43", "44" }, new[] { "Car_Ship_Cont_Exp_Stng_Id", "Acc_Id", "Acc_Id_Ex" }.Select(n => setting.Element(n).Value));
         }
     }
 }
