@@ -7,7 +7,7 @@
 // Delete's the one row it deleted), a string "OK". LoadCompany always reports the subscription expired (ErpServer.CompanyEndDate).
 // A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
 // asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id, a hotel's periods
-// that meet the dates asked.
+// that meet the dates asked, a country's car shipping prices raised by the amount sent or copied to another list.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -289,7 +289,8 @@ namespace Server
         /// <summary>
         /// The answers a server computes from the request: the English name of a date's weekday, as many new ids as
         /// asked or as tickets sent, the rows of the file uploaded under the name given, the truck payment sent with
-        /// its new id, the hotel's stored periods that meet the dates asked; null for every other operation.
+        /// its new id, the hotel's stored periods that meet the dates asked, a country's stored car shipping prices with
+        /// the amount added or copied to the list asked; null for every other operation.
         /// </summary>
         private static object Computed(Operation operation, string argument, XElement request)
         {
@@ -311,6 +312,24 @@ namespace Server
                     string from = (string)Argument(operation, request, 1), to = (string)Argument(operation, request, 2);
                     return JArray.Parse(DataFiles.Read(operation.Contract + "/GetHotelPriceInPeriod." + argument + ".json") ?? "[]").Where(p =>
                         string.CompareOrdinal((string)p["H_RSRV_PER_FROM_DATE"], to) <= 0 && string.CompareOrdinal((string)p["H_RSRV_PER_TO_DATE"], from) >= 0);
+                case "svcCarShipping/UpdatePriceList":
+                case "svcCarShipping/CopyFormPriceList":
+                    JArray prices = JArray.Parse(DataFiles.Read(operation.Contract + "/GetCShPriceList." + argument + ".json") ?? DataFiles.Read(operation.Contract + "/GetCShPriceList.json") ?? "[]");
+                    foreach (JObject price in prices)
+                    {
+                        if (operation.Description.Name == "UpdatePriceList")
+                        {
+                            price["Car_Ship_Prc_Transfer_Price"] = price.Value<double>("Car_Ship_Prc_Transfer_Price") + (double)Argument(operation, request, 3);
+                        }
+                        else
+                        {
+                            price["Car_Ship_Prc_Id"] = NewIds(1)[0];
+                            price["Country_Id"] = JToken.FromObject(Argument(operation, request, 3));
+                            price["Car_Ship_Prc_Type"] = JToken.FromObject(Argument(operation, request, 4));
+                            price["Acc_Id"] = JToken.FromObject(Argument(operation, request, 5));
+                        }
+                    }
+                    return prices;
             }
             return null;
         }

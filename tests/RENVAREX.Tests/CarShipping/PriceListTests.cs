@@ -8,6 +8,7 @@ using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Tests.Core;
+using RENVAREX.Tests.Law;
 using SilverFlow.Controls;
 using SilverlightStandIn;
 using Xunit;
@@ -103,6 +104,30 @@ namespace RENVAREX.Tests.CarShipping
                 Assert.Equal("", box("sp1txtCarShipPrcCity").Text);
                 Assert.False(User.FindAll<BusyIndicator>(page).Single().IsBusy);
             });
+        }
+    }
+
+    /// <summary>
+    /// Add price and Copy from price list, from the menu: the grid shows the list the server answers after the change,
+    /// the stored prices raised by the amount, then the source list as copied to the price type on screen.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class PriceListChangeTests
+    {
+        [Fact]
+        public void AddPriceShowsTheStoredPricesRaisedAndCopyShowsThemCopiedToTheTypeOnScreen()
+        {
+            var page = LawFamilyMenu.Open<pgCarShipPriceList>("Car shipping", "Car ship price list");
+            Func<IEnumerable<CShPriceList>> prices = () => UiThread.Run(() => ((IEnumerable<CShPriceList>)LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource).ToList());
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtAddPrice"), "10");
+            UiThread.Run(() => LawFamilyMenu.Part<Control>(page, "cmbCountryId").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new double?[] { 360 }, prices().Select(p => p.Car_Ship_Prc_Transfer_Price));
+
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(page, "cmbCarShipPrcType").SelectedIndex = 1);
+            LawFamilyMenu.Click(page, "btnCopyFormPriceList");
+            LawFamilyMenu.Click(UiThread.Run(() => User.FindAll<pgCarShipPriceListCopy>(page.FloatingWinHst.Windows.Last()).Single()), "btnOk");
+            Assert.Equal(new object[] { 2m, 350d }, prices().Select(p => new object[] { p.Car_Ship_Prc_Type, p.Car_Ship_Prc_Transfer_Price }).Single());
         }
     }
 }
