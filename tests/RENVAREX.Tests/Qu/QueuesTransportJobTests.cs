@@ -190,6 +190,37 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void TheBonReportShowsItsStoredDatesAndItsBonFilterNarrowsTheSearch()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonRep>("Transport", "Trans bon report");
+            Assert.Contains("2026/11/02", StoredRows.FirstRow(page, "dg1"));
+
+            UiThread.Run(() => Part<ComboBox>(page, "cmbBonFilter").SelectedIndex = 1);
+            var count = MainMenuApp.Sent("urn:svcSearchVirual/CountTable", () => Click(page, "btnGet")).Single();
+            Assert.Equal(" AND TRNS_INV_D_ID IS NULL", count.Element("vWhereStatmen").Value);
+        }
+
+        [Fact]
+        public void AStoredCarMovementEditedSavesUnderItsIdWithItsDriver()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
+            // The stored movement's month, December 2026, chosen above the list.
+            UiThread.Run(() =>
+            {
+                Part<ComboBox>(page, "cmbMovCarMovingYear").SelectedValue = "2026";
+                Part<ComboBox>(page, "cmbMovCarMovingMonth").SelectedValue = "12";
+            });
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return (Button)grid.Columns[1].GetCellContent(grid.SelectedItem); }));
+            Assert.Equal("سامي", Text(page, "txtEmpName"));
+
+            var moving = MainMenuApp.Sent("urn:svcMovCar/SaveMovCarMoving", () => Click(page, "btnAddRow")).Single().Element("vMovCarMoving");
+            Assert.Equal("OK", HospitalMenuTests.TakeMessage());
+            Assert.Equal(new[] { "6", "7", "20261214" }, new[] { "Mov_Car_Moving_Id", "Emp_Id", "Mov_Car_Moving_Date" }.Select(n => moving.Element(n).Value));
+        }
+
+        [Fact]
         public void ABusSeatSwitchesOnWithItsPlanNumberAndResequenceNumbersTheSeatsThatAreOn()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicBus>("Truck queues", "Tickets bus");
