@@ -200,7 +200,7 @@ namespace RENVAREX.Silverlight.Lgs
                 txtLgsTrukWeight.Text = Tools.Nvl(e.Result.Lgs_Truk_Weight, 0.0).ToString(CommonValues.DigitFormat);
                 txtLgsTrukWidth.Text = Tools.Nvl(e.Result.Lgs_Truk_Width, 0.0).ToString(CommonValues.DigitFormat);
                 txtLgsTrukLength.Text = Tools.Nvl(e.Result.Lgs_Truk_Length, 0.0).ToString(CommonValues.DigitFormat);
-                cmbLgsTrukTypeId.SelectedValue = Tools.Nvl(e.Result.Lgs_Truk_Type_Id, 0);
+                cmbLgsTrukTypeId.SelectedValue = Tools.Nvl(e.Result.Lgs_Truk_Type_Id, 0m);
                 _LgsTrckSpsId = Tools.Nvl(e.Result.Lgs_Trck_Sps_Id, 0);
                 // The specification boxes are read-only. They change only through this load or the
                 // specification search.
