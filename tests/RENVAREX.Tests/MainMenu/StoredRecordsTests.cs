@@ -20,6 +20,27 @@ namespace RENVAREX.Tests.MainMenu
         // Hospital
 
         // Logistics
+        [Theory]
+        [InlineData("Logistics", "Consolidator search", "dg1", "dataGridTemplateEdit", "Gulf consolidator", "Gulf consolidator")]
+        [InlineData("Logistics", "Container specs search", "dg1", "dataGridTemplateEdit", "40 ft container", "40 ft container")]
+        [InlineData("Logistics", "Declaration close search", "dg1", "dataGridTemplateEdit", "Jeddah customs", "Jeddah customs")]
+        [InlineData("Logistics", "Drivers search", "dg1", "dataGridTemplateEdit", "Samer Haddad", "Samer Haddad")]
+        [InlineData("Logistics", "Items search", "dg1", "dataGridTemplateEdit", "Electrical appliances", "Electrical appliances")]
+        [InlineData("Logistics", "Location search", "dg1", "dataGridTemplateEdit", "Aqaba yard", "Aqaba yard")]
+        [InlineData("Logistics", "Main services search", "dg1", "dataGridTemplateEdit", "Clearance", "Clearance")]
+        [InlineData("Logistics", "Pallet specs search", "dg1", "dataGridTemplateEdit", "Wooden pallet", "Wooden pallet")]
+        [InlineData("Logistics", "Services type search", "dg1", "dataGridTemplateEdit", "Land transport", "Land transport")]
+        [InlineData("Logistics", "Truck search", "dg1", "dataGridTemplateEdit", "Al Noor Co.", "selected: Refrigerated")]
+        [InlineData("Logistics", "Loading unloading search", "dg1", "dataGridTemplateEdit", "Aqaba", "Aqaba")]
+        [InlineData("Logistics", "Packing search", "dg1", "dataGridTemplateEdit", "Carton", "Carton")]
+        [InlineData("Logistics", "Transfer type search", "dg1", "dataGridTemplateEdit", "Land transfer", "Land transfer")]
+        [InlineData("Logistics", "Truck specs search", "dg1", "dataGridTemplateEdit", "2.5", "selected: Cooled")]
+        [InlineData("Logistics", "Code expenses search", "dg1", "dataGridTemplateEdit", "Port fees", "Port fees")]
+        [InlineData("Logistics", "Truck type search", "dg1", "dataGridTemplateEdit", "Dump truck", "Dump truck")]
+        public void TheLogisticsSearchesListAStoredRowWhoseEditOpensIt(string group, string item, string grid, string column, string shown, string opened)
+        {
+            Search(group, item, grid, column, shown, opened);
+        }
 
         // Family aid
 
