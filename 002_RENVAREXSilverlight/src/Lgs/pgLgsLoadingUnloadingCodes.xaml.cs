@@ -745,6 +745,7 @@ namespace RENVAREX.Silverlight.Lgs
                     _LgsLoadingUnloadingCodes.Lgs_Ld_Unld_Id = ToolsShare.Nvl(cmbLgsLdUnldId.SelectedValue, 0m);
                     _LgsLoadingUnloadingCodes.Lgs_Ld_Unld_Cod_Serial = vSerialCount;
                     _LgsLoadingUnloadingCodes.Lgs_Ld_Unld_Cod_Name_A = loadAndUnload.Lgs_Ld_Unld_Cod_Name_A;
+                    _LgsLoadingUnloadingCodes.Lgs_Ld_Unld_Cod_Name_E = loadAndUnload.Lgs_Ld_Unld_Cod_Name_E;
                     _LgsLoadingUnloadingCodes.Lgs_Srv_Id = loadAndUnload.Lgs_Srv_Id;
                     // Codes added in bulk always start with type "1". The grid and the entry row
                     // only accept "1" or "2".
