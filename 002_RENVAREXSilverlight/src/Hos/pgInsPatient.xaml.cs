@@ -144,6 +144,7 @@ namespace RENVAREX.Silverlight.Hos
             if (e.Result != null)
             {
                 _HosInsPatient = e.Result;
+                txtInsPNum.Text = _HosInsPatient.Ins_P_Num.Nvl( "");
                 txtInsPNameA1.Text = _HosInsPatient.Ins_P_Name_A_1.Nvl( "");
                 txtInsPNameA2.Text = _HosInsPatient.Ins_P_Name_A_2.Nvl( "");
                 txtInsPNameA3.Text = _HosInsPatient.Ins_P_Name_A_3.Nvl( "");

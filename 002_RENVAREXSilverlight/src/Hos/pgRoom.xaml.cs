@@ -66,6 +66,7 @@ namespace RENVAREX.Silverlight.Hos
             if (e.Result != null)
             {
                 _Room = e.Result;
+                _HosId = _Room.Hos_Id; _DegId = _Room.Deg_Id;
                 txtRomNum.Text = ToolsShare.Nvl(_Room.Rom_Num, "");
                 // Reads the name from the related hospital and degree objects, which must come
                 // back with the room. Only the current language's name is shown.
