@@ -72,14 +72,14 @@ namespace RENVAREX.Tests.MainMenu
             return UiThread.Run(() => (T)page.FindName(name));
         }
 
-        /// <summary>Points at the menu item with this caption on the menu level and presses it.</summary>
-        public static void ClickMenu(MainPage page, int level, string caption)
+        /// <summary>Points at the menu item with this caption on the menu level (the last of that caption if asked) and presses it.</summary>
+        public static void ClickMenu(MainPage page, int level, string caption, bool last = false)
         {
             SLMenu menu = User.FindAll<SLMenu>(page).Single();
             CustomListBox list = User.FindAll<CustomListBox>(menu).Single(l => l.Level == level);
             ListBoxItem container = UiThread.Run(() =>
             {
-                int index = list.Items.Cast<MenuItem>().ToList().FindIndex(i => i.Text == caption);
+                int index = last ? list.Items.Cast<MenuItem>().ToList().FindLastIndex(i => i.Text == caption) : list.Items.Cast<MenuItem>().ToList().FindIndex(i => i.Text == caption);
                 Assert.True(index >= 0, "No menu item " + caption);
                 return (ListBoxItem)list.ItemContainerGenerator.ContainerFromIndex(index);
             });

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using System.Xml.Linq;
+using RENVAREX.Entities.INV;
+using RENVAREX.MainMenu;
+using RENVAREX.Silverlight.Hos;
+using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
+using SilverFlow.Controls;
+using SilverlightStandIn;
+using Xunit;
+
+namespace RENVAREX.Tests.Hos
+{
+    /// <summary>
+    /// Lab invoice: the items of the test chosen, ticked in its item search, are added to the invoice with their prices.
+    /// Price list search (the second item of that caption): a stored list opens its prices, and Add numbers a new list.
+    /// </summary>
+    [Collection("MainMenu app")]
+    public class LabInvoiceAndPriceListTests
+    {
+        [Fact]
+        public void TwoLabItemsTickedAreAddedToTheInvoiceWithTheirPrices()
+        {
+            pgLabInvoice invoice = LawFamilyMenu.Open<pgLabInvoice>("Hospital", "Lab invoice");
+            LawFamilyMenu.Click(invoice, "btnNew");
+            TextBox patient = LawFamilyMenu.Part<TextBox>(invoice, "sp0txtPId");
+            User.Type(patient, "1");
+            User.Key(patient, System.Windows.Input.Key.Enter);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(invoice, "sv1cmbGroup").SelectedIndex = 0;
+                LawFamilyMenu.Part<ComboBox>(invoice, "sv1cmbTest").SelectedIndex = 0;
+            });
+            LawFamilyMenu.Click(invoice, "sv1btnItmSearch2");
+            FloatingWindowHost host = UiThread.Run(() => invoice.FloatingWinHst);
+            pgLabItems items = User.FindAll<pgLabItems>(UiThread.Run(() => host.Windows.Last())).Single();
+            foreach (CheckBox tick in User.FindAll<CheckBox>(items))
+            {
+                User.Click(tick);
+            }
+            LawFamilyMenu.Click(items, "btnOk");
+
+            InvInvoicesD[] lines = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(invoice, "dg1").ItemsSource.Cast<InvInvoicesD>().ToArray());
+            Assert.Equal(new decimal?[] { 22m, 23m }, lines.Select(l => l.Itm_Id));
+            Assert.Equal(new double?[] { 5, 4 }, lines.Select(l => l.Invd_Price));
+        }
+
+        [Fact]
+        public void ThePriceListSearchOpensAStoredListsPricesAndNumbersANewList()
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Hospital");
+            MainMenuApp.ClickMenu(main, 1, "Price list search", true);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgPriceListSearch search = User.FindAll<pgPriceListSearch>(UiThread.Run(() => host.Windows.Single())).Single();
+
+            // The stored list's Edit opens its prices (HOS_PRICE_LISTS_V of list 1): the ECG.
+            Assert.Contains("General list", StoredRows.FirstRow(search, "dg1"));
+            Assert.Contains("\"ECG\"", StoredRows.OpenFirstRow(search, "dg1", "0"));
+            UiThread.Run(() => User.OpenChildWindows().OfType<pgPriceList>().Single().Close());
+
+            // Add shows the next number (GetMaxNumPriceListM) and saves the list under it.
+            LawFamilyMenu.Click(search, "btnAdd");
+            pgPriceListM card = UiThread.Run(() => User.OpenChildWindows().OfType<pgPriceListM>().Single());
+            Assert.Equal("2", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtLstNum").Text));
+            User.Type(LawFamilyMenu.Part<TextBox>(card, "txtLstNameA"), "قائمة الشركات");
+            XElement sent = MainMenuApp.Sent("urn:svcHospital4/SaveMPriceListM", () => LawFamilyMenu.Click(card, "btnSave")).Single();
+            Assert.Equal("2", sent.Descendants("Lst_Num").Single().Value);
+        }
+    }
+}
