@@ -301,7 +301,9 @@ namespace RENVAREX.Silverlight.Reference.ClientType
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-
+            svcClientClient loginServiceClient = HitWcfFactory.Create<svcClientClient>();
+            loginServiceClient.DeleteClientTypeCompleted += (s, a) => FloatingWindowHosted.Close();
+            loginServiceClient.DeleteClientTypeAsync(ToolsShare.Nvl(_ClnTypeId, decimal.Zero));
         }
     }
 }
