@@ -516,6 +516,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
             txtDriverId.Text = e.Result[0].Driver_Id.Nvl((decimal)0).Nvl("");
+            _DrvId = e.Result[0].Driver_Id.Nvl((decimal)0);
 
             txtDriverNum.Text = e.Result[0].Driver_Num.Nvl((int)0).Nvl("");
 
@@ -527,11 +528,12 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             txtDriverLicenseNum.Text = e.Result[0].Driver_License_Num.Nvl((decimal)0).Nvl("");
 
-            txtDriverPhon1.Text = e.Result[0].Driver_Phon1.Nvl((int)0).Nvl("");
+            txtDriverPhon1.Text = e.Result[0].Driver_Phon1.Nvl("");
 
             txtDriverPhon2.Text = e.Result[0].Driver_Phone2.Nvl("");
 
             txtTrckNum.Text = e.Result[0].Trck_Num.Nvl("");
+            _TrucksId = e.Result[0].Trck_Id;
 
             _AccId = e.Result[0].Acc_Id.Nvl((decimal)0);
 
