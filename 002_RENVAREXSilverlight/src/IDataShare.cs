@@ -22,11 +22,12 @@ namespace RENVAREX.Silverlight
         public static Dictionary<string, int> SpecialSetting = new Dictionary<string, int>();
 
         /// <summary>
-        /// The user-defined code lists by name (such as COST_CENTER_TYPE), with Arabic and English
-        /// captions.
+        /// The user-defined code lists by name, with Arabic and English captions (code -> caption).
+        /// No start operation answers them, so they hold the one list the program reads,
+        /// COST_CENTER_TYPE (the balance-sheet report's cost-center search column), with no codes.
         /// </summary>
-        public static Dictionary<string, object> Udc_A = new Dictionary<string, object>();
-        public static Dictionary<string, object> Udc_E = new Dictionary<string, object>();
+        public static Dictionary<string, object> Udc_A = new Dictionary<string, object> { { "COST_CENTER_TYPE", new Dictionary<string, string>() } };
+        public static Dictionary<string, object> Udc_E = new Dictionary<string, object> { { "COST_CENTER_TYPE", new Dictionary<string, string>() } };
     }
 
     /// <summary>

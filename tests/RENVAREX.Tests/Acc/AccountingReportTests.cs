@@ -152,6 +152,22 @@ namespace RENVAREX.Tests.Acc
             Assert.Contains("&RepScreen=pgRepAccBlncShtMap&IsToExcel=0&IsRepAccBlncShtMap2=0&RepName=RepAccBlncShtMap&RepNum=1&AccType=1&", ShownMessages.Log.Last());
             Assert.Contains("&BlncOrLF=1&EndPeriod=" + 2500.ToString(CommonValues.DigitFormat) + "&", ShownMessages.Log.Last());
         }
+
+        [Fact]
+        public void TheBalanceSheetProfitMapPostsTheCostCenterPicked()
+        {
+            pgRepAccBlncShtMap report = AccountingMenu.Open<pgRepAccBlncShtMap>("Report accounts balance sheet profit map");
+            AccountingMenu.Click(report, "btnSearch");
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)report.FloatingWinHst.Windows.Last());
+            UiThread.Run(() => User.FindAll<myDataGrid>(window).Single().SelectedIndex = 0);
+            AccountingMenu.Click(window, "OKButton");
+
+            // The cost center search (svcSearchVirual's COST_CENTER#ALL) finds one and takes it without a window.
+            AccountingMenu.Click(report, "btnSearchCostCenterNum");
+            Assert.Equal("Sales", UiThread.Run(() => AccountingMenu.Find<TextBox>(report, "txtCostCenterName").Text));
+            AccountingMenu.Click(report, "btnPrint");
+            Assert.Contains("&RepNum=1&AccType=1&RepType=0&CostCenterOrderKey=04&", ShownMessages.Log.Last());
+        }
     }
 
     /// <summary>
