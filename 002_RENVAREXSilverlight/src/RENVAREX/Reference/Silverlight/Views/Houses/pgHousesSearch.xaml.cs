@@ -83,7 +83,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
             // The Edit button sits inside a row, so clicking it selects that row; column 0 is
-            // bound to HouseId, so reordering the columns breaks this parse. A non-numeric or
+            // bound to House_Id, so reordering the columns breaks this parse. A non-numeric or
             // empty cell throws here.
             decimal _id = decimal.Parse((dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem) as TextBlock).Text);
             if (_id > 0)
