@@ -12,7 +12,7 @@ namespace RENVAREX.Tests.Mnt
 {
     /// <summary>
     /// The notes screen's job (menu Notes): the add button stops while the note is empty (the save-time rule in the
-    /// ValidationSummary); a written note goes to svcMaintenance SaveDMntNotes and stands in the grid once saved.
+    /// ValidationSummary); a written note goes to svcMaintenance SaveDMntNotes and stands in the grid, after the stored one, once saved.
     /// </summary>
     [Collection("MainMenu app")]
     public class MntNotesTests
@@ -30,7 +30,7 @@ namespace RENVAREX.Tests.Mnt
             UiThread.Run(() =>
             {
                 Assert.Equal(HITMessages.ThisFieldMustBeFill, MntMenu.Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Single().Message);
-                Assert.Empty(grid.ItemsSource.Cast<MntMaintenanceNote>());
+                Assert.Equal(new[] { "Call the customer before each visit" }, grid.ItemsSource.Cast<MntMaintenanceNote>().Select(n => n.Mnt_Note));
             });
 
             User.Type(note, "Replace the filter");
@@ -38,7 +38,7 @@ namespace RENVAREX.Tests.Mnt
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
             {
-                Assert.Equal(new[] { "Replace the filter" }, grid.ItemsSource.Cast<MntMaintenanceNote>().Select(n => n.Mnt_Note));
+                Assert.Equal(new[] { "Call the customer before each visit", "Replace the filter" }, grid.ItemsSource.Cast<MntMaintenanceNote>().Select(n => n.Mnt_Note));
                 Assert.Equal("", note.Text);
             });
         }
