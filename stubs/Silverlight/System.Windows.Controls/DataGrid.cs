@@ -498,7 +498,8 @@ namespace System.Windows.Controls
             }
             else if (SelectedItem != null)
             {
-                int index = IndexOfItem(SelectedItem);
+                // The rows shown still hold the items before the change, so the item is looked up among the new items.
+                int index = _Items.IndexOf(SelectedItem);
                 if (index < 0) Select(-1);
                 else if (index != SelectedIndex)
                 {
