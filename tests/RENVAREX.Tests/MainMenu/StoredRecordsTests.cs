@@ -1,5 +1,8 @@
+using System;
 using System.Windows;
+using System.Windows.Controls;
 using RENVAREX.Tests.Law;
+using SilverlightStandIn;
 using Xunit;
 
 namespace RENVAREX.Tests.MainMenu
@@ -80,9 +83,9 @@ namespace RENVAREX.Tests.MainMenu
         public void TheCommonsOfTheTypeChosenListAStoredRowWhoseEditOpensIt()
         {
             UIElement page = LawFamilyMenu.Open<UIElement>("Reference cards", "Commons search");
-            System.Windows.Controls.ComboBox types = LawFamilyMenu.Part<System.Windows.Controls.ComboBox>(page, "cmbComTypeId");
-            SilverlightStandIn.UiThread.Run(() => types.SelectedIndex = 0);
-            Assert.True(SilverlightStandIn.UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            ComboBox types = LawFamilyMenu.Part<ComboBox>(page, "cmbComTypeId");
+            UiThread.Run(() => types.SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains("Small", StoredRows.FirstRow(page, "dataGrid1"));
             Assert.Contains("Small", StoredRows.OpenFirstRow(page, "dataGrid1", "4"));
         }
