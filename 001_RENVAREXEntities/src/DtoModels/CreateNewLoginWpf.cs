@@ -24,6 +24,7 @@ namespace RENVAREX.Entities.DtoModels
         /// تأكيد كلمة السر
         /// </summary>
         [Required]
+        [Compare(nameof(Password))]
         public string PasswordConfirm { get; set; }
     }
 }
