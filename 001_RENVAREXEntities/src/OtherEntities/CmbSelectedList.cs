@@ -108,7 +108,10 @@ namespace RENVAREX.Entities.OtherEntities
                         _SelectedId = -1;
                     }
                     else
+                    {
+                        _SelectedIndex = -1;
                         this.SelectedIndex = 0;
+                    }
 
 
                 }
