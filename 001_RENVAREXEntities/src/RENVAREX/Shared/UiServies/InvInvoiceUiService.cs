@@ -655,7 +655,7 @@ namespace RENVAREX.Shared.UiServies
                     }
                     break;
                 // An edited line discount re-derives the per-unit amount and the percent. The
-                // percent divides by quantity × price with no zero guard.
+                // percent divides by quantity × price, or by 1 when that product is 0.
                 case "sp1txtInvdDiscountSub":
                     if (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 1d) > 0)
                     {
@@ -666,7 +666,7 @@ namespace RENVAREX.Shared.UiServies
                         arg.InvoicesD_Items.Invd_Discount_Sub_One = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Sub, 0d) / 1;
                     }
 
-                    arg.InvoicesD_Items.Invd_Discount_Percent_Sub = ((ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Sub, 0d) * 100) / (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d) * ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d)));
+                    arg.InvoicesD_Items.Invd_Discount_Percent_Sub = ((ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Sub, 0d) * 100) / ((ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d) * ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d)) == 0 ? 1 : (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d) * ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d))));
                     break;
                 // The foreign discount sets the shared percent, using the foreign price as its
                 // base.
@@ -1273,8 +1273,12 @@ namespace RENVAREX.Shared.UiServies
                         arg.InvoicesD_Items.Invd_Total = (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Total, 0d) / (1 - (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Percent_Sub, 0d) / 100)));
                         arg.InvoicesD_Items.Invd_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Total, 0d) / ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d);
                         arg.InvoicesD_Items.Invd_Price = ToolsShare.NumRoundDigitFormat(ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d), arg.RoundDigitFormat);
-                        // Unlike the unrounded flow, the solved price is not grossed up for
+                        // As in the unrounded flow, the solved price is grossed up for
                         // tax-included entry.
+                        if (arg.CkbInvIsTaxIncludedFlag)
+                        {
+                            arg.InvoicesD_Items.Invd_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d) * (1 + (arg.TaxPercent / 100));
+                        }
                         arg.ControlName = "sp1txtInvdPrice";
                     }
 
@@ -1292,6 +1296,10 @@ namespace RENVAREX.Shared.UiServies
                     arg.InvoicesD_Items.Invd_F_Total = (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Total, 0d) / (1 - (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Percent_Sub, 0d) / 100)));
                     arg.InvoicesD_Items.Invd_F_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Total, 0d) / ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d);
                     arg.InvoicesD_Items.Invd_F_Price = ToolsShare.NumRoundDigitFormat(ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Price, 0d), arg.RoundDigitFormat);
+                    if (arg.CkbInvIsTaxIncludedFlag)
+                    {
+                        arg.InvoicesD_Items.Invd_F_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Price, 0d) * (1 + (arg.TaxPercent / 100));
+                    }
                     arg.ControlName = "sp1txtInvdFPrice"; //to Call Calculat Total
 
                 }
@@ -1304,6 +1312,10 @@ namespace RENVAREX.Shared.UiServies
                     arg.InvoicesD_Items.Invd_Total_Before_Tax = (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Total_Before_Tax, 0d) / (1 - (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Percent_Sub, 0d) / 100)));
                     arg.InvoicesD_Items.Invd_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Total_Before_Tax, 0d) / ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d);
                     arg.InvoicesD_Items.Invd_Price = ToolsShare.NumRoundDigitFormat(ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d), arg.RoundDigitFormat);
+                    if (arg.CkbInvIsTaxIncludedFlag)
+                    {
+                        arg.InvoicesD_Items.Invd_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Price, 0d) * (1 + (arg.TaxPercent / 100));
+                    }
                     arg.ControlName = "sp1txtInvdPrice"; //to Call Calculat Total
                 }
             }
