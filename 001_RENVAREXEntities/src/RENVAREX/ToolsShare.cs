@@ -151,9 +151,14 @@ namespace RENVAREX
             {
                 return "";
             }
-            // Keeps only the first 10 characters, so a time part is dropped: "25/12/2024 10:30"
-            // becomes "25/12/2024".
-            if (xDate.Length >= 10)
+            // Keeps only the text before the first space, or else the first 10 characters, so a
+            // time part is dropped: "25/12/2024 10:30" becomes "25/12/2024".
+            int wSpaceIndex = xDate.Trim().IndexOf(' ');
+            if (wSpaceIndex > 0)
+            {
+                xDate = xDate.Trim().Substring(0, wSpaceIndex);
+            }
+            else if (xDate.Length >= 10)
             {
                 xDate = xDate.Substring(0, 10);
             }
