@@ -136,7 +136,7 @@ namespace RENVAREX.Entities.Reference
                 {
                     this.SendPropertyChanging();
                     this._SymSerial = value;
-                    this.SendPropertyChanged("SYM_SERIAL");
+                    this.SendPropertyChanged("Sym_Serial");
                 }
             }
         }
