@@ -711,14 +711,14 @@ namespace RENVAREX.Entities.Setting
         }
 
         /// <summary>
-        /// The fallback literal here is the int 0, unlike the 0.0 used by the other double
+        /// The fallback literal here is the double 0.0, like the other double
         /// properties.
         /// </summary>
         public Nullable<double> Rep_Set_After_Table_Margin
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl((object)this._RepSetAfterTableMargin, 0);
+                return (Nullable<double>)ToolsShare.Nvl((object)this._RepSetAfterTableMargin, 0.0);
             }
             set
             {
