@@ -432,7 +432,7 @@ namespace RENVAREX.Silverlight.Acc
             else if (type.ToUpper() == "FZ_NUM")
                 Extra += " AND VCHR_TYPE_ID = 92 ";
             else if (type.ToUpper() == "WH_NUM")
-                Extra += " AND VCHR_TYPE_ID = 97 OR VCHR_TYPE_ID = 98";
+                Extra += " AND (VCHR_TYPE_ID = 97 OR VCHR_TYPE_ID = 98) ";
             frmSearch = new Search.SearchLargeData("WH", "WH_FZ_NUM", "WH_ID", ColumnInfoCollection, Extra);
 
             // Without "TXT", the search opens with no preset value.
