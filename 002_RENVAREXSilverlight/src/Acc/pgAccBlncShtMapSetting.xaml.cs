@@ -356,7 +356,8 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     foreach (RENVAREX.Entities.OtherEntities.AccBalanceShtMapAccounts vTemp in _obsAccBalanceShtMapAccounts)
                     {
-                        if (ToolsShare.Nvl(vTemp.Acc_Blnc_Id_Ref_Sum, 0) == ToolsShare.Nvl(_obsAccBalanceShtMapAccounts[dg1.SelectedIndex].Acc_Blnc_Id, 0))
+                        if (ToolsShare.Nvl(_obsAccBalanceShtMapAccounts[dg1.SelectedIndex].Acc_Blnc_Id, 0) != 0 &&
+                            ToolsShare.Nvl(vTemp.Acc_Blnc_Id_Ref_Sum, 0) == ToolsShare.Nvl(_obsAccBalanceShtMapAccounts[dg1.SelectedIndex].Acc_Blnc_Id, 0))
                         {
                             MessageBoxPopUp.Show(RENVAREXMessages.CanNotDelSumToOtherAcc);
                             return;
@@ -756,7 +757,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void GetAccBlncShtMapFromAccBlncNum_Completed(object sender, AccAccBlncShtMapSettingService.GetAccBlncShtMapFromAccBlncNumCompletedEventArgs e)
         {
-            string vAlertMsg = Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.AccBalanceShtMapAccounts>(e.Result.FirstOrDefault());
+            string vAlertMsg = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<RENVAREX.Entities.OtherEntities.AccBalanceShtMapAccounts>(e.Result.FirstOrDefault());
             if (vAlertMsg != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -783,10 +784,11 @@ namespace RENVAREX.Silverlight.Acc
             FillObsRefSum();
             dg1.ItemsSource = _obsAccBalanceShtMapAccounts;
             MybusyIndicator.IsBusy = false;
-            // Only the cancel path returns to view mode. That also removes the last row, which
-            // EnableBtnFields assumes is the blank one.
+            // Only the cancel path returns to view mode. A blank row is appended first, so the
+            // last row that EnableBtnFields removes is the blank one.
             if (ToolsShare.Nvl(e.UserState, "") == "CANCEL")
             {
+                AddNewRowToDg1();
                 EnableBtnFields(false);
             }
         }
