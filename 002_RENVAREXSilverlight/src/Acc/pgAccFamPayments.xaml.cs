@@ -396,7 +396,7 @@ namespace RENVAREX.Silverlight.Acc
                                 famPay = new AccFamPaymentsEntity();
 
                                 famPay.Donor_Id = _DonorId.Nvl(0.0m);
-                                famPay.Pay_Mon_Id = item.Pay_Mon_Id.Nvl(0.0m);
+                                famPay.Pay_Mon_Id = 0;
                                 famPay.Pay_From_Year = item.Pay_From_Year.Nvl("");
                                 famPay.Pay_From_Month = item.Pay_From_Month.Nvl("");
                                 famPay.Pay_To_Year = item.Pay_To_Year.Nvl("");
@@ -656,24 +656,29 @@ namespace RENVAREX.Silverlight.Acc
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            AccFamPaymentsEntity row = ((FrameworkElement)sender).DataContext as AccFamPaymentsEntity;
+            if (row == null)
+            {
+                return;
+            }
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler((object sender1, EventArgs e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The row is looked up through the grid's SelectedIndex. Rows that are already
+                    // The row is taken from the clicked button's data context. Rows that are already
                     // saved are queued for deletion on the next Save, while unsaved rows are
                     // simply dropped.
-                    if (_ObsAccFamPaymentsEntity[dg1.SelectedIndex].Pay_Mon_Id.Nvl(0.0m) > 0)
+                    if (row.Pay_Mon_Id.Nvl(0.0m) > 0)
                     {
                         DeletedEntityInfo dei = new DeletedEntityInfo();
                         dei.EntityName = "FamMonthlyPayments";
                         dei.ColumnName = "Pay_Mon_Id";
-                        dei.ColumnData = _ObsAccFamPaymentsEntity[dg1.SelectedIndex].Pay_Mon_Id.Nvl(0.0m);
+                        dei.ColumnData = row.Pay_Mon_Id.Nvl(0.0m);
                         _ObsDeletedEntitiesInfo.Add(dei);
                     }
 
-                    _ObsAccFamPaymentsEntity.Remove(_ObsAccFamPaymentsEntity[dg1.SelectedIndex]);
+                    _ObsAccFamPaymentsEntity.Remove(row);
                     Calculate();
                 }
             });
@@ -1086,6 +1091,10 @@ namespace RENVAREX.Silverlight.Acc
                     _ObsAccFamPaymentsEntity.Add(famPays);
                 }
 
+            }
+            else
+            {
+                _ObsAccFamPaymentsEntity.Clear();
             }
 
             dg1.ItemsSource = _ObsAccFamPaymentsEntity;
