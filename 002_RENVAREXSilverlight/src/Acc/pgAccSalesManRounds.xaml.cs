@@ -335,6 +335,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // The same result list holds every combo source, told apart by EntityName.
             _LstCombo = e.Result;
@@ -842,9 +843,9 @@ namespace RENVAREX.Silverlight.Acc
                     selectedEntity.Add("Name", "AccSalesManRoundsAll");
                     // The key values come from the first row, on the assumption that all rows
                     // share the same sales man, date and day.
-                    selectedEntity.Add("SalesManId", Tools.Nvl(_ObsSalesManRounds_Account[0].Sales_Man_Id, ""));
-                    selectedEntity.Add("SalesRndDate", Tools.Nvl(_ObsSalesManRounds_Account[0].Sales_Rnd_Date, ""));
-                    selectedEntity.Add("ComIdDays", Tools.Nvl(_ObsSalesManRounds_Account[0].Com_Id_Days, ""));
+                    selectedEntity.Add("SalesManId", Tools.Nvl(_ObsSalesManRounds_Account.Count > 0 ? (object)_ObsSalesManRounds_Account[0].Sales_Man_Id : Tools.Nvl(cmbSalesManId.SelectedValue, decimal.Zero), ""));
+                    selectedEntity.Add("SalesRndDate", Tools.Nvl(_ObsSalesManRounds_Account.Count > 0 ? (object)_ObsSalesManRounds_Account[0].Sales_Rnd_Date : Tools.Date_To_Char(dtpSalesRndDate.Text), ""));
+                    selectedEntity.Add("ComIdDays", Tools.Nvl(_ObsSalesManRounds_Account.Count > 0 ? (object)_ObsSalesManRounds_Account[0].Com_Id_Days : Tools.Nvl(cmbComIdDays.SelectedValue, decimal.Zero), ""));
                     _ObsDeletedEntitiesInfo.Add(selectedEntity);
 
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
@@ -934,6 +935,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             if (e.Result.Count > 0)
