@@ -82,9 +82,11 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             ObservableCollection<ListOfCombo> lstAllCombos = e.Result;
