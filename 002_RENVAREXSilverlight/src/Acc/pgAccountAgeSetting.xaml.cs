@@ -154,7 +154,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             // The error check reads only the first entity, so an error row from the service is
             // expected in first place.
-            var _StrErr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            var _StrErr = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (_StrErr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -180,7 +180,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void SaveDObsAccAccountAge_Completed(Object sender, SaveDObsAccAccountAgeCompletedEventArgs e)
         {
-            var _StrErr = Tools.IsErrorEntity(e.Result);
+            var _StrErr = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result);
             if (_StrErr != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
