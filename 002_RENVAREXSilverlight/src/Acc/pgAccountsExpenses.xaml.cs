@@ -774,7 +774,7 @@ namespace RENVAREX.Silverlight.Acc
                     cmbAccExpTypeId.SelectedValue = ToolsShare.Nvl(_AccAccountsExpensesOne.Acc_Exp_Type_Id, decimal.Zero);
                     // An expense type marked "just have amount" hides Repetition. In every case
                     // Repetition is unchecked when a record is shown.
-                    if (ToolsShare.Nvl(((ListOfCombo)cmbAccExpTypeId.SelectedItem).Other["Acc_Exp_Type_Just_Have_Amount"], 0) == 1)
+                    if (cmbAccExpTypeId.SelectedItem != null && ToolsShare.Nvl(((ListOfCombo)cmbAccExpTypeId.SelectedItem).Other["Acc_Exp_Type_Just_Have_Amount"], 0) == 1)
                     {
                         ckbRepetition.IsChecked = false;
                         ckbRepetition.Visibility = System.Windows.Visibility.Collapsed;
