@@ -139,8 +139,8 @@ namespace RENVAREX.Silverlight.Acc
         }
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
-            // A throw while checking the result only clears the busy indicator. Execution then
-            // goes on to the filter below.
+            // A throw while checking the result clears the busy indicator, shows the error and
+            // stops before the filter below.
             try
             {
                 string rsltVal1 =
@@ -152,9 +152,11 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // Only entries named lstExpensesType fill the expense type combo. With none, the page
             // stops and no rows are loaded.
