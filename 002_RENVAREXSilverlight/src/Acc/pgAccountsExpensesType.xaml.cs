@@ -96,8 +96,7 @@ namespace RENVAREX.Silverlight.Acc
         private void GetAccAccountsExpensesType_Completed(object sender, GetAccAccountsExpensesTypeCompletedEventArgs e)
         {
             #region "   Catch ERRORS   "
-            // If the error check throws, the exception is swallowed and execution falls through to
-            // fill the form from e.Result.
+            // If the error check throws, the error message is shown and the form is left unfilled.
             try
             {
                 // Check entity ERRORS
@@ -109,7 +108,7 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
             #endregion
             //----------------------------------
 
@@ -240,7 +239,7 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
             #endregion
             //-------------------------
             MybusyIndicator.IsBusy = false;
