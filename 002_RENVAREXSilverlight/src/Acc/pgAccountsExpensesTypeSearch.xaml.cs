@@ -194,6 +194,12 @@ namespace RENVAREX.Silverlight.Acc
         {
             #region "   Catch ERRORS   "
             // Check entity ERRORS
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message); // Show Error Message
+                return;
+            }
             string _IsErrorEntity = Tools.IsErrorEntity(e.Result);
             if (_IsErrorEntity != "CONTINUE")
             {
@@ -219,7 +225,7 @@ namespace RENVAREX.Silverlight.Acc
             RowDic drRow = (RowDic)dg1.SelectedItem;
             // Rows without a positive id (for example ones not loaded yet) do nothing, so the
             // dialog is never opened in new-entry mode from the Edit button.
-            if (ToolsShare.Nvl(drRow["ACC_EXP_TYPE_ID"], 0m) > 0)
+            if (drRow != null && ToolsShare.Nvl(drRow["ACC_EXP_TYPE_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
