@@ -335,6 +335,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             
@@ -485,6 +486,8 @@ namespace RENVAREX.Silverlight.Acc
                 MybusyIndicator.IsBusy = false;
             }
 
+            MybusyIndicator.IsBusy = false;
+
             // Only a positive id counts as a successful save; the returned dictionary is filled
             // and the window closed only in that case.
             if (ToolsShare.Nvl(e.Result, decimal.Zero) > decimal.Zero)
@@ -597,8 +600,8 @@ namespace RENVAREX.Silverlight.Acc
 
             // A match by name loads the existing account into the dialog, so OK then updates it
             // instead of inserting a new one. The second element of the result supplies the parent
-            // account shown in the main-account boxes, so this branch reads index 1 whenever the
-            // list is not empty.
+            // account shown in the main-account boxes, so this branch reads index 1 only when the
+            // list holds at least two elements.
             if (e.Result != null && e.Result.Count > 0)
             {
                 _AccAccounts = e.Result[0];
@@ -607,8 +610,11 @@ namespace RENVAREX.Silverlight.Acc
                 txtAccNum.Text = ToolsShare.Nvl(_AccAccounts.Acc_Num, "");
                 txtAccNameA.Text = ToolsShare.Nvl(_AccAccounts.Acc_Name_A, "");
                 txtAccNameE.Text = ToolsShare.Nvl(_AccAccounts.Acc_Name_E, "");
-                txtAccMainNum.Text = ToolsShare.Nvl(e.Result[1].Acc_Num, "");
-                txtAccMainName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[1].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[1].Acc_Name_E, "");
+                if (e.Result.Count > 1)
+                {
+                    txtAccMainNum.Text = ToolsShare.Nvl(e.Result[1].Acc_Num, "");
+                    txtAccMainName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result[1].Acc_Name_A, "") : ToolsShare.Nvl(e.Result[1].Acc_Name_E, "");
+                }
             }
             MybusyIndicator.IsBusy = false;
         }
