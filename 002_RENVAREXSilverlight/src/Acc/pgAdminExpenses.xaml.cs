@@ -165,8 +165,9 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result);
             if (result != "CONTINUE")
             {
-                // Failure paths hide the indicator directly and leave _MybusyIndicatorCount as it
-                // was. A later request then starts from a count that is already above zero.
+                // Failure paths hide the indicator directly and also release their share of
+                // _MybusyIndicatorCount.
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
@@ -201,6 +202,7 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
@@ -291,6 +293,7 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
@@ -521,6 +524,7 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result);
             if (result != "CONTINUE")
             {
+                if (ToolsShare.Nvl(e.UserState, "") == "") { lock (this) { _MybusyIndicatorCount--; } }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
@@ -886,6 +890,7 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result);
             if (result != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
@@ -920,6 +925,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 ckbAccAdminExpByChequFlag.IsChecked = false;
             }
+            cmbAccIdCash.SelectedValue = ToolsShare.Nvl(_AccAdminExpenses.Acc_Id_Cash, 0m);
 
 
 
@@ -944,6 +950,7 @@ namespace RENVAREX.Silverlight.Acc
             string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
                 return;
