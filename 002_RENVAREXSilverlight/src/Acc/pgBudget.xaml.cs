@@ -399,6 +399,12 @@ namespace RENVAREX.Silverlight.Acc
 
         private void GetAccBudget_AccByCostCenterId_Completed(object sender, GetAccBudget_AccByCostCenterIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             try
             {
                 // The first returned row is checked for an error entity. Any exception while
@@ -417,6 +423,7 @@ namespace RENVAREX.Silverlight.Acc
                 MybusyIndicator.IsBusy = false;
             }
 
+            _ObsDeletedEntitiesInfo.Clear();
             // An empty result clears the existing collection instead of replacing it, so the grid
             // bound to it empties too.
             if (e.Result.Count > 0)
@@ -443,6 +450,12 @@ namespace RENVAREX.Silverlight.Acc
 
         private void GetAccBudget_ItemsByCostCenterId_Completed(object sender, GetAccBudget_ItemsByCostCenterIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             try
             {
                 string error = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -806,6 +819,13 @@ namespace RENVAREX.Silverlight.Acc
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             string _Result;
+
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
 
             try
             {
