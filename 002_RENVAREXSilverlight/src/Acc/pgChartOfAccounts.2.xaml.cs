@@ -129,9 +129,11 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch
+            catch (Exception vEx)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : vEx.Message);
+                return;
             }
             if (e.Result == 1)
             {
@@ -394,9 +396,8 @@ namespace RENVAREX.Silverlight.Acc
                 cmbSalesManId.DisplayMemberPath = "Sales_Man_Name_E";
             }
             cmbSalesManId.SelectedValuePath = "Sales_Man_Id";
-            // Selects the first salesman. This assumes the list is not empty; with an empty list,
-            // index 0 is out of range.
-            cmbSalesManId.SelectedIndex = 0;
+            // Selects the first salesman, or none when the list is empty.
+            cmbSalesManId.SelectedIndex = lstSalesMan.Count > 0 ? 0 : -1;
 
             // The loads run one after another: combos, then salesmen, then the tree. The tree
             // loads only after the combos are filled.
@@ -483,13 +484,13 @@ namespace RENVAREX.Silverlight.Acc
             }
             // The first item is selected only after ItemsSource and the display paths are set, so
             // that the selection shows the right text.
-            cmbCountryId.SelectedIndex = 0;
-            cmbComIdStabilizationState.SelectedIndex = 0;
-            cmbCurId.SelectedIndex = 0;
-            cmbComIdDays.SelectedIndex = 0;
-            sp1cmbComIdDaysName.SelectedIndex = 0;
-            cmbComIdAccType.SelectedIndex = 0;
-            cmbAccType.SelectedIndex = 0;
+            cmbCountryId.SelectedIndex = cmbCountryId.Items.Count > 0 ? 0 : -1;
+            cmbComIdStabilizationState.SelectedIndex = cmbComIdStabilizationState.Items.Count > 0 ? 0 : -1;
+            cmbCurId.SelectedIndex = cmbCurId.Items.Count > 0 ? 0 : -1;
+            cmbComIdDays.SelectedIndex = cmbComIdDays.Items.Count > 0 ? 0 : -1;
+            sp1cmbComIdDaysName.SelectedIndex = sp1cmbComIdDaysName.Items.Count > 0 ? 0 : -1;
+            cmbComIdAccType.SelectedIndex = cmbComIdAccType.Items.Count > 0 ? 0 : -1;
+            cmbAccType.SelectedIndex = cmbAccType.Items.Count > 0 ? 0 : -1;
 
             RENVAREX.Silverlight.AccChartOfAccountsService.svcChartOfAccountsClient vAsync = 
                 RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.AccChartOfAccountsService.svcChartOfAccountsClient>();
