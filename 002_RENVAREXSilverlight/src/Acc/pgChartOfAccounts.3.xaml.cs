@@ -48,6 +48,11 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // Linked accounts are saved on every reply that passes the error check, even when
@@ -262,6 +267,10 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null || e.Result == null)
+                {
+                    return;
+                }
             }
 
             if (e.Result.Count > 0)
@@ -339,7 +348,10 @@ namespace RENVAREX.Silverlight.Acc
                         // Finds the parent node so the child node can be removed from it.
                         GetItemFromTag(_AccMainId.ToString());
 
-                        _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        if (_TreeViewItemMainItem != null)
+                        {
+                            _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        }
 
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
