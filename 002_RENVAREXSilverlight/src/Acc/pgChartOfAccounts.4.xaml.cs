@@ -206,9 +206,9 @@ namespace RENVAREX.Silverlight.Acc
                     strNewOrderkeyScreen = _AccOrderkeyScreen.Substring(0, _AccOrderkeyScreen.Length - 7);
                 }
                 // The loaded parent is kept only if its key starts with that prefix, so it stays
-                // in the same branch as the screen account. Substring throws if the parent's key
-                // is shorter than the prefix.
-                if (ToolsShare.Nvl(vAcc.Acc_Orderkey, "").Substring(0, strNewOrderkeyScreen.Length) == strNewOrderkeyScreen)
+                // in the same branch as the screen account. A parent key shorter than the prefix
+                // does not match.
+                if (ToolsShare.Nvl(vAcc.Acc_Orderkey, "").StartsWith(strNewOrderkeyScreen, StringComparison.Ordinal))
                 {
                     _AccMainId = ToolsShare.Nvl(vAcc.Acc_Id, 0);
                     _OldAccMainId = _AccMainId;
