@@ -285,6 +285,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 this.MybusyIndicator.IsBusy = false;
+                return;
             }
             if (e.Result > 0)
             {
@@ -627,6 +628,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     // The selected index is read when the box closes, so it is the row selected at
                     // that moment.
+                    if (dg2.SelectedIndex < 0) { return; }
                     if (ToolsShare.Nvl(_ObsAccRounds_Com[dg2.SelectedIndex].Acc_Rnd_Id, (decimal)0) != 0)
                     {
                         DeletedEntityInfo _DeletedEntityInfo = new DeletedEntityInfo();
@@ -729,6 +731,7 @@ namespace RENVAREX.Silverlight.Acc
                     if (xMsg.DialogResult == true)
                     {
                         var _AccConnected = (RENVAREX.Entities.ACC.AccConnected)dg5.SelectedItem;
+                        if (_AccConnected == null) { return; }
                         if (ToolsShare.Nvl(_AccConnected.Id, 0) > 0)
                         {
                             var _LAccConnected = new RENVAREX.Entities.ACC.AccConnected();
