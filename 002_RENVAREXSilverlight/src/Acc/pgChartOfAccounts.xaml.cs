@@ -165,8 +165,8 @@ namespace RENVAREX.Silverlight.Acc {
 
         /// <summary>
         /// Handles every search reply. An error entity in the first row stops processing and shows
-        /// its message; if reading the result throws, only the busy indicator is cleared and
-        /// processing goes on.
+        /// its message; if the reply carries a service error, the busy indicator is cleared and
+        /// processing stops.
         /// </summary>
         private void SearchTable_Completed(object sender, SearchTableCompletedEventArgs e) {
             try {
@@ -179,6 +179,9 @@ namespace RENVAREX.Silverlight.Acc {
             }
             catch {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) {
+                    return;
+                }
             }
 
             // Only replies tagged "Binding" fill the grid. The columns are added from the first
