@@ -1129,6 +1129,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             MybusyIndicator.IsBusy = false;
