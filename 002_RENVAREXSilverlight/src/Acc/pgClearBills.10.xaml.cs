@@ -33,9 +33,9 @@ namespace RENVAREX.Silverlight.Acc
             {
                 try
                 {
-                    // Touching e.Result throws when the call failed, and the catch below only
-                    // stops the busy indicator; the null check after it covers the empty-result
-                    // path.
+                    // Touching e.Result throws when the call failed, and the catch below stops
+                    // the busy indicator and reports the error; the null check after it covers the
+                    // empty-result path.
                     string vConfig = Tools.IsErrorEntity(e.Result.FirstOrDefault());
 
                     if (!vConfig.Equals("CONTINUE"))
@@ -48,6 +48,11 @@ namespace RENVAREX.Silverlight.Acc
                 catch (Exception)
                 {
                     MybusyIndicator.IsBusy = false;
+                    if (e.Error != null)
+                    {
+                        MessageBoxPopUp.Show(e.Error.Message);
+                        return;
+                    }
                 }
 
                 if (e.Result != null)
@@ -154,6 +159,11 @@ namespace RENVAREX.Silverlight.Acc
                 catch (Exception)
                 {
                     MybusyIndicator.IsBusy = false;
+                    if (e.Error != null)
+                    {
+                        MessageBoxPopUp.Show(e.Error.Message);
+                        return;
+                    }
                 }
 
                 if (e.Result != null)
@@ -281,6 +291,11 @@ namespace RENVAREX.Silverlight.Acc
                 catch (Exception)
                 {
                     MybusyIndicator.IsBusy = false;
+                    if (e.Error != null)
+                    {
+                        MessageBoxPopUp.Show(e.Error.Message);
+                        return;
+                    }
                 }
             }
 
@@ -422,11 +437,11 @@ namespace RENVAREX.Silverlight.Acc
                 // right after.
                 _changCmbValue = 1;
 
-                // First() throws when no customs center belongs to the selected branch.
+                // When no customs center belongs to the selected branch the value falls back to 0.
                 cmbCustId.SelectedValue =
                     ToolsShare.Nvl(
                         ((ObservableCollection<ClrCustomsCenters>) cmbCustId.ItemsSource).Where(
-                            p => p.Brnch_Id == ToolsShare.Nvl(cmbBrnchId.SelectedValue, 0m)).First().Cust_Id, 0m);
+                            p => p.Brnch_Id == ToolsShare.Nvl(cmbBrnchId.SelectedValue, 0m)).Select(p => p.Cust_Id).FirstOrDefault(), 0m);
                 _changCmbValue = 0;
 
                 // After a branch change the screen moves to the last bill.
@@ -590,7 +605,7 @@ namespace RENVAREX.Silverlight.Acc
 
             // With blocking enabled and the customs center flagged to block receipts, a bill
             // marked as transferred cannot get expense details.
-            if (RENVAREXCommonDic.SpecialSetting["BlockAddingPaymentToTransedBill"] == 1 && ToolsShare.Nvl(vCustoms.Cust_Block_Receipt_If_Bills_Trans_Flag, 0) == 1)
+            if (RENVAREXCommonDic.SpecialSetting["BlockAddingPaymentToTransedBill"] == 1 && vCustoms != null && ToolsShare.Nvl(vCustoms.Cust_Block_Receipt_If_Bills_Trans_Flag, 0) == 1)
                 if (ToolsShare.Nvl(ckbBlTransFlag.IsChecked, false) == true)
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.NotActiveInTransedBill);
@@ -598,10 +613,10 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
 
-            ClrBillDAccounts vSelectedBillExp = dg1.SelectedItem as ClrBillDAccounts;
+            ClrBillDAccounts vSelectedBillExp = (((FrameworkElement) sender).DataContext as ClrBillDAccounts) ?? (dg1.SelectedItem as ClrBillDAccounts);
 
             // A bill id of 0 means the bill is not saved yet, so no details window is opened.
-            if (ToolsShare.Nvl(_ClrBillAccountsOne.Bl_Id, 0m) > 0)
+            if (vSelectedBillExp != null && ToolsShare.Nvl(_ClrBillAccountsOne.Bl_Id, 0m) > 0)
             {
                 FloatingWindow1 floatingWin = new FloatingWindow1();
                 pgClearExpensesDet frmClearExpensesDet = new pgClearExpensesDet(ToolsShare.Nvl(_ClrBillAccountsOne.Bl_Id, 0m), txtBlNum.Text
