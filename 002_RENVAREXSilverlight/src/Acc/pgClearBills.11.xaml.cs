@@ -101,18 +101,18 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
                 // Amounts are zeroed only once all three boxes are empty, so cancelling one lookup
-                // keeps fees filled in from another box. This branch matches on Bld_Serial, not
+                // keeps fees filled in from another box. This branch also matches on
                 // Clr_Cod_Serial, and clears the foreign amount as well.
                 if ((txtWhFzNumWaiver.Text == "") && (txtWhFzNum.Text == "") && (txtWhNum.Text == ""))
                 {
                     foreach (ClrBillDAccounts ClrBillDAccountsOne in _obsClrBillDAccounts)
                     {
-                        if (ToolsShare.Nvl(ClrBillDAccountsOne.Bld_Serial, 0) == 1)//رسوم مستودع
+                        if (ToolsShare.Nvl(ClrBillDAccountsOne.Clr_Cod_Serial, 0) == 1)//رسوم مستودع
                         {
                             ClrBillDAccountsOne.Bld_Amount = 0.0;
                             ClrBillDAccountsOne.Bld_F_Amount = 0.0;
                         }
-                        else if (ToolsShare.Nvl(ClrBillDAccountsOne.Bld_Serial, 0) == 2)//نقل بضاعة
+                        else if (ToolsShare.Nvl(ClrBillDAccountsOne.Clr_Cod_Serial, 0) == 2)//نقل بضاعة
                         {
                             ClrBillDAccountsOne.Bld_Amount = 0.0;
                             ClrBillDAccountsOne.Bld_F_Amount = 0.0;
