@@ -72,11 +72,12 @@ namespace RENVAREX.Silverlight.Acc
 
                 strError = Tools.IsErrorEntity(_ObsClrVesselSchedule.FirstOrDefault());
 
-                // Unlike the goods error path, this one resets the counter without clearing
+                // Like the goods error path, this one resets the counter and clears
                 // IsBusy.
                 if (strError != "CONTINUE")
                 {
                     _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(strError);
                     return;
                 }
