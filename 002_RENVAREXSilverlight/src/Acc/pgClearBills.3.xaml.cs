@@ -48,9 +48,10 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 // If the check throws, for example because e.Result is null, the counter is still
-                // decremented. Execution then falls through to the code below.
+                // decremented. The method then returns.
                 _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
             cmbCustId.ItemsSource = e.Result;
@@ -199,6 +200,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
             // A single call returns every lookup, each item tagged with EntityName. A list whose
@@ -279,17 +281,22 @@ namespace RENVAREX.Silverlight.Acc
                 sp2cmbShipRefIdCntSize.DisplayMemberPath = "NameE";
                 sp2cmbUnitId.DisplayMemberPath = "NameE";
             }
-            // Only the branch list is checked for emptiness. For the other pickers, setting
-            // SelectedIndex to 0 on an empty list throws in Silverlight.
+            // Lists are checked for emptiness, since setting SelectedIndex to 0 on an empty
+            // list throws in Silverlight.
             if (_lstBranch != null && _lstBranch.Count != 0)
                 cmbBrnchId.SelectedIndex = 0;
-            cmbShipRefIdService.SelectedIndex = 0;
-            cmbShipRefIdIncoterms.SelectedIndex = 0;
+            if (lstService.Count != 0)
+                cmbShipRefIdService.SelectedIndex = 0;
+            if (lstIncoterms.Count != 0)
+                cmbShipRefIdIncoterms.SelectedIndex = 0;
             cmbCurId.SelectedIndex = 0;
 
-            sp2cmbShipRefIdCntType.SelectedIndex = 0;
-            sp2cmbShipRefIdCntSize.SelectedIndex = 0;
-            sp2cmbUnitId.SelectedIndex = 0;
+            if (_lstCntType.Count != 0)
+                sp2cmbShipRefIdCntType.SelectedIndex = 0;
+            if (_lstCntSize.Count != 0)
+                sp2cmbShipRefIdCntSize.SelectedIndex = 0;
+            if (_lstUnitIds.Count != 0)
+                sp2cmbUnitId.SelectedIndex = 0;
             // -1m is used so that no cash account starts out selected, on the assumption that no
             // item has that Id. The value is decimal to match the Id type used by
             // SelectedValuePath.
