@@ -296,8 +296,8 @@ namespace RENVAREX.Silverlight.Acc
             }
         }
         /// <summary>
-        /// Result is the id of the bill to load. An error entity is shown and stops the chain. If
-        /// the check itself throws, loading still goes on.
+        /// Result is the id of the bill to load. An error entity, or the error of a failed call, is
+        /// shown and stops the chain.
         /// </summary>
         private void Navigation_Completed(object sender, NavigationCompletedEventArgs e)
         {
@@ -315,6 +315,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
             // A zero id means there is no bill in that direction. -1 is then requested, which
@@ -359,6 +360,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             // With no header, the current entity is reset in place rather than replaced, so any
             // bindings to it stay valid. Details are then requested for the now-empty Bl_Id, where
@@ -429,6 +431,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             if (e.Result == null || e.Result.Count() <= 0)
             {
