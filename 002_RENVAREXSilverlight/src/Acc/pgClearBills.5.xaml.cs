@@ -102,6 +102,10 @@ namespace RENVAREX.Silverlight.Acc
 
                 if (_Reslt != "CONTINUE")
                 {
+                    lock (this)
+                    {
+                        _MybusyIndicatorCount--;
+                    }
                     MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(_Reslt);
                     return;
@@ -577,6 +581,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             else
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(RENVAREXMessages.Vchr_is_trans);
             }
         }
