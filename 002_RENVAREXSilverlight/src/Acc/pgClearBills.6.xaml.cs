@@ -49,9 +49,9 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
+            else
             {
-                // This block has no condition, so it runs for every bill, including after the
-                // shipment-goods check above has passed. A bill is saved only if at least one of
+                // This block runs only when shipment goods are not active. A bill is saved only if at least one of
                 // foreign cost, amount, expenses, foreign expenses, net or extra net is non-zero.
                 if (TotalCostF == 0 && TotalAmount == 0 && TotalExpenses == 0 && TotalExpensesF == 0
                  && ToolsShare.Nvl(txtBlNet.Text, (double)0) == 0 && ToolsShare.Nvl(txtBlExNet.Text, (double)0) == 0)
@@ -215,7 +215,7 @@ namespace RENVAREX.Silverlight.Acc
             try
             {
                 // A result other than "CONTINUE" is an error text to show. If the check throws,
-                // the busy indicator is cleared and the result is still examined below.
+                // the busy indicator is cleared and the error is shown.
                 DeletedEntityInfoIsError = Tools.IsErrorEntity(e.Result);
                 if (DeletedEntityInfoIsError != "CONTINUE")
                 {
@@ -225,9 +225,11 @@ namespace RENVAREX.Silverlight.Acc
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
            
             // A result of 1 means the delete succeeded. The screen is cleared and moves to the
