@@ -286,7 +286,7 @@ namespace RENVAREX.Silverlight.Acc
                         MybusyIndicator.IsBusy = true;
                     }
                 }
-                if (ToolsShare.Nvl(SrcLrg.UserState, "").ToUpper() == "Bill".ToUpper())
+                if (ToolsShare.Nvl(SrcLrg.UserState, "").ToUpper() == "Bill".ToUpper() || ToolsShare.Nvl(SrcLrg.UserState, "").ToUpper() == "ForworderCons".ToUpper())
                 {
                     svcClearBillsClient ws = HitWcfFactory.Create<svcClearBillsClient>();
                     ws.GetClrBillFromBlIdCompleted += new EventHandler<GetClrBillFromBlIdCompletedEventArgs>(GetClrBillFromBlId_Completed);
