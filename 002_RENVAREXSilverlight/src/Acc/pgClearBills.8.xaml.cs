@@ -39,10 +39,11 @@ namespace RENVAREX.Silverlight.Acc
             }
             catch (Exception)
             {
-                // If the result cannot be read, only the indicator is cleared; execution still
-                // reaches the field assignments below, which index e.Result[0] directly.
+                // If the result cannot be read, the indicator is cleared and the fill stops,
+                // since the field assignments below index e.Result[0] directly.
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             cmbCustId.SelectedValue = ToolsShare.Nvl(e.Result[0].Cust_Id, 0M);
             _ClrRefId = ToolsShare.Nvl(e.Result[0].Clr_Ref_Id, 0M);
@@ -165,6 +166,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             
             // Marks the bill as coming from a quotation, replacing the type set from the
