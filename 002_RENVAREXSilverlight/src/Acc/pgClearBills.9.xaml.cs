@@ -58,13 +58,13 @@ namespace RENVAREX.Silverlight.Acc
                 if ((string) dg1.CurrentColumn.GetValue(NameProperty) == "dg1txtBldAmount")
                 {
                     if (RENVAREXCommonDic.SpecialSetting["GetCompanyPecentDisfromFirstToSecondRowClear"] == 1 &&
-                        dg1.SelectedIndex == 0)
+                        dg1.SelectedIndex == 0 && _obsClrBillDAccounts.Count > 1)
                     {
                         // With the company-percent setting on, an edit in the first row moves that
                         // share of its amount into the second row. For example, 1000 at 10% gives
                         // 100 in row two and 900 in row one. Row two must be written first,
                         // because it is computed from row one's amount before row one is reduced.
-                        // A grid with a single row throws here, since index 1 does not exist.
+                        // A grid with a single row skips the split, since it has no second row.
                         _obsClrBillDAccounts[dg1.SelectedIndex + 1].Bld_Amount = (ToolsShare.Nvl(_obsClrBillDAccounts[dg1.SelectedIndex].Bld_Amount, (double) 0)
                             *((ToolsShare.Nvl(_AccCompanyPercent, (double) 0)/100)));
                         _obsClrBillDAccounts[dg1.SelectedIndex].Bld_Amount =
