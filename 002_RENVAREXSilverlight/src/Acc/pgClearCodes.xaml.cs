@@ -506,8 +506,18 @@ namespace RENVAREX.Silverlight.Acc
                     // change while the delete request is in progress. Any exception, such as a
                     // stale index, is swallowed by the empty catch, which leaves the grid out of
                     // step with the server until the center is reselected.
-                    _obsClrCodAccounts.Remove(_obsClrCodAccounts[dg1.SelectedIndex]);
-                    _RowIndex = 0;
+                    int delIndex = dg1.SelectedIndex;
+                    _obsClrCodAccounts.Remove(_obsClrCodAccounts[delIndex]);
+                    // The row being edited moves up with the rows after the deleted one; deleting
+                    // that row itself ends the edit.
+                    if (delIndex < _RowIndex)
+                    {
+                        _RowIndex--;
+                    }
+                    else if (delIndex == _RowIndex && _ClrCodId > 0)
+                    {
+                        btnCancelRow_Click(null, null);
+                    }
                 }
             }
             catch { }
