@@ -109,9 +109,14 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         void GetClearExpensesDet_Completed(object sender, GetClearExpensesDetCompletedEventArgs e)
         {
-            // When the service returns no rows, the grid and _obsClearExpensesDet keep what they
-            // held before. On the first load that is null, so the OK total is 0.
-            if (e.Result.Count > 0)
+            if (e.Error != null || e.Cancelled)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
+            // When the service returns no rows, the grid and _obsClearExpensesDet become empty,
+            // so the OK total is 0.
+            if (e.Result != null)
             {
                 _obsClearExpensesDet = new ObservableCollection<RowDic>();
                 for (int i = 0; i < e.Result.Count; i++)
