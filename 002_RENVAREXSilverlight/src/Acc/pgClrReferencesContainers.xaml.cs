@@ -149,9 +149,16 @@ namespace RENVAREX.Silverlight.Acc
 
         private void GetReferencesContainers_Completed(object sender, DataSvc.GetReferencesContainersCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             // The first returned entity may carry a service error instead of data; anything but
             // "CONTINUE" is shown to the user and the grid is left unbound.
-            string mm = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string mm = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (mm != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -302,6 +309,13 @@ namespace RENVAREX.Silverlight.Acc
                 _obsDeletedEntitiesInfo.Add(obj);
             }
 
+            if (ToolsShare.Nvl(_sp1RowIndex, "").Length > 0)
+            {
+                int editIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
+                if (editIndex == dg1.SelectedIndex) ClearSp1();
+                else if (editIndex > dg1.SelectedIndex) _sp1RowIndex = ToolsShare.Nvl(editIndex - 1, "");
+            }
+
             _obsClrReferencesContainers.RemoveAt(dg1.SelectedIndex);
             dg1.ItemsSource = _obsClrReferencesContainers;
         }
@@ -332,11 +346,18 @@ namespace RENVAREX.Silverlight.Acc
         }
 
         /// <summary>
-        /// The result is not checked for errors; a completed call is treated as success and the
+        /// A call that fails is shown to the user and the window stays open; otherwise the
         /// window closes.
         /// </summary>
         private void SaveReferencesContainers_Completed(object sender, DataSvc.SaveReferencesContainersCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = false;
 
