@@ -176,8 +176,8 @@ namespace RENVAREX.Silverlight.Acc
         #region " Grid Buttons Events "
 
         /// <summary>
-        /// Uses the selected row, or row 0 when nothing is selected (SelectedIndex -1 becomes 0
-        /// through Nvl). An empty list still throws on the index. The name passed matches the name
+        /// Uses the selected row item, whatever the grid's sort, or row 0 of the list when nothing
+        /// is selected. An empty list still throws on the index. The name passed matches the name
         /// column visible for the language.
         /// </summary>
         private void dg2btnEditDGRow_Click(object sender, System.Windows.RoutedEventArgs e)
@@ -185,10 +185,11 @@ namespace RENVAREX.Silverlight.Acc
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             RENVAREX.Silverlight.Controls.FloatingWindow1 MyFloatingWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             Dictionary<string, string> arg = new Dictionary<string, string>();
-            arg.Add("AccNum", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[1][ToolsShare.Nvl(dg2.SelectedIndex, 0)].Acc_Num, ""));
-            arg.Add("AccName", (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_ObsAccAgentHouseKeeper[1][ToolsShare.Nvl(dg2.SelectedIndex, 0)].Acc_Name_A, "") : ToolsShare.Nvl(_ObsAccAgentHouseKeeper[1][ToolsShare.Nvl(dg2.SelectedIndex, 0)].Acc_Name_E, ""));
-            arg.Add("VchrDateFrom", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[1][ToolsShare.Nvl(dg2.SelectedIndex, 0)].From_Date, ""));
-            arg.Add("VchrDateTo", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[1][ToolsShare.Nvl(dg2.SelectedIndex, 0)].To_Date, ""));
+            AccAgentHouseKeeper row2 = (dg2.SelectedItem as AccAgentHouseKeeper) ?? _ObsAccAgentHouseKeeper[1][0];
+            arg.Add("AccNum", ToolsShare.Nvl(row2.Acc_Num, ""));
+            arg.Add("AccName", (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(row2.Acc_Name_A, "") : ToolsShare.Nvl(row2.Acc_Name_E, ""));
+            arg.Add("VchrDateFrom", ToolsShare.Nvl(row2.From_Date, ""));
+            arg.Add("VchrDateTo", ToolsShare.Nvl(row2.To_Date, ""));
 
             // The statement screen is opened by whoever subscribes. With no subscriber the click
             // does nothing beyond setting the busy text.
@@ -206,10 +207,11 @@ namespace RENVAREX.Silverlight.Acc
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             RENVAREX.Silverlight.Controls.FloatingWindow1 MyFloatingWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             Dictionary<string, string> arg = new Dictionary<string, string>();
-            arg.Add("AccNum", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[0][ToolsShare.Nvl(dg1.SelectedIndex, 0)].Acc_Num, ""));
-            arg.Add("AccName", (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(_ObsAccAgentHouseKeeper[0][ToolsShare.Nvl(dg1.SelectedIndex, 0)].Acc_Name_A, "") : ToolsShare.Nvl(_ObsAccAgentHouseKeeper[0][ToolsShare.Nvl(dg1.SelectedIndex, 0)].Acc_Name_E, ""));
-            arg.Add("VchrDateFrom", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[0][ToolsShare.Nvl(dg1.SelectedIndex, 0)].From_Date, ""));
-            arg.Add("VchrDateTo", ToolsShare.Nvl(_ObsAccAgentHouseKeeper[0][ToolsShare.Nvl(dg1.SelectedIndex, 0)].To_Date, ""));
+            AccAgentHouseKeeper row1 = (dg1.SelectedItem as AccAgentHouseKeeper) ?? _ObsAccAgentHouseKeeper[0][0];
+            arg.Add("AccNum", ToolsShare.Nvl(row1.Acc_Num, ""));
+            arg.Add("AccName", (_Lng == RENVAREXLaneguage.Arabic) ? ToolsShare.Nvl(row1.Acc_Name_A, "") : ToolsShare.Nvl(row1.Acc_Name_E, ""));
+            arg.Add("VchrDateFrom", ToolsShare.Nvl(row1.From_Date, ""));
+            arg.Add("VchrDateTo", ToolsShare.Nvl(row1.To_Date, ""));
 
             if (OpenScreenFromMainProject != null)
             {
