@@ -382,14 +382,21 @@ namespace RENVAREX.Silverlight.Acc
 		{
 			try
 			{
+				var vElement = sender as FrameworkElement;
+				HAccVouchers vRow = vElement != null ? vElement.DataContext as HAccVouchers : null;
+				if (vRow == null)
+				{
+					return;
+				}
+
 				FloatingWindow1 f = new FloatingWindow1();
 
 				VouchersEntity s = new VouchersEntity
 				{
 					Voucher_Types = 1,
 					Voucher_Expense = "",
-					Vchr_Id = ToolsShare.Nvl((dg2.SelectedItem as HAccVouchers).Vchr_Id, 0m),
-					H_Id = ToolsShare.Nvl((dg2.SelectedItem as HAccVouchers).H_Vchr_Id, 0m),
+					Vchr_Id = ToolsShare.Nvl(vRow.Vchr_Id, 0m),
+					H_Id = ToolsShare.Nvl(vRow.H_Vchr_Id, 0m),
 				};
 
 				pgVouchers pg = new pgVouchers();
