@@ -692,9 +692,13 @@ namespace RENVAREX.Silverlight.Acc
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The row removed is the selected one, and the total is not recomputed until
-                    // the next add.
+                    // The row removed is the selected one, and the total is rebuilt from the
+                    // remaining lines.
                     _ObsVouchersD_Cheques.RemoveAt(dg1.SelectedIndex);
+                    if (ToolsShare.Nvl(_VchrTypeId, 0) == 158)
+                        txtTotal.Text = _ObsVouchersD_Cheques.Sum(c => ToolsShare.Nvl(c.Vchrd_Debit, 0d)).ToString(CommonValues.DigitFormat);
+                    else if (ToolsShare.Nvl(_VchrTypeId, 0) == 157)
+                        txtTotal.Text = _ObsVouchersD_Cheques.Sum(c => ToolsShare.Nvl(c.Vchrd_Credit, 0d)).ToString(CommonValues.DigitFormat);
                 }
             };
             messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
@@ -795,8 +799,8 @@ namespace RENVAREX.Silverlight.Acc
             }
             
             // When the main account is not distributed, the main account row carrying the whole
-            // total is appended to the grid collection for the duration of the save, and _SaveFlag
-            // stops it being appended twice if Save is pressed again before the reply arrives.
+            // total is appended to the grid collection while the details are built, and _SaveFlag
+            // marks it to be taken out again below.
             if (_SaveFlag && RENVAREXCommonDic.SpecialSetting["InDebitCreditNoteAccountDistributedAmongGrid"] == 0)
             {
                 _SaveFlag = false;
@@ -815,7 +819,9 @@ namespace RENVAREX.Silverlight.Acc
                     Cost_Center_Id = ToolsShare.Nvl(item.Cost_Center_Id, decimal.Zero),
                     Vchrd_Id = decimal.Zero,
                     Vchrd_Debit = ToolsShare.Nvl(item.Vchrd_Debit, 0d),
+                    Vchrd_F_Debit = ToolsShare.Nvl(item.Vchrd_F_Debit, 0d),
                     Vchrd_Credit = ToolsShare.Nvl(item.Vchrd_Credit, 0d),
+                    Vchrd_F_Credit = ToolsShare.Nvl(item.Vchrd_F_Credit, 0d),
                     Vchrd_Note = ToolsShare.Nvl(item.Vchrd_Note, ""),
                 };
                 serial++;
@@ -847,11 +853,12 @@ namespace RENVAREX.Silverlight.Acc
                 }
             }
 
-            // This check runs after _SaveFlag was set to false above, so it holds only when the
-            // row was not appended during this call.
-            if (_SaveFlag && RENVAREXCommonDic.SpecialSetting["InDebitCreditNoteAccountDistributedAmongGrid"] == 0)
+            // The main account row appended above is taken out again once the details are built,
+            // and the guard is cleared.
+            if (!_SaveFlag && RENVAREXCommonDic.SpecialSetting["InDebitCreditNoteAccountDistributedAmongGrid"] == 0)
             {
                 _ObsVouchersD_Cheques.Remove(objVouchersD_Cheques);
+                _SaveFlag = true;
             }
             RENVAREX.Silverlight.AccVouchersService.svcVouchersClient C = RenvarexWcfFactory.Create<RENVAREX.Silverlight.AccVouchersService.svcVouchersClient>();
             C.SaveNotificationCompleted += new EventHandler<RENVAREX.Silverlight.AccVouchersService.SaveNotificationCompletedEventArgs>(SaveNotification_Completed);
