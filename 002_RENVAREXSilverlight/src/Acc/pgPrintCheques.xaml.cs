@@ -89,7 +89,7 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             List<ListOfCombo> lstCombos = e.Result.ToList();
 
