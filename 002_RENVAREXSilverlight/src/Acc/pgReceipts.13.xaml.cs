@@ -199,6 +199,7 @@ namespace RENVAREX.Silverlight.Acc
 			//--
 			if (ToolsShare.Nvl(e.Result, 0) > 0)
 			{
+				MybusyIndicator.IsBusy = false;
 				if (ToolsShare.Nvl(e.UserState, "") == "Tab1") { btnAddRowClick(); }
 				else if (ToolsShare.Nvl(e.UserState, "") == "Tab2") { btnAddRow2Click(); }
 			}
