@@ -173,6 +173,7 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private async void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            if (!_EnableBtnFields || _EditProcessFlag != 0) return;
             MessageBoxResult result = await MessageBoxPopUp.ShowAsync(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
             if (result == MessageBoxResult.Yes)
             {
