@@ -340,6 +340,8 @@ namespace RENVAREX.Silverlight.Acc
 			catch(Exception ex                 )
 			{
 				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(ex.Message                 );
+				return;
 			}
 
 			if(e.Result != null && e.Result.Count > 0)
