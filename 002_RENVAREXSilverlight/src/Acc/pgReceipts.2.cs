@@ -183,9 +183,9 @@ namespace RENVAREX.Silverlight.Acc
             // 0, so those bills match in that case.
             if (RENVAREXCommonDic.SpecialSetting["Active_Branch_Sub_Num"] == 1)
             {
-                // Example: with branch 3 selected, the filter becomes "  ISNULL(BRNCH_ID,0) = 3".
-                // This filter has no leading AND, unlike the invoice and class filters below.
-                strFilter += string.Format("  ISNULL(BRNCH_ID,0) = {0}", ToolsShare.Nvl(cmbBrnchId.SelectedValue, 0m));
+                // Example: with branch 3 selected, the filter becomes " AND ISNULL(BRNCH_ID,0) = 3".
+                // This filter has a leading AND, like the invoice and class filters below.
+                strFilter += string.Format(" AND ISNULL(BRNCH_ID,0) = {0}", ToolsShare.Nvl(cmbBrnchId.SelectedValue, 0m));
             }
             #endregion
 
@@ -526,7 +526,7 @@ namespace RENVAREX.Silverlight.Acc
             lstSearchColumnInfo.Add(new SearchColumnInfo()
             {
                 ColNameA = "INV_VCHR_NUM",
-                ColNameE = "BL_NUM",
+                ColNameE = "INV_VCHR_NUM",
                 ColHeaderA = "رقم الفاتورة",
                 ColHeaderE = "Inv no.",
                 ColWidth = 90,
@@ -664,13 +664,18 @@ namespace RENVAREX.Silverlight.Acc
             else
             {
                 // On cancel, the pane's invoice id and number are cleared. The debit boxes are
-                // reset to zero formatted with DigitFormat.
+                // reset to zero formatted with DigitFormat, and for "1C" and "2C" the credit boxes too.
                 if (ToolsShare.Nvl(window.UserState, "") == "1C" || ToolsShare.Nvl(window.UserState, "") == "1D")
                 {
                      _sp1InvId = 0;
                     sp1txtInvVchrNum.Text =  "";
                     sp1txtVchrdDebit.Text = 0.ToString(CommonValues.DigitFormat);
                     sp1txtVchrdFDebit.Text = 0.ToString(CommonValues.DigitFormat);
+                    if (ToolsShare.Nvl(window.UserState, "") == "1C")
+                    {
+                        sp1txtVchrdCredit.Text = 0.ToString(CommonValues.DigitFormat);
+                        sp1txtVchrdFCredit.Text = 0.ToString(CommonValues.DigitFormat);
+                    }
                 }
                 else if (ToolsShare.Nvl(window.UserState, "") == "2C" || ToolsShare.Nvl(window.UserState, "") == "2D")
                 {
@@ -678,6 +683,11 @@ namespace RENVAREX.Silverlight.Acc
                     sp2txtInvVchrNum.Text = "";
                     sp2txtVchrdDebit.Text = 0.ToString(CommonValues.DigitFormat);
                     sp2txtVchrdFDebit.Text = 0.ToString(CommonValues.DigitFormat);
+                    if (ToolsShare.Nvl(window.UserState, "") == "2C")
+                    {
+                        sp2txtVchrdCredit.Text = 0.ToString(CommonValues.DigitFormat);
+                        sp2txtVchrdFCredit.Text = 0.ToString(CommonValues.DigitFormat);
+                    }
                 }
             }
 
