@@ -140,15 +140,17 @@ namespace RENVAREX.Silverlight.Acc
                 sp1btnEmpPercentDonor.Visibility = Visibility.Visible;
                 dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1btnEmpPercentDonor")].Visibility = Visibility.Visible;
 
-                // On panel 2 and dg2 only the family payment and inward/outward links are shown
-                // here. The donor percentage controls on panel 2 and dg2 stay collapsed from the
-                // reset pass.
+                // Panel 2 and dg2 show the same family payment, inward/outward and donor
+                // percentage links as panel 1 and dg1.
                 sp2spAccFamPayments.Visibility = Visibility.Visible;
                 sp2btnAccFamPayments.Visibility = Visibility.Visible;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnAccFamPayments")].Visibility = Visibility.Visible;
                 sp2spInvOutInward.Visibility = Visibility.Visible;
                 sp2btnInvOutInward.Visibility = Visibility.Visible;
                 dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnInvOutInward")].Visibility = Visibility.Visible;
+                sp2spEmpPercentDonor.Visibility = Visibility.Visible;
+                sp2btnEmpPercentDonor.Visibility = Visibility.Visible;
+                dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2btnEmpPercentDonor")].Visibility = Visibility.Visible;
             }
             // The reserved draft voucher number is shown or hidden on every call, not only shown,
             // so its label and box always follow the current setting.
