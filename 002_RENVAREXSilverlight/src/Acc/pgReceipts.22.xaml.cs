@@ -284,8 +284,8 @@ namespace RENVAREX.Silverlight.Acc
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة4", En = "Center4 No" });
 
             dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5Num")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "رقم مركز الكلفة5", En = "Cost center5 No" });
-            dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameA")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
-            dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter4NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
+            dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameA")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
+            dg1.Columns[Tools.GetColIndexFromColName(dg1, "dg1txtCostCenter5NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
 
 
 
@@ -322,8 +322,8 @@ namespace RENVAREX.Silverlight.Acc
             dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة4", En = "Center4 No" });
 
             dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5Num")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "رقم مركز الكلفة5", En = "Cost center5 No" });
-            dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4NameA")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
-            dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter4NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
+            dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5NameA")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
+            dg2.Columns[Tools.GetColIndexFromColName(dg2, "dg2txtCostCenter5NameE")].Header = TransStruct.SelectTrans(new TransStruct() { Ar = "مركز الكلفة5", En = "Center5 No" });
 
 
         }
@@ -581,6 +581,7 @@ namespace RENVAREX.Silverlight.Acc
             ChildWindow.Closed += new EventHandler(pgInv_SubmitClicked);
             // Closing the host window forwards to the child page's Event_Closed.
             newWindow.Closed += new EventHandler(ChildWindow.Event_Closed);
+            newWindow.rootGrid.Children.Add(ChildWindow);
 
             newWindow.Width = 900;
             newWindow.Height = 500;
