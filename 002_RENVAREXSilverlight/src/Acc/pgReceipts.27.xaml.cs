@@ -252,6 +252,7 @@ namespace RENVAREX.Silverlight.Acc
                 MessageBoxPopUp.Show(error);
                 return false;
             }
+            MybusyIndicator.IsBusy = false;
             // Returns true only when the server's count is positive. A null count counts as 0.
             if (ToolsShare.Nvl(result, 0) > 0)
             {
