@@ -29,10 +29,19 @@ namespace RENVAREX.Silverlight.Acc
             this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             this.MybusyIndicator.IsBusy = true;
 
-            var channelutill = HitWcfFactory.CreateChannel<svcReceiptsClient, svcReceipts>();
-            // FromAsync wraps the WCF Begin/End pair in a Task. The code after the await updates
-            // the busy indicator, so the method has to be started on the UI thread.
-            var result = await Task.Factory.FromAsync(channelutill.BeginGetMaxVchrNum, channelutill.EndGetMaxVchrNum, arg, TaskCreationOptions.None);
+            string result;
+            try
+            {
+                var channelutill = HitWcfFactory.CreateChannel<svcReceiptsClient, svcReceipts>();
+                // FromAsync wraps the WCF Begin/End pair in a Task. The code after the await updates
+                // the busy indicator, so the method has to be started on the UI thread.
+                result = await Task.Factory.FromAsync(channelutill.BeginGetMaxVchrNum, channelutill.EndGetMaxVchrNum, arg, TaskCreationOptions.None);
+            }
+            catch
+            {
+                this.MybusyIndicator.IsBusy = false;
+                throw;
+            }
 
             string tempResult = result;
             string error = Tools.IsErrorEntity(tempResult);
@@ -57,8 +66,17 @@ namespace RENVAREX.Silverlight.Acc
             this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             this.MybusyIndicator.IsBusy = true;
 
-            var channelutill = HitWcfFactory.CreateChannel<svcReceiptsClient, svcReceipts>();
-            var result = await Task.Factory.FromAsync(channelutill.BeginGetMaxVchrSubNum, channelutill.EndGetMaxVchrSubNum, arg, TaskCreationOptions.None);
+            string result;
+            try
+            {
+                var channelutill = HitWcfFactory.CreateChannel<svcReceiptsClient, svcReceipts>();
+                result = await Task.Factory.FromAsync(channelutill.BeginGetMaxVchrSubNum, channelutill.EndGetMaxVchrSubNum, arg, TaskCreationOptions.None);
+            }
+            catch
+            {
+                this.MybusyIndicator.IsBusy = false;
+                throw;
+            }
 
             string tempResult = result;
             string error = Tools.IsErrorEntity(tempResult);
