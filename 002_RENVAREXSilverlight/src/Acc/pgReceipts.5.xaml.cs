@@ -46,7 +46,7 @@ namespace RENVAREX.Silverlight.Acc
             // branch below applies the same steps to credit.
             if (_VchrTypeWindowScreen == "Receipt" || _VchrTypeWindowScreen == "ReceiptCase")
             {
-                foreach (var item in xObsVouchersD_Cheques)
+                foreach (var item in xObsVouchersD_Cheques ?? new ObservableCollection<RENVAREX.Entities.OtherEntities.VouchersD_Cheques>())
                 {
                     if (ToolsShare.Nvl(item.Vchrd_Debit, 0d) > 0 && ToolsShare.Nvl(item.Chq_Num, "").Length == 0)
                         isExistCash = 1;
@@ -142,7 +142,7 @@ namespace RENVAREX.Silverlight.Acc
             }
             if (_VchrTypeWindowScreen == "Payment")
             {
-                foreach (var item in xObsVouchersD_Cheques)
+                foreach (var item in xObsVouchersD_Cheques ?? new ObservableCollection<RENVAREX.Entities.OtherEntities.VouchersD_Cheques>())
                 {
                     if (ToolsShare.Nvl(item.Vchrd_Credit, 0d) > 0 && ToolsShare.Nvl(item.Chq_Num, "").Length == 0)
                         isExistCash = 1;
