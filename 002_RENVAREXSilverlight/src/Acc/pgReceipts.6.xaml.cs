@@ -21,7 +21,7 @@ namespace RENVAREX.Silverlight.Acc
             // Snapshot of the entry count. The removal loops below decrement it whenever they
             // remove a line, so it always matches the current size of the copy.
             int count = vVouchersD_Cheques.Count;
-            System.Collections.ObjectModel.ObservableCollection<Entities.OtherEntities.VouchersD_Cheques> _obsTempcheques = null;
+            System.Collections.ObjectModel.ObservableCollection<Entities.OtherEntities.VouchersD_Cheques> _obsTempcheques = new ObservableCollection<Entities.OtherEntities.VouchersD_Cheques>();
 
             if (vVouchersD_Cheques.Count > 0)
             {
