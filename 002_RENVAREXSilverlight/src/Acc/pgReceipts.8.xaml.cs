@@ -81,11 +81,11 @@ namespace RENVAREX.Silverlight.Acc
                             {
                                 // A cash debit on any account other than the two found above makes
                                 // the voucher fail.
-                                if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccIdForContinsPR) { _VchrdDebit = ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
-                                else if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccId2ForContinsPR) { _VchrdDebitCons = ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
+                                if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccIdForContinsPR) { _VchrdDebit += ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
+                                else if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccId2ForContinsPR) { _VchrdDebitCons += ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
                                 else return vReturn;
                             }
-                            if (vVouchersD_Cheques[i].Vchrd_Credit > 0) { _VchrdCredit = ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Credit, 0d); }
+                            if (vVouchersD_Cheques[i].Vchrd_Credit > 0) { _VchrdCredit += ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Credit, 0d); }
                         }
                     }
                 }
@@ -131,10 +131,10 @@ namespace RENVAREX.Silverlight.Acc
                             {
                                 // A cash credit must use the single cash account found above. Any
                                 // other account returns 0.
-                                if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccIdForContinsPR) { _VchrdCredit = ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Credit, 0d); }
+                                if (vVouchersD_Cheques[i].Acc_Id == _OneIndexAccIdForContinsPR) { _VchrdCredit += ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Credit, 0d); }
                                 else return vReturn;
                             }
-                            if (vVouchersD_Cheques[i].Vchrd_Debit > 0) { _VchrdDebit = ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
+                            if (vVouchersD_Cheques[i].Vchrd_Debit > 0) { _VchrdDebit += ToolsShare.Nvl(vVouchersD_Cheques[i].Vchrd_Debit, 0d); }
                         }
                     }
                 }
@@ -314,15 +314,15 @@ namespace RENVAREX.Silverlight.Acc
             // UserState is the value SaveM passed through, always in upper case. It decides the
             // next step: save detail rows for "ADD_ROW" and "ADD_ROW2", or delete queued rows for
             // "DEL_ROW" and "DEL_ROW2".
-            if (e.UserState == "ADD_ROW")
+            if ((e.UserState as string) == "ADD_ROW")
             {
                 SaveD(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m));
             }
-            else if (e.UserState == "ADD_ROW2")
+            else if ((e.UserState as string) == "ADD_ROW2")
             {
                 SaveD2(ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m));
             }
-            else if (e.UserState == "DEL_ROW")
+            else if ((e.UserState as string) == "DEL_ROW")
             {
                 // A zero result skips the delete and only clears the busy state.
                 if (ToolsShare.Nvl(e.Result, 0m) != 0)
@@ -336,7 +336,7 @@ namespace RENVAREX.Silverlight.Acc
                     MybusyIndicator.IsBusy = false;
                 }
             }
-            else if (e.UserState == "DEL_ROW2")
+            else if ((e.UserState as string) == "DEL_ROW2")
             {
                 if (ToolsShare.Nvl(e.Result, 0m) != 0)
                 {
