@@ -335,6 +335,8 @@ namespace RENVAREX.Silverlight.Acc
                 // cheque list.
                 int vRowIndex = ToolsShare.Nvl(sp2txtRowIndex.Text, 0);
                 _VouchersDCheques2One.Vchrd_Serial = ToolsShare.Nvl(_obsVouchersDCheques2[vRowIndex].Vchrd_Serial, 0);
+                _VouchersDCheques2One.Emp_Id_Donors = ToolsShare.Nvl(_obsVouchersDCheques2[vRowIndex].Emp_Id_Donors, 0);
+                _VouchersDCheques2One.Donor_Id = ToolsShare.Nvl(_obsVouchersDCheques2[vRowIndex].Donor_Id, 0);
                 _obsVouchersDCheques2[vRowIndex] = null;
                 _obsVouchersDCheques2[vRowIndex] = _VouchersDCheques2One;
             }
