@@ -383,9 +383,9 @@ namespace RENVAREX.Silverlight.Acc
                   sp1txtRateAmount.Text = ToolsShare.Nvl(_obsVouchersDCheques[_obsVouchersDCheques.Count - 1].Rate_Amount, 1d).ToString();
               
             }
-            // Always resets the rate to 1 after the block above, so the rate copied from the last
-            // cheque line never survives; only its currency carries over.
-            sp1txtRateAmount.Text = 1.ToString();
+            // Resets the rate to 1 only when there is no earlier cheque line to copy it from.
+            else
+                sp1txtRateAmount.Text = 1.ToString();
 
             sp1txtVchrdFDebit.Text = 0.ToString(CommonValues.DigitFormat);
             sp1txtVchrdFCredit.Text = 0.ToString(CommonValues.DigitFormat);
