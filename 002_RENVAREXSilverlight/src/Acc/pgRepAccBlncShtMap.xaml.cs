@@ -249,6 +249,10 @@ namespace RENVAREX.Silverlight.Acc
                 _AccBalanceShtMapValues = e.Result[0];
                 txtBlncValuesEndPeriod.Text= ToolsShare.Nvl(e.Result[0].Blnc_Values_End_Period, 0).ToString(CommonValues.DigitFormat);
             }
+            else
+            {
+                _AccBalanceShtMapValues = null;
+            }
         }
 
         private void ckbToExcel_Unchecked(object sender, RoutedEventArgs e)
