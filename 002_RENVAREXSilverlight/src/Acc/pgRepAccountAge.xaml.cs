@@ -72,10 +72,10 @@ namespace RENVAREX.Silverlight.Acc
             ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> _lstOfCombo;
 
             // Result is checked first; if it is an error entity, the message is shown and loading
-            // stops. If the check itself throws, only the busy indicator is cleared and the code
-            // goes on.
+            // stops. If the check itself throws, the busy indicator is cleared, the error is shown
+            // and loading stops.
             try { String _IsErrorEntity = Tools.IsErrorEntity(e.Result.FirstOrDefault()); if (_IsErrorEntity != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_IsErrorEntity); return; } }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             _lstOfCombo = e.Result;
             _lstSalesManIds = _lstOfCombo.Where(p => p.EntityName == "lstSalesManIds").ToList();
@@ -224,9 +224,9 @@ namespace RENVAREX.Silverlight.Acc
             _urlSB.AppendFormat("{0}={1}&", "MyAreaId", _AreaId.Nvl(""));
             _urlSB.AppendFormat("{0}={1}&", "PrintZeroBalanceAccount", ckbPrintZeroBalanceAccount.IsChecked.NvlBoolToInt(0).Nvl(""));
             // Salesman -1 is the "all" entry selected after the combo loads, so it is sent as an
-            // empty value; any other id is sent as is. This casts SelectedItem directly, so
-            // printing assumes the combo list has loaded and an item is selected.
-            _urlSB.AppendFormat("{0}={1}&", "CmbSalesManId", ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0M) != -1 ? ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0M).Nvl("") : "");
+            // empty value; any other id is sent as is. When no item is selected, an empty value
+            // is sent as well.
+            _urlSB.AppendFormat("{0}={1}&", "CmbSalesManId", cmbSalesManId.SelectedItem != null && ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0M) != -1 ? ((ListOfCombo)cmbSalesManId.SelectedItem).Id.Nvl(0M).Nvl("") : "");
 
             // Each pair is appended with a trailing '&'; this drops the last one so the query
             // string ends on a value.
