@@ -149,6 +149,12 @@ namespace RENVAREX.Silverlight.Acc
         {
             #region Check Valid To Continue
 
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Only the first returned item is checked for an error entity. Any result other than
             // "CONTINUE" is shown to the user, and the combo stays empty.
             string retVal = Tools.IsErrorEntity(e.Result.FirstOrDefault());
