@@ -342,9 +342,10 @@ namespace RENVAREX.Silverlight.Acc
             }
             catch
             {
-                // If reading the result throws, only the indicator is cleared. Execution then
-                // continues into the combo filling below.
+                // If reading the result throws, the indicator is cleared and the combo filling
+                // below is skipped.
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             #endregion
@@ -393,6 +394,11 @@ namespace RENVAREX.Silverlight.Acc
         private List<RENVAREX.Entities.Reference.GenCurrencies> lstCurrencies;
         private void ListEnabledCurrencies_Completed(object sender, ListEnabledCurrenciesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
 
             string IsCompletedWithErr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (IsCompletedWithErr != "CONTINUE")
