@@ -132,11 +132,13 @@ namespace RENVAREX.Silverlight.Acc
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // If checking the result throws, the busy overlay is cleared and the method goes
-                // on to bind whatever e.Result holds.
+                // If checking the result throws, the busy overlay is cleared, the error is shown
+                // and loading stops.
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             List<RENVAREX.Entities.OtherEntities.ListOfCombo> _lstCountry;
@@ -190,7 +192,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 this.MybusyIndicator.IsBusy = false;
                 // Here the exception is rethrown after the overlay is cleared, unlike the combo
-                // handler, which swallows it.
+                // handler, which shows it and stops.
                 throw;
             }
 
@@ -210,6 +212,12 @@ namespace RENVAREX.Silverlight.Acc
         /// </summary>
         private void GetShipmentClient_Completed(object sender, AccService.GetShipmentClientCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             this.txtShipClnId.Text = ToolsShare.Nvl(e.Result.Ship_Cln_Id, "");
             this.txtShipClnNum.Text = ToolsShare.Nvl(e.Result.Ship_Cln_Num, "");
             this.txtShipClnNameA.Text = ToolsShare.Nvl(e.Result.Ship_Cln_Name_A, "");
