@@ -1296,6 +1296,10 @@ namespace RENVAREX.Silverlight.Acc
                 MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.ChooseAccount, Buttons.Ok);
                 return;
             }
+            if (ToolsShare.Nvl(_sp1RowIndex, "").Length == 0)
+            {
+                return;
+            }
 
             AddVchr();
         }
@@ -1623,6 +1627,10 @@ namespace RENVAREX.Silverlight.Acc
             // Sets the to-date to one year after the from-date, less one day. For example, a
             // from-date of 20240301 gives 20250301 minus one day, which is 20250228. The from-date
             // text must parse as yyyyMMdd after Date_To_Char, or ParseExact throws.
+            if (ToolsShare.Nvl(sp1dtpTrkPayFromDate.Text, "").Trim().Length == 0)
+            {
+                return;
+            }
             System.DateTime startDate = System.DateTime.ParseExact(ToolsShare.Date_To_Char(sp1dtpTrkPayFromDate.Text), "yyyyMMdd", CultureInfo.InvariantCulture);
             startDate = startDate.AddYears(1);
             startDate = startDate.AddDays(-1);
