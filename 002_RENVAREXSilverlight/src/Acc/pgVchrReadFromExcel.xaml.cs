@@ -168,6 +168,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             _LstCombo = e.Result;
             List<ListOfCombo> lstAccReturnsId = _LstCombo.Where(p => p.EntityName == "lstAccReturnsId").ToList();
