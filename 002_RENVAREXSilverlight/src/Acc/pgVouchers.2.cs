@@ -382,9 +382,8 @@ namespace RENVAREX.Silverlight.Acc
                 if (_StartInput == 1)
                 {
                     _StartInput = 0;
-                    // Captures the row before any lookup runs. dg1_KeyUp later reads
-                    // _CurrentRowIndex rather than SelectedIndex, so it points to the last row
-                    // whose edit ended.
+                    // Captures the row before any lookup runs, so _CurrentRowIndex points to
+                    // the last row whose edit ended.
                     _CurrentRowIndex = dg1.SelectedIndex;
                     if ((String)dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty) == "dg1txtAccNum")
                     {
@@ -527,11 +526,9 @@ namespace RENVAREX.Silverlight.Acc
 
                     if ((String)dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty) == "dg1txtAccNum")
                     {
-                        // Uses _CurrentRowIndex, which is set only in dg1_CellEditEnded. Before
-                        // any edit has ended it holds whatever its initial value was, not the
-                        // selected row.
-                        _AccNum = _obsVouchersDCheques[_CurrentRowIndex].Acc_Num;
-                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_A : _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_E;
+                        // Uses the selected row, as the text-input handler does.
+                        _AccNum = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Num;
+                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A : _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E;
                         // Incremented rather than set, unlike in the edit-ended handler, so each
                         // deleting keystroke raises the count.
                         _StartRowEdit = _StartRowEdit + 1;
@@ -540,16 +537,16 @@ namespace RENVAREX.Silverlight.Acc
                     }
                     if ((String)dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty) == "dg1txtAccNameA")
                     {
-                        _AccNum = _obsVouchersDCheques[_CurrentRowIndex].Acc_Num;
-                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_A : _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_E;
+                        _AccNum = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Num;
+                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A : _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E;
                         _StartRowEdit = _StartRowEdit + 1;
                         _StartInput = 1;
                         return;
                     }
                     if ((String)dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty) == "dg1txtAccNameE")
                     {
-                        _AccNum = _obsVouchersDCheques[_CurrentRowIndex].Acc_Num;
-                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_A : _obsVouchersDCheques[_CurrentRowIndex].Acc_Name_E;
+                        _AccNum = _obsVouchersDCheques[dg1.SelectedIndex].Acc_Num;
+                        _AccName = _Lng == RENVAREXLaneguage.Arabic ? _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_A : _obsVouchersDCheques[dg1.SelectedIndex].Acc_Name_E;
                         _StartRowEdit = _StartRowEdit + 1;
                         _StartInput = 1;
                         return;
