@@ -276,7 +276,7 @@ namespace RENVAREX.Silverlight.Acc
                     _VouchersDChequesOne.Vchrd_Serial = 0;
                     // txtDspInsertIndex is 1-based. An entry of 3 reads the row at position 2. The
                     // new line takes that row's serial.
-                    if (txtDspInsertIndex.Text.Length > 0)
+                    if (txtDspInsertIndex.Text.Length > 0 && ToolsShare.Nvl(txtDspInsertIndex.Text, 0) >= 1 && ToolsShare.Nvl(txtDspInsertIndex.Text, 0) <= _obsVouchersDCheques.Count)
                     {
                         ave _aveOne = new ave();
                         var _OneVouchersDCheques = _obsVouchersDCheques[ToolsShare.Nvl(txtDspInsertIndex.Text, 0) - 1];
@@ -288,11 +288,11 @@ namespace RENVAREX.Silverlight.Acc
                         // same spot.
                         _VouchersDChequesOne.New_Inserted_Position = (ToolsShare.Nvl(txtDspInsertIndex.Text, 0) - 1);
 
-                        // Every row with a higher serial moves up by one to make room. For
-                        // example, if the chosen row has serial 5, rows 6 and 7 become 7 and 8.
-                        // The row holding serial 5 itself is not changed. Rows are visited from
+                        // Every row with the same or a higher serial moves up by one to make room.
+                        // For example, if the chosen row has serial 5, rows 6 and 7 become 7 and 8.
+                        // The row holding serial 5 itself becomes 6. Rows are visited from
                         // the highest serial down.
-                        foreach (var _VouchersDChequesObjae in _obsVouchersDCheques.Where(xWhere => (ToolsShare.Nvl(xWhere.Vchrd_Serial, 0) > _aveOne.xVchrdSerial)).OrderByDescending(_x => _x.Vchrd_Serial))
+                        foreach (var _VouchersDChequesObjae in _obsVouchersDCheques.Where(xWhere => (ToolsShare.Nvl(xWhere.Vchrd_Serial, 0) >= _aveOne.xVchrdSerial)).OrderByDescending(_x => _x.Vchrd_Serial))
                         {
                             _VouchersDChequesObjae.Vchrd_Serial = _VouchersDChequesObjae.Vchrd_Serial + 1;
                         }
@@ -334,7 +334,7 @@ namespace RENVAREX.Silverlight.Acc
                 _OneVchrD.Vchrd_Serial = _VouchersDChequesOne.Vchrd_Serial;
                 // The insert position is passed on only when an insert index was entered.
                 // Otherwise the line's New_Inserted_Position is left as created.
-                if (txtDspInsertIndex.Text.Length > 0)
+                if (txtDspInsertIndex.Text.Length > 0 && ToolsShare.Nvl(txtDspInsertIndex.Text, 0) >= 1 && ToolsShare.Nvl(txtDspInsertIndex.Text, 0) <= _obsVouchersDCheques.Count)
                 {
                     _OneVchrD.New_Inserted_Position = _VouchersDChequesOne.New_Inserted_Position;
                 }
