@@ -296,7 +296,8 @@ namespace RENVAREX.Silverlight.Acc
                 // Checks whether the first returned entity carries a server error. Any result
                 // other than "CONTINUE" is shown to the user, and the busy state is reset
                 // completely instead of being decremented.
-                string errorResult = Tools.IsErrorEntity<GenAccMainRefAccounts>(e.Result.FirstOrDefault());
+                string errorResult = e.Error != null ? e.Error.Message
+                    : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<GenAccMainRefAccounts>(e.Result.FirstOrDefault()));
                 if (errorResult != "CONTINUE")
                 {
                     _MybusyIndicatorCount = 0;
