@@ -62,6 +62,7 @@ namespace RENVAREX.Silverlight.Acc
             this._EnableBtnFields = _vchrEntity.EnableBtnFields.Nvl(false);
             this._VchrTypeWindowScreen = _vchrEntity.Voucher_Types.Nvl(0);
             this._VoucherExpense = _vchrEntity.Voucher_Expense.Nvl("");
+            this._VchrIdEpenses = 0;
             // Voucher_Expense holds one of two formats. "id#number" names an invoice, for example
             // "125#INV-9" gives _InvIdExpenses 125 and _InvNumExpenses "INV-9". A value with no
             // '#' is taken as a voucher id.
@@ -76,8 +77,8 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else
                 {
-                    // In this branch only the invoice fields are reset. _VchrIdEpenses is set only
-                    // here and is left unchanged on the other two paths.
+                    // In this branch only the invoice fields are reset. _VchrIdEpenses is cleared
+                    // before the check and is given a value only here.
                     this._VchrIdEpenses = this._VoucherExpense.Nvl(0m);
                     this._InvIdExpenses = 0;
                     this._InvNumExpenses = "";
