@@ -212,6 +212,13 @@ namespace RENVAREX.Silverlight.Acc
 
         private void FillComboes_Completed(object sender, AccVouchersPrintService.FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             // Only the first returned entity is checked for an error marker. Any text other than
             // "CONTINUE" is shown to the user and the combos stay unfilled.
             string rslt = Tools.IsErrorEntity(e.Result.FirstOrDefault());
