@@ -27,7 +27,17 @@ namespace RENVAREX.Silverlight.Acc
 
             //---------------------------------------
             svcInvoices ws = HitWcfFactory.CreateChannel<svcInvoicesClient, svcInvoices>();
-            decimal retDecimal = await Task.Factory.FromAsync<int, decimal>(ws.BeginGetMaxDraftNum, ws.EndGetMaxDraftNum, year, TaskCreationOptions.None);
+            decimal retDecimal;
+            try
+            {
+                retDecimal = await Task.Factory.FromAsync<int, decimal>(ws.BeginGetMaxDraftNum, ws.EndGetMaxDraftNum, year, TaskCreationOptions.None);
+            }
+            catch (CommunicationException ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return 0;
+            }
             //---------------------------------------
             var err = Tools.IsErrorEntity(retDecimal);
             // "CONTINUE" means the returned value is not an error; any other text is shown to the
