@@ -31,6 +31,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // A null or empty result leaves _Balance and the account label unchanged.
             if (e.Result != null && e.Result.Count > 0)
