@@ -155,14 +155,16 @@ namespace RENVAREX.Silverlight.Ast
         void GetAstItemsWDet_Completed(object sender, AstService.GetAstItemsWDetCompletedEventArgs e)
         {
             ObservableCollection<Dictionary<string, string>> ResultList = e.Result;
+            var previousListVouchersD = _ListVouchersD;
             _ListVouchersD = new ObservableCollection<VouchersD_Cheques>();
             foreach (Dictionary<string, string> item in ResultList)
             {
-                // One asset with neither account set stops the whole build. _ListVouchersD has
-                // already been replaced by this point, so the grid and the totals keep what they
-                // showed before.
+                // One asset with neither account set stops the whole build. _ListVouchersD is
+                // put back to the earlier list, so the grid, the totals and the save keep what
+                // they showed before.
                 if (ToolsShare.Nvl(item["ACC_ID1"], 0m) == 0 && ToolsShare.Nvl(item["ACC_ID2"], 0m) == 0)
                 {
+                    _ListVouchersD = previousListVouchersD;
                     MessageBoxPopUp.Show("يوجد حسابات غير معرفة");
                     return;
                 }
