@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.ServiceModel;
 using System.Windows;
 using System.Windows.Browser;
@@ -168,7 +169,7 @@ namespace RENVAREX.Silverlight.Ast
             svcAst.GetListAstItemsVCompleted += new EventHandler<AstService.GetListAstItemsVCompletedEventArgs>(GetListAstItemsV_Completed);
             // The date goes to the service as yyyyMMdd text, so 5 March 2024 is sent as
             // "20240305"; the second argument is always sent empty.
-            svcAst.GetListAstItemsVAsync(dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), "");
+            svcAst.GetListAstItemsVAsync(dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture), "");
             // The busy indicator is turned on right after the async call;
             // GetListAstItemsV_Completed turns it off in its finally block, even when reading the
             // result throws.
@@ -207,7 +208,7 @@ namespace RENVAREX.Silverlight.Ast
             parameterString.AppendFormat("{0}={1}&", "RepScreen", "AstItemsReport");
             // Param Search Peroids
 
-            parameterString.AppendFormat("{0}={1}&", "DateFrom", dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd"));
+            parameterString.AppendFormat("{0}={1}&", "DateFrom", dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
             // DateTo is always sent empty, so the report takes only a start date.
             parameterString.AppendFormat("{0}={1}&", "DateTo", "");
 
