@@ -355,6 +355,7 @@ namespace RENVAREX.Silverlight.Ast
             txtDepName.Text = "";
 
             txtSecId.Text = "";
+            txtSecName.Text = "";
             cmbBranchId.SelectedIndex = 0;
 
             dtpEmpWorkDate.Text = "";
