@@ -42,7 +42,7 @@ namespace RENVAREX.Silverlight.Ast
         {
             InitializeComponent();
             // Defaults the start date to January 1 of the current year; the execute and print
-            // paths read SelectedDate.Value, so clearing the picker makes them throw.
+            // paths do nothing while the picker is cleared.
             dtpDateFrom.SelectedDate = new DateTime(DateTime.Today.Year, 01, 01);
             new TextChangeFlag(txtEmpNum, _TextChangedFlag);
             new TextChangeFlag(txtEmpName, _TextChangedFlag);
@@ -179,6 +179,8 @@ namespace RENVAREX.Silverlight.Ast
 
         private void btnExecute_Click(object sender, RoutedEventArgs e)
         {
+            if (!dtpDateFrom.SelectedDate.HasValue)
+                return;
             var wsRef = RenvarexWcfFactory.Create<svcAstClient>();
             // Both timeouts are raised to 20 minutes because a long tracking list can take a while
             // to build and return.
@@ -210,6 +212,8 @@ namespace RENVAREX.Silverlight.Ast
         /// </summary>
         private void PrintReport1(int mode)
         {
+            if (!dtpDateFrom.SelectedDate.HasValue)
+                return;
             HtmlDocument doc = HtmlPage.Document;
             HtmlElement body = doc.Body;
 
