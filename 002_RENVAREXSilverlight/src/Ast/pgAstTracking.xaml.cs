@@ -393,7 +393,7 @@ namespace RENVAREX.Silverlight.Ast
 
             AstTr.Ast_Itm_D_Date_From = dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd");
             AstTr.Ast_Itm_D_Date_To = dtpDateTo.SelectedDate.Value.ToString("yyyyMMdd");
-            if(rbOrderBy1.IsEnabled)
+            if((bool)rbOrderBy1.IsChecked)
             {
                 AstTr.Emp_Num = ToolsShare.Nvl(txtEmpNum0.Text, "");
                 AstTr.Emp_Name_A = ToolsShare.Nvl(txtEmpName0.Text, "");
@@ -799,6 +799,7 @@ namespace RENVAREX.Silverlight.Ast
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
             MybusyIndicator.IsBusy = true;
+            if (_List_AstTracking == null) _List_AstTracking = new ObservableCollection<AstTracking_O>();
             // In the single employee-and-place mode, every row gets the header employee and the
             // header place at save time. This overrides whatever each row held before.
             if((bool)rbOrderBy1.IsChecked)
@@ -825,9 +826,8 @@ namespace RENVAREX.Silverlight.Ast
             Client.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 20, 0);
             Client.Save_AstTrackingCompleted += new EventHandler<Save_AstTrackingCompletedEventArgs>(Save_AstTracking_Completed);
             // _Status is passed while it still reads NEW or EDIT, so the service can tell an
-            // insert from an update. It is reset to VIEW only after the call has been issued.
+            // insert from an update. It is reset to VIEW only after the service replies OK.
             Client.Save_AstTrackingAsync(AstList, _List_AstTracking_Dell, _Status);
-            _Status = "VIEW";
         }
 
         private void Save_AstTracking_Completed(object sender, Save_AstTrackingCompletedEventArgs e)
@@ -842,6 +842,8 @@ namespace RENVAREX.Silverlight.Ast
                 {
                     Set_Buttons_Enabled("VIEW");
                     Set_Fields_Enabled(false);
+                    _Status = "VIEW";
+                    _List_AstTracking_Dell = null;
                 }
             }
             catch (Exception) { throw; }
@@ -859,6 +861,7 @@ namespace RENVAREX.Silverlight.Ast
             // Cancel reloads the last document, which discards all rows edited locally.
             LoadData("LAST", 0, "");
             _Status = "VIEW";
+            _List_AstTracking_Dell = null;
         }
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
