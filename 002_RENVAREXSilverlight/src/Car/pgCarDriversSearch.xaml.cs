@@ -172,6 +172,7 @@ namespace RENVAREX.Silverlight.Car
         // -----------------------------------------------------------------------------
         private void DeleteCarDrivers_Completed(object sender, RENVAREX.Silverlight.CarCarInvService.DeleteCarDriversCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             var error_Mas = Tools.IsErrorEntity(e.Result);
             if (error_Mas != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(error_Mas); return; }
 
