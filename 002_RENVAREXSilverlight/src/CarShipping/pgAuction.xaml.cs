@@ -152,12 +152,17 @@ namespace RENVAREX.Silverlight.CarShipping
                 }
 
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
+            }
 
 
 
-            // This point is also reached after an exception in the error check above, so the
-            // number is still filled in.
+            // This point is reached only when the error check above passed, so the number is
+            // filled in.
             if (e.Result != "")
             {
                 txtCarShipActnNum.Text = (ToolsShare.Nvl(e.Result, 0) + 1).ToString();
