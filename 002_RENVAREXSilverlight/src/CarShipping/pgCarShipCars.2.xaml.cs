@@ -44,8 +44,8 @@ namespace RENVAREX.Silverlight.CarShipping
             oCShCarsd.Car_Ship_Card_Id = ToolsShare.Nvl(_sp1CarShipCardId, (decimal)0);
             oCShCarsd.Show_In_Cont_Flag = ToolsShare.NvlBoolToInt(sp1ckbShowInContFlag.IsChecked, 0);
             oCShCarsd.Cur_Id = ToolsShare.Nvl(sp1cmbCurName.SelectedValue, (decimal)0);
-            oCShCarsd.Cur_Name_A = ToolsShare.Nvl(((ListOfCombo)(sp1cmbCurName.SelectedItem)).NameA, "");
-            oCShCarsd.Cur_Name_E = ToolsShare.Nvl(((ListOfCombo)(sp1cmbCurName.SelectedItem)).NameE, "");
+            oCShCarsd.Cur_Name_A = sp1cmbCurName.SelectedItem == null ? "" : ToolsShare.Nvl(((ListOfCombo)(sp1cmbCurName.SelectedItem)).NameA, "");
+            oCShCarsd.Cur_Name_E = sp1cmbCurName.SelectedItem == null ? "" : ToolsShare.Nvl(((ListOfCombo)(sp1cmbCurName.SelectedItem)).NameE, "");
             oCShCarsd.Rate_Amount = ToolsShare.Nvl(sp1txtRateAmount.Text, (double)0);
             oCShCarsd.Car_Ship_Card_Price = ToolsShare.Nvl(sp1txtCarShipCardPrice.Text, (double)0);
             oCShCarsd.Car_Ship_Card_F_Price = ToolsShare.Nvl(sp1txtCarShipCardFPrice.Text, (double)0);
@@ -159,6 +159,7 @@ namespace RENVAREX.Silverlight.CarShipping
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
