@@ -33,8 +33,9 @@ namespace RENVAREX.Silverlight.CarShipping
         {
             try
             {
-                // A null Result makes FirstOrDefault throw here. The catch only clears the busy
-                // indicator, and execution then falls through to the null check below. Any first
+                // A null Result makes FirstOrDefault throw here. The catch clears the busy
+                // indicator; a failed call shows its error and returns, otherwise execution
+                // falls through to the null check below. Any first
                 // element that Tools.IsErrorEntity does not map to "CONTINUE" is treated as a
                 // server error: its text is shown and nothing is printed.
                 if (Tools.IsErrorEntity(e.Result.FirstOrDefault()) != "CONTINUE")
@@ -47,6 +48,11 @@ namespace RENVAREX.Silverlight.CarShipping
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             if (e.Result != null)
             {
