@@ -188,7 +188,7 @@ namespace RENVAREX.Silverlight.CarShipping
             }
             catch
             {
-                MybusyIndicator.IsBusy = false;
+                MybusyIndicator.IsBusy = false; return;
             }
             var svcCarShippingClient = HitWcfFactory.Create<svcCarShippingClient>();
             svcCarShippingClient.GetCShCarsFromCarShipCarIdCompleted += new EventHandler<GetCShCarsFromCarShipCarIdCompletedEventArgs>(GetCShCarsFromCarShipCarId_Completed);
@@ -218,7 +218,7 @@ namespace RENVAREX.Silverlight.CarShipping
         /// </summary>
         void GetCShCarsFromCarShipCarId_Completed(object sender, GetCShCarsFromCarShipCarIdCompletedEventArgs e)
         {
-            string msgError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string msgError = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (msgError != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -288,6 +288,7 @@ namespace RENVAREX.Silverlight.CarShipping
                 // A record with no country shows the first entry of the list.
                 cmbCountryId.SelectedIndex = 0;
             }
+            _FirstFlag = 1;
             txtCarShipContExpPrtAmount.Text = ToolsShare.Nvl(cShCars.Car_Ship_Cont_Exp_Prt_Amount, 0d).ToString(CommonValues.DigitFormat);
             txtCarShipCarExpenseTotal.Text = ToolsShare.Nvl(cShCars.Car_Ship_Car_Expense_Total, 0d).ToString(CommonValues.DigitFormat);
             //-----
