@@ -156,13 +156,13 @@ namespace RENVAREX.Silverlight.CarShipping
             {
                 // IsErrorEntity returns "CONTINUE" for a normal result, and anything else is shown
                 // as a message. If the check itself throws, the busy indicator is cleared and
-                // handling continues with e.Result.
+                // the error is shown without reading e.Result.
                 string Str_Test = Tools.IsErrorEntity(e.Result);
                 if (Str_Test != "CONTINUE")
                 { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Str_Test); return; }
             }
-            catch
-            { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             // Each missing key resets its field to zero or empty, so values from a previously
             // loaded car never stay on screen.
@@ -282,8 +282,8 @@ namespace RENVAREX.Silverlight.CarShipping
                 if (Str_Test != "CONTINUE")
                 { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Str_Test); return; }
             }
-            catch
-            { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             MybusyIndicator.IsBusy = false;
             // A count above zero means another record already uses this lot or chassis number. The
@@ -473,8 +473,8 @@ namespace RENVAREX.Silverlight.CarShipping
                 if (Str_Test != "CONTINUE")
                 { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Str_Test); return; }
             }
-            catch
-            { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             // Stays -1 for the side panel, which CalculateWithRate ignores for "_sp" types. For
             // grid rows it takes the selected row when the reply arrives, not the row that asked.
