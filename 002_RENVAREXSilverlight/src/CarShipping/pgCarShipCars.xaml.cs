@@ -231,8 +231,7 @@ namespace RENVAREX.Silverlight.CarShipping
             try
             {                
                 // A first item that is not "CONTINUE" carries an error message and stops the load.
-                // Any exception here only clears the busy indicator, and execution goes on to the
-                // filtering below.
+                // Any exception here clears the busy indicator, shows the error and stops the load.
                 if (Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault()) != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -240,7 +239,7 @@ namespace RENVAREX.Silverlight.CarShipping
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
 
             // All lookup lists come back in one result, told apart only by EntityName.
@@ -250,12 +249,14 @@ namespace RENVAREX.Silverlight.CarShipping
             // An empty country or currency list stops the load before any combo is bound.
             if (lstCountryId.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 System.Windows.MessageBox.Show(RENVAREXMessages.MustDirect);
                 return;
             }
 
             if (lstCurrencies.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 System.Windows.MessageBox.Show(RENVAREXMessages.MustDirect);
                 return;
             }
@@ -363,6 +364,13 @@ namespace RENVAREX.Silverlight.CarShipping
         /// </summary>
         private void GetHistoryCShCar_Completed(object sender, GetHistoryCShCarCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string sResult = Tools.IsErrorEntity<CShCars>(e.Result);
             // The same "CONTINUE" check is used on a single entity instead of a list.
             if (sResult != "CONTINUE")
