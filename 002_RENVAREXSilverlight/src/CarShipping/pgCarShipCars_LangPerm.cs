@@ -375,7 +375,6 @@ namespace RENVAREX.Silverlight.CarShipping
                         // Every queued entry names the entity and the key column, so the save step
                         // can build the delete from these three fields alone.
                         _obsDeletedEntitiesInfo.Add(uDeleteInfo);
-                        _obsDeletedEntitiesInfo.Add(uDeleteInfo);
                     }
                     // The row is removed from the local collection right away, while the server
                     // delete waits in _obsDeletedEntitiesInfo and runs with the save, so a failed
