@@ -115,11 +115,12 @@ namespace RENVAREX.Silverlight.CarShipping
 					return;
 				}
 			}
-			catch { MybusyIndicator.IsBusy = false; }
+			catch { MybusyIndicator.IsBusy = false; return; }
 			List<RENVAREX.Entities.OtherEntities.ListOfCombo> lstCountryId = e.Result.Where(p => p.EntityName == "lstCountryId").ToList();
 			// With no countries the screen stops here, and the combos stay unfilled.
 			if (lstCountryId.Count == 0)
 			{
+				MybusyIndicator.IsBusy = false;
 				MessageBox.Show(RENVAREXMessages.MustDirect);
 				return;
 			}
