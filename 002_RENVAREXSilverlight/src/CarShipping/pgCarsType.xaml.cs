@@ -116,6 +116,12 @@ namespace RENVAREX.Silverlight.CarShipping
 		}
 		private void GetCarsType_Completed(object sender, GetCarsTypeCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			string mgs = Tools.IsErrorEntity<RENVAREX.Entities.CarShipping.CarShipCarsType>(e.Result);
 			if (mgs != "CONTINUE")
 			{
@@ -177,6 +183,12 @@ namespace RENVAREX.Silverlight.CarShipping
 		}
 		private void SaveCarsType_Completed(object sender, SaveCarsTypeCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			string mgs = Tools.IsErrorEntity(e.Result);
 			if (mgs != "CONTINUE")
 			{
