@@ -158,6 +158,13 @@ namespace RENVAREX.Silverlight.CarShipping
         private void DeleteCarsType_Completed(object sender, RENVAREX.Silverlight.CarShippingService.DeleteCarsTypeCompletedEventArgs e)
         {
 
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                _SrchBsic.Binding();
+                return;
+            }
             // "CONTINUE" means success; any other text is the error to show, and the grid is left
             // unchanged.
             string EMessage = Tools.IsErrorEntity(e.Result);
@@ -176,7 +183,7 @@ namespace RENVAREX.Silverlight.CarShipping
             RowDic selectedRow = (RowDic)dg1.SelectedItem;
             // Only rows with a positive ID open the editor; a missing ID reads as zero and the
             // click does nothing.
-            if (ToolsShare.Nvl(selectedRow["CAR_SHIP_CAR_TYPE_ID"], decimal.Zero) > decimal.Zero)
+            if (selectedRow != null && ToolsShare.Nvl(selectedRow["CAR_SHIP_CAR_TYPE_ID"], decimal.Zero) > decimal.Zero)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
