@@ -273,6 +273,12 @@ namespace RENVAREX.Silverlight.CarShipping
 
         private void AddCShContExpdPartion_Completed(object sender, AddCShContExpdPartionCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // The service signals errors through the first returned entity, so this check runs
             // before the null check below and assumes Result itself is not null.
             string strResult = Tools.IsErrorEntity<CShContExpdPartion>(e.Result.FirstOrDefault());
