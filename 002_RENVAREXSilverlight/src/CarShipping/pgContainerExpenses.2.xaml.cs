@@ -371,7 +371,7 @@ namespace RENVAREX.Silverlight.CarShipping
         void GetCShContainerExpFromCarShipContExpId_Completed(object sender,
             RENVAREX.Silverlight.CarShippingService.GetCShContainerExpFromCarShipContExpIdCompletedEventArgs e)
         {
-            var IsErrorEntity = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            var IsErrorEntity = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (IsErrorEntity != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -462,7 +462,7 @@ namespace RENVAREX.Silverlight.CarShipping
             RENVAREX.Silverlight.CarShippingService.NavigationContainerCompletedEventArgs e)
         {
             // A failure inside the error check is caught and only turns off the busy indicator.
-            // The code then falls through to the loading steps below.
+            // The code then stops without running the loading steps below.
             try
             {
                     var IsErrorEntity = Tools.IsErrorEntity(e.Result);
@@ -477,6 +477,7 @@ namespace RENVAREX.Silverlight.CarShipping
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             var client = HitWcfFactory.Create<Proxy.svcCarShippingClient>();
