@@ -176,8 +176,8 @@ namespace RENVAREX.Silverlight.CarShipping
             try
             {
                 // FirstOrDefault on an empty or null result can throw, or can hand back a default
-                // value. The catch only clears the busy indicator, so execution falls through to
-                // the null check below.
+                // value. The catch clears the busy indicator and, unless the call itself failed,
+                // execution falls through to the null check below.
                 string LanguageMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (LanguageMessage != "CONTINUE")
                 {
@@ -189,6 +189,11 @@ namespace RENVAREX.Silverlight.CarShipping
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
