@@ -549,9 +549,15 @@ namespace RENVAREX.Silverlight.CarShipping
         
         private void GetCShContExpdPartionFromCarShipContExpId_Completed(object sender, GetCShContExpdPartionFromCarShipContExpIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Only the first returned item is inspected for an error marker. Any answer but
             // "CONTINUE" is shown to the user and the current list is kept.
-            string tResult = Tools.IsErrorEntity<CShContExpdPartion>(e.Result.FirstOrDefault());
+            string tResult = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<CShContExpdPartion>(e.Result.FirstOrDefault());
             if (tResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
