@@ -71,9 +71,15 @@ namespace RENVAREX.Silverlight.CarShipping
 
         private void GetCShContainerExpdFromCountryId_Completed(object sender, RENVAREX.Silverlight.CarShippingService.GetCShContainerExpdFromCountryIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // FirstOrDefault gives null on an empty list, so the error check runs before the Count
-            // test below; a null e.Result would throw here before that test is reached.
-            string errorMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            // test below; a null e.Result is passed on as null in the same way.
+            string errorMsg = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (errorMsg != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -442,8 +448,8 @@ namespace RENVAREX.Silverlight.CarShipping
         }
 
         /// <summary>
-        /// The row index is read from dg1 even when the window was opened from dg2, so the dg2
-        /// branch writes to the row whose index matches dg1's selection.
+        /// The row index is read from dg1, or from dg2 when the window was opened from dg2, so
+        /// each branch writes to the row selected in its own grid.
         /// </summary>
         private void frmSearchCurrencies_Closed(object sender, EventArgs e)
         {
@@ -451,6 +457,7 @@ namespace RENVAREX.Silverlight.CarShipping
             int RowIndex;
 
             RowIndex = dg1.SelectedIndex;
+            string RateDate = RowIndex >= 0 ? ToolsShare.Date_To_Char(_CShContainerExpOne.ObsCShContainerExpd[RowIndex].Car_Ship_Cont_Expd_Date) : ToolsShare.Date_To_Char(dtpCarShipContExpDate.Text);
             if (frmSearchCurrencies.DialogResult == true)
             {
                 if (ToolsShare.Nvl(frmSearchCurrencies.UserState, "").ToUpper() == "from_f_sp".ToUpper())
@@ -464,6 +471,8 @@ namespace RENVAREX.Silverlight.CarShipping
                 }
                 else if (ToolsShare.Nvl(frmSearchCurrencies.UserState, "").ToUpper() == "from_f_dg2".ToUpper())
                 {
+                    RowIndex = dg2.SelectedIndex;
+                    RateDate = ToolsShare.Date_To_Char(_CShContainerExpOne.ObsCShContExpdPartion[RowIndex].Car_Ship_Card_Date);
                     _CShContainerExpOne.ObsCShContExpdPartion[RowIndex].Cur_Id = ToolsShare.Nvl(frmSearchCurrencies.ReValueDic["Num"], 0);
                     _CShContainerExpOne.ObsCShContExpdPartion[RowIndex].Cur_Name_A = ToolsShare.Nvl(frmSearchCurrencies.ReValueDic["NameA"], "");
                 }
@@ -475,14 +484,20 @@ namespace RENVAREX.Silverlight.CarShipping
                 MybusyIndicator.IsBusy = true;
                 var client = HitWcfFactory.Create<RENVAREX.Silverlight.RefRatesService.svcRatesClient>();
                 client.GetRatesCompleted += GetRates_Completed;
-                // The rate date always comes from the dg1 row at RowIndex. When nothing is
-                // selected, RowIndex is -1 and this indexer throws.
-                client.GetRatesAsync(ToolsShare.Nvl(frmSearchCurrencies.ReValueDic["Num"], 0), ToolsShare.Date_To_Char(_CShContainerExpOne.ObsCShContainerExpd[RowIndex].Car_Ship_Cont_Expd_Date), frmSearchCurrencies.UserState);
+                // The rate date comes from the selected grid row, or from the header date when no
+                // dg1 row is selected.
+                client.GetRatesAsync(ToolsShare.Nvl(frmSearchCurrencies.ReValueDic["Num"], 0), RateDate, frmSearchCurrencies.UserState);
             }
         }
 
         private void GetRates_Completed(object sender, RENVAREX.Silverlight.RefRatesService.GetRatesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             try
             {
                 // If the error check throws, the busy indicator is cleared and processing goes on
