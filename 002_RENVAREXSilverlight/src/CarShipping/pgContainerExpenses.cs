@@ -500,9 +500,11 @@ namespace RENVAREX.Silverlight.CarShipping
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             // The next number is the current maximum plus one. For example, a maximum of "41"
             // gives 42. An empty result means there are no records yet, so numbering starts at 1.
