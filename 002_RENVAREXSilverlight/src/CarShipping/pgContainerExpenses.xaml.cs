@@ -221,9 +221,11 @@ namespace RENVAREX.Silverlight.CarShipping
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             ObservableCollection<ListOfCombo> ObsListOfCombo = e.Result;
 
