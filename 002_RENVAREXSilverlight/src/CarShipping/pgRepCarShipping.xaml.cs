@@ -237,6 +237,10 @@ namespace RENVAREX.Silverlight.CarShipping {
         }
 
         private void SearchTable_Completed(object sender, SearchTableCompletedEventArgs e) {
+            if (e.Error != null) {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             if ((e.UserState as object[])[0] as string == "Binding") {
                 if (_SrchBsic.toolsSearch.FlagFirstTime) {
                     //dg1ckbCarCompletExpensFlag
@@ -284,8 +288,10 @@ namespace RENVAREX.Silverlight.CarShipping {
                     MessageBoxPopUp.Show(strErrorMsg);
                     return;
                 }
-            } catch {
+            } catch (Exception ex) {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
 
@@ -546,8 +552,13 @@ namespace RENVAREX.Silverlight.CarShipping {
                     MessageBoxPopUp.Show(strErrorMsg);
                     return;
                 }
-            } catch {
+            } catch (Exception ex) {
                 MybusyIndicator.IsBusy = false;
+                dg1.SelectedItem = null;
+                MessageBoxPopUp.Show(ex.Message);
+                _SrchBsic.toolsSearch.asyncVirtualC.Clear();
+                _SrchBsic.toolsSearch.asyncVirtualC.LoadCount();
+                return;
             }
 
             dg1.SelectedItem = null;
