@@ -41,9 +41,8 @@ namespace RENVAREX.Silverlight
         /// </summary>
         public static RENVAREXLaneguage Lng
         {
-            // RENVAREXMessagesNew copies this value once when its static fields are initialised,
-            // so setting Lng after that class is first touched does not change the language of its
-            // messages.
+            // RENVAREXMessagesNew reads this value each time one of its messages is read, so
+            // setting Lng changes the language of its messages from then on.
             get { return CommonValues._Lng; }
             set { CommonValues._Lng = value; }
         }
@@ -289,7 +288,7 @@ namespace RENVAREX.Silverlight
         }
     }
     /// <summary>
-    /// Localised message texts. Each property switches on a language captured once, so only Arabic
+    /// Localised message texts. Each property switches on the current language, so only Arabic
     /// and English are supported; any other value returns the fixed fallback text instead of
     /// throwing.
     /// </summary>
@@ -298,9 +297,9 @@ namespace RENVAREX.Silverlight
         /// <summary>
         /// The Lng selectes
         /// </summary>
-        static RENVAREXLaneguage _Lng = CommonValues.Lng;
+        static RENVAREXLaneguage _Lng { get { return CommonValues.Lng; } }
         /// <summary>
-        /// Returned by every property below when the captured language is neither Arabic nor
+        /// Returned by every property below when the current language is neither Arabic nor
         /// English, so screens show this fixed English notice rather than an empty string.
         /// </summary>
         static string _TheLngSelectedNotUsed = "The Lng Selected Not Used In(Arabic,English)";
