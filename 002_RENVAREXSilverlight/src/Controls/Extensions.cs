@@ -321,7 +321,7 @@ namespace RENVAREX.Silverlight.Controls
 
             // Requires a letter or digit at both ends of the local part and at both ends of each
             // domain label, and a final label of 2 to 9 letters.
-            Regex regex = new Regex(@"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$");
+            Regex regex = new Regex(@"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$");
 
             // Regex.IsMatch throws on a null input.
             if (!regex.IsMatch(inputEmail))
