@@ -104,11 +104,12 @@ namespace RENVAREX.Silverlight.Controls
 
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Completion is only shown when a listener is attached, and it is shown even after a
-            // cancel or an error.
+            // Completion is only shown when a listener is attached, and only after an upload that
+            // was neither cancelled nor failed.
             if (AsyncCompleted != null)
             {
-                IsComplete = true;
+                if (!e.Cancelled && e.Error == null)
+                    IsComplete = true;
                 AsyncCompleted(this, e);
             }
         }
@@ -158,8 +159,8 @@ namespace RENVAREX.Silverlight.Controls
                     else
                     {
                         errormessage = e1.Error.Message.ToString();
-                        // An upload error flags the result as cancelled, yet the loop still goes
-                        // on to the next chunk.
+                        // An upload error flags the result as cancelled, and the worker stops once
+                        // the request has returned.
                         e.Cancel = true;
                     }
 
@@ -170,6 +171,8 @@ namespace RENVAREX.Silverlight.Controls
                 // The create request must complete before any chunk is appended, or chunks could
                 // reach the server ahead of it.
                 resetEvent.WaitOne();
+                if (errormessage != "")
+                    throw new WebException(errormessage);
 
                 while (bytesRead > 0)
                 {
@@ -180,8 +183,10 @@ namespace RENVAREX.Silverlight.Controls
                     }
                    
                     proxy.Headers["Content-Type"] = "application/x-www-form-urlencoded";
-                    proxy.UploadStringAsync(_Ur, "POST", "FileName=" + fileName + "&FileStream=" + Convert.ToBase64String(myBuffer, 0, bytesRead));
+                    proxy.UploadStringAsync(_Ur, "POST", "FileName=" + fileName + "&FileStream=" + Convert.ToBase64String(myBuffer, 0, bytesRead).Replace("+", "%2B").Replace("/", "%2F").Replace("=", "%3D"));
                     resetEvent.WaitOne();
+                    if (errormessage != "")
+                        throw new WebException(errormessage);
 
 
                     // Percent of bytes sent: 114688 of 200000 gives 57.
@@ -208,7 +213,8 @@ namespace RENVAREX.Silverlight.Controls
 
         public void Dispose()
         {
-            _FS.Dispose();
+            if (_FS != null)
+                _FS.Dispose();
         }
     }
 }
