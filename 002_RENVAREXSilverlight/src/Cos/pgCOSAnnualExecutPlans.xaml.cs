@@ -61,6 +61,7 @@ namespace RENVAREX.Silverlight.Cos
  
                 if (cmbBranchId != null) cmbBranchId.SelectedIndex = 0;
                 if (cmbAnnualPlanNameA != null) cmbAnnualPlanNameA.SelectedIndex = 0;
+                LoadDG1();
               
             }
             catch (Exception)
