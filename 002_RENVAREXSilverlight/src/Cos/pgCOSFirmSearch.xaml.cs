@@ -125,17 +125,18 @@ namespace RENVAREX.Silverlight.Cos
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            CosFirms pressedRow = ((FrameworkElement)sender).DataContext as CosFirms;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
                         
-            // The handler is attached after Show and reads the row selected when the dialog
-            // closes, which may differ from the row whose button was pressed.
+            // The handler is attached after Show and uses the row whose button was pressed,
+            // taken before the dialog opened.
             xMsg.Closed += async (s, ee) =>
             {
                 if (xMsg.DialogResult == true)
                 {
                     CosFirms currentRow = new CosFirms();
-                    currentRow = (CosFirms)dg1.SelectedItem;
+                    currentRow = pressedRow;
                     svcCos svcCosService = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     bool resService =await Task.Factory.FromAsync(svcCosService.BeginDeleteCosFirms, svcCosService.EndDeleteCosFirms, currentRow, TaskCreationOptions.None);
                     
