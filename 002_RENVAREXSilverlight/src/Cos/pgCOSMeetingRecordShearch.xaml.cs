@@ -128,6 +128,7 @@ namespace RENVAREX.Silverlight.Cos
 
             p.FloatingWinHst = FloatingWinHst;
             p.FloatingWindowHosted = floatingWin1;
+            floatingWin1.Closed += pgCOSMeetingRecords_Closed;
             FloatingWinHst.Add(floatingWin1);
             string winTitle = "Window ";
             floatingWin1.Title = winTitle;
@@ -249,11 +250,8 @@ namespace RENVAREX.Silverlight.Cos
 
         private void cmbMeetingRecordYear_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (_TextChangedFlag.Value)
-            {
-                LoadDG1();
-                _TextChangedFlag.Value = false;
-            }
+            LoadDG1();
+            _TextChangedFlag.Value = false;
         }
     }
 
