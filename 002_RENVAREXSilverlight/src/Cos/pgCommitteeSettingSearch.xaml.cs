@@ -246,14 +246,14 @@ namespace RENVAREX.Silverlight.Cos
         {
             var OpenMBoxQuestion = new MessageBoxPopUp();
             OpenMBoxQuestion.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
-            // The delete runs only when the dialog closes with OK. It acts on the grid's current
-            // selection.
+            // The delete runs only when the dialog closes with OK. It acts on the row whose
+            // button was clicked.
             OpenMBoxQuestion.Closed += async (s, ee) =>
             {
                 if (OpenMBoxQuestion.DialogResult == true)
                 {
                     var D = new CosCommitteeSettings_O();
-                    D = (CosCommitteeSettings_O)dg1.SelectedItem;
+                    D = (CosCommitteeSettings_O)((FrameworkElement)sender).DataContext;
                     var svcC = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     var xR = await Task.Factory.FromAsync<CosCommitteeSettings_O, bool>(svcC.BeginDeleteCosCommitteeSettings, svcC.EndDeleteCosCommitteeSettings, D, TaskCreationOptions.None);
                     // The list is reloaded only when the service reports success.
