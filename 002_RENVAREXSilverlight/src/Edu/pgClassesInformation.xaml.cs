@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             #region ErrorEntity Combobox
             try { string vRrrorKey = Tools.IsErrorEntity(e.Result.FirstOrDefault()); if (vRrrorKey != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vRrrorKey); return; } }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
             #endregion
 
             _LstCombo = e.Result;
