@@ -417,8 +417,7 @@ namespace RENVAREX.Silverlight.Edu
                 _ComIdClassState = ToolsShare.Nvl(_OneClasses_Courses_Locations_Teachers_Commons.Com_Id_Class_State, 0M);
                 // Only state 2000 keeps the fields editable. Any other loaded state locks them,
                 // and _EnableBtnFields then blocks row deletes in the grid.
-                if (_ComIdClassState != 2000M)
-                    EnableFild(false);
+                EnableFild(_ComIdClassState == 2000M);
 
                 // The UserState is "LOAD" or "LOAD#<direction>". Only index 0 decides whether the
                 // lessons/accounts chain runs after this record.
@@ -731,9 +730,12 @@ namespace RENVAREX.Silverlight.Edu
             _ComIdClassState = ToolsShare.Nvl(vClasses_Courses_Locations_Teachers.Com_Id_Class_State, 0M);
             // The state, level and main-course selections are written while _FirstTime is 0, so
             // their change handlers return at once.
+            int firstTime = _FirstTime;
+            _FirstTime = 0;
             cmbComIdClassState.SelectedValue = ToolsShare.Nvl(_ComIdClassState, 0M);
             cmbCrsLevel1.SelectedValue = ToolsShare.Nvl(vClasses_Courses_Locations_Teachers.Crs_Id_L1, 0M);
             cmbCrsLevel2.SelectedValue = ToolsShare.Nvl(vClasses_Courses_Locations_Teachers.Crs_Id_L2, 0M);
+            _FirstTime = firstTime;
             dg1.ItemsSource = _ObsLessons_Commons;
 
 
@@ -1353,6 +1355,7 @@ namespace RENVAREX.Silverlight.Edu
                 // On choosing a teacher, existing teacher-account rows are queued for deletion
                 // before the confirmation appears. The list is then cleared and reloaded for the
                 // new teacher.
+                int deletedCount = _ObsDeletedEntitiesInfo.Count;
                 foreach (EduClassesAccTchr item in _ObsEduClassesAccTchr)
                 {
                     if (ToolsShare.Nvl(item.Cls_Acc_Tchr_Id, false))
@@ -1378,7 +1381,11 @@ namespace RENVAREX.Silverlight.Edu
                                 ToolsShare.Nvl(_OneClasses_Courses_Locations_Teachers_Commons.Tchr_Id, 0M), ToolsShare.Nvl(_OneClasses_Courses_Locations_Teachers_Commons.Cls_Id, 0M));
                         }
                         else
+                        {
+                            while (_ObsDeletedEntitiesInfo.Count > deletedCount)
+                                _ObsDeletedEntitiesInfo.RemoveAt(deletedCount);
                             MybusyIndicator.IsBusy = false;
+                        }
                     });
                     messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.ChangTchr, Buttons.YesNoCancel);
                 }
