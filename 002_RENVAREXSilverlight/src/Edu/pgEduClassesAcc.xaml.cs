@@ -150,8 +150,8 @@ namespace RENVAREX.Silverlight.Edu
             try
             {
                 // The first result entity carries the server's error text. Any value other than
-                // "CONTINUE" aborts the load. If the result is null, the catch only clears the
-                // busy flag, and the later e.Result.Count still throws.
+                // "CONTINUE" aborts the load. If the result cannot be read, the catch clears the
+                // busy flag and ends the load as well.
                 string _StrMessage = Tools.IsErrorEntity<CrsAcc_Accounts>(e.Result.FirstOrDefault());
                 if (_StrMessage != "CONTINUE")
                 {
@@ -165,6 +165,7 @@ namespace RENVAREX.Silverlight.Edu
             {
 
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             if (e.Result.Count > 0)
             {
@@ -514,6 +515,7 @@ namespace RENVAREX.Silverlight.Edu
        
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
             MessageBoxPopUp _messageBox = new MessageBoxPopUp();
             _messageBox.Closed += new EventHandler(messageBox_Closed);
             if (_Lng == RENVAREXLaneguage.Arabic)
@@ -527,8 +529,8 @@ namespace RENVAREX.Silverlight.Edu
         }
 
         /// <summary>
-        /// Deletion acts on dg1.SelectedIndex at the time the confirmation closes, not on the row
-        /// whose X button was pressed. Only a Yes answer (DialogResult true) deletes.
+        /// Deletion acts on dg1.SelectedIndex at the time the confirmation closes; the row whose X
+        /// button was pressed is selected before it opens. Only a Yes answer (DialogResult true) deletes.
         /// </summary>
         void messageBox_Closed(object sender, EventArgs e)
         {
@@ -563,6 +565,8 @@ namespace RENVAREX.Silverlight.Edu
                     _ObsClsAcc_Accounts.RemoveAt(dg1.SelectedIndex);
                 }
 
+                btlAddRow.Text = RENVAREXMessages.btnAddRow;
+                ClearField();
                 MybusyIndicator.IsBusy = false;
             }
         }
