@@ -192,9 +192,9 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
-            // Result is still read here if the error check threw; an empty result leaves an empty
+            // Result is read here only if the error check succeeded; an empty result leaves an empty
             // collection that stays bound to the grid.
             if (e.Result.Count > 0)
             {
@@ -226,7 +226,7 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             if (e.Result.Count > 0)
             {
