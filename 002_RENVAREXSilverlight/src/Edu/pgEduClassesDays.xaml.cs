@@ -106,8 +106,9 @@ namespace RENVAREX.Silverlight.Edu
             //*** if there is no record --> e.Result will be invalid cast exception
             try
             {
-                // FirstOrDefault on the result can throw when there is no record. The catch only
-                // clears the busy state and then falls through to the count check.
+                // FirstOrDefault on the result can throw when there is no record. The catch
+                // clears the busy state; a failed call shows its error and stops, anything else
+                // falls through to the count check.
                 string strError = Tools.IsErrorEntity(Enumerable.FirstOrDefault(e.Result));
                 if (strError != "CONTINUE")
                 {
@@ -119,6 +120,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             #endregion "Check Error"
 
@@ -156,6 +158,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             #endregion "Check Error"
 
@@ -264,9 +267,11 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
                 return;
             }
             #endregion "Check Error"
+            if (e.Result.Nvl(0) != -999) _SaveFlag = 0;
             MybusyIndicator.IsBusy = false;
         }
 
@@ -361,6 +366,7 @@ namespace RENVAREX.Silverlight.Edu
                 _ChangFlag = 1;
                 return;
             }
+            if (sp1dtpClsDaysDate.SelectedDate == null) return;
             MybusyIndicator.IsBusy = true;
             svcEduClassesClient clientClesDay = RenvarexWcfFactory.Create<svcEduClassesClient>();
             clientClesDay.GetDayFromDateCompleted += new EventHandler<GetDayFromDateCompletedEventArgs>(GetDayFromDate_Completed);
@@ -412,6 +418,12 @@ namespace RENVAREX.Silverlight.Edu
             if (validationSummary.HasDisplayedErrors) return;
 
             DateTime dtSelectedDate, dtClsDaysTimeFrom;
+            if (sp1dtpClsDaysDate.SelectedDate == null || sp1tmpClsDaysTimeFrom.Value == null)
+            {
+                MessageBoxPopUp msgFill = new MessageBoxPopUp();
+                msgFill.Show(RENVAREXMessages.Alert, RENVAREXMessages.ThisFieldMustBeFill, Buttons.Ok);
+                return;
+            }
             dtSelectedDate = sp1dtpClsDaysDate.SelectedDate.Value;
             dtClsDaysTimeFrom = sp1tmpClsDaysTimeFrom.Value.Value;
 
@@ -529,6 +541,7 @@ namespace RENVAREX.Silverlight.Edu
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             DateTime dtClsDaysTimeFrom;
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
 
             // _ObsClsDaysDate is loaded only after the days list, in GetClsDaysId_Completed, and
             // the grid is bound there too. So any row that can be clicked has been checked against
@@ -569,7 +582,8 @@ namespace RENVAREX.Silverlight.Edu
         {
             ClearSp1();
             // This discards all unsaved rows by binding the grid to a new empty list. _SaveFlag is
-            // not cleared here.
+            // cleared too.
+            _SaveFlag = 0;
             _ObsEduClassesDays = new ObservableCollection<EduClassesDays>();
             dg1.ItemsSource = _ObsEduClassesDays;
         }
