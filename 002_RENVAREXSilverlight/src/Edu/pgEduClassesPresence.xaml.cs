@@ -230,9 +230,10 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
                 return;
             }
             // Reloading the students also replaces the Temp snapshot, so the next save compares
@@ -415,8 +416,8 @@ namespace RENVAREX.Silverlight.Edu
         {
             try
             {
-                // FirstOrDefault throws when Result is null; the catch only clears the busy
-                // indicator and then falls through to the empty-result branch.
+                // FirstOrDefault throws when Result is null; the catch clears the busy indicator,
+                // stops on a failed call and otherwise falls through to the empty-result branch.
                 string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (result != "CONTINUE")
                 {
@@ -428,6 +429,10 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    return;
+                }
             }
             if (e.Result == null || e.Result.Count == 0)
             {
