@@ -161,6 +161,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -279,6 +280,39 @@ namespace RENVAREX.Silverlight.Edu
         {
             if (_FirstTime == 0)
                 return;
+            if (_cmbCrsLevel1Flag == 1)
+            {
+                _cmbCrsLevel1Flag = 0;
+
+                List<ListOfCombo> _cmbCrslevel2Where = new List<ListOfCombo>();
+                foreach (ListOfCombo _cmbL2 in this._LstCrsLevel2)
+                {
+                    if (cmbCrsLevel1.SelectedValue.Nvl(0) == decimal.MinusOne)
+                    {
+                        _cmbCrslevel2Where.Add(_cmbL2);
+                        continue;
+                    }
+                    else
+                    {
+                        if (_cmbL2.Other["Crs_Main_Id"].Nvl(0) == cmbCrsLevel1.SelectedValue.Nvl(0))
+                        {
+                            _cmbCrslevel2Where.Add(_cmbL2);
+                            continue;
+
+                        }
+                        else if (_cmbL2.Id == decimal.MinusOne)
+                        {
+                            _cmbCrslevel2Where.Add(_cmbL2);
+                            continue;
+                        }
+
+                    }
+                }
+                cmbCrsLevel2.ItemsSource = _cmbCrslevel2Where;
+                cmbCrsLevel2.SelectedValuePath = "Id";
+                cmbCrsLevel2.DisplayMemberPath = "NameA";
+                cmbCrsLevel2.SelectedValue = decimal.MinusOne;
+            }
             string strWhere = "";
             if (cmbComIdClassState.SelectedValue.Nvl(0) > 0)
             {
@@ -293,42 +327,6 @@ namespace RENVAREX.Silverlight.Edu
             if (cmbCrsLevel1.SelectedValue.Nvl(0) > 0)
             {
                 strWhere = strWhere + " AND CRS_ORDERKEY like'" + ((ListOfCombo)cmbCrsLevel1.SelectedItem).Other["Crs_Orderkey"].Nvl("").Replace("'", "''") + "%'";
-
-
-                if (_cmbCrsLevel1Flag == 1)
-                {
-                    _cmbCrsLevel1Flag = 0;
-
-                    List<ListOfCombo> _cmbCrslevel2Where = new List<ListOfCombo>();
-                    foreach (ListOfCombo _cmbL2 in this._LstCrsLevel2)
-                    {
-                        if (cmbCrsLevel1.SelectedValue.Nvl(0) == decimal.MinusOne)
-                        {
-                            _cmbCrslevel2Where.Add(_cmbL2);
-                            continue;
-                        }
-                        else
-                        {
-                            if (_cmbL2.Other["Crs_Main_Id"].Nvl(0) == cmbCrsLevel1.SelectedValue.Nvl(0))
-                            {
-                                _cmbCrslevel2Where.Add(_cmbL2);
-                                continue;
-
-                            }
-                            else if (_cmbL2.Id == decimal.MinusOne)
-                            {
-                                _cmbCrslevel2Where.Add(_cmbL2);
-                                continue;
-                            }
-
-                        }
-                    }
-                    cmbCrsLevel2.ItemsSource = _cmbCrslevel2Where;
-                    cmbCrsLevel2.SelectedValuePath = "Id";
-                    cmbCrsLevel2.DisplayMemberPath = "NameA";
-                    cmbCrsLevel2.SelectedValue = decimal.MinusOne;
-                }
-
             }
             _SrchBsic.SearchWhereOtherCondition = strWhere.Nvl("");
             _SrchBsic.Binding();
