@@ -176,7 +176,7 @@ namespace RENVAREX.Silverlight.Edu
             {
                 // Anything other than "CONTINUE" is shown as the message and loading stops. If
                 // e.Result throws, for example on a failed call, the busy indicator is cleared and
-                // the code continues.
+                // loading stops.
                 string message = Tools.IsErrorEntity<EduClsPaymentDays>(e.Result.FirstOrDefault());
                 if (message != "CONTINUE")
                 {
@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             // A non-empty result replaces the collection object itself, which is why ItemsSource
             // is set again below.
@@ -220,7 +220,7 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             if (e.Result.Count > 0)
             {  _ObsClsPaymentDays = e.Result; }
@@ -362,6 +362,12 @@ namespace RENVAREX.Silverlight.Edu
 
                 // The item is removed by dg1.SelectedIndex, so the row whose delete button was
                 // pressed has to be the selected row.
+                if (_sp1RowIndex.Length > 0)
+                {
+                    int editIdx = ToolsShare.Nvl(_sp1RowIndex, 0);
+                    if (editIdx == dg1.SelectedIndex) { btlAddRow.Text = RENVAREXMessages.btnAddRow; ClearField(); }
+                    else if (editIdx > dg1.SelectedIndex) _sp1RowIndex = (editIdx - 1).ToString();
+                }
                 _ObsClsPaymentDays.RemoveAt(dg1.SelectedIndex);
                 
                 MybusyIndicator.IsBusy = false;
