@@ -205,8 +205,8 @@ namespace RENVAREX.Silverlight.Edu
             try
             {
                 // A first element that marks an error stops the chain and shows the message. An
-                // exception here, such as a null result, only hides the busy indicator and
-                // processing continues.
+                // exception here, such as a null result, hides the busy indicator and also stops
+                // the chain.
                 string isErr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (isErr != "CONTINUE")
                 {
@@ -218,6 +218,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // Fee choices are the combo rows tagged "lstExtraFeesId". With none, the fee combo
@@ -798,6 +799,12 @@ namespace RENVAREX.Silverlight.Edu
                 seo.GetCourses_ExtraFeesFromCrsIdAsync(ToolsShare.Nvl(_CrsId, decimal.Zero));
                 _CrsMainIdFirstEditValue = 0;
             }
+            else
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(RENVAREXMessages.SaveError);
+                return;
+            }
             if (subCoursesCountFlag == 0)
             {
                 EnableBtnFields(false);
@@ -997,8 +1004,8 @@ namespace RENVAREX.Silverlight.Edu
         }
 
         /// <summary>
-        /// An empty reply leaves a blank course and stops the flow, and the busy indicator is left
-        /// as is.
+        /// An empty reply leaves a blank course and stops the flow. For a reload request the busy
+        /// indicator is turned off.
         /// </summary>
         private void GetRowOfCourses_Completed(object sender, GetRowOfCoursesCompletedEventArgs e)
         {
@@ -1009,6 +1016,8 @@ namespace RENVAREX.Silverlight.Edu
             else
             {
                 _EduCourses = new EduCourses();
+                if (ToolsShare.Nvl(e.UserState, "") == "treeView1_SelectedItemChanged")
+                    MybusyIndicator.IsBusy = false;
                 return;
             }
             if (e.UserState.ToString() == "treeView1_SelectedItemChanged")
@@ -1964,6 +1973,7 @@ namespace RENVAREX.Silverlight.Edu
             RENVAREX.Silverlight.Controls.ChildWindow1 BasicChildWind = new RENVAREX.Silverlight.Controls.ChildWindow1();
             pgEduCourses childPage = new pgEduCourses(_CrsMainIdScreen);
             childPage.EditSubCoursesOrEditLevelFlag = 1;
+            childPage.FloatingWinHst = FloatingWinHst;
             BasicChildWind.rootGrid.Children.Add(childPage);
             BasicChildWind.Width = 990;
             BasicChildWind.Height = 550;
