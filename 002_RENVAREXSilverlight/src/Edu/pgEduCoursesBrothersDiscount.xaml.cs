@@ -59,7 +59,7 @@ namespace RENVAREX.Silverlight.Edu
             // of them has been typed into.
             new TextChangeFlag(sp1txtCrsNameA, _TextChangedFlag);
             
-            new TextChangeFlag(sp1txtBrthrDisTotal, _TextChangedFlag);
+            new TextChangeFlag(txtCrsNameA, _TextChangedFlag);
             _sp1RowIndex = "";
             _CrsId = 0;
             _BrthrDisId = 0;
@@ -96,7 +96,7 @@ namespace RENVAREX.Silverlight.Edu
                 string errMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (errMsg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(errMsg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             _LstCombo = e.Result;
             List<ListOfCombo> lst;
@@ -509,7 +509,7 @@ namespace RENVAREX.Silverlight.Edu
                 string errMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (errMsg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(errMsg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             // A non-empty result replaces the collection instance. An empty one clears the
             // existing collection so the grid shows no rows.
