@@ -92,6 +92,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // An empty result means no fee type exists yet, so numbering starts at 1; otherwise
@@ -112,11 +113,18 @@ namespace RENVAREX.Silverlight.Edu
         }
 
         /// <summary>
-        /// Reads only the first returned row; an empty result would throw here and leave the busy
-        /// indicator on.
+        /// Reads only the first returned row; an empty or failed result clears the busy indicator
+        /// and loads nothing.
         /// </summary>
         private void GetEduExtraFeesFromExtraFeesId_Completed(object sender, RENVAREX.Silverlight.EduExtraFeesService.GetEduExtraFeesFromExtraFeesIdCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             this.txtExtraFeesId.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Extra_Fees_Id, decimal.Zero), "");
             this.txtExtraFeesNum.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Extra_Fees_Num, 0), "");
             this.txtExtraFeesNameA.Text = ToolsShare.Nvl(e.Result[0].Extra_Fees_Name_A, "");
@@ -249,6 +257,11 @@ namespace RENVAREX.Silverlight.Edu
             // instead of the generic error text.
             decimal _FlagRecordUsed = -2;
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string sMessage = Tools.IsErrorEntity(e.Result);
             if (sMessage != "CONTINUE")
             {
