@@ -155,9 +155,10 @@ namespace RENVAREX.Silverlight.Edu
        
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // Uses the selected row; the Edit button sits inside that row, and the id column is
+            // Uses the row that holds the clicked Edit button, and the id column is
             // read by its database name.
-            Utilities.RowDic _tRowObj = (RowDic)dg1.SelectedItem;
+            Utilities.RowDic _tRowObj = ((FrameworkElement)sender).DataContext as RowDic;
+            if (_tRowObj == null) return;
             decimal vExtraFeesId = ToolsShare.Nvl(_tRowObj["EXTRA_FEES_ID"], decimal.Zero);
 
             // Rows without a positive id are ignored rather than opening an empty dialog.
