@@ -148,6 +148,7 @@ namespace RENVAREX.Silverlight.Edu
                         obsResultInDic.Add(oneResultInDic);
                     }
                 }
+                _ToolsSearch1.svcSearchObj.ToExcelCompleted -= new EventHandler<ToExcelCompletedEventArgs>(ToExcel_Completed);
                 _ToolsSearch1.svcSearchObj.ToExcelCompleted += new EventHandler<ToExcelCompletedEventArgs>(ToExcel_Completed);
                 _ToolsSearch1.svcSearchObj.ToExcelAsync(obsResultInDic);
                 return;
