@@ -98,9 +98,10 @@ namespace RENVAREX.Silverlight.Edu
 
         private void GetEduReceipts_Completed(object sender, EduInstalmentDService.GetEduReceiptsCompletedEventArgs e)
         {
-            // FirstOrDefault runs before the null check below, so a null Result throws here; an
+            // A failed call or a null Result stops here before FirstOrDefault; an
             // empty list passes an empty entity to IsErrorEntity. Any value other than "CONTINUE"
             // is shown as the error text.
+            if (e.Error != null || e.Result == null) { MybusyIndicator.IsBusy = false; if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message); return; }
             string result = Tools.IsErrorEntity<EduReceipts>(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
@@ -108,15 +109,15 @@ namespace RENVAREX.Silverlight.Edu
                 MessageBoxPopUp.Show(result);
                 return;
             }
-            // The grid is bound to the returned collection, replacing the initial empty one that
-            // the double-click handler indexes into.
+            // The grid is bound to the returned collection, replacing the initial empty one.
             if (e.Result != null) { _ObsEduReceipts = e.Result; this.dg2.ItemsSource = _ObsEduReceipts; }
             MybusyIndicator.IsBusy = false;
         }
         private void GetAllEduInstPaymentDetails_Completed(object sender, EduInstalmentDService.GetAllEduInstPaymentDetailsCompletedEventArgs e)
         {
-            // Same order as the receipts handler: a null Result throws here before the later null
-            // check.
+            // Same order as the receipts handler: a failed call or a null Result stops here before
+            // FirstOrDefault.
+            if (e.Error != null || e.Result == null) { MybusyIndicator.IsBusy = false; if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message); return; }
             string result = Tools.IsErrorEntity<EduInstPayment>(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
@@ -136,10 +137,10 @@ namespace RENVAREX.Silverlight.Edu
         #region PrintVoucher
         private void dg1btnVchrDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // The row is looked up by SelectedIndex in the backing collection, so this relies on
-            // the grid showing the collection unsorted and unfiltered; clicking the button
-            // normally selects its row first.
-            PrintVoucher(ToolsShare.Nvl(_ObsEduInstPayment[ToolsShare.Nvl(this.dg1.SelectedIndex, 0)].Vchr_Id, 0));
+            // The row is taken from the button's data context, so sorting and selection of the
+            // grid do not affect which voucher is printed.
+            EduInstPayment row = ((FrameworkElement)sender).DataContext as EduInstPayment;
+            if (row != null) PrintVoucher(ToolsShare.Nvl(row.Vchr_Id, 0));
         }
         private void PrintVoucher(decimal? vVchrID)
         {
@@ -173,12 +174,13 @@ namespace RENVAREX.Silverlight.Edu
             if (SubmitClicked != null) 
             { 
                 Dictionary<string, string> dic = new Dictionary<string, string>();
-                dic.Add("VCHR_ID", ToolsShare.Nvl(_ObsEduReceipts[ToolsShare.Nvl(this.dg2.SelectedIndex, 0)].Vchr_Id, ""));
+                EduReceipts row = this.dg2.SelectedItem as EduReceipts;
+                dic.Add("VCHR_ID", ToolsShare.Nvl(row.Vchr_Id, ""));
                 // The Amount entry is stored under an empty key, so callers read it by that key; a
                 // second empty key would make Add throw.
-                dic.Add("", ToolsShare.Nvl(_ObsEduReceipts[ToolsShare.Nvl(this.dg2.SelectedIndex, 0)].Amount, ""));
-                dic.Add("VCHR_NUM", ToolsShare.Nvl(_ObsEduReceipts[ToolsShare.Nvl(this.dg2.SelectedIndex, 0)].Vchr_Num, ""));
-                dic.Add("VCHR_DATE", ToolsShare.Date_To_Char(_ObsEduReceipts[ToolsShare.Nvl(this.dg2.SelectedIndex, 0)].Vchr_Date));
+                dic.Add("", ToolsShare.Nvl(row.Amount, ""));
+                dic.Add("VCHR_NUM", ToolsShare.Nvl(row.Vchr_Num, ""));
+                dic.Add("VCHR_DATE", ToolsShare.Date_To_Char(row.Vchr_Date));
 
                 // The dictionary is passed as the sender rather than in the event args.
                 SubmitClicked(dic, new EventArgs());
