@@ -488,6 +488,7 @@ namespace RENVAREX.Silverlight.Edu
         private void btnCancelRow_Click(object sender, RoutedEventArgs e)
         {
             validationSummary.Errors.Clear();
+            _sp1RowIndex = "";
             ClearSp1();
         }
 
@@ -612,6 +613,11 @@ namespace RENVAREX.Silverlight.Edu
         {
             int NonEmployee = -2;
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
+            if (e.Result <= 0)
+            {
+                _ObsDeletedEntitiesInfo.Clear();
+            }
 
             string Err = Tools.IsErrorEntity(e.Result);
             if (Err != "CONTINUE")
