@@ -207,6 +207,7 @@ namespace RENVAREX.Silverlight.Edu
                     mes1.Show(RENVAREXMessages.Alert, RENVAREXMessages.CantCreatAcc, Buttons.Ok);
                     txtStdNameA1.Focus();
                 }
+                _AccId = e.Result.Nvl(0m);
 
                 svcEduStudentsInformationsClient svc = RenvarexWcfFactory.Create<svcEduStudentsInformationsClient>();
                 svc.GetMaxEduStudentsInformationsCompleted += new EventHandler<GetMaxEduStudentsInformationsCompletedEventArgs>(GetMaxEduStudentsInformations_Completed);
@@ -274,6 +275,21 @@ namespace RENVAREX.Silverlight.Edu
         /// </summary>
         private void GetEduStudentsInformationsFromStdId_Completed(object sender, GetEduStudentsInformationsFromStdIdCompletedEventArgs e)
         {
+            try
+            {
+                string msg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                if (msg != "CONTINUE")
+                {
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(msg);
+                    return;
+                }
+            }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtStdId.Text = e.Result[0].Std_Id.Nvl("");
             txtStdNum.Text = e.Result[0].Std_Num.Nvl("");
             txtStdNameA1.Text = e.Result[0].Std_Name_A1.Nvl("");
@@ -796,6 +812,7 @@ namespace RENVAREX.Silverlight.Edu
             _LstStdBrthrDis_BrthrDis_Com_Crs = e.Result.ToList();
             if (_LstStdBrthrDis_BrthrDis_Com_Crs.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(RENVAREXMessages.MustDirect);
                 return;
             }
