@@ -770,7 +770,7 @@ namespace RENVAREX.Silverlight.Edu
                     dAcc_Distribution.Acc_Id = ToolsShare.Nvl(RegAcc_Acc.Acc_Id, 0m);
                     dAcc_Distribution.Std_Id = ToolsShare.Nvl(RegAcc_Acc.Std_Id, 0m);
                     // Rgstr_Acc_Dis_Percent = (Rgstr_Acc_Dis_Percent *100) / sum of checked Rgstr_Acc_Dis_Percent
-                    dAcc_Distribution.Rgstr_Acc_Dis_Percent = ToolsShare.Nvl(ToolsShare.Nvl(RegAcc_Acc.Rgstr_Acc_Dis_Percent, 0d) * 100 / ToolsShare.Nvl(xPercentSum, 1d), 0d);
+                    dAcc_Distribution.Rgstr_Acc_Dis_Percent = ToolsShare.Nvl(ToolsShare.Nvl(RegAcc_Acc.Rgstr_Acc_Dis_Percent, 0d) * 100 / (xPercentSum != 0 ? xPercentSum : 1d), 0d);
                     mdAcc_Distribution.Add(dAcc_Distribution);
                 }
             }
@@ -896,9 +896,7 @@ namespace RENVAREX.Silverlight.Edu
                     if (dg1.SelectedItem != null)
                     {
                         _ObsStdRegistration_ExtraFees[dg1.SelectedIndex].Is_Checked = !ToolsShare.Nvl(_ObsStdRegistration_ExtraFees[dg1.SelectedIndex].Is_Checked, false);
-                        // The extra-fees total is recomputed on each toggle. The grand total is
-                        // not recomputed here; it is only refreshed by the discount handlers or a
-                        // new discount fetch.
+                        // The extra-fees total and the grand total are recomputed on each toggle.
                         CalculateExtraFeesPrice();
                     }
                 }
@@ -911,9 +909,9 @@ namespace RENVAREX.Silverlight.Edu
         {
             if (!_HavePresence) // Add/Edit Mode
             {
-                // First() throws when the extra-fees list is empty. Setting the selected item and
+                // FirstOrDefault() gives null when the extra-fees list is empty. Setting the selected item and
                 // current column first is what the null check below depends on.
-                dg1.SelectedItem = _ObsStdRegistration_ExtraFees.First();
+                dg1.SelectedItem = _ObsStdRegistration_ExtraFees.FirstOrDefault();
                 dg1.CurrentColumn = dg1.Columns.First();
 
                 if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
@@ -944,7 +942,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             if (!_HavePresence) // Add/Edit Mode
             {
-                dg1.SelectedItem = _ObsStdRegistration_ExtraFees.First();
+                dg1.SelectedItem = _ObsStdRegistration_ExtraFees.FirstOrDefault();
                 dg1.CurrentColumn = dg1.Columns.First();
 
                 if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
@@ -970,7 +968,8 @@ namespace RENVAREX.Silverlight.Edu
 
         /// <summary>
         /// This sums the prices of the checked extra fees into the entity and the text box. For
-        /// example, checked 20 and 10 give 30. With nothing checked the total is 0.
+        /// example, checked 20 and 10 give 30. With nothing checked the total is 0. The grand
+        /// total is then refreshed with the same formula the discount handlers use.
         /// </summary>
         private void CalculateExtraFeesPrice()
         {
@@ -986,6 +985,9 @@ namespace RENVAREX.Silverlight.Edu
 
             _OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Extra_Fees_Total = ToolsShare.Nvl(vTotal, 0d);
             txtStdRgstrExtraFeesTotal.Text = ToolsShare.Nvl(vTotal, 0d).ToString(CommonValues.DigitFormat);
+
+            _OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Total = ToolsShare.Nvl(ToolsShare.Nvl(_OneRegistration_Students_Classes_Courses_Locations.Crs_Price, 0d) + ToolsShare.Nvl(_OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Extra_Fees_Total, 0d) - ToolsShare.Nvl(_OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Dis_Total, 0d), 0d);
+            txtStdRgstrTotal.Text = ToolsShare.Nvl(_OneRegistration_Students_Classes_Courses_Locations.Std_Rgstr_Total, 0d).ToString(CommonValues.DigitFormat);
         }
 
         #endregion
@@ -1133,6 +1135,10 @@ namespace RENVAREX.Silverlight.Edu
                                 _OneRegistration_Students_Classes_Courses_Locations.Std_Id = ToolsShare.Nvl(_StdId, 0m);
                                 GetStdDis();
                             }
+                            else
+                            {
+                                MybusyIndicator.IsBusy = false;
+                            }
                         };
 
                         messageBox.Show(HITMessages.Alert, HITMessages.MorOrLsssThanAge, Buttons.YesNo);
@@ -1145,6 +1151,10 @@ namespace RENVAREX.Silverlight.Edu
                         _OneRegistration_Students_Classes_Courses_Locations.Std_Id = ToolsShare.Nvl(_StdId, 0m);
                         GetStdDis();
                     }
+                }
+                else
+                {
+                    MybusyIndicator.IsBusy = false;
                 }
 
                
@@ -1169,7 +1179,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             if (!_HavePresence) // Add/Edit Mode
             {
-                dg2.SelectedItem = _ObsRegAcc_Acc.First();
+                dg2.SelectedItem = _ObsRegAcc_Acc.FirstOrDefault();
                 dg2.CurrentColumn = dg2.Columns.First();
 
                 if (dg2.SelectedItem != null && dg2.CurrentColumn != null)
@@ -1196,7 +1206,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             if (!_HavePresence) // Add/Edit Mode
             {
-                dg2.SelectedItem = _ObsRegAcc_Acc.First();
+                dg2.SelectedItem = _ObsRegAcc_Acc.FirstOrDefault();
                 dg2.CurrentColumn = dg2.Columns.First();
 
                 if (dg2.SelectedItem != null && dg2.CurrentColumn != null)
