@@ -74,6 +74,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // The server returns the current highest number as text, and the proposal is that
@@ -99,6 +100,26 @@ namespace RENVAREX.Silverlight.Edu
         /// </summary>
         private void GetEduTeachersInformationsFromTchrId_Completed(object sender, GetEduTeachersInformationsFromTchrIdCompletedEventArgs e)
         {
+            try
+            {
+                if (e.Error != null || e.Result == null || !e.Result.Any())
+                {
+                    MybusyIndicator.IsBusy = false;
+                    return;
+                }
+                string ErrorTyp = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                if (ErrorTyp != "CONTINUE")
+                {
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(ErrorTyp);
+                    return;
+                }
+            }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
 
             this.txtTchrId.Text = ToolsShare.Nvl(e.Result[0].Tchr_Id, "");
             this.txtTchrNum.Text = ToolsShare.Nvl(e.Result[0].Tchr_Num, "");
@@ -141,6 +162,7 @@ namespace RENVAREX.Silverlight.Edu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // On an empty result the existing collection is cleared rather than replaced, so a
