@@ -182,6 +182,7 @@ namespace RENVAREX.Silverlight.Edu
         {
             // IsErrorEntity returns "CONTINUE" on success; any other text is shown to the user as
             // the error.
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             string vRes = Tools.IsErrorEntity(e.Result);
             if (vRes != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vRes); return; }
             // On success only the busy indicator is cleared; the chosen students and fields are
