@@ -524,10 +524,15 @@ namespace RENVAREX.Silverlight.Edu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
+            }
 
-            // From here on the page assumes e.Result is usable. The catch above only clears the
-            // busy indicator and does not stop execution.
+            // From here on the page assumes e.Result is usable. The catch above clears the busy
+            // indicator, shows the error and stops.
             _LstCombo = e.Result;
 
             List<ListOfCombo> _LstEduCourses;
