@@ -254,6 +254,7 @@ namespace RENVAREX.Silverlight.Fam
             txtDonorPostZone.Text = ToolsShare.Nvl(vFamDonor.Donor_Post_Zone, "");
             txtDonorPoBox.Text = ToolsShare.Nvl(vFamDonor.Donor_Po_Box, "");
             txtDonorEmail.Text = ToolsShare.Nvl(vFamDonor.Donor_Email, "");
+            _LinkPersonId = ToolsShare.Nvl(vFamDonor.Link_Person_Id, 0.0M);
             txtLinkPersonNum.Text = ToolsShare.Nvl(vFamDonor.Link_Person_Num, "");
             txtLinkPersonName.Text = ToolsShare.Nvl(vFamDonor.Link_Person_Name, "");
             txtLinkPersonPercent.Text = ToolsShare.Nvl(vFamDonor.Link_Person_Percent, "");
@@ -481,6 +482,7 @@ namespace RENVAREX.Silverlight.Fam
             txtAddress.Text = "";
             txtNotes.Text = "";
             cmbProgram.SelectedIndex = -1;
+            _AccId = 0;
             txtAccNum.Text = "";
             txtAccName.Text = "";
         }
