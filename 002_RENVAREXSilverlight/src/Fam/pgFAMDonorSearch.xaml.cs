@@ -294,9 +294,8 @@ namespace RENVAREX.Silverlight.Fam
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
 
-            // Uses the grid's selected row, not the row whose button was clicked. A null
-            // SelectedItem throws here. An id of zero or less opens nothing.
-            decimal? xId = ToolsShare.Nvl((dg1.SelectedItem as FamDonors).Donor_Id, decimal.Zero);
+            // Uses the row whose button was clicked. An id of zero or less opens nothing.
+            decimal? xId = ToolsShare.Nvl(((sender as FrameworkElement).DataContext as FamDonors).Donor_Id, decimal.Zero);
 
             if (ToolsShare.Nvl(xId, 0) > 0)
             {
