@@ -78,11 +78,14 @@ namespace RENVAREX.Silverlight.Fam
 			cmbNationality.SelectedValue = Tools.Nvl(_FamFamilies.Nationality_Id, 0m);
 			cmbHouseMakerId.SelectedValue = Tools.Nvl(_FamFamilies.House_Maker_Id, 0m);
 			txtNationalityDoc.Text = Tools.Nvl(_FamFamilies.Nationality_Doc, "");
-			// The death date box is set only when a date exists; otherwise it keeps its earlier
-			// text.
+			// The death date box shows the member's date, or is emptied when there is none.
 			if (_FamFamilies.Death_Date != null)
 			{
 				dtpDeathDate.Text = Tools.Char_To_Date(_FamFamilies.Death_Date);
+			}
+			else
+			{
+				dtpDeathDate.Text = "";
 			}
 		}
 
@@ -333,7 +336,7 @@ namespace RENVAREX.Silverlight.Fam
 
 		private void btnCancelRow2_Click(object sender, RoutedEventArgs e)
 		{
-			ClearFamFamilyExpenses();
+			ClearFamFamilyIncomes();
 		}
 
 		private void btnAddRow2_Click(object sender, RoutedEventArgs e)
