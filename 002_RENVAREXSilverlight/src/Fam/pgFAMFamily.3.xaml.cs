@@ -43,12 +43,11 @@ namespace RENVAREX.Silverlight.Fam
                         {
                             // Periods are compared as year*100+month, so May 2024 is 202405 and
                             // orders correctly against 202312. The setting counts when it started
-                            // by the chosen month and has no end, or when its end is at or after
-                            // the chosen month. Because && binds tighter than ||, the end test
-                            // alone is enough, without checking the start.
+                            // by the chosen month and either has no end or its end is at or after
+                            // the chosen month. The start test applies in both cases.
                             if ((xItemB.Pay_From_Year * 100 + ToolsShare.Nvl(xItemB.Pay_From_Month, 0)) <= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0)
-                                && ToolsShare.Nvl(xItemB.Pay_To_Year, 0) == 0 && ToolsShare.Nvl(xItemB.Pay_To_Month, 0) == 0
-                                || ToolsShare.Nvl(xItemB.Pay_To_Year, 0) * 100 + ToolsShare.Nvl(xItemB.Pay_To_Month, 0) >= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0))
+                                && (ToolsShare.Nvl(xItemB.Pay_To_Year, 0) == 0 && ToolsShare.Nvl(xItemB.Pay_To_Month, 0) == 0
+                                || ToolsShare.Nvl(xItemB.Pay_To_Year, 0) * 100 + ToolsShare.Nvl(xItemB.Pay_To_Month, 0) >= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0)))
                             {
                                 // Each matching setting adds to the count and to the total amount.
                                 // A missing amount counts as zero.
