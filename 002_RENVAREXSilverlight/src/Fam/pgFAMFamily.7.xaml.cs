@@ -27,6 +27,8 @@ namespace RENVAREX.Silverlight.Fam
             svcFamily _svcChannel = RenvarexWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
             try
             {
+            try
+            {
                 // A null id and a zero id both count as a new case; no service call is made for
                 // either.
                 if ((_FamRefId??0) == 0)
@@ -286,12 +288,11 @@ namespace RENVAREX.Silverlight.Fam
             // "12345678" is kept.
             if (txtFamFileNo==null || txtFamFileNo.Text == null || ToolsShare.Nvl(txtFamFileNo.Text,"").Trim().Length < 8)
             {
-                // Type and branch are sent as the combos' selected positions, not their selected
-                // values; the year is sent as a selected value.
+                // Type, branch and year are sent as the combos' selected values.
                 string _NewFamilyFile = await Task.Factory.FromAsync<ArgFamInfoMaxNum, string>(_svcChannel.BeginGetMaxInfoNum, _svcChannel.EndGetMaxInfoNum, new ArgFamInfoMaxNum
                 {
-                    Fam_Type_Id = ToolsShare.Nvl(cmbFamType.SelectedIndex, 0),
-                    Brnch_Id = ToolsShare.Nvl(cmbBranch.SelectedIndex, 0),
+                    Fam_Type_Id = ToolsShare.Nvl(cmbFamType.SelectedValue, 0),
+                    Brnch_Id = ToolsShare.Nvl(cmbBranch.SelectedValue, 0),
                     Year = ToolsShare.Nvl(cmbYear.SelectedValue, 0)
                 }, null);
             
@@ -300,12 +301,17 @@ namespace RENVAREX.Silverlight.Fam
             
             GetListFamFormula();
             ClearFamFamily();
-            // The busy indicator is cleared before a held error is rethrown. An exception in the
-            // earlier blocks or the service calls skips this line.
+            // The busy indicator is cleared before a held error is rethrown. If an exception ends
+            // the method earlier, it is cleared on the way out.
             MybusyIndicator.IsBusy = false;
             LoadGenImages();
             if (_excep != null)
                 throw _excep;
+            }
+            finally
+            {
+                MybusyIndicator.IsBusy = false;
+            }
         }
     }
 }
