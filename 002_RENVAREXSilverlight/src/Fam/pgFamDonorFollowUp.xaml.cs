@@ -167,6 +167,8 @@ namespace RENVAREX.Silverlight.Fam
             txtDonorName.Text = "";
             txtNotes.Text = "";
             dtpDonorConnectionDate.Text = null;
+            _FamDonorFollowUpId = null;
+            _DonorId = null;
         }
         #endregion
 
@@ -221,7 +223,7 @@ namespace RENVAREX.Silverlight.Fam
              }
 
 
-             if ( !dtpDonorConnectionDate.SelectedDate.Value.ToString("yyyyMM").Equals( ((ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100) + ToolsShare.Nvl(cmbMonth.SelectedValue, 0)).ToString() ) )
+             if ( !dtpDonorConnectionDate.SelectedDate.HasValue || !dtpDonorConnectionDate.SelectedDate.Value.ToString("yyyyMM").Equals( ((ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100) + ToolsShare.Nvl(cmbMonth.SelectedValue, 0)).ToString() ) )
              {
                  MessageBoxPopUp.Show(HITMessages.TheEnterDateOutofDate);
                  return;
