@@ -90,6 +90,10 @@ namespace RENVAREX.Silverlight.Fam{
         }
 
         void saveFamEquipmentTypes_Completed(object sender, saveFamEquipmentTypesCompletedEventArgs e){
+            if (e.Error != null){
+                MessageBoxPopUp.Show(RENVAREXMessages.DataError);
+                return;
+            }
             ClearEntity();
             LoadDg1();
         }
