@@ -148,7 +148,7 @@ namespace RENVAREX.Silverlight.Fam
                 // Flag 2 marks expense; SetDGs shows flag 2 in dg2.
                 vFormulaSetting.Income_Expense_Flag = 2; //Expense
 
-                if (ToolsShare.Nvl(_Formula_Id, (decimal)0.0) > (decimal)0.0)
+                if (ToolsShare.Nvl(_Formula_Id, (decimal)0.0) > (decimal)0.0 && _ListFamFormulaSetting.Any(x => x.Formula_Id == _Formula_Id && x.Income_Expense_Flag == 2))
                 {
                     vFormulaSetting.Formula_Id = _Formula_Id;
                 }
