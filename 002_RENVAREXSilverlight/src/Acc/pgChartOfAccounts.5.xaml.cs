@@ -378,14 +378,14 @@ namespace RENVAREX.Silverlight.Acc
             txtPosLatitude.Text = "";
             ckbAccCanceledFlag.IsChecked = false;
             txtAccCanceledDate.Text = "";
-            cmbCountryId.SelectedIndex = 0;
+            cmbCountryId.SelectedIndex = cmbCountryId.Items.Count > 0 ? 0 : -1;
             // When account types are active, the type combo is left as it is, so a type chosen in
             // the picker survives the clear.
             if (HITCommonDic.SpecialSetting["ActiveAccType"] == 0)
             {
-                cmbComIdAccType.SelectedIndex = 0;
+                cmbComIdAccType.SelectedIndex = cmbComIdAccType.Items.Count > 0 ? 0 : -1;
             }
-            cmbAccType.SelectedIndex = 0;
+            cmbAccType.SelectedIndex = cmbAccType.Items.Count > 0 ? 0 : -1;
             cmbCtyId.SelectedIndex = 0;
 
             _MyAreaId = 0;
@@ -412,8 +412,8 @@ namespace RENVAREX.Silverlight.Acc
             {
                 txtAccCompanyPercent.Text = "";
             }
-            cmbComIdStabilizationState.SelectedIndex = 0;
-            cmbCurId.SelectedIndex = 0;
+            cmbComIdStabilizationState.SelectedIndex = cmbComIdStabilizationState.Items.Count > 0 ? 0 : -1;
+            cmbCurId.SelectedIndex = cmbCurId.Items.Count > 0 ? 0 : -1;
             ckbAccCreditFlag.IsChecked = false;
             ckbAccCreditWithChequeFlag.IsChecked = false;
             txtAccCreditLimit.Text = "";
