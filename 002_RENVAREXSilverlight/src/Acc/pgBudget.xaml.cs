@@ -560,6 +560,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
+                if (dg1.SelectedIndex < 0) { return; }
                 // Only rows with a nonzero Bdg_Id exist on the server and need a delete record.
                 // Rows added in this session are only removed locally.
                 if (ToolsShare.Nvl(_ObsAccBudget_Acc[dg1.SelectedIndex].Bdg_Id, new decimal()) != 0)
@@ -581,6 +582,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
+                if (dg2.SelectedIndex < 0) { return; }
                 // As for accounts: a zero Bdg_Itm_Id means the row was never saved, so nothing is
                 // queued.
                 if (ToolsShare.Nvl(_ObsAccBudget_Items[dg2.SelectedIndex].Bdg_Itm_Id, new decimal()) != 0)
