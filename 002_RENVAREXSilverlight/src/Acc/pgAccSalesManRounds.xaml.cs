@@ -689,6 +689,7 @@ namespace RENVAREX.Silverlight.Acc
         {
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
+                if (dg1.SelectedIndex < 0) { return; }
                 // Only rows that already have a saved id are queued for deletion on the server;
                 // rows that were never saved are just removed from the list.
                 if (Tools.Nvl(_ObsSalesManRounds_Account[dg1.SelectedIndex].Sales_Rnd_Id, decimal.Zero) != decimal.Zero)
