@@ -109,6 +109,31 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void ABudgetLineDeletedThenCancelledIsNotDeletedByTheNextSave()
+        {
+            pgBudget budget = AccountingMenu.Open<pgBudget>("Budget");
+            myDataGrid accounts = AccountingMenu.Find<myDataGrid>(budget, "dg1");
+            TypeThenLeave(budget, "txtCostCenterNum", "4", "txtCostCenterName");
+            Button delete = UiThread.Run(() =>
+            {
+                accounts.SelectedIndex = 0;
+                return (Button)accounts.Columns.OfType<DataGridTemplateColumn>().First().GetCellContent(accounts.SelectedItem);
+            });
+            User.Click(delete);
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(Rows<AccBudget_Acc>(accounts, l => l.Acc_Num));
+
+            // Cancel, answered Yes, reloads the stored line; Save then sends it with no deletion.
+            AccountingMenu.Click(budget, "btnCancel");
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "1 4101" }, Rows<AccBudget_Acc>(accounts, l => l.Bdg_Id + " " + l.Acc_Num));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcBudget/Save", () => AccountingMenu.Click(budget, "btnSave")).Single();
+            Assert.Empty(sent.Element("obsDeletedEntityInfo").Elements());
+        }
+
+        [Fact]
         public void ASubAccountUnderMainAccount11TakesItsNameAndSaves()
         {
             pgChartOfAccounts chart = AccountingMenu.Open<pgChartOfAccounts>("Chart of accounts");
