@@ -163,6 +163,24 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void ABalanceSheetMapsEditCancelledKeepsAllItsLines()
+        {
+            pgAccBlncShtMapSetting map = AccountingMenu.Open<pgAccBlncShtMapSetting>("Balance sheet map setting");
+            AccountingMenu.Click(map, "btnSearch");
+            FloatingWindow1 window = UiThread.Run(() => (FloatingWindow1)map.FloatingWinHst.Windows.Last());
+            UiThread.Run(() => User.FindAll<myDataGrid>(window).Single().SelectedIndex = 0);
+            AccountingMenu.Click(window, "OKButton");
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(map, "dg1");
+            Func<string[]> listed = () => UiThread.Run(() => ((System.Collections.IEnumerable)lines.ItemsSource).Cast<AccBalanceShtMapAccounts>().Select(l => l.Acc_Blnc_Id + " " + l.Acc_Blnc_Desc_E).ToArray());
+
+            // Cancel reloads the stored lines and leaves edit mode without the entry row.
+            AccountingMenu.Click(map, "btnEdit");
+            AccountingMenu.Click(map, "btnCancel");
+            Assert.Equal(new[] { "11 Assets", "12 Cash" }, listed());
+            Assert.True(UiThread.Run(() => AccountingMenu.Find<Button>(map, "btnEdit").IsEnabled));
+        }
+
+        [Fact]
         public void ASalesMansRoundsForADayCanBeFetchedAndSavedButAnEmptyPlanIsNotSaved()
         {
             pgAccSalesManRounds rounds = AccountingMenu.Open<pgAccSalesManRounds>("Sales man rounds");
