@@ -231,6 +231,20 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void AnAdminExpenseFoundBySearchShowsItsStoredAccountAndSavesItUnchanged()
+        {
+            pgAdminExpenses expenses = AccountingMenu.Open<pgAdminExpenses>("Admin expenses");
+            // The search's one row (ACC_ADMIN_EXPENSES_V) opens expense 30, paid in cash from the second account.
+            AccountingMenu.Click(expenses, "btnSearch");
+            ComboBox account = AccountingMenu.Find<ComboBox>(expenses, "cmbAccIdCash");
+            Assert.Equal(3m, UiThread.Run(() => account.SelectedValue));
+
+            AccountingMenu.Click(expenses, "btnEdit");
+            System.Xml.Linq.XElement sent = RENVAREX.Tests.MainMenu.MainMenuApp.Sent("urn:svcAdminExpenses/SaveMAndDAccAdminExpenses", () => AccountingMenu.Click(expenses, "btnSave")).Single();
+            Assert.Equal("3", sent.Element("vAccAdminExpenses").Element("Acc_Id_Cash").Value);
+        }
+
+        [Fact]
         public void MovingAnAccountsEntriesWantsBothAccountsAndADateInTheEditPeriodThenGoesToTheChartService()
         {
             pgMoveFromAccToOtherAcc move = AccountingMenu.Open<pgMoveFromAccToOtherAcc>("Move from accounts to other accounts");
