@@ -239,12 +239,14 @@ namespace RENVAREX.Silverlight.CarShipping
             // loading a record.
             if (lstCountryId.Count == 0 )
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(HITMessages.MustDirect);
                 return;
             }
 
             if (lstCurrencies.Count==0)
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(HITMessages.MustDirect);
                 return;
             }
