@@ -99,12 +99,14 @@ namespace RENVAREX.Silverlight.CarShipping
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // Only the "lstCountryId" entries fill the country combo. Without them there is
             // nothing to load a price list for.
             List<ListOfCombo> list1 = e.Result.Where(p => p.EntityName == "lstCountryId").ToList();
             if (list1.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(HITMessages.MustDirect); return;
             }
             List<ListOfCombo> list2 = new List<ListOfCombo>();
