@@ -162,12 +162,14 @@ namespace RENVAREX.Silverlight.CarShipping
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             //1-Countries
             filterResult = e.Result.Where(p => p.EntityName == "lstCountryId").ToList();
             if (filterResult.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(RENVAREXMessages.MustDirect);
                 return;
             }
