@@ -160,6 +160,13 @@ namespace RENVAREX.Silverlight.CarShipping
 
         void DeleteAuction_Completed(object sender, RENVAREX.Silverlight.CarShippingService.DeleteAuctionCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                _SrchBsic.Binding();
+                return;
+            }
             string _ReturnMsg;
             _ReturnMsg = Tools.IsErrorEntity(e.Result);
             if (_ReturnMsg != "CONTINUE")
@@ -182,7 +189,7 @@ namespace RENVAREX.Silverlight.CarShipping
 
             Utilities.RowDic selectedRow = (Utilities.RowDic)dg1.SelectedItem;
             // Rows with no positive id do not open an editor.
-            if (ToolsShare.Nvl(selectedRow["CAR_SHIP_ACTN_ID"], 0) > 0)
+            if (selectedRow != null && ToolsShare.Nvl(selectedRow["CAR_SHIP_ACTN_ID"], 0) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
