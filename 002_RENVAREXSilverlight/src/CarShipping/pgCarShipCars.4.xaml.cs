@@ -547,7 +547,12 @@ namespace RENVAREX.Silverlight.CarShipping
         /// </summary>
         void GetCShCarsdFromCountryId_Completed(object sender, GetCShCarsdFromCountryIdCompletedEventArgs e)
         {
-            string msgError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message); return;
+            }
+            string msgError = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
             if (msgError != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
