@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.CarShipping;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Search;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
@@ -61,6 +66,30 @@ namespace RENVAREX.Tests.CarShipping
             pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
             // Container 14's vouchers (GetVchrIdContExp) are posted to the report.
             PrintsVouchers(expenses, "32");
+        }
+
+        [Fact]
+        public void ACurrencyPickedFromACarsRowGoesToThatCarWithItsRate()
+        {
+            pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
+            LawFamilyMenu.Click(expenses, "btnEdit");
+
+            // The second car's currency button (container 14 has no expense line, so dg1 has none selected); the
+            // list's first currency (Dinar, 1) is double-clicked and its rate (svcRates GetRates, 1.41) asked.
+            DataGrid cars = LawFamilyMenu.Part<DataGrid>(expenses, "dg2");
+            User.Click(UiThread.Run(() => { cars.SelectedIndex = 1; return (Button)Tools.GetColFromColName(cars, "dg2btnCurSearchDGHeader").GetCellContent(cars.SelectedItem); }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            DataGrid currencies = UiThread.Run(() => User.FindAll<DataGrid>(MainMenuApp.Part<FloatingWindowHost>((MainPage)Application.Current.RootVisual, "host").Windows.SelectMany(w => User.FindAll<pgListVeiw>(w)).Single(), g => g.Name == "dg1").Single());
+            User.Press(currencies);
+            User.Press(currencies);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            UiThread.Run(() =>
+            {
+                CShContExpdPartion[] rows = ((IEnumerable<CShContExpdPartion>)cars.ItemsSource).ToArray();
+                Assert.Equal(new decimal?[] { null, 1m }, rows.Select(r => r.Cur_Id));
+                Assert.Equal(1.41, rows[1].Rate_Amount);
+            });
         }
 
         /// <summary>Print with the voucher box ticked posts to the report the vouchers the server gives for the record shown.</summary>
