@@ -61,6 +61,33 @@ namespace RENVAREX.Tests.CarShipping
         }
 
         [Fact]
+        public void ACostLineAddedWithNoCurrencyChosenIsAddedWithoutOne()
+        {
+            pgCarShipCars cars = LawFamilyMenu.Open<pgCarShipCars>("Car shipping", "Car ship cars");
+            LawFamilyMenu.Click(cars, "btnEdit");
+
+            // Both accounts of the line are found by the number typed (svcSearchVirual ACC_SUB#ALL: account 4101); the
+            // currency box stays as the cleared line panel leaves it, with nothing chosen.
+            TextBox specs = LawFamilyMenu.Part<TextBox>(cars, "sp1txtCarShipCardSpecs");
+            foreach (string account in new[] { "sp1txtAccNum", "sp1txtAccNumEx" })
+            {
+                User.Type(LawFamilyMenu.Part<TextBox>(cars, account), "4101");
+                UiThread.Run(() => specs.Focus());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            User.Type(specs, "Customs");
+            LawFamilyMenu.Click(cars, "btnAddRow");
+
+            UiThread.Run(() =>
+            {
+                CShCarsd line = ((IEnumerable<CShCarsd>)LawFamilyMenu.Part<DataGrid>(cars, "dg1").ItemsSource).Last();
+                Assert.Equal("Customs", line.Car_Ship_Card_Specs);
+                Assert.Equal("Clearance revenue", line.Acc_Name_E);
+                Assert.Equal(0m, line.Cur_Id);
+            });
+        }
+
+        [Fact]
         public void TheLastContainersExpensesPrintTheirVoucher()
         {
             pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
