@@ -88,6 +88,22 @@ namespace RENVAREX.Tests.CarShipping
         }
 
         [Fact]
+        public void AStoredCostLineDeletedIsDeletedOnceWithTheSave()
+        {
+            pgCarShipCars cars = LawFamilyMenu.Open<pgCarShipCars>("Car shipping", "Car ship cars");
+            LawFamilyMenu.Click(cars, "btnEdit");
+
+            // Car 12's stored cost line (5) is deleted from its row, answered Yes, and the car saved.
+            DataGrid lines = LawFamilyMenu.Part<DataGrid>(cars, "dg1");
+            User.Click(UiThread.Run(() => { lines.SelectedIndex = 0; return (Button)Tools.GetColFromColName(lines, "dg1btnDelDGHeader").GetCellContent(lines.SelectedItem); }));
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            var save = MainMenuApp.Sent("urn:svcCarShipping/SaveCar", () => LawFamilyMenu.Click(cars, "btnSave")).Single();
+            Assert.Equal(new[] { "5" }, save.Descendants("ColumnData").Select(d => d.Value));
+        }
+
+        [Fact]
         public void TheLastContainersExpensesPrintTheirVoucher()
         {
             pgContainerExpenses expenses = LawFamilyMenu.Open<pgContainerExpenses>("Car shipping", "Car ship container expenses");
