@@ -686,9 +686,9 @@ namespace RENVAREX.Silverlight.Edu
             } 
             #endregion
 
-            // Only a positive level-1 id rebuilds the level-2 list. Choosing -1 or nothing leaves
-            // whatever list was last shown.
-            if (ToolsShare.Nvl(cmbCrsLevel1.SelectedValue, 0m) > 0)
+            // A level-1 id rebuilds the level-2 list; choosing -1 (all) restores the whole list.
+            // Choosing nothing leaves whatever list was last shown.
+            if (ToolsShare.Nvl(cmbCrsLevel1.SelectedValue, 0m) != 0)
             {
                 List<ListOfCombo> _LstCourseLevel2 = new List<ListOfCombo>();
 
