@@ -429,6 +429,7 @@ namespace RENVAREX.Silverlight.Trns
                         _Dic1List.Add(_Dic1);
                     }
                 }
+                _ToolsSearch.svcSearchObj.ToExcelCompleted -= new EventHandler<RENVAREX.Silverlight.SrchSearchVirualService.ToExcelCompletedEventArgs>(ToExcel_Completed);
                _ToolsSearch.svcSearchObj.ToExcelCompleted += new EventHandler<RENVAREX.Silverlight.SrchSearchVirualService.ToExcelCompletedEventArgs>(ToExcel_Completed);
                 _ToolsSearch.svcSearchObj.ToExcelAsync(_Dic1List);
                 return;
