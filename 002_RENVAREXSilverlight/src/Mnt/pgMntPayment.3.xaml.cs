@@ -456,6 +456,7 @@ namespace RENVAREX.Silverlight.Mnt
                 }
 
 
+                _ToolsSearch1.svcSearchObj.ToExcelCompleted -= new EventHandler<ToExcelCompletedEventArgs>(ToExcel_Completed);
                 _ToolsSearch1.svcSearchObj.ToExcelCompleted += new EventHandler<ToExcelCompletedEventArgs>(ToExcel_Completed);
                 _ToolsSearch1.svcSearchObj.ToExcelAsync(RepDetailPath);
                 return;
