@@ -170,6 +170,36 @@ namespace RENVAREX.Tests.Edu
         }
 
         [Fact]
+        public void TheDaysOfTheClassSavedAfterAnEditAreGotAgainWithoutAsking()
+        {
+            pgEduClassesDays page = Open<pgEduClassesDays>("Classes days");
+            User.Click(Part<Button>(page, "btnSearchClsNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnGet"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            EduClassesDays second = UiThread.Run(() => grid.ItemsSource.Cast<EduClassesDays>().ElementAt(1));
+
+            // The 14th moved to the 22nd and saved, Get asks nothing and lists the class's days again.
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                return (Button)RENVAREX.Silverlight.Tools.GetColFromColName(grid, "dg1btnEditDGHeader").GetCellContent(second);
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Part<DatePicker>(page, "sp1dtpClsDaysDate").SelectedDate = new DateTime(2024, 9, 22));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnOK"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(page, "btnGet"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Null(Alert());
+            UiThread.Run(() => Assert.Equal(new[] { "20240907", "20240914" }, grid.ItemsSource.Cast<EduClassesDays>().Select(d => d.Cls_Days_Date)));
+        }
+
+        [Fact]
         public void TheClassesInformationModeListsTheClassesWithoutAdd()
         {
             pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes information");
@@ -595,6 +625,33 @@ namespace RENVAREX.Tests.Edu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Null(Alert());
             Assert.Empty(Pages<pgEduStudentsRegistration>(search.FloatingWinHst));
+        }
+
+        [Fact]
+        public void AnExtraFeeTickedAfterTheStudentIsPickedIsInTheTotalSaved()
+        {
+            pgEduClassesSearch search = Open<pgEduClassesSearch>("Classes information");
+            myDataGrid classes = Part<myDataGrid>(search, "dg1");
+            UiThread.Run(() => classes.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(classes).Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(Part<Button>(Pages<pgClassesInformation>(search.FloatingWinHst).Single(), "btnAdd"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgEduStudentsRegistration registration = Pages<pgEduStudentsRegistration>(search.FloatingWinHst).Single();
+
+            // The student first (his discount fetch sets the total to 120), then the books of 15: the total shown and saved is 135.
+            User.Click(Part<Button>(registration, "btnSarchStdNameA"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid fees = Part<myDataGrid>(registration, "dg1");
+            UiThread.Run(() => { fees.SelectedIndex = 0; fees.CurrentColumn = fees.Columns[0]; });
+            User.Press(fees);
+            UiThread.Run(() => Assert.Equal("135.000", Part<TextBox>(registration, "txtStdRgstrTotal").Text));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEduStudentsRegistration/Save", () =>
+            {
+                User.Click(Part<Button>(registration, "btnOK"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+            Assert.Equal(135d, double.Parse(sent.Descendants("Std_Rgstr_Total").Single().Value, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         [Fact]
