@@ -1327,6 +1327,10 @@ namespace RENVAREX.Shared.UiServies
                     arg.InvoicesD_Items.Invd_F_Total_Before_Tax = (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Total_Before_Tax, 0d) / (1 - (ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Discount_Percent_Sub, 0d) / 100)));
                     arg.InvoicesD_Items.Invd_F_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Total_Before_Tax, 0d) / ToolsShare.Nvl(arg.InvoicesD_Items.Invd_Quantity, 0d);
                     arg.InvoicesD_Items.Invd_F_Price = ToolsShare.NumRoundDigitFormat(ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Price, 0d), arg.RoundDigitFormat);
+                    if (arg.CkbInvIsTaxIncludedFlag)
+                    {
+                        arg.InvoicesD_Items.Invd_F_Price = ToolsShare.Nvl(arg.InvoicesD_Items.Invd_F_Price, 0d) * (1 + (arg.TaxPercent / 100));
+                    }
                     arg.ControlName = "sp1txtInvdFPrice"; //to Call Calculat Total
                 }
             }
