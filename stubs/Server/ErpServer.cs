@@ -93,9 +93,10 @@ namespace Server
             else if (path.EndsWith("/Services/UploadDownload/svcUploadDownload.ashx", StringComparison.OrdinalIgnoreCase))
             {
                 // A file upload: UploadControl's create request (filename=...&filestream=*#CREATE#*), then its chunks
-                // (FileName=...&FileStream=base64), kept by the file's name.
+                // (FileName=...&FileStream=base64), kept by the file's name. The values are url-decoded, as a form
+                // handler reads an application/x-www-form-urlencoded post.
                 string[] form = (await new StreamReader(context.Request.Body).ReadToEndAsync()).Split('&');
-                string fileName = form[0].Substring(form[0].IndexOf('=') + 1), stream = form[1].Substring(form[1].IndexOf('=') + 1);
+                string fileName = WebUtility.UrlDecode(form[0].Substring(form[0].IndexOf('=') + 1)), stream = WebUtility.UrlDecode(form[1].Substring(form[1].IndexOf('=') + 1));
                 byte[] chunk = stream == "*#CREATE#*" ? new byte[0] : Convert.FromBase64String(stream);
                 _Uploads.AddOrUpdate(fileName, chunk, (name, kept) => stream == "*#CREATE#*" ? chunk : kept.Concat(chunk).ToArray());
                 await Write(context, "text/plain", "");
