@@ -121,6 +121,15 @@ namespace Server
             return _Uploads.TryGetValue(fileName, out file) ? Encoding.UTF8.GetString(file).Split('\n').Count(l => l.Trim().Length > 0) : 0;
         }
 
+        /// <summary>
+        /// The bytes of the file uploaded under that name; null where none was.
+        /// </summary>
+        internal static byte[] Uploaded(string fileName)
+        {
+            byte[] file;
+            return _Uploads.TryGetValue(fileName, out file) ? file : null;
+        }
+
         internal static Task Write(HttpContext context, string contentType, string text)
         {
             context.Response.ContentType = contentType + "; charset=utf-8";
