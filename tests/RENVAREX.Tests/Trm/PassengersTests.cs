@@ -90,6 +90,24 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void AnImageWhoseBytesEncodeWithPlusSignsReachesTheUploadHandlerWhole()
+        {
+            pgUploadImages upload = OpenedFromChooser<pgUploadImages>("Upload images");
+            // An image's bytes: their base64 chunk holds '+', which a form post must escape.
+            byte[] image = new byte[4096];
+            new Random(61).NextBytes(image);
+            Assert.Contains('+', Convert.ToBase64String(image));
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllBytes(Path.Combine(folder, "5678.jpg"), image);
+            User.ChooseFile(Path.Combine(folder, "5678.jpg"));
+            User.Click(User.FindAll<Button>(upload, b => b.Name == "btnUpLaodLargFile").Single());
+            UploadControl file = User.FindAll<UploadControl>(upload).Single();
+            Assert.True(MainMenuApp.WaitFor(() => User.FindAll<ProgressBar>(file, p => p.Name == "progressBar1").Single().Value == 99, 30), TreeText.Of(file));
+            Assert.Equal(image, Server.ErpServer.Uploaded("5678.jpg"));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
         public void ProgramSaysNoDataWhenTheServerHasNoFirstProgram()
         {
             MainPage page = MainMenuApp.Start("2", 30);
