@@ -70,6 +70,12 @@ namespace RENVAREX.Tests.Entities
         }
 
         [Fact]
+        public void A_one_digit_day_and_month_keep_their_date_when_a_time_follows()
+        {
+            Assert.Equal("20240105", "5/1/2024 10:30:00 AM".Date_To_Char());
+        }
+
+        [Fact]
         public void Only_whole_numbers_count_as_numeric()
         {
             Assert.True(" -5 ".IsNumeric());
