@@ -90,7 +90,7 @@ namespace RENVAREX.Silverlight.Acc
                     // This is the same first-to-second row split as for the local amount, applied
                     // to the foreign amount before it is converted back to local.
                     if (RENVAREXCommonDic.SpecialSetting["GetCompanyPecentDisfromFirstToSecondRowClear"] == 1 &&
-                        dg1.SelectedIndex == 0)
+                        dg1.SelectedIndex == 0 && _obsClrBillDAccounts.Count > 1)
                     {
                         _obsClrBillDAccounts[dg1.SelectedIndex + 1].Bld_F_Amount = (ToolsShare.Nvl(_obsClrBillDAccounts[dg1.SelectedIndex].Bld_F_Amount, (double) 0)
                             *((ToolsShare.Nvl(_AccCompanyPercent, (double) 0)/100)));
