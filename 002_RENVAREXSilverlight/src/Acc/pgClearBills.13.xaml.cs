@@ -135,9 +135,12 @@ namespace RENVAREX.Silverlight.Acc
             // Resetting the id to 0 makes the next add create a new row instead of overwriting the
             // last edited one.
             _sp2GoodsDetId = 0;
-            sp2cmbUnitId.SelectedIndex = 0;
-            sp2cmbShipRefIdCntSize.SelectedIndex = 0;
-            sp2cmbShipRefIdCntType.SelectedIndex = 0;
+            if (_lstUnitIds.Count != 0)
+                sp2cmbUnitId.SelectedIndex = 0;
+            if (_lstCntSize.Count != 0)
+                sp2cmbShipRefIdCntSize.SelectedIndex = 0;
+            if (_lstCntType.Count != 0)
+                sp2cmbShipRefIdCntType.SelectedIndex = 0;
             // Numeric fields are reset to a formatted zero rather than left empty, so the next add
             // passes validation and parses as 0.
             sp2txtGoodsDetQuantity.Text = 0.ToString(CommonValues.DigitFormat);
