@@ -125,6 +125,31 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void AContainerBeingEditedWhenAnEarlierOneIsDeletedReplacesItsOwnRow()
+        {
+            pgClrReferencesContainers page = AccountingMenu.Open<pgClrReferencesContainers>("Clearance references containers");
+            myDataGrid grid = AccountingMenu.Find<myDataGrid>(page, "dg1");
+            TextBox number = AccountingMenu.Find<TextBox>(page, "sp1txtClrRefCntrNum");
+            foreach (string container in new[] { "C1", "C2", "C3" })
+            {
+                User.Type(number, container);
+                AccountingMenu.Click(page, "btnAddRow");
+            }
+            Func<int, string, System.Windows.Controls.Primitives.ButtonBase> rowButton = (row, column) => UiThread.Run(() =>
+            {
+                grid.SelectedIndex = row;
+                return (System.Windows.Controls.Primitives.ButtonBase)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
+            });
+
+            // C3 is taken for editing, then C1 deleted: the edit still replaces C3.
+            User.Click(rowButton(2, "dataGridTemplateEdit"));
+            User.Click(rowButton(0, "dataGridTemplateDel"));
+            User.Type(number, "C4");
+            AccountingMenu.Click(page, "btnAddRow");
+            Assert.Equal(new[] { "C2", "C4" }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.ACC.ClrReferencesContainers>().Select(c => c.Clr_Ref_Cntr_Num).ToArray()));
+        }
+
+        [Fact]
         public void TheAccountAgeBracketsLoadAndSaveWholeAndShowWhatWasSaved()
         {
             pgAccountAgeSetting ages = AccountingMenu.Open<pgAccountAgeSetting>("Account age setting");
