@@ -327,6 +327,39 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void ADebitNoticeWithALineDeletedSavesTheRestOnTheMainAccountAndTheLinesForeignAmounts()
+        {
+            pgNoticeOfTheDebtAndCredit notice = AccountingMenu.Open<pgNoticeOfTheDebtAndCredit>("Notice of the debit");
+            AccountingMenu.Click(notice, "btnNew");
+            AccountingMenu.Click(notice, "btnSearcAccNum");
+            foreach (string credit in new[] { "250", "100" })
+            {
+                TextBox lineAcc = AccountingMenu.Find<TextBox>(notice, "sp1txtAccNum");
+                User.Type(lineAcc, "4101");
+                User.Key(lineAcc, System.Windows.Input.Key.Back);
+                User.Type(AccountingMenu.Find<TextBox>(notice, "sp1txtVchrdCredit"), credit);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                AccountingMenu.Click(notice, "btnAddRow");
+            }
+
+            // The second line's delete, answered Yes, leaves the first line's total.
+            myDataGrid lines = AccountingMenu.Find<myDataGrid>(notice, "dg1");
+            System.Windows.Controls.Primitives.ButtonBase delete = UiThread.Run(() =>
+            {
+                lines.SelectedIndex = 1;
+                return (System.Windows.Controls.Primitives.ButtonBase)lines.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(lines.SelectedItem);
+            });
+            User.Click(delete);
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(250d.ToString(CommonValues.DigitFormat), UiThread.Run(() => AccountingMenu.Find<TextBox>(notice, "txtTotal").Text));
+
+            // svcVouchers' SaveNotification gets the line, local and foreign, and the main account's debit of the same 250.
+            System.Xml.Linq.XElement sent = MainMenu.MainMenuApp.Sent("urn:svcVouchers/SaveNotification", () => AccountingMenu.Click(notice, "btnSave")).Single();
+            Assert.Equal(new[] { "0/250 0/250", "250/0 250/0" }, sent.Descendants("AccVouchersD").Select(d => d.Element("Vchrd_Debit").Value + "/" + d.Element("Vchrd_Credit").Value + " " + d.Element("Vchrd_F_Debit").Value + "/" + d.Element("Vchrd_F_Credit").Value).ToArray());
+        }
+
+        [Fact]
         public void TheVouchersHistoryListsTheNewVouchersFindsAVouchersVersionsByNumberAndOpensOne()
         {
             pgHVouchersSearch history = AccountingMenu.Open<pgHVouchersSearch>("Vouchers search");
