@@ -87,6 +87,20 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void AClearanceBillPickedInTheForwarderAndConsigneeSearchIsLoaded()
+        {
+            pgClearBills bill = AccountingMenu.Open<pgClearBills>("Clear bills");
+            User.Click(AccountingMenu.Find<CheckBox>(bill, "ckbSearch2"));
+            AccountingMenu.Click(bill, "btnSearch");
+            // svcSearchVirual's CLR_BILLS#FORWORD_CONS lists bill 1, which svcClearBills loads (GetClrBillFromBlId).
+            RENVAREX.Silverlight.Search.SearchLargeData search = UiThread.Run(() => bill.FloatingWinHst.Windows.SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            UiThread.Run(() => AccountingMenu.Find<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            AccountingMenu.Click(search, "OKButton");
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(bill, "txtBlNum").Text));
+            Assert.False(UiThread.Run(() => AccountingMenu.Find<BusyIndicator>(bill, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void ACostCentersBudgetLineIsSavedAndTheBudgetReloadedByTheCostCenterTheServiceAnswers()
         {
             pgBudget budget = AccountingMenu.Open<pgBudget>("Budget");
