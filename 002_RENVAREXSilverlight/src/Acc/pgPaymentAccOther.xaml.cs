@@ -1661,7 +1661,7 @@ namespace RENVAREX.Silverlight.Acc
             String criteria = "";
             if (HITCommonDic.SpecialSetting["Active_Branch_Sub_Num"] == 1)
             {
-                criteria += String.Format("  ISNULL(BRNCH_ID,0) = {0}", ToolsShare.Nvl(_BrnchId, 0m));
+                criteria += String.Format(" AND ISNULL(BRNCH_ID,0) = {0}", ToolsShare.Nvl(_BrnchId, 0m));
             }
             frmSearchLargeData = new SearchLargeData("CLR_BILLS", "BILL", "BL_ID", lst, criteria);
             frmSearchLargeData.FocusedControlAfterClosed = sp1txtBlNum;
