@@ -62,6 +62,28 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void AReceiptOfTwoCreditLinesReloadsBalancedOnItsCashAccountWithNoOtherSideLines()
+        {
+            pgReceipts receipt = AccountingMenu.Open<pgReceipts>("Receipts");
+            AccountingMenu.Click(receipt, "btnNew");
+            TypeThenLeave(receipt, "txtAccNum", "4101", "txtVchrNote");
+            foreach (string credit in new[] { "100", "50" })
+            {
+                TypeThenLeave(receipt, "sp1txtVchrdCredit", credit, "sp1txtVchrdNote");
+                AccountingMenu.Click(receipt, "btnAddRow");
+            }
+            AccountingMenu.Click(receipt, "btnSave");
+
+            // svcReceipts reloads the credits 100 and 50 with one cash debit of 150: the sums balance, so the cash
+            // line stays on the cash box and none is listed as an other-side line.
+            UiThread.Run(() =>
+            {
+                Assert.Equal(1m, AccountingMenu.Find<ComboBox>(receipt, "cmbAccId").SelectedValue);
+                Assert.Empty(((IEnumerable)AccountingMenu.Find<myDataGrid>(receipt, "dg3").ItemsSource).Cast<object>());
+            });
+        }
+
+        [Fact]
         public void AClearanceBillWithNoAmountIsNotSavedAndStaysUsableThenSavesItsCodesAmountAndReloads()
         {
             pgClearBills bill = AccountingMenu.Open<pgClearBills>("Clear bills");
