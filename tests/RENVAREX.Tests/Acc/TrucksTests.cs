@@ -73,6 +73,23 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void TheInputPanelsReceiptWithNoPaymentRowChosenOpensNothing()
+        {
+            pgTrucks card = AccountingMenu.Open<pgTrucks>("Trucks");
+            User.Type(AccountingMenu.Find<TextBox>(card, "txtAccNum"), "4101");
+            UiThread.Run(() => AccountingMenu.Find<TextBox>(card, "txtTrckNum").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("Clearance revenue", UiThread.Run(() => AccountingMenu.Find<TextBox>(card, "txtAccName").Text));
+            int windows = UiThread.Run(() => card.FloatingWinHst.Windows.Count());
+
+            // No payment row was picked for edit (the grid is still empty), so there is no row to take a receipt for.
+            AccountingMenu.Click(card, "sp1btnOpenReceipts");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(windows, UiThread.Run(() => card.FloatingWinHst.Windows.Count()));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
         public void ATruckSavedOrDeletedFromTheMenuClosesItsWindow()
         {
             pgTrucks card = AccountingMenu.Open<pgTrucks>("Trucks");
