@@ -7,6 +7,7 @@ using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
+using RENVAREX.Silverlight.Search;
 using RENVAREX.Tests.MainMenu;
 using SilverFlow.Controls;
 using SilverlightStandIn;
@@ -151,6 +152,26 @@ namespace RENVAREX.Tests.Acc
             AccountingMenu.Click(report, "btnPrint");
             Assert.Contains("&RepScreen=pgRepAccBlncShtMap&IsToExcel=0&IsRepAccBlncShtMap2=0&RepName=RepAccBlncShtMap&RepNum=1&AccType=1&", ShownMessages.Log.Last());
             Assert.Contains("&BlncOrLF=1&EndPeriod=" + 2500.ToString(CommonValues.DigitFormat) + "&", ShownMessages.Log.Last());
+        }
+
+        [Fact]
+        public void AValueSavedForAMapWithNoValuesYetIsANewRecordNotThePreviousMaps()
+        {
+            pgRepAccBlncShtMap report = AccountingMenu.Open<pgRepAccBlncShtMap>("Report accounts balance sheet map");
+            // Map 1 has saved values (record 1); map 2, picked after it, has none.
+            foreach (int row in new[] { 0, 1 })
+            {
+                AccountingMenu.Click(report, "btnSearch");
+                // The screen opens each search in its one window, the newest last.
+                SearchLargeData search = UiThread.Run(() => User.FindAll<SearchLargeData>((FloatingWindow1)report.FloatingWinHst.Windows.Last()).Last());
+                UiThread.Run(() => User.FindAll<myDataGrid>(search).Single().SelectedIndex = row);
+                AccountingMenu.Click(search, "OKButton");
+            }
+            UiThread.Run(() => AccountingMenu.Find<CheckBox>(report, "ckbSave").IsChecked = true);
+
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("http://tempuri.org/svcAccBlncShtMapSetting/SaveValues", () => AccountingMenu.Click(report, "btnSave")).Single();
+            Assert.Equal("2", sent.Descendants("Acc_Blnc_Num").Single().Value);
+            Assert.Equal("", sent.Descendants("Blnc_Values_Id").Single().Value);
         }
 
         [Fact]
