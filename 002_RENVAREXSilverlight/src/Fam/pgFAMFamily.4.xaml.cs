@@ -56,7 +56,7 @@ namespace RENVAREX.Silverlight.Fam
             chkFamApearFlag.IsChecked = false;
             cmbStudyStage.SelectedIndex = 0;
             cmbHouseMakerId.SelectedIndex = 0;
-            dtpDeathDate = null;
+            dtpDeathDate.SelectedDate = null;
         }
         private void btnCancelRow1_Click(object sender, RoutedEventArgs e)
         {
