@@ -190,7 +190,7 @@ namespace RENVAREX.Silverlight.Ast
 
             // The date goes as yyyyMMdd, for example 2024-01-01 becomes "20240101"; the end date
             // stays empty, and a missing place or employee is sent as 0.
-            wsRef.GetListAstTrackVAsync(dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), "", ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, 0m)
+            wsRef.GetListAstTrackVAsync(dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture), "", ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, 0m)
             , ToolsShare.Nvl(_EmpId, 0m));
 
             MybusyIndicator.IsBusy = true;
@@ -222,7 +222,7 @@ namespace RENVAREX.Silverlight.Ast
             StringBuilder sb = new StringBuilder(Application.Current.Host.InitParams["AppFolder"]
                 + "/" + "ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             sb.AppendFormat("{0}={1}&", "RepScreen", "AstTrackingReport");
-            sb.AppendFormat("{0}={1}&", "DateFrom", dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd"));
+            sb.AppendFormat("{0}={1}&", "DateFrom", dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture));
             sb.AppendFormat("{0}={1}&", "DateTo", "");
             sb.AppendFormat("{0}={1}&", "AstPlaceId", ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, 0m));
             sb.AppendFormat("{0}={1}&", "EmpId", ToolsShare.Nvl(_EmpId, 0m));
