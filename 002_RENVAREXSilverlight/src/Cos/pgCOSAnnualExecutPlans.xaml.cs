@@ -131,7 +131,7 @@ namespace RENVAREX.Silverlight.Cos
                 if (xMsg.DialogResult == true)
                 {
                     CosAnnualExecutPlans oD = new CosAnnualExecutPlans();
-                    oD = (CosAnnualExecutPlans)dg1.SelectedItem;
+                    oD = (CosAnnualExecutPlans)((FrameworkElement)sender).DataContext;
 
                     svcCos oService = RenvarexWcfFactory.CreateChannel<CosServices.svcCosClient, CosServices.svcCos>();
                     bool oRS = await System.Threading.Tasks.Task.Factory.FromAsync(oService.BeginDeleteCosAnnualExecutPlans, oService.EndDeleteCosAnnualExecutPlans, oD, TaskCreationOptions.None); 
