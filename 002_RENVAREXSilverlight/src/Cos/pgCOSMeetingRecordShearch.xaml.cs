@@ -65,7 +65,7 @@ namespace RENVAREX.Silverlight.Cos
                 if (xMsg.DialogResult == true)
                 {
                     CosMeetingRecords_O _CosMeetingRecordss = new CosMeetingRecords_O();
-                    _CosMeetingRecordss = (RENVAREX.Entities.OtherEntities.Cos.CosMeetingRecords_O)dg1.SelectedItem;
+                    _CosMeetingRecordss = (RENVAREX.Entities.OtherEntities.Cos.CosMeetingRecords_O)((FrameworkElement)sender).DataContext;
 
                     var sh = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     var f = await Task.Factory.FromAsync<CosMeetingRecords_O, bool>(
