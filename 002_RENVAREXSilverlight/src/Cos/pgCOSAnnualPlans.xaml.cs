@@ -89,7 +89,7 @@ namespace RENVAREX.Silverlight.Cos
                 if (xMsg.DialogResult.HasValue && xMsg.DialogResult.Value)
                 {
                     CosAnnualPlans xCosAnnualPlans = new CosAnnualPlans();
-                    xCosAnnualPlans = (CosAnnualPlans)dg1.SelectedItem;
+                    xCosAnnualPlans = (CosAnnualPlans)((FrameworkElement)sender).DataContext;
 
                     svcCos wcfFPncpl = RenvarexWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     bool rstFpncpl = await Task.Factory.FromAsync<CosAnnualPlans, bool>(wcfFPncpl.BeginDeleteCosAnnualPlans, wcfFPncpl.EndDeleteCosAnnualPlans, xCosAnnualPlans, null);
