@@ -197,7 +197,7 @@ namespace RENVAREX.Silverlight.Cos
                 if (xMsg.DialogResult == true)
                 {
                     CosCommitteeMembers_O xrec = new CosCommitteeMembers_O();
-                    xrec = (CosCommitteeMembers_O)(dg1.SelectedItem);
+                    xrec = (CosCommitteeMembers_O)((FrameworkElement)sender).DataContext;
                     svcCos svc = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                     if (await Task.Factory.FromAsync<CosCommitteeMembers_O, bool>(svc.BeginDeleteCosCommitteeMembers, svc.EndDeleteCosCommitteeMembers, xrec, null) == true)
                     {
