@@ -315,7 +315,7 @@ namespace RENVAREX.Silverlight.Cos
                     RENVAREX.Entities.COS.CosMeetingRecordsD entCosMR;
 
 
-                    entCosMR = (CosMeetingRecordsD)dg1.SelectedItem;
+                    entCosMR = (CosMeetingRecordsD)((FrameworkElement)sender).DataContext;
 
 
                     //
