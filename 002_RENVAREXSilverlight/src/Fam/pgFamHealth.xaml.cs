@@ -120,6 +120,11 @@ namespace RENVAREX.Silverlight.Fam
 
         void saveFamHealth_Completed(object sender, saveFamHealthCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(HITMessages.DataError);
+                return;
+            }
             // The form is cleared before reloading, so the next save creates a new entry instead
             // of reusing the last _Id.
             ClearEntity();
