@@ -105,6 +105,11 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void saveFamRecomendationTypes_Completed(object sender, SaveFamRecomendationTypesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.DataError);
+                return;
+            }
             // Clearing resets _Id to null, so the next save adds a row instead of overwriting the
             // one just saved.
             ClearEntity();
