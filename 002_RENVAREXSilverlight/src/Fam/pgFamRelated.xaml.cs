@@ -90,6 +90,8 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void saveRelate_Completed(object sender, saveRelateCompletedEventArgs e)
         {
+            if (e.Error != null)
+            { MessageBoxPopUp.Show(HITMessages.DataError); return; }
             ClearEntity();
             LoadDg1();
         }
