@@ -90,6 +90,8 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void saveFamSearchers_Completed(object sender, saveFamSearchersCompletedEventArgs e)
         {
+            if (e.Error != null)
+            { MessageBoxPopUp.Show(HITMessages.DataError); return; }
             ClearEntity();
             LoadDg1();
         }
