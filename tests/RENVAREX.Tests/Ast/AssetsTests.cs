@@ -2,11 +2,13 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Ast;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Tests.Inv;
+using RENVAREX.Tests.MainMenu;
 using RENVAREX.Tests.Mnt;
 using SilverlightStandIn;
 using Xunit;
@@ -58,6 +60,16 @@ namespace RENVAREX.Tests.Ast
         }
 
         [Fact]
+        public void ANewTrackingSavedBeforeAnyRowIsAnsweredAndFreesTheScreen()
+        {
+            UIElement page = CardMenu.Open<pgAstTracking>("Assets", "Tracking");
+            Click(page, "btnNew");
+            Click(page, "btnSave");
+            Assert.Equal(new[] { "OK" }, Messages());
+            UiThread.Run(() => Assert.False(MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void TheAccountsVoucherBalancesTheAssetsDepreciationAndSaves()
         {
             UIElement page = CardMenu.Open<pgASTAccVoucher>("Assets", "Accounts voucher");
@@ -70,6 +82,24 @@ namespace RENVAREX.Tests.Ast
             });
             Click(page, "btnSave");
             Assert.Equal(new[] { "OK" }, Messages());
+        }
+
+        [Fact]
+        public void AVoucherReloadStoppedByAnAssetWithNoAccountsSavesTheLinesShown()
+        {
+            UIElement page = CardMenu.Open<pgASTAccVoucher>("Assets", "Accounts voucher");
+            Click(page, "btnNew");
+            // 2025's asset has neither account: the build stops and the 2026 lines stay shown.
+            UiThread.Run(() => MntMenu.Part<ComboBox>(page, "cmbYear").SelectedValue = "2025");
+            Click(page, "btnNew");
+            Assert.Equal(new[] { "يوجد حسابات غير معرفة" }, Messages());
+            UiThread.Run(() =>
+            {
+                foreach (ChildWindow w in User.OpenChildWindows()) w.Close();
+                MntMenu.Part<DatePicker>(page, "dtpStartDate").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            XElement sent = MainMenuApp.Sent("http://RENVAREX/Data/schemas/syteminit/2015/01/svcAst/SaveAstVoucher", () => Click(page, "btnSave")).Single();
+            Assert.Equal(new[] { "51", "13" }, sent.Descendants("List_VouchersD_Cheques").Elements().Select(d => d.Element("Acc_Id").Value));
         }
 
         [Fact]
