@@ -177,6 +177,21 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void AMembersEditShowsItsOwnDeathDateOrNone()
+        {
+            // Family 8's second member died on 10 March 2025, the first is living.
+            pgFAMFamily card = FromSearch(search => RowButton(search, 1, 0));
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg1");
+            Func<string> deathDate = () => UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(card, "dtpDeathDate").SelectedDate?.ToString("yyyyMMdd") ?? "");
+            foreach (int row in new[] { 1, 0 })
+            {
+                User.Click(UiThread.Run(() => { grid.SelectedIndex = row; return User.FindAll<Button>((FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First(); }));
+                Settle();
+                Assert.Equal(row == 1 ? "20250310" : "", deathDate());
+            }
+        }
+
+        [Fact]
         public void TheSearchsAddOpensAnEmptyCardWhichIsNotLoadedFromSvcFamily()
         {
             pgFAMFamily card = FromSearch(search => LawFamilyMenu.Part<Button>(search, "btnAdd"));
