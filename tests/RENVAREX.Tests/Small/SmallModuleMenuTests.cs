@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.Entities.COS;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Entities.OtherEntities.Cos;
@@ -87,6 +88,29 @@ namespace RENVAREX.Tests.Small
             Func<string> shown = () => User.FindAll<TextBox>(Host().Windows.Last(), t => t.Name == box).Single().Text;
             MainMenuApp.WaitFor(() => shown() == name, 30);
             Assert.Equal(name, UiThread.Run(shown));
+        }
+
+        [Fact]
+        public void AFirmsDeleteSendsTheRowWhoseButtonWasPressed()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Societies", "Firm search");
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(page, "dg1");
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource != null && grid.ItemsSource.Cast<object>().Any(), 30));
+            // Firm 2's Delete pressed while no row of the list is selected, then confirmed.
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = -1;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(grid.ItemsSource.Cast<object>().First());
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            XElement sent = MainMenuApp.Sent("urn:svcCos/DeleteCosFirms", () =>
+            {
+                User.Click(UiThread.Run(() => User.FindAll<Button>(sure, b => b.Parent is Grid g && g.Name == "ButtonsGrid").First()));
+                Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Messages().Contains(RENVAREXMessagesNew.OK), 30));
+            }).Single();
+
+            Assert.Equal("2", sent.Descendants("Cos_Firm_Id").Single().Value);
         }
 
         /// <summary>Clicks the Edit of the first row of the page's list once the list has come.</summary>
