@@ -145,6 +145,7 @@ namespace RENVAREX.Silverlight.Fam
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            FamHealths xRow = (sender as FrameworkElement).DataContext as FamHealths;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
 
@@ -152,9 +153,8 @@ namespace RENVAREX.Silverlight.Fam
             {
                 if (xMsg.DialogResult == true)
                 {
-                    // The row is read from SelectedItem only after the dialog closes, so the row
-                    // must still be selected at that point.
-                    _Id = ToolsShare.Nvl((dg1.SelectedItem as RENVAREX.Entities.FAM.FamHealths).Health_Id, 0);
+                    // The row is the one whose button was clicked, taken when the button is pressed.
+                    _Id = ToolsShare.Nvl(xRow.Health_Id, 0);
                     var client =
                     HitWcfFactory.Create<svcFamilyClient>();
                     client.deleteFamHealthCompleted += new EventHandler<deleteFamHealthCompletedEventArgs>(deleteFamHealth_Completed);
@@ -173,7 +173,7 @@ namespace RENVAREX.Silverlight.Fam
         {
 
             FamHealths lst = new FamHealths();
-            lst = (FamHealths)dg1.SelectedItem;
+            lst = (FamHealths)((FrameworkElement)sender).DataContext;
             // A row with no Health_Id is stored as 0, which is never null, so a save made after
             // this edit is not treated as new.
             _Id = ToolsShare.Nvl(lst.Health_Id,0);
