@@ -37,7 +37,7 @@ namespace RENVAREX.Silverlight.Fam
 
         ObservableCollection<RENVAREX.Entities.Reference.ComboEntity> listCombos;
         ObservableCollection<FamPaymentSettings_O> _ListAllFamPayOnce;
-        ObservableCollection<FamPaymentSettings> _ListAllFamPayOnceDelete;
+        ObservableCollection<FamPaymentSettings> _ListAllFamPayOnceDelete = new ObservableCollection<FamPaymentSettings>();
         ObservableCollection<FamPaymentSettings_O> _ListAllFamPayOnceAll;
         ObservableCollection<RepReportsSettingD> _ListRepReportsSettingD;
 
@@ -347,7 +347,7 @@ namespace RENVAREX.Silverlight.Fam
         
         private async void btnAddRow1_Click(object sender, RoutedEventArgs e)
         {
-            if (_DonorId == decimal.Zero)
+            if (Tools.Nvl(_DonorId, decimal.Zero) == decimal.Zero)
             { MessageBoxPopUp.Show(HITMessages.Donor_Not_Found); return; }
             if (Tools.Nvl(txtPayToMonth.Text, 0) > 0 && Tools.Nvl(txtPayToYear.Text, 0) == 0)
             { MessageBoxPopUp.Show(HITMessages.ErrorInDate); return; }
@@ -397,6 +397,7 @@ namespace RENVAREX.Silverlight.Fam
                     }
                     else
                     {
+                        _FamPaySet_O.Pay_Id = res;
                         ClearFields();
                     }
                 }
@@ -411,7 +412,7 @@ namespace RENVAREX.Silverlight.Fam
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             _FamPaySet_O = new FamPaymentSettings_O();
-            _FamPaySet_O = (FamPaymentSettings_O)dg1.SelectedItem;
+            _FamPaySet_O = (FamPaymentSettings_O)((FrameworkElement)sender).DataContext;
             txtFullName.Text = Tools.Nvl(_FamPaySet_O.Full_Name,"");
             txtAmount.Text = Tools.Nvl(_FamPaySet_O.Amount, "");
             txtMaterialHelp.Text = Tools.Nvl(_FamPaySet_O.Material_Help, "");
@@ -426,7 +427,7 @@ namespace RENVAREX.Silverlight.Fam
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             _FamPaySet_O = new FamPaymentSettings_O();
-            _FamPaySet_O = (FamPaymentSettings_O)dg1.SelectedItem;
+            _FamPaySet_O = (FamPaymentSettings_O)((FrameworkElement)sender).DataContext;
             _ListAllFamPayOnce.Remove(_FamPaySet_O);
             FamPaymentSettings _FamPaymentSettings1 =new FamPaymentSettings();
             Tools.CopyEntity(_FamPaymentSettings1, _FamPaySet_O);
@@ -460,6 +461,8 @@ namespace RENVAREX.Silverlight.Fam
             try
             {
                 ObservableCollection<FamPaymentSettings> _FamPaymentSettings = new ObservableCollection<FamPaymentSettings>();
+                if (_ListAllFamPayOnce == null)
+                { _ListAllFamPayOnce = new ObservableCollection<FamPaymentSettings_O>(); }
                 foreach (FamPaymentSettings_O _FamPaymentSettings_O in _ListAllFamPayOnce)
                 {
                     FamPaymentSettings _FamPaymentSettings1 = new FamPaymentSettings();
@@ -548,7 +551,7 @@ namespace RENVAREX.Silverlight.Fam
         private void dg2btnTransDGRow_Click(object sender, RoutedEventArgs e)
         {
             _FamPaySet_O = new FamPaymentSettings_O();
-            _FamPaySet_O = (FamPaymentSettings_O)dg2.SelectedItem;
+            _FamPaySet_O = (FamPaymentSettings_O)((FrameworkElement)sender).DataContext;
             _FamPaySet_O.Pay_Id = decimal.Zero;
             txtFullName.Text = Tools.Nvl(_FamPaySet_O.Full_Name, "");
             txtAmount.Text = Tools.Nvl(_FamPaySet_O.Amount, "");
