@@ -177,10 +177,11 @@ namespace RENVAREX.Silverlight.Fam
                 _FamPaymentSettings = new FamPaymentSettings_O();
             }
 
-            // A row with no saved Pay_Id starts a fresh object here. Editing an unsaved row
-            // therefore adds a new copy instead of replacing the one shown in the grid.
+            // A row with no saved Pay_Id starts a fresh object here. An unsaved row being edited
+            // is first taken out of the list, so the new copy replaces the one shown in the grid.
             if (ToolsShare.Nvl(_FamPaymentSettings.Pay_Id, 0m) == 0)
             {
+                _ArgFam.ListFamPaymentSettings_O.Remove(_FamPaymentSettings);
                 _FamPaymentSettings = new FamPaymentSettings_O();
             }
 
@@ -342,9 +343,8 @@ namespace RENVAREX.Silverlight.Fam
 
                 if (xMsg.DialogResult == true)
                 {
-                    // The selected row is read when the dialog closes, so the selection must not
-                    // change while the prompt is open.
-                    FamPaymentSettings_O _SelectedFamPaymentSettings = (FamPaymentSettings_O)dg1.SelectedItem;
+                    // The row is the one whose button was clicked.
+                    FamPaymentSettings_O _SelectedFamPaymentSettings = (FamPaymentSettings_O)((FrameworkElement)sender).DataContext;
 
                     // Only rows with a stored Pay_Id are queued for deletion on the server.
                     // Unsaved rows are just removed from the list.
@@ -366,7 +366,7 @@ namespace RENVAREX.Silverlight.Fam
 
             // The grid item itself is held rather than a copy. For a saved row, btnAddRow_Click
             // then finds it again by Pay_Id and updates it.
-            _FamPaymentSettings = (FamPaymentSettings_O)dg1.SelectedItem;
+            _FamPaymentSettings = (FamPaymentSettings_O)((FrameworkElement)sender).DataContext;
 
             sp1txtDonorId.Text = ToolsShare.Nvl(_FamPaymentSettings.Donor_Id, "");
             sp1txtDonorNameA.Text = ToolsShare.Nvl(_FamPaymentSettings.Donor_Name, "");
