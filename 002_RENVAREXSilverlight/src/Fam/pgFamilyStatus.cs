@@ -459,7 +459,7 @@ namespace RENVAREX.Silverlight.Fam
                 }
                 if (_ListGenCommons == null || _ListGenCommons.Count == 0)
                 {
-                    _ComTypeId = await Task.Factory.FromAsync<string, decimal?>(svc.BeginGetComTypeId, svc.EndGetComTypeId, "FAM_SOCIETY_STATUS", TaskCreationOptions.None);
+                    _ComTypeId = await Task.Factory.FromAsync<string, decimal?>(svc.BeginGetComTypeId, svc.EndGetComTypeId, "SOCIETY", TaskCreationOptions.None);
                 }
                 else
                 {
@@ -643,7 +643,7 @@ namespace RENVAREX.Silverlight.Fam
                 {
 
                     var svc = HitWcfFactory.CreateChannel<svcFamilyClient, svcFamily>();
-                    _Id = ToolsShare.Nvl(((FamFamilyStatus)(dg1.SelectedItem)).Id, 0m);
+                    _Id = ToolsShare.Nvl(((FamFamilyStatus)(((FrameworkElement)sender).DataContext)).Id, 0m);
                     if (_Mode.Equals("FAM_FAMILY_STATUS"))
                     {
 
@@ -692,7 +692,7 @@ namespace RENVAREX.Silverlight.Fam
         {
 
 
-            FamFamilyStatus oCommons = ((FamFamilyStatus)(dg1.SelectedItem));
+            FamFamilyStatus oCommons = ((FamFamilyStatus)(((FrameworkElement)sender).DataContext));
             _Id = ToolsShare.Nvl(oCommons.Id, 0m);
             if (ToolsShare.Nvl(oCommons.Num, "").Equals("0"))
             {
