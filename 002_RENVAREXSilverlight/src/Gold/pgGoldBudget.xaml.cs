@@ -215,6 +215,11 @@ namespace RENVAREX.Silverlight.Gold
 
         private void btnExecute_Click(object sender, RoutedEventArgs e)
         {
+            if (dtpBudgetDate.SelectedDate == null)
+            {
+                MessageBoxPopUp.Show(HITMessages.SomeFieldsMustBeEntered);
+                return;
+            }
             MybusyIndicator.IsBusy = true;
 
             svcGoldInvoicesClient proxy = HitWcfFactory.Create<svcGoldInvoicesClient>();
@@ -279,7 +284,7 @@ namespace RENVAREX.Silverlight.Gold
             {
                 
 
-                vGoldBudgetSetting.Gold_Set_Id = _Gold_Set_Id;
+                vGoldBudgetSetting.Gold_Set_Id = _ListGoldBudgetSettings.Any(x => x.Gold_Set_Id == _Gold_Set_Id && x.Gold_Cash_Flag == GOLD) ? _Gold_Set_Id : null;
                 vGoldBudgetSetting.Debit_Credit_Flag = cmbGoldDebitCredit.SelectedValue.Nvl(0);
                 if (cmbGoldDebitCredit.SelectedItem != null)
                     vGoldBudgetSetting.Debit_Credit_Name = ((ComboEntity)cmbGoldDebitCredit.SelectedItem).nameA.Nvl("");
@@ -428,7 +433,7 @@ namespace RENVAREX.Silverlight.Gold
             {
                 if (xMsg.DialogResult == true)
                 {
-                    decimal vGold_Set_Id = ((GoldBudgetSettings)dg2.SelectedItem).Gold_Set_Id.Nvl(0m);
+                    decimal vGold_Set_Id = ((GoldBudgetSettings)((FrameworkElement)sender).DataContext).Gold_Set_Id.Nvl(0m);
                     svcGoldInvoicesClient proxy = HitWcfFactory.Create<svcGoldInvoicesClient>();
                     proxy.deleteGoldBudgetSettingsCompleted += new EventHandler<deleteGoldBudgetSettingsCompletedEventArgs>(deleteGoldBudgetSettings_Gold_Completed);
                     proxy.deleteGoldBudgetSettingsAsync(vGold_Set_Id);
@@ -483,7 +488,7 @@ namespace RENVAREX.Silverlight.Gold
                 GetAccAccount(vCashBudgetSetting.Acc_Id_Credit);
             }
 
-            vCashBudgetSetting.Gold_Set_Id = _Gold_Set_Id;
+            vCashBudgetSetting.Gold_Set_Id = _ListGoldBudgetSettings.Any(x => x.Gold_Set_Id == _Gold_Set_Id && x.Gold_Cash_Flag == CASH) ? _Gold_Set_Id : null;
             vCashBudgetSetting.Debit_Credit_Flag = cmbCashDebitCredit.SelectedValue.Nvl(0);
             if (cmbCashDebitCredit.SelectedItem != null)
                 vCashBudgetSetting.Debit_Credit_Name = ((ComboEntity)cmbCashDebitCredit.SelectedItem).nameA.Nvl("");
@@ -504,7 +509,7 @@ namespace RENVAREX.Silverlight.Gold
             {
                 if (xMsg.DialogResult == true)
                 {
-                    decimal vGold_Set_Id = ((GoldBudgetSettings)dg3.SelectedItem).Gold_Set_Id.Nvl(0m);
+                    decimal vGold_Set_Id = ((GoldBudgetSettings)((FrameworkElement)sender).DataContext).Gold_Set_Id.Nvl(0m);
                     svcGoldInvoicesClient proxy = HitWcfFactory.Create<svcGoldInvoicesClient>();
                     proxy.deleteGoldBudgetSettingsCompleted += new EventHandler<deleteGoldBudgetSettingsCompletedEventArgs>(deleteGoldBudgetSettings_Cash_Completed);
                     proxy.deleteGoldBudgetSettingsAsync(vGold_Set_Id);
@@ -525,7 +530,7 @@ namespace RENVAREX.Silverlight.Gold
 
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            GoldBudgetSettings vGoldBudgetSetting = (GoldBudgetSettings)dg2.SelectedItem;
+            GoldBudgetSettings vGoldBudgetSetting = (GoldBudgetSettings)((FrameworkElement)sender).DataContext;
             cmbAccGoldDebit.SelectedValue = vGoldBudgetSetting.Acc_Id_Debit;
             cmbAccGoldCredit.SelectedValue = vGoldBudgetSetting.Acc_Id_Credit;
             cmbGoldDebitCredit.SelectedValue = vGoldBudgetSetting.Debit_Credit_Flag.Nvl(0m);
@@ -535,7 +540,7 @@ namespace RENVAREX.Silverlight.Gold
 
         private void dg3btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            GoldBudgetSettings vCashBudgetSetting = (GoldBudgetSettings)dg3.SelectedItem;
+            GoldBudgetSettings vCashBudgetSetting = (GoldBudgetSettings)((FrameworkElement)sender).DataContext;
             cmbAccCashDebit.SelectedValue = vCashBudgetSetting.Acc_Id_Debit;
             cmbAccCashCredit.SelectedValue = vCashBudgetSetting.Acc_Id_Credit;
             cmbCashDebitCredit.SelectedValue = vCashBudgetSetting.Debit_Credit_Flag.Nvl(0m);
