@@ -289,11 +289,13 @@ namespace RENVAREX.Silverlight.Gold
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // If the check throws, the busy indicator is cleared and processing goes on with
-                // e.Result.
+                // If the check throws, the busy indicator is cleared, the error is shown and
+                // processing stops.
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             _ListCombo = e.Result;
 
@@ -463,6 +465,12 @@ namespace RENVAREX.Silverlight.Gold
 
         void GetHGoldInvoicesById_Completed(object sender, RENVAREX.Silverlight.GoldInvoicesService.GetHGoldInvoicesByIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // The header is stored before the lines are requested, because FillData later receives
             // this same object.
             _GoldInvoice_Accounts = e.Result;
@@ -491,9 +499,11 @@ namespace RENVAREX.Silverlight.Gold
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // An empty result does not replace the list. The existing collection is cleared, or
             // created when there is none yet, so the previous invoice's lines do not remain and
