@@ -163,8 +163,8 @@ namespace RENVAREX.Silverlight.Gold
         {
             try
             {
-                // If reading the result throws, the busy indicator is cleared and processing
-                // continues below. An error entity stops here with a message.
+                // If reading the result throws, the busy indicator is cleared and the error is
+                // shown. An error entity stops here with a message.
                 string _Result = Tools.IsErrorEntity(e.Result);
                 if (_Result != "CONTINUE")
                 {
@@ -173,9 +173,11 @@ namespace RENVAREX.Silverlight.Gold
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             svcGoldInvoicesClient _ClientGoldInvoiceAcc = RenvarexWcfFactory.Create<svcGoldInvoicesClient>();
@@ -214,6 +216,12 @@ namespace RENVAREX.Silverlight.Gold
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                // A failed call stops here; a null result goes on to the no-records branch below.
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // The user state is split on '#'. Part [0] is "LOAD"; part [1] is present only when a
@@ -284,9 +292,11 @@ namespace RENVAREX.Silverlight.Gold
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // With no lines, the existing collection is cleared rather than replaced, so the grid
             // keeps its bound instance. It is created only if it does not exist yet.
@@ -421,8 +431,8 @@ namespace RENVAREX.Silverlight.Gold
         {
             try
             {
-                // An error entity stops with a message. An exception while reading the result is
-                // ignored and numbering goes ahead.
+                // An error entity stops with a message, and so does a failed call. Any other
+                // exception while reading the result is ignored and numbering goes ahead.
                 string _Result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (_Result != "CONTINUE")
                 {
@@ -432,6 +442,11 @@ namespace RENVAREX.Silverlight.Gold
             }
             catch
             {
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // The next number is the returned maximum plus one; for example, "57" gives "58". An
