@@ -273,9 +273,11 @@ namespace RENVAREX.Silverlight.Gold
                 }
                 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             
             // A positive result is the saved voucher id. It is used below to reload a newly
@@ -336,6 +338,7 @@ namespace RENVAREX.Silverlight.Gold
                 {
                     // If the number is not numeric, no new number is requested. Instead the
                     // message depends on whether the save came from adding a row.
+                    MybusyIndicator.IsBusy = false;
                     if (ToolsShare.Nvl(e.UserState, "") == "ADD_ROW")
                     {
                         MessageBox.Show(RENVAREXMessages.NumFoundReadd);
