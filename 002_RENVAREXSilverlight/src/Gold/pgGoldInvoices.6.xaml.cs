@@ -239,6 +239,7 @@ namespace RENVAREX.Silverlight.Gold
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // If the service returns null, the rate falls back to 1. _TextChangedFlag is set so
             // that the LostFocus call that follows recalculates the amounts.
@@ -284,9 +285,11 @@ namespace RENVAREX.Silverlight.Gold
                 string ErrMes = Tools.IsErrorEntity(e.Result);
                 if (ErrMes != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ErrMes); return; }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // Only the "MAIN" delete moves the page to the previous record.
             if (ToolsShare.Nvl(e.UserState, "") == "MAIN")
