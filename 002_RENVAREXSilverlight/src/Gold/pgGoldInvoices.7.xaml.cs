@@ -53,9 +53,12 @@ namespace RENVAREX.Silverlight.Gold
         {
             sp1txtGldInvdCredit.RaiseValidationError();
 
-            // Unlike the other handlers this one does not check _TextChangedFlag, so the swap and
-            // recalculation run on every focus loss. A zero credit with positive quantity sets
+            // Like the other handlers, nothing is recalculated unless the text was edited.
+            // A zero credit with positive quantity sets
             // debit = quantity * foreign price and zeroes credit.
+            if (!_TextChangedFlag.Value)
+                return;
+
             if (ToolsShare.Nvl(sp1txtGldInvdCredit.Text, 0D) == 0 &&
                 ToolsShare.Nvl(sp1txtGldQuantity.Text, 0) > 0)
             {
@@ -200,8 +203,10 @@ namespace RENVAREX.Silverlight.Gold
                 case "sp1txtGldInvdFCredit":
                     double vGldInvdFCredit = ToolsShare.Nvl(sp1txtGldInvdFCredit.Text, 0D);
 
-                    // Only the foreign pair changes here; the local Debit and Credit keep their
-                    // previous values.
+                    // Mirror of the foreign debit branch: the local credit comes from price times
+                    // Credit_S, the foreign credit takes the typed value, and both debit sides are cleared.
+                    _OneGoldInvoiceD_Accounts.Gld_Invd_Credit = ToolsShare.Nvl(ToolsShare.Nvl(_OneGoldInvoiceD_Accounts.Gld_Invd_Price, 0D) * ToolsShare.Nvl(_OneGoldInvoiceD_Accounts.Gld_Invd_Credit_S, 0D), 0D);
+                    _OneGoldInvoiceD_Accounts.Gld_Invd_Debit = 0;
                     _OneGoldInvoiceD_Accounts.Gld_Invd_F_Credit = ToolsShare.Nvl(vGldInvdFCredit, 0D);
                     _OneGoldInvoiceD_Accounts.Gld_Invd_F_Debit = 0;
 
