@@ -311,6 +311,7 @@ namespace RENVAREX.Silverlight.Gold
                     myErrorVisibilityControl("GetInvoiceWCF(SF)...", "عرض تفاصيل الفاتورة المحددة...", ee.Result.DsERDS.ErrObj);
 
                 //1.2.2-
+                if (ee.Result.DsH.Count() == 0) return;
                 oH_Gold =  ee.Result.DsH.ToList()[0];
                 FillGoldInvoiceData();
 
