@@ -500,9 +500,10 @@ namespace RENVAREX.Silverlight.Gold
         {
             FloatingWindow1 vFloatingWindow;
            vFloatingWindow = new FloatingWindow1();
-            decimal _Gld_Inv_Id = ToolsShare.Nvl(((HGoldInvoices)dg2.SelectedItem).Gld_Inv_Id, 0m);
-            decimal _H_Gld_Id = ToolsShare.Nvl(((HGoldInvoices)dg2.SelectedItem).H_Gld_Id, 0m);
-            var vUserControl = new RENVAREX.Silverlight.Gold.pgGoldInvoices(ToolsShare.Nvl(((HGoldInvoices)dg2.SelectedItem).Vchr_Type_Id, 0),
+            HGoldInvoices vRow = (HGoldInvoices)((FrameworkElement)sender).DataContext;
+            decimal _Gld_Inv_Id = ToolsShare.Nvl(vRow.Gld_Inv_Id, 0m);
+            decimal _H_Gld_Id = ToolsShare.Nvl(vRow.H_Gld_Id, 0m);
+            var vUserControl = new RENVAREX.Silverlight.Gold.pgGoldInvoices(ToolsShare.Nvl(vRow.Vchr_Type_Id, 0),
                 "", _Gld_Inv_Id, _H_Gld_Id);
             vFloatingWindow.rootGrid.Children.Add(vUserControl);
             vFloatingWindow.Width = 1029;
