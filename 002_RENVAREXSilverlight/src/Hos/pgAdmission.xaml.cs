@@ -905,7 +905,7 @@ namespace RENVAREX.Silverlight.Hos
         private void ClearPatientDoctoer()
         {
             _PatientDoctore = new HosPatientDoctores();
-            sv1.DataContext = _HosPatient;
+            sv1.DataContext = _PatientDoctore;
             sv1cmbDrType.SelectedIndex = -1;
         }
 
