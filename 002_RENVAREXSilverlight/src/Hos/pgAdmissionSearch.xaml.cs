@@ -51,6 +51,7 @@ namespace RENVAREX.Silverlight.Hos
 
             _SrchBsic.AddTextBoxToSearchLst(txtPId);
             _SrchBsic.AddTextBoxToSearchLst(txtPNameA);
+            _SrchBsic.AddTextBoxToSearchLst(txtPFileNum);
             
             // Searches the PATIENTS table keyed on P_ID; RowNo gets width 0 so it travels with the
             // data but stays hidden.
@@ -101,7 +102,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // Rows whose P_ID is null or not positive open nothing, so a new or empty row cannot
             // reach the editor.
-            if (ToolsShare.Nvl(UpDatedRow["P_ID"], decimal.Zero) > 0)
+            if (UpDatedRow != null && ToolsShare.Nvl(UpDatedRow["P_ID"], decimal.Zero) > 0)
             {
                 ChildWindow1 cw = new ChildWindow1();
 
