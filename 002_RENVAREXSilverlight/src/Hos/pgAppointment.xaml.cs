@@ -72,7 +72,9 @@ namespace RENVAREX.Silverlight.Hos
             if (validationSummary.HasDisplayedErrors)
                 return;
 
-            // The cast fails if the time picker was cleared and Value is null.
+            // A cleared time picker leaves Value null, so the save stops here.
+            if (this.tmpAppTime.Value == null)
+                return;
             DateTime oTime = (DateTime)this.tmpAppTime.Value;
             _HosAppointments.App_Time_Hour = oTime.Hour;
             _HosAppointments.App_Time_Minute = oTime.Minute;
@@ -101,6 +103,12 @@ namespace RENVAREX.Silverlight.Hos
 
         private void GetMaxNumAppointment_Completed(object sender, GetMaxNumAppointmentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             String V = Tools.IsErrorEntity(e.Result);
             if (V != "CONTINUE")
             {
@@ -117,6 +125,12 @@ namespace RENVAREX.Silverlight.Hos
 
         private void SaveMAppointment_Completed(object sender, SaveMAppointmentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // -999 skips the error check and starts a retry. Any other value must first pass
             // IsErrorEntity.
             if (e.Result != -999)
@@ -179,6 +193,12 @@ namespace RENVAREX.Silverlight.Hos
 
         private void DeleteAppointment_Completed(object sender, DeleteAppointmentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             String V = Tools.IsErrorEntity(e.Result);
             if (V != "CONTINUE")
             {
