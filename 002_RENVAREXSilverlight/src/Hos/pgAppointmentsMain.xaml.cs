@@ -53,13 +53,13 @@ namespace RENVAREX.Silverlight.Hos
         {
            
 
-            // The error check looks at the first returned entity before the null check below. For
-            // an empty list, FirstOrDefault yields null, and that null is what gets passed to
-            // IsErrorEntity. Only the exact string "CONTINUE" lets the load go on; anything else
-            // is shown to the user.
+            // A failed call shows its error. Otherwise the error check looks at the first returned
+            // entity; for a missing or empty list, null is what gets passed to IsErrorEntity.
+            // Only the exact string "CONTINUE" lets the load go on; anything else is shown to the
+            // user.
             string RMes
-                        = Tools.IsErrorEntity(
-                      ((HosAppointments)(e.Result.FirstOrDefault())));
+                        = (e.Error != null) ? e.Error.Message : Tools.IsErrorEntity(
+                      ((HosAppointments)((e.Result == null) ? null : e.Result.FirstOrDefault())));
             if (RMes != "CONTINUE")
             {
                     MybusyIndicator.IsBusy = false;
@@ -578,8 +578,8 @@ namespace RENVAREX.Silverlight.Hos
             HosAppointments xHosAppointments = new HosAppointments();
 
             xHosAppointments.App_Id =0;
-            // After a quick-jump, _AppHour holds the unshifted number, so choosing "1 PM"
-            // pre-fills hour 1 here.
+            // After a quick-jump, _AppHour holds the hour in 1..24 numbering, so choosing "1 PM"
+            // pre-fills hour 13 here.
             if (_AppHour != null)
             {
                 xHosAppointments.App_Time_Hour = _AppHour;
@@ -613,9 +613,9 @@ namespace RENVAREX.Silverlight.Hos
                 // The prefix and suffix lengths are fixed, so renaming the quick-jump borders in
                 // the XAML breaks this parsing.
                 xAppHour = xAppHour.Remove(xAppHour.IndexOf('M') - 1, 2);
-                // _AppHour keeps the number as written in the border name, without the PM offset.
-                // So "brd1PM" stores 1, while x below becomes 13.
-                _AppHour = Tools.Nvl(xAppHour,0);
+                // _AppHour includes the PM offset, the same as x below, but "brd12PM" stays 12
+                // because the booking's time takes hours 0..23. So "brd1PM" stores 13.
+                _AppHour = Tools.Nvl(xAppHour,0) + ((xBorder.Name.Contains('P') && Tools.Nvl(xAppHour,0) < 12) ? 12 : 0);
                 // Adds 12 for PM names, so the result matches the 1..24 numbering used by
                 // GetControlFromHour and the hour rows. Example: "brd3PM" gives 3 + 12 = 15.
                 int? x = (Tools.Nvl(xAppHour,0) + ((xBorder.Name.Contains('P')) ? 12 : 0));
