@@ -42,6 +42,12 @@ namespace RENVAREX.Silverlight.Hos
  
         void GetBed_Completed(object sender, GetBedCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string strErrorType = Tools.IsErrorEntity(e.Result);
             if (strErrorType != "CONTINUE")
             {
@@ -92,6 +98,12 @@ namespace RENVAREX.Silverlight.Hos
 
         void SaveBed_Completed(object sender, SaveBedCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string strErrorType = Tools.IsErrorEntity( e.Result);
             if (strErrorType != "CONTINUE")
             {
