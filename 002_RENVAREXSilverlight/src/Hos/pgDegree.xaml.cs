@@ -63,6 +63,12 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void GetMDegree_Completed(object sender, GetMDegreeCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string results = Tools.IsErrorEntity(e.Result);
             // "CONTINUE" is the only value IsErrorEntity returns for a usable result; any other
             // string is the message shown to the user.
@@ -137,6 +143,12 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void SaveMDegree_Completed(object sender, SaveMDegreeCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string results = Tools.IsErrorEntity(e.Result);
             if (results != "CONTINUE")
             {
