@@ -96,7 +96,7 @@ namespace RENVAREX.Silverlight.Hos
             // The selected row is read directly and the edit dialog opens only when its DEG_ID is
             // positive.
             RowDic _Row = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(_Row["DEG_ID"], (decimal)0) > 0)
+            if (_Row != null && ToolsShare.Nvl(_Row["DEG_ID"], (decimal)0) > 0)
             {
                 pgDegree _pgSc = new pgDegree(ToolsShare.Nvl(_Row["DEG_ID"], (decimal)0)) { Title = RENVAREXMessages.PgDegree };
                 _pgSc.SubmitClicked += new System.EventHandler(cw_SubmitClicked);
