@@ -90,7 +90,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             // Opens the edit dialog only for a selected row whose DIS_ID is positive.
             RowDic _Row = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0) > 0)
+            if (_Row != null && ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0) > 0)
             {
                 pgDisease _pgSc = new pgDisease(ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0)) { Title = "الامراض" };
                 _pgSc.SubmitClicked += new System.EventHandler(cw_SubmitClicked);
