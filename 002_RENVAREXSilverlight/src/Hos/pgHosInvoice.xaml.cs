@@ -455,12 +455,16 @@ namespace RENVAREX.Silverlight.Hos
                 return;
             }
             txtPinvmNum.Text = ToolsShare.Nvl(e.Result["MAX"], "");
-            if (ToolsShare.Nvl(e.UserState,"") == "SaveM")
+            if (ToolsShare.Nvl(e.UserState,"").StartsWith("SaveM"))
             {
                 _HosPmInvoices.Pinvm_Num = ToolsShare.Nvl(e.Result["MAX"], 0);
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                }
                 svcHospital4Client cliSaveM = RenvarexWcfFactory.Create<svcHospital4Client>();
                 cliSaveM.SaveMInvoiceCompleted += new EventHandler<SaveMInvoiceCompletedEventArgs>(SaveMInvoice_Completed);
-                cliSaveM.SaveMInvoiceAsync(_HosPmInvoices, _IsAdminUser);
+                cliSaveM.SaveMInvoiceAsync(_HosPmInvoices, _IsAdminUser, ToolsShare.Nvl(e.UserState, "").Substring(5));
             }
             else
             {
@@ -962,6 +966,11 @@ namespace RENVAREX.Silverlight.Hos
                 return;
             }
             _obsHosPinvoices.RemoveAt(_RowIndex);
+            if (_obsHosPinvoices.Count == 0)
+            {
+                _PinvmId = Convert.ToDecimal(0);
+                _HosPmInvoices.Pinvm_Id = null;
+            }
             EnablePrivetFields(true);
             dg1.ItemsSource = _obsHosPinvoices;
             SumInvoice();
@@ -1729,6 +1738,13 @@ namespace RENVAREX.Silverlight.Hos
             if (validationSummary.HasDisplayedErrors)
             {
                 MybusyIndicator.IsBusy = false;
+                if (vUsearState == "FinalSave")
+                {
+                    lock (this)
+                    {
+                        _MybusyIndicatorCount--;
+                    }
+                }
                 return;
             }
 
@@ -1804,7 +1820,7 @@ namespace RENVAREX.Silverlight.Hos
                 {
                     _MybusyIndicatorCount++;
                     cliGetMaxNum.GetMaxNumInvoiceCompleted += new EventHandler<GetMaxNumInvoiceCompletedEventArgs>(GetMaxNumInvoice_Completed);
-                    cliGetMaxNum.GetMaxNumInvoiceAsync(_PInvmType, "SaveM");
+                    cliGetMaxNum.GetMaxNumInvoiceAsync(_PInvmType, "SaveM" + (string)e.UserState);
                 }
                 return;
             }
@@ -1813,6 +1829,11 @@ namespace RENVAREX.Silverlight.Hos
             switch ((string)e.UserState)
             {
                 case "FinalSave":
+                    lock (this)
+                    {
+                        _MybusyIndicatorCount--;
+                    }
+                    MybusyIndicator.IsBusy = false;
                     if (_IsPageStillOpen)
                     {
                         MybusyIndicator.IsBusy = false;
