@@ -283,6 +283,7 @@ namespace RENVAREX.Silverlight.Hos
                 MybusyIndicator.IsBusy = true;
                 var proxy = Utilities.HitWcfFactory.Create<InvItemsService.svcItemsClient>();
                 proxy.GetItmSubFromItmNumOrginalCompleted += svcItm_GetItmSubFromItmNumOrginal_Completed;
+                proxy.GetItmSubFromItmNumOrginalAsync(ToolsShare.Nvl(sp1txtItmNumOrginal.Text, ""));
                 // The flag is cleared here, so leaving the field again without editing it does not
                 // repeat the lookup.
                 _TextChangedFlag.Value = false;
