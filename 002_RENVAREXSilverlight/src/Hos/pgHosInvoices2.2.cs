@@ -160,6 +160,10 @@ namespace RENVAREX.Silverlight.Hos
                         item.Invd_F_Discount_Sub = item.Invd_F_Discount_Sub / ToolsShare.Nvl(_PPacket, 0D);
                         item.Invd_F_Total_Before_Tax = item.Invd_F_Total_Before_Tax / ToolsShare.Nvl(_PPacket, 0D);
                         item.Invd_F_Total = item.Invd_F_Total / ToolsShare.Nvl(_PPacket, 0D);
+                        item.Invd_Total_Tax = item.Invd_Total_Tax / ToolsShare.Nvl(_PPacket, 0D);
+                        item.Invd_F_Total_Tax = item.Invd_F_Total_Tax / ToolsShare.Nvl(_PPacket, 0D);
+                        item.Invd_Total_Cost = item.Invd_Total_Cost / ToolsShare.Nvl(_PPacket, 0D);
+                        item.Invd_F_Total_Cost = item.Invd_F_Total_Cost / ToolsShare.Nvl(_PPacket, 0D);
                         // The loop walks _obsInvoicesDItemsPackegFixed, a separate collection. So
                         // removing from and adding to _obsInvoicesDItemsPackeg here does not
                         // disturb the enumeration.
