@@ -29,16 +29,17 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void CalculatDetailAll(string vControlName)
         {
-            // The rate is declared outside the loop, so a row whose Tax_Id matches nothing reuses
-            // the rate of the row before it, or 0 for the first row.
+            // The rate is declared outside the loop and reset for each row, so a row whose Tax_Id
+            // matches nothing is taxed at 0.
             double Tax_Percent_Value = 0;
 
             if (_obsInvoicesDItems == null) return;
 
             foreach (var item in _obsInvoicesDItems)
             {
+                Tax_Percent_Value = 0;
                 // SingleOrDefault throws if more than one tax entry shares the same Id; no match
-                // leaves the rate from the previous row in place.
+                // leaves the rate at 0.
                 ListOfCombo LstTax = _lstTaxIds.Where(p => p.Id == item.Tax_Id).SingleOrDefault();
                 if (LstTax != null)
                 {
