@@ -93,6 +93,7 @@ namespace RENVAREX.Silverlight.Hos
             {
 
                 _OneInvoicesDItems.Invd_Serial = _obsInvoicesDItems[_sp1RowIndex.Nvl(0)].Invd_Serial.Nvl(0);
+                _OneInvoicesDItems.Invd_Guid_Key_Temp = _obsInvoicesDItems[_sp1RowIndex.Nvl(0)].Invd_Guid_Key_Temp;
                 // The slot is set to null and then to the new object so the collection raises a
                 // replace for the row, not an in-place change.
                 _obsInvoicesDItems[_sp1RowIndex.Nvl(0)] = null;
@@ -139,6 +140,10 @@ namespace RENVAREX.Silverlight.Hos
             _OneInvD.Stor_Id_Details = _OneInvoicesDItems.Stor_Id_Details.Nvl(0.0M);
             _OneInvD.Stor_Id_Details2 = _OneInvoicesDItems.Stor_Id_Details2.Nvl(0.0M);
             _OneInvD.Tax_Id = _OneInvoicesDItems.Tax_Id.Nvl(0.0M);
+            if (_sp1RowIndex.Nvl(0) != -1)
+            {
+                _OneInvD.Invd_Guid_Key_Temp = _OneInvoicesDItems.Invd_Guid_Key_Temp;
+            }
 
             int IndexOfThisRow;
             // Each invoice line has one movement record, matched by Row_Index to
