@@ -22,6 +22,13 @@ namespace RENVAREX.Silverlight.Hos
         #region HosInvoices2
         private void SaveD_Completed(object sender, HosInvoices2Service.SaveDCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                _MybusyIndicatorCount = 0;
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             String Msg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (Msg != "CONTINUE")
             {
