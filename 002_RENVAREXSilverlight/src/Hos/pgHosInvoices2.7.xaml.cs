@@ -393,6 +393,15 @@ namespace RENVAREX.Silverlight.Hos
                 }
                 else
                 {
+                    lock (this)
+                    {
+                        _MybusyIndicatorCount--;
+                        if (_MybusyIndicatorCount <= 0)
+                        {
+                            _MybusyIndicatorCount = 0;
+                            MybusyIndicator.IsBusy = false;
+                        }
+                    }
                     if (ToolsShare.Nvl(e.UserState, "") == "ADD_ROW")
                     {
                         MessageBox.Show("الرقم المدخل موجود مسبقا  يرجى تغيره و الاضافة مرة اخري");
