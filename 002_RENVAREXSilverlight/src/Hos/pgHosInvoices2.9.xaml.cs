@@ -361,9 +361,9 @@ namespace RENVAREX.Silverlight.Hos
                     if (_DoNotSaveEveryOneRow == 0)
                     {
                         double? vTemp1 = _CurrentQuantity + GetQtyMovement(_ItmId, _InvdIdRef, Tools.Nvl(cmbStorId.SelectedValue, 0m), _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp);
-                        // The requested quantity is quantity × packet. Bonus is not part of this
-                        // comparison.
-                        double vTemp2 = Tools.Nvl(sp1txtInvdQuantity.Text, 0d) * Tools.Nvl(sp1txtInvdPacket.Text, 0d);
+                        // The requested quantity is (quantity + bonus) × packet, matching the
+                        // movement records.
+                        double vTemp2 = (Tools.Nvl(sp1txtInvdQuantity.Text, 0d) + Tools.Nvl(sp1txtInvdBonus.Text, 0d)) * Tools.Nvl(sp1txtInvdPacket.Text, 0d);
                       
                         // The warning gives the available amount in packets: (stock + movement) ÷
                         // packet. For example, 48 in stock with packets of 12 shows 4. The warning
@@ -378,7 +378,7 @@ namespace RENVAREX.Silverlight.Hos
                     else
                     {
                         double vTemp1 = _CurrentQuantity + Tools.Nvl(GetTotalQtyMovement(_ItmId, _InvdIdRef, Tools.Nvl(cmbStorId.SelectedValue, 0m), _OneNotRoundedInvoicesDItems.Invd_Guid_Key_Temp), 0d);
-                        double vTemp2 = (Tools.Nvl(sp1txtInvdQuantity.Text, 0d) * Tools.Nvl(sp1txtInvdPacket.Text, 0d));
+                        double vTemp2 = ((Tools.Nvl(sp1txtInvdQuantity.Text, 0d) + Tools.Nvl(sp1txtInvdBonus.Text, 0d)) * Tools.Nvl(sp1txtInvdPacket.Text, 0d));
                         
                         if (vTemp1 < vTemp2)
                         {
