@@ -386,6 +386,13 @@ namespace RENVAREX.Silverlight.Hos
 			// The first result entry is checked for an error marker; anything other than
 			// "CONTINUE" is shown to the user and the busy counter and indicator are reset, since
 			// GetItemDetailsCalculate will not run to do so.
+			if (e.Error != null)
+			{
+				_MybusyIndicatorCount = 0;
+				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			string reValue = Tools.IsErrorEntity<KeyValuePair<string, object>>(e.Result.FirstOrDefault<KeyValuePair<string, object>>());
 			if (reValue != "CONTINUE")
 			{
