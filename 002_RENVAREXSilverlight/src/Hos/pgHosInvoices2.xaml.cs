@@ -542,7 +542,7 @@ namespace RENVAREX.Silverlight.Hos
         {
              
             //  Prepare Error 
-            string vErr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vErr = (e.Error == null && e.Result != null) ? Tools.IsErrorEntity(e.Result.FirstOrDefault()) : "CONTINUE";
               // The first result entity carries any server error. On anything other than
               // "CONTINUE" the busy indicator is dropped and the chain stops, so FillComboes is
               // not requested.
@@ -555,7 +555,7 @@ namespace RENVAREX.Silverlight.Hos
             }
 
             // Get Reult from server
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 // The stored list is replaced only when the server returned one.
                 _obsGenAccMainRefAccounts = e.Result;
