@@ -321,6 +321,7 @@ namespace RENVAREX.Silverlight.Hos
 				{
 					passUserState.Add(item.Key, item.Value);
 				}
+				passUserState.Add("ItmUnitPrice", "");
 
 				svcHosInvoices2Client Client = RenvarexWcfFactory.Create<svcHosInvoices2Client>();
 				Client.GetItemDetailsCompleted += new EventHandler<GetItemDetailsCompletedEventArgs>(GetItemDetailsUnits_Completed);
