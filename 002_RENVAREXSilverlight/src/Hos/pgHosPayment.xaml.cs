@@ -78,6 +78,8 @@ namespace RENVAREX.Silverlight.Hos
 
         int _IsUpdatedTab6;
 
+        bool _ZeroPayConfirmed;
+
         public pgHosPayment(string vPageMode)
         {
             _Lng = CommonValues.Lng;
@@ -1277,7 +1279,7 @@ namespace RENVAREX.Silverlight.Hos
             if (_HosPaymentMain.Pay_M_Saved_Flag == 1)
             {
                 serviceObj.SavedFlagClinicEntryInsPaymentCompleted += new EventHandler<SavedFlagClinicEntryInsPaymentCompletedEventArgs>(SavedFlagClinicEntryInsPayment_Completed);
-                serviceObj.SavedFlagClinicEntryInsPaymentAsync(_HosPaymentMain.Pay_M_Id, 0, "D");
+                serviceObj.SavedFlagClinicEntryInsPaymentAsync(_HosPaymentMain.Pay_M_Id, 0, vUserState);
             }
             else
             {
@@ -1464,10 +1466,10 @@ namespace RENVAREX.Silverlight.Hos
             lblPayMSavedFlag.Content = _Lng == RENVAREXLaneguage.Arabic ? "غير مكتمل" : "Uncompleted";
 
             svcHospital4Client serviceObj = RenvarexWcfFactory.Create<svcHospital4Client>();
-            if (ToolsShare.Nvl(e.UserState, "") == "D")
+            if (ToolsShare.Nvl(e.UserState, "") == "D_UP" || ToolsShare.Nvl(e.UserState, "") == "D_DOWN")
             {
                 serviceObj.SaveDPaymentCompleted += new EventHandler<SaveDPaymentCompletedEventArgs>(SaveDPayment_Completed);
-                serviceObj.SaveDPaymentAsync(_HosPayment);
+                serviceObj.SaveDPaymentAsync(_HosPayment, e.UserState);
             }
             else if (ToolsShare.Nvl(e.UserState, "") == "DEL")
             {
@@ -2175,7 +2177,7 @@ namespace RENVAREX.Silverlight.Hos
         void SaveD_StackPanel()
         {
 
-            if (ToolsShare.Nvl(sp6txtPayPayment.Text, 0.0) == 0.0)
+            if (ToolsShare.Nvl(sp6txtPayPayment.Text, 0.0) == 0.0 && !_ZeroPayConfirmed)
             {
 
                 var messageBox = new MessageBoxPopUp();
@@ -2185,6 +2187,12 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         ClearStackPanelFeilds();
                         MybusyIndicator.IsBusy = false;
+                    }
+                    else
+                    {
+                        _ZeroPayConfirmed = true;
+                        SaveD_StackPanel();
+                        _ZeroPayConfirmed = false;
                     }
                 };
                 messageBox.Closed += OnClosedMyMessageBoxPopUp;
