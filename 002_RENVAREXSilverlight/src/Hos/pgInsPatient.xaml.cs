@@ -140,7 +140,7 @@ namespace RENVAREX.Silverlight.Hos
             string strError = Tools.IsErrorEntity<HosInsPatient>(e.Result);
             // "CONTINUE" is the only value that means no error; on any other value the message is
             // shown and the rest is skipped.
-            if (strError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
+            if (strError != "CONTINUE") { lock (this) { _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
             if (e.Result != null)
             {
                 _HosInsPatient = e.Result;
@@ -182,7 +182,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetAllDInsPatient_Completed(object sender, GetAllDInsPatientCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity<HosInsPatientContract>(e.Result.FirstOrDefault());
-            if (strError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
+            if (strError != "CONTINUE") { lock (this) { _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
             if (e.Result != null)
             {
                 _obsInsPatientContract = e.Result;
@@ -198,7 +198,7 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxNumInsPatient_Completed(object sender, GetMaxNumInsPatientCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
+            if (strError != "CONTINUE") { lock (this) { _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
             txtInsPNum.Text = e.Result.Nvl( "");
             EnableFields(false);
             lock (this) { _MybusyIndicatorCount -= 1; if (_MybusyIndicatorCount == 0) { MybusyIndicator.IsBusy = false; } }
@@ -210,7 +210,7 @@ namespace RENVAREX.Silverlight.Hos
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
-            if (strError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
+            if (strError != "CONTINUE") { lock (this) { _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
             ObservableCollection<ListOfCombo> obsListOfCombo = e.Result;
 
             _lstGender = new List<ListOfCombo>();
@@ -622,6 +622,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             validationSummary.Errors.Clear();
             _InsId = 0;
+            _InsFundFlag = 0;
             _InsPContId = 0;
             _RowIndex1 = -1;
             sp1txtInsName.Text = "";
@@ -896,7 +897,7 @@ namespace RENVAREX.Silverlight.Hos
         private void SaveDInsPatient_Completed(object sender, SaveDInsPatientCompletedEventArgs e)
         {
             string strError = Tools.IsErrorEntity(e.Result);
-            if (strError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
+            if (strError != "CONTINUE") { lock (this) { _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strError); return; }
 
             if (e.UserState.Nvl( "") == "EditOldFundContract")
             {
