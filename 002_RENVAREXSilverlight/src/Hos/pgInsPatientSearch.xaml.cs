@@ -446,9 +446,15 @@ namespace RENVAREX.Silverlight.Hos
                         pgHosInvoice fw = new pgHosInvoice(ToolsShare.Nvl(cw.ReValueDic["PINVM_ID"], 0),
                             ToolsShare.Nvl(cw.ReValueDic["INS_ID"], 0), SelectedRow, _PInvmTypeClinic, false);
 
-                        fw.Width = 925;
-                        fw.Height = 625;
-                        fw.Title = "فاتورة العيادة";
+                        window = new FloatingWindow1();
+                        window.rootGrid.Children.Add(fw);
+                        window.Width = 925;
+                        window.Height = 625;
+                        window.Title = "فاتورة العيادة";
+
+                        fw.FloatingWinHst = FloatingWinHst;
+                        FloatingWinHst.Add(window);
+                        window.Show();
                         return;
                     }
 
@@ -457,9 +463,15 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         pgHosInvoice fw = new pgHosInvoice(ToolsShare.Nvl(cw.ReValueDic["PINVM_ID"], 0),
                             ToolsShare.Nvl(cw.ReValueDic["INS_ID"], 0), SelectedRow, _PInvmTypeHos, false);
-                        fw.Width = 925;
-                        fw.Height = 625;
-                        fw.Title = "فاتورة المستشفى";
+                        window = new FloatingWindow1();
+                        window.rootGrid.Children.Add(fw);
+                        window.Width = 925;
+                        window.Height = 625;
+                        window.Title = "فاتورة المستشفى";
+
+                        fw.FloatingWinHst = FloatingWinHst;
+                        FloatingWinHst.Add(window);
+                        window.Show();
                     }
 
                 }
