@@ -169,6 +169,11 @@ namespace RENVAREX.Silverlight.Hos
             // if the single match is the row being edited (same Clct_Id). With two or more
             // matches, or one match with a different Clct_Id, the duplicate message is shown and
             // nothing is saved.
+            if (e.Error != null)
+            {
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(HITMessages.DataError);
+                return;
+            }
             if (e.Result.Count == 0 || (e.Result.Count == 1 && e.Result.First().Clct_Id == _ItemCollection.Clct_Id))
             {
                 svcHospital4Client _Service = HitWcfFactory.Create<svcHospital4Client>();
@@ -215,10 +220,10 @@ namespace RENVAREX.Silverlight.Hos
                         return;
                     // _ItemCollections is the grid's ItemsSource, so SelectedIndex matches the
                     // position in this list; -1 means no row is selected.
-                    _ItemCollection = _ItemCollections[rowIndex];
+                    HosItemCollection _DelItem = _ItemCollections[rowIndex];
                     svcHospital4Client _Service = HitWcfFactory.Create<svcHospital4Client>();
                     _Service.DeleteHosItemCollectionCompleted += new EventHandler<DeleteHosItemCollectionCompletedEventArgs>(DeleteHosItemCollectionCompleted);
-                    _Service.DeleteHosItemCollectionAsync(ToolsShare.Nvl(_ItemCollection.Clct_Id, 0m)); 
+                    _Service.DeleteHosItemCollectionAsync(ToolsShare.Nvl(_DelItem.Clct_Id, 0m)); 
                 }
             };
         }
