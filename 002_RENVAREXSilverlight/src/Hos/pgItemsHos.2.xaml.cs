@@ -176,9 +176,12 @@ namespace RENVAREX.Silverlight.Hos
                     {
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
-                        // After this lookup, the parent node is used without a null check.
+                        // After this lookup, the parent node is used only if it was found.
                         GetItemFromTag(_ItmMainId.ToString());
-                        _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        if (_TreeViewItemMainItem != null)
+                        {
+                            _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        }
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
                     }
@@ -340,7 +343,7 @@ namespace RENVAREX.Silverlight.Hos
         }
 
         /// <summary>
-        /// An empty or null result returns without clearing the busy indicator.
+        /// An empty or null result returns, clearing the busy indicator first for "ItmNum".
         /// </summary>
         public void GetRowOfItm_Completed(object sender, GetRowOfItmCompletedEventArgs e)
         {
@@ -350,6 +353,10 @@ namespace RENVAREX.Silverlight.Hos
             }
             else
             {
+                if (ToolsShare.Nvl(e.UserState, "") == "ItmNum")
+                {
+                    MybusyIndicator.IsBusy = false;
+                }
                 return;
             }
             // The "ItmNum" state loads units, and units lead on to FillData. The "ItmMainNum"
@@ -432,11 +439,11 @@ namespace RENVAREX.Silverlight.Hos
                             break;
                         }
                         CurrentQuantity = ToolsShare.Nvl(rowInv["ITM_CURRENT_QUANTITY"], 0.0);
-                        // The whole-unit part is Math.Round of the quotient, not a truncation. For
+                        // The whole-unit part is the quotient truncated to a whole number. For
                         // example, a quantity of 25 with a packet size of 12 gives 25/12 = 2.08,
-                        // rounded to 2, with a remainder of 1. A quantity of 23 gives 1.92, which
-                        // rounds up to 2 while the remainder is 11.
-                        rowInv["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round(CurrentQuantity / CurrentUnitFactor, 0);
+                        // truncated to 2, with a remainder of 1. A quantity of 23 gives 1.92, which
+                        // truncates to 1 while the remainder is 11.
+                        rowInv["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(CurrentQuantity / CurrentUnitFactor);
                         rowInv["ITM_CURRENT_QUANTITY_SUB"] = Math.Round(CurrentQuantity % CurrentUnitFactor, 3);
                     }
                     // The source is cleared before being set again because the rows were changed
