@@ -209,9 +209,9 @@ namespace RENVAREX.Silverlight.Hos
                                 dItm_Current_Quantity = ToolsShare.Nvl(row_i["ITM_CURRENT_QUANTITY"], 0.0);
                                 // The store quantity is split into whole default units plus the
                                 // remainder in base units. For example, 25 with a packet of 12
-                                // gives a main of 2 (25/12 = 2.08, rounded) and a sub of 1 (25 %
-                                // 12). Math.Round is used here rather than truncation.
-                                row_i["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round((dItm_Current_Quantity / dItm_Unit_Packet), 0);
+                                // gives a main of 2 (25/12 = 2.08, truncated) and a sub of 1 (25 %
+                                // 12). Math.Truncate is used here rather than rounding.
+                                row_i["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(dItm_Current_Quantity / dItm_Unit_Packet);
                                 row_i["ITM_CURRENT_QUANTITY_SUB"] = Math.Round((dItm_Current_Quantity % dItm_Unit_Packet), 3);
                             }
                         }
@@ -302,7 +302,7 @@ namespace RENVAREX.Silverlight.Hos
                 // Each removed row is recorded by its Itm_Unit_Id so the deletion can be passed on
                 // when saving. A row that was never saved has a null id and is recorded as 0.
                 OneDeletedEntityInfo.ColumnData = (_obsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Id ?? decimal.Zero);
-                if (ToolsShare.Nvl(_obsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Id, decimal.Zero) == ToolsShare.Nvl(cmbUnitId.SelectedValue, decimal.Zero))
+                if (ToolsShare.Nvl(_obsInvItemsUnits[dg1.SelectedIndex].Unit_Id, decimal.Zero) == ToolsShare.Nvl(cmbUnitId.SelectedValue, decimal.Zero))
                 {
                     cmbUnitId.SelectedValue = decimal.Zero;
                 }
@@ -362,11 +362,14 @@ namespace RENVAREX.Silverlight.Hos
                 double dItm_Current_Quantity = 1.0;
                 foreach (InvItemsUnits iItmUnits_i in _obsInvItemsUnits)
                 {
-                    // The loop stops at the first matching unit, so units after it keep their old
-                    // Itm_Unit_Is_Default value here. Clearing the other defaults happens only in
-                    // btnAddRow_Click.
+                    // The loop stops at the first matching unit, after the default flag of every
+                    // unit has been cleared, so only the chosen unit stays flagged.
                     if (iItmUnits_i.Unit_Id == ToolsShare.Nvl(cmbUnitId.SelectedValue, decimal.Zero))
                     {
+                        foreach (InvItemsUnits iItmUnits_j in _obsInvItemsUnits)
+                        {
+                            iItmUnits_j.Itm_Unit_Is_Default = 0;
+                        }
                         iItmUnits_i.Itm_Unit_Is_Default = 1;
                         dItm_Unit_Packet = ToolsShare.Nvl(iItmUnits_i.Itm_Unit_Packet, 0.0);
                         isThereSame = true;
@@ -385,7 +388,7 @@ namespace RENVAREX.Silverlight.Hos
                                     break;
                                 }
                                 dItm_Current_Quantity = ToolsShare.Nvl(row_i["ITM_CURRENT_QUANTITY"], 0.0);
-                                row_i["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round((dItm_Current_Quantity / dItm_Unit_Packet), 0);
+                                row_i["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(dItm_Current_Quantity / dItm_Unit_Packet);
                                 row_i["ITM_CURRENT_QUANTITY_SUB"] = Math.Round((dItm_Current_Quantity % dItm_Unit_Packet), 3);
                             }
                             dg2.ItemsSource = null;
@@ -469,10 +472,11 @@ namespace RENVAREX.Silverlight.Hos
             if (validationSummary.HasDisplayedErrors) { return; }
 
             // Only one account row is allowed per voucher type. This check runs in edit mode as
-            // well, so it also matches the row being edited.
+            // well, skipping the row being edited.
             foreach (InvItemsAccRef_Accounts iInvRef_Acc_i in _obsInvItemsAccRef_Accounts)
             {
-                if (iInvRef_Acc_i.Vchr_Type_Id == ToolsShare.Nvl(sp3cmbVchrTypeId.SelectedValue, decimal.Zero))
+                if (iInvRef_Acc_i.Vchr_Type_Id == ToolsShare.Nvl(sp3cmbVchrTypeId.SelectedValue, decimal.Zero)
+                    && (ToolsShare.Nvl(_sp3RowIndex, "").Length == 0 || _obsInvItemsAccRef_Accounts.IndexOf(iInvRef_Acc_i) != ToolsShare.Nvl(_sp3RowIndex, 0)))
                 {
                     MessageBoxPopUp.Show(HITMessages.CanNotAddedExistType);
                     return;
