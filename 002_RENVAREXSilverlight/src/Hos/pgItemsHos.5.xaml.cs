@@ -68,15 +68,23 @@ namespace RENVAREX.Silverlight.Hos // حيز الأسماء
                     // Keep the id now, because after the Remove below the selected index points at
                     // a different row or at no row at all.
                     decimal deletedItmAccRefId = _obsInvItemsAccRef_Accounts[dg3.SelectedIndex].Itm_Acc_Ref_Id.Nvl(decimal.Zero);
+                    var deletedRow = _obsInvItemsAccRef_Accounts[dg3.SelectedIndex];
                     _obsInvItemsAccRef_Accounts.Remove(_obsInvItemsAccRef_Accounts[dg3.SelectedIndex]);
 
                     // Only the first pending-save entry with the same id is removed. The break is
                     // needed because removing from a collection while enumerating it throws on the
-                    // next step. New rows all carry id zero, so deleting one of them drops the
-                    // first zero-id entry, which may not be the same row.
+                    // next step. New rows all carry id zero, so for them the voucher type, accounts
+                    // and amount must also match the deleted row.
                     foreach (var item in _obsInvItemsAccRefForSave)
                     {
-                        if (item.Itm_Acc_Ref_Id == deletedItmAccRefId)
+                        if (item.Itm_Acc_Ref_Id == deletedItmAccRefId
+                            && (deletedItmAccRefId != decimal.Zero
+                                || (item.Vchr_Type_Id == deletedRow.Vchr_Type_Id
+                                    && item.Acc_Id == deletedRow.Acc_Id
+                                    && item.Acc_Id_2 == deletedRow.Acc_Id_2
+                                    && item.Acc_Id_Export == deletedRow.Acc_Id_Export
+                                    && item.Acc_Id_Export_2 == deletedRow.Acc_Id_Export_2
+                                    && item.Itm_Acc_Ref_Amount == deletedRow.Itm_Acc_Ref_Amount)))
                         {
                             _obsInvItemsAccRefForSave.Remove(item);
                             break;
