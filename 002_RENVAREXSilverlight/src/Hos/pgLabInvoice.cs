@@ -83,7 +83,7 @@ namespace RENVAREX.Silverlight.Hos
 
             LoadComboes();
             LoadLists();
-            RENVAREX.Entities.INV.InvInvoicesD _InvInvoiceD = new RENVAREX.Entities.INV.InvInvoicesD();
+            _InvInvoiceD = new RENVAREX.Entities.INV.InvInvoicesD();
             SetVisibility();
             SetDefaultBottoms();
         }
@@ -302,7 +302,7 @@ namespace RENVAREX.Silverlight.Hos
             svc.SaveInvInvoicesCompleted += new EventHandler<HosHospitalService4.SaveInvInvoicesCompletedEventArgs>(SaveInvInvoices_Completed);
 
             if (_InvInvoice == null) { _InvInvoice = new RENVAREX.Entities.INV.InvInvoices(); }
-            _InvInvoice.P_Id = _HosPatient.P_Id;
+            if (_HosPatient != null) _InvInvoice.P_Id = _HosPatient.P_Id;
             _InvInvoice.Inv_Vchr_Date = ToolsShare.Date_To_Char(this.sp0dtpPinvDate.Text);
             _InvInvoice.Acc_Name_A = ToolsShare.Nvl(this.sp0txtPNameA.Text, "");
             _InvInvoice.Vchr_Type_Id = _VchrTypeId;
@@ -508,7 +508,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private void sv1txtInvdQuantity_KeyDown(object sender, KeyEventArgs e)
         {
-            CalcTotal();
+            Dispatcher.BeginInvoke(new Action(CalcTotal));
         }
 
         private void CalcTotal()
@@ -521,15 +521,17 @@ namespace RENVAREX.Silverlight.Hos
             _InvInvoiceD.Unit_Id = ToolsShare.Nvl(this.sv1cmbUnit.SelectedValue, (decimal)0);
             _InvInvoiceD.Itm_Main1_Id = ToolsShare.Nvl(this.sv1cmbGroup.SelectedValue, (decimal)0);
             _InvInvoiceD.Itm_Main_Id = ToolsShare.Nvl(this.sv1cmbTest.SelectedValue, (decimal)0);
+            RENVAREX.Entities.INV.InvInvoicesD _RowInvInvoiceD = new RENVAREX.Entities.INV.InvInvoicesD();
+            Tools.CopyEntity(_RowInvInvoiceD, _InvInvoiceD);
 
             if (rowIndex >= 0)
             {
-                _ListInvInvoiceD[rowIndex] = _InvInvoiceD;
+                _ListInvInvoiceD[rowIndex] = _RowInvInvoiceD;
             }
             else
             {
                 if (_ListInvInvoiceD == null) _ListInvInvoiceD = new ObservableCollection<RENVAREX.Entities.INV.InvInvoicesD>();
-                _ListInvInvoiceD.Add(_InvInvoiceD);
+                _ListInvInvoiceD.Add(_RowInvInvoiceD);
             }
             dg1.ItemsSource = _ListInvInvoiceD;
             rowIndex = -1;
@@ -564,7 +566,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private void sv1txtInvdPrice_KeyDown(object sender, KeyEventArgs e)
         {
-            CalcTotal();
+            Dispatcher.BeginInvoke(new Action(CalcTotal));
         }
 
         private void sv1btnItmSearch_Click(object sender, RoutedEventArgs e)
@@ -644,7 +646,7 @@ namespace RENVAREX.Silverlight.Hos
         private void sv1cmbGroup_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (_InvInvoiceD == null) _InvInvoiceD = new RENVAREX.Entities.INV.InvInvoicesD();
-            _InvInvoiceD.Itm_Main_Id = ToolsShare.Nvl(this.sv1cmbGroup.SelectedValue, (decimal)0);
+            _InvInvoiceD.Itm_Main1_Id = ToolsShare.Nvl(this.sv1cmbGroup.SelectedValue, (decimal)0);
 
             LoadCmbTest();
         }
@@ -844,7 +846,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             if (this._InvInvoiceD == null)
                 this._InvInvoiceD = new RENVAREX.Entities.INV.InvInvoicesD();
-            _InvInvoiceD.Itm_Main1_Id = ToolsShare.Nvl(this.sv1cmbTest.SelectedValue, (decimal)0);
+            _InvInvoiceD.Itm_Main_Id = ToolsShare.Nvl(this.sv1cmbTest.SelectedValue, (decimal)0);
         }
 
         public RENVAREX.Entities.INV.InvItems NeedToFix(RENVAREX.Entities.OtherEntities.InvItems_InvItemsUnits invItemsUnit)
