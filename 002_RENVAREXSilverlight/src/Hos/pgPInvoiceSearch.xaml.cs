@@ -82,7 +82,7 @@ namespace RENVAREX.Silverlight.Hos
 
             // Only invoices of type _PInvType are searched; the condition is built from the
             // constant so it always matches the type used elsewhere on this page.
-            _SrchBsic.mySearchOneColumn("PِATIENT_INVOICES", "ALL", "PINVM_ID", VisiableColumns," PINVM_TYPE=" + _PInvType.ToString());
+            _SrchBsic.mySearchOneColumn("PATIENT_INVOICES", "ALL", "PINVM_ID", VisiableColumns," PINVM_TYPE=" + _PInvType.ToString());
 
             _SrchBsic.Page_Load();
         }
