@@ -228,6 +228,7 @@ namespace RENVAREX.Silverlight.Hos
                     // With no invoice yet, a blank entity and today's date are prepared, so a save
                     // creates a new invoice for this patient.
                     _PatientInvoice = new HosPatientInvoice();
+                    sp0txtPinvNum.Text = "";
                     sp0dtpPinvDate.SelectedDate = DateTime.Today.Date;
                 }
                 else
@@ -239,7 +240,9 @@ namespace RENVAREX.Silverlight.Hos
             }
             catch (Exception ex)
             {
-
+                _PatientInvoice = null;
+                sp0txtPinvNum.Text = "";
+                MessageBoxPopUp.Show(ex.Message);
             }
         }
 
@@ -262,7 +265,7 @@ namespace RENVAREX.Silverlight.Hos
             _PatientInvoice.P_Id = _PId;
             // _HosPatient is only assigned once a lookup has completed, so Save before any lookup
             // reaches here with it unset.
-            _PatientInvoice.P_Name = _HosPatient.P_Name_A;
+            _PatientInvoice.P_Name = _HosPatient != null ? _HosPatient.P_Name_A : null;
             // An empty number is sent as 0; SavePatientInvoice_Completed treats an empty box as a
             // new invoice and asks the server for its number.
             _PatientInvoice.Pinv_Num = ToolsShare.Nvl(sp0txtPinvNum.Text, 0);
@@ -277,8 +280,8 @@ namespace RENVAREX.Silverlight.Hos
         {
             if (e.Result)
             {
-                // For a new invoice the number is requested from the server, but ClearAll runs
-                // when the message closes, so that number can land in a cleared form.
+                // For a new invoice the number is requested from the server; ClearAll runs
+                // when the message closes, and a late answer is then ignored.
                 if (sp0txtPinvNum.Text.Trim().Length == 0)
                 {
                     FindPinvNum(_PId);
@@ -302,8 +305,11 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void ClearAll()
         {
-            // This assumes the lines were loaded; after a save with no lines ever listed, the
-            // field is still unset here.
+            // After a save with no lines ever listed, the field is still unset here.
+            if (_ListPatientInvoiceDs == null)
+            {
+                _ListPatientInvoiceDs = new ObservableCollection<HosPatientInvoiceD>();
+            }
             _ListPatientInvoiceDs.Clear();
             dg1.ItemsSource = _ListPatientInvoiceDs;
             _HosPatient = new HosPatients();
@@ -330,7 +336,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             try
             {
-                if (e.Result != null)
+                if (e.Result != null && _PatientInvoice != null && _PatientInvoice.P_Id == e.Result.P_Id)
                 {
                     sp0txtPinvNum.Text = ToolsShare.Nvl(e.Result.Pinv_Num, "");
                 }
@@ -381,7 +387,7 @@ namespace RENVAREX.Silverlight.Hos
             StringBuilder paramStr = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             paramStr.AppendFormat("{0}={1}&", "RepScreen", "pgPatientInvoice");
             // With no invoice loaded, Nvl sends Pinv_Id as zero.
-            paramStr.AppendFormat("{0}={1}&", "Pinv_Id", ToolsShare.Nvl(_PatientInvoice.Pinv_Id, decimal.Zero));
+            paramStr.AppendFormat("{0}={1}&", "Pinv_Id", _PatientInvoice == null ? decimal.Zero : ToolsShare.Nvl(_PatientInvoice.Pinv_Id, decimal.Zero));
             // This drops the trailing '&' left by the last AppendFormat.
             paramStr.Remove(paramStr.Length - 1, 1);
 
