@@ -93,10 +93,10 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic _SelectedItem = (RowDic)dg1.SelectedItem;
+            RowDic _SelectedItem = (RowDic)((FrameworkElement)sender).DataContext;
             // Rows with no P_ID, or with a P_ID of zero or less, open nothing, because the id 0 is
             // the one btnAdd_Click uses to open an add window.
-            if (ToolsShare.Nvl(_SelectedItem["P_ID"], decimal.Zero) > 0)
+            if (_SelectedItem != null && ToolsShare.Nvl(_SelectedItem["P_ID"], decimal.Zero) > 0)
             {
                 pgPatient frmD = new pgPatient(ToolsShare.Nvl(_SelectedItem["P_ID"], decimal.Zero));
                 frmD.SubmitClicked += new EventHandler(cw_SubmitClicked);
