@@ -86,9 +86,10 @@ namespace RENVAREX.Silverlight.Hos
 
         private void GetAllProceduresPersonalProcedures_Completed(object sender, GetAllProceduresPersonalProceduresCompletedEventArgs e)
         {
-            string stErrMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string stErrMsg = Tools.IsErrorEntity(e.Result != null ? e.Result.FirstOrDefault() : null);
             if (stErrMsg != "CONTINUE")
             {
+                _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(stErrMsg);
                 return;
@@ -172,6 +173,7 @@ namespace RENVAREX.Silverlight.Hos
             string stErrMsg = Tools.IsErrorEntity(e.Result);
             if (stErrMsg != "CONTINUE")
             {
+                _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(stErrMsg);
                 return;
@@ -221,6 +223,7 @@ namespace RENVAREX.Silverlight.Hos
             string stErrMsg = Tools.IsErrorEntity(e.Result);
             if (stErrMsg != "CONTINUE")
             {
+                _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(stErrMsg);
                 return;
@@ -256,6 +259,7 @@ namespace RENVAREX.Silverlight.Hos
                 string stErrMsg = Tools.IsErrorEntity(e.Result);
                 if (stErrMsg != "CONTINUE")
                 {
+                    _MybusyIndicatorCount--;
                     MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(stErrMsg);
                     return;
@@ -263,6 +267,7 @@ namespace RENVAREX.Silverlight.Hos
             }
             if (e.Result == -999)
             {
+                _MybusyIndicatorCount--;
                 GetOrderKey();
                 return;
             }
