@@ -306,7 +306,10 @@ namespace RENVAREX.Silverlight.Hos
             {
                 _InvInvoice = new InvInvoices();
             }
-            _InvInvoice.P_Id = _HosPatient.P_Id;
+            if (_HosPatient != null)
+            {
+                _InvInvoice.P_Id = _HosPatient.P_Id;
+            }
             _InvInvoice.Inv_Vchr_Date = ToolsShare.Date_To_Char(sp0dtpPinvDate.Text);
             _InvInvoice.Acc_Name_A = ToolsShare.Nvl((Object)sp0txtPNameA.Text, "");
             _InvInvoice.Vchr_Type_Id = _VchrTypeId;
@@ -523,7 +526,10 @@ namespace RENVAREX.Silverlight.Hos
         {
             // The total is price times quantity, both read from the text boxes. For example, a
             // price of "2.5" and a quantity of "4" give 10.
-            _InvInvoiceD.Invd_Price_All = ToolsShare.Nvl((Object)sv1txtInvdPrice.Text, (Double)0) * ToolsShare.Nvl((Object)sv1txtInvdQuantity.Text, (Double)0);
+            Dispatcher.BeginInvoke(() =>
+            {
+                _InvInvoiceD.Invd_Price_All = ToolsShare.Nvl((Object)sv1txtInvdPrice.Text, (Double)0) * ToolsShare.Nvl((Object)sv1txtInvdQuantity.Text, (Double)0);
+            });
 
         }
 
@@ -864,7 +870,7 @@ namespace RENVAREX.Silverlight.Hos
             cc2.IsEnabled = true;
             cc3.IsEnabled = true;
             ClearInvInvoice();
-            ClearInvInvoiceD(_InvInvoiceD);
+            _InvInvoiceD = ClearInvInvoiceD(_InvInvoiceD);
             if (_ListInvInvoiceD != null)
             {
                 _ListInvInvoiceD.Clear();
