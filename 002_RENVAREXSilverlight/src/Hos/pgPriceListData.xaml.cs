@@ -53,8 +53,8 @@ namespace RENVAREX.Silverlight.Hos
 
             // Every request raises _MybusyIndicatorCount and every successful completion lowers
             // it. Only the completion that brings it to 0 fills the combo and hides the indicator,
-            // so the combo is built after every list it needs has arrived. A completion that hits
-            // an error returns before decrementing.
+            // so the combo is built after every list it needs has arrived. An initial load that
+            // hits an error returns before decrementing.
             lock (this)
             {
                 _MybusyIndicatorCount = _MybusyIndicatorCount + 1;
@@ -226,6 +226,7 @@ namespace RENVAREX.Silverlight.Hos
             string StrErrorType = Tools.IsErrorEntity(e.Result);
             if (StrErrorType != "CONTINUE")
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(StrErrorType);
                 return;
             }
@@ -396,6 +397,8 @@ namespace RENVAREX.Silverlight.Hos
             string StrErrorType = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (StrErrorType != "CONTINUE")
             {
+                _MybusyIndicatorCount = _MybusyIndicatorCount - 1;
+                MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(StrErrorType);
                 return;
             }
@@ -442,6 +445,8 @@ namespace RENVAREX.Silverlight.Hos
             string StrErrorType = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (StrErrorType != "CONTINUE")
             {
+                _MybusyIndicatorCount = _MybusyIndicatorCount - 1;
+                MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(StrErrorType);
                 return;
             }
@@ -609,9 +614,9 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1CheckFlag_Checked(object sender, RoutedEventArgs e)
         {
-            // SelectedIndex is used to find the toggled row. It is -1 when no row is selected, and
-            // then the set is not changed.
-            int xRowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+            // The check box's data item is used to find the toggled row. It is -1 when the item is
+            // not in the grid, and then the set is not changed.
+            int xRowIndex = _obsPriceListsProcedures.IndexOf(((FrameworkElement)sender).DataContext as assemblyHIT.HosProcedures);
             if (xRowIndex == -1)
             {
                 return;
@@ -627,7 +632,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1CheckFlag_Unchecked(object sender, RoutedEventArgs e)
         {
-            int xRowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+            int xRowIndex = _obsPriceListsProcedures.IndexOf(((FrameworkElement)sender).DataContext as assemblyHIT.HosProcedures);
             if (xRowIndex == -1)
             {
                 return;
