@@ -151,6 +151,10 @@ namespace RENVAREX.Silverlight.Hos
             string ErrorMessage = Tools.IsErrorEntity(e.Result);
             if (ErrorMessage != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount = _MybusyIndicatorCount - 1;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(ErrorMessage);
                 return;
@@ -191,9 +195,13 @@ namespace RENVAREX.Silverlight.Hos
         {
             //######################### Sending Eerror Message #####################
 
-            string ErrorMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string ErrorMessage = Tools.IsErrorEntity(e.Error == null && e.Result != null ? e.Result.FirstOrDefault() : null);
             if (ErrorMessage != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount = _MybusyIndicatorCount - 1;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(ErrorMessage);
                 return;
@@ -202,7 +210,7 @@ namespace RENVAREX.Silverlight.Hos
             //#################################################
             try
             {
-                if (e.Result == null)
+                if (e.Error != null || e.Result == null)
                 {
                     if (_obsPriceListDrs == null)
                         _obsPriceListDrs = new ObservableCollection<HosPriceListDrs>();
@@ -234,16 +242,20 @@ namespace RENVAREX.Silverlight.Hos
         {
             //######################### Sending Eerror Message #####################
 
-            string ErrorMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string ErrorMessage = Tools.IsErrorEntity(e.Error == null && e.Result != null ? e.Result.FirstOrDefault() : null);
             if (ErrorMessage != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount = _MybusyIndicatorCount - 1;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(ErrorMessage);
                 return;
             }
 
             //#################################################
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 _obsProcedureDrs = e.Result;
                 foreach (HosProcedureDrs xProcedureDrs in _obsProcedureDrs)
@@ -251,6 +263,10 @@ namespace RENVAREX.Silverlight.Hos
                     if (_obsHosSpecialtyDrs.Count(c => c.Splt_Dr_Id == xProcedureDrs.Splt_Dr_Id) == 0)
                         _obsHosSpecialtyDrs.Add(xProcedureDrs.HosSpecialtyDrs);
                 }
+            }
+            else if (_obsProcedureDrs == null)
+            {
+                _obsProcedureDrs = new ObservableCollection<HosProcedureDrs>();
             }
 
             lock (this)
