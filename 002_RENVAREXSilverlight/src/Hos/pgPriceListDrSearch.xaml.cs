@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Hos
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
             RowDic curRow = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(curRow["DR_ID"], decimal.Zero)> decimal.Zero)
+            if (curRow != null && ToolsShare.Nvl(curRow["DR_ID"], decimal.Zero)> decimal.Zero)
             {
                  GetDataOfDrList(ToolsShare.Nvl(curRow["DR_ID"], decimal.Zero));
             }
@@ -204,6 +204,7 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void GetDataOfDrList(decimal drId)
         {
+            svcHos.GetAllPriceListMDrsCompleted -= new EventHandler<GetAllPriceListMDrsCompletedEventArgs>(GetAllPriceListMDrsCompleted);
             svcHos.GetAllPriceListMDrsCompleted += new EventHandler<GetAllPriceListMDrsCompletedEventArgs>(GetAllPriceListMDrsCompleted);
             svcHos.GetAllPriceListMDrsAsync(drId,_IsAdminUser);
         }
@@ -237,7 +238,7 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void GetAllPriceListMDrsCompleted(object sender, GetAllPriceListMDrsCompletedEventArgs e)
         {
-            string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string result = (e.Error != null || e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -251,7 +252,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 // A null result empties the grid, so the previous doctor's lists are not left
                 // showing.
-                if (e.Result == null)
+                if (e.Error != null || e.Result == null)
                 {
                     if (priceListMDrs == null)
                     {
@@ -280,12 +281,16 @@ namespace RENVAREX.Silverlight.Hos
         
         /// <summary>
         /// Delete button in dg2. After the user confirms with OK, it sends one request that removes
-        /// rows from two entities, both keyed by the row's Lst_Mdr_Id. The row is taken from
-        /// dg2.SelectedIndex.
+        /// rows from two entities, both keyed by the row's Lst_Mdr_Id. The row is the one whose
+        /// button was clicked.
         /// </summary>
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            
+            HosPriceListMDrs delRow = ((FrameworkElement)sender).DataContext as HosPriceListMDrs;
+            if (delRow == null)
+            {
+                return;
+            }
           if (MessageBox.Show("هل أنت متأكد من الحذف", "Warrining", MessageBoxButton.OKCancel) == MessageBoxResult.Cancel)
             {
                 return;
@@ -299,21 +304,21 @@ namespace RENVAREX.Silverlight.Hos
             DeletedEntityInfo searchCol = new DeletedEntityInfo();
             searchCol.EntityName = "HosPriceListDrsAll";
             searchCol.ColumnName = "Lst_Mdr_Id";
-            searchCol.ColumnData = ToolsShare.Nvl(priceListMDrs[dg2.SelectedIndex].Lst_Mdr_Id, decimal.Zero);
+            searchCol.ColumnData = ToolsShare.Nvl(delRow.Lst_Mdr_Id, decimal.Zero);
             _obsDeletedEntitiesInfo.Add(searchCol);
            
             DeletedEntityInfo searchCo = new DeletedEntityInfo();
                 searchCo.EntityName = "HosPriceListMDrs";
                 searchCo.ColumnName = "Lst_Mdr_Id";
-                searchCo.ColumnData = ToolsShare.Nvl(priceListMDrs[dg2.SelectedIndex].Lst_Mdr_Id, decimal.Zero);
+                searchCo.ColumnData = ToolsShare.Nvl(delRow.Lst_Mdr_Id, decimal.Zero);
                 _obsDeletedEntitiesInfo.Add(searchCo);
            
             svcHospital4Client svc = HitWcfFactory.Create<svcHospital4Client>();
             svc.DeletePriceListMdrCompleted += new EventHandler<DeletePriceListMdrCompletedEventArgs>(DeletePriceListMdrCompleted);
-            svc.DeletePriceListMdrAsync(_obsDeletedEntitiesInfo);
+            svc.DeletePriceListMdrAsync(_obsDeletedEntitiesInfo, delRow.Dr_Id);
         }
         /// <summary>
-        /// After a successful delete, the doctor of the selected dg2 row is read and that doctor's
+        /// After a successful delete, the doctor of the deleted dg2 row is read and that doctor's
         /// lists are reloaded.
         /// </summary>
         private void DeletePriceListMdrCompleted(object sender, DeletePriceListMdrCompletedEventArgs e)
@@ -328,7 +333,8 @@ namespace RENVAREX.Silverlight.Hos
             }
             MessageBox.Show("تم الحذف!!!!!");
 
-            decimal currentDrIdSel = ToolsShare.Nvl(priceListMDrs[dg2.SelectedIndex].Dr_Id, decimal.Zero);
+            decimal currentDrIdSel = ToolsShare.Nvl(e.UserState, decimal.Zero);
+            svcHos.GetAllPriceListMDrsCompleted -= new EventHandler<GetAllPriceListMDrsCompletedEventArgs>(GetAllPriceListMDrsCompleted);
             svcHos.GetAllPriceListMDrsCompleted += new EventHandler<GetAllPriceListMDrsCompletedEventArgs>(GetAllPriceListMDrsCompleted);
             svcHos.GetAllPriceListMDrsAsync(currentDrIdSel, _IsAdminUser);
             
