@@ -39,7 +39,13 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void GetAllPriceListMsCompleted(object sender, GetAllPriceListMsCompletedEventArgs e)
         {
-            String result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+            String result = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (result != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
