@@ -80,6 +80,8 @@ namespace RENVAREX.Silverlight.Hos
             LayoutRoot.Opacity = 0;
 
             _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
+            _obsPriceListMDrs = new ObservableCollection<HosPriceListMDrs>();
+            dg1.ItemsSource = _obsPriceListMDrs;
 
             // _DrPointPrice is still 0 here; GetMDoctor_Completed puts the doctor's real point
             // price into the field later.
@@ -144,10 +146,13 @@ namespace RENVAREX.Silverlight.Hos
         private void GetMaxNumPriceListMDr_Completed(object sender, GetMaxNumPriceListMDrCompletedEventArgs e)
         {
             string vErr = Tools.IsErrorEntity(e.Result);
-            // On error the method returns before the counter drops, and turns the busy indicator
-            // off itself.
+            // On error the method lowers the counter, and turns the busy indicator off itself.
             if (vErr != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(vErr);
                 return;
@@ -187,6 +192,12 @@ namespace RENVAREX.Silverlight.Hos
             string vErr = Tools.IsErrorEntity<HosDoctors>(e.Result);
             if (vErr != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                        MybusyIndicator.IsBusy = false;
+                }
                 MessageBoxPopUp.Show(vErr);
                 return;
             }
@@ -213,9 +224,15 @@ namespace RENVAREX.Silverlight.Hos
         private void GetPriceListMDoctor_Completed(object sender, GetPriceListMDoctorCompletedEventArgs e)
         {
             // FirstOrDefault gives null on an empty result, so the error check then looks at null.
-            string vErr = Tools.IsErrorEntity<HosPriceListMDrs>(e.Result.FirstOrDefault());
+            string vErr = Tools.IsErrorEntity<HosPriceListMDrs>(e.Result != null ? e.Result.FirstOrDefault() : null);
             if (vErr != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                        MybusyIndicator.IsBusy = false;
+                }
                 MessageBoxPopUp.Show(vErr);
                 return;
             }
@@ -432,10 +449,15 @@ namespace RENVAREX.Silverlight.Hos
             // On success the returned id is stored on the row before it joins the grid collection,
             // so a later edit or delete of that row uses the server id.
             txbAddRow.Text = RENVAREXMessages.btnAddRow;
+            HosPriceListMDrs vOldRow = null;
+            if (ToolsShare.Nvl(_PriceListMdr.Lst_Mdr_Id, 0m) > 0)
+                vOldRow = _obsPriceListMDrs.FirstOrDefault(x => x.Lst_Mdr_Id == _PriceListMdr.Lst_Mdr_Id);
             _PriceListMdr.Lst_Mdr_Id = e.Result;
-            // For an edit the row is added as a new item while the old one stays in the
-            // collection.
-            _obsPriceListMDrs.Add(_PriceListMdr);
+            // For an edit the row replaces the old one in the collection.
+            if (vOldRow != null)
+                _obsPriceListMDrs[_obsPriceListMDrs.IndexOf(vOldRow)] = _PriceListMdr;
+            else
+                _obsPriceListMDrs.Add(_PriceListMdr);
             ClearStackPanelFields();
 
             MybusyIndicator.IsBusy = false;
