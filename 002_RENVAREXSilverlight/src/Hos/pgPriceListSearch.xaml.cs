@@ -77,9 +77,9 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic r = (RowDic)dg1.SelectedItem;
+            RowDic r = ((FrameworkElement)sender).DataContext as RowDic;
             // Rows without a positive LST_ID open nothing.
-            if (ToolsShare.Nvl(r["LST_ID"], decimal.Zero) > 0)
+            if (r != null && ToolsShare.Nvl(r["LST_ID"], decimal.Zero) > 0)
             {
                 pgPriceList cw = new pgPriceList(r);
                 cw.Title = "قائمة الأسعار";
