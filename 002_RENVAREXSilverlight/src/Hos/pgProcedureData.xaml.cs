@@ -360,9 +360,10 @@ namespace RENVAREX.Silverlight.Hos
         private void dg1ckbProcId_Unchecked(object sender, RoutedEventArgs e)
         {
             var intClinicIdSplt = -1;
-            _RowIndex = ToolsShare.Nvl(this.dg1.SelectedIndex.ToString(), 0);
-            // The row is taken from the grid's selected index, not from the checkbox that raised
-            // the event. With no selected row the index is -1 and nothing is checked.
+            var ckbRow = sender as FrameworkElement;
+            _RowIndex = (ckbRow != null && ckbRow.DataContext is HosProcedures) ? _obsProcedures.IndexOf((HosProcedures)ckbRow.DataContext) : -1;
+            // The row is taken from the item bound to the checkbox that raised the event. If that
+            // item is not found the index is -1 and nothing is checked.
             if (_RowIndex == -1) return;
 
             MybusyIndicator.BusyContent = HITMessages.Process;
