@@ -57,6 +57,7 @@ namespace RENVAREX.Silverlight.Hos
             dtpRmncDate_From.Text = DateTime.Today.ToShortDateString();
             dtpRmncDate_To.Text = DateTime.Today.ToShortDateString();
 
+            new TextChangeFlag(txtDrName, this._TextChangedFlag);
             new TextChangeFlag(sp1txtDrName, this._TextChangedFlag);
             new TextChangeFlag(sp1txtBankName, this._TextChangedFlag);
             new TextChangeFlag(sp1txtBankNameCheque, this._TextChangedFlag);
@@ -199,6 +200,12 @@ namespace RENVAREX.Silverlight.Hos
 
         private void SaveDRemittanceDoctor_Completed(object sender, SaveDRemittanceDoctorCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string vStrError = Tools.IsErrorEntity(e.Result);
             if (vStrError != "CONTINUE")
             {
@@ -438,6 +445,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            this.dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -454,6 +462,7 @@ namespace RENVAREX.Silverlight.Hos
                     OneDeletedEntityInfo.EntityName = "D";
                     OneDeletedEntityInfo.ColumnName = "Rmnc_Id";
                     OneDeletedEntityInfo.ColumnData = _OneDicStringObj["RMNC_ID"].Nvl(0m);
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(OneDeletedEntityInfo);
 
                     {
