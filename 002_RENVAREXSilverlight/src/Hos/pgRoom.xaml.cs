@@ -52,6 +52,12 @@ namespace RENVAREX.Silverlight.Hos
 
         private void GetRoomByRomId_Completed(object sender, GetRoomByRomIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var errStr = Tools.IsErrorEntity<HosRooms>(e.Result);
             // IsErrorEntity returns the sentinel "CONTINUE" when the result is usable; any other
             // string is shown to the user as the error, and the busy indicator is cleared first so
@@ -103,6 +109,12 @@ namespace RENVAREX.Silverlight.Hos
         }
         private void SaveRoom_Completed(object sender, SaveRoomCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var errStr = Tools.IsErrorEntity(e.Result);
             if (errStr != "CONTINUE")
             {
