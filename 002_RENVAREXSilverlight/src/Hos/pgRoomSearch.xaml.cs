@@ -99,10 +99,10 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic grdRow = (RowDic)dg1.SelectedItem;
+            RowDic grdRow = ((FrameworkElement)sender).DataContext as RowDic;
             // Only rows with a positive ROM_ID open the dialog, so a missing or zero id never
             // reaches pgRoom as an edit.
-            if (ToolsShare.Nvl(grdRow["ROM_ID"], 0m) > 0)
+            if (grdRow != null && ToolsShare.Nvl(grdRow["ROM_ID"], 0m) > 0)
             {
                 pgRoom cw = new pgRoom(ToolsShare.Nvl(grdRow["ROM_ID"], 0m)) { Title = "الغرف" };
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
