@@ -214,7 +214,18 @@ namespace RENVAREX.Silverlight.Hos
             else
             {
                 if (_ListInvInvoiceD == null)
-                { _ListInvInvoiceD = new ObservableCollection<InvInvoicesD>(); }
+                {
+                    _ListInvInvoiceD = new ObservableCollection<InvInvoicesD>();
+                    switch (mode)
+                    {
+                        case 1: _ListInvInvoiceD1 = _ListInvInvoiceD; break;
+                        case 2: _ListInvInvoiceD2 = _ListInvInvoiceD; break;
+                        case 3: _ListInvInvoiceD3 = _ListInvInvoiceD; break;
+                        case 4: _ListInvInvoiceD4 = _ListInvInvoiceD; break;
+                        case 5: _ListInvInvoiceD5 = _ListInvInvoiceD; break;
+                        case 8: _ListInvInvoiceD8 = _ListInvInvoiceD; break;
+                    }
+                }
                 _ListInvInvoiceD.Add(_InvInvoiceD);
             }
             // The grid is rebound to the list that was just updated, and the panel is then cleared
@@ -377,13 +388,14 @@ namespace RENVAREX.Silverlight.Hos
         }
 
         /// <summary>
-        /// Fills a line from an item chosen in the search window: the unit and the first unit
-        /// price, plus the current time when the date is empty.
+        /// Fills a line from an item chosen in the search window: the item id, the unit and the
+        /// first unit price, plus the current time when the date is empty.
         /// </summary>
         private InvInvoicesD FillInvInvoiceD(RENVAREX.Entities.OtherEntities.InvItems_InvItemsUnits item, InvInvoicesD vInvInvoiceD)
         {
             if (vInvInvoiceD == null)
             { vInvInvoiceD = new InvInvoicesD(); }
+            vInvInvoiceD.Itm_Id = ToolsShare.Nvl(item.Itm_Id, (decimal)0);
             vInvInvoiceD.Unit_Id = item.Unit_Id;
             vInvInvoiceD.Invd_Price = item.Itm_Unit_Price1;
             vInvInvoiceD = loadCurrentTime(vInvInvoiceD);
@@ -608,7 +620,7 @@ namespace RENVAREX.Silverlight.Hos
         }
 
         /// <summary>
-        /// Fills a line from an item found by its number. Unlike FillInvInvoiceD, it also sets
+        /// Fills a line from an item found by its number. Like FillInvInvoiceD, it also sets
         /// Itm_Id, and a null id is stored as 0.
         /// </summary>
         private InvInvoicesD LoadItemToVoucherD(InvInvoicesD vInvInvoicesD, RENVAREX.Entities.OtherEntities.InvItems_InvItemsUnits item)
@@ -631,27 +643,30 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void CalcTotal(int mode)
         {
-            switch (mode)
+            Dispatcher.BeginInvoke(() =>
             {
-                case 1:
-                    _InvInvoiceD1.Invd_Price_All = ToolsShare.Nvl(sv1txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv1txtInvdQuantity.Text, 0d);
-                    break;
-                case 2:
-                    _InvInvoiceD2.Invd_Price_All = ToolsShare.Nvl(sv2txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv2txtInvd_Quantity.Text, 0d);
-                    break;
-                case 3:
-                    _InvInvoiceD3.Invd_Price_All = ToolsShare.Nvl(sv3txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv3txtInvd_Quantity.Text, 0d);
-                    break;
-                case 4:
-                    _InvInvoiceD4.Invd_Price_All = ToolsShare.Nvl(sv4txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv4txtInvd_Quantity.Text, 0d);
-                    break;
-                case 5:
-                    _InvInvoiceD5.Invd_Price_All = ToolsShare.Nvl(sv5txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv5txtInvd_Quantity.Text, 0d);
-                    break;
-                case 8:
-                    _InvInvoiceD8.Invd_Price_All = ToolsShare.Nvl(sv8txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv8txtInvd_Quantity.Text, 0d);
-                    break;
-            }
+                switch (mode)
+                {
+                    case 1:
+                        _InvInvoiceD1.Invd_Price_All = ToolsShare.Nvl(sv1txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv1txtInvdQuantity.Text, 0d);
+                        break;
+                    case 2:
+                        _InvInvoiceD2.Invd_Price_All = ToolsShare.Nvl(sv2txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv2txtInvd_Quantity.Text, 0d);
+                        break;
+                    case 3:
+                        _InvInvoiceD3.Invd_Price_All = ToolsShare.Nvl(sv3txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv3txtInvd_Quantity.Text, 0d);
+                        break;
+                    case 4:
+                        _InvInvoiceD4.Invd_Price_All = ToolsShare.Nvl(sv4txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv4txtInvd_Quantity.Text, 0d);
+                        break;
+                    case 5:
+                        _InvInvoiceD5.Invd_Price_All = ToolsShare.Nvl(sv5txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv5txtInvd_Quantity.Text, 0d);
+                        break;
+                    case 8:
+                        _InvInvoiceD8.Invd_Price_All = ToolsShare.Nvl(sv8txtInvdPrice.Text, 0d) * ToolsShare.Nvl(sv8txtInvd_Quantity.Text, 0d);
+                        break;
+                }
+            });
         }
 
         private void sv1lblInvdPrice_LostFocus(object sender, RoutedEventArgs e)
@@ -768,7 +783,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             svcHospital4Client _Client = HitWcfFactory.Create<svcHospital4Client>();
             _Client.SavePInvoicesCompleted += new EventHandler<SavePInvoicesCompletedEventArgs>(SavePInvoices_Completed);
-            // A header is created only on the first save. Its patient id and voucher date come
+            // A header is created only on the first save after a patient is loaded. Its patient id and voucher date come
             // from the loaded patient's id and entry date, so a patient must be loaded before
             // saving.
             if (_InvInvoice == null)
@@ -835,6 +850,7 @@ namespace RENVAREX.Silverlight.Hos
                 else
                 {
                     _HosPatient = e.Result;
+                    _InvInvoice = null;
                     // The invoices are requested only once the patient exists, using the same _PId
                     // that was looked up.
                     GetInvoiceByPId();
@@ -873,6 +889,13 @@ namespace RENVAREX.Silverlight.Hos
                 // Only the first returned header is checked. Any value other than "CONTINUE" is
                 // treated as a message to show, and loading stops before the detail lines are
                 // requested.
+                if (e.Error != null || e.Result == null)
+                {
+                    _ListInvInvoiceTmp = new ObservableCollection<InvInvoices>();
+                    _ListInvInvoiceDTmp = new ObservableCollection<InvInvoicesD>();
+                    LoadAllData();
+                    return;
+                }
                 string _Error = Tools.IsErrorEntity<InvInvoices>(e.Result.FirstOrDefault());
                 if (_Error != "CONTINUE")
                 {
@@ -1444,7 +1467,7 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         private void CalcProcTotal()
         {
-            _ProcedureDr.Total = ToolsShare.Nvl(sv7txtPrice.Text, 0d) * ToolsShare.Nvl(sv7txtQuantity.Text, 0d);
+            Dispatcher.BeginInvoke(() => { _ProcedureDr.Total = ToolsShare.Nvl(sv7txtPrice.Text, 0d) * ToolsShare.Nvl(sv7txtQuantity.Text, 0d); });
         }
 
         private void sv7txtPrice_KeyDown(object sender, KeyEventArgs e)
