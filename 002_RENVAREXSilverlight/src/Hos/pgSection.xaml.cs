@@ -284,6 +284,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             // Id 0 opens the dialog as a new record, which also fetches the next free number.
             pgSection cw = new pgSection(0);
+            cw.FloatingWinHst = this.FloatingWinHst;
             cw.Title = "الاقسام";
             cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
             cw.Show();
@@ -291,12 +292,13 @@ namespace RENVAREX.Silverlight.Hos
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic wR = (RowDic)dg1.SelectedItem;
+            RowDic wR = (RowDic)((FrameworkElement)sender).DataContext;
             // Only rows with a positive id open for editing. Rows with no id or a zero id are
             // ignored.
             if (wR["SCTN_ID"].Nvl(decimal.Zero) > 0)
             {
                 pgSection cw = new pgSection(wR["SCTN_ID"].Nvl(decimal.Zero));
+                cw.FloatingWinHst = this.FloatingWinHst;
                 cw.Title = "الاقسام";
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
                 cw.Show();
