@@ -254,7 +254,8 @@ namespace RENVAREX.Silverlight.Hos
             _client.SaveInvInvoicesCompleted += new EventHandler<HosHospitalService4.SaveInvInvoicesCompletedEventArgs>(SaveInvInvoices_Completed);
             if (_InvInvoice == null)
                 _InvInvoice = new InvInvoices();
-            _InvInvoice.P_Id = _HosPatient.P_Id;
+            if (_HosPatient != null)
+                _InvInvoice.P_Id = _HosPatient.P_Id;
             _InvInvoice.Inv_Vchr_Date = ToolsShare.Date_To_Char(sp0dtpPinvDate.Text);
             _InvInvoice.Acc_Name_A = ToolsShare.Nvl(sp0txtPNameA.Text, "");
             _InvInvoice.Vchr_Type_Id = _VchrTypeId;
@@ -406,7 +407,7 @@ namespace RENVAREX.Silverlight.Hos
         //=================حساب التكلفة الكلية
         private void sv1txtInvdQuantity_KeyDown(object sender, KeyEventArgs e)
         {
-            CalcTotal();
+            Dispatcher.BeginInvoke(() => CalcTotal());
         }
         private void CalcTotal()
         {
@@ -442,7 +443,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private void sv1txtInvdPrice_KeyDown(object sender, KeyEventArgs e)
         {
-            CalcTotal();
+            Dispatcher.BeginInvoke(() => CalcTotal());
         }
 
       
@@ -628,7 +629,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             cc1.IsEnabled = true; cc2.IsEnabled = true; cc3.IsEnabled = true;
             ClearInvInvoice();
-            ClearInvInvoiceD(_InvInvoiceD);
+            _InvInvoiceD = ClearInvInvoiceD(_InvInvoiceD);
             if (_ListInvInvoiceD != null)
                 _ListInvInvoiceD.Clear();
             dg1.ItemsSource = _ListInvInvoiceD;
