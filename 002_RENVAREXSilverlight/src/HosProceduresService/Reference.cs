@@ -55,6 +55,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.DocIdField = value;
+                this.RaisePropertyChanged("DocId");
             }
         }
         
@@ -65,6 +66,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.IsDeleteField = value;
+                this.RaisePropertyChanged("IsDelete");
             }
         }
         
@@ -75,6 +77,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProcLevelField = value;
+                this.RaisePropertyChanged("ProcLevel");
             }
         }
         
@@ -85,6 +88,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProcLineField = value;
+                this.RaisePropertyChanged("ProcLine");
             }
         }
         
@@ -95,6 +99,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProcMainFlagField = value;
+                this.RaisePropertyChanged("ProcMainFlag");
             }
         }
         
@@ -105,6 +110,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProcNumField = value;
+                this.RaisePropertyChanged("ProcNum");
             }
         }
         
@@ -115,6 +121,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProcTitleField = value;
+                this.RaisePropertyChanged("ProcTitle");
             }
         }
         
@@ -125,6 +132,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProceduresField = value;
+                this.RaisePropertyChanged("Procedures");
             }
         }
         
@@ -135,6 +143,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.UpdateMemoField = value;
+                this.RaisePropertyChanged("UpdateMemo");
             }
         }
     }
@@ -173,6 +182,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.DocIdField = value;
+                this.RaisePropertyChanged("DocId");
             }
         }
         
@@ -183,6 +193,7 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.OrderKeyField = value;
+                this.RaisePropertyChanged("OrderKey");
             }
         }
         
@@ -193,6 +204,14 @@ namespace RENVAREX.Silverlight.HosProceduresService {
             }
             set {
                 this.ProceduresField = value;
+                this.RaisePropertyChanged("Procedures");
+            }
+        }
+        
+        private void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
