@@ -214,13 +214,16 @@ namespace RENVAREX.Silverlight.Hr
         private void sp1dtpExitDate_LostFocus(object sender, RoutedEventArgs e)
         {
             // The date text is normalised and the time recalculated only after the text was
-            // edited, and the flag is then reset so the next focus loss does nothing. SelectedDate
-            // must have a value here.
+            // edited, and the flag is then reset so the next focus loss does nothing. Nothing is
+            // normalised or recalculated when SelectedDate has no value.
             if (_TextChangedFlag.Value)
             {
-                sp1dtpExitDate.DisplayDate = sp1dtpExitDate.SelectedDate.Value;
-                sp1dtpExitDate.Text = sp1dtpExitDate.SelectedDate.Value.ToShortDateString();
-                CalculateTime("MANUAL");
+                if (sp1dtpExitDate.SelectedDate.HasValue)
+                {
+                    sp1dtpExitDate.DisplayDate = sp1dtpExitDate.SelectedDate.Value;
+                    sp1dtpExitDate.Text = sp1dtpExitDate.SelectedDate.Value.ToShortDateString();
+                    CalculateTime("MANUAL");
+                }
                 _TextChangedFlag.Value = false;
             }
         }
