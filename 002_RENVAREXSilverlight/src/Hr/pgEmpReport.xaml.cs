@@ -89,9 +89,11 @@ namespace RENVAREX.Silverlight.Hr
             }
             catch
             { throw; }
-            // This is reached only when the combo fills without an exception. If one is rethrown,
-            // the indicator stays busy.
-            MybusyIndicator.IsBusy = false;
+            finally
+            {
+                // This runs whether or not the combo fills, so the indicator never stays busy.
+                MybusyIndicator.IsBusy = false;
+            }
         }
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
