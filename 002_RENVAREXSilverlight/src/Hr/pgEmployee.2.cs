@@ -20,7 +20,7 @@ namespace RENVAREX.Silverlight.Hr
                 return;
 
             // rowIndex is shared by every grid section on this page; an Add in one section uses
-            // whatever index the last Edit or Clear left, so each section's Clear resets it to -1.
+            // it only while that section's own id is set, and each section's Clear resets it to -1.
             rowIndex = ToolsShare.Nvl(dg6.SelectedIndex.ToString(), 0);
             if (rowIndex == -1) return;
             int index = ToolsShare.Nvl(rowIndex, 0);
@@ -73,6 +73,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (xMsg.DialogResult == true)
                 {
 
+                    if (dg7.SelectedItem == null) return;
                     decimal relId = ToolsShare.Nvl(((Entities.HR.HrEmpRelatives)dg7.SelectedItem).Rel_Id,Decimal.Zero);
                     // Rows that were never saved have no id above zero; they are only removed from
                     // the list and nothing is queued for deletion on the server.
@@ -93,6 +94,8 @@ namespace RENVAREX.Silverlight.Hr
                     int index = ToolsShare.Nvl(dg7.SelectedIndex.ToString(), 0);
                     if (index == -1) return;
                     ListHrEmpRelatives.RemoveAt(index);
+                    if (_relId != -1)
+                        ClearRelatives();
                 }
 
             };
@@ -125,9 +128,9 @@ namespace RENVAREX.Silverlight.Hr
             child.Emp_Id = _EmpId;
             child.Insur_Flag = ToolsShare.NvlBoolToInt(sp6chkInsurFlag.IsChecked,0);
 
-            // rowIndex above -1 means an Edit was started on that row, so the existing item is
-            // overwritten; otherwise the child is appended.
-            if (rowIndex > -1)
+            // rowIndex above -1 with _chId set means an Edit was started on that child row, so the
+            // existing item is overwritten; otherwise the child is appended.
+            if (rowIndex > -1 && _chId != -1)
                 Tools.CopyEntity<HrEmpChildren>(ListHrEmpChildren[rowIndex], child);
             else
                 ListHrEmpChildren.Add(child);
@@ -217,7 +220,7 @@ namespace RENVAREX.Silverlight.Hr
             Relative.Insur_Flag = ToolsShare.NvlBoolToInt(sp7chkInsurFlag.IsChecked, 0);
 
             // Overwrites the row chosen by Edit, or appends when no edit is in progress.
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _relId != -1)
                 Tools.CopyEntity<HrEmpRelatives>(ListHrEmpRelatives[rowIndex], Relative);
             else
                 ListHrEmpRelatives.Add(Relative);
@@ -268,7 +271,7 @@ namespace RENVAREX.Silverlight.Hr
             train.Emp_Id = _EmpId;
 
             // rowIndex comes from the last Edit in this grid, or is -1 after a clear.
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _trainId != -1)
                 Tools.CopyEntity<HrEmpTraining>(ListHrEmpTraining[rowIndex], train);
             else
                 ListHrEmpTraining.Add(train);
@@ -331,6 +334,7 @@ namespace RENVAREX.Silverlight.Hr
 
                     // Only a saved course (id above zero) is queued for server deletion; an
                     // unsaved one is only dropped from the list.
+                    if (dg8.SelectedItem == null) return;
                     decimal trainId =ToolsShare.Nvl(((Entities.HR.HrEmpTraining)dg8.SelectedItem).Train_Id,Decimal.Zero);
                     if (ToolsShare.Nvl(trainId, 0) > 0)
                     {
@@ -345,6 +349,8 @@ namespace RENVAREX.Silverlight.Hr
                     int index = ToolsShare.Nvl(dg8.SelectedIndex.ToString(), 0);
                     if (index == -1) return;
                     ListHrEmpTraining.RemoveAt(index);
+                    if (_trainId != -1)
+                        clearTrainingFields();
                 }
 
             };
@@ -384,7 +390,7 @@ namespace RENVAREX.Silverlight.Hr
             language.Emp_Id = _EmpId;
 
             // Overwrite the edited row in place or append a new one.
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _lngId != -1)
                 Tools.CopyEntity<HrEmpLanguages>(ListHrEmpLanguages[rowIndex], language);
             else
                 ListHrEmpLanguages.Add(language);
@@ -420,6 +426,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (xMsg.DialogResult == true)
                 {
 
+                    if (dg9.SelectedItem == null) return;
                     decimal lngId = ToolsShare.Nvl(((Entities.HR.HrEmpLanguages)dg9.SelectedItem).Lng_Id, Decimal.Zero);
                     // Unsaved languages have no id, so nothing is recorded for the server.
                     if (ToolsShare.Nvl(lngId, 0) > 0)
@@ -437,6 +444,8 @@ namespace RENVAREX.Silverlight.Hr
                     int index = ToolsShare.Nvl(dg9.SelectedIndex.ToString(), 0);
                     if (index == -1) return;
                     ListHrEmpLanguages.RemoveAt(index);
+                    if (_lngId != -1)
+                        clearLanguageFields();
                 }
 
             };
@@ -506,7 +515,7 @@ namespace RENVAREX.Silverlight.Hr
                 punish.Absnt_No_Of_Time_Id = ToolsShare.Nvl(cmbAbsntNoOfTimes.SelectedValue, Decimal.Zero);
 
                 // Edit sets rowIndex, so a save either overwrites that row or appends a new one.
-                if (rowIndex > -1)
+                if (rowIndex > -1 && punishId != -1)
                     Tools.CopyEntity<HrEmpBooksPunishs>(ListHrEmpBooksPunishs[rowIndex], punish);
                 else
                     ListHrEmpBooksPunishs.Add(punish);
@@ -576,6 +585,7 @@ namespace RENVAREX.Silverlight.Hr
 
                         // A letter with a stored id is queued for deletion on the server; a new
                         // one is only removed locally.
+                        if (dg3.SelectedItem == null) return;
                         decimal rewId = ToolsShare.Nvl(((Entities.HR.HrEmpBooksPunishs)dg3.SelectedItem).Book_Id, Decimal.Zero);
                         if (ToolsShare.Nvl(rewId, 0) > 0)
                         {
@@ -594,6 +604,8 @@ namespace RENVAREX.Silverlight.Hr
                         HrEmpBooksPunishs selectedRow = (HrEmpBooksPunishs)dg3.SelectedItem;
 
                         ListHrEmpBooksPunishs.Remove(selectedRow);
+                        if (punishId != -1)
+                            ClearBookPunishFields();
                         Refresh_dg3();
                     }
 
