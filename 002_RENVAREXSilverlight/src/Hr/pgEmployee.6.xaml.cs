@@ -168,6 +168,8 @@ namespace RENVAREX.Silverlight.Hr
             txtDepId.Text = "";
             txtDepName.Text = "";
             txtSecId.Text = "";
+            txtSecName.Text = "";
+            chkAttendanceFlag.IsChecked = false;
 
             _BossId = 0;
             cmbCostCenter.SelectedIndex = 0;
@@ -472,6 +474,7 @@ namespace RENVAREX.Silverlight.Hr
                 if ((xMsg.DialogResult)
                         .GetValueOrDefault(false) == true)
                 {
+                    if (dg1.SelectedItem == null) return;
                     Decimal tempVacBalId = Tools.Nvl(((HrVacBalance)dg1.SelectedItem).Vac_Bal_Id, Decimal.Zero);
                     // Only rows that already have a database id are queued in
                     // _ListDeletedEntities, so they can be deleted when the employee is saved.
@@ -489,6 +492,8 @@ namespace RENVAREX.Silverlight.Hr
                     int tmpRow = Tools.Nvl(dg1.SelectedIndex.ToString(), 0);
                     if (tmpRow == -1) return;
                     ListHrVacBalances.RemoveAt(tmpRow);
+                    if (vacBalId != -1 && rowIndex == tmpRow) ClearVacBalancesFields();
+                    else if (vacBalId != -1 && rowIndex > tmpRow) rowIndex--;
                 }
 
             });
@@ -544,7 +549,7 @@ if (Tools.Nvl(sp1txtVacYear.Text,0)==0 || Tools.Nvl(sp1txtVacAnnualBalance.Text,
 
             // In edit mode, the values are copied into the existing list item so it stays in the
             // same place in the list.
-            if (rowIndex > -1)
+            if (rowIndex > -1 && vacBalId != -1)
             {
                 Tools.CopyEntity(ListHrVacBalances[rowIndex], VacEntity);
             }
