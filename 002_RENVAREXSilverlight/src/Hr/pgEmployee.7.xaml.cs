@@ -62,10 +62,10 @@ namespace RENVAREX.Silverlight.Hr
                 // typed.
                 if (_Cls_Ann_Vac > 0)
                 {
-                    // An entered value above the cap is replaced by the class's annual days, not
-                    // by the cap. For example, with 30 annual days and a setting of 2, the cap is
-                    // 60; entering 70 changes the field to 30.
-                    sp1txtVacPrevBalance.Text = _Cls_Ann_Vac.ToString();
+                    // An entered value above the cap is replaced by the cap. For example, with 30
+                    // annual days and a setting of 2, the cap is 60; entering 70 changes the field
+                    // to 60.
+                    sp1txtVacPrevBalance.Text = (_Cls_Ann_Vac * _PrevBal).ToString();
                 }
             }
 
@@ -264,6 +264,7 @@ namespace RENVAREX.Silverlight.Hr
                 // Reads the whole file, so the byte count equals the stream length.
                 imgBytes = _UploadFile.ReadBytes(ToolsShare.Nvl(_Reader.Length, 0));
 
+                _Reader.Seek(0, SeekOrigin.Begin);
                 _EmpBitmap.SetSource(_Reader);
 
                 // Convert.ToInt16 throws OverflowException for images wider or taller than 32767
@@ -312,7 +313,7 @@ namespace RENVAREX.Silverlight.Hr
             _HrEmpBooksThanks.Book_Notes = ToolsShare.Nvl(sp2txtBookNote.Text, "");
 
 
-            if (rowIndex > -1)
+            if (rowIndex > -1 && bookId != -1)
             {
                 // Editing copies the new values into the existing list item, so the item keeps its
                 // place in the grid.
@@ -371,6 +372,7 @@ namespace RENVAREX.Silverlight.Hr
 
                 if (xMsg.DialogResult == true)
                 {
+                    if (dg2.SelectedItem == null) return;
                     decimal _BookId = ToolsShare.Nvl(((HrEmpBooksThanks)dg2.SelectedItem).Book_Id, 0m);
 
                     // Only rows that already have a stored id are queued for deletion. Rows that
@@ -390,6 +392,7 @@ namespace RENVAREX.Silverlight.Hr
                     int _Index = ToolsShare.Nvl(dg2.SelectedIndex.ToString(),0);
                     if (_Index == -1) return;
                     ListHrEmpBooksThanks.RemoveAt(_Index);
+                    if (bookId != -1) ClearBookThankFields();
                     
                 }
             };
@@ -466,7 +469,7 @@ namespace RENVAREX.Silverlight.Hr
             _Qualif.Q_Notes = ToolsShare.Nvl(sp4txtQNotes.Text, "");
 
             // Editing copies into the existing list item. Otherwise the qualification is appended.
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _qId != -1)
             {
                 Tools.CopyEntity(ListHrQualifications[rowIndex], _Qualif);
             }
@@ -536,6 +539,7 @@ namespace RENVAREX.Silverlight.Hr
                     {
                         // This local _qId hides the field of the same name, so the field keeps its
                         // edit state.
+                        if (dg4.SelectedItem == null) return;
                         decimal _qId = ToolsShare.Nvl(((HrQualifications)dg4.SelectedItem).Q_Id, 0m);
                         // Only saved qualifications, those with an id above 0, need deleting on
                         // the server.
@@ -555,6 +559,7 @@ namespace RENVAREX.Silverlight.Hr
                         if (_Index == -1) return;
 
                         ListHrQualifications.RemoveAt(_Index);
+                        if (this._qId != -1) ClearQulificationFields();
 
 
                     }
@@ -588,7 +593,7 @@ namespace RENVAREX.Silverlight.Hr
             _HrExperiences.Xp_Location = ToolsShare.Nvl(sp5txtXpLocation.Text, "");
             _HrExperiences.Xp_Notes = ToolsShare.Nvl(sp5txtXpNotes.Text, "");
 
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _xpId != -1)
             {
                 Tools.CopyEntity(ListHrExperiences[rowIndex], _HrExperiences);
             }
@@ -664,6 +669,7 @@ namespace RENVAREX.Silverlight.Hr
                     if (xMsg.DialogResult == true)
                     {
                         // This local _xpId hides the field of the same name.
+                        if (dg5.SelectedItem == null) return;
                         decimal _xpId = ToolsShare.Nvl(((HrExperiences)dg5.SelectedItem).Xp_Id, 0m);
                         // Only saved experiences are queued in _ListDeletedEntities.
                         if(ToolsShare.Nvl(_xpId, 0) > 0)
@@ -680,6 +686,7 @@ namespace RENVAREX.Silverlight.Hr
                         if (_Index == -1) return;
 
                         ListHrExperiences.RemoveAt(_Index);
+                        if (this._xpId != -1) ClearExperinceFields();
 
                     }
                 };
@@ -705,6 +712,7 @@ namespace RENVAREX.Silverlight.Hr
                 {
                     // Children with a Ch_Id of 0 were never saved, so they are only removed from
                     // the list.
+                    if (dg6.SelectedItem == null) return;
                     decimal _chId = ToolsShare.Nvl(((HrEmpChildren)dg6.SelectedItem).Ch_Id, 0m);
                     if (ToolsShare.Nvl(_chId, 0) > 0)
                     {
@@ -719,6 +727,7 @@ namespace RENVAREX.Silverlight.Hr
                     if (_Index == -1) return;
 
                     ListHrEmpChildren.RemoveAt(_Index);
+                    if (this._chId != -1) ClearChildrenFields();
 
                 }
             };
