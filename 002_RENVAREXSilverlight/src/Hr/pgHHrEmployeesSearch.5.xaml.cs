@@ -165,9 +165,9 @@ namespace RENVAREX.Silverlight.Hr
 
             //Show the block floating window
             RENVAREX.Silverlight.Controls.FloatingWindow1 window = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-            // SelectedItem is cast to HHrEmployees here. A null H_Id becomes 0 before it is passed
+            // SelectedItem is a RowDic row of the search. A null H_ID becomes 0 before it is passed
             // to pgEmployee.
-            decimal h_Id = ToolsShare.Nvl(((HHrEmployees)(dg2.SelectedItem)).H_Id, decimal.Zero);
+            decimal h_Id = ToolsShare.Nvl(((RowDic)(dg2.SelectedItem))["H_ID"], decimal.Zero);
             var pg = new pgEmployee((decimal)0, h_Id);
             window.rootGrid.Children.Add(pg);
             window.Width = 1029;
@@ -381,13 +381,14 @@ namespace RENVAREX.Silverlight.Hr
 
             //adding new child to floating windows
             window=new Controls.FloatingWindow1();
+            var vWindow = window;
             var pg = new pgEmployee((decimal)0, vId);
             window.rootGrid.Children.Add(pg);
             window.Width = 1029;
             window.Height = 550;
             pg.FloatingWinHst = FloatingWinHst;
             FloatingWinHst.Add(window);
-            pg.SubmitClicked += new EventHandler(pg_SubmitClicked);
+            pg.SubmitClicked += (s, args) => vWindow.Close();
             window.Show();
         }
 
