@@ -89,9 +89,16 @@ namespace RENVAREX.Silverlight.Hr
         {
             if (!MybusyIndicator.IsBusy)
                 MybusyIndicator.IsBusy = true;
-            svcEmployees _Client = RenvarexWcfFactory.CreateChannel<svcEmployeesClient, svcEmployees>();
             // A null result from the service is treated as an empty list rather than an error.
-            ObservableCollection<HrHolyday> _HrHolyday = await Task.Factory.FromAsync(_Client.BeginListHolydays, _Client.EndListHolydays, null);
+            ObservableCollection<HrHolyday> _HrHolyday = null;
+            try
+            {
+                svcEmployees _Client = RenvarexWcfFactory.CreateChannel<svcEmployeesClient, svcEmployees>();
+                _HrHolyday = await Task.Factory.FromAsync(_Client.BeginListHolydays, _Client.EndListHolydays, null);
+            }
+            catch (Exception)
+            {
+            }
             if (_HrHolyday == null)
             {
                 _HrHolyday = new ObservableCollection<HrHolyday>();
@@ -166,13 +173,13 @@ namespace RENVAREX.Silverlight.Hr
         {
             MessageBoxPopUp _xMsg = new MessageBoxPopUp();
             _xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
-            // The delete runs only after the dialog closes with OK; it uses the grid's selected
-            // row at that moment.
+            // The delete runs only after the dialog closes with OK; it uses the row whose button
+            // was clicked.
             _xMsg.Closed += async (s, ee) =>
             {
                 if (_xMsg.DialogResult == true)
                 {
-                    _holyday = (HrHolyday)dg1.SelectedItem;
+                    _holyday = (HrHolyday)((FrameworkElement)sender).DataContext;
                     svcEmployees _Client = RenvarexWcfFactory.CreateChannel<svcEmployeesClient, svcEmployees>();
                     bool _DelRes = await Task.Factory.FromAsync<HrHolyday, bool>(_Client.BeginDeleteHolyday, _Client.EndDeleteHolyday, _holyday, 0);
                     if (_DelRes == true)
@@ -190,7 +197,7 @@ namespace RENVAREX.Silverlight.Hr
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            HrHolyday h = (HrHolyday)dg1.SelectedItem;
+            HrHolyday h = (HrHolyday)((FrameworkElement)sender).DataContext;
             sp1txtHdNameA.Text = ToolsShare.Nvl(h.Hd_Name_A, "");
             sp1txtHdId.Text = ToolsShare.Nvl(h.Hd_Id, "");
             DateTime dtim;
