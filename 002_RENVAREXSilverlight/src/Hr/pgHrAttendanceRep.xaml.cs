@@ -297,7 +297,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             try
             {
-                if (e.Result != null)
+                if (e.Error == null && e.Result != null)
                 {
                     _listEmployeesWDate = e.Result;
                     int vTotalOverTiming = 0;
@@ -321,9 +321,12 @@ namespace RENVAREX.Silverlight.Hr
             }
             finally
             {
-                // Runs in finally, so the rest of the load continues even when the employee list
-                // is null. Later steps then iterate a null or stale list.
-                LoadListHrVacationWeekShift();
+                // Runs in finally. The rest of the load continues only when the employee list
+                // arrived; otherwise the busy indicator is cleared.
+                if (e.Error == null && e.Result != null)
+                    LoadListHrVacationWeekShift();
+                else
+                    MybusyIndicator.IsBusy = false;
             }
         }
 
@@ -946,7 +949,7 @@ namespace RENVAREX.Silverlight.Hr
                 _ListHrRepNotesDel = new ObservableCollection<HrRepNotes_O>();
                 // Notes left without an Emp_Num belong to employees not in the current attendance
                 // list. Copies are kept in _ListHrRepNotesDel, which is sent as the delete list
-                // when saving.
+                // when saving, unless the list was loaded for one department or employee.
                 foreach (HrRepNotes_O note in _ListHrRepNotes)
                 {
                     if (ToolsShare.Nvl(note.Emp_Num,"").Trim().Length == 0)
@@ -976,6 +979,10 @@ namespace RENVAREX.Silverlight.Hr
                     {
                         _ListHrRepNotes.RemoveAt(vPos);
                     }
+                }
+                if (ToolsShare.Nvl(cmbDepName.SelectedValue, (decimal)0) != 0 || ToolsShare.Nvl(this.txtEmpNum.Text, "").Length > 0)
+                {
+                    _ListHrRepNotesDel = new ObservableCollection<HrRepNotes_O>();
                 }
                 DgFilter();
 
@@ -1270,7 +1277,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void dtpDateTo_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag.Value)
+            if (_TextChangedFlag.Value && this.dtpDateTo.SelectedDate.HasValue)
             {
                 _TextChangedFlag.Value = false;
                 this.dtpDateTo.DisplayDate = this.dtpDateTo.SelectedDate.Value;
@@ -1313,7 +1320,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void dtpDateFrom_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag.Value)
+            if (_TextChangedFlag.Value && this.dtpDateFrom.SelectedDate.HasValue)
             {
                 this.dtpDateFrom.DisplayDate = this.dtpDateFrom.SelectedDate.Value;
                 _TextChangedFlag.Value = false;
