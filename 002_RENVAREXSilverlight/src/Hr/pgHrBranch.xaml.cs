@@ -132,10 +132,14 @@ namespace RENVAREX.Silverlight.Hr
         }
 
         /// <summary>
-        /// Runs even when the save failed, because e.Error is never checked.
+        /// Reloads only when the save succeeded; on failure the entered data stays in the form.
         /// </summary>
         private void saveBranch_Completed(object sender, saveBranchCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(HITMessages.DataError); return;
+            }
             clearBranch();
             LoadDg1();
         }
@@ -157,10 +161,9 @@ namespace RENVAREX.Silverlight.Hr
                 {
                     try
                     {
-                        // Reads the row the grid has selected when the dialog closes, which is
-                        // assumed to be the row whose Delete button was clicked. This local hides
+                        // Reads the row whose Delete button was clicked. This local hides
                         // the _Branch field, so the edit panel keeps its own record.
-                        HrBranches _Branch = (HrBranches)dg1.SelectedItem;
+                        HrBranches _Branch = (HrBranches)((FrameworkElement)sender).DataContext;
                         svcEmployees _proxy = HitWcfFactory.CreateChannel<svcEmployeesClient, svcEmployees>();
                         // The channel's Begin/End pair is wrapped in a task so the call can be
                         // awaited. The returned flag is not checked, and "Deleted" is shown
