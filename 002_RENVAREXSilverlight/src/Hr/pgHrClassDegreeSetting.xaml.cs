@@ -254,12 +254,13 @@ namespace RENVAREX.Silverlight.Hr
         }
 
         /// <summary>
-        /// The row comes from dg1.SelectedIndex and not from the clicked button, so the Delete
-        /// button acts on the selected row. The local vacSetId shadows the field, which leaves edit
+        /// The row comes from the clicked button and not from dg1.SelectedIndex, so the Delete
+        /// button acts on its own row. The local vacSetId shadows the field, which leaves edit
         /// state alone.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            var clickedRow = ((FrameworkElement)sender).DataContext as RENVAREX.Entities.OtherEntities.HrVacationsSettingV;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -267,7 +268,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (xMsg.DialogResult == true)
                 {
                     // A null Vac_Set_Id is sent as 0.
-                    decimal vacSetId = ToolsShare.Nvl(vacationSettingVs[dg1.SelectedIndex].Vac_Set_Id, 0);
+                    decimal vacSetId = ToolsShare.Nvl(clickedRow.Vac_Set_Id, 0);
 
                     svcEmployeesClient service = RenvarexWcfFactory.Create<svcEmployeesClient>();
 
@@ -294,7 +295,7 @@ namespace RENVAREX.Silverlight.Hr
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             // Entering edit mode: rowIndex > -1 turns off the duplicate check for the next Add.
-            rowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+            rowIndex = vacationSettingVs.IndexOf(((FrameworkElement)sender).DataContext as RENVAREX.Entities.OtherEntities.HrVacationsSettingV);
 
             int myRow = ToolsShare.Nvl(rowIndex, 0);
             vacSetId = vacationSettingVs[myRow].Vac_Set_Id;
@@ -379,7 +380,7 @@ namespace RENVAREX.Silverlight.Hr
             if (MessageBox.Show("سيتم الغاء الفئات القديمة واضافة فئة للجميع", "The Question", MessageBoxButton.OKCancel).Equals(MessageBoxResult.OK))
             {
                 svcEmployeesClient servicee = RenvarexWcfFactory.Create<svcEmployeesClient>();
-                servicee.DeleteVactionSettingCompleted += new System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(DeleteVactionSettingCompleted);
+                servicee.DeleteAllVactionSettingCompleted += new System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(DeleteVactionSettingCompleted);
                 servicee.DeleteAllVactionSettingAsync(stairClassId,stairDegreeId);
             }
         }
