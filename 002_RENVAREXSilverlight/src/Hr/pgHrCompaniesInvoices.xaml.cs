@@ -406,6 +406,11 @@ namespace RENVAREX.Silverlight.Hr
             {
                 if (xMsg.DialogResult ==true)
                 {
+                    if (dtpDate1.SelectedDate == null)
+                    {
+                        MessageBoxPopUp.Show(HITMessages.DataError);
+                        return;
+                    }
                     MybusyIndicator.IsBusy = true;
                     try
                     {
