@@ -92,9 +92,13 @@ namespace RENVAREX.Silverlight.Hr
             }
             catch (FaultException<RENVAREXServerExceptions> err)
             {
+                MessageBoxPopUp.Show(err.Message);
+                this.btnSave.IsEnabled = false;
             }
             catch (Exception err)
             {
+                MessageBoxPopUp.Show(err.Message);
+                this.btnSave.IsEnabled = false;
             }
             finally
             {
@@ -166,20 +170,21 @@ namespace RENVAREX.Silverlight.Hr
                     return;
                 }
 
+                _DialogResult = true;
+                this.FloatingWindowHosted.Close();
             }
             catch (FaultException<RENVAREXServerExceptions> err)
             {
+                MessageBoxPopUp.Show(err.Message);
             }
             catch (Exception err)
             {
+                MessageBoxPopUp.Show(err.Message);
             }
             finally
             {
-                // The finally block closes the window and sets DialogResult to true on every path:
-                // success, a null result and a caught exception alike.
+                // The window is closed with DialogResult true only after a successful save.
                 this.MybusyIndicator.IsBusy = false;
-                _DialogResult = true;
-                this.FloatingWindowHosted.Close();
             }
         }
         #endregion
