@@ -162,9 +162,11 @@ namespace RENVAREX.Silverlight.Hr
                     }
                     catch (FaultException<RENVAREXServerExceptions> err)
                     {
+                        MessageBoxPopUp.Show(err.Message);
                     }
                     catch (Exception err)
                     {
+                        MessageBoxPopUp.Show(err.Message);
                     }
                     finally
                     {
