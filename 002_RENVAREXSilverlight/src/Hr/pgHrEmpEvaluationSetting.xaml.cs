@@ -115,9 +115,8 @@ namespace RENVAREX.Silverlight.Hr
                 _Entity = await Task.Factory.FromAsync<HrEmpEvaluateSettings, HrEmpEvaluateSettings>(Service.BeginSaveHrEmpEvaluateSettings, Service.EndSaveHrEmpEvaluateSettings, _Entity, null);
                 if (_Entity != null)
                 {
-                    // The saved entity is not added to the list, so the grid shows only the rows
-                    // loaded at startup.
-                    LoadDg1();
+                    // Reloads the list from the service so the grid shows the saved row.
+                    GetAllHrEmpEvaluateSetting();
                 }
             }
             catch (Exception)
