@@ -140,8 +140,13 @@ namespace RENVAREX.Silverlight.Hr
 
         private void saveHrJobDescription_Completed(object sender, saveHrJobDescriptionCompletedEventArgs e)
         {
-            // The inputs are cleared and the list reloaded only after the service replies, so the
-            // grid shows the stored data.
+            // The inputs are cleared and the list reloaded only after the service replies without
+            // an error, so the grid shows the stored data.
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.DataError);
+                return;
+            }
             clearJobDescription();
             LoadDg1();
         }
@@ -156,13 +161,13 @@ namespace RENVAREX.Silverlight.Hr
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
             // The delete runs only after the confirmation closes with OK; it acts on the row
-            // selected at that moment, not on the row whose button was clicked.
+            // whose button was clicked.
             xMsg.Closed += (s, ee) =>
             {
                 if (xMsg.DialogResult == true)
                 {
                     {
-                        rowIndex = ToolsShare.Nvl(dg1.SelectedIndex, 0);
+                        rowIndex = _JobDescriptions.IndexOf((HrJobDescriptions)((FrameworkElement)sender).DataContext);
                         if (rowIndex == -1)
                         {
                             return;
