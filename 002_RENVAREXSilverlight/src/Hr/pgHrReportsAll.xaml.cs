@@ -22,6 +22,7 @@ namespace RENVAREX.Silverlight.Hr
         Companies _Companies;
         ObservableCollection<RENVAREX.Entities.HR.HrReportColumns> _ListReportColumns;
         ObservableCollection<ComboEntity> listCombos;
+        private bool _lastSaveFailed = false;
 
         public pgHrReportsAll()
         {
@@ -165,7 +166,7 @@ namespace RENVAREX.Silverlight.Hr
                 // The width and both font sizes are filled where null or 0: width 50, font sizes
                 // 12. A save runs only if something changed. The save's completion handler calls
                 // LoadDg2 again, which lands here with the stored values. A second save happens
-                // only if they still come back as 0.
+                // only if they still come back as 0 and the last save did not fail.
                 foreach (RENVAREX.Entities.HR.HrReportColumns rc in _ListReportColumns)
                 {
                     if (ToolsShare.Nvl(rc.Col_Width, 0) == 0)
@@ -187,7 +188,7 @@ namespace RENVAREX.Silverlight.Hr
 
                 // SaveColList sets the busy indicator. The finally below clears it while the save
                 // is still running.
-                if (flagDataSaved) { SaveColList(); }
+                if (flagDataSaved && !_lastSaveFailed) { SaveColList(); }
 
                 DgLoad();
             }
@@ -451,10 +452,11 @@ namespace RENVAREX.Silverlight.Hr
             {
                 // A failed save shows a message. The list is reloaded either way, so the grids
                 // show what the server holds.
+                _lastSaveFailed = !e.Result;
                 if (!e.Result) { MessageBox.Show(RENVAREXMessages.SaveError); }
             }
             catch (Exception)
-            { }
+            { _lastSaveFailed = true; }
             finally
             {
                 //Load DG2
