@@ -253,10 +253,10 @@ namespace RENVAREX.Silverlight.Hr
                 // _AccId, not the account text boxes, is what btnSave_Click stores in Acc_Id, so
                 // the text and the id must be kept in step by the lookups.
                 _AccId = ToolsShare.Nvl(_Section.Acc_Id, 0m);
-                // Unlike the other fields, the account number and name are assigned without Nvl,
+                // Like the other fields, the account number and name are assigned through Nvl,
                 // so a null from the service shows as an empty box.
-                txtAccNum.Text = _Section.Acc_Num;
-                txtAccName.Text = _Section.Acc_Name;
+                txtAccNum.Text = ToolsShare.Nvl(_Section.Acc_Num, "");
+                txtAccName.Text = ToolsShare.Nvl(_Section.Acc_Name, "");
             }
             catch (Exception) { throw; }
             finally { MybusyIndicator.IsBusy = false; }
