@@ -128,6 +128,7 @@ namespace RENVAREX.Silverlight.Hr
         private void StartPage(decimal vId)
         {
             window = new FloatingWindow1();
+            FloatingWindow1 win = window;
             pgHrSection pg = new pgHrSection(vId);
             window.rootGrid.Children.Add(pg);
             window.Width = 550;
@@ -135,14 +136,14 @@ namespace RENVAREX.Silverlight.Hr
 
             pg.FloatingWinHst = FloatingWinHst;
             FloatingWinHst.Add(window);
-            pg.SubmitClicked += new EventHandler(pg_SubmitClicked);
-            pg.SubmitClickedWD += new EventHandler(pg_SubmitClickedWD);
+            pg.SubmitClicked += (s, ev) => { window = win; pg_SubmitClicked(s, ev); };
+            pg.SubmitClickedWD += (s, ev) => { window = win; pg_SubmitClickedWD(s, ev); };
             window.Show();
         }
 
         /// <summary>
-        /// Only the most recently opened window is kept, so a second open form replaces this
-        /// reference and the close handlers then close the newer one.
+        /// Set to the raising form's own window just before the close handlers run, so each
+        /// form closes its own window.
         /// </summary>
         FloatingWindow1 window;
         void pg_SubmitClickedWD(object sender, EventArgs e)
