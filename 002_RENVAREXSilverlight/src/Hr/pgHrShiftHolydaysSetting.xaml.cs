@@ -343,7 +343,7 @@ namespace RENVAREX.Silverlight.Hr
                 MessageBoxPopUp.Show("Error more than 24 H " + vTime);
                 return "";
             }
-            if (ToolsShare.Nvl(FormatTime[1], 0) >= 60)
+            if (FormatTime.Length > 1 && ToolsShare.Nvl(FormatTime[1], 0) >= 60)
             {
                 MessageBoxPopUp.Show("Error more than 59 m " + vTime);
                 return "";
