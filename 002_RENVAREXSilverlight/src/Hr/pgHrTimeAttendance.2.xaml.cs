@@ -256,8 +256,8 @@ namespace RENVAREX.Silverlight.Hr
         }
 
         /// <summary>
-        /// The finally block runs as soon as the async call is sent, not when it completes. Init
-        /// then runs right away and uses _Companies, so it needs company info to have loaded.
+        /// Init runs as soon as the async call is sent, not when it completes. It uses
+        /// _Companies, so it needs company info to have loaded.
         /// </summary>
         private void ListBookPunishTypes()
         {
@@ -273,12 +273,9 @@ namespace RENVAREX.Silverlight.Hr
             catch (Exception es)
             {
                 Console.WriteLine(es);
-                throw;
-            }
-            finally
-            {
                 MybusyIndicator.IsBusy = false;
                 MessageBox.Show(RENVAREXMessages.Reload_Please);
+                throw;
             }
             Init();
         }
@@ -300,6 +297,10 @@ namespace RENVAREX.Silverlight.Hr
             {
                 Console.WriteLine(es);
                 throw;
+            }
+            finally
+            {
+                MybusyIndicator.IsBusy = false;
             }
         }
    
@@ -367,7 +368,7 @@ namespace RENVAREX.Silverlight.Hr
         /// </summary>
         private void dtpFromDate_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (!_TextChangedFlag.Value) return;
+            if (!_TextChangedFlag.Value || !dtpFromDate.SelectedDate.HasValue) return;
 
             Is_Loaded = false;
             dtpFromDate.DisplayDate = dtpFromDate.SelectedDate.Value;
@@ -440,7 +441,7 @@ namespace RENVAREX.Silverlight.Hr
             _WorkingDay.Marks = "";
 
             _WorkingDay.Shift_Id = ToolsShare.Nvl(sp1cmbShiftName.SelectedValue, 0M);
-            _WorkingDay.Shift_Name_A = ToolsShare.Nvl(((RENVAREX.Entities.Reference.ComboEntity)(sp1cmbShiftName.SelectedItem)).nameA, "");
+            _WorkingDay.Shift_Name_A = sp1cmbShiftName.SelectedItem == null ? "" : ToolsShare.Nvl(((RENVAREX.Entities.Reference.ComboEntity)(sp1cmbShiftName.SelectedItem)).nameA, "");
 
   
 
@@ -577,9 +578,10 @@ namespace RENVAREX.Silverlight.Hr
                     }
                 }
 
-                // Work_Day_Id is cleared so the next row is treated as a separate record from the
-                // one just added.
+                // Work_Day_Id and Work_Key are cleared so the next row is treated as a separate
+                // record from the one just added.
                 _WorkingDay.Work_Day_Id = null;
+                _WorkingDay.Work_Key = null;
             }
             else
             {
