@@ -417,7 +417,7 @@ namespace RENVAREX.Silverlight.Hr
                             // A numeric cell is an OLE Automation date serial, so date and time
                             // both come from the one value.
                             vDate = DateTime.FromOADate(ToolsShare.
-                                Nvl(item[_ListExcelCells["DATE_CELL"]], 0.0)).ToString("dd/MM/yyyy");
+                                Nvl(item[_ListExcelCells["DATE_CELL"]], 0.0)).ToString("yyyyMMdd");
                             vTime = DateTime.FromOADate(ToolsShare.
                                 Nvl(item[_ListExcelCells["DATE_CELL"]], 0.0)).ToString("HH:mm");
                         }
@@ -478,7 +478,7 @@ namespace RENVAREX.Silverlight.Hr
                         string val = "";
                         if (Tools.IsDouble(item[_ListExcelCells["DATE_CELL"]]))
                         {
-                            val = DateTime.FromOADate(ToolsShare.Nvl(item[_ListExcelCells["DATE_CELL"]], 0.0)).ToString("MM/dd/yyyy hh:mm tt");
+                            val = DateTime.FromOADate(ToolsShare.Nvl(item[_ListExcelCells["DATE_CELL"]], 0.0)).ToString("dd/MM/yyyy hh:mm tt");
                         }
                         else
                         {
