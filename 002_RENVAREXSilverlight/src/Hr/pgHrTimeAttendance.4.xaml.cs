@@ -459,18 +459,22 @@ namespace RENVAREX.Silverlight.Hr
                         foreach (HrShiftHolydaysSettingV vShiftHolyday in _ListShiftHolydaysSettingV)
                         {
                             // A per-day setting with both times filled replaces the shift's
-                            // From_Time1 and To_Time1. This changes the shared shift object in
-                            // _ListEmpShifts.
+                            // From_Time1 and To_Time1. The change is made on a copy, so the
+                            // shared shift object in _ListEmpShifts keeps its own times.
                             if (vEmpId == vShiftHolyday.Emp_Id && vDate.Equals(vShiftHolyday.Shift_Date))
                             {
                                 if (ToolsShare.Nvl(vShiftHolyday.Time_From, "").Length > 0 && ToolsShare.Nvl(vShiftHolyday.Time_To, "").Length > 0)
                                 {
-                                    if (shift.HrShifts == null)
+                                    HrEmpShifts_O vDayShift = new HrEmpShifts_O();
+                                    Tools.CopyEntity(vDayShift, shift);
+                                    vDayShift.HrShifts = new HrShifts();
+                                    if (shift.HrShifts != null)
                                     {
-                                        shift.HrShifts = new HrShifts();
+                                        Tools.CopyEntity(vDayShift.HrShifts, shift.HrShifts);
                                     }
-                                    shift.HrShifts.From_Time1 = vShiftHolyday.Time_From;
-                                    shift.HrShifts.To_Time1 = vShiftHolyday.Time_To;
+                                    vDayShift.HrShifts.From_Time1 = vShiftHolyday.Time_From;
+                                    vDayShift.HrShifts.To_Time1 = vShiftHolyday.Time_To;
+                                    return vDayShift;
                                 }
                                 // Only the first setting for this employee and date is applied.
                                 break;
