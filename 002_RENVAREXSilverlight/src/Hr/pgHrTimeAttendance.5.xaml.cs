@@ -152,15 +152,16 @@ namespace RENVAREX.Silverlight.Hr
             // is written back to the day.
             if (ToolsShare.Nvl(workDay.Shift_Id, 0) == 0)
             {
+                bool noPresetShift = workDay.HrShifts == null;
                 if (workDay.HrShifts == null)
                     workDay.HrShifts = FindEmpShift(ToolsShare.Date_To_Char(workDay.Work_Date), ToolsShare.Nvl(workDay.Emp_Id, 0)).HrShifts;
-                if (workDay.HrShifts.Calc_Work_Hours_Flag == 1)
+                if (workDay.HrShifts != null && workDay.HrShifts.Calc_Work_Hours_Flag == 1)
                 {
                 }
                 else if (myShift.Auto_Shift_Flag == 1)
                 {
 
-                    if (workDay.HrShifts == null)
+                    if (noPresetShift)
                         workDay.HrShifts = GetNearestShift(workDay.From_Time1, myShift);
                 }
                 workDay.Shift_Id = workDay.HrShifts.Shift_Id;
