@@ -203,7 +203,7 @@ namespace RENVAREX.Silverlight.Hr
         /// </summary>
         private void dtpToDate_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (_TextChangedFlag.Value)
+            if (_TextChangedFlag.Value && dtpToDate.SelectedDate.HasValue)
             {
                 // Cleared before the combos are set so their change handlers can tell this is a
                 // programmatic update.
@@ -236,8 +236,13 @@ namespace RENVAREX.Silverlight.Hr
         /// </summary>
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            // Both date pickers must have a selection and the closed-month list must be loaded,
-            // otherwise this throws before anything is checked.
+            // The save stops with a date error if either date picker is empty; the closed-month
+            // list must be loaded, otherwise this throws before anything is checked.
+            if (!dtpFromDate.SelectedDate.HasValue || !dtpToDate.SelectedDate.HasValue)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.ErrorInDate);
+                return;
+            }
             if (Tools.MonthIsClosed(dtpFromDate.SelectedDate.Value.ToString("yyyyMMdd"), dtpToDate.SelectedDate.Value.ToString("yyyyMMdd"),
                    _ListAllCloseMonths.ToList()))
             {
