@@ -284,6 +284,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (Tools.MonthIsClosed(HrVacations1.Vac_Date_From, HrVacations1.Vac_Date_To, _ListAllCloseMonths.ToList()))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.Month_Is_Closed);
+                    MybusyIndicator.IsBusy = false;
                     return;
                 }
             }
@@ -294,6 +295,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (Tools.MonthIsClosed(HrVacations1.Vac_Date_From, HrVacations1.Vac_Date_To, _ListAllCloseMonths.ToList()))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.Month_Is_Closed);
+                    MybusyIndicator.IsBusy = false;
                     return;
                 }
             }
@@ -347,6 +349,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (Tools.MonthIsClosed(HrVacations1.Vac_Date_From, HrVacations1.Vac_Date_To, _ListAllCloseMonths.ToList()))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.Month_Is_Closed);
+                    MybusyIndicator.IsBusy = false;
                     return;
                 }
             }
@@ -355,6 +358,7 @@ namespace RENVAREX.Silverlight.Hr
                 if (Tools.MonthIsClosed(HrVacations1.Vac_Date_From, HrVacations1.Vac_Date_To, _ListAllCloseMonths.ToList()))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.Month_Is_Closed);
+                    MybusyIndicator.IsBusy = false;
                     return;
                 }
             }
