@@ -246,11 +246,9 @@ namespace RENVAREX.Silverlight.Hr
             {
                 try
                 {
-                    // Each pass removes only the first flagged record whose source is
-                    // TIME_ATTENDANCE_ABSENT; the loop ends when First finds no match and throws.
-                    // Flagged records from other sources stay in the list even though the loop
-                    // above already copied them into the deleted list.
-                    _ListAbsenteezem.Remove(_ListAbsenteezem.First(xx => xx.Del_Flag == 1 && xx.Vac_Source.Equals("TIME_ATTENDANCE_ABSENT")));
+                    // Each pass removes the first flagged record; the loop ends when First finds
+                    // no match and throws.
+                    _ListAbsenteezem.Remove(_ListAbsenteezem.First(xx => xx.Del_Flag == 1));
                 }
                 catch (Exception)
                 {
@@ -292,14 +290,11 @@ namespace RENVAREX.Silverlight.Hr
                 }
             }
 
-            // Only the first flagged vacation is removed per call, while the loop above copies
-            // every flagged one into _ListVacDeleted. With three flagged rows, three copies are
-            // queued and one row leaves the grid.
-            var xDeleteVac = _ListHrVacations.FirstOrDefault(x => x.Del_Flag == 1);
+            // Every flagged vacation copied into _ListVacDeleted above is removed from the grid.
+            var xDeleteVac = _ListHrVacations.Where(x => x.Del_Flag == 1).ToList();
 
-            // Remove with a null argument (no flagged row) returns false and leaves the list
-            // unchanged.
-            _ListHrVacations.Remove(xDeleteVac);
+            foreach (HrVacations_O x in xDeleteVac)
+                _ListHrVacations.Remove(x);
         }
 
         private void ListBookPunishOldLate()
@@ -386,7 +381,13 @@ namespace RENVAREX.Silverlight.Hr
                 // Only a TIME_ATTENDANCE_LATE record for the same employee and start date is
                 // removed. When no match exists, the exception is swallowed and the grid is left
                 // as it was.
-                _ListHrVacations.Remove(_ListHrVacations.First(xx => xx.Vac_Source.Equals("TIME_ATTENDANCE_LATE") && xx.Vac_Date_From == xHrVacations2.Vac_Date_From && xx.Emp_Id == xHrVacations2.Emp_Id));
+                HrVacations_O xDel = _ListHrVacations.First(xx => xx.Vac_Source.Equals("TIME_ATTENDANCE_LATE") && xx.Vac_Date_From == xHrVacations2.Vac_Date_From && xx.Emp_Id == xHrVacations2.Emp_Id);
+                if (_ListVacDeleted == null)
+                    _ListVacDeleted = new ObservableCollection<HrVacations_O>();
+                HrVacations_O xVacD = new HrVacations_O();
+                Tools.CopyEntity(xVacD, xDel);
+                _ListVacDeleted.Add(xVacD);
+                _ListHrVacations.Remove(xDel);
                 DgOrderBy();
             }
             catch (Exception)
