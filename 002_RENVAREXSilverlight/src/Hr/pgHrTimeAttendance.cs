@@ -30,14 +30,15 @@ public partial class pgHrTimeAttendance : Page
                 var empShift = FindEmpShift(ToolsShare.Date_To_Char(workDay.Work_Date), ToolsShare.Nvl(workDay.Emp_Id, 0m));
                 if (ToolsShare.Nvl(workDay.Shift_Id, 0) == 0)
                 {
+                    bool noPresetShift = workDay.HrShifts == null;
                     if (workDay.HrShifts == null)
                         workDay.HrShifts = FindEmpShift(ToolsShare.Date_To_Char(workDay.Work_Date), ToolsShare.Nvl(workDay.Emp_Id, 0m)).HrShifts;//الوردية الافتراضية
 
-                    // On auto-shift employees, the nearest shift is taken only when HrShifts is
-                    // still null.
+                    // On auto-shift employees, the nearest shift is taken only when HrShifts was
+                    // null on entry.
                     if (Convert.ToInt32(workDay.HrShifts.Calc_Work_Hours_Flag) != 1 && Convert.ToInt32(empShift.Auto_Shift_Flag) == 1)
                     {
-                        if (workDay.HrShifts == null)
+                        if (noPresetShift)
                             workDay.HrShifts = GetNearestShift(workDay.From_Time1, empShift);
                     }
                     workDay.Shift_Id = workDay.HrShifts.Shift_Id;
@@ -256,11 +257,10 @@ public partial class pgHrTimeAttendance : Page
                         else if (TimeToMinutes(workDay.Late_Hours) > 0)
                         {
                             workDay.Notes2 = ToolsShare.Nvl(minLeaving2, 0) > 0 ? "هناك مغادرة خاصة او رسمية تم اضافتها للدوام وخصمها من التأخير" : "";
-                            // Leave minutes taken before the span sums were added (minLeaving2)
-                            // are deducted here, so late time already covered by approved hourly
-                            // leave is not counted twice. Example: 50 late minutes less 30 leave
-                            // minutes leaves 0:20.
-                            int valLate = TimeToMinutes(workDay.Late_Hours) - minLeaving2;
+                            // Leave minutes (minLeaving2) were already added to the worked hours
+                            // before the span sums, so late time covered by approved hourly
+                            // leave is not deducted a second time here.
+                            int valLate = TimeToMinutes(workDay.Late_Hours);
                             if (valLate <= 0)
                             {
                                 workDay.Late_Hours = "";
@@ -351,7 +351,7 @@ public partial class pgHrTimeAttendance : Page
             }
             // The returned value is also written to workDay.Hurry_Hours, but only when it is
             // positive.
-            return MinutesToTime(minLate);
+            return MinutesToTime(minLate > 0 ? minLate : 0);
         }
 
         /// <summary>
