@@ -146,9 +146,9 @@ namespace RENVAREX.Silverlight.Hr
             // come out right without a day table.
             dtpToDate.SelectedDate = dtpToDate.SelectedDate.Value.AddMonths(1);
             dtpToDate.SelectedDate = dtpToDate.SelectedDate.Value.AddDays(-1);
-            // The To box text is set from the From date, not from the end date chosen above; the
-            // picker's SelectedDate still holds the month end.
-            dtpToDate.Text = dtpFromDate.SelectedDate.Value.Date.ToString("yyyy/MM/dd");
+            // The To box text is set from the end date chosen above, so the picker's
+            // SelectedDate still holds the month end.
+            dtpToDate.Text = dtpToDate.SelectedDate.Value.Date.ToString("yyyy/MM/dd");
 
             for (int i = 1; i <= 12; i++)
                 cmbMonth.Items.Add(i.ToString());
