@@ -265,9 +265,12 @@ namespace RENVAREX.Silverlight.Hr
             int _Year = ToolsShare.Nvl(cmbYear.SelectedValue, 0);
             int _Month = ToolsShare.Nvl(cmbMonth.SelectedValue, 0);
             // The handler returns while either combo has no selection yet, which happens during
-            // construction. In that case the first-time flag stays set.
+            // construction. In that case the first-time flag is cleared, as the constructor sets the range.
             if (_Year == 0 || _Month == 0)
+            {
+                _FirstTimeYear = false;
                 return;
+            }
 
             // The first selection that reaches this point is ignored because the constructor has
             // already set the date range for the current month.
