@@ -136,6 +136,9 @@ namespace RENVAREX.Silverlight.Hr
             catch (Exception xE)
             {
                 Console.WriteLine(xE);
+                _ListVacBalance = null;
+                dg1.ItemsSource = null;
+                MessageBox.Show(e.Error != null ? e.Error.Message : xE.Message);
             }
             finally
             {
@@ -179,6 +182,10 @@ namespace RENVAREX.Silverlight.Hr
 
         private void btnTrans_Click(object sender, RoutedEventArgs e)
         {
+            if (this._ListVacBalance == null)
+            {
+                return;
+            }
             var xClient = HitWcfFactory.Create<svcEmployeesClient>();
 
             xClient.TestAllEmployeesVacCompleted += TestAllEmployeesVac_Completed;
@@ -261,9 +268,9 @@ namespace RENVAREX.Silverlight.Hr
             {
                 MessageBox.Show(e.Result);
             }
-            catch (Exception)
+            catch (Exception xE)
             {
-                MessageBox.Show(e.Result);
+                MessageBox.Show(e.Error != null ? e.Error.Message : xE.Message);
             }
             finally
             {
@@ -307,9 +314,9 @@ namespace RENVAREX.Silverlight.Hr
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            this._RowIndex = ToolsShare.Nvl(this.dg1.SelectedIndex.ToString(), 0);
+            int vDelIndex = ToolsShare.Nvl(this.dg1.SelectedIndex.ToString(), 0);
 
-            if (this._RowIndex == -1)
+            if (vDelIndex == -1)
             {
                 return;
             }
@@ -323,7 +330,15 @@ namespace RENVAREX.Silverlight.Hr
                     // The index captured when the row was picked is reused here after the
                     // confirmation closes; the grid source is then reset to null and back so the
                     // removed row disappears from the display.
-                    this._ListVacBalance.RemoveAt(this._RowIndex);
+                    this._ListVacBalance.RemoveAt(vDelIndex);
+                    if (vDelIndex == this._RowIndex)
+                    {
+                        this.clearVac();
+                    }
+                    else if (vDelIndex < this._RowIndex)
+                    {
+                        this._RowIndex--;
+                    }
                     this.dg1.ItemsSource = null;
                     this.dg1.ItemsSource = this._ListVacBalance;
                 }
