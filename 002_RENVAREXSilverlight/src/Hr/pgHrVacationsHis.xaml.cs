@@ -360,6 +360,7 @@ namespace RENVAREX.Silverlight.Hr
 
             if (cmbVacationType == null)
             {
+                MybusyIndicator.IsBusy = false;
                 return;
             }
 
@@ -367,6 +368,13 @@ namespace RENVAREX.Silverlight.Hr
             // service.
             if (ToolsShare.Nvl(cmbVacationType.SelectedValue, 0) == 0)
             {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
+
+            if ((dtpDateFrom.SelectedDate == null) || (dtpDateTo.SelectedDate == null))
+            {
+                MybusyIndicator.IsBusy = false;
                 return;
             }
 
