@@ -165,6 +165,12 @@ namespace RENVAREX.Silverlight.Hr
 
             void SaveJobTitles_Completed(object sender, RENVAREX.Silverlight.HrEmployeesService.SaveJobTitlesCompletedEventArgs e)
             {
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(RENVAREXMessages.SaveError);
+                    return;
+                }
+
                 // A fresh object after saving means the next Save sends a new title instead of
                 // resending the one just stored.
                 _JobTitle = new HrJobTitles();
@@ -200,12 +206,12 @@ namespace RENVAREX.Silverlight.Hr
 
                         // The row index is used straight on _ListJobTitles, which holds because
                         // dg1.ItemsSource is set to that same collection.
-                        _JobTitle = _ListJobTitles[rowIndex];
+                        HrJobTitles delJobTitle = _ListJobTitles[rowIndex];
 
                         RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient proxy = Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient>();
                         proxy.deleteJobTitlesCompleted += new EventHandler<RENVAREX.Silverlight.HrEmployeesService.deleteJobTitlesCompletedEventArgs>(deleteJobTitles_Completed);
                         // A missing Job_Id is sent as 0.
-                        proxy.deleteJobTitlesAsync(ToolsShare.Nvl(_JobTitle.Job_Id, 0m));
+                        proxy.deleteJobTitlesAsync(ToolsShare.Nvl(delJobTitle.Job_Id, 0m));
 
 
                     }
@@ -214,6 +220,11 @@ namespace RENVAREX.Silverlight.Hr
 
             void deleteJobTitles_Completed(object sender, RENVAREX.Silverlight.HrEmployeesService.deleteJobTitlesCompletedEventArgs e)
             {
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(RENVAREXMessages.DeleteError);
+                    return;
+                }
                 MessageBoxPopUp.Show(RENVAREXMessages.Deleted);
                 LoadDg1();
             }
