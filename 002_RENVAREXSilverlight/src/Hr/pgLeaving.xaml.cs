@@ -219,9 +219,9 @@ public partial class pgLeaving : System.Windows.Controls.Page {
                     xMsg.Show(RENVAREXMessages.Alert, (RENVAREXMessages.RepeatInDateFrom + (ToolsShare.Nvl(this._ListHrVacRepeats[0].Vac_Type_Name, "") + (" " 
                                         + (this.sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyy-MM-dd") + (" " 
                                         + this._ListHrVacRepeats[0].Vac_From_Time))))), Buttons.OkCancel);
-                    // On OK the busy indicator stays on and nothing is saved from this handler; on
+                    // On OK the entry is saved; on
                     // Cancel the busy state is cleared.
-                    xMsg.Closed += (s, ee) => { if (xMsg.DialogResult != true) { this.MybusyIndicator.IsBusy = false; } };
+                    xMsg.Closed += (s, ee) => { if (xMsg.DialogResult != true) { this.MybusyIndicator.IsBusy = false; } else { this.saveVacation(); } };
                 }
             }
             else {
@@ -471,10 +471,10 @@ public partial class pgLeaving : System.Windows.Controls.Page {
             Vacation.Vac_To_Hour = ToolsShare.Nvl(this.sp1txtToTime.Text.Split(':').First(), 0);
             Vacation.Vac_To_Minute = ToolsShare.Nvl(this.sp1txtToTime.Text.Split(':').Last(), 0);
             RENVAREX.Silverlight.HrEmployeesService.svcEmployees client5 = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.CreateChannel<RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient,RENVAREX.Silverlight.HrEmployeesService.svcEmployees>();
-            // The await comes before the try block, so a failed call skips the finally and the
-            // busy indicator stays on.
-            System.Nullable<decimal> Res = await System.Threading.Tasks.Task.Factory.FromAsync<RENVAREX.Entities.OtherEntities.HrVacations_O, System.Nullable<decimal>>(client5.BeginsaveVacation, client5.EndsaveVacation, Vacation, null);
+            // The await is inside the try block, so a failed call still runs the finally and the
+            // busy indicator is cleared.
             try {
+                System.Nullable<decimal> Res = await System.Threading.Tasks.Task.Factory.FromAsync<RENVAREX.Entities.OtherEntities.HrVacations_O, System.Nullable<decimal>>(client5.BeginsaveVacation, client5.EndsaveVacation, Vacation, null);
                 // Any result of zero or more counts as success; a null result is also treated as 0
                 // and therefore success.
                 if ((ToolsShare.Nvl(Res, 0) >= 0)) {
@@ -490,7 +490,7 @@ public partial class pgLeaving : System.Windows.Controls.Page {
                 }
             }
             catch (System.Exception XXerr) {
-                throw;
+                MessageBoxPopUp.Show(RENVAREXMessages.Error_In_Saving);
             }
             finally { this.MybusyIndicator.IsBusy = false; }
         }
@@ -626,6 +626,8 @@ public partial class pgLeaving : System.Windows.Controls.Page {
     }
     
     private void btnCancelRow_Click(object sender, System.Windows.RoutedEventArgs e) {
+        this._VacId = 0;
+        this._EmpId = 0;
         this.clearFields();
     }
     
