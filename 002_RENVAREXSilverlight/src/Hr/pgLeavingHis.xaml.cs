@@ -236,12 +236,14 @@ namespace RENVAREX.Silverlight.Hr
 
         private void loadGrid()
         {
+            if (dtpDateFrom.SelectedDate == null || dtpDateTo.SelectedDate == null)
+                return;
             MybusyIndicator.IsBusy = true;
 
             svcEmployeesClient cls = HitWcfFactory.Create<svcEmployeesClient>();
             cls.GetAllVacationsHisCompleted += new EventHandler<GetAllVacationsHisCompletedEventArgs>(getAllVacationsHisCompleted);
             // Dates go to the service as yyyyMMdd strings. A null leave type is sent as 0.
-            // SelectedDate.Value throws if a picker is empty.
+            // The search does not run if a picker is empty.
             cls.GetAllVacationsHisAsync(ToolsShare.Nvl(cmbVacationType.SelectedValue,0), dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), dtpDateTo.SelectedDate.Value.ToString("yyyyMMdd"));
         }
 
