@@ -74,8 +74,12 @@ namespace RENVAREX.Silverlight.Hr
             // instead of reusing an earlier page for the same filters.
             var u = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             u.AppendFormat("{0}={1}&", "RepScreen", "RepMedicalResidentPassPortEnd");
-            // SelectedDate.Value throws if the picker is cleared; the constructor only sets it to
+            // Nothing is printed if the picker is cleared; the constructor only sets it to
             // today initially.
+            if (!this.dtpDate1.SelectedDate.HasValue)
+            {
+                return;
+            }
             u.AppendFormat("{0}={1}&", "Date1", this.dtpDate1.SelectedDate.Value.ToString("yyyyMMdd"));
             u.AppendFormat("{0}={1}&", "Type", _Type);
             // An unchecked or indeterminate checkbox both send 0.
@@ -129,6 +133,10 @@ namespace RENVAREX.Silverlight.Hr
             {
                 _Type = "HEALTH_CERTIFICATE";
             }
+            if (!this.dtpDate1.SelectedDate.HasValue)
+            {
+                return;
+            }
             svc.ListMedicalResidentPassPortEndAsync(_Type, this.dtpDate1.SelectedDate.Value.ToString("yyyyMMdd"), ToolsShare.NvlBoolToInt(this.chkNullValue.IsChecked, 0));
         }
 
@@ -136,6 +144,11 @@ namespace RENVAREX.Silverlight.Hr
         {
             // The grid is replaced wholesale with each result; a failed call leaves e.Result
             // unusable.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.dg1.ItemsSource = e.Result;
         }
 
