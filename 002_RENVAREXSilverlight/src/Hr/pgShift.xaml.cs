@@ -409,6 +409,11 @@ namespace RENVAREX.Silverlight.Hr
         /// </summary>
         private void saveShift_Completed(object sender, HrEmployeesService.saveShiftCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.SaveError);
+                return;
+            }
             clearShift();
             LoadDg1();
             GetComboeShift();
@@ -1138,6 +1143,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             catch (Exception)
             {
+                MybusyIndicator.IsBusy = false;
 
                 throw;
             }
@@ -1349,8 +1355,9 @@ namespace RENVAREX.Silverlight.Hr
             try
             {
 
-                txtCalcNotes.Text = ToolsShare.Nvl(List_HRCalcWorkSetting[ToolsShare.Nvl(cmbCalcWorkHoursFlag.SelectedValue, 0)].Calc_Notes, ""); 
-                _Shift.Calc_Work_Hours_Flag_Name = ToolsShare.Nvl(List_HRCalcWorkSetting[ToolsShare.Nvl(cmbCalcWorkHoursFlag.SelectedValue, 0)].Calc_Name_A, "");
+                var calcSetting = List_HRCalcWorkSetting.FirstOrDefault(p => p.Id == ToolsShare.Nvl(cmbCalcWorkHoursFlag.SelectedValue, 0));
+                txtCalcNotes.Text = ToolsShare.Nvl(calcSetting.Calc_Notes, ""); 
+                _Shift.Calc_Work_Hours_Flag_Name = ToolsShare.Nvl(calcSetting.Calc_Name_A, "");
                 
             }
             catch (Exception)
