@@ -63,7 +63,7 @@ namespace RENVAREX.Silverlight.Hr
 
         private void GetHrVacClassesById_Completed(object sender, HrEmployeesService.GetHrVacClassesByIdCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
             {
                 _HrVacClass = e.Result;
                 _VacClassId=  _HrVacClass.Vac_Class_Id.Nvl(decimal.Zero);
