@@ -303,7 +303,7 @@ namespace RENVAREX.Silverlight.Hr
             }
             finally
             {
-                LoadHolydays();
+                LoadVacationWeek();
             }
         }
         private void LoadHolydays()
@@ -433,33 +433,23 @@ namespace RENVAREX.Silverlight.Hr
             MybusyIndicator.IsBusy = false;
             try
             {
-                if (e.Result == null)
+                ObservableCollection<HrVacations_O> _ListRepeatVacations = e.Result;
+                if (_ListRepeatVacations == null)
                 {
-                    if (_ListHrVacations == null)
-                    {
-                        _ListHrVacations = new ObservableCollection<HrVacations_O>();
-                    }
-                    else
-                    {
-                        _ListHrVacations.Clear();
-                    }
-                }
-                else
-                {
-                    _ListHrVacations = e.Result;
+                    _ListRepeatVacations = new ObservableCollection<HrVacations_O>();
                 }
                 //Repeat in vacation
-                if (_ListHrVacations.Where(x => x.Vac_Source.Equals("OVERTIME_SPECIAL") == false).Count() > 0)
+                if (_ListRepeatVacations.Where(x => "OVERTIME_SPECIAL".Equals(x.Vac_Source) == false).Count() > 0)
                 {
                     // Shows the type name when the server sent one and falls back to the type id
                     // when it did not.
-                    if (ToolsShare.Nvl(_ListHrVacations[0].Vac_Type_Name, "").Length > 0)
+                    if (ToolsShare.Nvl(_ListRepeatVacations[0].Vac_Type_Name, "").Length > 0)
                     {
-                        MessageBox.Show("Repeat in " + _ListHrVacations[0].Vac_Type_Name + "  Date From:" + Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_From) + "Date To:" + Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_To));
+                        MessageBox.Show("Repeat in " + _ListRepeatVacations[0].Vac_Type_Name + "  Date From:" + Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_From) + "Date To:" + Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_To));
                     }
                     else
                     {
-                        MessageBox.Show("Repeat in " + _ListHrVacations[0].Vac_Type_Id + "  Date From:" + Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_From) + "Date To:" + Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_To));
+                        MessageBox.Show("Repeat in " + _ListRepeatVacations[0].Vac_Type_Id + "  Date From:" + Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_From) + "Date To:" + Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_To));
                     }
                 }
                 else
@@ -467,8 +457,9 @@ namespace RENVAREX.Silverlight.Hr
                     saveVacation();
                 }
             }
-            catch 
+            catch (Exception ex)
             {
+                MessageBox.Show(e.Error != null ? e.Error.Message : ex.Message);
             }
         }
         void getAllVacationsV_Completed(object sender, getAllVacationsVCompletedEventArgs e)
@@ -495,8 +486,11 @@ namespace RENVAREX.Silverlight.Hr
                 DgOrderBy();
 
             }
-            catch 
+            catch (Exception ex)
             {
+                _ListHrVacations = new ObservableCollection<HrVacations_O>();
+                dg1.ItemsSource = _ListHrVacations;
+                MessageBox.Show(e.Error != null ? e.Error.Message : ex.Message);
             }
             finally
             {
@@ -870,13 +864,13 @@ namespace RENVAREX.Silverlight.Hr
                 }
                 else
                 {
-                    if (dateTo.ToString() != sp1dtpVacDateTo.ToString())
+                    if (dateTo.SelectedDate != sp1dtpVacDateTo.SelectedDate)
                     {
                         checkDate();
                     }
                 }
-                // Keeps the picker so the next lost focus can be compared with it.
-                dateTo = sp1dtpVacDateTo;
+                // Keeps the picked date so the next lost focus can be compared with it.
+                dateTo = new DatePicker { SelectedDate = sp1dtpVacDateTo.SelectedDate };
                 CalculateDate();
             }
         }
@@ -922,12 +916,12 @@ namespace RENVAREX.Silverlight.Hr
                 }
                 else
                 {
-                    if (sp1dtpVacDateFrom.ToString() != dateFrom.ToString())
+                    if (sp1dtpVacDateFrom.SelectedDate != dateFrom.SelectedDate)
                     {
                         checkDate();
                     }
                 }
-                dateFrom = sp1dtpVacDateFrom;
+                dateFrom = new DatePicker { SelectedDate = sp1dtpVacDateFrom.SelectedDate };
                 CalculateDate();
             }
         }
@@ -1933,7 +1927,7 @@ namespace RENVAREX.Silverlight.Hr
 
             Tools.CopyEntity<HrVacations>(_HrVacation_O, _Vact_O);
 
-            _VacId = ToolsShare.Nvl(_HrVacation_O.Vac_Id, 0m);
+            decimal vPrintVacId = ToolsShare.Nvl(_HrVacation_O.Vac_Id, 0m);
 
             HtmlDocument doc = HtmlPage.Document;
 
@@ -1943,7 +1937,7 @@ namespace RENVAREX.Silverlight.Hr
             StringBuilder sb = new StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&"); 
 
             sb.AppendFormat("{0}={1}&", "RepScreen", "RepVacationSheet");
-            sb.AppendFormat("{0}={1}&", "Vac_Id", _VacId);
+            sb.AppendFormat("{0}={1}&", "Vac_Id", vPrintVacId);
             sb.AppendFormat("{0}={1}&", "IsToExcel", 0);// mode 0 => print - mode 1 => excel 
 
             sb.Remove(sb.Length - 1, 1);
@@ -2009,6 +2003,7 @@ namespace RENVAREX.Silverlight.Hr
         }
         void  SaveVacAll_Completed(object sender, SaveVacAllCompletedEventArgs e)
         {
+            MybusyIndicator.IsBusy = false;
 
             if (e.Result.Equals("OK") == true)
             {
