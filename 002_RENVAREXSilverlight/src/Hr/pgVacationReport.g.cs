@@ -271,6 +271,10 @@ namespace RENVAREX.Silverlight.Hr {
                     this.sp1txtEmpName.Text = hrEmployee.Emp_Name_A;
                     _EmpId = ToolsShare.Nvl(hrEmployee.Emp_Id, 0m);
                 }
+                else {
+                    hrEmployee = null;
+                    _EmpId = default(decimal);
+                }
 
             }
             catch {
@@ -390,11 +394,11 @@ namespace RENVAREX.Silverlight.Hr {
                 checkDate();
             }
             else {
-                if (dateTo.ToString() != sp1dtpVacDateTo.ToString()) {
+                if (dateTo.SelectedDate != sp1dtpVacDateTo.SelectedDate) {
                     checkDate();
                 }
             }
-            dateTo = sp1dtpVacDateTo;
+            dateTo = new System.Windows.Controls.DatePicker { SelectedDate = sp1dtpVacDateTo.SelectedDate };
         }
 
         private void checkDate() {
@@ -417,11 +421,11 @@ namespace RENVAREX.Silverlight.Hr {
                 checkDate();
             }
             else {
-                if (sp1dtpVacDateFrom.ToString() != dateFrom.ToString()) {
+                if (sp1dtpVacDateFrom.SelectedDate != dateFrom.SelectedDate) {
                     checkDate();
                 }
             }
-            dateFrom = sp1dtpVacDateFrom;
+            dateFrom = new System.Windows.Controls.DatePicker { SelectedDate = sp1dtpVacDateFrom.SelectedDate };
         }
 
        
@@ -636,6 +640,7 @@ namespace RENVAREX.Silverlight.Hr {
                 this.sp1txtEmpNum.Text = "";
                 this.sp1txtEmpName.Text = "";
             }
+            GetVacationData(_EmpId);
         }
 
         private void dtpDateTo_LostFocus(object sender, RoutedEventArgs e)
