@@ -74,7 +74,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             try
             {
-                if (e.Result == null)
+                if (e.Error != null || e.Result == null)
                 {
                     _VacationWeek = new HrVacationWeek();
                 }
@@ -139,7 +139,7 @@ namespace RENVAREX.Silverlight.Hr
         {
             try
             {
-                if (e.Result > 0)
+                if (e.Error == null && e.Result > 0)
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.SaveDone);
                 }
