@@ -244,10 +244,9 @@ namespace RENVAREX.Silverlight.Hr
             {
                 if (xMsg.DialogResult ?? false)
                 {
-                    // Reads the row from dg1.SelectedIndex when the dialog closes and indexes
-                    // vacationSettingVs with it. This relies on the grid showing that collection
-                    // in its own order.
-                    decimal vacationSetId = ToolsShare.Nvl(vacationSettingVs[dg1.SelectedIndex].Vac_Set_Id, 0m);
+                    // Reads the row bound to the clicked button, so the id does not depend on the
+                    // grid's selection or sort order.
+                    decimal vacationSetId = ToolsShare.Nvl(((HrVacationsSettingV)((FrameworkElement)sender).DataContext).Vac_Set_Id, 0m);
                     RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient Newdis = HitWcfFactory.Create<RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient>();
                     Newdis.DeleteVactionSettingCompleted += new EventHandler<AsyncCompletedEventArgs>(DeleteVactionSettingCompleted);
                     Newdis.DeleteVactionSettingAsync(vacationSetId);
@@ -270,7 +269,7 @@ namespace RENVAREX.Silverlight.Hr
             
                 // A rowIndex above -1 marks edit mode. checkIfDuplication then skips its check,
                 // and vacSetId carries the id so the save updates that row.
-                rowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                rowIndex = vacationSettingVs.IndexOf((HrVacationsSettingV)((FrameworkElement)sender).DataContext);
                 int selectedRow = ToolsShare.Nvl(rowIndex, 0);
                 vacSetId = vacationSettingVs[selectedRow].Vac_Set_Id;
                 sp1txtAnnualVac.Text = ToolsShare.Nvl(vacationSettingVs[selectedRow].Vac_Annual_Days, 0).ToString();
@@ -349,7 +348,7 @@ namespace RENVAREX.Silverlight.Hr
                  MessageBoxResult.OK)
             {
                 RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient Newdis = HitWcfFactory.Create<RENVAREX.Silverlight.HrEmployeesService.svcEmployeesClient>();
-                Newdis.DeleteVactionSettingCompleted += new EventHandler<AsyncCompletedEventArgs>(DeleteVactionSettingCompleted);
+                Newdis.DeleteAllVactionSettingCompleted += (s, ee) => DeleteVactionSettingCompleted(s, ee);
                 Newdis.DeleteAllVactionSettingAsync(stairClassId,stairDegreeId);
             }
         }
