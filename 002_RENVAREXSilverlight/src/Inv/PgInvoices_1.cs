@@ -127,9 +127,10 @@ namespace RENVAREX.Silverlight.Inv
                 foreach (InvoicesD_Items one in _ObsInvoicesDItems)
                 {
                     // Each id is written with a leading comma, and Substring(1) below drops the
-                    // first one. With no lines the string is empty and Substring(1) throws.
+                    // first one. With no lines the string is empty and nothing is requested.
                     txtListOfItem.AppendFormat(",{0}", one.Itm_Id);
                 }
+                if (txtListOfItem.Length == 0) { return; }
 
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
@@ -176,7 +177,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             // FirstOrDefault means a line whose Tax_Id is not in _lstTaxIds has no
                             // match to read Tax_Percent from.
-                            tax_Ammount = ToolsShare.Nvl(_lstTaxIds.Where(p => p.Id == ToolsShare.Nvl(item.Tax_Id, 0M)).FirstOrDefault().Other["Tax_Percent"], 0.0);
+                            tax_Ammount = ToolsShare.Nvl(_lstTaxIds.Where(p => p.Id == ToolsShare.Nvl(item.Tax_Id, 0M)).Select(p => p.Other["Tax_Percent"]).FirstOrDefault(), 0.0);
 
                             // The same returned value fills cost, price and price-all in both
                             // local and foreign fields. The four CalculatDetail calls below then
@@ -252,7 +253,7 @@ namespace RENVAREX.Silverlight.Inv
                      {
                         if ((ToolsShare.Nvl(item.Invd_Cost, 0.0) != 0.0 || ToolsShare.Nvl(item.Invd_Price, 0.0) <= 0.0))
                         {
-                            tax_Ammount = ToolsShare.Nvl(_lstTaxIds.Where(p => p.Id == ToolsShare.Nvl(item.Tax_Id, 0M)).FirstOrDefault().Other["Tax_Percent"], 0.0);
+                            tax_Ammount = ToolsShare.Nvl(_lstTaxIds.Where(p => p.Id == ToolsShare.Nvl(item.Tax_Id, 0M)).Select(p => p.Other["Tax_Percent"]).FirstOrDefault(), 0.0);
 
                             // The returned cost is per base unit and multiplied by Invd_Packet.
                             // For example, a cost of 2.5 with a packet of 12 gives 30. A null
