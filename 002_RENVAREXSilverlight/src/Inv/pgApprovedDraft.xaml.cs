@@ -259,7 +259,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private async void dg1btnUnApprovedDGRow_Click(object sender, RoutedEventArgs e)
         {
-            InvApprovedDraftEntity xDel = _ObsInvApprovedDraftEntity[this.dg1.SelectedIndex];
+            InvApprovedDraftEntity xDel = ((FrameworkElement)sender).DataContext as InvApprovedDraftEntity;
             if (HITCommonDic.SpecialSetting["ActiveTransferredInwardVoucher"] == 1 && ToolsShare.Nvl(xDel.Vchr_Type_Id, 0) == 175)
             {
                 GP gp = _LangPermSetting.Gp.Where(c => c.SName == "btnDeleteTransferred").FirstOrDefault();
@@ -305,7 +305,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private async void dg1btnApprovedDGRow_Click(object sender, RoutedEventArgs e)
         {
-            InvApprovedDraftEntity xDel = _ObsInvApprovedDraftEntity[this.dg1.SelectedIndex];
+            InvApprovedDraftEntity xDel = ((FrameworkElement)sender).DataContext as InvApprovedDraftEntity;
 
             RENVAREX.Entities.DtoModels.prcApprovedDraft_ApprovedArg arg = new RENVAREX.Entities.DtoModels.prcApprovedDraft_ApprovedArg();
             arg.Id = ToolsShare.Nvl(xDel.Id, 0m);
@@ -514,7 +514,7 @@ namespace RENVAREX.Silverlight.Inv
                 var channel = HitWcfFactory.CreateChannel<svcInvClient, svcInv>();
                 string arg = await Task.Factory.FromAsync<decimal, string>(channel.BeginDeleteDraftInvoice, channel.EndDeleteDraftInvoice, invDel, TaskCreationOptions.None);
 
-                string returnMessage = Tools.IsErrorEntity(arg.FirstOrDefault());
+                string returnMessage = Tools.IsErrorEntity(arg);
                 if (returnMessage != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -544,7 +544,7 @@ namespace RENVAREX.Silverlight.Inv
                 var channel = HitWcfFactory.CreateChannel<svcInvClient, svcInv>();
                 string arg = await Task.Factory.FromAsync<decimal, string>(channel.BeginDeleteDraftVoucher, channel.EndDeleteDraftVoucher, invDel, TaskCreationOptions.None);
 
-                string returnMessage = Tools.IsErrorEntity(arg.FirstOrDefault());
+                string returnMessage = Tools.IsErrorEntity(arg);
                 if (returnMessage != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -574,7 +574,7 @@ namespace RENVAREX.Silverlight.Inv
                 var channel = HitWcfFactory.CreateChannel<svcInvClient, svcInv>();
                 string x = await Task.Factory.FromAsync<prcApprovedDraft_ApprovedArg, string>(channel.BeginApprovedInvoice, channel.EndApprovedInvoice, arg, TaskCreationOptions.None);
 
-                string returnMessage = Tools.IsErrorEntity(x.FirstOrDefault());
+                string returnMessage = Tools.IsErrorEntity(x);
                 if (returnMessage != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
