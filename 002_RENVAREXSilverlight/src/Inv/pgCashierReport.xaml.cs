@@ -502,6 +502,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void dg1btnDetailDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             FloatingWindow1 floatingWindow1 = new FloatingWindow1();
 
             pgCashieReportD _pgCashieReportD = new pgCashieReportD(_RepDictionary.DicData[dg1.SelectedIndex]["CSH_BOX_ID"].Nvl(0), _Type);
@@ -519,6 +520,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private void dg1btnPrintDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             Print("ROW"); 
         }
 
