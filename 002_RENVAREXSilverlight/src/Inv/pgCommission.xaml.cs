@@ -93,6 +93,13 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         void GetCommission_Completed(object sender, GetCommissionCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             try
             {
                 // FirstOrDefault throws when e.Result is null; the catch below swallows that, so
