@@ -68,9 +68,17 @@ namespace RENVAREX.Silverlight.Inv
         {
             // FirstOrDefault throws if e.Result is null, so the null check below is reached only
             // for a non-null result.
+            if (e.Error != null)
+            {
+                lock (this) { _MybusyIndicatorCount--; }
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string strMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (strMessage != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(strMessage);
                 return;
@@ -175,6 +183,7 @@ namespace RENVAREX.Silverlight.Inv
             string strMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (strMessage != "CONTINUE")
             {
+                lock (this) { _MybusyIndicatorCount--; }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(strMessage);
                 return;
