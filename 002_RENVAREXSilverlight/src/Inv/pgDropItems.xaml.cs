@@ -339,6 +339,7 @@ namespace RENVAREX.Silverlight.Inv
                 /* userstate can have user state and after click sp1BtnTxt  */
                 if (ToolsShare.Nvl(e.UserState, "") == "ADD_ROW")
                 {
+                    MybusyIndicator.IsBusy = false;
                     SaveD();
                 }
                 if (ToolsShare.Nvl(e.UserState, "") == "LOAD")
@@ -441,6 +442,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else
             {
+                MybusyIndicator.IsBusy = false;
                 // -999 is the service's answer when the document number is already taken. A
                 // numeric number is replaced with the next free one and saved again, while a
                 // non-numeric one is left for the user to fix.
@@ -639,6 +641,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // The selected grid index is stored as a string, and an empty string means add
                 // mode. Editing is ignored unless the screen is in edit mode.
+                dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
                 _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
                 int vIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
                 _DropItmDId = ToolsShare.Nvl(_obsInvDropItemsD_Items[vIndex].Drop_Itm_D_Id, decimal.Zero); 
@@ -661,6 +664,7 @@ namespace RENVAREX.Silverlight.Inv
         /* -------------------------------------------------------------------------*/
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp MessageBoxPopUpD = new MessageBoxPopUp();
             MessageBoxPopUpD.Closed += new EventHandler(messageBoxD_Closed);
             MessageBoxPopUpD.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
@@ -763,6 +767,7 @@ namespace RENVAREX.Silverlight.Inv
             Tools.ClearStackPanelFields(sp1);
             sp1txtDropItmDAmount.Text = 0.ToString(CommonValues.DigitFormat);
             txbAddRow.Text = HITMessages.btnAddRow;
+            _sp1RowIndex = "";
         
         }
 
@@ -895,21 +900,25 @@ namespace RENVAREX.Silverlight.Inv
             bool? r = (sender as MessageBoxPopUp).DialogResult;
             if (r == true)
             {
-                // A whole-document delete sends a "D" entry and an "M" entry, both keyed by the
-                // selected row's Drop_Itm_D_Id.
+                // A whole-document delete sends a "D" entry keyed by the selected row's
+                // Drop_Itm_D_Id, when a row is selected, and an "M" entry keyed by the document's
+                // Drop_Itm_Id.
                 _obsDeletedEntitiesInfo.Clear();
                 /* Deleted (D)*/
-                _DeletedEntitiesInfoOne = new DeletedEntityInfo();
-                _DeletedEntitiesInfoOne.EntityName = ""; 
-                _DeletedEntitiesInfoOne.ColumnName = "D"; 
-                _DeletedEntitiesInfoOne.ColumnData = ToolsShare.Nvl(_obsInvDropItemsD_Items[dg1.SelectedIndex].Drop_Itm_D_Id, decimal.Zero); 
-                _obsDeletedEntitiesInfo.Add(_DeletedEntitiesInfoOne);
+                if (dg1.SelectedIndex >= 0)
+                {
+                    _DeletedEntitiesInfoOne = new DeletedEntityInfo();
+                    _DeletedEntitiesInfoOne.EntityName = ""; 
+                    _DeletedEntitiesInfoOne.ColumnName = "D"; 
+                    _DeletedEntitiesInfoOne.ColumnData = ToolsShare.Nvl(_obsInvDropItemsD_Items[dg1.SelectedIndex].Drop_Itm_D_Id, decimal.Zero); 
+                    _obsDeletedEntitiesInfo.Add(_DeletedEntitiesInfoOne);
+                }
 
                 /* Deleted (M) */
                 _DeletedEntitiesInfoOne = new DeletedEntityInfo();
                 _DeletedEntitiesInfoOne.EntityName = ""; 
                 _DeletedEntitiesInfoOne.ColumnName = "M"; 
-                _DeletedEntitiesInfoOne.ColumnData = ToolsShare.Nvl(_obsInvDropItemsD_Items[dg1.SelectedIndex].Drop_Itm_D_Id, decimal.Zero); 
+                _DeletedEntitiesInfoOne.ColumnData = ToolsShare.Nvl(_InvDropItems.Drop_Itm_Id, decimal.Zero); 
                 _obsDeletedEntitiesInfo.Add(_DeletedEntitiesInfoOne);
                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
