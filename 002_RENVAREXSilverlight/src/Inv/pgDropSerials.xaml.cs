@@ -464,6 +464,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (e.Result.Nvl(0) == -999)
             {
+                MybusyIndicator.IsBusy = false;
                 if (txtDropSerialNum.Text.IsNumeric())
                 {
                     if (_ChangeDropSerialNum == 0)
@@ -659,6 +660,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBoxD_Closed);
             messageBox.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.YesNoCancel);
@@ -902,7 +904,7 @@ namespace RENVAREX.Silverlight.Inv
             _lstHeader.Add(new SearchColumnInfo
             {
                 ColNameA = "DROP_SERIAL_DATE",
-                ColNameE = "DROP_ITM_DATE",
+                ColNameE = "DROP_SERIAL_DATE",
                 ColHeaderA = "التاريخ",
                 ColHeaderE = "Date",
                 ColWidth = 100,
