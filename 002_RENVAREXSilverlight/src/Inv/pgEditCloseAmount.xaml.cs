@@ -152,19 +152,19 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if ((string)dg1.CurrentColumn.GetValue(Grid.NameProperty) == "dg1txtCshBoxCloseAmount")
                 {
-                    Calculat("CshBoxCloseAmount", ToolsShare.Nvl(dg1.SelectedIndex, 0));
+                    Calculat("CshBoxCloseAmount", _ObsUpdateInvPosCashBoxEntity.IndexOf(e.Row.DataContext as UpdateInvPosCashBoxEntity));
                     _StartInput = 0;
                     return;
                 }
                 if ((string)dg1.CurrentColumn.GetValue(Grid.NameProperty) == "dg1txtCshBoxCloseVisa")
                 {
-                    Calculat("CshBoxCloseVisa", ToolsShare.Nvl(dg1.SelectedIndex, 0));
+                    Calculat("CshBoxCloseVisa", _ObsUpdateInvPosCashBoxEntity.IndexOf(e.Row.DataContext as UpdateInvPosCashBoxEntity));
                     _StartInput = 0;
                     return;
                 }
                 if ((string)dg1.CurrentColumn.GetValue(Grid.NameProperty) == "dg1txtCshBoxCloseMaster")
                 {
-                    Calculat("CshBoxCloseMaster", ToolsShare.Nvl(dg1.SelectedIndex, 0));
+                    Calculat("CshBoxCloseMaster", _ObsUpdateInvPosCashBoxEntity.IndexOf(e.Row.DataContext as UpdateInvPosCashBoxEntity));
                     _StartInput = 0;
                     return;
                 }
@@ -385,6 +385,11 @@ namespace RENVAREX.Silverlight.Inv
         private void UpdateInvPosCashBox_Completed(object sender, UpdateInvPosCashBoxCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(HITMessages.SaveError);
+                return;
+            }
             string _result = Tools.IsErrorEntity(e.Result);
             if (_result != "CONTINUE")
             {
