@@ -362,7 +362,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // Branch ids pass through SafeIdList first, so only numeric entries reach the IN
                 // list.
-                if (_BrnchId.Length > 0) { _stPath += String.Format(" AND ISNULL(BRNCH_ID,0) IN ({0}) AND ", SafeIdList(_BrnchId)); }
+                if (_BrnchId.Length > 0) { _stPath += String.Format(" ISNULL(BRNCH_ID,0) IN ({0}) AND ", SafeIdList(_BrnchId)); }
             }
             // Get-all lists invoices that are already linked as well. Otherwise INV_ID_REF_MAIN IS
             // NULL keeps only invoices not yet linked to a main invoice.
@@ -700,7 +700,7 @@ namespace RENVAREX.Silverlight.Inv
             if (ToolsShare.Nvl(e.Result, 0m) > 0)
             {
                 _OneInvoicesGetInvoices = new Invoices_GetInvoices();
-                _OneInvoicesGetInvoices.Get_Inv_Id = 0;
+                _OneInvoicesGetInvoices.Get_Inv_Id = ToolsShare.Nvl(e.Result, 0m);
                 _OneInvoicesGetInvoices.Inv_Id = ToolsShare.Nvl(_InvId, 0m);
                 _OneInvoicesGetInvoices.Inv_Id_Ref = ToolsShare.Nvl(_RefInvId, 0m);
                 _OneInvoicesGetInvoices.Inv_Vchr_Num_Ref = ToolsShare.Nvl(sp1txtInvVchrNumRef.Text, "");
@@ -789,6 +789,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void Delete_Completed(object sender, InvGetInvoicesService.DeleteCompletedEventArgs e)
         {
+            string _stErrorString = Tools.IsErrorEntity(e.Result); if (_stErrorString != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_stErrorString); return; }
             _obsInvoicesGetInvoices.Remove(_obsInvoicesGetInvoices[dg1.SelectedIndex]);
             MybusyIndicator.IsBusy = false;
         }
@@ -912,8 +913,8 @@ namespace RENVAREX.Silverlight.Inv
         }
         private void AddInvoices_Completed(object sender, InvGetInvoicesService.AddInvoicesCompletedEventArgs e)
         {
-            // The list is cleared on both success and error. On error, no message is shown.
-            string _stErrorString = Tools.IsErrorEntity(e.Result); if (_stErrorString != "CONTINUE") { MybusyIndicator.IsBusy = false; _obsInvoicesGetInvoices.Clear(); return; }
+            // The list is cleared only on success. On error, the message is shown and the list is kept.
+            string _stErrorString = Tools.IsErrorEntity(e.Result); if (_stErrorString != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_stErrorString); return; }
             _obsInvoicesGetInvoices.Clear();
             MybusyIndicator.IsBusy = false;
         }
