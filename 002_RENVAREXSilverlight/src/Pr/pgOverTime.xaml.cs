@@ -775,34 +775,20 @@ namespace RENVAREX.Silverlight.Pr
         {
             try
             {
-                if (e.Result == null)
+                ObservableCollection<HrVacations_O> _ListRepeatVacations = e.Result;
+                if (_ListRepeatVacations == null)
                 {
-
-                    if (_ListHrVacations == null)
-                    {
-                        _ListHrVacations = new ObservableCollection<HrVacations_O>();
-                    }
-                    else
-                    {
-                        _ListHrVacations.Clear();
-                    }
-
-                }
-                else
-                {
-                    _ListHrVacations = e.Result;
-
-
+                    _ListRepeatVacations = new ObservableCollection<HrVacations_O>();
                 }
 
-                if (_ListHrVacations.Count > 0)
+                if (_ListRepeatVacations.Count > 0)
                 {
-                    if ((decimal)_ListHrVacations.Where(x => x.Vac_Type_Id == 1 || x.Vac_Type_Id == 2 || x.Vac_Type_Id == 5 || x.Vac_Type_Id == 6).Count() > 0)
+                    if ((decimal)_ListRepeatVacations.Where(x => x.Vac_Type_Id == 1 || x.Vac_Type_Id == 2 || x.Vac_Type_Id == 5 || x.Vac_Type_Id == 6).Count() > 0)
                     {
                         MessageBoxPopUp.Show(HITMessages.RepeatInDateFrom +
-                                                    Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_From) +
+                                                    Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_From) +
                                                     HITMessages.ToDate +
-                                                    Tools.Char_To_Date(_ListHrVacations[0].Vac_Date_To));
+                                                    Tools.Char_To_Date(_ListRepeatVacations[0].Vac_Date_To));
                         return;
                     }
                 }
