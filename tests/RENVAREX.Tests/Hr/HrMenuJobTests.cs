@@ -114,6 +114,30 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void ATitleTypedAfterARowIsDeletedIsSavedAndNotTheDeletedRow()
+        {
+            pgJobTitle page = LawFamilyMenu.Open<pgJobTitle>("Human resources", "Job titles");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First();
+            }));
+            Settle();
+            MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single()));
+            Settle();
+            Assert.Equal(new[] { RENVAREXMessages.Deleted }, LawFamilyMenu.Messages());
+            UiThread.Run(() => User.OpenChildWindows().ToList().ForEach(w => w.Close()));
+
+            // The title typed after the delete is what SaveJobTitles gets, not the deleted row (Job_Id 1).
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtJobTitleA"), "مهندس");
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/SaveJobTitles", () => { User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow")); Settle(); }).Single();
+            Assert.Equal("مهندس", sent.Descendants("Job_Title_A").Single().Value);
+            Assert.Equal("", sent.Descendants("Job_Id").Single().Value);
+        }
+
+        [Fact]
         public void TheSectionSearchListsTheSectionsAndARowsEditOpensItsCard()
         {
             pgHrSectionSearch search = LawFamilyMenu.Open<pgHrSectionSearch>("Human resources", "Section search");
@@ -215,6 +239,37 @@ namespace RENVAREX.Tests.Hr
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
             Assert.Equal("", UiThread.Run(() => number.Text));
+        }
+
+        [Fact]
+        public void AVacationEnteredAfterAStoredOneIsPrintedIsSavedAsANewOne()
+        {
+            pgVacation page = LawFamilyMenu.Open<pgVacation>("Human resources", "Vac annual");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            ShownMessages.Clear();
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[2].GetCellContent(grid.SelectedItem)).First();
+            }));
+            Settle();
+            Assert.Contains("Vac_Id=11", Posts().Single());
+
+            TextBox notes = LawFamilyMenu.Part<TextBox>(page, "sp1txtVacNotes");
+            UiThread.Run(() =>
+            {
+                DatePicker from = LawFamilyMenu.Part<DatePicker>(page, "sp1dtpVacDateFrom");
+                from.Focus();
+                from.SelectedDate = new DateTime(2024, 5, 1);
+                notes.Focus();
+            });
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtEmpNum"), "7");
+            User.Type(notes, "");
+            Settle();
+            // The printed vacation (Vac_Id 11) stays as it is: the new one goes to saveVacation without an id.
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/saveVacation", () => { User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow")); Settle(); }).Single();
+            Assert.Equal("", sent.Descendants("Vac_Id").Single().Value);
+            Assert.Equal("20240501", sent.Descendants("Vac_Date_From").Single().Value);
         }
 
         [Fact]
