@@ -304,6 +304,26 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void ALeavingThatMeetsAnotherIsSavedOnceTheUserAgreesWhereRepeatsAreAllowed()
+        {
+            // svcEmployees GetPrSpecialSetting allows repeats; getRepeatLeaving finds leaving 13 beside the stored leaving 12.
+            pgLeaving page = LawFamilyMenu.Open<pgLeaving>("Human resources", "Vac personal leaving");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[1].GetCellContent(grid.SelectedItem)).First();
+            }));
+            Settle();
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/saveVacation", () => { User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single())); Settle(); }).Single();
+            Assert.Equal("12", sent.Descendants("Vac_Id").Single().Value);
+            Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void AnEmployeeTypedInTheExcelScreenJoinsTheRowsReadAndTheGridShowsIt()
         {
             pgHrEmployeeExcel page = LawFamilyMenu.Open<pgHrEmployeeExcel>("Human resources", "Employee excel");
