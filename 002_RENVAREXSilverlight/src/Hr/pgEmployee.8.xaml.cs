@@ -273,6 +273,7 @@ namespace RENVAREX.Silverlight.Hr
                 {
                     // Only rows with a positive id already exist in storage and need a delete
                     // record. New unsaved rows are simply dropped from the list.
+                    if (dg11.SelectedItem == null) return;
                     decimal xEmpShiftId = ToolsShare.Nvl(((HrEmpShifts)dg11.SelectedItem).Emp_Shift_Id, 0);
                     if (ToolsShare.Nvl(xEmpShiftId, 0) > 0)
                     {
@@ -289,6 +290,7 @@ namespace RENVAREX.Silverlight.Hr
                         return;
 
                     ListHrEmpShifts.RemoveAt(xRowDeleteIndex);
+                    if (rowIndexShift != -1) ClearEmpShiftFields();
                 }
             };
         }
@@ -329,6 +331,7 @@ namespace RENVAREX.Silverlight.Hr
             {
                 if (xMsg.DialogResult == true)
                 {
+                    if (dg15.SelectedItem == null) return;
                     decimal xEmpDepId = ToolsShare.Nvl(((HrEmpDepartments)dg15.SelectedItem).Emp_Dep_Id, 0);
                     if (ToolsShare.Nvl(xEmpDepId, 0) > 0)
                     {
@@ -344,6 +347,7 @@ namespace RENVAREX.Silverlight.Hr
                     if (xRowDeleteIndex == -1)
                         return;
                     ListHrEmpDepartments.RemoveAt(xRowDeleteIndex);
+                    if (_EmpDepId != -1) ClearEmpDepartments();
                     // The last department row sets the header department and section, so they are
                     // refreshed after a delete.
                     FillDepSec();
@@ -397,7 +401,7 @@ namespace RENVAREX.Silverlight.Hr
                 xHrEmpDepartments.End_Date = ToolsShare.Nvl(sp15dtpDepDateTo.SelectedDate.Value.ToString("yyyyMMdd"), "");
             }
 
-            if (rowIndex > -1)
+            if (rowIndex > -1 && _EmpDepId != -1)
             {
                 // As with shifts, editing overwrites the selected entry in place, and _EmpDepId
                 // keeps its database id.
