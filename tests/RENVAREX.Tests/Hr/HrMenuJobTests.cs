@@ -180,6 +180,28 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void AHolidaysDeleteButtonDeletesItsOwnRowWhateverRowIsSelected()
+        {
+            pgHolyday page = LawFamilyMenu.Open<pgHolyday>("Human resources", "Holydays");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            // The first row (20230525) stays selected while the second row's (20230101) Delete is clicked and agreed to.
+            Button delete = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.ItemsSource.Cast<object>().ElementAt(1))).First();
+            });
+            User.Click(delete);
+            Settle();
+            MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/DeleteHolyday", () =>
+            {
+                User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single()));
+                Settle();
+            }).Single();
+            Assert.Equal("20230101", sent.Descendants("Hd_Date").Single().Value);
+        }
+
+        [Fact]
         public void TheInsuranceReportPostsItsPricesAndAChangedPriceIsSavedAndPrinted()
         {
             pgHrRepInurance page = LawFamilyMenu.Open<pgHrRepInurance>("Human resources", "Report inurance");
@@ -515,6 +537,19 @@ namespace RENVAREX.Tests.Hr
             // SaveListHrRepNotes answers OK: the note goes into the employee's attendance row.
             System.Collections.Generic.Dictionary<string, string> row = UiThread.Run(() => ((System.Collections.IEnumerable)LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource).Cast<System.Collections.Generic.Dictionary<string, string>>().Single());
             Assert.Equal("اجازة مرضية", row["REP_NOTES"]);
+        }
+
+        [Fact]
+        public void NotesSavedForOneEmployeesAttendanceDeleteNoOtherEmployeesNote()
+        {
+            pgHrAttendanceRep page = LawFamilyMenu.Open<pgHrAttendanceRep>("Human resources", "Attendance report");
+            // The month holds a note of employee 8 too, who is not in the list asked for again by employee 7's number.
+            LawFamilyMenu.Click(page, "btnExecute");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "7");
+            LawFamilyMenu.Click(page, "btnExecute");
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/SaveListHrRepNotes", () => LawFamilyMenu.Click(page, "btnSaveNotes")).Single();
+            Assert.Equal(new[] { "7" }, sent.Element("vList").Elements().Select(n => n.Element("Emp_Id").Value).ToArray());
+            Assert.Empty(sent.Element("vListDel").Elements());
         }
 
         /// <summary>The employee card as the menu opens it (a new employee).</summary>
