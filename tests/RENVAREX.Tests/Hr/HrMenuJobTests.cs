@@ -202,6 +202,16 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void ASavedEvaluationSettingIsListedAgainFromTheServer()
+        {
+            pgHrEmpEvaluationSetting page = LawFamilyMenu.Open<pgHrEmpEvaluationSetting>("Human resources", "Employee evaluation setting");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtHrEmpEvalSetNameA"), "الانضباط");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtHrEmpEvalSetMark"), "10");
+            // SaveHrEmpEvaluateSettings accepts it, and the grid's list is asked for again so the saved row shows.
+            Assert.Single(MainMenuApp.Sent("urn:svcEmployees/GetAllHrEmpEvaluateSettings", () => LawFamilyMenu.Click(page, "btnAddRow1")));
+        }
+
+        [Fact]
         public void TheInsuranceReportPostsItsPricesAndAChangedPriceIsSavedAndPrinted()
         {
             pgHrRepInurance page = LawFamilyMenu.Open<pgHrRepInurance>("Human resources", "Report inurance");
