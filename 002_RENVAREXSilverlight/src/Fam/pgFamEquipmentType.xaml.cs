@@ -122,7 +122,7 @@ namespace RENVAREX.Silverlight.Fam{
             {
                 if (xMsg.DialogResult == true)
                 {
-                    _Id = ToolsShare.Nvl(((FamEquipmentTypes)(dg1.SelectedItem)).Equipment_Id, decimal.Zero);
+                    _Id = ToolsShare.Nvl(((FamEquipmentTypes)(((FrameworkElement)sender).DataContext)).Equipment_Id, decimal.Zero);
                     var sr = RenvarexWcfFactory.Create<svcFamilyClient>();
                     sr.deleteFamEquipmentTypesCompleted += deleteFamEquipmentTypes_Completed;
                     sr.deleteFamEquipmentTypesAsync(_Id);
@@ -138,9 +138,9 @@ namespace RENVAREX.Silverlight.Fam{
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _Id = ToolsShare.Nvl(((FamEquipmentTypes)(dg1.SelectedItem)).Equipment_Id, decimal.Zero);
+            _Id = ToolsShare.Nvl(((FamEquipmentTypes)(((FrameworkElement)sender).DataContext)).Equipment_Id, decimal.Zero);
             sp1txtId.Text = _Id.ToString();
-            sp1txtNameA.Text = ToolsShare.Nvl(((FamEquipmentTypes)(dg1.SelectedItem)).Equipment_Name, "");
+            sp1txtNameA.Text = ToolsShare.Nvl(((FamEquipmentTypes)(((FrameworkElement)sender).DataContext)).Equipment_Name, "");
         }
     }
 }
