@@ -114,7 +114,7 @@ namespace RENVAREX.Silverlight.Fam
             {
                 if (xMsg.DialogResult == true)
                 {
-                    _Id = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Id, (decimal)0);
+                    _Id = ToolsShare.Nvl(((FamRelates)(((FrameworkElement)sender).DataContext)).Relate_Id, (decimal)0);
                     FamFamilyServices.svcFamilyClient d = HitWcfFactory.Create<FamFamilyServices.svcFamilyClient>();
                     d.deleteRelateCompleted += new EventHandler<FamFamilyServices.deleteRelateCompletedEventArgs>(deleteRelate_Completed);
                     d.deleteRelateAsync(_Id);
@@ -128,9 +128,9 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _Id = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Id, (decimal)0);
+            _Id = ToolsShare.Nvl(((FamRelates)(((FrameworkElement)sender).DataContext)).Relate_Id, (decimal)0);
             sp1txtId.Text = _Id.ToString();
-            sp1txtNameA.Text = ToolsShare.Nvl(((FamRelates)(this.dg1.SelectedItem)).Relate_Name, "");
+            sp1txtNameA.Text = ToolsShare.Nvl(((FamRelates)(((FrameworkElement)sender).DataContext)).Relate_Name, "");
         }
 
     }
