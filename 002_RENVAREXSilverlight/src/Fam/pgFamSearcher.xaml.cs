@@ -114,7 +114,7 @@ namespace RENVAREX.Silverlight.Fam
             {
                 if (xMsg.DialogResult == true)
                 {
-                    _Id = ToolsShare.Nvl(((FamSearchers)(this.dg1.SelectedItem)).Searcher_Id, (decimal)0);
+                    _Id = ToolsShare.Nvl(((FamSearchers)(((FrameworkElement)sender).DataContext)).Searcher_Id, (decimal)0);
                     FamFamilyServices.svcFamilyClient d = HitWcfFactory.Create<FamFamilyServices.svcFamilyClient>();
                     d.deleteFamSearchersCompleted += new EventHandler<FamFamilyServices.deleteFamSearchersCompletedEventArgs>(deleteFamSearchers_Completed);
                     d.deleteFamSearchersAsync(_Id);
@@ -128,9 +128,9 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _Id = ToolsShare.Nvl(((FamSearchers)(this.dg1.SelectedItem)).Searcher_Id, (decimal)0);
+            _Id = ToolsShare.Nvl(((FamSearchers)(((FrameworkElement)sender).DataContext)).Searcher_Id, (decimal)0);
             sp1txtId.Text = _Id.ToString();
-            sp1txtNameA.Text = ToolsShare.Nvl(((FamSearchers)(this.dg1.SelectedItem)).Searcher_Name, "");
+            sp1txtNameA.Text = ToolsShare.Nvl(((FamSearchers)(((FrameworkElement)sender).DataContext)).Searcher_Name, "");
         }
 
     }
