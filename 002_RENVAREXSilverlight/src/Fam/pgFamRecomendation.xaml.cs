@@ -136,9 +136,8 @@ namespace RENVAREX.Silverlight.Fam
             {
                 if (xMsg.DialogResult == true)
                 {
-                    // Uses the grid's selected row rather than the clicked button's row, so it
-                    // assumes the click has already selected that row; a null Id is sent as 0.
-                    _Id = Tools.Nvl(((FamRecomendationTypes)dg1.SelectedItem).Id, (decimal)0);
+                    // Uses the clicked button's row; a null Id is sent as 0.
+                    _Id = Tools.Nvl(((FamRecomendationTypes)((FrameworkElement)sender).DataContext).Id, (decimal)0);
                     svcFamilyClient xSvc = Utilities.RenvarexWcfFactory.Create<svcFamilyClient>();
                     xSvc.DeleteFamRecomendationTypesCompleted += new EventHandler<DeleteFamRecomendationTypesCompletedEventArgs>(deleteFamRecomendationTypes_Completed);
                     xSvc.DeleteFamRecomendationTypesAsync(_Id);
@@ -154,9 +153,9 @@ namespace RENVAREX.Silverlight.Fam
         {
             // A missing Id becomes 0 and is shown as "0", so a later save sends Id 0 instead of
             // null.
-            _Id = Tools.Nvl(((FamRecomendationTypes)dg1.SelectedItem).Id, (decimal)0);
+            _Id = Tools.Nvl(((FamRecomendationTypes)((FrameworkElement)sender).DataContext).Id, (decimal)0);
             this.sp1txtId.Text = _Id.ToString();
-            this.sp1txtNameA.Text = Tools.Nvl(((FamRecomendationTypes)dg1.SelectedItem).Name, "");
+            this.sp1txtNameA.Text = Tools.Nvl(((FamRecomendationTypes)((FrameworkElement)sender).DataContext).Name, "");
         }
         #endregion
     }
