@@ -247,7 +247,7 @@ namespace RENVAREX.Silverlight.Fam
             {
                 if (xMsg.DialogResult == true)
                 {
-                    this._Id = ToolsShare.Nvl(((FamPayPrograms)dg1.SelectedItem).Program_Id, 0m);
+                    this._Id = ToolsShare.Nvl(((FamPayPrograms)((FrameworkElement)sender).DataContext).Program_Id, 0m);
 
                     svcFamilyClient svc = HitWcfFactory.Create<svcFamilyClient>();
                     svc.deleteProgramCompleted += new EventHandler<deleteProgramCompletedEventArgs>(deleteProgram_Completed);
@@ -264,10 +264,10 @@ namespace RENVAREX.Silverlight.Fam
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
 
-            this._Id = ToolsShare.Nvl(((FamPayPrograms)dg1.SelectedItem).Program_Id, 0m);
+            this._Id = ToolsShare.Nvl(((FamPayPrograms)((FrameworkElement)sender).DataContext).Program_Id, 0m);
             sp1txtId.Text = ToolsShare.Nvl(_Id, "");
-            sp1txtNameA.Text = ToolsShare.Nvl(((FamPayPrograms)dg1.SelectedItem).Program_Name, "");
-            sp1ChkActiveFlag.IsChecked = ToolsShare.NvlIntToBool(((FamPayPrograms)dg1.SelectedItem).Active_Flag,false);
+            sp1txtNameA.Text = ToolsShare.Nvl(((FamPayPrograms)((FrameworkElement)sender).DataContext).Program_Name, "");
+            sp1ChkActiveFlag.IsChecked = ToolsShare.NvlIntToBool(((FamPayPrograms)((FrameworkElement)sender).DataContext).Active_Flag,false);
              
         }
 
