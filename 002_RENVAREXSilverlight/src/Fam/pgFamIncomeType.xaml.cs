@@ -146,13 +146,13 @@ namespace RENVAREX.Silverlight.Fam
         {
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
-            // The delete runs only after the confirmation closes with OK; the selected row is read
-            // at that moment, not when the button was clicked.
+            // The delete runs only after the confirmation closes with OK, on the row whose button
+            // was clicked.
             xMsg.Closed += async (s, ee) =>
             {
                 if (xMsg.DialogResult == true)
                 {
-                    FamIncomeTypes_O CurItem = (FamIncomeTypes_O)this.dg1.SelectedItem;
+                    FamIncomeTypes_O CurItem = (FamIncomeTypes_O)((FrameworkElement)sender).DataContext;
                     _Id = CurItem.Income_Id.Nvl(0M);
                     svcFamilyClient lobjClient = HitWcfFactory.Create<svcFamilyClient>();
                     if (await lobjClient.DeleteFamIncomeTypesAsync(CurItem))
@@ -167,7 +167,7 @@ namespace RENVAREX.Silverlight.Fam
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            FamIncomeTypes_O CurItem = (FamIncomeTypes_O)this.dg1.SelectedItem;
+            FamIncomeTypes_O CurItem = (FamIncomeTypes_O)((FrameworkElement)sender).DataContext;
             // Storing the row's id turns the next save into an update of this row until
             // ClearEntity runs.
             _Id = CurItem.Income_Id.Nvl(0M);
