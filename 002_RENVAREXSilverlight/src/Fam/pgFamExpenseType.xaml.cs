@@ -217,8 +217,8 @@ namespace RENVAREX.Silverlight.Fam
         {
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
-            // The delete call runs only after the user confirms with OK. It acts on the grid's
-            // current SelectedItem at that moment.
+            // The delete call runs only after the user confirms with OK. It acts on the row whose
+            // button was clicked.
             xMsg.Closed += async (s, ee) =>
                {
                    if (xMsg.DialogResult == true)
@@ -226,7 +226,7 @@ namespace RENVAREX.Silverlight.Fam
                        //For Silverlight 5
                        var context =
                 RenvarexWcfFactory.CreateChannel<FamFamilyServices.svcFamilyClient, FamFamilyServices.svcFamily>();
-                       FamExpenseTypes_O pent = (FamExpenseTypes_O)dg1.SelectedItem;
+                       FamExpenseTypes_O pent = (FamExpenseTypes_O)((FrameworkElement)sender).DataContext;
                        bool result = await Task.Factory.FromAsync<FamExpenseTypes_O, bool>(context.BeginDeleteFamExpenseTypes, context.EndDeleteFamExpenseTypes, pent, TaskCreationOptions.None);
                        // A false result leaves the form and grid unchanged.
                        if (result)
@@ -243,8 +243,8 @@ namespace RENVAREX.Silverlight.Fam
         {
             // Loading a row into the form sets _Id, so the next save applies to that row rather
             // than creating a new one.
-            _Id = ToolsShare.Nvl(((FamExpenseTypes)dg1.SelectedItem).Expense_Id, (decimal)0);
-            FamExpenseTypes rec = (FamExpenseTypes)dg1.SelectedItem;
+            _Id = ToolsShare.Nvl(((FamExpenseTypes)((FrameworkElement)sender).DataContext).Expense_Id, (decimal)0);
+            FamExpenseTypes rec = (FamExpenseTypes)((FrameworkElement)sender).DataContext;
             sp1txtNameA.Text = ToolsShare.Nvl(rec.Expense_Name, "");
             txtExpenseNum.Text = ToolsShare.Nvl(rec.Expense_Num, "");
             cmbFormulaName.SelectedValue = ToolsShare.Nvl(rec.Formula_Id, (decimal)0);
