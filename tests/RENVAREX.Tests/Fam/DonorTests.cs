@@ -94,6 +94,16 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void APayOnceLineBeforeAProgramIsChosenIsRefusedAndNotSavedWithDonorZero()
+        {
+            pgFamPayOnce page = LawFamilyMenu.Open<pgFamPayOnce>("Family aid", "Pay once");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtAmount"), "50");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { HITMessages.Donor_Not_Found }, LawFamilyMenu.Messages());
+        }
+
+        [Fact]
         public void APayOnceLineOfAFamilyChosenThroughTheSearchIsSavedAndTotalled()
         {
             pgFamPayOnce page = LawFamilyMenu.Open<pgFamPayOnce>("Family aid", "Pay once");

@@ -1,9 +1,13 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX;
 using RENVAREX.Entities.FAM;
+using RENVAREX.Silverlight;
+using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Tests.Law;
 using RENVAREX.Tests.MainMenu;
@@ -67,6 +71,29 @@ namespace RENVAREX.Tests.Fam
 
             Assert.Equal(new[] { RENVAREXMessages.DataError }, LawFamilyMenu.Messages());
             Assert.Equal("3", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNum").Text));
+        }
+
+        [Fact]
+        public void AHealthEntrysDeleteSendsTheRowWhoseButtonWasPressed()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Family aid", "Health");
+            myDataGrid grid = LawFamilyMenu.Part<myDataGrid>(page, "dg1");
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource != null && grid.ItemsSource.Cast<object>().Any(), 30));
+            // Entry 1's Delete pressed while no row of the list is selected, then confirmed.
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = -1;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(grid.ItemsSource.Cast<object>().First());
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            XElement sent = MainMenuApp.Sent("urn:svcFamily/deleteFamHealth", () =>
+            {
+                User.Click(UiThread.Run(() => User.FindAll<Button>(sure, b => b.Parent is Grid g && g.Name == "ButtonsGrid").First()));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+
+            Assert.Equal("1", sent.Descendants("vId").Single().Value);
         }
 
         [Theory]

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
@@ -90,6 +91,24 @@ namespace RENVAREX.Tests.Gold
                 Assert.Equal(-1, debit.SelectedIndex);
                 Assert.False(User.FindAll<BusyIndicator>(budget).Single().IsBusy);
             });
+        }
+
+        [Fact]
+        public void TheGoldBudgetNeedsADateAndACashLineAddedAfterAGoldRowsEditIsANewSetting()
+        {
+            pgGoldBudget budget = LawFamilyMenu.Open<pgGoldBudget>("Gold", "Gold budget");
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(budget, "dtpBudgetDate").SelectedDate = null);
+            LawFamilyMenu.Click(budget, "btnExecute");
+            Assert.Equal(new[] { HITMessages.SomeFieldsMustBeEntered }, LawFamilyMenu.Messages());
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(budget).Single().IsBusy));
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+
+            // Gold setting 1's Edit, then a cash line added: saved as a new cash setting, gold setting 1 left alone.
+            User.Click(MntMenu.Cell(LawFamilyMenu.Part<myDataGrid>(budget, "dg2"), "dg2btnEditDGHeader"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(budget, "cmbAccCashDebit").SelectedValue = 41m);
+            XElement sent = MainMenuApp.Sent("urn:svcGoldInvoices/saveBudgetSetting", () => LawFamilyMenu.Click(budget, "btnAddRow3")).Single();
+            Assert.Equal(new[] { "", "2" }, new[] { "Gold_Set_Id", "Gold_Cash_Flag" }.Select(n => sent.Descendants(n).Single().Value));
         }
 
         [Fact]
