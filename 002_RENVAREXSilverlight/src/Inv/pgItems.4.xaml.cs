@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Inv
            dg2.ItemsSource = _obsInvItemsStores;
            // Store quantities are split into whole packets of the default unit plus a remainder.
            // For example, a quantity of 25 with a packet size of 12 gives a main value of
-           // Math.Round(25/12) = 2 and a sub value of 25 % 12 = 1.
+           // Math.Truncate(25/12) = 2 and a sub value of 25 % 12 = 1.
            double dblPaket = 1;
            double dblQuantity = 1;
            foreach (InvItemsUnits myItmUnits in _InvItemsEntity.ObsInvItemsUnits)
@@ -277,7 +277,7 @@ namespace RENVAREX.Silverlight.Inv
                            break;
                        }
                        dblQuantity = ToolsShare.Nvl(myRow["ITM_CURRENT_QUANTITY"], 0d);
-                       myRow["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round(dblQuantity / dblPaket, 0);
+                       myRow["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(dblQuantity / dblPaket);
                        myRow["ITM_CURRENT_QUANTITY_SUB"] = Math.Round(dblQuantity % dblPaket, 3);
                    }
                    // Setting ItemsSource to null and back makes the grid show the values written
