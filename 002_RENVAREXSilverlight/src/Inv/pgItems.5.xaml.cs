@@ -574,11 +574,11 @@ namespace RENVAREX.Silverlight.Inv
                                 break;
                             }
                             val = ToolsShare.Nvl(ic["ITM_CURRENT_QUANTITY"], (double)0);
-                            // Main is val/packet rounded to the nearest whole number, and sub is
+                            // Main is val/packet truncated to a whole number, and sub is
                             // the remainder rounded to 3 places. For val 25 and packet 12, main is
-                            // 2 and sub is 1. Math.Round rounds ties to even, so 30/12 = 2.5 gives
-                            // a main of 2. A packet of 0 gives Infinity and NaN.
-                            ic["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round(val / packet);
+                            // 2 and sub is 1; for val 23, main is 1 and sub is 11. A packet of 0
+                            // gives Infinity and NaN.
+                            ic["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(val / packet);
                             ic["ITM_CURRENT_QUANTITY_SUB"] = Math.Round(val % packet, 3);
                         }
 
