@@ -234,10 +234,10 @@ namespace RENVAREX.Silverlight.Inv
 
                                 // Splits the stored quantity, kept in base units, into whole
                                 // default units and a remainder; quantity 25 with packet 12 gives
-                                // 2 and 1. Math.Round on the division rounds rather than
-                                // truncates, so 30 / 12 = 2.5 gives 2 (banker's rounding) and 31 /
-                                // 12 gives 3. A packet of 0 gives Infinity or NaN here.
-                                q2["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round((intOldQuantity / intNewPacket), 0);
+                                // 2 and 1. Math.Truncate on the division drops the fraction, so
+                                // 30 / 12 = 2.5 gives 2 and 31 / 12 gives 2. A packet of 0 gives
+                                // Infinity or NaN here.
+                                q2["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(intOldQuantity / intNewPacket);
                                 q2["ITM_CURRENT_QUANTITY_SUB"] = Math.Round((intOldQuantity % intNewPacket), 3);
                             }
                         }
@@ -420,14 +420,14 @@ namespace RENVAREX.Silverlight.Inv
                 obsDeletedEntityInfo.ColumnName = "Itm_Unit_Id";
                 obsDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Id, (decimal)0);
 
-                // Itm_Unit_Id is compared with the selected Unit_Id value; when they match, the
-                // unit selection is cleared.
-                if (ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Id, (decimal)0) == ToolsShare.Nvl(cmbUnitId.SelectedValue, (decimal)0))
+                // The row's Unit_Id is compared with the selected Unit_Id value; when they match,
+                // the unit selection is cleared.
+                if (ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsUnits[dg1.SelectedIndex].Unit_Id, (decimal)0) == ToolsShare.Nvl(cmbUnitId.SelectedValue, (decimal)0))
                 {
                     cmbUnitId.SelectedValue = (decimal)0;
                 }
 
-                if (ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsUnits[dg1.SelectedIndex].Itm_Unit_Id, (decimal)0) == ToolsShare.Nvl(cmbUnitIdStor.SelectedValue, (decimal)0))
+                if (ToolsShare.Nvl(_InvItemsEntity.ObsInvItemsUnits[dg1.SelectedIndex].Unit_Id, (decimal)0) == ToolsShare.Nvl(cmbUnitIdStor.SelectedValue, (decimal)0))
                 {
                     cmbUnitIdStor.SelectedValue = (decimal)0;
                 }
