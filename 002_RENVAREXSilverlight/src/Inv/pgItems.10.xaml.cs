@@ -119,11 +119,11 @@ namespace RENVAREX.Silverlight.Inv
                                 dblCurrentQty = ToolsShare.Nvl(oneRow["ITM_CURRENT_QUANTITY"], (double)0);
                                 // Splits the stock quantity into whole units of the selected
                                 // default unit and a remainder in base units. Example: 23 on hand
-                                // with a packet of 10 gives main 2 and sub 3. Math.Round rounds
-                                // half to even, so 25 with a packet of 10 gives main 2 and sub 5,
-                                // while 35 gives main 4 and sub 5. A packet of 0 gives Infinity or
+                                // with a packet of 10 gives main 2 and sub 3. Math.Truncate drops
+                                // the fraction, so 25 with a packet of 10 gives main 2 and sub 5,
+                                // and 35 gives main 3 and sub 5. A packet of 0 gives Infinity or
                                 // NaN here, because double division does not throw.
-                                oneRow["ITM_CURRENT_QUANTITY_MAIN"] = Math.Round((dblCurrentQty / dblItmUnitPacket), 0);
+                                oneRow["ITM_CURRENT_QUANTITY_MAIN"] = Math.Truncate(dblCurrentQty / dblItmUnitPacket);
                                 oneRow["ITM_CURRENT_QUANTITY_SUB"] = Math.Round((dblCurrentQty % dblItmUnitPacket), 3);
                             }
                             // Resetting ItemsSource to null first makes the grid reload. Changes
@@ -419,12 +419,21 @@ namespace RENVAREX.Silverlight.Inv
                 _DeletedEntityInfo.ColumnData = deletedItmAccRefId;
                 _obsDeletedEntitiesInfo.Add(_DeletedEntityInfo);
 
+                var deletedRow = _InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex];
                 _InvItemsEntity.ObsInvItemsAccRef_Accounts.Remove(_InvItemsEntity.ObsInvItemsAccRef_Accounts[dg3.SelectedIndex]);
                 // Removing inside foreach is allowed only because break follows at once. Only the
-                // first save row with that id is removed.
+                // first save row with that id is removed; new rows all carry id zero, so for them
+                // the voucher type, accounts and amount must also match the deleted row.
                 foreach (InvItemsAccRef singleRow in _obsInvItemsAccRefForSave)
                 {
-                    if (singleRow.Itm_Acc_Ref_Id == deletedItmAccRefId)
+                    if (singleRow.Itm_Acc_Ref_Id == deletedItmAccRefId
+                        && (deletedItmAccRefId != decimal.Zero
+                            || (singleRow.Vchr_Type_Id == deletedRow.Vchr_Type_Id
+                                && singleRow.Acc_Id == deletedRow.Acc_Id
+                                && singleRow.Acc_Id_2 == deletedRow.Acc_Id_2
+                                && singleRow.Acc_Id_Export == deletedRow.Acc_Id_Export
+                                && singleRow.Acc_Id_Export_2 == deletedRow.Acc_Id_Export_2
+                                && singleRow.Itm_Acc_Ref_Amount == deletedRow.Itm_Acc_Ref_Amount)))
                     {
                         _obsInvItemsAccRefForSave.Remove(singleRow);
                         break;
