@@ -46,6 +46,19 @@ namespace RENVAREX.Tests.Hos
             InvInvoicesD[] lines = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(invoice, "dg1").ItemsSource.Cast<InvInvoicesD>().ToArray());
             Assert.Equal(new decimal?[] { 22m, 23m }, lines.Select(l => l.Itm_Id));
             Assert.Equal(new double?[] { 5, 4 }, lines.Select(l => l.Invd_Price));
+            // The lines carry the group (20) and the test (21) they were ticked under, as Add row keeps them.
+            Assert.Equal(new decimal?[] { 20m, 20m }, lines.Select(l => l.Itm_Main1_Id));
+            Assert.Equal(new decimal?[] { 21m, 21m }, lines.Select(l => l.Itm_Main_Id));
+        }
+
+        [Fact]
+        public void APharmacyInvoiceSavesWithNoPatientLookedUp()
+        {
+            pgPharmInvoice invoice = LawFamilyMenu.Open<pgPharmInvoice>("Hospital", "Pharm invoice");
+            LawFamilyMenu.Click(invoice, "btnNew");
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(invoice, "sp0dtpPinvDate").SelectedDate = new DateTime(2026, 3, 1));
+            XElement sent = MainMenuApp.Sent("urn:svcHospital4/SaveInvInvoices", () => LawFamilyMenu.Click(invoice, "btnSave")).Single();
+            Assert.Equal("20260301", sent.Descendants("Inv_Vchr_Date").Single().Value);
         }
 
         [Fact]
