@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Linq;
 using RENVAREX.Entities.INV;
@@ -59,6 +60,39 @@ namespace RENVAREX.Tests.Hos
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(invoice, "sp0dtpPinvDate").SelectedDate = new DateTime(2026, 3, 1));
             XElement sent = MainMenuApp.Sent("urn:svcHospital4/SaveInvInvoices", () => LawFamilyMenu.Click(invoice, "btnSave")).Single();
             Assert.Equal("20260301", sent.Descendants("Inv_Vchr_Date").Single().Value);
+        }
+
+        [Fact]
+        public void ADoctorsPriceListIsDeletedByItsOwnRowButtonAndTheDoctorsListsReload()
+        {
+            pgPriceListDrSearch search = LawFamilyMenu.Open<pgPriceListDrSearch>("Hospital", "Price list doctor search");
+            StoredRows.FirstRow(search, "dg1");
+            DataGrid lists = LawFamilyMenu.Part<DataGrid>(search, "dg2");
+            Button view = UiThread.Run(() =>
+            {
+                DataGrid doctors = LawFamilyMenu.Part<DataGrid>(search, "dg1");
+                doctors.SelectedIndex = 0;
+                return User.FindAll<Button>(doctors.Columns[0].GetCellContent(doctors.SelectedItem)).First();
+            });
+            User.Click(view);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The row's Delete is clicked with no row of dg2 selected.
+            Button delete = UiThread.Run(() =>
+            {
+                Assert.Equal(-1, lists.SelectedIndex);
+                object row = lists.ItemsSource.Cast<object>().Single();
+                return User.FindAll<Button>(lists.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg2btnDelDGHeader").GetCellContent(row)).First();
+            });
+            XElement reload = null;
+            XElement deleted = MainMenuApp.Sent("urn:svcHospital4/DeletePriceListMdr", () =>
+                reload = MainMenuApp.Sent("urn:svcHospital4/GetAllPriceListMDrs", () =>
+                {
+                    User.Click(delete);
+                    Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                }).Single()).Single();
+            Assert.Equal(new[] { "1", "1" }, deleted.Descendants("ColumnData").Select(d => d.Value));
+            Assert.Equal("3", reload.Elements().First().Value);
         }
 
         [Fact]
