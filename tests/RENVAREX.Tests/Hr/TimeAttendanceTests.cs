@@ -163,6 +163,54 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheScreenOpensOnTheWholeMonthWithNoReloadNotice()
+        {
+            pgHrTimeAttendance screen = Open();
+            Settle();
+            // Opening asks the user for nothing.
+            Assert.DoesNotContain(ShownMessages.Log, m => m.StartsWith("MessageBox: "));
+
+            // The period at the top runs from the month's first day to its last, and a reload asks for all of it.
+            DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcEmployees/ListWorkingDayByDate", () => Reload(screen)).Single();
+            Assert.Equal(new[] { first.ToString("yyyyMMdd"), first.AddMonths(1).AddDays(-1).ToString("yyyyMMdd") },
+                new[] { (string)sent.Element("vFromDate"), (string)sent.Element("vToDate") });
+        }
+
+        [Fact]
+        public void RepeatingARowAddsOneForEachDayToTheEndOfThePeriod()
+        {
+            pgHrTimeAttendance screen = Open();
+            Reload(screen);
+            Type(Find<TextBox>(screen, "sp1txtEmpNum"), "7");
+            User.Type(Find<TextBox>(screen, "sp1txtFromTime1"), "");
+            Settle();
+            DateTime from = UiThread.Run(() => Find<DatePicker>(screen, "dtpToDate").SelectedDate.Value.AddDays(-2));
+            UiThread.Run(() =>
+            {
+                foreach (string name in new[] { "sp1dtpWorkDate", "sp1dtpExitDate" })
+                {
+                    DatePicker date = Find<DatePicker>(screen, name);
+                    date.SelectedDate = from;
+                    date.Text = from.ToString("yyyy/MM/dd");
+                }
+                Find<ComboBox>(screen, "sp1cmbShiftName").SelectedIndex = 0;
+            });
+            Type(Find<TextBox>(screen, "sp1txtFromTime1"), "9:00");
+            Type(Find<TextBox>(screen, "sp1txtToTime1"), "15:00");
+            User.Type(Find<TextBox>(screen, "sp1txtMarks"), "");
+            User.Click(Find<CheckBox>(screen, "chbRepeatData"));
+            Settle();
+
+            User.Click(Find<Button>(screen, "btnRepeatData"));
+            Settle();
+
+            // The last three days of the period each get their own row.
+            Assert.Equal(new[] { 0, 1, 2 }.Select(d => "7 " + from.AddDays(d).ToString("yyyyMMdd") + " 9:00-15:00"),
+                Rows(screen).Where(r => r.EndsWith(" 9:00-15:00")).OrderBy(r => r));
+        }
+
+        [Fact]
         public void TheSaveIsRefusedWhileAnEmployeeHasTwoRowsOfOneDay()
         {
             pgHrTimeAttendance screen = Open();
