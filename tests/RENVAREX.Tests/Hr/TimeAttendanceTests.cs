@@ -211,6 +211,18 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheHistorysPeriodFollowsTheFirstYearPicked()
+        {
+            pgHrTimeAttendanceHis history = RENVAREX.Tests.Law.LawFamilyMenu.Open<pgHrTimeAttendanceHis>("Human resources", "Time attendance history");
+            int year = DateTime.Today.Year + 1;
+
+            // The first year picked after opening moves the period to that year's month.
+            UiThread.Run(() => RENVAREX.Tests.Law.LawFamilyMenu.Part<ComboBox>(history, "cmbYear").SelectedValue = year.ToString());
+
+            Assert.Equal(new DateTime(year, DateTime.Today.Month, 1), UiThread.Run(() => RENVAREX.Tests.Law.LawFamilyMenu.Part<DatePicker>(history, "dtpFromDate").SelectedDate));
+        }
+
+        [Fact]
         public void TheSaveIsRefusedWhileAnEmployeeHasTwoRowsOfOneDay()
         {
             pgHrTimeAttendance screen = Open();
