@@ -256,6 +256,17 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
+        public void AnXRayInvoiceForAPatientTypedByNameIsSavedWithoutALookup()
+        {
+            pgXRayInvoice invoice = Open<pgXRayInvoice>("X ray invoice");
+            Click(invoice, "btnNew");
+            UiThread.Run(() => Named<myDatePicker>(invoice, "sp0dtpPinvDate").SelectedDate = new DateTime(2026, 6, 1));
+            Type(Named<TextBox>(invoice, "sp0txtPNameA"), "سعاد");
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcHospital4/SaveInvInvoices", () => Click(invoice, "btnSave")).Single();
+            Assert.Equal("سعاد", sent.Descendants("Acc_Name_A").Single().Value);
+        }
+
+        [Fact]
         public void ARoomLineTakesTheItemFoundByItsNumberAndIsSavedForThePatient()
         {
             pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
