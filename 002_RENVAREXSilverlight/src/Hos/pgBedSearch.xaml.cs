@@ -106,7 +106,7 @@ namespace RENVAREX.Silverlight.Hos
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
             RowDic r = (RowDic)this.dg1.SelectedItem;
-            if (ToolsShare.Nvl(r["BED_ID"], 0) > 0)
+            if (r != null && ToolsShare.Nvl(r["BED_ID"], 0) > 0)
             {
                 pgBed pr = new pgBed(ToolsShare.Nvl(r["BED_ID"], 0)) { Title = HITMessages.PgBed };
                 pr.SubmitClicked += new EventHandler(cw_SubmitClicked);
