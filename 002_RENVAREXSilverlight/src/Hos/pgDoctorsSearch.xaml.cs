@@ -104,7 +104,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             RowDic RowItem = (RowDic)dg1.SelectedItem;
             // Rows with a missing or non-positive DR_ID open nothing.
-            if (ToolsShare.Nvl(RowItem["DR_ID"], (decimal)0) > 0)
+            if (RowItem != null && ToolsShare.Nvl(RowItem["DR_ID"], (decimal)0) > 0)
             {
                 _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
                 pgDoctor _pgDoctor = new pgDoctor(ToolsShare.Nvl(RowItem["DR_ID"], (decimal)0), true);
