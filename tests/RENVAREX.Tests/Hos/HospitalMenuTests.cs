@@ -143,6 +143,39 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
+        public void AHospitalInvoiceWhoseOnlyLineIsDeletedIsSavedAnewWithTheNextLine()
+        {
+            pgHosInvoice invoice = Open<pgHosInvoice>("Invoice");
+            Click(invoice, "btnHosSearch");
+            ChooseRow();
+            Type(Named<TextBox>(invoice, "txtPinvmHosPayment"), "50");
+            Action addLine = () =>
+            {
+                Click(invoice, "sp1btnProcNumSearch");
+                ChooseRow();
+                Type(Named<TextBox>(invoice, "sp1txtPinvPrice"), "20");
+                Click(invoice, "btnAddRow");
+            };
+            addLine();
+            Assert.Equal(RENVAREXMessages.CantEditInvoiceDate, TakeMessage());
+
+            // Deleting the only line deletes the invoice with it (DeleteInvoice, its "M" entry).
+            myDataGrid grid = Named<myDataGrid>(invoice, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First();
+            }));
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(Lines<HosPinvoices>(invoice, "dg1"));
+
+            // The next line is saved under a new invoice, not the deleted one.
+            Assert.Single(MainMenuApp.Sent("urn:svcHospital4/SaveMInvoice", addLine));
+            Assert.Single(Lines<HosPinvoices>(invoice, "dg1"));
+        }
+
+        [Fact]
         public void ANewItemIsSavedReloadedAndLocked()
         {
             pgItemsHos items = Open<pgItemsHos>("Items");
@@ -321,6 +354,27 @@ namespace RENVAREX.Tests.Hos
             Type(Named<TextBox>(admission, "txtPNameA"), "سعاد");
             Click(admission, "btnSave");
             Assert.Equal(HITMessages.SaveDone, TakeMessage());
+        }
+
+        [Fact]
+        public void TheAdmissionSearchFiltersByTheFileNumberTyped()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Hospital");
+            MainMenuApp.ClickMenu(page, 1, "Admission", true);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            pgAdmissionSearch search = User.FindAll<pgAdmissionSearch>(UiThread.Run(() => host.Windows.Single())).Single();
+            // The box takes its column's name, P_FILE_NUM; Enter in it searches by what it holds.
+            TextBox fileNum = Named<TextBox>(search, "P_FILE_NUM");
+            Type(fileNum, "77");
+            System.Xml.Linq.XElement count = MainMenuApp.Sent("urn:svcSearchVirual/CountTable", () =>
+            {
+                User.Key(fileNum, System.Windows.Input.Key.Enter);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+            Assert.Contains("P_FILE_NUM", count.Element("vWhereStatmen").Value);
+            Assert.Contains("77", count.Element("vWhereStatmen").Value);
         }
 
         [Fact]
