@@ -67,6 +67,17 @@ namespace SilverlightStandIn
             });
         }
 
+        /// <summary>Presses the left mouse button twice on the element, the second press with a click count of 2.</summary>
+        public static void DoubleClick(UIElement element)
+        {
+            Press(element);
+            UiThread.Run(() =>
+            {
+                element.RaiseMouseLeftButtonDown(new MouseButtonEventArgs(element, 2));
+                element.RaiseMouseLeftButtonUp(new MouseButtonEventArgs(element, 2));
+            });
+        }
+
         /// <summary>Types into a text box: it takes the focus, typed text starts text input (TextInputStart) and its text becomes the given text.</summary>
         public static void Type(TextBox box, string text)
         {

@@ -267,6 +267,25 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
+        public void ANewAppointmentTakesTheHourOfThePMJumpChosen()
+        {
+            pgAppointmentsMain diary = Open<pgAppointmentsMain>("Appointments main");
+            Func<string, int> newAppointmentHour = border =>
+            {
+                User.DoubleClick(Named<Border>(diary, border));
+                Click(diary, "btnAddNewApp");
+                pgAppointment card = UiThread.Run(() => User.OpenChildWindows().OfType<pgAppointment>().Single());
+                int hour = UiThread.Run(() => Named<TimePicker>(card, "tmpAppTime").Value.Value.Hour);
+                UiThread.Run(() => card.Close());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                return hour;
+            };
+            Assert.Equal(13, newAppointmentHour("brd1PM"));
+            // The last row, 12 PM, is no hour a time of day takes: the booking keeps 12.
+            Assert.Equal(12, newAppointmentHour("brd12PM"));
+        }
+
+        [Fact]
         public void RoomsManagementsSearchesFillTheDoctorAndLookUpThePatientChosen()
         {
             pgRoomsManagement rooms = Open<pgRoomsManagement>("Rooms management");
