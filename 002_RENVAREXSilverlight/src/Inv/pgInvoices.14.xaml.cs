@@ -371,6 +371,10 @@ namespace RENVAREX.Silverlight.Inv
                         item.Invd_F_Discount_Sub = item.Invd_F_Discount_Sub / ToolsShare.Nvl(cnt, 0d);
                         item.Invd_F_Total_Before_Tax = item.Invd_F_Total_Before_Tax / ToolsShare.Nvl(cnt, 0d);
                         item.Invd_F_Total = item.Invd_F_Total / ToolsShare.Nvl(cnt, 0d);
+                        item.Invd_Total_Tax = item.Invd_Total_Tax / ToolsShare.Nvl(cnt, 0d);
+                        item.Invd_F_Total_Tax = item.Invd_F_Total_Tax / ToolsShare.Nvl(cnt, 0d);
+                        item.Invd_Total_Cost = item.Invd_Total_Cost / ToolsShare.Nvl(cnt, 0d);
+                        item.Invd_F_Total_Cost = item.Invd_F_Total_Cost / ToolsShare.Nvl(cnt, 0d);
 
                         _obsInvoicesDItemsPackeg.Remove(item);
                         for (int i = 0; i < cnt; i++)
