@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Inv
                         {
                             if (CommonValues.FromDateEditAll.Nvl(0) > 0 && CommonValues.ToDateEditAll.Nvl(0) > 0)
                             {
-                                if (item.NameA.Nvl(0) >= CommonValues.FromDateEditAll.Nvl("").Substring(0, 4).Nvl(0) && ToolsShare.Date_To_Char(item.NameA).Nvl(0) <= CommonValues.ToDateEditAll.Nvl("").Substring(0, 4).Nvl(0))
+                                if (item.NameA.Nvl(0) >= CommonValues.FromDateEditAll.Nvl("").Substring(0, 4).Nvl(0) && item.NameA.Nvl(0) <= CommonValues.ToDateEditAll.Nvl("").Substring(0, 4).Nvl(0))
                                     _lstYears.Add(item);
                             }
                             else if (CommonValues.FromDateEditAll.Nvl(0) > 0)
@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Inv
                             }
                             else if (CommonValues.ToDateEditAll.Nvl(0) > 0)
                             {
-                                if (ToolsShare.Date_To_Char(item.NameA).Nvl(0) <= CommonValues.ToDateEditAll.Nvl("").Substring(0, 4).Nvl(0))
+                                if (item.NameA.Nvl(0) <= CommonValues.ToDateEditAll.Nvl("").Substring(0, 4).Nvl(0))
                                     _lstYears.Add(item);
                             }
                             else _lstYears.Add(item);
@@ -174,6 +174,7 @@ namespace RENVAREX.Silverlight.Inv
 
         void LoadDGFirstTime()
         {
+            MybusyIndicator.IsBusy = true;
             RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient _objsvcInvoices = RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvInvoicesService.svcInvoicesClient>();
             _objsvcInvoices.GetHistoryInvDVoidLastDayCompleted += new EventHandler<GetHistoryInvDVoidLastDayCompletedEventArgs>(GetHistoryInvDVoidLastDay_Completed);
             // Twenty-minute send and receive timeouts allow for long history queries.
@@ -224,10 +225,14 @@ namespace RENVAREX.Silverlight.Inv
             catch (Exception data) { }
 
             // A query is sent only when at least one date parsed; with both dates empty nothing is
-            // requested and the busy indicator set above stays on.
+            // requested and the busy indicator set above is cleared.
             if (di.Trim().Length > 0 || dt.Trim().Length > 0)
             {
                 _objsvcInvoices.GetHistoryInvDVoidAsync(txtFromNum.Text.Nvl(""), txtToNum.Text.Nvl(""), di, dt, _LogUserId.Nvl(0m));
+            }
+            else
+            {
+                MybusyIndicator.IsBusy = false;
             }
         }
 
