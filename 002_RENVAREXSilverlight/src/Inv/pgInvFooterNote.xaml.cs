@@ -282,6 +282,10 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // Only type 10 is saved in BL mode. Other kinds load a note in the constructor but
                 // send nothing here.
+                if (ToolsShare.Nvl(_Type, 0) != 10)
+                {
+                    MybusyIndicator.IsBusy = false;
+                }
                 if (ToolsShare.Nvl(_Type, 0) == 10)
                 {
                     RENVAREX.Silverlight.AccClearBillsService.svcClearBillsClient _Client = RenvarexWcfFactory.Create<AccClearBillsService.svcClearBillsClient>();
