@@ -160,8 +160,8 @@ namespace RENVAREX.Silverlight.Inv
 
         private void dg1btnViewDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // The row comes from dg1.SelectedItem, not from the clicked button's DataContext.
-            var T = ((RENVAREX.Entities.INV.InvInvoices)(dg1.SelectedItem));
+            // The row comes from the clicked button's DataContext, not from dg1.SelectedItem.
+            var T = ((RENVAREX.Entities.INV.InvInvoices)(((FrameworkElement)sender).DataContext));
             RENVAREX.Silverlight.Controls.FloatingWindow1 AccWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();
             // A null Inv_Id is passed as 0.
             pgInvoices pgIn = new pgInvoices("mnuPrepareRequest", 182, ToolsShare.Nvl(T.Inv_Id, (decimal)0M), null, 0);
@@ -183,7 +183,7 @@ namespace RENVAREX.Silverlight.Inv
                 MessageBoxPopUp.Show(RENVAREXMessages.ErrorInDate);
                 return;
             }
-            var T = ((RENVAREX.Entities.INV.InvInvoices)(dg1.SelectedItem));
+            var T = ((RENVAREX.Entities.INV.InvInvoices)(((FrameworkElement)sender).DataContext));
             Dictionary<string, object> PageValues = new Dictionary<string, object>();
             // These keys are read by pgInvoices to prefill the new invoice. Dictionary.Add throws
             // on a repeated key, so each key may appear only once.
