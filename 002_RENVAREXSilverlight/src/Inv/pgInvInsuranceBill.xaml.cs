@@ -142,12 +142,12 @@ namespace RENVAREX.Silverlight.Inv
             {
                 String str;
                 // Tools.IsErrorEntity returns "CONTINUE" for a normal result and any other text is
-                // shown to the user as the message. If the check itself throws, only the busy
-                // indicator is cleared and processing continues.
+                // shown to the user as the message. If the check itself throws, the busy
+                // indicator is cleared and processing continues unless the call itself failed.
                 str = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (str != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(str); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) return; }
 
             List<ListOfCombo> _lstOfCombo;
             // Only rows tagged "lstDegree" belong to this combo. If there are none, the page stops
@@ -191,12 +191,13 @@ namespace RENVAREX.Silverlight.Inv
 
             txtInsrncName.Text = (_Lng == RENVAREXLaneguage.Arabic) ? _InvInsuranceBillEntity.Insrnc_Name_A.Nvl("") : _InvInsuranceBillEntity.Insrnc_Name_E.Nvl("");
 
-            // Only a positive degree is pushed into the combo. The flag is reset first so the
-            // SelectionChanged raised by this assignment is swallowed, and the stored clinic
-            // percent is not overwritten by a fresh lookup.
+            // Only a positive degree is pushed into the combo. When the value changes, the flag is
+            // reset first so the SelectionChanged raised by this assignment is swallowed, and the
+            // stored clinic percent is not overwritten by a fresh lookup.
             if (_InvInsuranceBillEntity.Com_Id_Degree.Nvl(0m) > 0)
             {
-                _FirstLoadFlag = 0;
+                if (cmbComIdDegree.SelectedValue.Nvl(0m) != _InvInsuranceBillEntity.Com_Id_Degree.Nvl(0m))
+                    _FirstLoadFlag = 0;
                 cmbComIdDegree.SelectedValue = _InvInsuranceBillEntity.Com_Id_Degree.Nvl(0m);
             }
             // The clinic percent is written after the combo selection, so it shows the stored
@@ -511,7 +512,7 @@ namespace RENVAREX.Silverlight.Inv
                 str = Tools.IsErrorEntity(e.Result);
                 if (str != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(str); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             // ReValue tells the caller what happened: 1 after a save, 0 after a delete.
             // DialogResult becomes true in both cases.
@@ -577,6 +578,7 @@ namespace RENVAREX.Silverlight.Inv
         private void dtpInsrncBillPrdctnDate_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
         {
             DateTime _dt;
+            if (dtpInsrncBillPrdctnDate.SelectedDate == null) return;
             _dt = DateTime.ParseExact(ToolsShare.Date_To_Char(dtpInsrncBillPrdctnDate.Text), "yyyyMMdd", null);
             _dt = _dt.AddYears(1);
             _dt = _dt.AddDays(-1);
@@ -652,7 +654,7 @@ namespace RENVAREX.Silverlight.Inv
                 str = Tools.IsErrorEntity(e.Result);
                 if (str != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(str); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             _ReValue = 0;
             MybusyIndicator.IsBusy = false;
