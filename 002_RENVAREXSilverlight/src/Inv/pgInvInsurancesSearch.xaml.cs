@@ -198,6 +198,12 @@ namespace RENVAREX.Silverlight.Inv
 
         void DeleteInsurances_Completed(object sender, RENVAREX.Silverlight.InvService.DeleteInsurancesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string ErorrOrContinue = Tools.IsErrorEntity(e.Result);
             // Any result other than "CONTINUE" is the error text to show. The grid is left
             // unchanged in that case.
