@@ -255,6 +255,11 @@ namespace RENVAREX.Silverlight.Inv
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             if (e.Result == null || e.Result.Count == 0)
@@ -345,9 +350,15 @@ namespace RENVAREX.Silverlight.Inv
                 MybusyIndicator.IsBusy = false;
             }
             
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             // The list is replaced by the service collection when rows exist, so later grid edits
             // act on that collection.
-            if (e.Result.Count > 0)
+            if (e.Result != null && e.Result.Count > 0)
             {
                 _ObsItemCustomDMade_Items = e.Result;
             }
@@ -1244,9 +1255,8 @@ namespace RENVAREX.Silverlight.Inv
                 itemCustomMade_Items.Custm_Mad_Last_Length = ToolsShare.Nvl(lostWidth, 0d);
                 itemCustomMade_Items.Custm_Mad_Last_Width = ToolsShare.Nvl(CustmMadItmWidth, 0d);
                 
-                // The guard tests final length, yet the division below is by final width; a zero
-                // final width with a positive final length divides by zero.
-                if (ToolsShare.Nvl(itemCustomMade_Items.Custm_Mad_Last_Length, 0d) > 0)
+                // The guard keeps a zero final width out of the division below.
+                if (ToolsShare.Nvl(itemCustomMade_Items.Custm_Mad_Last_Width, 0d) > 0)
                 {
                     itemCustomMade_Items.Custm_Mad_Pieces_In_Width = ToolsShare.Nvl(
                         Math.Floor(ToolsShare.Nvl(itemCustomMade_Items.Custm_Mad_Itm_Width, 0d) /
@@ -1618,10 +1628,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (messageBox.DialogResult == true)
                     {
-                        // The queue holds only the latest deleted row, because it is cleared on
-                        // each delete.
-                        _ObsDeletedEntitiesInfo.Clear();
-
+                        // The queue collects every deleted row until save.
                         if (ToolsShare.Nvl(_ObsItemCustomDMade_Items[dg1.SelectedIndex].Custmd_Mad_Id, decimal.Zero) != decimal.Zero)
                         {
                             DeletedEntityInfo deInfo = new DeletedEntityInfo();
@@ -1725,7 +1732,7 @@ namespace RENVAREX.Silverlight.Inv
 		{
             if (_EnabledFlag)
             {
-                _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
+                _sp1RowIndex = dg1.SelectedIndex < 0 ? "" : ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
                 if (_sp1RowIndex == "")
                 {
                     return;
