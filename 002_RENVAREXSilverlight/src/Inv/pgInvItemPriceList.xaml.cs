@@ -357,9 +357,9 @@ namespace RENVAREX.Silverlight.Inv
                         _ListComboStores.Add(comboEntityAll);
                     }
 
-                    // This runs only when there is more than one entry, so an empty server result
+                    // This runs only when the server returned entries, so an empty server result
                     // keeps just the three rows added above: 0, -2 and -1.
-                    if (_ListComboStores.Count > 1)
+                    else if (_ListComboStores.Count > 0)
                     {
                         _ListComboStores[0].nameA = RENVAREXMessages.AllStoresDetailes;
                         ComboEntity comboEntityAll = new ComboEntity();
@@ -760,6 +760,7 @@ namespace RENVAREX.Silverlight.Inv
                 _InvItemStorePrices_New.Unit_Id = ToolsShare.Nvl(frm.ReValueDic["UNIT_ID"], 0);
                 ((ObservableCollection<InvItemStorePrices>)dg1.ItemsSource)[dg1.SelectedIndex].Unit_Id = ToolsShare.Nvl(frm.ReValueDic["UNIT_ID"], 0);
                 ((ObservableCollection<InvItemStorePrices>)dg1.ItemsSource)[dg1.SelectedIndex].Unit_Name = ToolsShare.Nvl(frm.ReValueDic["UNIT_NAME_A"], "");
+                ((ObservableCollection<InvItemStorePrices>)dg1.ItemsSource)[dg1.SelectedIndex].Last_Modified_Date = DateTime.Now.ToString("yyyyMMdd");
             }
         }
 
@@ -967,22 +968,38 @@ namespace RENVAREX.Silverlight.Inv
             MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
             // In the -2 view, edited combined rows (Last_Modified_Date set) are copied back onto
-            // every detail row with the same item and unit. The full detail list then replaces the
-            // grid list, so the service receives one row per store or department.
+            // every detail row with the same item and unit, except fields still shown blank where
+            // the detail rows disagree, which keep each row's own value. The full detail list then
+            // replaces the grid list, so the service receives one row per store or department.
             if (Iisp_Type == -2 && ListInvItemStorePricesDet != null && ListInvItemStorePrices != null)
             {
                 foreach (var item in ListInvItemStorePrices.Where(x => x.Last_Modified_Date != null))
+                {
+                    List<InvItemStorePrices> dets = ListInvItemStorePricesDet.Where(d => d.Itm_Id == item.Itm_Id && d.Unit_Id == item.Unit_Id).ToList();
+                    bool keep1 = item.Itm_Unit_Price1 == 0 && dets.Select(d => d.Itm_Unit_Price1).Distinct().Count() > 1;
+                    bool keep2 = item.Itm_Unit_Price2 == 0 && dets.Select(d => d.Itm_Unit_Price2).Distinct().Count() > 1;
+                    bool keep3 = item.Itm_Unit_Price3 == 0 && dets.Select(d => d.Itm_Unit_Price3).Distinct().Count() > 1;
+                    bool keep4 = item.Itm_Unit_Price4 == 0 && dets.Select(d => d.Itm_Unit_Price4).Distinct().Count() > 1;
+                    bool keepBuy = item.Itm_Unit_Buy_Price == 0 && dets.Select(d => d.Itm_Unit_Buy_Price).Distinct().Count() > 1;
+                    bool keepNote = item.Itm_Unit_Note == "" && dets.Select(d => d.Itm_Unit_Note).Distinct().Count() > 1;
                     foreach (var item1 in ListInvItemStorePricesDet)
                         if (item.Itm_Id == item1.Itm_Id && item.Unit_Id == item1.Unit_Id)
                         {
-                            item1.Itm_Unit_Price1 = item.Itm_Unit_Price1;
-                            item1.Itm_Unit_Price2 = item.Itm_Unit_Price2;
-                            item1.Itm_Unit_Price3 = item.Itm_Unit_Price3;
-                            item1.Itm_Unit_Price4 = item.Itm_Unit_Price4;
-                            item1.Itm_Unit_Note = item.Itm_Unit_Note;
-                            item1.Itm_Unit_Buy_Price = item.Itm_Unit_Buy_Price;
+                            if (!keep1)
+                                item1.Itm_Unit_Price1 = item.Itm_Unit_Price1;
+                            if (!keep2)
+                                item1.Itm_Unit_Price2 = item.Itm_Unit_Price2;
+                            if (!keep3)
+                                item1.Itm_Unit_Price3 = item.Itm_Unit_Price3;
+                            if (!keep4)
+                                item1.Itm_Unit_Price4 = item.Itm_Unit_Price4;
+                            if (!keepNote)
+                                item1.Itm_Unit_Note = item.Itm_Unit_Note;
+                            if (!keepBuy)
+                                item1.Itm_Unit_Buy_Price = item.Itm_Unit_Buy_Price;
                             item1.Last_Modified_Date = item.Last_Modified_Date;
                         }
+                }
                 ListInvItemStorePrices.Clear();
                 foreach (var item in ListInvItemStorePricesDet)
                 {
@@ -1014,11 +1031,14 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else
                 {
+                    MybusyIndicator.IsBusy = false;
                     MessageBoxPopUp.Show(e.Result);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
             }
         }
         #endregion
