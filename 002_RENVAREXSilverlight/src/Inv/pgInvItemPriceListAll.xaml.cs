@@ -652,14 +652,12 @@ namespace RENVAREX.Silverlight.Inv
             this._ObsInvItemStorePricesAllEntityException.Add(entity);
             this.dg2.ItemsSource = this._ObsInvItemStorePricesAllEntityException;
             this.ClearSp1();
-            // The exception list sent to the server is keyed by the main item id from the top
-            // search, not by the exception row's own item. A second exception added under the same
-            // main item is shown in dg2 but is not added to the dictionary, so only the first
-            // one's order key is sent.
-            if (!this._DicExceptionEntity.ContainsKey(Tools.Nvl(entity.Itm_Main_Id, "")))
+            // The exception list sent to the server is keyed by the exception row's own item id,
+            // so each distinct exception item's order key is sent once.
+            if (!this._DicExceptionEntity.ContainsKey(Tools.Nvl(entity.Itm_Id, "")))
             {
                 
-                this._DicExceptionEntity.Add(Tools.Nvl(entity.Itm_Main_Id, ""), Tools.Nvl(entity.Itm_Orderkey, ""));
+                this._DicExceptionEntity.Add(Tools.Nvl(entity.Itm_Id, ""), Tools.Nvl(entity.Itm_Orderkey, ""));
             }
 
         }
@@ -694,14 +692,14 @@ namespace RENVAREX.Silverlight.Inv
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
-                if (messageBox.DialogResult == true)
+                if (messageBox.DialogResult == true && this.dg2.SelectedIndex >= 0)
                 {
                     this.dg2.ItemsSource = this._ObsInvItemStorePricesAllEntityException;
                     // The dictionary entry must be removed before the row is removed. Once
                     // RemoveAt runs, SelectedIndex no longer points at the same row. This relies
                     // on the clicked row still being the selected one when the confirmation
                     // closes.
-                    this._DicExceptionEntity.Remove(Tools.Nvl(this._ObsInvItemStorePricesAllEntityException[this.dg2.SelectedIndex].Itm_Main_Id, ""));
+                    this._DicExceptionEntity.Remove(Tools.Nvl(this._ObsInvItemStorePricesAllEntityException[this.dg2.SelectedIndex].Itm_Id, ""));
                     this._ObsInvItemStorePricesAllEntityException.RemoveAt(this.dg2.SelectedIndex);
                 }
             };
