@@ -558,6 +558,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // dg1.SelectedIndex is read when the dialog closes, not when Delete was
                     // clicked, so the row removed is whichever one is selected at that moment.
+                    int delIndex = dg1.SelectedIndex;
+                    if (delIndex < 0) { return; }
                     if (ToolsShare.Nvl(_ObsContracts_Itm_Acc[dg1.SelectedIndex].Itm_Cont_Id, 0) != 0)
                     {
                         RENVAREX.BasicEntities.DeletedEntityInfo NewDelEntInf = new RENVAREX.BasicEntities.DeletedEntityInfo();
@@ -569,7 +571,13 @@ namespace RENVAREX.Silverlight.Inv
 
                     // The record is added before RemoveAt because the index must still point at
                     // the row whose id is being recorded.
-                    _ObsContracts_Itm_Acc.RemoveAt(dg1.SelectedIndex);
+                    _ObsContracts_Itm_Acc.RemoveAt(delIndex);
+                    if (ToolsShare.Nvl(_sp1RowIndex, "").Length > 0)
+                    {
+                        int editIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
+                        if (editIndex == delIndex) { ClearSp1(); btlAddRow.Text = RENVAREXMessages.btnAddRow; }
+                        else if (editIndex > delIndex) { _sp1RowIndex = (editIndex - 1).ToString(); }
+                    }
                     MybusyIndicator.IsBusy = false;
                 }
             });
@@ -582,8 +590,9 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // SelectedIndex is -1 when nothing is selected, and "-1" is not empty, so the guard
-            // below does not catch that case.
+            // SelectedIndex is -1 when nothing is selected; that case is caught before the index
+            // is stored.
+            if (dg1.SelectedIndex < 0) { return; }
             this._sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
 
             if (this._sp1RowIndex == "") { return; }
@@ -687,6 +696,7 @@ namespace RENVAREX.Silverlight.Inv
                 MessageBoxPopUp.Show(RENVAREXMessages.NumFoundReadd);
                 return;
             }
+            _ObsDeletedEntitiesInfo.Clear();
 
             // When the result is 0 or negative and not an error, the grid is left as it is and no
             // reload follows.
@@ -748,6 +758,7 @@ namespace RENVAREX.Silverlight.Inv
                         Save("BTN_GET");
                         return;
                     }
+                    _ObsDeletedEntitiesInfo.Clear();
                     MybusyIndicator.IsBusy = true;
                     var svcGetLookup = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsContractsService.svcInvItemsContractsClient>();
                     svcGetLookup.GetContracts_Itm_AccFromDateCompleted += new EventHandler<RENVAREX.Silverlight.InvItemsContractsService.GetContracts_Itm_AccFromDateCompletedEventArgs>(GetContracts_Itm_AccFromDateCompleted);
@@ -838,6 +849,7 @@ namespace RENVAREX.Silverlight.Inv
                         Save("BTN_FILL");
                         return;
                     }
+                    _ObsDeletedEntitiesInfo.Clear();
                     MybusyIndicator.IsBusy = true;
                     var svcGetLookup = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsContractsService.svcInvItemsContractsClient>();
                     svcGetLookup.GetContracts_Itm_AccCompleted += new EventHandler<RENVAREX.Silverlight.InvItemsContractsService.GetContracts_Itm_AccCompletedEventArgs>(GetContracts_Itm_AccCompleted);
