@@ -439,11 +439,11 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(Convert.ToString(dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty)), "") == "dg1InvItmMrktCstCost")
                 {
                     int realIndex = dg1.SelectedIndex;
-                    // The filtered or full path is chosen by whether an item or main item is
-                    // selected, not by which collection the grid is bound to. In the filtered path
+                    // The filtered or full path is chosen by which collection the grid is bound
+                    // to. In the filtered path
                     // SelectedIndex points into the show list and is turned into a full-list
                     // position through Index.
-                    if (ToolsShare.Nvl(_ItmId, 0m) > 0 || ToolsShare.Nvl(_ItmIdMain, 0m) > 0)//Not global data grid recalculate
+                    if (dg1.ItemsSource == _ObsItemsMarketCost_ItmShow)//Not global data grid recalculate
                     {
                         _ObsItemsMarketCost_ItmShow[dg1.SelectedIndex].Change_Flag = 1;
                         realIndex = ToolsShare.Nvl(_ObsItemsMarketCost_ItmShow[dg1.SelectedIndex].Index, 0);
