@@ -1090,11 +1090,11 @@ namespace RENVAREX.Silverlight.Inv
                 foreach (InvOfferSettings item in _ListInvOfferSettings)
                 {
                     // A duplicate is checked only when adding, not editing. It is found by
-                    // matching item type and comparing Itm_Id against _OfferGroupId. An empty
+                    // matching item type and comparing Itm_Id against _ItmId. An empty
                     // catch also covers a null list.
                     if (item.Itm_Type == ToolsShare.Nvl(sp1cmbItemType.SelectedValue, (decimal)0) && _RowIndex < 0)
                     {
-                        if (item.Itm_Id == _OfferGroupId)
+                        if (item.Itm_Id == _ItmId)
                         {
                             return true;
 
@@ -1153,6 +1153,7 @@ namespace RENVAREX.Silverlight.Inv
             sp1txtItmUnitPrice.Text = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Unit_Price, "");
             _OfferGroupId = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Offer_Group_Id, (decimal)0);
             _ItmId = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Id, (decimal)0);
+            _ItmIdMain = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Id_Main, (decimal)0);
             sp1txtItmNum.Text = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Num, "");
             sp1txtItmName.Text = _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Name_A, "") : ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Name_E, "");
             sp1txtItmUnitPacket.Text = ToolsShare.Nvl(_ListInvOfferSettings[_RowIndex].Itm_Unit_Packet, "");
@@ -1718,6 +1719,7 @@ namespace RENVAREX.Silverlight.Inv
             _RowIndex = -1;
             _OfferId = 0;
             _ItmId = 0;
+            _ItmIdMain = 0;
             sp1txtItmUnitPrice.Text = "";
             sp1txtItmName.Text = "";
             sp1txtItmNum.Text = "";
