@@ -156,7 +156,7 @@ namespace RENVAREX.Silverlight.Inv
                 // stops.
                 if (_Msg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Msg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             ObservableCollection<ListOfCombo> lstCombos = e.Result;
 
@@ -434,7 +434,7 @@ namespace RENVAREX.Silverlight.Inv
                 string _Msg = Tools.IsErrorEntity(e.Result);
                 if (_Msg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Msg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             // An empty result becomes a blank offer with an empty detail collection, so the grid
             // and Save still have a list to read.
@@ -682,10 +682,11 @@ namespace RENVAREX.Silverlight.Inv
                 string _Msg = Tools.IsErrorEntity(e.Result.LstErrorItem.First().Num);
                 if (_Msg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Msg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             if (e.Result.IsSuccess == true)
             {
+                _ObsDeletedEntityInfo.Clear();
                 if (e.Result.Val != null)
                 {
                     // A reload happens only when the offer already had an id before saving; a new
@@ -796,7 +797,7 @@ namespace RENVAREX.Silverlight.Inv
                 string _Msg = Tools.IsErrorEntity(e.Result);
                 if (_Msg != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Msg); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             if (e.Result.IsSuccess == true)
             {
@@ -844,6 +845,7 @@ namespace RENVAREX.Silverlight.Inv
             // FillData also sets the id Cancel reloads from, so after a search, save or cancel it
             // follows the displayed offer.
             _OldOfferAllId = Tools.Nvl(_InvOfferSettingsAllEntity.Offer_All_Id, decimal.Zero);
+            _ObsDeletedEntityInfo.Clear();
             txtGrpOfrFromBarcode.Text = Tools.Nvl(_InvOfferSettingsAllEntity.Offer_All_From_Barcode, "");
             txtGrpOfrToBarcode.Text = Tools.Nvl(_InvOfferSettingsAllEntity.Offer_All_To_Barcode, "");
             dtpFromDate.Text = Tools.Char_To_Date(_InvOfferSettingsAllEntity.Offer_All_From_Date);
