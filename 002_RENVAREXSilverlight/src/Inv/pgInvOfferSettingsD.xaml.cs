@@ -731,6 +731,8 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
             // ReturnVal is set only after the server accepts the save, so a caller reading Result
