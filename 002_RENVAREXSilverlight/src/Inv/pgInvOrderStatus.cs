@@ -159,9 +159,11 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             _LstCombo = e.Result;
@@ -217,9 +219,11 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             if (e.Result.Count > 0)
@@ -385,6 +389,7 @@ namespace RENVAREX.Silverlight.Inv
 
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
+                if (this.dg1.SelectedIndex < 0) return;
                 if (ToolsShare.Nvl(_ObsInvOrderStatus_StatusCommon[this.dg1.SelectedIndex].Ordr_Id, 0) != 0)
                 {
                     DeletedEntityInfo vdeletedEntityInfo = new DeletedEntityInfo();
@@ -553,9 +558,10 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
             }
         }
 
