@@ -195,9 +195,10 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 catch { }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
             }
         }
         /// <summary>
