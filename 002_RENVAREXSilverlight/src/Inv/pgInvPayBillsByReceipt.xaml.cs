@@ -237,7 +237,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     _ListReceiptInvoice = await Task.Factory.FromAsync<decimal, ObservableCollection<Dictionary<string, string>>>(client.BeginListReceiptInvoice, client.EndListReceiptInvoice, _AccId ?? 0, TaskCreationOptions.None);
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { _ListReceiptInvoice = null; }
 
                 #region FixList
                 #region _ListReceiptInvoice
@@ -492,7 +492,7 @@ namespace RENVAREX.Silverlight.Inv
             #endregion
 
             #region Check _ListInvPayBillsByReceipts
-            bool flagStillFind = true;
+            bool flagStillFind = _Vchr != null;
             while (flagStillFind)
             {
                 flagStillFind = false;
