@@ -160,7 +160,7 @@ namespace RENVAREX.Silverlight.Inv
 
         /// <summary>
         /// A result that IsErrorEntity rejects is shown and leaves the grid as it was. If that
-        /// check throws, the busy flag is cleared and loading goes on regardless; a null result
+        /// check throws, the busy flag is cleared, the error is shown and loading stops; a null result
         /// becomes an empty list so the grid and the count checks have a non-null collection.
         /// </summary>
         private void GetInvPosAccOther_Completed(object sender, GetInvPosAccOtherCompletedEventArgs e)
@@ -175,7 +175,12 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
+            }
 
             if (e.Result != null)
             {
