@@ -102,7 +102,7 @@ namespace RENVAREX.Silverlight.Inv
             try
             {
                 // The first element may be an error entity. Tools.IsErrorEntity returns "CONTINUE"
-                // when it is not. If the result is null, the catch only hides the busy indicator.
+                // when it is not. If the result is null, the catch hides the busy indicator and stops.
                 string isError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (isError != "CONTINUE")
                 {
@@ -114,6 +114,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -194,6 +195,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -296,7 +298,7 @@ namespace RENVAREX.Silverlight.Inv
         void messageBox_Closed(object sender, EventArgs e)
         {
             // Only an explicit Yes removes the row; No, Cancel and closing the box leave it. The
-            // Ok box in the details handler shares this handler.
+            // Ok box in the details handler has its own handler.
             bool? tResults = (sender as MessageBoxPopUp).DialogResult;
             if (tResults == true)
             {
@@ -350,7 +352,7 @@ namespace RENVAREX.Silverlight.Inv
             if (((decimal?)_ObsInvPosButtons[dg1.SelectedIndex].Pos_Bttn_Id ?? 0) == 0)
             {
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
-                messageBox.Closed += new EventHandler(messageBox_Closed);
+                messageBox.Closed += new EventHandler(detailsAlert_Closed);
                 messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.EmptyPosBtnId, Buttons.Ok);
 
                 return;
@@ -376,6 +378,11 @@ namespace RENVAREX.Silverlight.Inv
             FloatingWinHst.Add((SilverFlow.Controls.FloatingWindow)tfloatingWion);
             tfloatingWion.Show();
 
+        }
+
+        private void detailsAlert_Closed(object sender, EventArgs e)
+        {
+            MybusyIndicator.IsBusy = false;
         }
 
         private void PosButtonsD_Closed(object sender, EventArgs e)
@@ -537,8 +544,9 @@ namespace RENVAREX.Silverlight.Inv
         private void btnCancel_Click(object sender, RoutedEventArgs e)
         {
             // Cancel throws away all unsaved grid changes by reloading the full list from the
-            // server. Queued deletions stay in _ObsDeletedEntitiesInfo.
+            // server. Queued deletions in _ObsDeletedEntitiesInfo are discarded as well.
             ClearSp1();
+            _ObsDeletedEntitiesInfo.Clear();
 
             MybusyIndicator.IsBusy = true;
 
@@ -587,6 +595,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             if (e.Result.Count > 0)
