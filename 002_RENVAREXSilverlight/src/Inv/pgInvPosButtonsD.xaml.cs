@@ -212,8 +212,8 @@ namespace RENVAREX.Silverlight.Inv
             try
             {
                 // The first returned row may be an error entity. Anything other than "CONTINUE"
-                // stops the load and shows the message. When the list is empty or null, the call
-                // throws, and the catch only hides the busy indicator.
+                // stops the load and shows the message. A failed call or a null list throws here,
+                // and the catch hides the busy indicator and shows the error.
                 string strePerError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strePerError != "CONTINUE")
                 {
@@ -223,9 +223,14 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null || e.Result == null)
+                {
+                    MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                    return;
+                }
             }
 
             // An empty result keeps the existing collection object and clears it, and creates one
@@ -622,9 +627,10 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
                 return;
             }
 
@@ -848,9 +854,14 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null || e.Result == null)
+                {
+                    MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                    return;
+                }
             }
 
             if (e.Result.Count > 0)
