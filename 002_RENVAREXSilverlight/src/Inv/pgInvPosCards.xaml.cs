@@ -209,6 +209,12 @@ namespace RENVAREX.Silverlight.Inv
 
         private void GetInvPosCardsEntity_Completed(object sender, GetInvPosCardsEntityCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string _StrErrMsg = Tools.IsErrorEntity(e.Result);
             // Any text other than "CONTINUE" is an error message to show; the loaded split is left
             // untouched.
