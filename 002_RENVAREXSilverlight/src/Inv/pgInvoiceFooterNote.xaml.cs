@@ -139,9 +139,15 @@ namespace RENVAREX.Silverlight.Inv
         {
             try
             {
+                if (e.Error != null)
+                {
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
                 // The service reports errors inside the first returned entity; any text other than
                 // "CONTINUE" is shown and the list is left unchanged.
-                var Error = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+                var Error = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
                 if (Error != "CONTINUE")
                 {
                     MybusyIndicator.IsBusy = false;
@@ -204,7 +210,7 @@ namespace RENVAREX.Silverlight.Inv
         void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 // _InvFooterId holds 0 while adding and the id of the loaded row while editing, so
                 // this choice decides between appending a new row and replacing the edited one.
@@ -303,8 +309,10 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // Any exception here is swallowed, and the finally block still clears the busy
                     // indicator.
-                    _obsInvInvoiceFooter.Remove(_obsInvInvoiceFooter[dg1.SelectedIndex]);
-                    _RowIndex = 0;
+                    int DelIndex = dg1.SelectedIndex;
+                    _obsInvInvoiceFooter.Remove(_obsInvInvoiceFooter[DelIndex]);
+                    if (DelIndex < _RowIndex) _RowIndex--;
+                    else if (DelIndex == _RowIndex) _RowIndex = 0;
                 }
             }
             catch {; }
