@@ -221,6 +221,11 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
@@ -337,9 +342,9 @@ namespace RENVAREX.Silverlight.Inv
 
 
             // The unit, tax and voucher type columns show a name in place of the id. The converter
-            // looks up the row's id in its ComboList by "Id" and returns "NameA".
+            // looks up the row's id in its ComboList by "Id" and returns the name for the UI language.
             RowIDToNameConverter<ListOfCombo, TotalInvoices> _StrItmUnitConvert;
-            _StrItmUnitConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Unit_Id", "Id", "NameA");
+            _StrItmUnitConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             _StrItmUnitConvert.ComboList = _lstUnitIds;
             dg1txtUnitId = Tools.GetColFromColName(dg1, "dg1txtUnitId") as DataGridTextColumn;
             // A new Binding with no Path passes the whole row to the converter, which replaces the
@@ -350,7 +355,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
             RowIDToNameConverter<ListOfCombo, TotalInvoices> _StrItmTaxConvert;
-            _StrItmTaxConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Tax_Id", "Id", "NameA");
+            _StrItmTaxConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Tax_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             _StrItmTaxConvert.ComboList = _lstTaxIds;
             dg1txtTaxId = Tools.GetColFromColName(dg1, "dg1txtTaxId") as DataGridTextColumn;
             dg1txtTaxId.Binding = new Binding { Converter = _StrItmTaxConvert, Mode = BindingMode.OneWay };
@@ -378,7 +383,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
             RowIDToNameConverter<ListOfCombo, TotalInvoices> _VcrTypeIdConvert;
-            _VcrTypeIdConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Vchr_Type_Id", "Id", "NameA");
+            _VcrTypeIdConvert = new RowIDToNameConverter<ListOfCombo, TotalInvoices>("Vchr_Type_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             _VcrTypeIdConvert.ComboList = _LstvsVchrTypeId;
             dg1txtVchrTypeId = Tools.GetColFromColName(dg1, "dg1txtVchrTypeId") as DataGridTextColumn;
             dg1txtVchrTypeId.Binding = new Binding { Converter = _VcrTypeIdConvert, Mode = BindingMode.OneWay };
@@ -567,6 +572,11 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
@@ -788,6 +798,11 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
