@@ -262,7 +262,15 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void GetHistoryInv_Completed(object sender, InvInvoicesService.GetHistoryInvCompletedEventArgs e)
         {
-            _OneInvoiceAcc = e.Result;
+            try
+            {
+                _OneInvoiceAcc = e.Result;
+            }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                throw;
+            }
 
             InvInvoicesService.svcInvoicesClient proxy = RenvarexWcfFactory.Create<InvInvoicesService.svcInvoicesClient>();
             proxy.Endpoint.Binding.SendTimeout = new TimeSpan(0, 20, 0);
