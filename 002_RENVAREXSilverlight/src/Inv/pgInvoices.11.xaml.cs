@@ -130,9 +130,9 @@ namespace RENVAREX.Silverlight.Inv
                                 _FirstAccVouchersD_Debit.Vchrd_Debit = _Item1.Vchrd_Debit;
                                 _FirstAccVouchersD_Debit.Vchrd_Credit = _Item1.Vchrd_Credit;
                                 _FirstAccVouchersD_Debit.Vchrd_Note = _Item1.Vchrd_Note;
-                                // The flag copies the direction of the source line. Because of
-                                // that, both lines of the pair usually get "C", since the source
-                                // line is a credit line. When either amount is null, no flag is
+                                // The flag follows the line's own amounts. This first line copies
+                                // the source amounts, so it usually gets "C" and its mirror gets
+                                // "D". When either amount is null, no flag is
                                 // set at all.
                                 if (_Item1.Vchrd_Debit >= _Item1.Vchrd_Credit && _Item1.Vchrd_Debit != null && _Item1.Vchrd_Credit != null)
                                 {
@@ -168,11 +168,11 @@ namespace RENVAREX.Silverlight.Inv
                                 _FirstAccVouchersD_Debit.Vchrd_Debit = _Item1.Vchrd_Credit;
                                 _FirstAccVouchersD_Debit.Vchrd_Credit = _Item1.Vchrd_Debit;
                                 _FirstAccVouchersD_Debit.Vchrd_Note = _Item1.Vchrd_Note;
-                                if (_Item1.Vchrd_Debit >= _Item1.Vchrd_Credit && _Item1.Vchrd_Debit != null && _Item1.Vchrd_Credit != null)
+                                if (_Item1.Vchrd_Credit >= _Item1.Vchrd_Debit && _Item1.Vchrd_Debit != null && _Item1.Vchrd_Credit != null)
                                 {
                                     _FirstAccVouchersD_Debit.Vchrd_Credit_Debit_Flag = "D";
                                 }
-                                else if (_Item1.Vchrd_Debit < _Item1.Vchrd_Credit && _Item1.Vchrd_Debit != null && _Item1.Vchrd_Credit != null)
+                                else if (_Item1.Vchrd_Credit < _Item1.Vchrd_Debit && _Item1.Vchrd_Debit != null && _Item1.Vchrd_Credit != null)
                                 {
                                     _FirstAccVouchersD_Debit.Vchrd_Credit_Debit_Flag = "C";
                                 }
