@@ -463,6 +463,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             #endregion
 
+            _obsInvCustomeValues.Clear();
             CalculatDetailAll("", _OneNotRoundedInvoiceAcc, _ObsInvoicesDItems, _obsInvCustomeValues);
             CalculatMain("", _OneNotRoundedInvoiceAcc, _ObsInvoicesDItems);
             EnableFieldUpOnDetRowCount();
