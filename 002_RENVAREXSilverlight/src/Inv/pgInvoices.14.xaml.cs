@@ -240,7 +240,7 @@ namespace RENVAREX.Silverlight.Inv
             int r_itmId = -1;
             try
             {
-                string str = Tools.IsErrorEntity(e.Result.FirstOrDefault().InvoicesD_Item);
+                string str = Tools.IsErrorEntity(e.Result.FirstOrDefault() == null ? null : e.Result.FirstOrDefault().InvoicesD_Item);
                 if (str != "CONTINUE")
                 {
                     _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false;
@@ -462,7 +462,7 @@ namespace RENVAREX.Silverlight.Inv
                 if (ToolsShare.Nvl(_lstBourse[0].NameA, "") == "CMSN_CMSN_AMOUNT")
                 { _InvCmsnAmount = ToolsShare.Nvl(_lstBourse[0].NameE, 0d); }
 
-                if (ToolsShare.Nvl(_lstBourse[1].NameA, "") == "CMSN_CMSN_PRCNT")
+                if (_lstBourse.Count > 1 && ToolsShare.Nvl(_lstBourse[1].NameA, "") == "CMSN_CMSN_PRCNT")
                 { _InvCmsnPrcnt = ToolsShare.Nvl(_lstBourse[1].NameE, 0d); }
             }
             else
