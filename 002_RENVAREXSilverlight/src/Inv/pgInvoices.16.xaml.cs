@@ -308,14 +308,14 @@ namespace RENVAREX.Silverlight.Inv
                 svcInvoicesClient _svcInvoicesClient = RenvarexWcfFactory.Create<svcInvoicesClient>();
                 _svcInvoicesClient.GetMaxInvVchrSubNumCompleted += new EventHandler<GetMaxInvVchrSubNumCompletedEventArgs>(GetMaxInvVchrSubNum_Completed);
                 _svcInvoicesClient.GetMaxInvVchrSubNumAsync(ToolsShare.Nvl(cmbSalesManId.SelectedValue, 0m), _Zero, _Zero
-                    , _Zero, ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0), "1#Salesman");
+                    , _Zero, vchrTypeId, "1#Salesman");
             }
             else if (RENVAREXCommonDic.SpecialSetting["Active_Branch_Sub_Num_Inv"] == 1)
             {
                 svcInvoicesClient _svcInvoicesClient = RenvarexWcfFactory.Create<svcInvoicesClient>();
                 _svcInvoicesClient.GetMaxInvVchrSubNumCompleted += new EventHandler<GetMaxInvVchrSubNumCompletedEventArgs>(GetMaxInvVchrSubNum_Completed);
                 _svcInvoicesClient.GetMaxInvVchrSubNumAsync(_Zero, ToolsShare.Nvl(cmbBrnchId.SelectedValue, 0m), _Zero
-                    , _Zero, ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0), "1#Branch");
+                    , _Zero, vchrTypeId, "1#Branch");
             }
             else if (RENVAREXCommonDic.SpecialSetting["ActiveNumberingByStore"] == 1
                 && _lstStoresSetting != null
@@ -326,13 +326,13 @@ namespace RENVAREX.Silverlight.Inv
                 svcInvoicesClient _svcInvoicesClient = RenvarexWcfFactory.Create<svcInvoicesClient>();
                 _svcInvoicesClient.GetMaxInvVchrSubNumCompleted += new EventHandler<GetMaxInvVchrSubNumCompletedEventArgs>(GetMaxInvVchrSubNum_Completed);
                 _svcInvoicesClient.GetMaxInvVchrSubNumAsync(_Zero, _Zero, ToolsShare.Nvl(cmbStorId.SelectedValue, 0m)
-                    , _Zero, ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0), "1#Store");
+                    , _Zero, vchrTypeId, "1#Store");
             }
             else
             {
                 svcInvoicesClient _svcInvoicesClient = RenvarexWcfFactory.Create<svcInvoicesClient>();
                 _svcInvoicesClient.GetMaxInvVchrNumCompleted += new EventHandler<GetMaxInvVchrNumCompletedEventArgs>(GetMaxInvVchrNum_Completed);
-                _svcInvoicesClient.GetMaxInvVchrNumAsync(ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0));
+                _svcInvoicesClient.GetMaxInvVchrNumAsync(vchrTypeId);
                 txtInvVchrNum.Focus();
                 txtInvVchrNum.SelectAll();
             }
