@@ -149,7 +149,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         _DicInvdSerialPackeg.Remove(ToolsShare.Nvl(item.Invd_Serial, 0));
                     }
-                    _ObsInvoicesDItems.RemoveAt(dg1.SelectedIndex);
+                    _ObsInvoicesDItems.Remove(item);
                 }
 
 
