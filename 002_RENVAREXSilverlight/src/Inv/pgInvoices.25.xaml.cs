@@ -375,9 +375,8 @@ namespace RENVAREX.Silverlight.Inv
                 sp1txtItmName.Text = vInvoicesD_Items.Itm_Name_E.Nvl("");
             }
             sp1txtAccNumD.Text = vInvoicesD_Items.Acc_Num_D.Nvl("");
-            // Both account number boxes take Acc_Num_D. The second account's number is never read
-            // here, though its name is.
-            sp1txtAccNumD2.Text = vInvoicesD_Items.Acc_Num_D.Nvl("");
+            // Each account number box takes its own account's number, matching the names below.
+            sp1txtAccNumD2.Text = vInvoicesD_Items.Acc_Num_D2.Nvl("");
 
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
