@@ -65,6 +65,10 @@ namespace RENVAREX.Silverlight.Inv
 
                 #endregion
             }
+            else if (ToolsShare.Nvl(e.UserState, "") != "GET_FROM_MAIN_ITEMS")
+            {
+                MybusyIndicator.IsBusy = false;
+            }
         }
 
 
