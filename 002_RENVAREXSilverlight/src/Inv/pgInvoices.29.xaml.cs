@@ -343,12 +343,12 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         void GetInvoiceDFromMainItm_Completed(object sender, GetInvoiceDFromMainItmCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null && e.Result.Count > 0)
             {
                 try
                 {
                     // Only the first returned row is checked for a service error entity. An empty
-                    // result would make FirstOrDefault return null and throw here; the catch
+                    // result is handled by the no-records branch below; the catch
                     // clears the busy indicator before rethrowing so the screen is not left
                     // locked.
                     var wcfResult = Tools.IsErrorEntity<InvoicesD_Items>(e.Result.FirstOrDefault().InvoicesD_Item);
@@ -405,16 +405,23 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
                 // When the grid already has rows, the user is asked whether to clear it. The new
-                // lines are appended either way; only a Yes answer removes the existing rows
-                // first.
+                // lines are appended after Yes or No; only a Yes answer removes the existing rows
+                // first, and Cancel adds nothing.
                 if (_ObsInvoicesDItems.Count > 0)
                 {
                     MessageBoxPopUp messageBox = new MessageBoxPopUp();
                     messageBox.Closed += (sender1, e1) =>
                     {
-                        // The header-level delete markers for this invoice are queued whatever
-                        // button the user pressed. Only the row clearing and the per-row markers
-                        // depend on Yes.
+                        if (messageBox.DialogResult != true && messageBox.ButtonPressedValue != MessageBoxPopUp.ButtonPressedType.No)
+                        {
+                            _MybusyIndicatorCount = 0;
+                            MybusyIndicator.IsBusy = false;
+                            return;
+                        }
+                        // The header-level delete markers for this invoice are queued only after
+                        // a Yes answer, together with the row clearing and the per-row markers.
+                        if ((messageBox.DialogResult != null) && (bool)messageBox.DialogResult)
+                        {
                         _OneDeletedEntityInfo = new DeletedEntityInfo();
                         _OneDeletedEntityInfo.EntityName = "InvJoinM";
                         _OneDeletedEntityInfo.ColumnName = "Inv_Id";
@@ -443,8 +450,6 @@ namespace RENVAREX.Silverlight.Inv
                         _OneDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0.0M);
                         this._obsDeletedEntitiesInfo.Add(_OneDeletedEntityInfo);
 
-                        if ((messageBox.DialogResult != null) && (bool)messageBox.DialogResult)
-                        {
                             foreach (InvoicesD_Items item in _ObsInvoicesDItems)
                             {
 
@@ -472,8 +477,8 @@ namespace RENVAREX.Silverlight.Inv
                             }
                             this._ObsInvoicesDItems.Clear();
                         }
-                        // This runs after the dialog closes for every button, so the new lines are
-                        // always added.
+                        // This runs after the dialog closes with Yes or No, so the new lines are
+                        // added then.
                         this.CompleteGetFromMainItems(e.Result, e.UserState as Dictionary<string, string>);
                         return;
                     };
