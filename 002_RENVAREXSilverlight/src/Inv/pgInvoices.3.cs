@@ -260,9 +260,15 @@ namespace RENVAREX.Silverlight.Inv
             int _Itm_Id = -1;
             try
             {
-                // FirstOrDefault on an empty result gives null, and that throws here. The catch
-                // below resets the busy state before rethrowing, so the page is not left locked
-                // when this happens.
+                // An empty result stops the import here, since FirstOrDefault would give null. The
+                // catch below resets the busy state before rethrowing, so the page is not left
+                // locked when the check throws.
+                if (e.Result.Count() == 0)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                    return;
+                }
                 string eStr = Tools.IsErrorEntity(e.Result.FirstOrDefault().InvoicesD_Item);
                 if (eStr != "CONTINUE")
                 {
