@@ -26,7 +26,7 @@ using RENVAREX.Entities;
 			{
 				// Tools.IsErrorEntity returns "CONTINUE" when the result is not an error. Any
 				// other text is shown to the user and stops the load sequence here.
-				string message = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+				string message = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
 				if (message != "CONTINUE")
 				{
 					MybusyIndicator.IsBusy = false;
