@@ -375,6 +375,11 @@ namespace RENVAREX.Silverlight.Inv
 
         private void GetInvoice_Click(object sender, RoutedEventArgs e)
         {
+            if (this.dtpInvVchrDate.SelectedDate == null)
+            {
+                return;
+            }
+
             Dictionary<string, string> dicInvoice = new Dictionary<string, string>();
 
             // Every key is added at most once, because Dictionary.Add throws on a duplicate key.
@@ -409,7 +414,7 @@ namespace RENVAREX.Silverlight.Inv
                         }
                     }
                 }
-                if (this._VchrTypeWindowScreen == 89)
+                else if (this._VchrTypeWindowScreen == 89)
                 {
                     dicInvoice.Add("GetLastPrice", "1");
                     if (RENVAREXCommonDic.SpecialSetting["GetLastPriceRegardlessUnit"] == 1)
@@ -496,8 +501,8 @@ namespace RENVAREX.Silverlight.Inv
             this.MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             this.MybusyIndicator.IsBusy = true;
 
-            // Convert.ToDateTime on a null SelectedDate gives DateTime.MinValue, and AddYears(-1)
-            // then throws.
+            // SelectedDate is not null here, because the method returns at its start when no date
+            // is selected.
             DateTime toDate = Convert.ToDateTime(this.dtpInvVchrDate.SelectedDate);
             // The search window covers the 18 months before the voucher date. For example, a
             // voucher dated 20240815 gives a window from 20230215 to 20240815.
