@@ -70,7 +70,7 @@ namespace RENVAREX.Silverlight.Inv
 
             SearchLargeData frmSerch = null;
             frmSerch = new SearchLargeData("INV", "ITM_ORDER_RESERVATION", "INVD_ID", Listcolumns,
-                string.Format(" (dbo.INV_INVOICES_D.STOR_ID_DETAILS = {0}) AND (dbo.INV_INVOICES_D.ITM_ID = {1})", ToolsShare.Nvl(cmbStorId.SelectedValue, "0"), _ItmId));
+                string.Format(" (dbo.INV_INVOICES_D.STOR_ID_DETAILS = {0}) AND (dbo.INV_INVOICES_D.ITM_ID = {1})", ToolsShare.Nvl(cmbStorId.SelectedValue, "0"), _ItmId) + searchConditions);
 
             frmSerch.FocusedControlAfterClosed = sp1txtItmName;
             frmSerch.FloatingWindowHosted = frmSearchItmOrderReservation;
