@@ -136,13 +136,19 @@ namespace RENVAREX.Silverlight.Inv
             }
             else
             {
-                // A negative percent zeroes only the local-currency total and price.
+                // A negative percent zeroes the total and price, including the foreign-currency
+                // ones when that checkbox is on.
                 if (ToolsShare.Nvl(invoicesD_Items.Invd_Discount_Percent_Sub_Temp, 0d) < 0)
                 {
 
                     MessageBox.Show(RENVAREXMessages.NegativeValue);
                     invoicesD_Items.Invd_Total = 0;
                     invoicesD_Items.Invd_Price_All = 0;
+                    if (ToolsShare.Nvl(ckbInvIsWithForeignCurrencyFlag.IsChecked, false))
+                    {
+                        invoicesD_Items.Invd_F_Total = 0;
+                        invoicesD_Items.Invd_F_Price_All = 0;
+                    }
                     invoicesD_Items.Invd_Discount_Percent_Sub_Temp = 0;
 
                 }
