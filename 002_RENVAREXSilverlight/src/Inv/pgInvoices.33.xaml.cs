@@ -393,10 +393,10 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
 
-                // Price and foreign price are both taken from the _ALL columns, so the line starts
-                // from the original all-in price and not the net price.
-                _OneNotRoundedInvoicesDItems.Invd_Price = ToolsShare.Nvl(fSerchBsc.ReValueDic["INVD_PRICE_ALL"], 0.0);
-                _OneNotRoundedInvoicesDItems.Invd_F_Price = ToolsShare.Nvl(fSerchBsc.ReValueDic["INVD_F_PRICE_ALL"], 0.0);
+                // Price and foreign price are taken from the net price columns and the all-in price
+                // from its _ALL column, so each field starts from its matching original value.
+                _OneNotRoundedInvoicesDItems.Invd_Price = ToolsShare.Nvl(fSerchBsc.ReValueDic["INVD_PRICE"], 0.0);
+                _OneNotRoundedInvoicesDItems.Invd_F_Price = ToolsShare.Nvl(fSerchBsc.ReValueDic["INVD_F_PRICE"], 0.0);
                 _OneNotRoundedInvoicesDItems.Invd_Price_All = ToolsShare.Nvl(fSerchBsc.ReValueDic["INVD_PRICE_ALL"], 0.0);
                 
                 _OneNotRoundedInvoicesDItems.Tax_Id = ToolsShare.Nvl(fSerchBsc.ReValueDic["TAX_ID"], 0.0M);
@@ -513,9 +513,14 @@ namespace RENVAREX.Silverlight.Inv
             // key for an empty value.
             Dictionary<string, double> qUsedInventoryTransferItemsId = new Dictionary<string, double>();
             Dictionary<string, double> bUsedInventoryTransferItemsId = new Dictionary<string, double>();
+            int sp1RowIndex = -1;
             foreach (InvoicesD_Items item in _ObsInvoicesDItems)
             {
-
+                sp1RowIndex++;
+                if (_sp1RowIndex != -1 && _sp1RowIndex == sp1RowIndex)
+                {
+                    continue;
+                }
 
                 string TrfdIdWtIndx = ToolsShare.Nvl(item.Invd_Id_Return_From, "");
 
