@@ -46,15 +46,15 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (Invd_Quantity.ContainsKey(ToolsShare.Nvl(item.Invd_Id_Return_From, 0)))
                 {
-                    // Quantity and bonus are divided by the packet size before summing. A packet
-                    // of 0 after Nvl makes the double division give infinity or NaN.
-                    Invd_Quantity[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)] = ToolsShare.Nvl(Invd_Quantity[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)], 0) + ToolsShare.Nvl(item.Invd_Quantity, 0) / ToolsShare.Nvl(item.Invd_Packet, 0);
-                    Invd_Bonus[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)] = ToolsShare.Nvl(Invd_Bonus[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)], 0) + ToolsShare.Nvl(item.Invd_Bonus, 0) / ToolsShare.Nvl(item.Invd_Packet, 0);
+                    // Quantity and bonus are multiplied by the packet size before summing, giving
+                    // totals in base units.
+                    Invd_Quantity[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)] = ToolsShare.Nvl(Invd_Quantity[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)], 0) + ToolsShare.Nvl(item.Invd_Quantity, 0) * ToolsShare.Nvl(item.Invd_Packet, 0);
+                    Invd_Bonus[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)] = ToolsShare.Nvl(Invd_Bonus[ToolsShare.Nvl(item.Invd_Id_Return_From, 0)], 0) + ToolsShare.Nvl(item.Invd_Bonus, 0) * ToolsShare.Nvl(item.Invd_Packet, 0);
                 }
                 else
                 {
-                    Invd_Quantity.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), ToolsShare.Nvl(item.Invd_Quantity, 0) / ToolsShare.Nvl(item.Invd_Packet, 0));
-                    Invd_Bonus.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), ToolsShare.Nvl(item.Invd_Bonus, 0) / ToolsShare.Nvl(item.Invd_Packet, 0));
+                    Invd_Quantity.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), ToolsShare.Nvl(item.Invd_Quantity, 0) * ToolsShare.Nvl(item.Invd_Packet, 0));
+                    Invd_Bonus.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), ToolsShare.Nvl(item.Invd_Bonus, 0) * ToolsShare.Nvl(item.Invd_Packet, 0));
                     // Name and packet are taken from the first row seen for each source line only.
                     Itm_Name.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(item.Itm_Name_A, "") : ToolsShare.Nvl(item.Itm_Name_E, ""));
                     Invd_Packet.Add(ToolsShare.Nvl(item.Invd_Id_Return_From, 0), ToolsShare.Nvl(item.Invd_Packet, 0));
@@ -111,8 +111,8 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     if (ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) == ToolsShare.Nvl(item.Invd_Id_Return_From, 0))
                     {
-                        // Totals here are in base units (quantity times packet), unlike the
-                        // per-packet sums in the parameterless overload.
+                        // Totals here are in base units (quantity times packet), as in the
+                        // parameterless overload.
                         _Total_Q = _Total_Q + ToolsShare.Nvl(item.Invd_Quantity, 0) * ToolsShare.Nvl(item.Invd_Packet, 0);
                         _Total_B = _Total_B + ToolsShare.Nvl(item.Invd_Bonus, 0) * ToolsShare.Nvl(item.Invd_Packet, 0);
                     }
@@ -126,37 +126,37 @@ namespace RENVAREX.Silverlight.Inv
             Dictionary<string, double> ret = await GetInvoiceDLeftQtyAsync(arg);
             // Example: packet 12, other rows bonus 1, so _Total_B is 12. With 36 left, entering
             // bonus 3 gives 12+36=48>36. The bonus is set to (36-12)/12 = 2.
-            if (ToolsShare.Nvl(_Total_B, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Bonus, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) > ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#B"], 0))
+            if (ToolsShare.Nvl(_Total_B, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Bonus, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) > ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0))
             {
                 string msg = string.Format(RENVAREXMessages.RequiredBonusGreaterThanInStore, ToolsShare.Nvl(invoicesD_Items.Invd_Bonus, 0), (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0));
                 string msgForAll = string.Format("\n {0}:{1}", _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(invoicesD_Items.Itm_Name_A, "") : ToolsShare.Nvl(invoicesD_Items.Itm_Name_E, ""), msg);
                 MessageBoxPopUp.Show(msgForAll);
                 if (ToolsShare.Nvl(colType, "").ToUpper() == "SP1")
                 {
-                    sp1txtInvdBonus.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
-                    invoicesD_Items.Invd_Bonus = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                    sp1txtInvdBonus.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
+                    invoicesD_Items.Invd_Bonus = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
                     // After bonus is capped, quantity is capped too if it also overruns. A zero
                     // quantity is left alone.
                     if (ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, 0) > 0 && ToolsShare.Nvl(_Total_Q, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) > ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0))
                     {
-                        sp1txtInvdQuantity.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
-                        invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                        sp1txtInvdQuantity.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
+                        invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
 
                     }
                 }
                 else if (ToolsShare.Nvl(colType, "").ToUpper() == "DG1")
                 {
-                    invoicesD_Items.Invd_Bonus = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                    invoicesD_Items.Invd_Bonus = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0) - ToolsShare.Nvl(_Total_B, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
                     if (ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, 0) > 0 && ToolsShare.Nvl(_Total_Q, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) > ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0))
                     {
-                        invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                        invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
                     }
                 }
 
                 return false;
             }
 
-            else if (ToolsShare.Nvl(_Total_B, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Bonus, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) < ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#B"], 0)
+            else if (ToolsShare.Nvl(_Total_B, 0) + ToolsShare.Nvl(invoicesD_Items.Invd_Bonus, 0) * ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0) < ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#B"], 0)
                 && ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, 0) > 0)
             {
                 string msg = RENVAREXMessages.CantRequiredQuantityBeforBonus;
@@ -186,13 +186,13 @@ namespace RENVAREX.Silverlight.Inv
 
                 if (ToolsShare.Nvl(colType, "").ToUpper() == "SP1")
                 {
-                    sp1txtInvdQuantity.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
-                    invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                    sp1txtInvdQuantity.Text = ToolsShare.Nvl(((ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0)), 0).ToString(CommonValues.QuantDigitFormat);
+                    invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
 
                 }
                 else if (ToolsShare.Nvl(colType, "").ToUpper() == "DG1")
                 {
-                    invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, "") + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
+                    invoicesD_Items.Invd_Quantity = (ToolsShare.Nvl(ret[ToolsShare.Nvl(invoicesD_Items.Invd_Id_Return_From, 0) + "#Q"], 0) - ToolsShare.Nvl(_Total_Q, 0)) / ToolsShare.Nvl(invoicesD_Items.Invd_Packet, 0);
                 }
                 return false;
             }
