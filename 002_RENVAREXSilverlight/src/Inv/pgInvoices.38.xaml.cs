@@ -76,6 +76,11 @@ namespace RENVAREX.Silverlight.Inv {
                     }
                 }
 
+                if (jsonArray.Val == null || jsonArray.Val.Count == 0) {
+                    MessageBoxPopUp.Show(RENVAREXMessages.NoRecords);
+                    return;
+                }
+
                 // Only the first generated XML is submitted to the e-invoicing service.
                 var resultSubmit = await RENVAREX.Silverlight.Utilities.SilverlightToLocalService.BuildGovXml(jsonArray.Val[0]);
 
