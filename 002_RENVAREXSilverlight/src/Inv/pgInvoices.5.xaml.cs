@@ -262,10 +262,12 @@ namespace RENVAREX.Silverlight.Inv
             /// </summary>
             private void SearchItem(bool vIsEmpty, string vType)
             {
-                 // When either quantity setting is on, this branch uses pgItemsSearch in a modal
-                 // ChildWindow instead of SearchLargeData. Read-only "#" is stripped and not kept,
-                 // and only Name, Num and NumOrginal build a page here.
-                 if (HITCommonDic.SpecialSetting["Items_Search_With_Quantity"]==1 || HITCommonDic.SpecialSetting["Items_Search_With_Quantity_Positive"]==1)
+                 // When either quantity setting is on and the type is not a barcode type, this
+                 // branch uses pgItemsSearch in a modal ChildWindow instead of SearchLargeData.
+                 // Read-only "#" is stripped and not kept, and only Name, Num and NumOrginal build
+                 // a page here.
+                 if ((HITCommonDic.SpecialSetting["Items_Search_With_Quantity"]==1 || HITCommonDic.SpecialSetting["Items_Search_With_Quantity_Positive"]==1)
+                     && vType.Replace("#", "").ToUpper() != "NumBarcode".ToUpper() && vType.Replace("#", "").ToUpper() != "BothNumAndBarcode".ToUpper())
                     {
                         string vDteCurrentQtyUp = "";
                         if (HITCommonDic.SpecialSetting["ActiveCurrentQtyUpOnDate"] == 1)
