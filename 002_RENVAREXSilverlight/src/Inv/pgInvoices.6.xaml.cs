@@ -244,7 +244,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 if (_VchrTypeWindowScreen == 61)
                 {
-                    if (_AccId != 0)
+                    if (_AccId != 0 && !DicGetOptionToGetItemDetails.ContainsKey("AccId"))
                     {
                         DicGetOptionToGetItemDetails.Add("AccId", _AccId.ToString());
                     }
