@@ -353,17 +353,17 @@ namespace RENVAREX.Silverlight.Inv
             dg1.Columns.Remove(dg1txtItmNameA);
             dg1.Columns.Remove(dg1btnItmMov);
 
-            dg1.Columns.Insert(dg1txtInvdHeight.DisplayIndex, dg1txtItmNum);
+            dg1.Columns.Insert(dg1txtInvdHeight.DisplayIndex + 1, dg1txtItmNum);
             // Each insert reads the DisplayIndex of the column placed just before it, so the three
             // moves must run in this order; item number goes right after height, then name, then
             // the movement button.
-            dg1.Columns.Insert(dg1txtItmNum.DisplayIndex, dg1txtItmNameA);
-            dg1.Columns.Insert(dg1txtItmNameA.DisplayIndex, dg1btnItmMov);
+            dg1.Columns.Insert(dg1txtItmNum.DisplayIndex + 1, dg1txtItmNameA);
+            dg1.Columns.Insert(dg1txtItmNameA.DisplayIndex + 1, dg1btnItmMov);
             // Insert sets the collection position only; DisplayIndex is set again so the visible
             // order matches the new position and the grid and the entry panel line up.
-            dg1txtItmNum.DisplayIndex = dg1txtInvdHeight.DisplayIndex;
-            dg1txtItmNameA.DisplayIndex = dg1txtItmNum.DisplayIndex;
-            dg1btnItmMov.DisplayIndex = dg1txtItmNameA.DisplayIndex;
+            dg1txtItmNum.DisplayIndex = dg1txtInvdHeight.DisplayIndex + 1;
+            dg1txtItmNameA.DisplayIndex = dg1txtItmNum.DisplayIndex + 1;
+            dg1btnItmMov.DisplayIndex = dg1txtItmNameA.DisplayIndex + 1;
 
             sp1.Children.Remove(sp1spItmNum);
             sp1.Children.Remove(sp1spItmName);
