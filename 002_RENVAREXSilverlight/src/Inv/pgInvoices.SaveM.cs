@@ -904,10 +904,10 @@ namespace RENVAREX.Silverlight.Inv {
                 }
             }
             // For a government-upload type opened from another screen, the save stops here with an
-            // empty-grid message. The busy counter is reset so the indicator goes away.
+            // empty-grid message when no line remained. The busy counter is reset so the indicator goes away.
             if (_VchrTypeWindowScreen == 53 || _VchrTypeWindowScreen == 51 || _VchrTypeWindowScreen == 178 || _VchrTypeWindowScreen == 179)
             {
-                if (ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Upload_To_Gov_Server"], 0) == 1 && HITCommonDic.SpecialSetting["ActiveUploadToGovernmentServer_178_179"] == 1 && ToolsShare.Nvl(_OpenNewFromOtherScreenFlag, 0) == 1)
+                if (obsSerial == null && ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Upload_To_Gov_Server"], 0) == 1 && HITCommonDic.SpecialSetting["ActiveUploadToGovernmentServer_178_179"] == 1 && ToolsShare.Nvl(_OpenNewFromOtherScreenFlag, 0) == 1)
                 {
                     MessageBoxPopUp.Show(HITMessages.DgEmpty);
                     _MybusyIndicatorCount = 0;
