@@ -877,9 +877,9 @@ namespace RENVAREX.Silverlight.Inv
 
                     svc.SaveDCompleted += new EventHandler<SaveDCompletedEventArgs>(SaveD_Completed);
                     // The voucher type's Vchr_Type_Store_Effect is passed with the line. A batch
-                    // movement is sent only when the list holds more than one entry; otherwise
+                    // movement is sent only when the list holds at least one entry; otherwise
                     // null is passed.
-                    svc.SaveDAsync(ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0), _OneInvD, ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0), _obsQuantityMovement.Count > 1 ? _obsQuantityMovement[0] : null, ToolsShare.Nvl(sp1txtInvItmSerialDesc.Text, ""));
+                    svc.SaveDAsync(ToolsShare.Nvl(_OneInvoiceAcc.Inv_Id, 0), _OneInvD, ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0), _obsQuantityMovement.Count > 0 ? _obsQuantityMovement[0] : null, ToolsShare.Nvl(sp1txtInvItmSerialDesc.Text, ""));
                 }
                     
             }
