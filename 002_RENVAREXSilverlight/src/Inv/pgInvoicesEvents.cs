@@ -318,7 +318,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
                 //نحسب الكميات الحالية
-                for (int i = 0; i < vSearchBasic._SrchBsic.toolsSearch.asyncVirtualC.Count - 1; i++)
+                for (int i = 0; i < vSearchBasic._SrchBsic.toolsSearch.asyncVirtualC.Count; i++)
                 {
                     RowDic Row = vSearchBasic._SrchBsic.toolsSearch.asyncVirtualC[i];
 
