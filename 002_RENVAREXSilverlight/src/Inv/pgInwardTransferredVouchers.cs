@@ -252,6 +252,7 @@ namespace RENVAREX.Silverlight.Inv
             {
 
                 MybusyIndicator.IsBusy = false;  
+                return;
             }
             MybusyIndicator.IsBusy = false;
             // A result of 1 reloads the grid in the same mode, so saved vouchers drop out of the
@@ -324,6 +325,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;  
+                return;
             }
             // A null result becomes an empty list, so later Count and index access do not fail.
             if (e.Result != null)
