@@ -577,7 +577,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     sp1cmbUnitId.DisplayMemberPath = "NameE";
                 }
-                sp1cmbUnitId.SelectedValue = tmp.UnitId1;
+                sp1cmbUnitId.SelectedValue = tmp != null ? (object)tmp.UnitId1 : 0m;
                 _ComboChangeFlage = 1;
             }
 
@@ -628,7 +628,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     sp1cmbUnitIdDamage.DisplayMemberPath = "NameE";
                 }
-                sp1cmbUnitIdDamage.SelectedValue = tmp.UnitId2;
+                sp1cmbUnitIdDamage.SelectedValue = tmp != null ? (object)tmp.UnitId2 : 0m;
                 _ComboChangeFlage = 1;
             }
         }
@@ -700,6 +700,12 @@ namespace RENVAREX.Silverlight.Inv
             txtItmNameA.RaiseValidationError();
             sp1txtItmNum.RaiseValidationError();
             sp1txtItmNameA.RaiseValidationError();
+            // The summary sits in the button bar, outside these fields' parents, so each field's
+            // own error is read.
+            if (Validation.GetHasError(txtItmNum) || Validation.GetHasError(txtItmNameA) || Validation.GetHasError(sp1txtItmNum) || Validation.GetHasError(sp1txtItmNameA))
+            {
+                return;
+            }
             Clctd_Itm_Unit_Stor one_Clctd_Itm_Unit_Stor = new Clctd_Itm_Unit_Stor();
             one_Clctd_Itm_Unit_Stor.Itm_Id = ToolsShare.Nvl(_sp1ItmId, 0m);
             one_Clctd_Itm_Unit_Stor.Itm_Id_Damage = ToolsShare.Nvl(_sp1ItmIdDamage, 0m);
@@ -1542,7 +1548,8 @@ namespace RENVAREX.Silverlight.Inv
                 MessageBoxPopUp.Show(HITMessages.MustSelectStorDamage);
                 return;
             }
-            if (ToolsShare.Nvl(((ListOfCombo)cmbInvStorRefIdDamage.SelectedItem).NameA, "") == "" && ToolsShare.Nvl(((ListOfCombo)cmbInvStorRefIdDamage.SelectedItem).NameE, "") == "")
+            if (HITCommonDic.SpecialSetting["ActiveStoreReferencesLinkedItemCollections"] == 1 && cmbInvStorRefIdDamage.SelectedItem != null
+                && ToolsShare.Nvl(((ListOfCombo)cmbInvStorRefIdDamage.SelectedItem).NameA, "") == "" && ToolsShare.Nvl(((ListOfCombo)cmbInvStorRefIdDamage.SelectedItem).NameE, "") == "")
             {
                 MessageBoxPopUp WinMessage = new MessageBoxPopUp();
                 WinMessage.Show(HITMessages.Alert, HITMessages.PleaseChooseReferenceNameFromReferencesCard, Buttons.Ok);
@@ -1814,7 +1821,11 @@ namespace RENVAREX.Silverlight.Inv
             }
             //
             ObservableCollection<ListOfCombo> tmpLst = null;
-            ReValGetUnitPacket tmp = Reval.Val; ;
+            ReValGetUnitPacket tmp = Reval != null ? Reval.Val : null;
+            if (tmp == null)
+            {
+                return;
+            }
             if (ToolsShare.Nvl(e.UserState, "") == "SP1_ITM" || ToolsShare.Nvl(e.UserState, "") == "SP1_ITM_DAMAGE"
                 || ToolsShare.Nvl(e.UserState, "") == "TXT_ITM" || ToolsShare.Nvl(e.UserState, "") == "TXT_ITM_DAMAGE")
             {
