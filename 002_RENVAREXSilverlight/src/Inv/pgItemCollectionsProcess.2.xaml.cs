@@ -236,8 +236,8 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
-            // Any exception while checking for an error entity, such as a null or empty result, is
-            // swallowed and binding goes ahead with whatever e.Result holds.
+            // Any exception while checking for an error entity, such as a failed call or a null
+            // result, is shown and nothing is bound.
             try
             {
                 var _MSG = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -247,8 +247,10 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             // Entries whose EntityName matches none of the branches below are dropped. Unit
