@@ -471,7 +471,7 @@ namespace RENVAREX.Silverlight.Inv
         private void GetUnitPacket_Completed(object sender, RENVAREX.Silverlight.InvItemCollectionsService.GetUnitPacketCompletedEventArgs e)
         {
             // On a service error, a message is shown and processing stops. If reading the result
-            // throws, the indicator is cleared but processing continues to the block below.
+            // throws, the indicator is cleared and processing stops as well.
             try
             {
                 System.String m_ErrCode = Tools.IsErrorEntity(e.Result);
@@ -485,6 +485,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // Only the damage-item lookup is handled here. Any other user state leaves the page
