@@ -353,9 +353,6 @@ namespace RENVAREX.Silverlight.Inv
                 // "LOAD" is the user state. SaveM_Completed uses it to reload the saved run and
                 // leave edit mode.
                 myService.SaveMAsync(OneInvItemCollectionsProcess, ObsInvItemCollectionsProcessD, _obsDeletedEntitiesInfo, ObsInvItemCollectionsProcessIn, ObsInvItemCollectionsProcessOut, _ObsInvClctPrcEmployee, "LOAD");
-                // Deleted-entity info is cleared as soon as the call is sent, so a later save does
-                // not send the same deletions again.
-                _obsDeletedEntitiesInfo.Clear();
                 MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
                 MybusyIndicator.IsBusy = true;
             }
@@ -390,6 +387,9 @@ namespace RENVAREX.Silverlight.Inv
             // GetClctPrc_Itm_Unit_StorFromClctPrcId and carries the same mode forward.
             if (e.Result > decimal.Zero)
             {
+                // Deleted-entity info is cleared once the save succeeds, so a later save does
+                // not send the same deletions again.
+                _obsDeletedEntitiesInfo.Clear();
 
                 svcItemCollectionsProcessClient myService = HitWcfFactory.Create<svcItemCollectionsProcessClient>();
                 if (ToolsShare.Nvl(e.UserState, "") == "ADD_ROW")
@@ -422,6 +422,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (ToolsShare.Nvl(e.Result, 0) == -999)
             {
+                MybusyIndicator.IsBusy = false;
                 if (ToolsShare.IsNumeric(txtClctPrcNum.Text))
                 {
                     MessageBox.Show(HITMessages.NumFoundChanged);
