@@ -37,6 +37,8 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                // A failed call stops here; a null result goes on as no records.
+                if (e.Error != null) return;
             }
 
             // UserState has the form "MODE#DIRECTION". Element 0 is the mode, such as LOAD, and
@@ -183,6 +185,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -450,9 +453,10 @@ namespace RENVAREX.Silverlight.Inv
         private void txtClctPrcQuantity_GotFocus(object sender, RoutedEventArgs e)
         {
             // Captures the run quantity before the user edits it, because the scaling in
-            // ClctPrcQuantityChange divides by this value. A null quantity becomes 1, so the
+            // ClctPrcQuantityChange divides by this value. A null or zero quantity becomes 1, so the
             // stored component quantities are taken as per-unit amounts.
             _ExClctPrcQuantity = Tools.Nvl(_OneClctPrc_Itm_Unit_Stor.Clct_Prc_Quantity, 1.0);
+            if (_ExClctPrcQuantity == 0) _ExClctPrcQuantity = 1.0;
         }
 
         #endregion
