@@ -168,6 +168,11 @@ namespace RENVAREX.Silverlight.Inv
         private void Save_Completed(object sender, RENVAREX.Silverlight.InvItemGroupsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Closing the window after the save makes the search page reload its list.
             _DeleteFlag = false;
             FloatingWindowHosted.Close();
@@ -206,7 +211,7 @@ namespace RENVAREX.Silverlight.Inv
             // just clears the busy state.
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) => {
-                if (messageBox.DialogResult == true)
+                if (messageBox.DialogResult == true && !string.IsNullOrEmpty(txtItmGrpId.Text))
                 {
                     _DeleteFlag = true;
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess; 
