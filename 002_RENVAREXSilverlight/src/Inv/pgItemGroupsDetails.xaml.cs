@@ -82,7 +82,7 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
 
             // An empty result clears the current collection rather than replacing it.
@@ -122,19 +122,20 @@ namespace RENVAREX.Silverlight.Inv
         #region dg1
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            int _RowIdx = _ObsInvItems.IndexOf(((FrameworkElement)sender).DataContext as InvItems);
             // Rows with a null or zero id are only dropped from the grid; only a non-zero id is
             // recorded for deletion on the server.
-            if (ToolsShare.Nvl(_ObsInvItems[this.dg1.SelectedIndex].Itm_Id, (decimal)0) != (decimal)0)
+            if (ToolsShare.Nvl(_ObsInvItems[_RowIdx].Itm_Id, (decimal)0) != (decimal)0)
             {
                 // The dictionary keeps each removed id once, so removing the same item twice still
                 // sends it a single time.
-                if (!_DicItmId.ContainsKey(ToolsShare.Nvl(_ObsInvItems[this.dg1.SelectedIndex].Itm_Id, (decimal)0)))
-                { _DicItmId.Add(ToolsShare.Nvl(_ObsInvItems[this.dg1.SelectedIndex].Itm_Id, (decimal)0), ToolsShare.Nvl(_ObsInvItems[this.dg1.SelectedIndex].Itm_Id, (decimal)0)); }
+                if (!_DicItmId.ContainsKey(ToolsShare.Nvl(_ObsInvItems[_RowIdx].Itm_Id, (decimal)0)))
+                { _DicItmId.Add(ToolsShare.Nvl(_ObsInvItems[_RowIdx].Itm_Id, (decimal)0), ToolsShare.Nvl(_ObsInvItems[_RowIdx].Itm_Id, (decimal)0)); }
             }
 
-            // SelectedIndex is used as the row to remove, so it must point at the row whose button
-            // was clicked.
-            _ObsInvItems.RemoveAt(this.dg1.SelectedIndex);
+            // The row to remove is the one whose button was clicked, taken from the button's
+            // data context.
+            _ObsInvItems.RemoveAt(_RowIdx);
 
         }
         #endregion
