@@ -111,8 +111,8 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic ColLst = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(ColLst["ITM_GRP_ID"], (decimal)0) > 0)
+            RowDic ColLst = ((FrameworkElement)sender).DataContext as RowDic;
+            if (ColLst != null && ToolsShare.Nvl(ColLst["ITM_GRP_ID"], (decimal)0) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
@@ -163,8 +163,8 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void dg1btnDetailsDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic ColLst = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(ColLst["ITM_GRP_ID"], (decimal)0) > 0)
+            RowDic ColLst = ((FrameworkElement)sender).DataContext as RowDic;
+            if (ColLst != null && ToolsShare.Nvl(ColLst["ITM_GRP_ID"], (decimal)0) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
