@@ -384,7 +384,7 @@ namespace RENVAREX.Silverlight.Inv
                             }
                             else 
                             {
-                                if (_ItmId == null || _ItmId == 0)
+                                if (_ItmId != null && _ItmId != 0)
                                 {
                                     RENVAREX.Silverlight.InvItemsService.svcItemsClient _Svc = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsService.svcItemsClient>();
                                     _Svc.GetItmMovmentNoCompleted += new EventHandler<GetItmMovmentNoCompletedEventArgs>(GetItmMovmentNo_Completed);
@@ -459,7 +459,7 @@ namespace RENVAREX.Silverlight.Inv
                     }
                     else 
                     {
-                        if (_ItmId == null || _ItmId == 0)
+                        if (_ItmId != null && _ItmId != 0)
                         {
                             RENVAREX.Silverlight.InvItemsService.svcItemsClient _Svc = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsService.svcItemsClient>();
                             _Svc.GetItmMovmentNoCompleted += new EventHandler<GetItmMovmentNoCompletedEventArgs>(GetItmMovmentNo_Completed);
