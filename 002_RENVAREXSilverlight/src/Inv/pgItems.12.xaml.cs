@@ -32,13 +32,14 @@ namespace RENVAREX.Silverlight.Inv
             //check items to duplicate
             foreach (var item in _InvItemsEntity.ObsInvAdditional_Items)
             {
-                // A row is a duplicate when it has the same item and unit but a different
-                // Add_Itm_Id. Matching the row being edited by its own id lets an edit keep its
-                // item and unit.
+                // A row is a duplicate when it has the same item and unit and is not the row
+                // being edited. Matching the row being edited by its row index lets an edit keep
+                // its item and unit.
                 if (item.Itm_Id == ToolsShare.Nvl(_Sp4ItmId, 0M)
                     && item.Unit_Id == ToolsShare.Nvl(sp4cmbUnitId.SelectedValue, 0M))
                 {
-                    if (ToolsShare.Nvl(item.Add_Itm_Id, 0M) != ToolsShare.Nvl(_Sp4AddItmId, 0M))
+                    if (ToolsShare.Nvl(_sp4RowIndex, "").Length == 0
+                        || _InvItemsEntity.ObsInvAdditional_Items.IndexOf(item) != ToolsShare.Nvl(_sp4RowIndex, 0))
                     {
                         MessageBoxPopUp MessageBox = new MessageBoxPopUp();
                         MessageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateItm, Buttons.Ok);
