@@ -39,11 +39,11 @@ namespace RENVAREX.Silverlight.Inv
             if (_EnableBtnFields)
             {
                 // The row index is stored as a string, so code that reads it back must parse it.
+                if (dg4.SelectedIndex < 0) { dg4.SelectedItem = ((FrameworkElement)sender).DataContext; }
                 _sp4RowIndex = dg4.SelectedIndex.ToString();
 
-                // Every field reads the same row, SelectedIndex with a fallback of 0, so with
-                // nothing selected the first additional item is loaded; an empty collection would
-                // make the indexer throw.
+                // Every field reads the same row, SelectedIndex; with nothing selected, the row
+                // whose button was clicked is selected above.
                 this._Sp4ItmId = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Itm_Id, 0M);
                 sp4txtAddItmNum.Text = ToolsShare.Nvl(_InvItemsEntity.ObsInvAdditional_Items[ToolsShare.Nvl(dg4.SelectedIndex, 0)].Add_Itm_Num, "");
                 // Only the name for the current language is shown; the adjective fields below load
