@@ -54,6 +54,18 @@ namespace RENVAREX.Silverlight.Inv
             // result from the service.
             _GetItmMainFlag = true;
             string[] itmMain = e.UserState.ToString().Split('#');
+            if (e.Error != null)
+            {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                    {
+                        MybusyIndicator.IsBusy = false;
+                    }
+                }
+                return;
+            }
             if (itmMain[0] == "New")
             {
                 if (e.Result.Length > 0)
