@@ -1248,7 +1248,6 @@ namespace RENVAREX.Silverlight.Inv
                 if (e.Result == vDeletingConfirmation)
                 {
                     int index = dg1.SelectedIndex;
-                    toolsSearch.asyncVirtualC.RemoveAt(index);
                     toolsSearch.asyncVirtualC[index] = toolsSearch.asyncVirtualC.DeletedDic();
                     toolsSearch.asyncVirtualC.FireCollectionReset();
                     _obsDeletedEntitiesInfo.Clear();
