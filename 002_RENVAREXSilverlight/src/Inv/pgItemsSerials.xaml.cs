@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void GetAllDItemsSerials_Completed(object sender, InvInvoicesService.GetAllDItemsSerialsCompletedEventArgs e)
         {
-            string vResult = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vResult = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault()));
             if (vResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
@@ -246,6 +246,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // The page returns to add mode so the next entry is not written over another row.
             _RowIndex = -1;
+            _InvItmSerialId = 0;
 
         }
 
@@ -307,7 +308,7 @@ namespace RENVAREX.Silverlight.Inv
             // The first result element is checked for an error entity before anything else. Any
             // value other than "CONTINUE" is the message to show, and the grid keeps its unsaved
             // rows.
-            string vResult = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vResult = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault()));
             if (vResult != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
