@@ -282,9 +282,9 @@ namespace RENVAREX.Silverlight.Inv
         #region Events of Save Buttons
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            // Saving is blocked only when both ids are 0; one side alone may still be sent as 0 to
-            // the service.
-            if (_ItmIdFrom == 0 && _ItmIdTo == 0)
+            // Saving is blocked when either id is 0, so both items must be chosen before the
+            // service is called.
+            if (_ItmIdFrom == 0 || _ItmIdTo == 0)
             {
                 MessageBox.Show(RENVAREXMessages.ThisFieldMustBeFill);
                 return;
