@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Inv
 
         private void GetInvPosUserAdmin_Completed(object sender, InvInvoicesService.GetInvPosUserAdminCompletedEventArgs e)
         {
-            if (e.Result != null && e.Result.Count > 0)
+            if (e.Error == null && e.Result != null && e.Result.Count > 0)
             {
                 _ObsInvPosUserAdmin = e.Result;
             }
