@@ -424,7 +424,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // Lines without a purchase order number start with buying quantity 0, so
                     // nothing is ordered until the user enters a quantity.
-                    if (invdObject.Inv_Vchr_Num82.Length == 0)
+                    if (ToolsShare.Nvl(invdObject.Inv_Vchr_Num82, "").Length == 0)
                     {
                         invdObject.Buying_Quantity = 0;
                     }
@@ -967,6 +967,11 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else if (ToolsShare.Nvl(dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty), "") == "dg1txtAccNameE")
                 {
+                    _AccNum = _obsPrepareRequest[dg1.SelectedIndex].Acc_Num;
+                    if (_Lng == RENVAREXLaneguage.Arabic)
+                        _AccName = _obsPrepareRequest[dg1.SelectedIndex].Acc_Name_A;
+                    else
+                        _AccName = _obsPrepareRequest[dg1.SelectedIndex].Acc_Name_E;
                     _StartInput = 1;
                 }
                 else if (ToolsShare.Nvl(dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty), "") == "dg1txtBuyingQuantity")
@@ -1066,7 +1071,7 @@ namespace RENVAREX.Silverlight.Inv
         /// </summary>
         private void dg1_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (_EnableBtnFields)
+            if (_EnableBtnFields && dg1.CurrentColumn != null)
             {
                 if (ToolsShare.Nvl(dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty), "") == "dg1txtAccNum")
                 {
