@@ -434,8 +434,8 @@ namespace RENVAREX.Silverlight.Inv
                 // maps like 50–59 and 800–899 like 80–89; for example, 553 opens as purchase 55.
                 // The 52 test starts a new if chain, so its else branches can replace the result
                 // of the 50 and 51 tests only when one of them matches. A type with no matching
-                // prefix leaves pageToOpen null, and the lines after the sizing then throw
-                // NullReferenceException. 700 and 900 give prefixes "70" and "90", so 900 opens as
+                // prefix leaves pageToOpen null, and then no window is opened.
+                // 700 and 900 give prefixes "70" and "90", so 900 opens as
                 // type 90.
                 if (ToolsShare.Nvl(VchrTypeId, "").Substring(0, 2) == "50")
                 {
@@ -460,6 +460,7 @@ namespace RENVAREX.Silverlight.Inv
                 else if (ToolsShare.Nvl(VchrTypeId, "").Substring(0, 2) == "84") { pageToOpen = new pgInvoices("mnuInvActualStore", 84, InvId, null, 0); }
                 else if (ToolsShare.Nvl(VchrTypeId, "").Substring(0, 2) == "90") { pageToOpen = new pgInvoices("mnuInvPackag", 90, InvId, null, 0); }
                 else if (VchrTypeId == 167) { pageToOpen = new pgInvoices("mnuInvPackag", 167, InvId, null, 0); }
+                if (pageToOpen == null) { return; }
                 // Height is taken from settings only when a width was found; a width with a zero
                 // height gives a zero-height window.
                 if (InvWidth > 0)
