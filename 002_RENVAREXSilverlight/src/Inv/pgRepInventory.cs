@@ -247,7 +247,7 @@ namespace RENVAREX.Silverlight.Inv
                 // level and order key.
                 if (!(IsSearchByAssigningValue))
                 {
-                    if (ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "From".ToUpper())
+                    if (ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "From".ToUpper() || ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "BarCodeFrom".ToUpper())
                     {
                         txtItmNumFrom.Text = "";
                         txtItmNameFrom.Text = "";
@@ -258,7 +258,7 @@ namespace RENVAREX.Silverlight.Inv
                         _ItmLevelFrom = "";
                         _ItmOrderkeyFrom = "";
                     }
-                    else if (ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "To".ToUpper())
+                    else if (ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "To".ToUpper() || ToolsShare.Nvl(srhItem.UserState, "").ToUpper() == "BarCodeTo".ToUpper())
                     {
                         txtItmNumTo.Text = "";
                         txtItmNameTo.Text = "";
@@ -612,6 +612,11 @@ namespace RENVAREX.Silverlight.Inv
 
         private void ListEnabledGenVoucherTypesByVchrTypeNum_Completed(object sender, RENVAREX.Silverlight.RefVoucherTypesService.ListEnabledGenVoucherTypesByVchrTypeNumCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             // The cache is checked again because a second request for the same type can finish
             // after the first one has already added it. Adding the same key twice would throw.
             if (!_DicVoucherTypesSub.ContainsKey(ToolsShare.Nvl(e.UserState, (decimal)0)))
