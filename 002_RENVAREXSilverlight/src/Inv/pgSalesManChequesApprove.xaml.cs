@@ -266,6 +266,7 @@ namespace RENVAREX.Silverlight.Inv
                     _DEI.EntityName = "D";
                     _DEI.ColumnName = "Sales_Man_Inv_Chq_Aprv_Id";
                     _DEI.ColumnData = _OneDicStringObj["SALES_MAN_INV_CHQ_APRV_ID"].Nvl(0m);
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(_DEI);
                     #endregion
 
