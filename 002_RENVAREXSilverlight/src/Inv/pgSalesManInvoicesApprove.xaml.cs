@@ -263,6 +263,7 @@ namespace RENVAREX.Silverlight.Inv
                     _OneDicStringObj = (RowDic)dg1.SelectedItem; // Get values in the table row...
                     if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0) { return; }
                     var li = new DeletedEntityInfo() { EntityName = "D", ColumnName = "Sales_Man_Inv_Aprv_Id", ColumnData = ToolsShare.Nvl(_OneDicStringObj["SALES_MAN_INV_APRV_ID"], decimal.Zero) };
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(li);
                     #endregion Prepare Delete Parameters
 
