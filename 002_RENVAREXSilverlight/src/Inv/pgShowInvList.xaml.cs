@@ -140,6 +140,12 @@ namespace RENVAREX.Silverlight.Inv
         {
             // Anything other than "CONTINUE" is a message to show the user; the grid is then left
             // unbound and the busy indicator is cleared.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var ReturnData = Tools.IsErrorEntity(e.Result);
             if (ReturnData != "CONTINUE")
             {
@@ -178,9 +184,9 @@ namespace RENVAREX.Silverlight.Inv
                 // which keeps the browser from serving a cached report for the same invoice.
                 var strQueryString = new System.Text.StringBuilder(Application.Current.Host.InitParams["AppFolder"] + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
                 strQueryString.AppendFormat("{0}={1}&", "RepScreen", "pgInvoices");
-                // Row selection indexes straight into _ObsInvInvoiceShowList, which holds because
-                // dg1.ItemsSource is set to that same collection once the load completes.
-                strQueryString.AppendFormat("{0}={1}&", "InvId", _ObsInvInvoiceShowList[dg1.SelectedIndex].Inv_Id.Nvl(0M));
+                // The selected item is read from the grid itself, so the invoice matches the row
+                // as it is shown, whatever the current sort order.
+                strQueryString.AppendFormat("{0}={1}&", "InvId", ((InvInvoiceShowList)dg1.SelectedItem).Inv_Id.Nvl(0M));
                 strQueryString.AppendFormat("{0}={1}&", "FromDate", CommonValues.FromDate);
                 strQueryString.AppendFormat("{0}={1}&", "XmlFlagFlag", "0");
 
