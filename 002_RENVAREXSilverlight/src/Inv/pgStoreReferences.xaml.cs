@@ -110,8 +110,8 @@ namespace RENVAREX.Silverlight.Inv
 
         private void GetMaxInvStorRefNum_Completed(object sender, RENVAREX.Silverlight.InvService.GetMaxInvStorRefNumCompletedEventArgs e)
         {
-            // Failure of the error check is caught so the busy indicator is cleared, and the
-            // number is still worked out below.
+            // Failure of the error check is caught so the busy indicator is cleared, and no
+            // number is worked out from a failed call.
             try
             {
                 var ReturnData = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -125,6 +125,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) return;
             }
             // An empty result means no references exist yet, so numbering starts at 1; otherwise
             // the maximum plus one is used, e.g. "7" gives "8".
