@@ -131,6 +131,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             var l = e.Result;
 
