@@ -62,7 +62,7 @@ namespace RENVAREX.Silverlight.Inv
             try
             {
                 // FirstOrDefault means an empty result is passed to the error check as null; any
-                // exception here only clears the busy indicator and carries on to fill the combo.
+                // exception here clears the busy indicator, shows its message and stops.
                 string errStrn = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (errStrn == "CONTINUE")
                 {
@@ -75,9 +75,11 @@ namespace RENVAREX.Silverlight.Inv
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             List<ListOfCombo> result = e.Result.Where(p => p.EntityName == "lstBrnchIds").ToList();
