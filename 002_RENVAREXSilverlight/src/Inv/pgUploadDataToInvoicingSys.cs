@@ -381,10 +381,10 @@ namespace RENVAREX.Silverlight.Inv
                 strBuilder = null;
 
             }
-            catch (Exception )
+            catch (Exception ex)
             {
 
-                throw;
+                MessageBoxPopUp.Show(ex.Message);
             }
             finally
             {
