@@ -992,7 +992,7 @@ namespace RENVAREX.Silverlight
                                         DGColName = (string)_DG.GetValue(Control.NameProperty);
                                         if (_Item.DGType.StartsWith("LARGE_DATE") && DGColName.Contains("_"))
                                         {
-                                            DGColName = _Item.DGType.Substring("LARGE_DATE_".Length - 1).ToLower() + DGColName.ToUpper();
+                                            DGColName = _Item.DGType.Substring("LARGE_DATE_".Length).ToLower() + DGColName.ToUpper();
                                         }
                                         if (DGColName.ToUpper() == item.SName.ToUpper())
                                         {
