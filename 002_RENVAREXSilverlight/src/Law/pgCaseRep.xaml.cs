@@ -74,6 +74,12 @@ namespace RENVAREX.Silverlight.Law
             // Only the first result entry is checked for an error marker; any value other than
             // "CONTINUE" is shown to the user and the combos stay unfilled. On this path the
             // counter is not decremented.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);//رسالة خطأ
+                return;
+            }
             string isError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (isError != "CONTINUE")
             {
@@ -90,10 +96,10 @@ namespace RENVAREX.Silverlight.Law
 
             _lstCaseCases.AddRange(completeLst.Where(p => p.EntityName == "lstCaseCases").ToList());
             ListOfCombo dummyCaseCases = new ListOfCombo();
-            // Assumes at least one "lstCaseCases" row came back; with none, indexing [0] throws.
+            // The dummy row carries the same entity name used to filter the "lstCaseCases" rows.
             // The dummy "All" row has Id 0, which is what btnPrint sends as CaseState when nothing
             // specific is chosen.
-            dummyCaseCases.EntityName = _lstCaseCases[0].EntityName;
+            dummyCaseCases.EntityName = "lstCaseCases";
             dummyCaseCases.Num = 0;
             dummyCaseCases.Id = 0;
             dummyCaseCases.NameA = "الكل";
