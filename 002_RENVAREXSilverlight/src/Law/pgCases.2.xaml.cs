@@ -407,6 +407,12 @@ namespace RENVAREX.Silverlight.Law
             if (sMessageErrorData != "CONTINUE")
             {
                 MybusyIndicator_Tab1.IsBusy = false;
+                // Only a request from New was counted; a request made for a save was not.
+                lock (this)
+                {
+                    if (ToolsShare.Nvl(e.UserState, "") == "")
+                        _MybusyIndicatorCount_Tab1 -= 1;
+                }
                 MessageBoxPopUp.Show(sMessageErrorData);
                 return;
             }
