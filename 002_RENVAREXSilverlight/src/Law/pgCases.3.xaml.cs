@@ -329,6 +329,7 @@ namespace RENVAREX.Silverlight.Law
             string vStTest = Tools.IsErrorEntity(e.Result);
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab1--;
                 MybusyIndicator_Tab1.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -385,9 +386,10 @@ namespace RENVAREX.Silverlight.Law
         void GetAllDCasesFeesAddedDisc_Completed(object sender,
             LawLawyersService.GetAllDCasesFeesAddedDiscCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab1--;
                 MybusyIndicator_Tab1.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -421,9 +423,10 @@ namespace RENVAREX.Silverlight.Law
 
         void GetAllDCasesParties_Completed(object sender, LawLawyersService.GetAllDCasesPartiesCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab2--;
                 MybusyIndicator_Tab2.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -447,9 +450,10 @@ namespace RENVAREX.Silverlight.Law
 
         void GetAllDCasesJudge_Completed(object sender, LawLawyersService.GetAllDCasesJudgeCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab3--;
                 MybusyIndicator_Tab3.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -469,9 +473,10 @@ namespace RENVAREX.Silverlight.Law
         }
         void GetAllDCasesLinked_Completed(object sender, LawLawyersService.GetAllDCasesLinkedCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab4--;
                 MybusyIndicator_Tab4.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -492,9 +497,10 @@ namespace RENVAREX.Silverlight.Law
 
         void GetAllDCasesWarning_Completed(object sender, LawLawyersService.GetAllDCasesWarningCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab5--;
                 MybusyIndicator_Tab5.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
@@ -515,9 +521,10 @@ namespace RENVAREX.Silverlight.Law
 
         void GetAllDCasesSitting_Completed(object sender, LawLawyersService.GetAllDCasesSittingCompletedEventArgs e)
         {
-            string vStTest = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vStTest = (e.Error != null) ? e.Error.Message : (e.Result == null) ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vStTest != "CONTINUE")
             {
+                lock (this) _MybusyIndicatorCount_Tab6--;
                 MybusyIndicator_Tab6.IsBusy = false;
                 MessageBoxPopUp.Show(vStTest);
                 return;
