@@ -28,7 +28,7 @@ namespace RENVAREX.Silverlight.Law
         {
            // Only the first element is checked for an error entity. Any text other than "CONTINUE"
            // is the error message to show, and the grid is left untouched.
-           string _StrErrorResult = Tools.IsErrorEntity<LawCaseResult>(e.Result.FirstOrDefault<LawCaseResult>());
+           string _StrErrorResult = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<LawCaseResult>(e.Result.FirstOrDefault<LawCaseResult>()));
             if (_StrErrorResult != "CONTINUE")
             {
                 // On error the indicator is switched off directly, and the pending counter below
@@ -761,7 +761,7 @@ namespace RENVAREX.Silverlight.Law
         {
             // The judge pop-up is opened with the selected court site and court type ids. A null
             // id is passed as zero.
-            var _pgJudgesData = new pgJudgesData(((ListOfCombo)cmbLawComIdCourtSite.SelectedItem).Id.Nvl(decimal.Zero), ((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id.Nvl(decimal.Zero)) { Title = HITMessages.PgJudgesData };
+            var _pgJudgesData = new pgJudgesData(cmbLawComIdCourtSite.SelectedItem == null ? decimal.Zero : ((ListOfCombo)cmbLawComIdCourtSite.SelectedItem).Id.Nvl(decimal.Zero), cmbLawComIdCourtType.SelectedItem == null ? decimal.Zero : ((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id.Nvl(decimal.Zero)) { Title = HITMessages.PgJudgesData };
             _pgJudgesData.Show();
 
         }
