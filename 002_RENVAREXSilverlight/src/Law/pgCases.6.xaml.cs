@@ -149,7 +149,7 @@ namespace RENVAREX.Silverlight.Law
             _LawCases.Acc_Id = ToolsShare.Nvl(_AccId, (decimal)0);
             _LawCases.Law_Com_Id_Case_Type = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCaseType.SelectedItem).Id, (decimal)0);
             _LawCases.Law_Com_Id_Case_State = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCaseState.SelectedItem).Id, (decimal)0);
-            _LawCases.Law_Com_Id_Court_Type = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id, (decimal)0);
+            _LawCases.Law_Com_Id_Court_Type = cmbLawComIdCourtType.SelectedItem == null ? (decimal)0 : ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id, (decimal)0);
             _LawCases.Law_Com_Id_Court_Site = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtSite.SelectedItem).Id, (decimal)0);
             // Text that is empty falls back to 0, or 0.00 for the amount.
             _LawCases.Case_Num = ToolsShare.Nvl(txtCaseNum.Text, 0);
@@ -382,7 +382,7 @@ namespace RENVAREX.Silverlight.Law
                 _LawCaseJudge.LawJudge.LawCommonCourtSite = new LawCommon();
                 _LawCaseJudge.LawJudge.LawCommonCourtSite.Law_Com_Name_A = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtSite.SelectedItem).NameA, "");
                 _LawCaseJudge.LawJudge.LawCommonCourtType = new LawCommon();
-                _LawCaseJudge.LawJudge.LawCommonCourtType.Law_Com_Name_A = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).NameA, "");
+                _LawCaseJudge.LawJudge.LawCommonCourtType.Law_Com_Name_A = cmbLawComIdCourtType.SelectedItem == null ? "" : ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).NameA, "");
             }
             else
             {
@@ -390,7 +390,7 @@ namespace RENVAREX.Silverlight.Law
                 _LawCaseJudge.LawJudge.LawCommonCourtSite = new LawCommon();
                 _LawCaseJudge.LawJudge.LawCommonCourtSite.Law_Com_Name_E = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtSite.SelectedItem).NameE, "");
                 _LawCaseJudge.LawJudge.LawCommonCourtType = new LawCommon();
-                _LawCaseJudge.LawJudge.LawCommonCourtType.Law_Com_Name_E = ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).NameE, "");
+                _LawCaseJudge.LawJudge.LawCommonCourtType.Law_Com_Name_E = cmbLawComIdCourtType.SelectedItem == null ? "" : ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).NameE, "");
             }
             #endregion TAB_4_JUDGE
             MybusyIndicator_Tab3.BusyContent = RENVAREXMessages.SaveingInProcess; MybusyIndicator_Tab3.IsBusy = true;
