@@ -173,10 +173,11 @@ namespace RENVAREX.Silverlight.Law
             _LawCaseSitting.Cas_Sttng_Alarm_Date = ToolsShare.Date_To_Char(sp7dtpCasSttngAlarmDate.Text);
             _LawCaseSitting.Cas_Sttng_Alarm_Days = ToolsShare.Nvl(sp7txtCasSttngAlarmDays.Text, 0);
             DateTime? _lTime = sp7tmpCasSttngTime.Value;
-            // The time is built as hour text followed by minute text, with no padding. For 9:05
-            // this gives "95", and for 10:30 it gives "1030". The time picker must have a value,
-            // because .Value is read without a check.
-            _LawCaseSitting.Cas_Sttng_Time = _lTime.Value.Hour.ToString() + _lTime.Value.Minute.ToString();
+            // The time is built as two-digit hour text followed by two-digit minute text. For 9:05
+            // this gives "0905", and for 10:30 it gives "1030". The grid and the edit read these
+            // four characters, so an empty time picker stops the save with a message.
+            if (!_lTime.HasValue) { MessageBoxPopUp.Show(RENVAREXMessages.ThisFieldMustBeFill); return; }
+            _LawCaseSitting.Cas_Sttng_Time = _lTime.Value.Hour.ToString("00") + _lTime.Value.Minute.ToString("00");
             _LawCaseSitting.Cas_Sttng_Reason = ToolsShare.Nvl(sp7txtCasSttngReason.Text, "");
             MybusyIndicator_Tab6.BusyContent = RENVAREXMessages.SaveingInProcess;
             MybusyIndicator_Tab6.IsBusy = true;
@@ -414,10 +415,9 @@ namespace RENVAREX.Silverlight.Law
                     sp7txtCasInvlvdName.Text = "";
                     sp7txtJdgName.Text = "";
                     _CasSttngId = 0;
-                    // The sitting panel resets _PrtId and _CasInvlvdId, which the parties panel
-                    // also uses.
-                    _PrtId = 0;
-                    _CasInvlvdId = 0;
+                    // The sitting panel resets its own judge and involved ids.
+                    _CasJdgIdSttng = 0;
+                    _CasInvlvdIdSttng = 0;
                     _RowIndex7 = -1;
                     txbAddRow7.Text = RENVAREXMessages.btnAddRow;
                     break;
