@@ -348,7 +348,7 @@ namespace RENVAREX.Silverlight.Law
 
             if (!vIsEmpty)
             {
-                SearchWindow.SearchValue = sp3txtPrtName.Text;
+                SearchWindow.SearchValue = _IsCasInvlvdIdSttng ? sp7txtCasInvlvdName.Text : sp3txtCasInvlvdName.Text;
             }
             SearchWindow.FocusedControlAfterClosed = sp3btnCasInvlvdNameAdd;
 
