@@ -58,6 +58,12 @@ namespace RENVAREX.Silverlight.Law
 
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // The first returned entity is checked for a server error; any value other than
             // "CONTINUE" is shown to the user and the combo is left unfilled.
             string errorRe = Tools.IsErrorEntity(e.Result.FirstOrDefault());
