@@ -36,6 +36,7 @@ namespace RENVAREX.Silverlight.Law
         {
             InitializeComponent();
             _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
+            _obsLawCaseInvolved = new ObservableCollection<LawCaseInvolved>();
 
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
@@ -64,7 +65,7 @@ namespace RENVAREX.Silverlight.Law
         {
             // Tools.IsErrorEntity returns "CONTINUE" when the first item is not an error entity.
             // Any other value is the message shown to the user.
-            string _strError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string _strError = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result != null ? e.Result.FirstOrDefault() : null);
             if(_strError != "CONTINUE")
 	        {
                 // On error, the indicator is hidden at once even if the other load is still
@@ -92,14 +93,14 @@ namespace RENVAREX.Silverlight.Law
         /// </summary>
         private void FillComboes_Completed(object sender, LawLawyersService.FillComboesCompletedEventArgs e)
         {
-            string _strError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string _strError = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result != null ? e.Result.FirstOrDefault() : null);
             if (_strError != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(_strError);
                 return;
             }
-            var _colListOfCombo = e.Result;
+            var _colListOfCombo = e.Result ?? new ObservableCollection<ListOfCombo>();
 
             _lstLawComIdInvlvdType = new List<ListOfCombo>();
             _lstLawComIdInvlvdType.AddRange(_colListOfCombo.Where(p => p.EntityName == "lstInvlvdType").ToList());
@@ -160,6 +161,7 @@ namespace RENVAREX.Silverlight.Law
             _LawCaseInvolved.Cas_Invlvd_Name_E = ToolsShare.Nvl(sp1txtCasInvlvdNameE.Text, "");
             _LawCaseInvolved.Cas_Invlvd_Mobile = ToolsShare.Nvl(sp1txtCasInvlvdMobile.Text, Convert.ToDecimal(0));
             // The selected item is cast to ListOfCombo, so a type must be selected before saving.
+            if (!(sp1cmbLawComIdInvlvdType.SelectedItem is ListOfCombo)) { return; }
             _LawCaseInvolved.Law_Com_Id_Invlvd_Type = ToolsShare.Nvl((sp1cmbLawComIdInvlvdType.SelectedItem as ListOfCombo).Id, Convert.ToDecimal(0));
             _LawCaseInvolved.LawCommon = new LawCommon();
             // The type names are copied into LawCommon so the grid's type column shows the name
@@ -217,6 +219,7 @@ namespace RENVAREX.Silverlight.Law
                 {
                     // The selected index is read when the confirmation closes, so the row removed
                     // is the one selected at that moment.
+                    ClearStackPanelFields();
                     _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
                     if (_RowIndex == -1) { return; }
 
