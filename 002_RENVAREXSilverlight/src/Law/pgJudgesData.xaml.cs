@@ -67,10 +67,10 @@ namespace RENVAREX.Silverlight.Law
         {
             // Both court lists come back in one response and are split below by EntityName. Any
             // error entity sends the code straight to the message path.
-            string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string result = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result != null ? e.Result.FirstOrDefault() : null);
             if (result == "CONTINUE")
             {
-                ObservableCollection<ListOfCombo> obs = e.Result;
+                ObservableCollection<ListOfCombo> obs = e.Result ?? new ObservableCollection<ListOfCombo>();
                 _lstLawComIdCourtSite = new List<ListOfCombo>();
                 _lstLawComIdCourtType = new List<ListOfCombo>();
 
@@ -115,7 +115,7 @@ namespace RENVAREX.Silverlight.Law
         }
         void svcLaw_GetAllDJudgesDataCompleted(object sender, GetAllDJudgesDataCompletedEventArgs e)
         {
-            string result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string result = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result != null ? e.Result.FirstOrDefault() : null);
             if (result == "CONTINUE")
             {
                 
@@ -242,6 +242,10 @@ namespace RENVAREX.Silverlight.Law
             {
                 return;
             }
+            if (sp1cmbLawComIdCourtType.SelectedItem == null)
+            {
+                return;
+            }
             #endregion
             // _JdgId is the id of the row being edited, set by the edit button, and is reset by
             // ClearStackPanelFields. The combo names are copied so the grid can show them without
@@ -305,16 +309,16 @@ namespace RENVAREX.Silverlight.Law
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // _RowIndex is shared with the edit flow and is set here only after the user
+                    // _DelRowIndex is set here only after the user
                     // confirms. DeleteInvolvedData_Completed then uses it to remove the row.
-                    _RowIndex = dg1.SelectedIndex.ToString().Nvl(0);
-                    if (_RowIndex == -1) { return; }
+                    _DelRowIndex = dg1.SelectedIndex.ToString().Nvl(0);
+                    if (_DelRowIndex == -1) { return; }
                     // Only one entity is sent per delete, so the list is cleared first.
                     _obsDeletedEntitiesInfo.Clear();
                     DeletedEntityInfo regDel1 = new DeletedEntityInfo();
                     regDel1.EntityName = "D";
                     regDel1.ColumnName = "Jdg_Id";
-                    regDel1.ColumnData = _obsLawJudge[_RowIndex].Jdg_Id.Nvl(0M);
+                    regDel1.ColumnData = _obsLawJudge[_DelRowIndex].Jdg_Id.Nvl(0M);
                     _obsDeletedEntitiesInfo.Add(regDel1);
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
@@ -330,22 +334,25 @@ namespace RENVAREX.Silverlight.Law
             string result = Tools.IsErrorEntity(e.Result);
             if (result == "CONTINUE")
             {
-                // The row is removed locally only after the service reports success. _RowIndex is
-                // reset on both paths so a later save is treated as an add.
-                _obsLawJudge.RemoveAt(_RowIndex);
+                // The row is removed locally only after the service reports success. _DelRowIndex is
+                // reset on both paths, and the edited row index follows the removal.
+                _obsLawJudge.RemoveAt(_DelRowIndex);
                 dg1.ItemsSource = _obsLawJudge;
-                _RowIndex = -1;
+                if (_RowIndex == _DelRowIndex) { ClearStackPanelFields(); }
+                else if (_RowIndex > _DelRowIndex) { _RowIndex--; }
+                _DelRowIndex = -1;
                 MybusyIndicator.IsBusy = false;
             }
             else
             {
-                _RowIndex = -1;
+                _DelRowIndex = -1;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(result);
             }
         }
 
         int _RowIndex = -1;
+        int _DelRowIndex = -1;
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             _RowIndex = dg1.SelectedIndex.ToString().Nvl(0);
