@@ -130,9 +130,10 @@ namespace RENVAREX.Silverlight.Law
         /// </summary>
         private void GetAllDLawComData_Completed(object sender, GetAllDLawComDataCompletedEventArgs e)
         {
-            string xMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string xMessage = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault()));
             if (xMessage != "CONTINUE")
             {
+                // The count is kept, so closing does not hand the caller a list that never loaded.
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(xMessage);
                 return;
@@ -181,15 +182,19 @@ namespace RENVAREX.Silverlight.Law
         /// </summary>
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
-            string xMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault() );
+            string xMessage = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault() ));
             if (xMessage != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(xMessage);
                 return;
             }
 
-            ObservableCollection<ListOfCombo> xobsCombo = e.Result;
+            ObservableCollection<ListOfCombo> xobsCombo = e.Result ?? new ObservableCollection<ListOfCombo>();
             _lstLawComIdSub1 = new List<ListOfCombo>();
             _lstLawComIdSub2 = new List<ListOfCombo>();
 
@@ -232,6 +237,8 @@ namespace RENVAREX.Silverlight.Law
                 // Setting SelectedValue raises SelectionChanged, which fills and selects the
                 // second combo for COURT_CHARACTERS.
                 sp1cmbLawComIdSub1.SelectedValue = _LawComIdSub1;
+                if (sp1cmbLawComIdSub1.SelectedIndex == -1)
+                    sp1cmbLawComIdSub1.SelectedIndex = 0;
             }
 
             if (_PageMode == "COURT_TYPE")
@@ -300,6 +307,8 @@ namespace RENVAREX.Silverlight.Law
                     if (sp1cmbLawComIdSub2.Items.Count > 0)
                     {
                         sp1cmbLawComIdSub2.SelectedValue = _LawComIdSub2;
+                        if (sp1cmbLawComIdSub2.SelectedIndex == -1)
+                            sp1cmbLawComIdSub2.SelectedIndex = 0;
                     }
                     _FirstTime = false;
 
@@ -539,7 +548,7 @@ namespace RENVAREX.Silverlight.Law
             {
                 // On failure the stored index is reset so that a later save is not treated as an
                 // edit of that row.
-                _RowIndex = -1;
+                ClearStackPanelFields();
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(xMessage);
                 return;
@@ -549,7 +558,7 @@ namespace RENVAREX.Silverlight.Law
             // matches the stored data.
             _obsLawCommons.RemoveAt(_RowIndex);
             dg1.ItemsSource = _obsLawCommons;
-            _RowIndex = -1;
+            ClearStackPanelFields();
             MybusyIndicator.IsBusy = false;
 
         }
