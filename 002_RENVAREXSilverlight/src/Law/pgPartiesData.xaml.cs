@@ -32,6 +32,7 @@ namespace RENVAREX.Silverlight.Law
         {
             InitializeComponent();
             _obsDeletedEntitiesInfo = new ObservableCollection<DeletedEntityInfo>();
+            _obsLawParties = new ObservableCollection<LawParties>();
 
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
@@ -51,6 +52,14 @@ namespace RENVAREX.Silverlight.Law
         {
             // The service reports failure through its first entity, so only that one is checked;
             // "CONTINUE" is the value that means no error.
+            if (e.Error != null || e.Result == null)
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             string MsgError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (MsgError != "CONTINUE")
             {
@@ -201,7 +210,7 @@ namespace RENVAREX.Silverlight.Law
             // not be re-sorted or changed while the call is pending.
             _obsLawParties.RemoveAt(_RowIndex);
             dg1.ItemsSource = _obsLawParties;
-            _RowIndex = -1;
+            ClearStackPanelFields();
 
             MybusyIndicator.IsBusy = false;
 
@@ -218,7 +227,7 @@ namespace RENVAREX.Silverlight.Law
             sp1txtPrtNameE.Text = ToolsShare.Nvl(_obsLawParties[_RowIndex].Prt_Name_E, "");
 
             // The Add button now saves changes to the loaded row until the fields are cleared by a
-            // save or Cancel.
+            // save, a delete or Cancel.
             txbAddRow.Text = RENVAREXMessages.Edit;
         }
 
