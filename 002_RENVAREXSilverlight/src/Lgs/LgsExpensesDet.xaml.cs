@@ -161,8 +161,14 @@ namespace RENVAREX.Silverlight.Lgs
         {
 
 
-            // An empty result leaves the previous rows and grid source as they were.
-            if (e.Result.Count > 0)
+            if (e.Error != null || e.Cancelled)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
+
+            // An empty result replaces the previous rows with an empty list.
+            if (e.Result != null)
             {
                 _obsClearExpensesDet = new ObservableCollection<RowDic>();
                 for (int i = 0; i < e.Result.Count; i++)
