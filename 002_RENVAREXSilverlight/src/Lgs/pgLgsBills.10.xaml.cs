@@ -306,8 +306,8 @@ namespace RENVAREX.Silverlight.Lgs
             try
             {
                 // The first element of the result is checked for a server error entity. "CONTINUE"
-                // means no error. A failure during the check only clears the busy indicator, and
-                // processing then goes on.
+                // means no error. A failure during the check clears the busy indicator; a failed
+                // call then shows its error and stops processing.
                 string ErWrMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (ErWrMsg != "CONTINUE")
                 {
@@ -316,7 +316,7 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch (Exception) { MybusyIndicator.IsBusy = false; }
+            catch (Exception) { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             if ((e.Result != null) && (e.Result.Count > 0))
             {
@@ -486,9 +486,11 @@ namespace RENVAREX.Silverlight.Lgs
 
             if ((vHT.DialogResult == true) && (vHT.ReValue != 0))
             {
-                // The value is written into ObsLgsBillDAccounts at the grid's selected index,
-                // whichever list the grid is bound to.
-                _LgsBillAccountsOne.ObsLgsBillDAccounts[ToolsShare.Nvl((object)dg1.SelectedIndex, 0)].Lgs_Bld_Expenses = vHT.ReValue;
+                // The value is written into the grid's selected line and, in a filtered view, into
+                // the underlying line that its Index points to.
+                RENVAREX.Entities.OtherEntities.LgsBillDAccounts vobjSel = dg1.SelectedItem as RENVAREX.Entities.OtherEntities.LgsBillDAccounts;
+                if (vobjSel != null) { vobjSel.Lgs_Bld_Expenses = vHT.ReValue; }
+                if (vobjSel != null && ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0.00M) != (-1)) { _LgsBillAccountsOne.ObsLgsBillDAccounts[ToolsShare.Nvl(vobjSel.Index, 0)].Lgs_Bld_Expenses = vHT.ReValue; }
             }
 
             CalculateSum();
