@@ -33,9 +33,9 @@ namespace RENVAREX.Silverlight.Lgs
                     oLgsBillDAccounts.Lgs_Ld_Unld_Name_E = ToolsShare.Nvl(item.Lgs_Ld_Unld_Name_E, "");
                     oLgsBillDAccounts.Acc_Id = ToolsShare.Nvl(item.Acc_Id, 0);
                     oLgsBillDAccounts.Acc_Id_Ex = ToolsShare.Nvl(item.Acc_Id_Ex, 0);
-                    // A new line starts with no credit account id, but the credit account number
-                    // and names are copied from the code's Ex account values.
-                    oLgsBillDAccounts.Acc_Id_Ex_Credit = 0;
+                    // A new line takes its credit account id, number and names from the code's
+                    // Ex account values.
+                    oLgsBillDAccounts.Acc_Id_Ex_Credit = ToolsShare.Nvl(item.Acc_Id_Ex, 0);
                     oLgsBillDAccounts.Acc_Num_Ex_Credit = ToolsShare.Nvl(item.Acc_Num_Ex, "");
                     oLgsBillDAccounts.Acc_Name_A_Ex_Credit = ToolsShare.Nvl(item.Acc_Name_A_Ex, "");
                     oLgsBillDAccounts.Acc_Name_E_Ex_Credit = ToolsShare.Nvl(item.Acc_Name_E_Ex, "");
