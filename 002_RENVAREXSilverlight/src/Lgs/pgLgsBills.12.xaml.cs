@@ -140,7 +140,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             int vIdx = 0;
             // An error entity from the service stops here with a message. If reading the result
-            // throws, only the busy indicator is cleared and the rate is still applied below.
+            // throws, the busy indicator is cleared, the error is shown and nothing is applied.
             try
             {
                 string strResult = Tools.IsErrorEntity(e.Result);
@@ -151,9 +151,11 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             vIdx = dg1.SelectedIndex;
             // When a service type other than -1 is chosen, the grid is bound to the filtered
