@@ -340,6 +340,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             if (!_EnableBtnFields)
                 return;
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBld_ItmSpecs;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -352,18 +353,20 @@ namespace RENVAREX.Silverlight.Lgs
                     // Only rows with a positive Lgs_Bld_Itm_Sps_Id are queued for deletion on
                     // save. A row that was added in the grid and never saved has id 0 and is
                     // simply dropped from the collection.
-                    if (ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ItmSpecs[dg6.SelectedIndex].Lgs_Bld_Itm_Sps_Id, (decimal)0) > 0)
+                    int rowIndex = _LgsBillAccountsOne.ObsLgsBld_ItmSpecs.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
+                    if (ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ItmSpecs[rowIndex].Lgs_Bld_Itm_Sps_Id, (decimal)0) > 0)
                     {
                         var entityDeleted = new DeletedEntityInfo();
                         entityDeleted.EntityName = "LgsBldItemsSpecs";
                         entityDeleted.ColumnName = "Lgs_Bld_Itm_Sps_Id";
-                        entityDeleted.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ItmSpecs[dg6.SelectedIndex].Lgs_Bld_Itm_Sps_Id, (decimal)0);
+                        entityDeleted.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ItmSpecs[rowIndex].Lgs_Bld_Itm_Sps_Id, (decimal)0);
                         _obsDeletedEntitiesInfo.Add(entityDeleted);
                     }
-                    // dg6.SelectedIndex is read again inside the callback, after the user
-                    // confirms. The row removed is whichever one is selected when the dialog
-                    // closes, and if nothing is selected the index is -1.
-                    _LgsBillAccountsOne.ObsLgsBld_ItmSpecs.RemoveAt(dg6.SelectedIndex);
+                    // The row removed is the one whose button was clicked, located again after
+                    // the user confirms.
+                    _LgsBillAccountsOne.ObsLgsBld_ItmSpecs.RemoveAt(rowIndex);
                     dg6.ItemsSource = _LgsBillAccountsOne.ObsLgsBld_ItmSpecs;
                 }
             };
