@@ -213,9 +213,9 @@ namespace RENVAREX.Silverlight.Lgs
                 // Case checkBox
                 if (dg1.SelectedItem != null && sSelectedCol == "dg1ckbLgsBldPriceFlag")
                 {
-                    // The current state is read from ObsLgsBillDAccounts at the grid index itself,
-                    // before any filtered-view mapping.
-                    if (ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillDAccounts[dg1.SelectedIndex].Lgs_Bld_Price_Flag, false))
+                    // The current state is read from ObsLgsBillDAccounts at the underlying line,
+                    // mapped through the shown row's Index in a filtered view.
+                    if (ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillDAccounts[ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0.00M) != (-1) ? ToolsShare.Nvl(_obsLgsBillDAccountsShow[dg1.SelectedIndex].Index, 0) : dg1.SelectedIndex].Lgs_Bld_Price_Flag, false))
                     {
                         // In a filtered view, the shown row is updated first, and then idxTmp is
                         // replaced by its Index. The order matters, because the shown row must be
