@@ -116,9 +116,10 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 // If the check itself throws, the counter is still released and the indicator is
-                // cleared. Processing then carries on with the same result.
+                // cleared. Loading then stops.
                 _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
 
