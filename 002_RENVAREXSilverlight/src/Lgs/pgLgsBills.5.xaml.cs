@@ -23,7 +23,8 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 // IsErrorEntity returns "CONTINUE" when the result is usable. Any other string is
                 // an error text, which is shown before the handler stops. If the check throws, the
-                // busy indicator is hidden and processing continues.
+                // busy indicator is hidden; a failed call shows its error and stops the handler,
+                // otherwise processing continues.
                 var strError = Tools.IsErrorEntity(e.Result);
                 if (strError != "CONTINUE")
                 {
@@ -35,6 +36,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // A new service client is created for each load, and its completion handler is
@@ -87,6 +93,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // With a null result the form is reset to an empty bill. The collections are recreated
