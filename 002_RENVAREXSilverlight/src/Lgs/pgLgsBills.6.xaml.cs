@@ -379,7 +379,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
-
+                return;
             }
 
 
@@ -443,7 +443,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
-
+                return;
             }
 
 
