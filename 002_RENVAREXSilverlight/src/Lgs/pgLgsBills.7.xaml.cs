@@ -182,6 +182,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // Result 0 means not transferred, and the same ceiling-then-save path as btnSave_Click
@@ -197,6 +198,7 @@ namespace RENVAREX.Silverlight.Lgs
                 return;
             }
 
+            MybusyIndicator.IsBusy = false;
             MessageBoxPopUp.Show(HITMessages.Vchr_is_trans);
         }
 
