@@ -401,7 +401,7 @@ namespace RENVAREX.Silverlight.Lgs
                 }
                 else
                 {
-                    if (ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "Bill".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "COST".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "offer".ToUpper())
+                    if (ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "Bill".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "COST".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "offer".ToUpper() || ToolsShare.Nvl(frmSearch.UserState, "").ToUpper() == "ForworderCons".ToUpper())
                     {
                         svcLgsClient svc = RenvarexWcfFactory.Create<svcLgsClient>();
                         svc.GetLgsBillFromLgsIdCompleted += GetLgsBillFromLgsId_Completed;
@@ -482,8 +482,8 @@ namespace RENVAREX.Silverlight.Lgs
         void GetLgsBillFromRefId_Completed(object sender, GetLgsBillFromRefIdCompletedEventArgs e)
         {
             // The first result item may be an error entity; anything other than "CONTINUE" is
-            // shown to the user and the load stops. An exception here, such as from a faulted
-            // call, only clears the busy indicator and falls through.
+            // shown to the user and the load stops. An exception here clears the busy indicator;
+            // a faulted call then stops the load, and any other exception falls through.
             try
             {
                 string retMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -497,6 +497,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) return;
             }
             // Pending deletions are dropped because a load replaces the record being edited.
             _obsDeletedEntitiesInfo.Clear();
