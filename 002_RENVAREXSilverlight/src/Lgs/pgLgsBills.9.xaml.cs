@@ -374,15 +374,14 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             txtLgsBlExNet.Text = vSumExpenses.ToString(CommonValues.DigitFormat);
-            // Net is read back from the discount text box as it was just written above, so it
-            // follows whichever discount sum the currency flag selected. Example: total 500,
-            // discount 20 gives net 480.
+            // Net uses the local discount sum so it stays in the same currency as the local
+            // total. Example: total 500, discount 20 gives net 480.
             txtLgsBlNet.Text =
-                (ToolsShare.Nvl(vSumTotal, 0d) - ToolsShare.Nvl(txtLgsBlDiscount.Text, 0d)).ToString(
+                (ToolsShare.Nvl(vSumTotal, 0d) - vSumDiscount).ToString(
                     CommonValues.DigitFormat);
             // Profit is net minus the local purchase total: 500 - 20 - 300 gives 180.
             txtLgsBlProfitNet.Text = (ToolsShare.Nvl(vSumTotal, 0d) -
-                                      ToolsShare.Nvl(txtLgsBlDiscount.Text, 0d) -
+                                      vSumDiscount -
                                       ToolsShare.Nvl(vSumPrchsPriceTotal, 0d)).ToString(CommonValues.DigitFormat);
 
             // Rebuilds the shown list from the recomputed rows so the grid reflects the new
