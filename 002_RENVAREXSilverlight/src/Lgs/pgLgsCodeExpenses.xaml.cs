@@ -147,6 +147,12 @@ namespace RENVAREX.Silverlight.Lgs
         }
         void GetMaxCodeExpenses_Completed(object sender, GetMaxCodeExpensesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             try
             {
                 // The error check looks at the first character of the result string. An empty
