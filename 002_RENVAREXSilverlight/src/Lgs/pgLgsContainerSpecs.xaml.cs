@@ -100,8 +100,9 @@ namespace RENVAREX.Silverlight.Lgs
 
         private void GetMaxLgsContainerSpecs_Completed(object sender, GetMaxLgsContainerSpecsCompletedEventArgs e)
         {
-            // A failure while checking the result only clears the busy indicator; the number is
-            // still filled in below.
+            // A failed call clears the busy indicator, is reported and leaves the number box
+            // unfilled; any other failure while checking only clears the busy indicator and the
+            // number is still filled in below.
             try
             {
                 string strRslt = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -115,6 +116,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // The suggested number is the highest existing one plus 1, e.g. "41" gives 42; an
