@@ -134,6 +134,12 @@ namespace RENVAREX.Silverlight.Lgs
         {
             // Any value other than "CONTINUE" is an error message to show. The list is reloaded
             // only after a successful delete.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string _Error = Tools.IsErrorEntity(e.Result);
             if (_Error != "CONTINUE")
             {
