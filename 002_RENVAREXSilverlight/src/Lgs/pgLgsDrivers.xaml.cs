@@ -188,6 +188,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch (Exception)
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             ObservableCollection<Entities.OtherEntities.ListOfCombo> tempObsctFillComboes = e.Result;
@@ -333,6 +338,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch (Exception)
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
@@ -475,6 +485,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch (Exception)
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             this.MybusyIndicator.IsBusy = false;
 
@@ -621,7 +636,21 @@ namespace RENVAREX.Silverlight.Lgs
                         this._ObsDeletedEntityInfo.Add(objDeletedEntityInfo);
                     }
 
+                    int delIdx = this.dg1.SelectedIndex;
                     this._LgsDrivers_DriversPhone.ObsLgsDriversPhone.RemoveAt(this.dg1.SelectedIndex);
+                    if (_sp1RowIndex.Length > 0)
+                    {
+                        int editIdx = ToolsShare.Nvl(_sp1RowIndex, 0);
+                        if (editIdx == delIdx)
+                        {
+                            ClearSp1();
+                            btlAddRow.Text = RENVAREXMessages.btnAddRow;
+                        }
+                        else if (editIdx > delIdx)
+                        {
+                            _sp1RowIndex = (editIdx - 1).ToString();
+                        }
+                    }
 
                 }
 
