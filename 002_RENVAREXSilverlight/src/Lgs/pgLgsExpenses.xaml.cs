@@ -627,7 +627,20 @@ namespace RENVAREX.Silverlight.Lgs
                     }
                     // dg1.SelectedIndex is read inside the confirmation callback, so it is the row
                     // selected when the user answers, not the row selected when the dialog opened.
-                    _LgsExpensesAcc.ObsLgsExpensesDCodEx.RemoveAt(dg1.SelectedIndex);
+                    int delInd = dg1.SelectedIndex;
+                    _LgsExpensesAcc.ObsLgsExpensesDCodEx.RemoveAt(delInd);
+                    if (_sp1RowIndex.Length > 0)
+                    {
+                        int editInd = _sp1RowIndex.Nvl(0);
+                        if (editInd == delInd)
+                        {
+                            ClearSp1();
+                        }
+                        else if (editInd > delInd)
+                        {
+                            _sp1RowIndex = (editInd - 1).ToString();
+                        }
+                    }
                     dg1.ItemsSource = _LgsExpensesAcc.ObsLgsExpensesDCodEx;
                 }
             };
@@ -711,9 +724,11 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // The server's highest number is incremented for the next voucher. For example, "57"
             // gives "58". An empty reply means no vouchers yet, so numbering starts at "1". A
@@ -880,9 +895,10 @@ namespace RENVAREX.Silverlight.Lgs
             {
                 MessageBox.Show("الرقم المدخل موجود مسبقا و سيتم تغيره");
                 // GetMaxExpenses_Completed writes the next free number into txtLgsExpNum. This
-                // handler then carries on to the NullAcc check and the close below.
+                // handler then stops, so the screen stays open for the user to save again.
                 proxyLgs.GetMaxExpensesCompleted += new EventHandler<GetMaxExpensesCompletedEventArgs>(GetMaxExpenses_Completed);
                 proxyLgs.GetMaxExpensesAsync(_VchrTypeId.Nvl(0));
+                return;
             }
 
             Dictionary<string, object> reDictionary = e.Result;
@@ -966,9 +982,11 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             // A null result means no voucher was found. The form and its line list are cleared,
             // and the busy text shows that there are no records.
