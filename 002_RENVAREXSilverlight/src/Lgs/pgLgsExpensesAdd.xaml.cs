@@ -136,7 +136,7 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             if (e.Result == null)
             {
@@ -221,10 +221,10 @@ namespace RENVAREX.Silverlight.Lgs
 
             var FloatingWin1 = new Controls.FloatingWindow1();
 
-            // SelectedIndex belongs to the row whose edit button was clicked only if that click
-            // also selected the row. At -1 the indexer throws.
+            // The expense is taken from the row of the clicked edit button, whichever row is
+            // selected.
             var mypgLgsExpenses = new pgLgsExpenses(ToolsShare.Nvl(_VchrTypeId, 0m), ToolsShare.Nvl(_LgsRefId, 0m), ToolsShare.Nvl(_LgsRefdTrukId, 0m),
-                                                    ToolsShare.Nvl(_ObsLgsExpensesAcc[dg1.SelectedIndex].Lgs_Exp_Id, 0m), _ClnId);
+                                                    ToolsShare.Nvl(((LgsExpensesAcc)((FrameworkElement)sender).DataContext).Lgs_Exp_Id, 0m), _ClnId);
             mypgLgsExpenses.Closed += new EventHandler(pgLgsExpenses_Closed);
             FloatingWin1.Closed += new EventHandler(mypgLgsExpenses.Event_Closed);
             FloatingWin1.rootGrid.Children.Add(mypgLgsExpenses);
