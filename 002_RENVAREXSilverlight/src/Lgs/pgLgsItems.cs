@@ -191,6 +191,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             if (e.Result != null)
             {
@@ -313,6 +318,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             this.MybusyIndicator.IsBusy = false;
             // DialogResult becomes true only after a successful save, so the caller can tell a
@@ -466,6 +476,19 @@ namespace RENVAREX.Silverlight.Lgs
                     // Removal from the collection happens after the delete record is built,
                     // because that record reads the id at dg1.SelectedIndex. Removing first would
                     // shift the rows and read the wrong one.
+                    if (_sp1RowIndex.Length > 0)
+                    {
+                        int editIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
+                        if (editIndex > dg1.SelectedIndex)
+                        {
+                            _sp1RowIndex = (editIndex - 1).ToString();
+                        }
+                        else if (editIndex == dg1.SelectedIndex)
+                        {
+                            ClearSp1();
+                            btlAddRow.Text = HITMessages.btnAddRow;
+                        }
+                    }
                     _LgsItems_ItemsSub.ObsLgsItemsSub.RemoveAt(dg1.SelectedIndex);
 
 
