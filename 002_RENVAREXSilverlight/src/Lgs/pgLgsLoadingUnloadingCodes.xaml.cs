@@ -219,6 +219,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             List<ListOfCombo> _List = e.Result.Where(p => p.EntityName == "lstLgsLoadingUnloading").ToList();
@@ -865,9 +866,9 @@ namespace RENVAREX.Silverlight.Lgs
                 MybusyIndicator.IsBusy = true;
                 svcLgsClient _Client1 = RenvarexWcfFactory.Create<svcLgsClient>();
                 _Client1.SaveLgsLoadingUnloadingCodesCompleted += new EventHandler<SaveLgsLoadingUnloadingCodesCompletedEventArgs>(SaveLgsLoadingUnloadingCodes_Completed);
-                // The save uses the "AddRow" state, and _LgsLdUnldCodId is still zero here, so the
-                // completion handler does not replace any row. It only clears the entry fields.
-                _Client1.SaveLgsLoadingUnloadingCodesAsync(_obsLgsLoadingUnloadingCodes, "AddRow");
+                // The save uses its own state, so the completion handler neither replaces a row nor
+                // clears the entry fields of an edit that is still pending.
+                _Client1.SaveLgsLoadingUnloadingCodesAsync(_obsLgsLoadingUnloadingCodes, "CellEdit");
                 // The flag is reset so that later edits in other columns are not saved.
                 _StartInput = 0;
             }
