@@ -212,6 +212,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -297,8 +298,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                lblName1.Name = "Service";
-                lblName2.Name = "الوصف";
+                lblName1.Content = "Service";
+                lblName2.Content = "Description";
 
                 txtName1.Name = "LGS_SRV_NAME_E";
                 txtName2.Name = "LGS_LD_UNLD_COD_NAME_E";
@@ -376,8 +377,8 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (_Lng == RENVAREXLaneguage.English)
             {
-                lblName1.Name = "Service";
-                lblName2.Name = "الوصف";
+                lblName1.Content = "Service";
+                lblName2.Content = "Description";
 
                 txtName1.Name = "LGS_SRV_NAME_E";
                 txtName2.Name = "LGS_COD_NAME_E";
