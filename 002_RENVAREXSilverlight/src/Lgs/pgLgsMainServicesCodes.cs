@@ -170,8 +170,8 @@ namespace RENVAREX.Silverlight.Lgs
                 string RetBLL = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (RetBLL != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(RetBLL); return; }
             }
-            catch
-            { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex)
+            { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             // Without any service the combo stays empty, so no codes can be listed or saved.
             var lstCombo = e.Result.Where(p => p.EntityName == "lstLgsServices").ToList();
