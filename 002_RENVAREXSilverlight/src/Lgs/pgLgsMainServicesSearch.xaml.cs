@@ -208,7 +208,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic dicDGSelectedItem = (RowDic)dg1.SelectedItem;
 
             // Rows without a positive id do not open the edit window.
-            if (dicDGSelectedItem["LGS_SRV_ID"].Nvl(0M) > 0)
+            if (dicDGSelectedItem != null && dicDGSelectedItem["LGS_SRV_ID"].Nvl(0M) > 0)
             {
                 // Create the Busy Control for the View
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
