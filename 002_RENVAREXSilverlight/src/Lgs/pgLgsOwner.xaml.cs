@@ -111,8 +111,8 @@ namespace RENVAREX.Silverlight.Lgs
             try
             {
                 // The result string's first character, or default char when the string is empty,
-                // is checked for an error marker; any exception here only stops the busy indicator
-                // and the number is still filled in below.
+                // is checked for an error marker; a failed call is reported and stops here, any other
+                // exception only stops the busy indicator and the number is still filled in below.
                 string strRes = Tools.IsErrorEntity<char>(e.Result.FirstOrDefault());
                 if (strRes != "CONTINUE")
                 {
@@ -124,6 +124,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // The next number is the current maximum plus one, e.g. "41" gives "42"; an empty
