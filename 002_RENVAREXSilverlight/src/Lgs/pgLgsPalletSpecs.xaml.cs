@@ -90,6 +90,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             // The first character of the result is checked for a service error. If anything in the
             // check throws, the busy state is cleared and the code carries on.
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try { string sErr = Tools.IsErrorEntity<char>(e.Result.FirstOrDefault()); if (sErr != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(sErr); return; } }
             catch { MybusyIndicator.IsBusy = false; }
 
