@@ -36,12 +36,14 @@ namespace RENVAREX.Silverlight.Lgs
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // If the error check throws, the busy count still drops and processing goes on
-                // with the rest of the handler.
+                // If the error check throws, the busy count still drops, the error is shown and
+                // the handler stops.
                 _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             ObservableCollection<ListOfCombo> vValues = e.Result;
@@ -442,6 +444,11 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // When there is no previous reference, numbering starts at "1". Otherwise the proposal
