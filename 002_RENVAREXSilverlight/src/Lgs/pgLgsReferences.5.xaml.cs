@@ -252,6 +252,12 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private  void SaveLgsReferences_Completed(object sender, RENVAREX.Silverlight.LgsLgsService.SaveLgsReferencesCompletedEventArgs e)
         {
+			if (e.Error != null)
+			{
+				MybusyIndicator.IsBusy=false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			string strErrorNote=Tools.IsErrorEntity(e.Result);
 			// The busy indicator must be cleared before returning here, or the page stays blocked.
 			if (strErrorNote!="CONTINUE")
@@ -283,12 +289,12 @@ namespace RENVAREX.Silverlight.Lgs
             // This line is reached for positive results and for negative ones that passed the
             // error check. The page fields are locked after the save.
             EnableBtnFields(false);
-			// When the page is opened from a bill form, it closes and hands back _LgsRefId. The
-			// reload above is asynchronous, so this value is the one the page held before the
-			// reload finished.
+			// When the page is opened from a bill form, it closes and hands back the saved Id. The
+			// reload above is asynchronous, so the Id is taken from the save result rather than
+			// from the page.
 			if (ToolsShare.Nvl(_Type, "")=="BILL")
 			{
-				_ReVal = ToolsShare.Nvl(_LgsRefId, decimal.Zero);
+				_ReVal = ToolsShare.Nvl(e.Result, decimal.Zero);
 				_Result = true;
 				MethodClosed(true);
 			}
@@ -384,6 +390,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private void DeleteLgsReferences_Completed(object sender, RENVAREX.Silverlight.LgsLgsService.DeleteLgsReferencesCompletedEventArgs e)
         {
+			_obsDeletedEntitiesInfo.Clear();
 			string strErrorNote=Tools.IsErrorEntity(e.Result);
 			if (strErrorNote!="CONTINUE")
 			{
