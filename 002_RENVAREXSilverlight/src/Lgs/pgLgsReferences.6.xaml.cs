@@ -430,6 +430,7 @@ namespace RENVAREX.Silverlight.Lgs
             // is read. Any error message is shown and the handler stops. If the check itself
             // throws (for example on a null result), only the busy indicator is cleared and the
             // handler goes on to the null check below.
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try { if (Tools.IsErrorEntity(e.Result.FirstOrDefault()) != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Tools.IsErrorEntity(e.Result.FirstOrDefault())); return; } }
             catch (Exception) { MybusyIndicator.IsBusy = false; }
             if (e.Result != null)
