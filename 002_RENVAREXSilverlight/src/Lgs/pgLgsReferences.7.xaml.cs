@@ -163,7 +163,14 @@ namespace RENVAREX.Silverlight.Lgs
                             }
                             // The queue entry is added before RemoveAt because the id is read
                             // through the index that RemoveAt invalidates.
-                            _LgsRefAccountsOne.ObsLgsRefdCommon.RemoveAt(dg1.SelectedIndex);
+                            int DelIndex = dg1.SelectedIndex;
+                            _LgsRefAccountsOne.ObsLgsRefdCommon.RemoveAt(DelIndex);
+                            if (_sp1RowIndex.Length > 0)
+                            {
+                                int IndexEdit = ToolsShare.Nvl(_sp1RowIndex, 0);
+                                if (IndexEdit == DelIndex) { ClearSp1(); }
+                                else if (IndexEdit > DelIndex) { _sp1RowIndex = ToolsShare.Nvl(IndexEdit - 1, ""); }
+                            }
                             dg1.ItemsSource = _LgsRefAccountsOne.ObsLgsRefdCommon;
                         }
                     }
