@@ -142,7 +142,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private void ClearSp2()
         {
-            Tools.ClearStackPanelFields(sp1);
+            Tools.ClearStackPanelFields(sp2);
             _sp2RowIndex = "";
             _sp2LgsRefdTrukId = 0;  
             _sp2TrukId = 0 ; 
