@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Lgs
             // The error check runs on the first element before the null and count test below. It
             // must return "CONTINUE" for the screen to be filled. Any other value is shown to the
             // user, and the busy indicator is cleared so the page does not stay blocked.
-            string Status = Tools.IsErrorEntity<LgsRefAccounts>(e.Result.FirstOrDefault());
+            string Status = e.Error != null ? e.Error.Message : Tools.IsErrorEntity<LgsRefAccounts>(e.Result != null ? e.Result.FirstOrDefault() : null);
 
             if (Status != "CONTINUE")
             {
@@ -91,6 +91,7 @@ namespace RENVAREX.Silverlight.Lgs
                 _ClnIdClient = 0;
                  txtClnNumClient.Text = "";
                 txtClnNameClient.Text = "";
+                txtLgsRefPhone.Text = "";
                 
                 _ClnIdForwarder = 0;
                  txtClnNumForwarder.Text = "";
