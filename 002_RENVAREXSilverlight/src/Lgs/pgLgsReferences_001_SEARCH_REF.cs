@@ -88,12 +88,16 @@ namespace RENVAREX.Silverlight.Lgs
             if (frmSearch.DialogResult == true)
             {
                 // A missing or null id becomes 0.
-                _LgsRefId = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_REF_ID"], 0);
+                var selectedRefId = ToolsShare.Nvl(frmSearch.ReValueDic["LGS_REF_ID"], 0);
+                if (ToolsShare.Nvl(frmSearch.UserState, "") != "btnGetFormRef")
+                {
+                    _LgsRefId = selectedRefId;
+                }
 
 
                 // In "btnGetFormRef" mode, with a real id, AddDellItems runs before the reference
                 // is fetched from the service.
-                if (ToolsShare.Nvl(frmSearch.UserState, "") == "btnGetFormRef" && ToolsShare.Nvl(_LgsRefId, 0) > 0)
+                if (ToolsShare.Nvl(frmSearch.UserState, "") == "btnGetFormRef" && ToolsShare.Nvl(selectedRefId, 0) > 0)
                 {
                     AddDellItems();
                 }
@@ -102,7 +106,7 @@ namespace RENVAREX.Silverlight.Lgs
                 Clnclient.GetLgsReferencesCompleted += new EventHandler<GetLgsReferencesCompletedEventArgs>(GetLgsReferences_Completed);
                 // UserState goes to the service and also comes back on the completed event.
                 // GetLgsReferences_Completed uses it to choose its mode.
-                Clnclient.GetLgsReferencesAsync(_LgsRefId, ToolsShare.Nvl(frmSearch.UserState, ""));
+                Clnclient.GetLgsReferencesAsync(selectedRefId, ToolsShare.Nvl(frmSearch.UserState, ""));
                 // The busy indicator is turned off again in GetLgsReferences_Completed, on both
                 // the error path and the success path.
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
@@ -118,6 +122,12 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private void GetLgsReferences_Completed(Object sender, GetLgsReferencesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string strHaveError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (strHaveError != "CONTINUE")
             {
