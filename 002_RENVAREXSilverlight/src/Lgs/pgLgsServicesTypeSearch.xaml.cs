@@ -143,6 +143,12 @@ namespace RENVAREX.Silverlight.Lgs
 
         private void DeleteLgsServicesType_Completed(object sender, DeleteLgsServicesTypeCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string Message = Tools.IsErrorEntity(e.Result);
             if (Message != "CONTINUE")
             {
