@@ -115,9 +115,11 @@ namespace RENVAREX.Silverlight.Lgs
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
                 ObservableCollection<Entities.OtherEntities.ListOfCombo> TotalList = e.Result;
                 // The mixed result is split by EntityName. Both lists must be non-empty, otherwise
