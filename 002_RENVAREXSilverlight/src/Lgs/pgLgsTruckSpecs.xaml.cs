@@ -108,6 +108,8 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
             List<ListOfCombo> lstLgsWarmth = (from p in e.Result where p.EntityName == "lstLgsWarmth" select p).ToList();
@@ -169,6 +171,8 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
 
