@@ -109,8 +109,9 @@ namespace RENVAREX.Silverlight.Lgs
         {
             try
             {
-                // Error replies are checked on the first character only; any exception here just
-                // clears the busy indicator and the suggestion still runs.
+                // Error replies are checked on the first character only; a failed request shows
+                // its error and stops, any other exception here just clears the busy indicator
+                // and the suggestion still runs.
                 var Complete = System.Linq.Enumerable.FirstOrDefault<char>(e.Result);
                 var result = Tools.IsErrorEntity<char>(Complete);
 
@@ -125,6 +126,11 @@ namespace RENVAREX.Silverlight.Lgs
             {
 
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             if (e.Result != "")
             {
