@@ -67,8 +67,8 @@ namespace RENVAREX.Silverlight
             _GotFocusFlag = 0;
         }
         /// <summary>
-        /// Unlike the default constructor, this one and the next do not collapse txtInputValue, so
-        /// a non-input layout built through them still shows an empty input box.
+        /// Like the default constructor, this one and the next collapse txtInputValue, so a
+        /// non-input layout built through them shows no input box.
         /// </summary>
         public MessageBoxPopUp(double opacity)
         {
@@ -78,6 +78,7 @@ namespace RENVAREX.Silverlight
             else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
+            txtInputValue.Visibility = Visibility.Collapsed;
             this.Opacity = opacity;
         }
 
@@ -89,6 +90,7 @@ namespace RENVAREX.Silverlight
             else if (_Lng == RENVAREXLaneguage.English)
                 LayoutRoot.FlowDirection = FlowDirection.LeftToRight;
 
+            txtInputValue.Visibility = Visibility.Collapsed;
             this.Width = width;
             this.Height = height;
             this.Opacity = opacity;
