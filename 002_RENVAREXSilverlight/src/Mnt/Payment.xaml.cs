@@ -263,13 +263,14 @@ namespace RENVAREX.Silverlight.Mnt
                                 {
                                     // A voucher number with no resolved Vchr_Id, or an invoice
                                     // number with no resolved Inv_Id, resets the row state and the
-                                    // busy indicator. SaveDInstPaymentAsync below is still called
-                                    // afterwards.
+                                    // busy indicator. SaveDInstPaymentAsync below is then not
+                                    // called.
                                     if ((ToolsShare.Nvl(_InstPayment.Inst_Pay_Num, "").Trim().Length > 0 && ToolsShare.Nvl(_InstPayment.Vchr_Id, 0m) == 0m) || (ToolsShare.Nvl(_InstPayment.Inst_Pay_Num_Inv, "").Trim().Length > 0 && ToolsShare.Nvl(_InstPayment.Inv_Id, 0) == 0))
                                     {
                                         ClearVal();
                                         ClearDg1();
                                         MybusyIndicator.IsBusy = false;
+                                        return;
                                     }
                                 }
 
@@ -498,7 +499,7 @@ namespace RENVAREX.Silverlight.Mnt
 
         /// <summary>
         /// Some errors are shown as a message and end the call. Any exception from the error check
-        /// only stops the busy indicator, and processing then continues.
+        /// stops the busy indicator and ends the call.
         /// </summary>
         private void GetInvIdInstPayment_Completed(object sender, RENVAREX.Silverlight.MntMaintenanceService.GetInvIdInstPaymentCompletedEventArgs e)
         {
@@ -512,7 +513,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
 
             if (e.Result != null)
@@ -587,6 +588,8 @@ namespace RENVAREX.Silverlight.Mnt
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.VoucherOrInvoiceAmountHadPaid);
                     ClearVal();
+                    MybusyIndicator.IsBusy = false;
+                    return;
                 }
                 else//موثر الى الان وقيمته متبقية
                 {
