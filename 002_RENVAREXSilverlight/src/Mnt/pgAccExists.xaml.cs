@@ -170,12 +170,12 @@ namespace  RENVAREX.Silverlight.Mnt
 
 
         /// <summary>
-        /// Takes the grid's current selection, which may be null if no row is selected, and reports
-        /// it through ReVal before closing.
+        /// Takes the account of the row whose button was clicked and reports it through ReVal
+        /// before closing.
         /// </summary>
         private void dg1btnChooseAccDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _Acc = (AccAccountsXc)dg1.SelectedItem;
+            _Acc = ((FrameworkElement)sender).DataContext as AccAccountsXc;
             MethodClosed(true);
         }
 
