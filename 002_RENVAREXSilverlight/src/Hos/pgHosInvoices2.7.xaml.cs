@@ -117,10 +117,9 @@ namespace RENVAREX.Silverlight.Hos
                                 // Each match adds two rows, so it uses two serials. The debit row
                                 // below swaps the source amounts: Vchrd_Debit takes Vchrd_Credit,
                                 // and the same for the foreign amounts. That makes the pair cancel
-                                // out. Both rows take their D/C flag from the source row, not from
-                                // their own amounts. For example, a source with debit 0 and credit
-                                // 500 gives credit row 0/500 and debit row 500/0, and both are
-                                // flagged "C".
+                                // out. Each row takes its D/C flag from its own amounts. For
+                                // example, a source with debit 0 and credit 500 gives credit row
+                                // 0/500 flagged "C" and debit row 500/0 flagged "D".
                                 Vchrd_Serial++;
                                 // Debit
                                 cAccVouchersD = new AccVouchersD()
@@ -142,11 +141,11 @@ namespace RENVAREX.Silverlight.Hos
                                     Creation_Date = cItem.Creation_Date,
                                     Enabled_Flag = 1
                                 };
-                                if (cItem.Vchrd_Debit >= cItem.Vchrd_Credit)
+                                if (cItem.Vchrd_Credit >= cItem.Vchrd_Debit)
                                 {
                                     cAccVouchersD.Vchrd_Credit_Debit_Flag = "D";
                                 }
-                                if (cItem.Vchrd_Debit < cItem.Vchrd_Credit)
+                                if (cItem.Vchrd_Credit < cItem.Vchrd_Debit)
                                 {
                                     cAccVouchersD.Vchrd_Credit_Debit_Flag = "C";
                                 }
