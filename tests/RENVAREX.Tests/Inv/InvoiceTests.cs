@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
@@ -21,6 +22,39 @@ namespace RENVAREX.Tests.Inv
     [Collection("Module screens")]
     public class InvoiceTests
     {
+        [Fact]
+        public void WithItemNumberAndNameMovedAfterQuantityTheGridColumnsKeepTheEntryPanelOrder()
+        {
+            StartSettings.Load();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            pgInvoices invoice = null;
+            FloatingWindow1 window = null;
+            UiThread.Run(() =>
+            {
+                HITCommonDic.SpecialSetting["MoveItemNumAndNameAfterQty"] = 1;
+                FloatingWindowHost host = new FloatingWindowHost();
+                window = new FloatingWindow1();
+                invoice = new pgInvoices("mnuInvSale", 52, 7, null, 0);
+                invoice.FloatingWinHst = host;
+                window.rootGrid.Children.Add(invoice);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The item number, name and movement columns follow the height column, as their boxes follow its box above.
+            myDataGrid lines = User.FindAll<myDataGrid>(invoice, g => g.Name == "dg1").Single();
+            UiThread.Run(() =>
+            {
+                HITCommonDic.SpecialSetting["MoveItemNumAndNameAfterQty"] = 0;
+                var names = lines.Columns.Select(c => (string)c.GetValue(FrameworkElement.NameProperty)).ToList();
+                int height = names.IndexOf("dg1txtInvdHeight");
+                Assert.Equal(new[] { "dg1txtInvdHeight", "dg1txtItmNum", "dg1txtItmNameA", "dg1btnItmMov" }, names.Skip(height).Take(4));
+            });
+            UiThread.Run(() => window.Close());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
         [Fact]
         public void AnInvoiceOpenedByItsIdShowsItsNumberAndLinesFromTheInvoicesService()
         {
