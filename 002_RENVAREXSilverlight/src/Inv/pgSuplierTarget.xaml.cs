@@ -496,6 +496,7 @@ namespace RENVAREX.Silverlight.Inv
                     deInfo.EntityName = "D";
                     deInfo.ColumnName = "Inv_Splr_Id";
                     deInfo.ColumnData = ToolsShare.Nvl(_OneDicStringObj["INV_SPLR_ID"], 0);
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(deInfo);
 
 
