@@ -392,6 +392,7 @@ namespace RENVAREX.Silverlight.Ph
                     OneDeletedEntityInfo.ColumnName = "Ph_Cell_Rev_Id";
                     OneDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_OneDicStringObj["PH_CELL_REV_ID"], (decimal)0);
 
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(OneDeletedEntityInfo);
 
                     MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
