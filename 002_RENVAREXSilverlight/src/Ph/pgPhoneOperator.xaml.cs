@@ -494,6 +494,7 @@ namespace RENVAREX.Silverlight.Ph
                     info.EntityName = "D";
                     info.ColumnName = "PH_Opr_Cust_Id";
                     info.ColumnData = ToolsShare.Nvl(_OneDicStringObj["PH_OPR_CUST_ID"], 0m);
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(info);
 
 
