@@ -140,8 +140,8 @@ namespace RENVAREX.Silverlight.Mnt {
                     // maintenance payments, any other value uses instalment payments.
                     objInfo.ColumnName = _PageMode == "Mnt" ? "Mnt_Pay_Id" : "Inst_Pay_Id";
                     objInfo.ColumnData = ToolsShare.Nvl(_OneDicStringObj[_PageMode == "Mnt" ? "MNT_PAY_ID" : "INST_PAY_ID"], 0);
-                    // The entry is added to _obsDeletedEntitiesInfo, and that whole list is what
-                    // gets sent.
+                    // _obsDeletedEntitiesInfo is emptied first, so only this entry is sent.
+                    _obsDeletedEntitiesInfo.Clear();
                     _obsDeletedEntitiesInfo.Add(objInfo);
 
                     MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
