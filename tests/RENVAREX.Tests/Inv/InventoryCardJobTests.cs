@@ -687,6 +687,20 @@ namespace RENVAREX.Tests.Inv
             Assert.Equal(new[] { "1:0:8" }, rows(-2m));
             Free(page);
         }
+
+        [Fact]
+        public void ABuyPriceEditedInTheTotalIsSavedForEachStoreWithItsOwnPrice()
+        {
+            pgInvItemPriceList page = CardMenu.Open<pgInvItemPriceList>("Inventory and sales", "Item price list");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            // The total shows item 1's price, 10 in the main store and 12 in the sub store, as 0; only its buy price is typed.
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = -2m);
+            Settle();
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(grid, 0, "dg1txtItmUnitBuyPrice", "9");
+            System.Xml.Linq.XElement saved = MainMenuApp.Sent("urn:svcInvoices/SaveInvItemStorePrices", () => Click(page, "btnSave")).Single();
+            Assert.Equal(new[] { "1:10:9", "2:12:9" }, saved.Descendants("InvItemStorePrices").Select(r => r.Element("Stor_Id").Value + ":" + r.Element("Itm_Unit_Price1").Value + ":" + r.Element("Itm_Unit_Buy_Price").Value).ToArray());
+            Free(page);
+        }
     
 
         [Theory]
