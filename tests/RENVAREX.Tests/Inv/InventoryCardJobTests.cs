@@ -823,6 +823,27 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AnItemAlreadyOnTheOfferIsRefusedASecondTime()
+        {
+            pgInvOfferSettings page = CardMenu.Open<pgInvOfferSettings>("Inventory and sales", "Offer settings");
+            UiThread.Run(() => Part<ComboBox>(page, "cmbStore").SelectedValue = 1m);
+            Settle();
+            Click(page, "btnNew");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpOfferStartDate").SelectedDate = new DateTime(2026, 6, 1);
+                Part<DatePicker>(page, "dtpOfferEndDate").SelectedDate = new DateTime(2026, 6, 30);
+            });
+            Type(page, "sp1txtItmNum", "1", "sp1txtItmName");
+            Click(page, "btnAddRow");
+            // Saved (svcInvoices.SaveInvOfferSettings), the line is item 1; the same item typed again is refused.
+            Type(page, "sp1txtItmNum", "1", "sp1txtItmName");
+            Click(page, "btnAddRow");
+            Assert.Equal("MessageBox: " + RENVAREXMessages.Douplicated_Items_Num, ShownMessages.Log.Last());
+            Assert.Single(UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<InvOfferSettings>().ToArray()));
+        }
+
+        [Fact]
         public void APosAdminsPasswordEditedFromItsRowIsSavedAndTheEntryCleared()
         {
             // The users' admin passwords (svcInvoices.GetInvPosUserAdmin): admin's.
