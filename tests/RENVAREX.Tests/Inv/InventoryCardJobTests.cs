@@ -410,6 +410,19 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void VoidedLinesSearchedWithBothDatesEmptyLeaveTheScreenFree()
+        {
+            pgHInvDVoid page = CardMenu.Open<pgHInvDVoid>("Inventory and sales", "Inventory details void");
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpFromDate").SelectedDate = null;
+                Part<DatePicker>(page, "dtpToDate").SelectedDate = null;
+            });
+            Click(page, "btnExecute");
+            Free(page);
+        }
+
+        [Fact]
         public void AMarketCostTypedForAnItemIsSavedAndTheCostsReadAgain()
         {
             pgInvItemsMarketCost page = CardMenu.Open<pgInvItemsMarketCost>("Inventory and sales", "Items market cost");
