@@ -252,7 +252,7 @@ namespace RENVAREX.Silverlight.Inv
             // This converter shows a unit's name in the grid in place of its stored Unit_Id, using
             // the list loaded above. It must be given ComboList before the grid binds rows, or the
             // names cannot be looked up.
-            RowIDToNameConverter<ListOfCombo, InvItemsUnits> CnvrUnitLkUp = new RowIDToNameConverter<ListOfCombo, InvItemsUnits>("Unit_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvItemsUnits> CnvrUnitLkUp = new RowIDToNameConverter<ListOfCombo, InvItemsUnits>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             CnvrUnitLkUp.ComboList = _lstUnits;
             dg1txtUnitId = Tools.GetColFromColName(dg1, "dg1txtUnitId") as DataGridTextColumn;
             // The binding is one-way because this column only displays the looked-up name and
@@ -264,7 +264,7 @@ namespace RENVAREX.Silverlight.Inv
             };
 
 
-            RowIDToNameConverter<ListOfCombo, InvAdditional_Items> CnvrUnitLkUp1 = new RowIDToNameConverter<ListOfCombo, InvAdditional_Items>("Unit_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvAdditional_Items> CnvrUnitLkUp1 = new RowIDToNameConverter<ListOfCombo, InvAdditional_Items>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             CnvrUnitLkUp1.ComboList = _lstUnits;
             dg4txtUnitId = Tools.GetColFromColName(dg4, "dg4txtUnitId") as DataGridTextColumn;
             dg4txtUnitId.Binding = new Binding()
@@ -275,7 +275,7 @@ namespace RENVAREX.Silverlight.Inv
 
 
             // Voucher-type ids in dg3 are shown as names from the voucher-type list.
-            RowIDToNameConverter<ListOfCombo, InvItemsAccRef_Accounts> CnvrUnitLkUp2 = new RowIDToNameConverter<ListOfCombo, InvItemsAccRef_Accounts>("Vchr_Type_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvItemsAccRef_Accounts> CnvrUnitLkUp2 = new RowIDToNameConverter<ListOfCombo, InvItemsAccRef_Accounts>("Vchr_Type_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             CnvrUnitLkUp2.ComboList = _lstVchrType;
             dg3txtVchrTypeId = Tools.GetColFromColName(dg3, "dg3txtVchrTypeId") as DataGridTextColumn;
             dg3txtVchrTypeId.Binding = new Binding()
