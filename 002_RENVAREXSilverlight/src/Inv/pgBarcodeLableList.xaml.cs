@@ -231,9 +231,9 @@ namespace RENVAREX.Silverlight.Inv
 
 
 
-            // Shows the unit name in the grid instead of the stored Id. The grid column uses NameA
-            // whatever the language, while the edit combo switches between NameA and NameE.
-            var converterItmUnit = new RowIDToNameConverter<ListOfCombo, BarcodeInfo>("ItmUnit", "Id", "NameA");
+            // Shows the unit name in the grid instead of the stored Id, in NameA or NameE like the
+            // edit combo.
+            var converterItmUnit = new RowIDToNameConverter<ListOfCombo, BarcodeInfo>("ItmUnit", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             converterItmUnit.ComboList = _lstUnitIds;
             dg1txtItmUnit = (DataGridTextColumn)dg1.GetColFromColName("dg1txtItmUnit");
             dg1txtItmUnit.Binding = new Binding()
