@@ -857,6 +857,43 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void APosButtonDeletedThenCancelledIsKeptByTheNextSave()
+        {
+            // The stored buttons (svcInvPosButtons.GetInvPosButtonsAll): Drinks, button 1.
+            pgInvPosButtons page = CardMenu.Open<pgInvPosButtons>("Inventory and sales", "Pos buttons");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            UiThread.Run(() => grid.SelectedIndex = 0);
+            User.Click(User.FindAll<Button>(grid, b => (b.Content as string) == "X").First());
+            Settle();
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Settle();
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<object>().ToArray()));
+
+            // Cancel reads the buttons again, and the save after it sends Drinks with no deletion.
+            Click(page, "btnCancel");
+            Assert.Single(UiThread.Run(() => ((IEnumerable)grid.ItemsSource).Cast<object>().ToArray()));
+            System.Xml.Linq.XElement saved = MainMenuApp.Sent("urn:svcInvPosButtons/SaveM", () => Click(page, "btnSave")).Single();
+            Assert.Equal("Drinks", saved.Descendants().First(d => d.Name.LocalName == "Pos_Bttn_Name_E").Value);
+            Assert.DoesNotContain(saved.Descendants(), d => d.Name.LocalName == "ColumnData");
+            Free(page);
+        }
+
+        [Fact]
+        public void TheDaysPointOfSaleTotalsShowTheUnitTaxAndVoucherTypeInTheUsersLanguage()
+        {
+            pgInvoiceTotal page = CardMenu.Open<pgInvoiceTotal>("Inventory and sales", "Invoice total");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpDate").SelectedDate = new DateTime(2026, 6, 30));
+            Click(page, "btnGet");
+            // Item 1's line of the day's totals, read by the English user.
+            Assert.Equal(new[] { "Piece", "Tax 16", "Points Of Sale" }, UiThread.Run(() =>
+            {
+                object row = ((IEnumerable)grid.ItemsSource).Cast<object>().Single();
+                return new[] { "dg1txtUnitId", "dg1txtTaxId", "dg1txtVchrTypeId" }.Select(c => ((TextBlock)Tools.GetColFromColName(grid, c).GetCellContent(row)).Text).ToArray();
+            }));
+        }
+
+        [Fact]
         public void APosAdminsPasswordEditedFromItsRowIsSavedAndTheEntryCleared()
         {
             // The users' admin passwords (svcInvoices.GetInvPosUserAdmin): admin's.
