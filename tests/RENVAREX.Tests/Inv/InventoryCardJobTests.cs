@@ -588,6 +588,18 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void ARequestNotYetOnAPurchaseOrderIsListedWithNothingToBuy()
+        {
+            pgPrepareRequest page = CardMenu.Open<pgPrepareRequest>("Inventory and sales", "Prepare request");
+            myDataGrid grid = Part<myDataGrid>(page, "dg1");
+            // The requests from 1 June (svcInv.GetPrepareRequest): item 1, five asked for, on no purchase order yet.
+            UiThread.Run(() => Part<DatePicker>(page, "dtpFromDate").SelectedDate = new DateTime(2026, 6, 1));
+            Click(page, "btnReload");
+            Assert.Equal("1:5:0", UiThread.Run(() => string.Join(" ", ((IEnumerable)grid.ItemsSource).Cast<PrepareRequest>().Select(r => r.Itm_Num + ":" + r.Request_Quantity + ":" + r.Buying_Quantity))));
+            Free(page);
+        }
+
+        [Fact]
         public void TheCashForWhileReportNeedsItsDatesThenPostsTheDatesChosen()
         {
             pgRepCashForWhile page = CardMenu.Open<pgRepCashForWhile>("Inventory and sales", "Report cash for while");
