@@ -305,9 +305,16 @@ namespace RENVAREX.Silverlight.Inv
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
                         GetItemFromTag(_ItmMainId.ToString());
-                        // This expects GetItemFromTag to have found the parent node for
-                        // _ItmMainId.
-                        _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        // If GetItemFromTag found no parent node for _ItmMainId, the node sits
+                        // at the top level.
+                        if (_TreeViewItemMainItem != null)
+                        {
+                            _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        }
+                        else
+                        {
+                            treeView1.Items.Remove(_TreeViewItemCurrentItem);
+                        }
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
                     }
@@ -491,13 +498,14 @@ namespace RENVAREX.Silverlight.Inv
         {
             InvItemsEntity dataDetail = null;
 
-            // A null or empty result returns early and leaves the busy indicator as it was.
+            // A null or empty result clears the busy indicator and returns early.
             if (e.Result != null && e.Result.Count > 0)
             {
                 dataDetail = e.Result[0];
             }
             else
             {
+                MybusyIndicator.IsBusy = false;
                 return;
             }
             if (e.UserState.ToString() == "ItmNum")
