@@ -94,7 +94,9 @@ namespace RENVAREX.Silverlight.Inv
                     if (_InvItemsUnitsEntity.Unit_Id == ToolsShare.Nvl(cmbUnitId.SelectedValue, decimal.Zero))
                     {
                         // Only the matching unit is flagged as default. Flags already set on other
-                        // units are left as they are.
+                        // units are cleared.
+                        foreach (InvItemsUnits otherUnit in _InvItemsEntity.ObsInvItemsUnits)
+                            otherUnit.Itm_Unit_Is_Default = 0;
                         _InvItemsUnitsEntity.Itm_Unit_Is_Default = 1;
                         dblItmUnitPacket = ToolsShare.Nvl(_InvItemsUnitsEntity.Itm_Unit_Packet, (double)0);
                         blnFoundUnitId = true;
@@ -282,8 +284,9 @@ namespace RENVAREX.Silverlight.Inv
             {
                 // A voucher type may appear only once. The check is skipped when _ItmAccRefId is
                 // non-zero, since an existing record is being edited. A new row that is being
-                // edited still has id 0, so it fails this check against itself.
-                if (singleRow.Vchr_Type_Id == ToolsShare.Nvl(sp3cmbVchrTypeId.SelectedValue, decimal.Zero) && _ItmAccRefId == decimal.Zero)
+                // edited still has id 0, so its own row is skipped by index.
+                if (singleRow.Vchr_Type_Id == ToolsShare.Nvl(sp3cmbVchrTypeId.SelectedValue, decimal.Zero) && _ItmAccRefId == decimal.Zero
+                    && _InvItemsEntity.ObsInvItemsAccRef_Accounts.IndexOf(singleRow).ToString() != ToolsShare.Nvl(_sp3RowIndex, ""))
                 {
                     MessageBoxPopUp.Show(HITMessages.CanNotAddedExistType);
                     return;
@@ -325,8 +328,20 @@ namespace RENVAREX.Silverlight.Inv
             _OneInvItemsAccRef.Acc_Id_2 = _AccId2;
             _OneInvItemsAccRef.Acc_Id_Export_2 = _AccIdExport2;
 
-            // The save row is appended in both add and edit modes. Editing an existing link
-            // therefore queues another entry with the same Itm_Acc_Ref_Id.
+            // The save row is appended in both add and edit modes. In edit mode the pending
+            // save row of the edited link is dropped first, so only one entry is queued.
+            if (ToolsShare.Nvl(_sp3RowIndex, "").Length > 0)
+            {
+                InvItemsAccRef_Accounts editedRow = _InvItemsEntity.ObsInvItemsAccRef_Accounts[ToolsShare.Nvl(_sp3RowIndex, 0)];
+                foreach (InvItemsAccRef singleRow in _obsInvItemsAccRefForSave)
+                {
+                    if (singleRow.Itm_Acc_Ref_Id == editedRow.Itm_Acc_Ref_Id && singleRow.Vchr_Type_Id == editedRow.Vchr_Type_Id)
+                    {
+                        _obsInvItemsAccRefForSave.Remove(singleRow);
+                        break;
+                    }
+                }
+            }
             _obsInvItemsAccRefForSave.Add(_OneInvItemsAccRef);
             if (ToolsShare.Nvl(_sp3RowIndex, "").Length == 0)
             {
