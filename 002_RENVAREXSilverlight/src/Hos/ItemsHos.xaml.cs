@@ -292,7 +292,8 @@ namespace RENVAREX.Silverlight.Hos
         // UserState has the form "Mode#Field", for example "New#ItmNum". Both parts are required,
         // because index 1 is read below.
         String[] _UserState = e.UserState.ToString().Split('#');
-        if (_UserState[0] == "New")
+        // A failed call sets no flag, and the busy counter below is still lowered.
+        if (e.Error == null && _UserState[0] == "New")
         {
             // An empty result means the item was not found. In that case _GetItmMainFlag is reset
             // and the flag comes from the radio buttons instead of the server.
@@ -332,7 +333,7 @@ namespace RENVAREX.Silverlight.Hos
             }
 
         }
-        else if (_UserState[0] == "Update")
+        else if (e.Error == null && _UserState[0] == "Update")
         {
             if (e.Result.Length > 0)
             {
