@@ -526,7 +526,20 @@ namespace RENVAREX.Silverlight.Hos
 
 
             // The save list receives an entry on both add and edit, whereas the grid list is
-            // appended to or replaced depending on _sp3RowIndex.
+            // appended to or replaced depending on _sp3RowIndex. In edit mode the pending save
+            // entry of the edited link is dropped first, so only one entry is queued.
+            if (ToolsShare.Nvl(_sp3RowIndex, "").Length > 0)
+            {
+                InvItemsAccRef_Accounts editedRow = _obsInvItemsAccRef_Accounts[ToolsShare.Nvl(_sp3RowIndex, 0)];
+                foreach (InvItemsAccRef item in _obsInvItemsAccRefForSave)
+                {
+                    if (item.Itm_Acc_Ref_Id == editedRow.Itm_Acc_Ref_Id && item.Vchr_Type_Id == editedRow.Vchr_Type_Id)
+                    {
+                        _obsInvItemsAccRefForSave.Remove(item);
+                        break;
+                    }
+                }
+            }
             _obsInvItemsAccRefForSave.Add(_OneInvItemsAccRef);
 
             // An empty _sp3RowIndex means add mode. Otherwise the row at that index is replaced in
