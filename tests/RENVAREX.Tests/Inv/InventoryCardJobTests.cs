@@ -333,6 +333,16 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AMoveWithOnlyItsSourceItemIsNotSent()
+        {
+            pgMoveFromItmToOtherItm page = CardMenu.Open<pgMoveFromItmToOtherItm>("Inventory and sales", "Move from item to other item");
+            Type(page, "dsptxtItmNumFrom", "3", "dsptxtItmNameFrom");
+            Assert.Empty(MainMenuApp.Sent("urn:svcItems/MoveFromItmToOtherItm", () => Click(page, "btnSave")));
+            Assert.Equal("MessageBox: " + RENVAREXMessages.ThisFieldMustBeFill, ShownMessages.Log.Last());
+            Assert.False(UiThread.Run(() => Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
         public void APriceTypedInTheStoresPriceListIsSavedAndTheListReloaded()
         {
             pgInvItemPriceList page = CardMenu.Open<pgInvItemPriceList>("Inventory and sales", "Item price list");
@@ -667,6 +677,18 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void ACollectingItemsComponentLineIsNotAddedWithoutItsItem()
+        {
+            pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
+            Type(page, "txtItmNum", "3", "txtItmNameA");
+            Type(page, "sp1txtClctdQuantity", "4", "sp1txtClctdItmPrice");
+            UiThread.Run(() => Part<ComboBox>(page, "sp1cmbStorId").SelectedValue = 1m);
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 2" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Clctd_Itm_Unit_Stor>().Select(l => l.Itm_Num + " " + l.Clctd_Quantity).ToArray()));
+            Assert.True(UiThread.Run(() => Validation.GetHasError(Part<TextBox>(page, "sp1txtItmNum"))));
+        }
+
+        [Fact]
         public void AnInvoiceFollowedTakesAnOrderStatusWithItsNoteAndIsListedAgain()
         {
             pgInvoiceFollow page = CardMenu.Open<pgInvoiceFollow>("Inventory and sales", "Invoice follow");
@@ -755,6 +777,20 @@ namespace RENVAREX.Tests.Inv
                 Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30));
             }).Single();
             Assert.Equal(sent, string.Join(", ", sent.Split(", ").Select(f => f.Split('=')[0]).Select(n => n + "=" + saved.Descendants(n).First().Value)));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
+        }
+
+        [Fact]
+        public void AnItemGroupsRowEditOpensThatGroupWithNoRowSelectedFirst()
+        {
+            Page search = CardMenu.Open<Page>("Inventory and sales", "Item groups search");
+            myDataGrid grid = Part<myDataGrid>(search, "dg1");
+            Assert.Equal(-1, UiThread.Run(() => grid.SelectedIndex));
+            User.Click(User.FindAll<Button>(grid).ElementAt(1));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            Page card = User.FindAll<Page>(UiThread.Run(() => host.Windows.Last())).Single();
+            Assert.Equal("Foods", UiThread.Run(() => Part<TextBox>(card, "txtItmGrpNameE").Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
