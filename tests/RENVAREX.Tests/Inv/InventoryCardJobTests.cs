@@ -473,6 +473,24 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void AnAdditionalItemEnteredTwiceOnANewItemIsRefusedTheSecondTime()
+        {
+            pgItems page = CardMenu.Open<pgItems>("Inventory and sales", "Items");
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<TabItem>(page, "ItmTab5").Focus());
+            Settle();
+            // Item 1 in its unit 1, found by its number (search ITM#BARCODE), twice.
+            for (int i = 0; i < 2; i++)
+            {
+                Type(page, "sp4txtAddItmNum", "1", "sp4txtAddItmName");
+                Type(page, "sp4txtAddItmQuantity", "2", "sp4txtAddItmPrice");
+                Click(page, "btnAddRow4");
+            }
+            Assert.Equal(RENVAREXMessages.DuplicateItm, Alert());
+            Assert.Equal(new[] { "1 2" }, UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg4").ItemsSource).Cast<InvAdditional_Items>().Select(a => a.Itm_Id + " " + a.Add_Itm_Quantity).ToArray()));
+        }
+
+        [Fact]
         public void ACollectingItemOpensWithItsComponentsAndIsSavedAndReloaded()
         {
             pgItemCollections page = CardMenu.Open<pgItemCollections>("Inventory and sales", "Item collections");
