@@ -31,8 +31,9 @@ namespace RENVAREX.Silverlight.Law
            string _StrErrorResult = e.Error != null ? e.Error.Message : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<LawCaseResult>(e.Result.FirstOrDefault<LawCaseResult>()));
             if (_StrErrorResult != "CONTINUE")
             {
-                // On error the indicator is switched off directly, and the pending counter below
-                // is not decremented.
+                // On error the indicator is switched off directly, and the pending counter is
+                // released as well.
+                lock (this) _MybusyIndicatorCount_Tab7--;
                 MybusyIndicator_Tab7.IsBusy = false;
 
                 MessageBoxPopUp.Show(_StrErrorResult);
