@@ -228,9 +228,9 @@ namespace RENVAREX.Silverlight.Law
 
             FloatingWindow1 floatingWindow = new FloatingWindow1();
             SearchLargeData SearchWindow = null;
-            // The judge list is filtered by the selected court type. This throws if no item is
-            // selected in cmbLawComIdCourtType, because SelectedItem is cast and dereferenced.
-            SearchWindow = new SearchLargeData("LAW_JUDGE", "ALL", "JDG_ID", Cols, "LAW_COM_ID_COURT_TYPE=" + ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id, 0M));
+            // The judge list is filtered by the selected court type; with no court type selected
+            // the filter uses 0.
+            SearchWindow = new SearchLargeData("LAW_JUDGE", "ALL", "JDG_ID", Cols, "LAW_COM_ID_COURT_TYPE=" + (cmbLawComIdCourtType.SelectedItem == null ? 0M : ToolsShare.Nvl(((ListOfCombo)cmbLawComIdCourtType.SelectedItem).Id, 0M)));
 
 
             if (!vIsEmpty)
