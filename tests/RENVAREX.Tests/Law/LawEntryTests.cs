@@ -110,6 +110,30 @@ namespace RENVAREX.Tests.Law
         }
 
         [Fact]
+        public void ASittingAtFivePastNineIsSavedWithItsTimeAsFourDigits()
+        {
+            pgCases page = LawFamilyMenu.Open<pgCases>("Law", "Cases");
+            LawFamilyMenu.Click(page, "btnSearch");
+            LawFamilyMenu.Click(page, "btnEdit");
+            UiThread.Run(() =>
+            {
+                // The case admitted and the sitting held in the fiscal year (2026).
+                foreach (string picker in new[] { "dtpCaseAdmitionDate", "sp7dtpCasSttngDate", "sp7dtpCasSttngAlarmDate" })
+                {
+                    LawFamilyMenu.Part<DatePicker>(page, picker).SelectedDate = new DateTime(2026, 1, 5);
+                }
+                LawFamilyMenu.Part<TimePicker>(page, "sp7tmpCasSttngTime").Value = new DateTime(2026, 1, 5, 9, 5, 0);
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtCasSttngReason").Text = "Hearing";
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtCasInvlvdName").Text = "Lawyer";
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtJdgName").Text = "Judge";
+            });
+            LawFamilyMenu.Click(page, "btnAddRow7");
+
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Equal(new[] { "0905" }, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg7").ItemsSource.Cast<LawCaseSitting>().Select(s => s.Cas_Sttng_Time).ToArray()));
+        }
+
+        [Fact]
         public void APaymentTypedIntoTheAccountsCaseIsSavedComplete()
         {
             pgLawPayment page = LawFamilyMenu.Open<pgLawPayment>("Law", "Law payment");
