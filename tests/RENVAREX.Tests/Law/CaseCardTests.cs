@@ -55,6 +55,32 @@ namespace RENVAREX.Tests.Law
                 Assert.Equal(new[] { "سامي خليل" }, parties.ItemsSource.Cast<LawCaseParties>().Select(p => p.LawParties.Prt_Name_A));
             });
         }
+
+        [Fact]
+        public void ACaseWhoseResultsFailToLoadCanStillBeDeleted()
+        {
+            CoreApp.Start();
+            pgCases card = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                card = new pgCases(8m);
+                card.FloatingWinHst = host;
+                window.rootGrid.Children.Add(card);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // Case 8's results come back as error -2 (GetAllDCasesResult.8); once that is shown, Delete still asks.
+            Assert.Equal(new[] { HITMessages.DicError[-2] }, LawFamilyMenu.Messages());
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { HITMessages.DeleteSure }, LawFamilyMenu.Messages());
+            UiThread.Run(() => { foreach (ChildWindow w in User.OpenChildWindows()) w.Close(); });
+        }
     }
 
     /// <summary>
