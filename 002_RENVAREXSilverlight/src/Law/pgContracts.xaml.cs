@@ -448,7 +448,8 @@ namespace RENVAREX.Silverlight.Law
         private void GetMaxNumContractsContracts_Completed(object sender, GetMaxNumContractsCompletedEventArgs e)
         {
             string vErrorMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
-            if (vErrorMessage != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
+            // Only a request from New was counted; a request made for a save was not.
+            if (vErrorMessage != "CONTINUE") { if (ToolsShare.Nvl(e.UserState, "") == "") { lock (this) _MybusyIndicatorCount -= 1; } MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vErrorMessage); return; }
             txtContNum.Text = ToolsShare.Nvl(e.Result, "0");
             //for update and navigation,  work with e.UserState only
             if (ToolsShare.Nvl(e.UserState, "") != "")
