@@ -589,6 +589,12 @@ namespace RENVAREX.Silverlight.Law
             string vErrorEntity = Tools.IsErrorEntity(e.Result);
             if (vErrorEntity != "CONTINUE")
             {
+                // Only a request from New was counted; a request made for a save was not.
+                lock (this)
+                {
+                    if (ToolsShare.Nvl(e.UserState, "") == "")
+                        this._MybusyIndicatorCount--;
+                }
                 this.MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(vErrorEntity);
                 return;
