@@ -122,6 +122,25 @@ namespace RENVAREX.Tests.Lgs
         }
 
         [Fact]
+        public void AReferenceAddedFromAnInvoiceIsSavedAndTheInvoiceReadsItsSavedId()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
+            LawFamilyMenu.Click(card, "btnNew");
+            LawFamilyMenu.Click(card, "btnAddRef");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
+            pgLgsReferences reference = UiThread.Run(() => User.FindAll<pgLgsReferences>(host.Windows.Last(w => w.IsOpen)).Single());
+            UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(reference, "dtpLgsRefDate").SelectedDate = new DateTime(2026, 1, 5));
+            foreach (string search in new[] { "btnSearchClnNameClient", "btnSearchClnNameConsignee", "btnSearchClnNameForwarder", "btnSearchClnNameConsider",
+                "btnSearcLgsDecCls", "btnSearchLgsTrns", "btnSearchLgsLdUnldLd", "btnSearchLgsLdUnldUnld", "btnSearcLgsPac" })
+            {
+                LawFamilyMenu.Click(reference, search);
+            }
+            System.Xml.Linq.XElement read = MainMenuApp.Sent("urn:svcLgs/GetLgsBillFromRefId", () => LawFamilyMenu.Click(reference, "btnSave")).Single();
+            Assert.Equal("4", read.Elements().Single().Value);
+            Assert.Equal(1, OpenWindows());
+        }
+
+        [Fact]
         public void TheOfferPrintsTheServiceTypesTickedInThePrintBasedOnDialog()
         {
             pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
