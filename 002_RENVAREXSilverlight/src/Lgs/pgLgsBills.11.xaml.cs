@@ -109,15 +109,21 @@ namespace RENVAREX.Silverlight.Lgs
         {
             if (_EnableBtnFields == false) return;
             MessageBoxPopUp msg = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBillDAccounts;
             msg.Closed += (sender1, e1) =>
             {
                 if (msg.DialogResult == true)
                 {
-                    // The grid index means different lists depending on the filter: the full list
-                    // when the service type is -1 (all), otherwise the filtered copy list.
+                    // The clicked row is found in the list the grid shows: the full list when the
+                    // service type is -1 (all), otherwise the filtered copy list.
+                    int rowIndex = ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0) == decimal.MinusOne
+                        ? _LgsBillAccountsOne.ObsLgsBillDAccounts.IndexOf(clickedRow)
+                        : _obsLgsBillDAccountsShow.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     LgsBillDAccounts oSelectedRow = ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0) == decimal.MinusOne
-                        ? _LgsBillAccountsOne.ObsLgsBillDAccounts[dg1.SelectedIndex]
-                        : _obsLgsBillDAccountsShow[dg1.SelectedIndex];
+                        ? _LgsBillAccountsOne.ObsLgsBillDAccounts[rowIndex]
+                        : _obsLgsBillDAccountsShow[rowIndex];
                     //add to _obsDeletedEntitiesInfo
                     if (ToolsShare.Nvl(oSelectedRow.Lgs_Bld_Id, 0) > 0)
                     {
@@ -126,18 +132,18 @@ namespace RENVAREX.Silverlight.Lgs
                         SalesBillDAccounts.ColumnName = "Lgs_Bld_Id";
                         if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0) == decimal.MinusOne)
                         {
-                            SalesBillDAccounts.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillDAccounts[dg1.SelectedIndex].Lgs_Bld_Id, 0);
+                            SalesBillDAccounts.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillDAccounts[rowIndex].Lgs_Bld_Id, 0);
                         }
                         else
                         {
-                            SalesBillDAccounts.ColumnData = ToolsShare.Nvl(_obsLgsBillDAccountsShow[dg1.SelectedIndex].Lgs_Bld_Id, 0);
+                            SalesBillDAccounts.ColumnData = ToolsShare.Nvl(_obsLgsBillDAccountsShow[rowIndex].Lgs_Bld_Id, 0);
                         }
                         _obsDeletedEntitiesInfo.Add(SalesBillDAccounts);
                     }
 
                     if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, 0) == decimal.MinusOne)
                     {
-                        _LgsBillAccountsOne.ObsLgsBillDAccounts.RemoveAt(dg1.SelectedIndex);
+                        _LgsBillAccountsOne.ObsLgsBillDAccounts.RemoveAt(rowIndex);
                         //update dg1
                         dg1.ItemsSource = _LgsBillAccountsOne.ObsLgsBillDAccounts;
                     }
@@ -146,9 +152,9 @@ namespace RENVAREX.Silverlight.Lgs
                         // In filtered mode the grid shows copies, so the row's Index field is the
                         // only link back to its position in the full list; it must be read before
                         // either list changes.
-                        int removedIndex = ToolsShare.Nvl(_obsLgsBillDAccountsShow[dg1.SelectedIndex].Index, 0);
+                        int removedIndex = ToolsShare.Nvl(_obsLgsBillDAccountsShow[rowIndex].Index, 0);
                         _LgsBillAccountsOne.ObsLgsBillDAccounts.RemoveAt(removedIndex);
-                        _obsLgsBillDAccountsShow.RemoveAt(dg1.SelectedIndex);
+                        _obsLgsBillDAccountsShow.RemoveAt(rowIndex);
                         // Removing one row from the full list shifts every later row down by one,
                         // so the stored Index of filtered copies above the removed position is
                         // lowered to keep them pointing at the same rows.
@@ -168,20 +174,24 @@ namespace RENVAREX.Silverlight.Lgs
         {
             if (_EnableBtnFields == false) return;
             MessageBoxPopUp msg = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBillsLdUnld;
             msg.Closed += (sender1, e1) =>
             {
                 if (msg.DialogResult == true)
                 {
+                    int rowIndex = _LgsBillAccountsOne.ObsLgsBillsLdUnld.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     //add to _obsDeletedEntitiesInfo
                     DeletedEntityInfo SalesBillsLoadingUnloading = new DeletedEntityInfo();
                     SalesBillsLoadingUnloading.EntityName = "LgsBillsLoadingUnloading";
                     SalesBillsLoadingUnloading.ColumnName = "Lgs_Bl_Ld_Unld_Id";
                     // Every removed loading/unloading row is recorded, even one with no saved id,
                     // in which case 0 is recorded as the column data.
-                    SalesBillsLoadingUnloading.ColumnData=  ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillsLdUnld[dg2.SelectedIndex].Lgs_Bl_Ld_Unld_Id, 0);
+                    SalesBillsLoadingUnloading.ColumnData=  ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBillsLdUnld[rowIndex].Lgs_Bl_Ld_Unld_Id, 0);
                     _obsDeletedEntitiesInfo.Add(SalesBillsLoadingUnloading);
 
-                    _LgsBillAccountsOne.ObsLgsBillsLdUnld.RemoveAt(dg2.SelectedIndex);
+                    _LgsBillAccountsOne.ObsLgsBillsLdUnld.RemoveAt(rowIndex);
                     //update dg2
                     dg2.ItemsSource = _LgsBillAccountsOne.ObsLgsBillsLdUnld;
                     
