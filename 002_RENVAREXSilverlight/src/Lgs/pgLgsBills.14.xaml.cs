@@ -193,27 +193,31 @@ namespace RENVAREX.Silverlight.Lgs
                 return;
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBld_ContainerSpecs;
             messageBox.Closed += ((sender1, e1) =>
             {
                 // Only an explicit Yes changes anything; No, Cancel or closing the box leaves the
                 // row and the deletion list untouched.
                 if (messageBox.DialogResult == true)
                 {
+                    int rowIndex = _LgsBillAccountsOne.ObsLgsBld_ContainerSpecs.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     // Only rows with a positive saved Id are queued for deletion. Rows added on
                     // this screen still have a zero Id and are simply dropped from the list.
-                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ContainerSpecs[dg3.SelectedIndex].Lgs_Bld_Cnt_Sps_Id, decimal.Zero))
+                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ContainerSpecs[rowIndex].Lgs_Bld_Cnt_Sps_Id, decimal.Zero))
                     {
                         DeletedEntityInfo delEntity = new DeletedEntityInfo();
                         delEntity.EntityName = "LgsBldContainerSpecs";
                         delEntity.ColumnName = "Lgs_Bld_Cnt_Sps_Id";
-                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ContainerSpecs[dg3.SelectedIndex].Lgs_Bld_Cnt_Sps_Id, decimal.Zero);
+                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_ContainerSpecs[rowIndex].Lgs_Bld_Cnt_Sps_Id, decimal.Zero);
                         _obsDeletedEntitiesInfo.Add(delEntity);
                     }
 
-                    // The Id is read before RemoveAt because both use dg3.SelectedIndex, and
-                    // removing the row first would read the next row's Id instead. This relies on
-                    // the selection not changing while the confirmation box is open.
-                    _LgsBillAccountsOne.ObsLgsBld_ContainerSpecs.RemoveAt(dg3.SelectedIndex);
+                    // The Id is read before RemoveAt because both use rowIndex, the clicked
+                    // row's position, and removing the row first would read the next row's Id
+                    // instead.
+                    _LgsBillAccountsOne.ObsLgsBld_ContainerSpecs.RemoveAt(rowIndex);
                     // Re-assigning ItemsSource to the same collection rebinds the grid after the
                     // removal.
                     dg3.ItemsSource = _LgsBillAccountsOne.ObsLgsBld_ContainerSpecs;
@@ -229,25 +233,29 @@ namespace RENVAREX.Silverlight.Lgs
                 return;
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBld_TruckSpecs;
             messageBox.Closed += ((sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
+                    int rowIndex = _LgsBillAccountsOne.ObsLgsBld_TruckSpecs.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     // Same rule as the container grid: a positive Lgs_Bld_Trck_Sps_Id marks a row
                     // already stored, so it is queued in _obsDeletedEntitiesInfo; a zero Id means
                     // the row exists only on this screen.
-                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_TruckSpecs[dg4.SelectedIndex].Lgs_Bld_Trck_Sps_Id, decimal.Zero))
+                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_TruckSpecs[rowIndex].Lgs_Bld_Trck_Sps_Id, decimal.Zero))
                     {
                         DeletedEntityInfo delEntity = new DeletedEntityInfo();
                         delEntity.EntityName = "LgsBldTruckSpecs";
                         delEntity.ColumnName = "Lgs_Bld_Trck_Sps_Id";
-                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_TruckSpecs[dg4.SelectedIndex].Lgs_Bld_Trck_Sps_Id, decimal.Zero);
+                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_TruckSpecs[rowIndex].Lgs_Bld_Trck_Sps_Id, decimal.Zero);
                         _obsDeletedEntitiesInfo.Add(delEntity);
                     }
 
                     // Remove only after the Id has been queued, since both steps index by
-                    // dg4.SelectedIndex.
-                    _LgsBillAccountsOne.ObsLgsBld_TruckSpecs.RemoveAt(dg4.SelectedIndex);
+                    // rowIndex.
+                    _LgsBillAccountsOne.ObsLgsBld_TruckSpecs.RemoveAt(rowIndex);
                     dg4.ItemsSource = _LgsBillAccountsOne.ObsLgsBld_TruckSpecs;
                 }
             });
@@ -261,23 +269,27 @@ namespace RENVAREX.Silverlight.Lgs
                 return;
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsBld_PalletSpecs;
             messageBox.Closed += ((sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
+                    int rowIndex = _LgsBillAccountsOne.ObsLgsBld_PalletSpecs.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     // Pallet rows follow the same pattern: a saved row (Id greater than zero) is
                     // queued under "LgsBldPalletSpecs" before it is removed from the grid.
-                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_PalletSpecs[dg5.SelectedIndex].Lgs_Bld_Plt_Sps_Id, decimal.Zero))
+                    if (0 < ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_PalletSpecs[rowIndex].Lgs_Bld_Plt_Sps_Id, decimal.Zero))
                     {
                         DeletedEntityInfo delEntity = new DeletedEntityInfo();
                         delEntity.EntityName = "LgsBldPalletSpecs";
                         delEntity.ColumnName = "Lgs_Bld_Plt_Sps_Id";
-                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_PalletSpecs[dg5.SelectedIndex].Lgs_Bld_Plt_Sps_Id, decimal.Zero);
+                        delEntity.ColumnData = ToolsShare.Nvl(_LgsBillAccountsOne.ObsLgsBld_PalletSpecs[rowIndex].Lgs_Bld_Plt_Sps_Id, decimal.Zero);
                         _obsDeletedEntitiesInfo.Add(delEntity);
                     }
 
-                    // Removal comes after queueing because both steps index by dg5.SelectedIndex.
-                    _LgsBillAccountsOne.ObsLgsBld_PalletSpecs.RemoveAt(dg5.SelectedIndex);
+                    // Removal comes after queueing because both steps index by rowIndex.
+                    _LgsBillAccountsOne.ObsLgsBld_PalletSpecs.RemoveAt(rowIndex);
                     dg5.ItemsSource = _LgsBillAccountsOne.ObsLgsBld_PalletSpecs;
                 }
             });
