@@ -141,29 +141,33 @@ namespace RENVAREX.Silverlight.Lgs
             if (_EnableBtnFields)
             {
                 MessageBoxPopUp MsgBox = new MessageBoxPopUp();
+                var clickedRow = (sender as FrameworkElement).DataContext as LgsRefdCommon;
                 MsgBox.Closed += (sender1, e1) =>
                 {
-                    // The handler runs after the popup closes, so dg1.SelectedIndex is read then,
-                    // not when delete was pressed. Only a Yes result (true) deletes; No and Cancel
+                    // The row removed is the one whose delete button was pressed, located again
+                    // after the popup closes. Only a Yes result (true) deletes; No and Cancel
                     // both leave the row.
                     if (MsgBox.DialogResult == true)
                     {
+                        int rowIndex = _LgsRefAccountsOne.ObsLgsRefdCommon.IndexOf(clickedRow);
+                        if (rowIndex < 0)
+                            return;
                         if ((bool)MsgBox.DialogResult)
                         {
                             // Rows with an id above zero exist in storage, so their key is queued
                             // in _obsDeletedEntitiesInfo for removal on save; rows with id zero
                             // exist only in memory and are just removed.
-                            if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdCommon[dg1.SelectedIndex].Lgs_Refd_Id, 0) > 0)
+                            if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdCommon[rowIndex].Lgs_Refd_Id, 0) > 0)
                             {
                                 DeletedEntityInfo deletedEntityInfo = new DeletedEntityInfo();
                                 deletedEntityInfo.EntityName = "LgsReferencesD";
                                 deletedEntityInfo.ColumnName = "Lgs_Refd_Id";
-                                deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdCommon[dg1.SelectedIndex].Lgs_Refd_Id, 0);
+                                deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdCommon[rowIndex].Lgs_Refd_Id, 0);
                                 _obsDeletedEntitiesInfo.Add(deletedEntityInfo);
                             }
                             // The queue entry is added before RemoveAt because the id is read
                             // through the index that RemoveAt invalidates.
-                            int DelIndex = dg1.SelectedIndex;
+                            int DelIndex = rowIndex;
                             _LgsRefAccountsOne.ObsLgsRefdCommon.RemoveAt(DelIndex);
                             if (_sp1RowIndex.Length > 0)
                             {
@@ -188,24 +192,28 @@ namespace RENVAREX.Silverlight.Lgs
             if (_EnableBtnFields)
             {
                 MessageBoxPopUp MsgBox = new MessageBoxPopUp();
+                var clickedRow = (sender as FrameworkElement).DataContext as LgsRefdTruk_DrvOwnerLd;
                 MsgBox.Closed += (sender1, e1) =>
                 {
                     if (MsgBox.DialogResult == true)
                     {
+                        int rowIndex = _LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd.IndexOf(clickedRow);
+                        if (rowIndex < 0)
+                            return;
                         if ((bool)MsgBox.DialogResult)
                         {
                             // Same rule as the declaration grid: only trucks with a stored
                             // Lgs_Refd_Truk_Id above zero are queued for deletion, keyed on entity
                             // "LgsRefdTrucks".
-                            if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd[dg2.SelectedIndex].Lgs_Refd_Truk_Id, 0) > 0)
+                            if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd[rowIndex].Lgs_Refd_Truk_Id, 0) > 0)
                             {
                                 DeletedEntityInfo deletedEntityInfo = new DeletedEntityInfo();
                                 deletedEntityInfo.EntityName = "LgsRefdTrucks";
                                 deletedEntityInfo.ColumnName = "Lgs_Refd_Truk_Id";
-                                deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd[dg2.SelectedIndex].Lgs_Refd_Truk_Id, 0);
+                                deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd[rowIndex].Lgs_Refd_Truk_Id, 0);
                                 _obsDeletedEntitiesInfo.Add(deletedEntityInfo);
                             }
-                            _LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd.RemoveAt(dg2.SelectedIndex);
+                            _LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd.RemoveAt(rowIndex);
                             dg2.ItemsSource = _LgsRefAccountsOne.ObsLgsRefdTruk_DrvOwnerLd;
 
                         }
