@@ -424,17 +424,20 @@ namespace RENVAREX.Silverlight.Lgs
             if (_EnableBtnFields == false)
                 return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsRefd_ItmSpecs;
             //what to do when OK button is clicked.
             messageBox.Closed += ((sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
+                    int rowIndex = _LgsRefAccountsOne.ObsLgsRefd_ItmSpecs.IndexOf(clickedRow);
+                    if (rowIndex < 0)
+                        return;
                     
-                    // SelectedIndex is read when the confirmation closes, not when the delete
-                    // button was clicked, so the row removed is whatever is selected at that
-                    // moment. Only rows with an id above zero are saved ones; rows added in this
+                    // The row removed is the one whose delete button was clicked, located again
+                    // when the confirmation closes. Only rows with an id above zero are saved ones; rows added in this
                     // session have id 0 and leave no deletion record.
-                    if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ItmSpecs[dg6.SelectedIndex].Lgs_Refd_Itm_Sps_Id,(decimal)0)>(decimal)0)
+                    if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ItmSpecs[rowIndex].Lgs_Refd_Itm_Sps_Id,(decimal)0)>(decimal)0)
                     {
 
                         DeletedEntityInfo deletedEntityInfo = new DeletedEntityInfo();
@@ -442,13 +445,13 @@ namespace RENVAREX.Silverlight.Lgs
                         deletedEntityInfo.ColumnName = "Lgs_Refd_Itm_Sps_Id";
                         // The deletion record is built before RemoveAt. Once the row is removed,
                         // the same index points at the next row or is out of range.
-                        deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ItmSpecs[dg6.SelectedIndex].Lgs_Refd_Itm_Sps_Id, (decimal)0);
+                        deletedEntityInfo.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ItmSpecs[rowIndex].Lgs_Refd_Itm_Sps_Id, (decimal)0);
                         _obsDeletedEntitiesInfo.Add(deletedEntityInfo);
 
                     }
                     // Removal happens for both saved and unsaved rows. The record above only tells
                     // the save step which stored row to drop.
-                    _LgsRefAccountsOne.ObsLgsRefd_ItmSpecs.RemoveAt(dg6.SelectedIndex);
+                    _LgsRefAccountsOne.ObsLgsRefd_ItmSpecs.RemoveAt(rowIndex);
                     dg6.ItemsSource = _LgsRefAccountsOne.ObsLgsRefd_ItmSpecs;
                 }
             });
