@@ -329,6 +329,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsRefd_ContainerSpecs;
             messageBox.Closed += (sender1, e1) =>
                                       {
                                           // Only an explicit Yes deletes. No, Cancel or closing
@@ -336,28 +337,31 @@ namespace RENVAREX.Silverlight.Lgs
                                           // untouched.
                                           if (messageBox.DialogResult == true)
                                           {
+                                              int rowIndex = _LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs.IndexOf(clickedRow);
+                                              if (rowIndex < 0)
+                                                  return;
                                               // Only rows with a positive id exist in the
                                               // database, so only those are queued for deletion on
                                               // save. Rows added through the add buttons or copied
                                               // from an offer have id 0 and are just removed from
                                               // the list.
-                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs[dg3.SelectedIndex].Lgs_Refd_Cnt_Sps_Id, 0) > 0)
+                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs[rowIndex].Lgs_Refd_Cnt_Sps_Id, 0) > 0)
                                               {
                                                   DeletedEntityInfo DeletedEntity = new DeletedEntityInfo();
 
                                                   DeletedEntity.EntityName = "LgsRefdContainerSpecs";
                                                   DeletedEntity.ColumnName = "Lgs_Refd_Cnt_Sps_Id";
-                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs[dg3.SelectedIndex].Lgs_Refd_Cnt_Sps_Id, 0);
+                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs[rowIndex].Lgs_Refd_Cnt_Sps_Id, 0);
 
                                                   this._obsDeletedEntitiesInfo.Add(DeletedEntity);
                                               }
                                               // The removal happens after the deletion info is
                                               // recorded, because both read the row at
-                                              // dg3.SelectedIndex. Swapping the two steps would
+                                              // rowIndex. Swapping the two steps would
                                               // record the id of the next row or go past the end.
-                                              // The index is read when the dialog closes, not when
-                                              // the button was clicked.
-                                              this._LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs.RemoveAt(dg3.SelectedIndex);
+                                              // The row is the one whose button was clicked,
+                                              // located again when the dialog closes.
+                                              this._LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs.RemoveAt(rowIndex);
                                               dg3.ItemsSource = _LgsRefAccountsOne.ObsLgsRefd_ContainerSpecs;
                                           }
                                       };
@@ -374,26 +378,30 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsRefd_TruckSpecs;
             messageBox.Closed += (sender1, e1) =>
                                       {
                                           if (messageBox.DialogResult == true)
                                           {
+                                              int rowIndex = _LgsRefAccountsOne.ObsLgsRefd_TruckSpecs.IndexOf(clickedRow);
+                                              if (rowIndex < 0)
+                                                  return;
                                               // Same rule as the container grid: a positive truck
                                               // spec row id means the row is stored and must be
                                               // deleted on save. Id 0 means the row is only local.
-                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_TruckSpecs[dg4.SelectedIndex].Lgs_Refd_Trck_Sps_Id, 0) > 0)
+                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_TruckSpecs[rowIndex].Lgs_Refd_Trck_Sps_Id, 0) > 0)
                                               {
                                                   DeletedEntityInfo DeletedEntity = new DeletedEntityInfo();
 
                                                   DeletedEntity.EntityName = "LgsRefdTruckSpecs";
                                                   DeletedEntity.ColumnName = "Lgs_Refd_Trck_Sps_Id";
-                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_TruckSpecs[dg4.SelectedIndex].Lgs_Refd_Trck_Sps_Id, 0);
+                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_TruckSpecs[rowIndex].Lgs_Refd_Trck_Sps_Id, 0);
 
                                                   this._obsDeletedEntitiesInfo.Add(DeletedEntity);
                                               }
                                               // Remove after recording, for the same index reason
                                               // as the container grid.
-                                              this._LgsRefAccountsOne.ObsLgsRefd_TruckSpecs.RemoveAt(dg4.SelectedIndex);
+                                              this._LgsRefAccountsOne.ObsLgsRefd_TruckSpecs.RemoveAt(rowIndex);
                                               dg4.ItemsSource = _LgsRefAccountsOne.ObsLgsRefd_TruckSpecs;
                                           }
                                       };
@@ -409,25 +417,29 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            var clickedRow = (sender as FrameworkElement).DataContext as LgsRefd_PalletSpecs;
             messageBox.Closed += (sender1, e1) =>
                                       {
                                           if (messageBox.DialogResult == true)
                                           {
+                                              int rowIndex = _LgsRefAccountsOne.ObsLgsRefd_PalletSpecs.IndexOf(clickedRow);
+                                              if (rowIndex < 0)
+                                                  return;
                                               // Same rule for pallet rows: only ids greater than 0
                                               // go into _obsDeletedEntitiesInfo.
-                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_PalletSpecs[dg5.SelectedIndex].Lgs_Refd_Plt_Sps_Id, 0) > 0)
+                                              if (ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_PalletSpecs[rowIndex].Lgs_Refd_Plt_Sps_Id, 0) > 0)
                                               {
                                                   DeletedEntityInfo DeletedEntity = new DeletedEntityInfo();
 
                                                   DeletedEntity.EntityName = "LgsRefdPalletSpecs";
                                                   DeletedEntity.ColumnName = "Lgs_Refd_Plt_Sps_Id";
-                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_PalletSpecs[dg5.SelectedIndex].Lgs_Refd_Plt_Sps_Id, 0);
+                                                  DeletedEntity.ColumnData = ToolsShare.Nvl(_LgsRefAccountsOne.ObsLgsRefd_PalletSpecs[rowIndex].Lgs_Refd_Plt_Sps_Id, 0);
 
                                                   this._obsDeletedEntitiesInfo.Add(DeletedEntity);
                                               }
                                               // Remove after recording, so the recorded id belongs
                                               // to the row being removed.
-                                              this._LgsRefAccountsOne.ObsLgsRefd_PalletSpecs.RemoveAt(dg5.SelectedIndex);
+                                              this._LgsRefAccountsOne.ObsLgsRefd_PalletSpecs.RemoveAt(rowIndex);
                                               dg5.ItemsSource = _LgsRefAccountsOne.ObsLgsRefd_PalletSpecs;
                                           }
                                       };
