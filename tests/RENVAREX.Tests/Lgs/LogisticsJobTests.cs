@@ -88,6 +88,26 @@ namespace RENVAREX.Tests.Lgs
         }
 
         [Fact]
+        public void AnOfferLineDeletedByItsRowButtonIsTheLineClickedNotTheLineSelected()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Offer");
+            LawFamilyMenu.Click(card, "btnEdit");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg1");
+            object[] lines = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<object>().ToArray());
+            Button delete = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                DataGridColumn column = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader");
+                return User.FindAll<Button>(column.GetCellContent(lines[0])).Single();
+            });
+            User.Click(delete);
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Same(lines[1], UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<object>().Single()));
+        }
+
+        [Fact]
         public void ANewInvoiceTakesTheOfferOfTheReferencePickedAndSavesLocked()
         {
             pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
