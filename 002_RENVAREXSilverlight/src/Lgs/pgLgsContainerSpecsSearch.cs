@@ -155,7 +155,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic OneDic = (RowDic)dg1.SelectedItem;
             // Rows with no positive ID are ignored, so rows that are not loaded yet cannot be
             // edited.
-            if (ToolsShare.Nvl(OneDic["LGS_CNT_SPS_ID"], 0m) > 0)
+            if (OneDic != null && ToolsShare.Nvl(OneDic["LGS_CNT_SPS_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
