@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RowDic OneDicObj = (RowDic)this.dg1.SelectedItem;
             // Rows without a positive id are ignored, so no dialog opens for them.
-            if (ToolsShare.Nvl(OneDicObj["LGS_SRV_TYPE_ID"], 0m) > 0)
+            if (OneDicObj != null && ToolsShare.Nvl(OneDicObj["LGS_SRV_TYPE_ID"], 0m) > 0)
             {
                 this.MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
