@@ -201,7 +201,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             var rd = (RowDic)dg1.SelectedItem;
             // Rows without a positive id are ignored, so no edit window opens for them.
-            if (ToolsShare.Nvl(rd["LGS_COD_EXP_ID"], 0m) > 0)
+            if (rd != null && ToolsShare.Nvl(rd["LGS_COD_EXP_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
