@@ -183,7 +183,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic RowDicLocal = (RowDic)dg1.SelectedItem;
 
             // Rows with no id, or an id of 0 or less, do not open the editor.
-            if (ToolsShare.Nvl(RowDicLocal["LGS_CNSDR_ID"], 0m) > 0m)
+            if (RowDicLocal != null && ToolsShare.Nvl(RowDicLocal["LGS_CNSDR_ID"], 0m) > 0m)
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
