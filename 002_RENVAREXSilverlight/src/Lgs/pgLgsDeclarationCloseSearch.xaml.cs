@@ -145,7 +145,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RowDic OneDicStringObj = (RowDic)dg1.SelectedItem;
             // Only rows with a positive id open the edit form. Rows without an id do nothing.
-            if (ToolsShare.Nvl(OneDicStringObj["LGS_DEC_CLS_ID"], 0m) > 0)
+            if (OneDicStringObj != null && ToolsShare.Nvl(OneDicStringObj["LGS_DEC_CLS_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
