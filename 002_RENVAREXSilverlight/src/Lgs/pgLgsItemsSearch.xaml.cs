@@ -178,7 +178,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RowDic _OneDicStringObj = (RowDic)dg1.SelectedItem;
             // Rows with a null or non-positive id open no window.
-            if (ToolsShare.Nvl(_OneDicStringObj["LGS_ITM_ID"], decimal.Zero) > 0)
+            if (_OneDicStringObj != null && ToolsShare.Nvl(_OneDicStringObj["LGS_ITM_ID"], decimal.Zero) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
