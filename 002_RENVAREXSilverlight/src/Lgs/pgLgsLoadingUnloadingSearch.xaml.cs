@@ -156,7 +156,7 @@ namespace RENVAREX.Silverlight.Lgs
             decimal lgsLdUnldId = 0;
             // Editing opens only for rows with a positive id, so placeholder rows with no id do
             // nothing.
-            if (ToolsShare.Nvl(_OneDicStringObj["LGS_LD_UNLD_ID"], 0m) > 0)
+            if (_OneDicStringObj != null && ToolsShare.Nvl(_OneDicStringObj["LGS_LD_UNLD_ID"], 0m) > 0)
             {
                 lgsLdUnldId = ToolsShare.Nvl(_OneDicStringObj["LGS_LD_UNLD_ID"], 0m);
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
