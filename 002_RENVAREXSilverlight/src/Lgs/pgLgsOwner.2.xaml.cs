@@ -180,7 +180,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic __OneDicStringObj = (RowDic)dg1.SelectedItem;
             // A row without a positive key is still loading or empty, so the edit window is not
             // opened for it.
-            if (ToolsShare.Nvl(__OneDicStringObj["LGS_OWNER_ID"], 0m) > 0)
+            if (__OneDicStringObj != null && ToolsShare.Nvl(__OneDicStringObj["LGS_OWNER_ID"], 0m) > 0)
             {
                 #region Busy
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess; MybusyIndicator.IsBusy = true;
