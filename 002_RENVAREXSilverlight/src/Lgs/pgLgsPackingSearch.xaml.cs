@@ -165,7 +165,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic _oDic = (RowDic)dg1.SelectedItem;
 
             // Placeholder rows with no id, or an id of 0 or less, do not open the edit dialog.
-            if (ToolsShare.Nvl(_oDic["LGS_PAC_ID"], 0m) > 0)
+            if (_oDic != null && ToolsShare.Nvl(_oDic["LGS_PAC_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
