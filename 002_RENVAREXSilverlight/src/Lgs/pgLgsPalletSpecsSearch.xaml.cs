@@ -157,7 +157,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic _OneRowRowDicSelected = (RowDic)dg1.SelectedItem;
             // Rows with no ID, or an ID of zero or less, cannot be edited, so the window is not
             // opened.
-            if (ToolsShare.Nvl(_OneRowRowDicSelected["LGS_PLT_SPS_ID"], 0m) <= 0m)
+            if (_OneRowRowDicSelected == null || ToolsShare.Nvl(_OneRowRowDicSelected["LGS_PLT_SPS_ID"], 0m) <= 0m)
                 return;
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true; 
