@@ -188,7 +188,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic row = (RowDic)dg1.SelectedItem;
 
             // Only rows with a positive id open the editor. Other rows are ignored.
-            if (ToolsShare.Nvl(row["LGS_TRNS_ID"], 0m) > 0)
+            if (row != null && ToolsShare.Nvl(row["LGS_TRNS_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
