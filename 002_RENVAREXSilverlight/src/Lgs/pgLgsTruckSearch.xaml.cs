@@ -179,7 +179,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RowDic _OneDicStringObj = (RowDic)dg1.SelectedItem;
             // Only rows with a positive id open the editor. Rows without an id are ignored.
-            if (ToolsShare.Nvl(_OneDicStringObj["LGS_TRUK_ID"], 0m) > 0)
+            if (_OneDicStringObj != null && ToolsShare.Nvl(_OneDicStringObj["LGS_TRUK_ID"], 0m) > 0)
             {
 
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
