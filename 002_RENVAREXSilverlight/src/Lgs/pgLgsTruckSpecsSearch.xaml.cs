@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.Lgs
             RowDic oneDicObjDetail = (RowDic)dg1.SelectedItem;
             // The window opens only for a row with a positive id; rows with no id or id 0 are
             // ignored.
-            if (ToolsShare.Nvl(oneDicObjDetail["LGS_TRCK_SPS_ID"], 0m) > 0)
+            if (oneDicObjDetail != null && ToolsShare.Nvl(oneDicObjDetail["LGS_TRCK_SPS_ID"], 0m) > 0)
             {
 
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
