@@ -174,7 +174,7 @@ namespace RENVAREX.Silverlight.Lgs
 
             var OneDicStringObj1 = ((RowDic)dg1.SelectedItem);
             // Rows whose id is missing or not positive are ignored, so no edit window opens.
-            if (ToolsShare.Nvl(OneDicStringObj1["LGS_DRV_ID"], 0m) <= 0) { return; }
+            if (OneDicStringObj1 == null || ToolsShare.Nvl(OneDicStringObj1["LGS_DRV_ID"], 0m) <= 0) { return; }
 
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
