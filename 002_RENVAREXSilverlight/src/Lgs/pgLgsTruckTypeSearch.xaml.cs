@@ -173,7 +173,7 @@ namespace RENVAREX.Silverlight.Lgs
 
             // Rows without a positive id are ignored, so the edit window only opens for a stored
             // record.
-            if (ToolsShare.Nvl(Row_Selected["LGS_TRUK_TYPE_ID"], (decimal)0) <= (decimal)0) return;
+            if (Row_Selected == null || ToolsShare.Nvl(Row_Selected["LGS_TRUK_TYPE_ID"], (decimal)0) <= (decimal)0) return;
 
             MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
