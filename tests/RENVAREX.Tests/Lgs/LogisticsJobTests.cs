@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using RENVAREX.Entities.OtherEntities;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Lgs;
@@ -25,6 +26,18 @@ namespace RENVAREX.Tests.Lgs
         {
             User.Type(LawFamilyMenu.Part<TextBox>(page, name), text);
             UiThread.Run(() => LawFamilyMenu.Part<Control>(page, next).Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>Selects the grid's row and clicks the button in its cell of that column.</summary>
+        private static void RowButton(DataGrid grid, int row, string column)
+        {
+            Button button = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = row;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(grid.SelectedItem);
+            });
+            User.Click(button);
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
@@ -71,6 +84,28 @@ namespace RENVAREX.Tests.Lgs
             LawFamilyMenu.Click(card, "btnSave");
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(0, OpenWindows());
+        }
+
+        [Fact]
+        public void TheExpenseLineOpenedForEditingIsTheOneChangedAfterAnEarlierLineIsDeleted()
+        {
+            pgLgsExpenses card = LawFamilyMenu.Open<pgLgsExpenses>("Logistics", "Expenses");
+            LawFamilyMenu.Click(card, "btnNew");
+            foreach (string amount in new[] { "50", "60" })
+            {
+                Type(card, "sp1txtLgsCodExpNum", "1", "sp1txtLgsExpdAmount");
+                Type(card, "sp1txtLgsExpdAmount", amount, "sp1txtLgsExpdNote");
+                LawFamilyMenu.Click(card, "btnAddRow");
+            }
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg1");
+            RowButton(grid, 1, "dg1btnEditDGHeader");
+            RowButton(grid, 0, "dg1btnDelDGHeader");
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Type(card, "sp1txtLgsExpdAmount", "70", "sp1txtLgsExpdNote");
+            LawFamilyMenu.Click(card, "btnAddRow");
+            Assert.Equal(new[] { 70d }, UiThread.Run(() => ((System.Collections.Generic.IEnumerable<LgsExpensesDCodEx>)grid.ItemsSource).Select(l => l.Lgs_Expd_Amount.Value).ToArray()));
         }
 
         [Fact]
