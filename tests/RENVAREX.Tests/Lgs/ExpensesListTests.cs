@@ -56,5 +56,41 @@ namespace RENVAREX.Tests.Lgs
                 Assert.Single(User.FindAll<pgLgsExpenses>(host.Windows.Last()));
             });
         }
+
+        [Fact]
+        public void ARowsEditOpensItsExpenseWhetherOrNotTheRowIsSelected()
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            FloatingWindowHost host = null;
+            pgLgsExpensesAdd list = null;
+            UiThread.Run(() =>
+            {
+                host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                list = new pgLgsExpensesAdd(173m, 4m, 0m, 0m);
+                list.FloatingWinHst = host;
+                list.FloatingWindowHosted = window;
+                window.rootGrid.Children.Add(list);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            DataGrid grid = User.FindAll<DataGrid>(list, g => g.Name == "dg1").Single();
+            Button edit = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = -1;
+                object row = ((IEnumerable<LgsExpensesAcc>)grid.ItemsSource).Single();
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(row);
+            });
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                Assert.Equal(2, host.Windows.Count);
+                Assert.Single(User.FindAll<pgLgsExpenses>(host.Windows.Last()));
+            });
+        }
     }
 }
