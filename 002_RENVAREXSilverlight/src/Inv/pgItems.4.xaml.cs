@@ -257,7 +257,7 @@ namespace RENVAREX.Silverlight.Inv
             sp5cmbUnitId.SelectedValue = decimal.Zero;
             // The offer grid shows the unit name by looking up Unit_Id in the same filtered list
             // that feeds the combo box.
-            RowIDToNameConverter<ListOfCombo, InvItemsOffer> Convert2 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvItemsOffer> Convert2 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             Convert2.ComboList = LstOfCombo;
             dg5txtUnitId = Tools.GetColFromColName(dg5, "dg5txtUnitId") as DataGridTextColumn;
             dg5txtUnitId.Binding = new Binding() { Converter = Convert2, Mode = BindingMode.OneWay };
