@@ -550,7 +550,7 @@ namespace RENVAREX.Silverlight.Inv
                 // decimal.
                 sp5cmbUnitId.SelectedValue = 0m;
 
-                RowIDToNameConverter<ListOfCombo, InvItemsOffer> Valueunit = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
+                RowIDToNameConverter<ListOfCombo, InvItemsOffer> Valueunit = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
                 Valueunit.ComboList = lf1;
                 dg5txtUnitId = Tools.GetColFromColName(dg5, "dg5txtUnitId") as DataGridTextColumn;
                 dg5txtUnitId.Binding = new Binding() { Converter = Valueunit, Mode = BindingMode.OneWay };
