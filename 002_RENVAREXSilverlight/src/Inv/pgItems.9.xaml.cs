@@ -288,7 +288,7 @@ namespace RENVAREX.Silverlight.Inv
 
             // The offer grid shows unit names through this converter, so it is rebuilt with the
             // new list. The converter always uses NameA, whatever the language.
-            RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             DropDownConverter1.ComboList = lst2;
 
             dg5txtUnitId = Tools.GetColFromColName(dg5, "dg5txtUnitId") as DataGridTextColumn;
@@ -359,7 +359,7 @@ namespace RENVAREX.Silverlight.Inv
             else if (_Lng == RENVAREXLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
             sp5cmbUnitId.SelectedValue = ((decimal)0);
 
-            RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
+            RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
             DropDownConverter1.ComboList = lst2;
 
             dg5txtUnitId = Tools.GetColFromColName(dg5, "dg5txtUnitId") as DataGridTextColumn;
@@ -463,7 +463,7 @@ namespace RENVAREX.Silverlight.Inv
                 else if (_Lng == RENVAREXLaneguage.English) sp5cmbUnitId.DisplayMemberPath = "NameE";
                 sp5cmbUnitId.SelectedValue = ((decimal)0);
 
-                RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", "NameA");
+                RowIDToNameConverter<ListOfCombo, InvItemsOffer> DropDownConverter1 = new RowIDToNameConverter<ListOfCombo, InvItemsOffer>("Unit_Id", "Id", _Lng == RENVAREXLaneguage.English ? "NameE" : "NameA");
                 DropDownConverter1.ComboList = lst2;
                 dg5txtUnitId = Tools.GetColFromColName(dg5, "dg5txtUnitId") as DataGridTextColumn;
                 dg5txtUnitId.Binding = new Binding() { Converter = DropDownConverter1, Mode = BindingMode.OneWay };
