@@ -184,7 +184,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             RowDic RowItm = (RowDic)this.dg1.SelectedItem;
             // Rows that are not yet loaded or have no id give 0 and open nothing.
-            if (ToolsShare.Nvl(RowItm["LGS_LCTN_ID"], 0m) > 0)
+            if (RowItm != null && ToolsShare.Nvl(RowItm["LGS_LCTN_ID"], 0m) > 0)
             {
                 MybusyIndicator.BusyContent = RENVAREXMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
