@@ -632,10 +632,10 @@ namespace RENVAREX.Silverlight.Mnt
 
             foreach (var item in _ObsInstCategoryInfoDStatement)
             {
-                // A duplicate statement is rejected only while a row is being edited, and the row
+                // A duplicate statement is rejected, and while a row is being edited the row
                 // under edit is left out of the comparison.
                 if (ToolsShare.Nvl(item.Inst_Ref_Id, 0m) == ToolsShare.Nvl(sp1cmbInstRefIdStatement.SelectedValue, 0m)
-                    && _sp1RowIndex.Length > 0 && _ObsInstCategoryInfoDStatement.IndexOf(item) != ToolsShare.Nvl(_sp1RowIndex, 0))
+                    && (_sp1RowIndex.Length == 0 || _ObsInstCategoryInfoDStatement.IndexOf(item) != ToolsShare.Nvl(_sp1RowIndex, 0)))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.MultipleExtraFees);
                     return;
@@ -699,8 +699,10 @@ namespace RENVAREX.Silverlight.Mnt
 
             foreach (var item in _ObsInstCategoryInfoDDiscount)
             {
-                // Any existing discount row with the same discount type blocks the add or edit.
-                if (ToolsShare.Nvl(item.Inst_Ref_Id, 0m) == ToolsShare.Nvl(sp2cmbInstRefIdDiscount.SelectedValue, 0m))
+                // Any other discount row with the same discount type blocks the add or edit. The
+                // row under edit is left out of the comparison.
+                if (ToolsShare.Nvl(item.Inst_Ref_Id, 0m) == ToolsShare.Nvl(sp2cmbInstRefIdDiscount.SelectedValue, 0m)
+                    && (_sp2RowIndex.Length == 0 || _ObsInstCategoryInfoDDiscount.IndexOf(item) != ToolsShare.Nvl(_sp2RowIndex, 0)))
                 {
                     MessageBoxPopUp.Show(RENVAREXMessages.MultipleExtraFees);
                     return;
@@ -813,23 +815,25 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            InstCategoryInfoD row = ((FrameworkElement)sender).DataContext as InstCategoryInfoD;
+            if (row == null)
+                return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The row is found by the grid's SelectedIndex at the moment the dialog
-                    // closes, not when the button was clicked.
-                    if (ToolsShare.Nvl(_ObsInstCategoryInfoDStatement[dg1.SelectedIndex].Inst_Ctgryd_Id, 0m) > 0)
+                    // The row is the one whose delete button was clicked.
+                    if (ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m) > 0)
                     {
                         DeletedEntityInfo DEI = new DeletedEntityInfo();
                         DEI.EntityName = "InstCategoryInfoD";
                         DEI.ColumnName = "Inst_Ctgryd_Id";
-                        DEI.ColumnData = ToolsShare.Nvl(_ObsInstCategoryInfoDStatement[dg1.SelectedIndex].Inst_Ctgryd_Id, 0m);
+                        DEI.ColumnData = ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m);
 
                         _ObsDeletedEntitiesInfo.Add(DEI);
                     }
-                    _ObsInstCategoryInfoDStatement.Remove(_ObsInstCategoryInfoDStatement[dg1.SelectedIndex]);
+                    _ObsInstCategoryInfoDStatement.Remove(row);
                 }
                 else return;
             };
@@ -837,21 +841,24 @@ namespace RENVAREX.Silverlight.Mnt
         }
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            InstCategoryInfoD row = ((FrameworkElement)sender).DataContext as InstCategoryInfoD;
+            if (row == null)
+                return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
-                    if (ToolsShare.Nvl(_ObsInstCategoryInfoDDiscount[dg2.SelectedIndex].Inst_Ctgryd_Id, 0m) > 0)
+                    if (ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m) > 0)
                     {
                         DeletedEntityInfo DEI = new DeletedEntityInfo();
                         DEI.EntityName = "InstCategoryInfoD";
                         DEI.ColumnName = "Inst_Ctgryd_Id";
-                        DEI.ColumnData = ToolsShare.Nvl(_ObsInstCategoryInfoDDiscount[dg2.SelectedIndex].Inst_Ctgryd_Id, 0m);
+                        DEI.ColumnData = ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m);
 
                         _ObsDeletedEntitiesInfo.Add(DEI);
                     }
-                    _ObsInstCategoryInfoDDiscount.Remove(_ObsInstCategoryInfoDDiscount[dg2.SelectedIndex]);
+                    _ObsInstCategoryInfoDDiscount.Remove(row);
                 }
                 else return;
             };
@@ -859,21 +866,24 @@ namespace RENVAREX.Silverlight.Mnt
         }
         private void dg3btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            InstCategoryInfoD row = ((FrameworkElement)sender).DataContext as InstCategoryInfoD;
+            if (row == null)
+                return;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
-                    if (ToolsShare.Nvl(_ObsInstCategoryInfoDSections[dg3.SelectedIndex].Inst_Ctgryd_Id, 0m) > 0)
+                    if (ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m) > 0)
                     {
                         DeletedEntityInfo DEI = new DeletedEntityInfo();
                         DEI.EntityName = "InstCategoryInfoD";
                         DEI.ColumnName = "Inst_Ctgryd_Id";
-                        DEI.ColumnData = ToolsShare.Nvl(_ObsInstCategoryInfoDSections[dg3.SelectedIndex].Inst_Ctgryd_Id, 0m);
+                        DEI.ColumnData = ToolsShare.Nvl(row.Inst_Ctgryd_Id, 0m);
 
                         _ObsDeletedEntitiesInfo.Add(DEI);
                     }
-                    _ObsInstCategoryInfoDSections.Remove(_ObsInstCategoryInfoDSections[dg3.SelectedIndex]);
+                    _ObsInstCategoryInfoDSections.Remove(row);
                 }
                 else return;
             };
@@ -918,6 +928,8 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void sp1cmbInstRefIdStatement_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (sp1cmbInstRefIdStatement.SelectedItem == null)
+                return;
             sp1txtInstCtgrydAmountStatement.Text = ToolsShare.Nvl(((ListOfCombo)sp1cmbInstRefIdStatement.SelectedItem).Other["Inst_Ref_Amount"], 0.0).ToString(CommonValues.DigitFormat);
         }
 
@@ -927,6 +939,8 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void sp2cmbInstRefIdDiscount_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (sp2cmbInstRefIdDiscount.SelectedItem == null)
+                return;
             sp2txtInstCtgrydAmountDiscount.Text = ToolsShare.Nvl(((ListOfCombo)sp2cmbInstRefIdDiscount.SelectedItem).Other["Inst_Ref_Amount"], 0.0).ToString(CommonValues.DigitFormat);
         }
 
