@@ -117,9 +117,9 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic dr = (RowDic)(dg1.SelectedItem);
+            RowDic dr = ((FrameworkElement)sender).DataContext as RowDic;
             // A missing or zero id counts as no saved record, and then no window opens.
-            if (ToolsShare.Nvl(dr["INST_CTGRY_ID"], decimal.Zero) > 0)
+            if (dr != null && ToolsShare.Nvl(dr["INST_CTGRY_ID"], decimal.Zero) > 0)
             {
                 Controls.FloatingWindow1 floatwindow = new Controls.FloatingWindow1();
                 pgInstCategoryInfo pg = new pgInstCategoryInfo(ToolsShare.Nvl(dr["INST_CTGRY_ID"], decimal.Zero));
