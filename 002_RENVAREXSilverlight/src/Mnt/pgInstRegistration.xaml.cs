@@ -245,9 +245,12 @@ namespace RENVAREX.Silverlight.Mnt
         {
             _DicInstRegistrationDdEntity = arg.DicInstRegistrationDdEntity;
             _ObsInstRegistrationDRowEntity = arg.ObsInstRegistrationDRowEntity;
-            // The id shown before this load is remembered, so Cancel or Delete can fall back to it
-            // when the current id is 0.
-            _InstRegIdOld = ToolsShare.Nvl(_InstRegId, 0m);
+            // The id shown before this load is remembered when a different record is loaded, so
+            // Cancel or Delete can fall back to it when the current id is 0.
+            if (ToolsShare.Nvl(arg.InstRegistration_Acc.Inst_Reg_Id, 0m) != ToolsShare.Nvl(_InstRegId, 0m))
+            {
+                _InstRegIdOld = ToolsShare.Nvl(_InstRegId, 0m);
+            }
             _InstRegId = ToolsShare.Nvl(arg.InstRegistration_Acc.Inst_Reg_Id, 0m);
             _AccId = ToolsShare.Nvl(arg.InstRegistration_Acc.Acc_Id, 0m);
             _RegHaveInstCount = ToolsShare.Nvl(arg.RegHaveInstCount, 0);
@@ -1679,6 +1682,7 @@ namespace RENVAREX.Silverlight.Mnt
                 MessageBoxPopUp.Show(result);
                 return;
             }
+            _InstRegId = 0;
             // Getting Another Account from another instregId
             if (ToolsShare.Nvl(_InstRegIdOld, 0m) > 0)
             {
