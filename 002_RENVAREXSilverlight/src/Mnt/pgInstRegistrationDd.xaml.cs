@@ -602,7 +602,7 @@ namespace RENVAREX.Silverlight.Mnt
 
         /// <summary>
         /// A chosen class first narrows the section combo to that class, then reloads the fee rows
-        /// with an empty dictionary, so earlier amounts are dropped. FillData is not awaited.
+        /// with an empty dictionary, so earlier amounts are dropped. The account, name and state are kept.
         /// </summary>
         private async void frmSearchOneColumn_ClosedCategory(object sender, EventArgs e)
         {
@@ -616,7 +616,9 @@ namespace RENVAREX.Silverlight.Mnt
                 _Regd.Inst_Ctgry_Name_E = txtInstCtgryName.Text;
 
                 await GetInstReference(ToolsShare.Nvl(_Regd.Inst_Ctgry_Id, 0m));
-                FillData(new Dictionary<string, InstRegistrationDdEntity>());
+                await GetRegistrationDdFromInstCtgryId(ToolsShare.Nvl(_Regd.Inst_Ctgry_Id, 0m), new Dictionary<string, InstRegistrationDdEntity>());
+                dg1.ItemsSource = _ObsStatement;
+                dg2.ItemsSource = _ObsDiscount;
             }
             else
             {
