@@ -139,6 +139,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             if (ToolsShare.Nvl(e.Result, 0M) == 1M)
             {
@@ -455,6 +456,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
             txtInstSalesContNum.Text = ToolsShare.Nvl(e.Result, "");
@@ -508,6 +510,7 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
             #region  Check if the accounts is connect to contact or accounts
@@ -557,9 +560,11 @@ namespace RENVAREX.Silverlight.Mnt
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             #endregion
             // -999 leads to GetMaxNum, whose completion saves again with the same mode. If the
@@ -783,6 +788,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
 
@@ -915,6 +921,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion
             // A null result leaves the form as ClearAll left it, but the busy counter is still
