@@ -472,6 +472,23 @@ namespace RENVAREX.Silverlight.Mnt
         }
 
         /// <summary>
+        /// The balance split evenly over the count in CostDigitFormat, cut to the decimals the
+        /// format shows rather than rounded, so that the count's instalments never pass the
+        /// balance. Example: 200 over 3 with three decimals gives 66.666, not 66.667. A count of
+        /// 0 or less gives the plain division.
+        /// </summary>
+        private string EvenInstValue(decimal balance, string count)
+        {
+            string text = ToolsShare.Nvl(ToolsShare.Nvl(balance, (double)0) / ToolsShare.Nvl(count, (double)0), (double)0).ToString(CommonValues.CostDigitFormat);
+            if (ToolsShare.Nvl(count, (decimal)0) <= (decimal)0)
+                return text;
+            string decSep = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+            int sepPos = text.IndexOf(decSep);
+            decimal scale = (decimal)Math.Pow(10, sepPos < 0 ? 0 : text.Length - sepPos - decSep.Length);
+            return (Math.Floor(balance / ToolsShare.Nvl(count, (decimal)0) * scale) / scale).ToString(CommonValues.CostDigitFormat);
+        }
+
+        /// <summary>
         /// Builds the schedule only when no detail rows exist yet, so a second run cannot add to an
         /// existing schedule. Monthly rows are made first, then the down-payment remainder rows,
         /// and both lists go to the service in one call.
@@ -491,9 +508,9 @@ namespace RENVAREX.Silverlight.Mnt
                 {
                     // When no instalment value is given but a count is, the value is the balance
                     // split evenly. Example: total 1200, down payment 200 and count 4 give 250.
-                    // Rounding from CostDigitFormat can leave a small remainder, and the loop
-                    // below adds that remainder to the last row.
-                    txtInstValue.Text = ToolsShare.Nvl(ToolsShare.Nvl(decvalue, (double)0) / ToolsShare.Nvl(txtInstCount.Text.Trim(), (double)0), (double)0).ToString(CommonValues.CostDigitFormat);
+                    // The value is cut to CostDigitFormat, never rounded up, so the count's rows
+                    // fit, and the loop below adds the small remainder to the last row.
+                    txtInstValue.Text = EvenInstValue(decvalue, txtInstCount.Text.Trim());
                 }
                 // Each pass takes one instalment value off the balance. The cap of 999 passes is a
                 // hard upper bound on the instalment count, so a very small instalment value
@@ -619,6 +636,11 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             // An empty or null result leaves the current grid source in place.
             if (e.Result != null)
