@@ -129,7 +129,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             // The service result is taken as the detail row id. For a new row this is the id the
             // server assigned; for an edited row it is expected to be the same id.
@@ -147,6 +147,8 @@ namespace RENVAREX.Silverlight.Mnt
                 _obsInstInstalmentD[_RowIndex1] = _InstInstalmentD;
             }
 
+            _RowIndex1 = -1;
+            _InstDId = ToolsShare.Nvl(0m, 0m);
             this.dg1.ItemsSource = _obsInstInstalmentD;
             this.ClearStackPanelFields("sp1");
             this.txbAddRow.Text = RENVAREXMessages.btnAddRow;
@@ -473,6 +475,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             this.txtInstNum.Text = ToolsShare.Nvl(e.Result, "");
 
@@ -600,7 +603,7 @@ namespace RENVAREX.Silverlight.Mnt
                     }
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             // The -999 branch passes UserState on to GetMaxNumInstalment_Completed. There a
             // non-empty state means "assign Inst_Num and save the header again", so the chain ends
