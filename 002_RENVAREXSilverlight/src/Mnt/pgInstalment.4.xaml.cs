@@ -201,9 +201,10 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 // If the error check itself throws, for example because there is no result, the
-                // indicator is reset and processing continues below.
+                // indicator is reset and the failed result is not read.
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // An empty schedule leaves the grid as ClearAll left it.
@@ -244,6 +245,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // A voucher type starting with "89" marks the plan as contract-based. A null type
             // counts as not contract-based.
