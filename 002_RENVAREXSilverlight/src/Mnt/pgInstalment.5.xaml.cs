@@ -72,7 +72,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; }
+            catch { _RowIndex1 = -1; _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; return; }
 
             // Nvl guards against a null user state, so ToString and ToUpper do not throw. An
             // unknown state falls through the switch and only lowers the busy count.
@@ -344,7 +344,7 @@ namespace RENVAREX.Silverlight.Mnt
         private void UpdateRemFlagInstalment_Completed(object sender, UpdateRemFlagInstalmentCompletedEventArgs e)
         {
             try { string s = Tools.IsErrorEntity(e.Result); if (s != "CONTINUE") { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; } }
-            catch { this.MybusyIndicator.IsBusy = false; }
+            catch { this.MybusyIndicator.IsBusy = false; return; }
             // The result is taken as the new flag value. Anything other than 0 or 1 leaves the row
             // unchanged.
             if (e.Result == 1 || e.Result == 0)
@@ -648,6 +648,10 @@ namespace RENVAREX.Silverlight.Mnt
         private async void frmSearchOneColumn_ClosedAcc(object sender, EventArgs e)
         {
             SearchBasic frmSearch = sender as SearchBasic;
+            lock (this)
+            {
+                if (_MybusyIndicatorCount == 0) { this.MybusyIndicator.IsBusy = false; }
+            }
             if (frmSearch.DialogResult == true)
             {
                 // The chosen account is loaded by its ACC_ID. A null value is passed as 0.
