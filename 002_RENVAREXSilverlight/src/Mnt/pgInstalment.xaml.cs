@@ -30,6 +30,7 @@ namespace RENVAREX.Silverlight.Mnt
         private decimal? _MyAreaId = null;
         private decimal? _AccId = null;
         private decimal? _InvId = null;
+        private object _InvSalesManId = null;
         private decimal? _InstRegId = 0;
         private decimal? _InstSalesContId = null;
         private decimal? _InstDId = null;
@@ -167,10 +168,12 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             // The contracts box is checked only for voucher type 89 and cleared for every other
@@ -196,7 +199,8 @@ namespace RENVAREX.Silverlight.Mnt
             this.txtAreaName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(e.Result.My_Area_Name_A, "") : ToolsShare.Nvl(e.Result.My_Area_Name_E, "");
             // The salesman is selected by id, so this only finds a match after
             // FillComboes_Completed has bound the list. A null id selects 0.
-            this.cmbSalesManId.SelectedValue = ToolsShare.Nvl(e.Result.Sales_Man_Id, 0);
+            this._InvSalesManId = ToolsShare.Nvl(e.Result.Sales_Man_Id, 0);
+            this.cmbSalesManId.SelectedValue = this._InvSalesManId;
             lock (this)
             {
                 this._MybusyIndicatorCount -= 1;
@@ -224,10 +228,12 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
             this.txtInstSalesContNum.Text = ToolsShare.Nvl(e.Result.InstSalesContract.Inst_Sales_Cont_Num, "");
             this.dtpInstSalesContDate.Text = Tools.Char_To_Date(e.Result.InstSalesContract.Inst_Sales_Cont_Date);
@@ -294,10 +300,12 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             var lstCombo = e.Result;
@@ -314,7 +322,10 @@ namespace RENVAREX.Silverlight.Mnt
                 this.cmbSalesManId.DisplayMemberPath = "NameE";
             // The first salesman is selected by default. A later page or invoice load can replace
             // this choice.
-            this.cmbSalesManId.SelectedIndex = 0;
+            if (this._InvSalesManId != null)
+                this.cmbSalesManId.SelectedValue = this._InvSalesManId;
+            else
+                this.cmbSalesManId.SelectedIndex = 0;
 
             lock (this)
             {
