@@ -187,9 +187,13 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void dg1btnVchrDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // The voucher is taken by selected index from the bound collection, so the grid rows
-            // must match collection order.
-            PrintVoucher(ToolsShare.Nvl(_ObsInstPayment[ToolsShare.Nvl(dg1.SelectedIndex, 0)].Vchr_Id, decimal.Zero));
+            // The voucher is the one of the row whose button was clicked.
+            InstPayment vItem = ((FrameworkElement)sender).DataContext as InstPayment;
+            if (vItem == null)
+            {
+                return;
+            }
+            PrintVoucher(ToolsShare.Nvl(vItem.Vchr_Id, decimal.Zero));
         }
 
         private void PrintVoucher(decimal? vVchrID)
@@ -224,14 +228,18 @@ namespace RENVAREX.Silverlight.Mnt
         {
             // A new dictionary is built on every double-click. The caller reads these keys after
             // Closed.
+            InstReceipts vItem = dg2.SelectedItem as InstReceipts;
+            if (vItem == null)
+            {
+                return;
+            }
             _Reval = new System.Collections.Generic.Dictionary<String, Object>();
-            // The row is found by the grid's selected index, which assumes the grid shows rows in
-            // collection order.
-            _Reval.Add("VCHR_ID", ToolsShare.Nvl(_ObsInstReceipts[ToolsShare.Nvl(dg2.SelectedIndex, 0)].Vchr_Id, ""));
-            _Reval.Add("DEBIT_PAYMENT_DIF", ToolsShare.Nvl(_ObsInstReceipts[ToolsShare.Nvl(dg2.SelectedIndex, 0)].Amount, ""));
-            _Reval.Add("VCHR_NUM", ToolsShare.Nvl(_ObsInstReceipts[ToolsShare.Nvl(dg2.SelectedIndex, 0)].Vchr_Num, ""));
+            // The row is the grid's selected item, whatever order the grid shows rows in.
+            _Reval.Add("VCHR_ID", ToolsShare.Nvl(vItem.Vchr_Id, ""));
+            _Reval.Add("DEBIT_PAYMENT_DIF", ToolsShare.Nvl(vItem.Amount, ""));
+            _Reval.Add("VCHR_NUM", ToolsShare.Nvl(vItem.Vchr_Num, ""));
             // The date goes back as text, unlike the other values.
-            _Reval.Add("VCHR_DATE", ToolsShare.Date_To_Char(_ObsInstReceipts[ToolsShare.Nvl(dg2.SelectedIndex, 0)].Vchr_Date));
+            _Reval.Add("VCHR_DATE", ToolsShare.Date_To_Char(vItem.Vchr_Date));
 
             MybusyIndicator.IsBusy = false;
             // Set the result before closing, so Closed handlers already see DialogResult as true.
@@ -294,9 +302,19 @@ namespace RENVAREX.Silverlight.Mnt
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            var vSvcMaintenance = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
-            ObservableCollection<InstReceipts> vObsEntity = 
-                await Task.Factory.FromAsync<decimal, ObservableCollection<InstReceipts>>(vSvcMaintenance.BeginGetInstReceipts, vSvcMaintenance.EndGetInstReceipts, accId, TaskCreationOptions.None);
+            ObservableCollection<InstReceipts> vObsEntity;
+            try
+            {
+                var vSvcMaintenance = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
+                vObsEntity = 
+                    await Task.Factory.FromAsync<decimal, ObservableCollection<InstReceipts>>(vSvcMaintenance.BeginGetInstReceipts, vSvcMaintenance.EndGetInstReceipts, accId, TaskCreationOptions.None);
+            }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
+            }
             string vRes = Tools.IsErrorEntity(vObsEntity);
             // Any result other than "CONTINUE" is an error. The message is shown and the grid
             // keeps its previous source.
@@ -330,8 +348,18 @@ namespace RENVAREX.Silverlight.Mnt
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
 
-            var vSvcMaintenance = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
-            ObservableCollection<InstPayment> vObsEntity = await Task.Factory.FromAsync<decimal?, ObservableCollection<InstPayment>>(vSvcMaintenance.BeginGetAllInstPaymentDetails, vSvcMaintenance.EndGetAllInstPaymentDetails, instDId, TaskCreationOptions.None);
+            ObservableCollection<InstPayment> vObsEntity;
+            try
+            {
+                var vSvcMaintenance = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
+                vObsEntity = await Task.Factory.FromAsync<decimal?, ObservableCollection<InstPayment>>(vSvcMaintenance.BeginGetAllInstPaymentDetails, vSvcMaintenance.EndGetAllInstPaymentDetails, instDId, TaskCreationOptions.None);
+            }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
+            }
             string vRes = Tools.IsErrorEntity(vObsEntity);
             if (vRes != "CONTINUE")
             {
