@@ -44,6 +44,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             var Result = e.Result;
