@@ -33,7 +33,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
             // The grid list is replaced only by a non-empty result. A null or empty result leaves
             // the current rows in place.
             if (e.Result != null && e.Result.Count != 0)
@@ -133,7 +133,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             // Type shifting applies only to types in the same group as the selected type, meaning
             // the same "Mnt_Type_Ref_Id". Rows of other groups keep their type.
@@ -249,7 +249,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
             // The service returns the id of the saved row, and that id is written into the local
             // entity.
             _MntMaintenanceD.Mnt_D_Id = ToolsShare.Nvl(e.Result, decimal.Zero);
