@@ -189,7 +189,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; }
+            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; return; }
 
 
             txtMntNum.Text = e.Result.Nvl("");            
@@ -309,7 +309,7 @@ namespace RENVAREX.Silverlight.Mnt
                     }
                 }
             }
-            catch { this.MybusyIndicator.IsBusy = false; }
+            catch { this.MybusyIndicator.IsBusy = false; return; }
 
 
 
@@ -524,7 +524,16 @@ namespace RENVAREX.Silverlight.Mnt
                 string strErrorType = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strErrorType != "CONTINUE") { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strErrorType); return; }
             }
-            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                        this.MybusyIndicator.IsBusy = false;
+                }
+                return;
+            }
 
 
             if (e.Result != null && e.Result.Count != 0)
@@ -554,7 +563,16 @@ namespace RENVAREX.Silverlight.Mnt
                 string strErrorType = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strErrorType != "CONTINUE") { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strErrorType); return; }
             }
-            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                        this.MybusyIndicator.IsBusy = false;
+                }
+                return;
+            }
 
 
             if (e.Result != null && e.Result.Count != 0)
@@ -587,7 +605,16 @@ namespace RENVAREX.Silverlight.Mnt
                 string strErrorType = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strErrorType != "CONTINUE") { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strErrorType); return; }
             }
-            catch { _MybusyIndicatorCount = 0; this.MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                lock (this)
+                {
+                    _MybusyIndicatorCount--;
+                    if (_MybusyIndicatorCount == 0)
+                        this.MybusyIndicator.IsBusy = false;
+                }
+                return;
+            }
 
 
             if (e.Result != null && e.Result.Count != 0)
