@@ -35,6 +35,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // The account, area and position values are kept in fields as well because
@@ -273,8 +274,12 @@ namespace RENVAREX.Silverlight.Mnt
             }
             catch
             {
+                this._RowIndex1 = -1;
+                this._RowIndex2 = -1;
+                this._sp3RowIndex = "";
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // The user state passed to DeleteMaintenanceAsync selects which local collection to
