@@ -37,10 +37,11 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 ((BusyIndicator)MybusyIndicator).IsBusy = false;
+                return;
             }
             // Only 1 or 0 are accepted as the new flag; any other value leaves the row untouched.
-            // If the error check above threw, control still reaches here, and only this range
-            // check keeps a bad result out of the row.
+            // If the error check above threw, the handler has already returned, and this range
+            // check keeps any other result out of the row.
             if (e.Result == 1 || e.Result == 0)
             {
                 // The row is found by dg1's current selection at completion time, not at request
@@ -155,10 +156,10 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 ((BusyIndicator)MybusyIndicator).IsBusy = false;
-
+                return;
             }
 
-            // Only 1 or 0 are written back to the type row. Both error paths above lead here too,
+            // Only 1 or 0 are written back to the type row. Neither error path above leads here,
             // and any other result is ignored.
             if (e.Result == 1 || e.Result == 0)
             {
@@ -385,6 +386,7 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 ((BusyIndicator)MybusyIndicator).IsBusy = false;
+                return;
             }
 
             // The returned id is stored on the pending row. A new row gets its server id here, so
