@@ -203,12 +203,14 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // If reading the result throws, the busy state is cleared but execution falls
-                // through and still uses e.Result below.
+                // If reading the result throws, the busy state is cleared, the error is shown
+                // and the handler returns.
                 this._MybusyIndicatorCount = 0;
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             _Invoice_Mnt = e.Result;
