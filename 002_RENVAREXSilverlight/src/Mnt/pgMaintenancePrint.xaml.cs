@@ -114,10 +114,10 @@ namespace RENVAREX.Silverlight.Mnt
             _lstSalesMan = new List<ListOfCombo>();
             _lstSalesMan.AddRange(combos.Where(p => p.EntityName == "lstSalesMan").ToList());//المندوب للمناطق
             ListOfCombo obj = new ListOfCombo();
-            // The synthetic "All" entry copies its entity name from the first real salesman so
-            // that it looks like a normal item. Its Id of -1 is the value the service receives for
-            // "any salesman".
-            obj.EntityName = _lstSalesMan[0].EntityName;
+            // The synthetic "All" entry takes the salesmen's entity name so that it looks like a
+            // normal item, even when no salesman is listed. Its Id of -1 is the value the service
+            // receives for "any salesman".
+            obj.EntityName = "lstSalesMan";
             obj.Num = 0; obj.Id = -1; obj.NameA = "الكل"; obj.NameE = "All";
             _lstSalesMan.Insert(0, obj);
             cmbSalesManId.ItemsSource = _lstSalesMan; cmbSalesManId.SelectedValuePath = "Id";
@@ -414,11 +414,14 @@ namespace RENVAREX.Silverlight.Mnt
                 if (messageBox.DialogResult == true)
                 {
                     //الحذف
-                    _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);//الحذف يكون بناء على حسب الصف المحدد
-                    _obsMntMaintenance_Custom.RemoveAt(_RowIndex);
-                    // _RowIndex goes back to -1 so that a later add is not taken for an edit of
-                    // the deleted row.
-                    _RowIndex = -1;
+                    int intDelRowIndex = _obsMntMaintenance_Custom.IndexOf((MntMaintenance_Custom)((FrameworkElement)sender).DataContext);//الحذف يكون بناء على صف الزر المضغوط
+                    _obsMntMaintenance_Custom.RemoveAt(intDelRowIndex);
+                    // _RowIndex goes back to -1 when the row being edited is deleted, so that a
+                    // later add is not taken for an edit of it; an edit of a later row follows it.
+                    if (_RowIndex == intDelRowIndex)
+                        _RowIndex = -1;
+                    else if (_RowIndex > intDelRowIndex)
+                        _RowIndex--;
                     dg1.ItemsSource = _obsMntMaintenance_Custom;
                     //-----------------------------------------------
                 }
@@ -433,8 +436,8 @@ namespace RENVAREX.Silverlight.Mnt
             private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             //تعبئة البيانات الجدول في الحقول
-            _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);//التعديل يكون بناء على حسب الصف المحدد
-            // The edit fields and the captured id are loaded from the selected row. A following
+            _RowIndex = _obsMntMaintenance_Custom.IndexOf((MntMaintenance_Custom)((FrameworkElement)sender).DataContext);//التعديل يكون بناء على صف الزر المضغوط
+            // The edit fields and the captured id are loaded from the clicked row. A following
             // click on the add button then replaces that row at _RowIndex.
             _MntId = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Mnt_Id, 0m);
             sp1txtMntNum.Text = ToolsShare.Nvl(_obsMntMaintenance_Custom[_RowIndex].Mnt_Num, "");
