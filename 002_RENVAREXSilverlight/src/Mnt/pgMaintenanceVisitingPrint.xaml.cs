@@ -282,9 +282,9 @@ namespace RENVAREX.Silverlight.Mnt
             // Id 0 is the "All" entry inserted at the top of the list, so it is sent as an empty
             // value, which means no visit type filter. The salesman filter below uses the same
             // rule.
-            _url.AppendFormat("{0}={1}&", "ComIdVisitType", ToolsShare.Nvl(((ListOfCombo)cmbComIdVisitType.SelectedItem).Id, 0m) != 0m ? ToolsShare.Nvl(ToolsShare.Nvl(((ListOfCombo)cmbComIdVisitType.SelectedItem).Id, 0m), "") : "");
+            _url.AppendFormat("{0}={1}&", "ComIdVisitType", cmbComIdVisitType.SelectedItem != null && ToolsShare.Nvl(((ListOfCombo)cmbComIdVisitType.SelectedItem).Id, 0m) != 0m ? ToolsShare.Nvl(ToolsShare.Nvl(((ListOfCombo)cmbComIdVisitType.SelectedItem).Id, 0m), "") : "");
             _url.AppendFormat("{0}={1}&", "DateType", ToolsShare.Nvl(ToolsShare.Nvl(cmbDateType.SelectedValue, 0m), ""));
-            _url.AppendFormat("{0}={1}&", "CmbSalesManId", ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).Id, 0m) != 0m ? ToolsShare.Nvl(ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).Id, 0m), "") : "");
+            _url.AppendFormat("{0}={1}&", "CmbSalesManId", cmbSalesManId.SelectedItem != null && ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).Id, 0m) != 0m ? ToolsShare.Nvl(ToolsShare.Nvl(((ListOfCombo)cmbSalesManId.SelectedItem).Id, 0m), "") : "");
             // Removes the final '&'.
             _url.Remove(_url.Length - 1, 1);
 
@@ -343,6 +343,7 @@ namespace RENVAREX.Silverlight.Mnt
 
                 // This branch moves forward a month to find the month end, so dt here must be the
                 // earlier month of the pair.
+                dt = dt.AddMonths(-1);
                 DateTime DT = new DateTime(dt.Year, dt.Month, 16);
                 dtpMntDDateFrom.SelectedDate = DT;
 
