@@ -256,6 +256,8 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
 
@@ -364,6 +366,10 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                _OneDicStringObjStart["MNT_D_CONFIRM_FLAG"] = "False";
+                _ToolsSearch.asyncVirtualC.FireCollectionReset();
+                return;
             }
             #endregion
 
@@ -440,6 +446,10 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                _OneDicStringObjStart["MNT_D_CONFIRM_FLAG"] = "True";
+                _ToolsSearch.asyncVirtualC.FireCollectionReset();
+                return;
             }
             #endregion
 
@@ -1337,6 +1347,19 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                _StartInput1 = 0;
+                _cc = 0;
+
+                _ToolsSearch.asyncVirtualC[_RowIndexStart]["MNT_D_DATE"] = ToolsShare.Date_To_Char(_OneDicStringObjTempStart["MNT_D_DATE"].Nvl(""));
+                _ToolsSearch.asyncVirtualC[_RowIndexStart]["MNT_D_CONFIRM_VISIT_DATE"] = ToolsShare.Date_To_Char(_OneDicStringObjTempStart["MNT_D_CONFIRM_VISIT_DATE"].Nvl(""));
+                _ToolsSearch.asyncVirtualC[_RowIndexStart]["MNT_D_NOTE"] = _OneDicStringObjTempStart["MNT_D_NOTE"].Nvl("");
+                _ToolsSearch.asyncVirtualC[_RowIndexStart]["MNT_D_NOTE2"] = _OneDicStringObjTempStart["MNT_D_NOTE2"].Nvl("");
+
+                _OneDicStringObjTempStart = null;
+                _OneDicStringObjStart = null;
+                _MntDDateTempFinal = "";
+                return;
             }
             #endregion
 
@@ -1439,6 +1462,8 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
             #endregion
 
@@ -1629,6 +1654,7 @@ namespace RENVAREX.Silverlight.Mnt
                 if (_RowIndexStart != dg1.SelectedIndex && _StartInput1 == 0)
                 {
                     _OneDicStringObjTempStart = null;
+                    _OneDicStringObjStart = null;
                 }
 
                 if (dg1.SelectedIndex != -1 && _OneDicStringObjStart == null)
