@@ -396,7 +396,7 @@ namespace RENVAREX.Silverlight.Mnt
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ex.Message); return; }
 
             if (ToolsShare.Nvl(e.Result, Decimal.Zero) > Decimal.Zero)
             {
