@@ -27,6 +27,7 @@ namespace RENVAREX.Silverlight.Mnt
         public FloatingWindowHost FloatingWinHst;
 
         private int _RowIndex = -1;
+        private int _DelRowIndex = -1;
 
         private ObservableCollection<DeletedEntityInfo> _obsDeletedEntitiesInfo;
         private ObservableCollection<MntMaintenanceNote> _obsMntMaintenanceNote;
@@ -150,6 +151,12 @@ namespace RENVAREX.Silverlight.Mnt
         //GetAllMntNotes
         void GetAllDMntNotes_Completed(object sender, GetAllDMntNotesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Tools.IsErrorEntity returns "CONTINUE" on success; any other value is shown to the
             // user and the grid is left as it was.
             string ResultMessage = Tools.IsErrorEntity<ObservableCollection<MntMaintenanceNote>>(e.Result);
@@ -203,6 +210,12 @@ namespace RENVAREX.Silverlight.Mnt
         //SaveMntNotes
         void SaveDMntNotes_Completed(object sender, SaveDMntNotesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string ResultMessage = Tools.IsErrorEntity(e.Result);
             if (ResultMessage != "CONTINUE")
             {
@@ -256,14 +269,13 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The selected index is read only after the user answers Yes, so the row
-                    // removed is the one selected when the dialog closes; -1 means nothing is
-                    // selected.
-                    _RowIndex = dg1.SelectedIndex.ToString().Nvl(0);
-                    if (_RowIndex == -1)
+                    // The row removed is the one whose button was clicked, whatever row is
+                    // selected; -1 means that note is no longer listed.
+                    _DelRowIndex = this._obsMntMaintenanceNote.IndexOf((MntMaintenanceNote)((FrameworkElement)sender).DataContext);
+                    if (_DelRowIndex == -1)
                         return;
 
-                    int intSelectRowIndex = _RowIndex.Nvl(0);
+                    int intSelectRowIndex = _DelRowIndex.Nvl(0);
                     // The list is cleared first so each delete call sends exactly one entry, the
                     // id of the chosen note.
                     this._obsDeletedEntitiesInfo.Clear();
@@ -288,22 +300,28 @@ namespace RENVAREX.Silverlight.Mnt
 
         void DeleteMntNotes_Completed(object sender, DeleteMntNotesCompletedEventArgs e)
         {
-            string ResultMessage = Tools.IsErrorEntity(e.Result);
+            string ResultMessage = e.Error != null ? e.Error.Message : Tools.IsErrorEntity(e.Result);
             if (ResultMessage != "CONTINUE")
             {
-                _RowIndex = -1;
+                _DelRowIndex = -1;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(ResultMessage);
                 return;
             }
 
-            // The row to remove is the index stored when the delete was confirmed, so _RowIndex
+            // The row to remove is the index stored when the delete was confirmed, so _DelRowIndex
             // must not change until this handler runs; it is set back to -1 on both the error and
             // success paths.
-            int intSelectRowIndex = _RowIndex.Nvl(0);
+            int intSelectRowIndex = _DelRowIndex.Nvl(0);
             this._obsMntMaintenanceNote.RemoveAt(intSelectRowIndex);
             this.dg1.ItemsSource = this._obsMntMaintenanceNote;
-            _RowIndex = -1;
+            // An edit of the deleted note ends, so its later save adds the note again as before;
+            // an edit of a later note follows its row.
+            if (_RowIndex == intSelectRowIndex)
+                _RowIndex = -1;
+            else if (_RowIndex > intSelectRowIndex)
+                _RowIndex--;
+            _DelRowIndex = -1;
             MybusyIndicator.IsBusy = false;
         }
 
@@ -312,7 +330,7 @@ namespace RENVAREX.Silverlight.Mnt
         {
             // Editing keeps the row index and note id until a save, a cancel or
             // ClearStackPanelFields puts them back to -1 and 0.
-            _RowIndex = dg1.SelectedIndex.ToString().Nvl(0);
+            _RowIndex = this._obsMntMaintenanceNote.IndexOf((MntMaintenanceNote)((FrameworkElement)sender).DataContext);
             if (_RowIndex == -1)
                 return;
 
