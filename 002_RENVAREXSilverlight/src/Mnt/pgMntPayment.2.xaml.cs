@@ -178,9 +178,8 @@ namespace RENVAREX.Silverlight.Mnt {
             }
             catch {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
-            // If reading the result throws, the catch only clears the busy indicator, and the row
-            // is still removed and the total still lowered.
             _ToolsSearch2.asyncVirtualC.RemoveAt(dg2.SelectedIndex);
             _RowIndexStart = -1;
             int ind = 0;
@@ -220,6 +219,7 @@ namespace RENVAREX.Silverlight.Mnt {
             }
             catch {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // Removes the row at the payments grid's current selection. This assumes the selection
             // has not changed since the delete was confirmed.
