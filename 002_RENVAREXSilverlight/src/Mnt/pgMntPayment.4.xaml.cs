@@ -202,7 +202,7 @@ namespace RENVAREX.Silverlight.Mnt
                 string vHasErr = Tools.IsErrorEntity(e.Result);
                 if (vHasErr != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vHasErr); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
             if (e.Result != null)//1
             {
                 if (e.Result.ContainsKey("VCHR_ID"))//2
@@ -595,7 +595,7 @@ namespace RENVAREX.Silverlight.Mnt
                 string vHasErr = Tools.IsErrorEntity(e.Result);
                 if (vHasErr != "CONTINUE") { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(vHasErr); return; }
             }
-            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; }
+            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; return; }
 
             if (ToolsShare.Nvl(e.Result, 0.0M) > 0.0M)
             {
@@ -609,7 +609,7 @@ namespace RENVAREX.Silverlight.Mnt
 
 
             // The busy indicator stays on until every pending link save has completed. An error
-            // resets the count to zero but still reaches this decrement.
+            // resets the count to zero and does not reach this decrement.
             lock (this)
             {
                 _MybusyIndicatorCount -= 1;
