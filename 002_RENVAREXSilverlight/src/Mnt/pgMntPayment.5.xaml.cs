@@ -38,7 +38,9 @@ namespace RENVAREX.Silverlight.Mnt
             }
             catch
             {
+                _StartInput1 = 0;
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -143,7 +145,9 @@ namespace RENVAREX.Silverlight.Mnt
             }
             catch
             {
+                ClearVal();
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -274,7 +278,10 @@ namespace RENVAREX.Silverlight.Mnt
             }
             catch
             {
+                ClearVal();
+                ClearDg1();
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -432,6 +439,7 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -450,18 +458,23 @@ namespace RENVAREX.Silverlight.Mnt
                 _ToolsSearch1.asyncVirtualC[dg1.SelectedIndex]["MNT_PAY_DATE"] = "";
                 _ToolsSearch1.asyncVirtualC[dg1.SelectedIndex]["MNT_PAY_PAYMENT_SUM"] = 0.ToString(CommonValues.DigitFormat);
             }
-            // This removes matching history rows while the collection is being enumerated, and i
-            // keeps counting after each removal.
+            // This collects the indexes of matching history rows while the collection is being
+            // enumerated, then removes them from the last to the first.
             int i = 0;
+            List<int> removeIndexes = new List<int>();
             foreach (RowDic rd in _ToolsSearch2.asyncVirtualC)
             {
                 RowDic Rowtmp = _ToolsSearch2.asyncVirtualC.NewEmptyDic();
                 Rowtmp = rd;
                 if (Tools.IsLoadingOrDeleted(Rowtmp) == 0 && ToolsShare.Nvl(Rowtmp["MNT_D_ID"], decimal.Zero) == ToolsShare.Nvl(_OneDicStringObj["MNT_D_ID"], decimal.Zero))
                 {
-                    _ToolsSearch2.asyncVirtualC.RemoveAt(i);
+                    removeIndexes.Add(i);
                 }
                 i++;
+            }
+            for (int k = removeIndexes.Count - 1; k >= 0; k--)
+            {
+                _ToolsSearch2.asyncVirtualC.RemoveAt(removeIndexes[k]);
             }
             MybusyIndicator.IsBusy = false;
         }
