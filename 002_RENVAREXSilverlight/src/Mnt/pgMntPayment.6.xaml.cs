@@ -164,9 +164,19 @@ namespace RENVAREX.Silverlight.Mnt
         async Task SaveDInstPaymentLstAsync(prcMaintenance_SaveDInstPaymentLst arg)
         {
             MntMaintenanceService.svcMaintenance client = Utilities.RenvarexWcfFactory.CreateChannel<MntMaintenanceService.svcMaintenanceClient, MntMaintenanceService.svcMaintenance>();
-            // Both save paths below turn the busy indicator off; btnSave_Click turns it on before
+            // Every path below turns the busy indicator off; btnSave_Click turns it on before
             // this call and nothing else here turns it off again.
-            decimal? e = await Task<decimal?>.Factory.FromAsync(client.BeginSaveDInstPaymentLst, client.EndSaveDInstPaymentLst, arg, TaskCreationOptions.None);
+            decimal? e;
+            try
+            {
+                e = await Task<decimal?>.Factory.FromAsync(client.BeginSaveDInstPaymentLst, client.EndSaveDInstPaymentLst, arg, TaskCreationOptions.None);
+            }
+            catch (Exception ex)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
+            }
             {
                 string result;
                 if ((result = Tools.IsErrorEntity(e)) != "CONTINUE")
