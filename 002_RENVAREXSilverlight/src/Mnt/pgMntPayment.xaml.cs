@@ -260,7 +260,7 @@ namespace RENVAREX.Silverlight.Mnt
                 string s = Tools.IsErrorEntity(e.Result); if (s != "CONTINUE")
                 { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; }
             }
-            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; }
+            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; return; }
             // A result of 1 means accounts must be directed first. The method returns before the
             // decrement, so the busy indicator stays up and its text is replaced by the MustDirect
             // message. This keeps the screen blocked.
@@ -270,8 +270,7 @@ namespace RENVAREX.Silverlight.Mnt
                 return;
             }
             // This runs only when no error was reported. If the error check threw instead, the
-            // catch has already zeroed the count, so this decrement takes it to -1, and later
-            // completions will then never see zero.
+            // catch has already zeroed the count and returned, so this decrement is not reached.
             lock (this)
             {
                 _MybusyIndicatorCount--;
@@ -293,7 +292,7 @@ namespace RENVAREX.Silverlight.Mnt
                 if (S != "CONTINUE")
                 { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(S); return; }
             }
-            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; }
+            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; return; }
 
             // Combo lists are picked out of one mixed result by EntityName. A name that comes back
             // under a different spelling leaves its list empty without any error.
