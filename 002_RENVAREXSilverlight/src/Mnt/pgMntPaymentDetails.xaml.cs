@@ -68,9 +68,14 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void GetAllDMntPaymentDetails_Completed(object sender, RENVAREX.Silverlight.MntMaintenanceService.GetAllDMntPaymentDetailsCompletedEventArgs e)
         {
-            // The first item is checked before the null test below, so the service signals failure
-            // through an error entity in the result rather than an empty list; any value other
-            // than "CONTINUE" is the message to show.
+            // A failed call or a missing result only clears the busy indicator. Otherwise the service
+            // signals failure through an error entity in the result rather than an empty list; any
+            // value other than "CONTINUE" is the message to show.
+            if (e.Error != null || e.Result == null)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             string msgErrorMsgDb = Tools.IsErrorEntity<MntPayment_AccVoucher>(e.Result.FirstOrDefault());
             if (msgErrorMsgDb != "CONTINUE")
             {
@@ -96,9 +101,11 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void dg1btnVchrDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // The voucher is read from the selected row; with no selection the index falls back to
-            // 0 and a missing Vchr_Id becomes 0.
-            PrintVoucher(ToolsShare.Nvl(_ObsMntPayment_AccVoucher[ToolsShare.Nvl(dg1.SelectedIndex , 0)].Vchr_Id , (decimal)0));
+            // The voucher is read from the row of the clicked button; a missing Vchr_Id becomes 0.
+            MntPayment_AccVoucher vRow = ((FrameworkElement)sender).DataContext as MntPayment_AccVoucher;
+            if (vRow == null)
+                return;
+            PrintVoucher(ToolsShare.Nvl(vRow.Vchr_Id , (decimal)0));
         }
         #endregion refereshing Data
 
