@@ -350,7 +350,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // The old rows and any queued deletes are dropped before the fresh list is shown.
             ClearFields();
@@ -605,7 +608,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             if (e.Result != null)
             {
@@ -726,6 +732,12 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    cmbMntTypeRefDId.IsEnabled = !_EnableBtnFields;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             ClearFields();
@@ -798,7 +810,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // After the maintenance job's list is deleted, the window closes.
             if (ToolsShare.Nvl(e.Result, 0) == 1)
@@ -867,7 +882,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // After the reference's list is deleted, the grid is emptied and the screen stays on
             // the same reference.
@@ -894,7 +912,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // A result of 1 means the save succeeded. The list is then reloaded from the server,
             // so saved rows get their ids and the screen returns to browse mode.
@@ -1023,7 +1044,10 @@ namespace RENVAREX.Silverlight.Mnt
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // In MNT mode a successful save closes the window. Otherwise the busy state is cleared
             // and the screen stays open.
@@ -1370,7 +1394,10 @@ dg1.IsReadOnly = !val;
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             // Loading from the reference drops any queued row deletes.
             ClearFields();
