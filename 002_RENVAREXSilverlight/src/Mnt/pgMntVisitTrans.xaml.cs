@@ -485,7 +485,7 @@ namespace RENVAREX.Silverlight.Mnt
                 string Result = await Task.Factory.FromAsync<MntMaintenanceDXc, string>(ClsMaint.BeginDeleteMntMaintenanceDXc, ClsMaint.EndDeleteMntMaintenanceDXc, FeeDXc, null);
                 if (Result.Equals("OK"))
                 {
-                    LoadDataGrids();
+                    LoadDataDdg3();
                 }
                 else
                 {
@@ -670,7 +670,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 MybusyIndicator.IsBusy = true;
                 svcMaintenance ClsMaint = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
-                string Result = await Task.Factory.FromAsync<ObservableCollection<MntMaintenanceMXc>, string>(ClsMaint.BeginUpdateMntMaintenanceMAll, ClsMaint.EndUpdateMntMaintenanceMAll, _ListMXc, null);
+                string Result = await Task.Factory.FromAsync<ObservableCollection<MntMaintenanceMXc>, string>(ClsMaint.BeginUpdateMntMaintenanceMAll, ClsMaint.EndUpdateMntMaintenanceMAll, Tools.ToObservableCollection<MntMaintenanceMXc>(_ListMXc.Where(x => x.Sales_Man_Id == (ToolsShare.Nvl(cmbSalesId.SelectedValue, 0m) == 0 ? x.Sales_Man_Id : ToolsShare.Nvl(cmbSalesId.SelectedValue, 0m))).ToList()), null);
                 if (Result.Equals("OK"))
                 {
                     MessageBoxPopUp.Show("OK");
@@ -799,7 +799,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 MybusyIndicator.IsBusy = true;
                 svcMaintenance ClsMaint = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
-                string Result = await Task.Factory.FromAsync<ObservableCollection<MntMaintenanceMXc>, string>(ClsMaint.BeginDeleteMntMaintenanceMXcAll, ClsMaint.EndDeleteMntMaintenanceMXcAll, _ListMXc2, null);
+                string Result = await Task.Factory.FromAsync<ObservableCollection<MntMaintenanceMXc>, string>(ClsMaint.BeginDeleteMntMaintenanceMXcAll, ClsMaint.EndDeleteMntMaintenanceMXcAll, Tools.ToObservableCollection<MntMaintenanceMXc>(_ListMXc2.Where(x => x.Sales_Man_Id == (ToolsShare.Nvl(cmbSalesId.SelectedValue, 0m) == 0 ? x.Sales_Man_Id : ToolsShare.Nvl(cmbSalesId.SelectedValue, 0m))).ToList()), null);
                 if (Result.Equals("OK"))
                 {
                     MessageBoxPopUp.Show("OK");
@@ -906,7 +906,7 @@ namespace RENVAREX.Silverlight.Mnt
                 MybusyIndicator.IsBusy = true;
             }
             Dictionary<string, string> ConFilters = new Dictionary<string, string>();
-            ConFilters.Add("WHERE", "1=1 ");
+            ConFilters.Add("WHERE", "ACC_ID>0 AND  ISNULL(MODIFY_FLAG,0)=0 ");
             svcMaintenance ClsMaint2 = HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
             try
             {
@@ -1319,20 +1319,20 @@ namespace RENVAREX.Silverlight.Mnt
             SearchBasic SearcBlcControl = sender as SearchBasic;
             if (SearcBlcControl.DialogResult == true)
             {
-                if (ToolsShare.Nvl(SearcBlcControl.ReValueDic["SALES_MAN_ID"], 0m) != ToolsShare.Nvl(_ListAccXc5[dg5.SelectedIndex].Sales_Man_Id, 0m))
+                if (ToolsShare.Nvl(SearcBlcControl.ReValueDic["SALES_MAN_ID"], 0m) != ToolsShare.Nvl(((AccAccountsXc)dg5.SelectedItem).Sales_Man_Id, 0m))
                 {
                     MessageBoxPopUp.Show(HITMessages.This_Account_Not_Belong_To_The_Sales_Man);
                     return;
                 }
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Id_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_ID"], 0m);
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Num_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_NUM"], "");
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Name_A_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_NAME_A"], "");
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Id_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_ID"], 0m);
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Num_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_NUM"], "");
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Name_A_2 = ToolsShare.Nvl(SearcBlcControl.ReValueDic["ACC_NAME_A"], "");
             }
             else
             {
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Id_2 = 0;
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Num_2 = "";
-                _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Name_A_2 = "";
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Id_2 = 0;
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Num_2 = "";
+                ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Name_A_2 = "";
             }
         }
         #region  Dg5 Acc Search
@@ -1346,9 +1346,9 @@ namespace RENVAREX.Silverlight.Mnt
         #region Delete Selected Acc As New
         private void dg5btnCancelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Id_2 = 0;
-            _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Num_2 = "";
-            _ListAccXc5[dg5.SelectedIndex].Acc_Xc_Name_A_2 = "";
+            ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Id_2 = 0;
+            ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Num_2 = "";
+            ((AccAccountsXc)dg5.SelectedItem).Acc_Xc_Name_A_2 = "";
         }
         #endregion
 
