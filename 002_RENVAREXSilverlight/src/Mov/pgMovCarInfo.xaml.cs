@@ -159,6 +159,11 @@ namespace RENVAREX.Silverlight.Mov
                 MessageBoxPopUp.Show("تاريخ التسليم غير مدخل  ");
                 return;
             }
+            if (!dtpMovCarInfoDate.SelectedDate.HasValue)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.YouHaveToEnterDate);
+                return;
+            }
             MovCarInfo _MovCarInfo = new MovCarInfo();
             // Dates are sent as yyyyMMdd strings, so 5 March 2024 becomes "20240305".
             _MovCarInfo.Mov_Car_Info_Date = dtpMovCarInfoDate.SelectedDate.Value.ToString("yyyyMMdd");
