@@ -111,15 +111,16 @@ namespace RENVAREX.Silverlight.Mov
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            MovCarTypes clickedRow = (MovCarTypes)((FrameworkElement)sender).DataContext;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
-            // The delete runs only after the popup closes with OK; the selected row is read at
-            // that moment, not when the button was clicked.
+            // The delete runs only after the popup closes with OK; the row is the one whose
+            // button was clicked, captured at click time.
             xMsg.Closed += (s, ee) =>
             {
                 if (xMsg.DialogResult == true)
                 {
-                    MovCarTypes mMovCarTypes = (MovCarTypes)dg1.SelectedItem;
+                    MovCarTypes mMovCarTypes = clickedRow;
                     // Rows with no id or an id of 0 have never been saved, so no delete call is
                     // made for them.
                     if (ToolsShare.Nvl(mMovCarTypes.Mov_Car_Type_Id, 0) > 0)
@@ -149,7 +150,7 @@ namespace RENVAREX.Silverlight.Mov
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            MovCarTypes mMovCarTypes = (MovCarTypes)dg1.SelectedItem;
+            MovCarTypes mMovCarTypes = (MovCarTypes)((FrameworkElement)sender).DataContext;
             // As with delete, only rows with an id above 0 open the editor.
             if (ToolsShare.Nvl(mMovCarTypes.Mov_Car_Type_Id, 0) > 0)
             {
