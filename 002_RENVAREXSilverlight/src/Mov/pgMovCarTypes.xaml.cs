@@ -103,12 +103,16 @@ namespace RENVAREX.Silverlight.Mov
         }
 
         /// <summary>
-        /// Only the busy indicator is cleared; the result is not checked and the search list is not
-        /// refreshed.
+        /// The busy indicator is cleared and a failed save is reported; the result is not stored and
+        /// the search list is not refreshed.
         /// </summary>
         private void SaveMovCarTypes_Completed(object sender, SaveMovCarTypeCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
         }
     }
 }
