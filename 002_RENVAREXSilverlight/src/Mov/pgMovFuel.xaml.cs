@@ -354,9 +354,13 @@ namespace RENVAREX.Silverlight.Mov
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // SelectedItem is read when the button is clicked; the Closed handler uses this
+            // The clicked button's row is read when the button is clicked; the Closed handler uses this
             // captured row even if the selection changes while the dialog is open.
-            MovFuel xMovFuel = (MovFuel)dg1.SelectedItem;
+            MovFuel xMovFuel = ((FrameworkElement)sender).DataContext as MovFuel;
+            if (xMovFuel == null)
+            {
+                return;
+            }
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -402,7 +406,7 @@ namespace RENVAREX.Silverlight.Mov
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            MovFuel xMovFuel = (MovFuel)dg1.SelectedItem;
+            MovFuel xMovFuel = (MovFuel)((FrameworkElement)sender).DataContext;
             // Only rows with a positive id load into the form, which puts the page into update
             // mode for SaveMovFuel.
             if (ToolsShare.Nvl(xMovFuel.Mov_Fuel_Id, (decimal)0) > 0)
@@ -444,10 +448,10 @@ namespace RENVAREX.Silverlight.Mov
         {
             if (this._TextChangedFlag.Value){
                 this.TestCounter();
-                // Average is computed before distance here, so it uses the distance still in the
-                // box from the last calculation, not the one about to be set.
-                CalcaulatAvg();
+                // Distance is computed before the average here, so the average uses the new
+                // distance.
                 CalculateDistance();
+                CalcaulatAvg();
                 _TextChangedFlag.Value = false;
             }
         }
@@ -499,8 +503,8 @@ namespace RENVAREX.Silverlight.Mov
             if (this._TextChangedFlag.Value)
             {
                 this.TestCounter();
-                CalcaulatAvg();
                 CalculateDistance();
+                CalcaulatAvg();
                 _TextChangedFlag.Value = false;
             }
         }
