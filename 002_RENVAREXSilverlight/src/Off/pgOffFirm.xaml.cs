@@ -158,7 +158,9 @@ namespace RENVAREX.Silverlight.Off
             newOffIssues.Off_Firm_Num = ToolsShare.Nvl(txtOffFirmNum.Text, "");
             newOffIssues.Off_Firm_Name_A = ToolsShare.Nvl(txtOffFirmNameA.Text, "");
             newOffIssues.Off_Firm_Name_E = ToolsShare.Nvl(txtOffFirmNameE.Text, "");
-
+            txtOffFirmNum.Text = "";
+            txtOffFirmNameA.Text = "";
+            txtOffFirmNameE.Text = "";
         }
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
@@ -169,6 +171,7 @@ namespace RENVAREX.Silverlight.Off
         private void btnNew_Click(object sender, RoutedEventArgs e)
         {
             ClearFields();
+            _OffFirmId = null;
         }
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
