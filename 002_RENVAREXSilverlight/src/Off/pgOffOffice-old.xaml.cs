@@ -141,8 +141,13 @@ namespace RENVAREX.Silverlight.Off
         {
             OffBooks Book = new OffBooks();
             // The date is stored as an eight-digit yyyyMMdd string with no separators, and
-            // ImplementOffBook turns it back through Char_To_Date. SelectedDate.Value assumes the
-            // picker holds a date.
+            // ImplementOffBook turns it back through Char_To_Date. An empty picker stops the
+            // save.
+            if (!dtpBookDate.SelectedDate.HasValue)
+            {
+                MessageBoxPopUp.Show(RENVAREXMessages.YouHaveToEnterDate);
+                return;
+            }
             Book.Off_Book_Date = dtpBookDate.SelectedDate.Value.ToString("yyyyMMdd");
             Book.Off_Book_Num = ToolsShare.Nvl(txtBookNum.Text, ""); ;
             Book.Off_Book_Subject = ToolsShare.Nvl(txtOffBookSubject.Text, ""); ;
@@ -256,8 +261,7 @@ namespace RENVAREX.Silverlight.Off
             }
             else
             {
-                // Cancelling resets the current id to 0 but leaves the fields as they were.
-                _OffBookId = 0;
+                // Cancelling leaves the current id and the fields as they were.
             }
 
 
