@@ -168,6 +168,12 @@ namespace RENVAREX.Silverlight.Off
             xOffProc.Off_Procedure_Name_A = txtOffProcedureNameA.Text.Nvl("");
             xOffProc.Off_Procedure_Name_E = txtOffProcedureNameE.Text.Nvl("");
 
+            txtOffProcedureNum.Text = "";
+            txtOffProcedureNameA.Text = "";
+            txtOffProcedureNameE.Text = "";
+            _OffProcedureId = null;
+            _TextChangedFlag.Value = false;
+
             
         }
 
