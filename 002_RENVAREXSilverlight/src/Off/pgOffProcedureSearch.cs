@@ -219,11 +219,11 @@ namespace RENVAREX.Silverlight.Off
             {
                 // Every filter uses Contains on trimmed text, so empty boxes match every row; only
                 // the English name ignores case, so "abc" matches "ABC" there and nowhere else. A
-                // null field in any row throws.
+                // null number or Arabic name in any row throws.
                 var xListOffProcedure = from x in _ListOffProcedure
                                           where x.Off_Procedure_Num.Contains(txtOffProcedureNum.Text.Nvl("").Trim())
                                           && x.Off_Procedure_Name_A.Contains(txtOffProcedureNameA.Text.Nvl("").Trim())
-                                          && x.Off_Procedure_Name_E.ToUpper().Contains(txtOffProcedureNameE.Text.Nvl("").Trim().ToUpper())
+                                          && x.Off_Procedure_Name_E.Nvl("").ToUpper().Contains(txtOffProcedureNameE.Text.Nvl("").Trim().ToUpper())
                                           select x;
                 // The grid gets a deferred query, so it is evaluated against the box texts as they
                 // are when the grid enumerates it.
