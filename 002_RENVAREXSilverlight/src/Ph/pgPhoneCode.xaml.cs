@@ -67,7 +67,8 @@ namespace RENVAREX.Silverlight.Ph
             // The service signals failure through the first element of the result; anything other
             // than "CONTINUE" is a message to show, and the busy indicator is released before
             // returning so the page does not stay blocked.
-            var str = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            var str = e.Error != null ? e.Error.Message
+                : (e.Result == null ? "CONTINUE" : Tools.IsErrorEntity(e.Result.FirstOrDefault()));
             if (str != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
