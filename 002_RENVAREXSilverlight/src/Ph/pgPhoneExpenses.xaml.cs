@@ -281,6 +281,12 @@ namespace RENVAREX.Silverlight.Ph
         }
         private void SavePhoneExpenses_Completed(object sender, SavePhoneExpensesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string ResultErr = Tools.IsErrorEntity(e.Result);
             if (ResultErr != "CONTINUE")
             {
@@ -557,6 +563,12 @@ namespace RENVAREX.Silverlight.Ph
         }
         private void DeletePhoneExpenses_Completed(object sender, DeletePhoneExpensesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string ResultErr = Tools.IsErrorEntity(e.Result);
             if (ResultErr != "CONTINUE")
             {
