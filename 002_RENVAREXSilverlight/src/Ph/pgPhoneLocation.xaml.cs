@@ -32,10 +32,11 @@ namespace RENVAREX.Silverlight.Ph
         Utilities.RefBool _TextChangedFlag = new Utilities.RefBool(false);
         /// <summary>
         /// -1 means the entry fields are in add mode. Any other value is the grid index of the row
-        /// being edited or deleted. SavePhoneLocation_Completed uses it to choose between appending
+        /// being edited. SavePhoneLocation_Completed uses it to choose between appending
         /// a row and replacing one.
         /// </summary>
         int _RowIndex = -1;
+        int _DelRowIndex = -1;
         decimal? _PhLocId;
         //-------------------------------------------------------------------
         decimal? _AccId;
@@ -329,9 +330,9 @@ namespace RENVAREX.Silverlight.Ph
                 if (messageBox.DialogResult == true)
                 {
                     //*******************************************************
-                    _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
-                    if (_RowIndex == -1) return;
-                    int I = ToolsShare.Nvl(_RowIndex, 0);
+                    _DelRowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                    if (_DelRowIndex == -1) return;
+                    int I = ToolsShare.Nvl(_DelRowIndex, 0);
                     //--------------------------------------------------
                     _obsDeletedEntitiesInfo.Clear();
                     DeletedEntityInfo de = new DeletedEntityInfo();
@@ -356,17 +357,19 @@ namespace RENVAREX.Silverlight.Ph
             string str = Tools.IsErrorEntity(e.Result);
             if (str != "CONTINUE")
             {
-                // The index is reset on failure so that the next save is treated as an add.
-                _RowIndex = -1;
+                // The delete index is reset on failure.
+                _DelRowIndex = -1;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(str);
                 return;
             }
             //*******************run************************************
-            int I = ToolsShare.Nvl(_RowIndex, 0);
+            int I = ToolsShare.Nvl(_DelRowIndex, 0);
             _obsPhoneLocation_Acc.RemoveAt(I);
             dg1.ItemsSource = _obsPhoneLocation_Acc;
-            _RowIndex = -1;
+            _DelRowIndex = -1;
+            if (_RowIndex > I) _RowIndex--;
+            else if (_RowIndex == I) ClearStackPanelFields();
             MybusyIndicator.IsBusy = false;
         }
         //*******************************************************************
@@ -411,6 +414,7 @@ namespace RENVAREX.Silverlight.Ph
         //*******************************************************************
         private void dg1btnRoutesDGRow_Click(object sender, RoutedEventArgs e)
         {
+            if (dg1.SelectedIndex == -1) return;
             _ChildWindow1 = new RENVAREX.Silverlight.Controls.ChildWindow1();
             //****************************************************************
             pgPhoneRoutes myPg = new pgPhoneRoutes(ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Id, 0M), _Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_A, "") : ToolsShare.Nvl(_obsPhoneLocation_Acc[dg1.SelectedIndex].Ph_Loc_Name_E, ""));
