@@ -278,6 +278,12 @@ namespace RENVAREX.Silverlight.Ph
                         message.Show(HITMessages.Alert, HITMessages.TheFileMustBeClosedThenPressOkToCountinue, Buttons.OkCancel);
 
                     }
+                    else
+                    {
+                        _obsPhoneCellRevenue_Acc_Code_Rt.Clear();
+                        _ToolsSearch.asyncVirtualC.Clear();
+                        MessageBoxPopUp.Show(ex.Message);
+                    }
                 }
             }
         }
@@ -303,6 +309,13 @@ namespace RENVAREX.Silverlight.Ph
 
         private void SaveDObsPhoneRevenue_Completed(object sender, SaveDObsPhoneRevenueCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             string vStrErrHandler = Tools.IsErrorEntity(e.Result);
             if (vStrErrHandler != "CONTINUE")
             {
@@ -385,6 +398,14 @@ namespace RENVAREX.Silverlight.Ph
 
                     if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)
                     { return; }
+
+                    if (ToolsShare.Nvl(_OneDicStringObj["PH_CELL_REV_ID"], (decimal)0) == 0 && _RowIndex < _obsPhoneCellRevenue_Acc_Code_Rt.Count)
+                    {
+                        _obsPhoneCellRevenue_Acc_Code_Rt.RemoveAt(_RowIndex);
+                        _ToolsSearch.asyncVirtualC.RemoveAt(_RowIndex);
+                        _RowIndex = -1;
+                        return;
+                    }
            
 
                     DeletedEntityInfo OneDeletedEntityInfo = new DeletedEntityInfo();
