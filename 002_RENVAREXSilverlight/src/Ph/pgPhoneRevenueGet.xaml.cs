@@ -127,6 +127,12 @@ namespace RENVAREX.Silverlight.Ph
         {
             // Any result other than "CONTINUE" is an error message; the busy indicator is cleared
             // and the dialog stays open so the user can retry.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string MessageStr = Tools.IsErrorEntity(e.Result);
             if (MessageStr != "CONTINUE")
             {
