@@ -21,6 +21,7 @@ namespace RENVAREX.Silverlight.Ph
         private decimal? _PhRtId;
         private decimal? _PhLocId;
         private int _RowIndex = -1;
+        private int _DelRowIndex = -1;
         TabInexOrder tabOrder = new TabInexOrder();
         private RENVAREXLaneguage _Lng;
        public FloatingWindowHost FloatingWinHst;
@@ -70,9 +71,16 @@ namespace RENVAREX.Silverlight.Ph
         private void GetAllPhoneRoutes_Completed(object sender, PhPhoneService.GetAllPhoneRoutesCompletedEventArgs e)
         {
 
-            // The first row of the result is checked for an error entity before e.Result itself is
-            // null-checked below.
-            string xErrorMessage = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
+            // The first row of the result, if any, is checked for an error entity; a null result
+            // is also null-checked below.
+            string xErrorMessage = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
 
             // Any text other than the "CONTINUE" marker from Tools.IsErrorEntity is shown as the
             // error and the grid keeps its previous rows.
@@ -208,11 +216,11 @@ namespace RENVAREX.Silverlight.Ph
                                           // The selected index goes through its string form
                                           // because Nvl is called with an int default here; no
                                           // selection gives -1 and the handler stops.
-                                          _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
-                                          if ((_RowIndex == -1))
+                                          _DelRowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                                          if ((_DelRowIndex == -1))
                                               return;
 
-                                          int iIndex = ToolsShare.Nvl(_RowIndex, 0);
+                                          int iIndex = ToolsShare.Nvl(_DelRowIndex, 0);
 
                                           // Only one entry is sent per delete, so the list is
                                           // emptied before this row's id is added.
@@ -250,22 +258,26 @@ namespace RENVAREX.Silverlight.Ph
 
             if (xErrorMessage != "CONTINUE")
             {
-                // On a failed delete the index is reset so a later save is not treated as an edit
-                // of that row.
-                _RowIndex = -1;
+                // On a failed delete the pending delete index is reset.
+                _DelRowIndex = -1;
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(xErrorMessage);
                 return;
             }
 
-            // _RowIndex was set when the delete was confirmed, so it must not change while the
+            // _DelRowIndex was set when the delete was confirmed, so it must not change while the
             // delete call is pending or a different row would be removed.
-            int iIndex = ToolsShare.Nvl(_RowIndex, 0);
+            int iIndex = ToolsShare.Nvl(_DelRowIndex, 0);
             _obsPhoneRoutes.RemoveAt(iIndex);
+
+            if (_RowIndex > iIndex)
+                _RowIndex--;
+            else if (_RowIndex == iIndex)
+                _RowIndex = -1;
 
             dg1.ItemsSource = _obsPhoneRoutes;
 
-            _RowIndex = -1;
+            _DelRowIndex = -1;
 
             MybusyIndicator.IsBusy = false;
         }
