@@ -45,6 +45,14 @@ namespace RENVAREX.Silverlight.Pr
 
         private ObservableCollection<PrBankPay> listPrBankPay = null;
 
+        private int requestedYear = 0;
+
+        private int requestedMonth = 0;
+
+        private int loadedYear = 0;
+
+        private int loadedMonth = 0;
+
         private Companies _Companies = null;
 
         public pgBankOvertime()
@@ -143,7 +151,9 @@ namespace RENVAREX.Silverlight.Pr
             SalaryTransaction.ListOvertimeBanksCompleted += new EventHandler<ListOvertimeBanksCompletedEventArgs>(ListOvertimeBanks_Completed);
 
             // An empty selection is sent as 0 for year, month or bank.
-            SalaryTransaction.ListOvertimeBanksAsync(ToolsShare.Nvl(cmbYear.SelectedValue, 0), ToolsShare.Nvl(cmbMonth.SelectedValue, 0)
+            requestedYear = ToolsShare.Nvl(cmbYear.SelectedValue, 0);
+            requestedMonth = ToolsShare.Nvl(cmbMonth.SelectedValue, 0);
+            SalaryTransaction.ListOvertimeBanksAsync(requestedYear, requestedMonth
                      , ToolsShare.Nvl(cmbBank.SelectedValue, 0M));
         }
 
@@ -156,6 +166,8 @@ namespace RENVAREX.Silverlight.Pr
                 if (e.Result != null)
                 {
                     listPrBankPay = new ObservableCollection<PrBankPay>();
+                    loadedYear = requestedYear;
+                    loadedMonth = requestedMonth;
 
                     // Keeps only rows whose NET is above zero. Rows are ordered by EMP_NUM as an
                     // integer, so "9" comes before "10". A non-numeric or empty EMP_NUM makes
@@ -504,10 +516,10 @@ namespace RENVAREX.Silverlight.Pr
             {
                 PrSalaryMonth prSalaryMonth = new PrSalaryMonth();
 
-                // Year and month come from the combos at save time, not from the values used when
-                // the grid was loaded.
-                prSalaryMonth.Salary_Year = ToolsShare.Nvl(cmbYear.SelectedValue, 0);
-                prSalaryMonth.Salary_Month = ToolsShare.Nvl(cmbMonth.SelectedValue, 0);
+                // Year and month are the values used when the grid was loaded, not the combos at
+                // save time.
+                prSalaryMonth.Salary_Year = loadedYear;
+                prSalaryMonth.Salary_Month = loadedMonth;
                 prSalaryMonth.Emp_Id = prBankPay.empId;
                 prSalaryMonth.Pay_Flag = ToolsShare.NvlBoolToInt(prBankPay.payFlag, 0);
                 prSalaryMonth.Pay_Notes = ToolsShare.Nvl(prBankPay.payNotes, "");
