@@ -276,6 +276,11 @@ namespace RENVAREX.Silverlight.Pr
         /// </summary>
         private void SaveListPrSalaryMonth()
         {
+            if (listPrBankPay == null)
+            {
+                return;
+            }
+
             MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
             MybusyIndicator.IsBusy = true;
 
