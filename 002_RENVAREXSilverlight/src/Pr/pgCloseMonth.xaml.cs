@@ -109,6 +109,11 @@ namespace RENVAREX.Silverlight.Pr
         /// </summary>
         private void SaveCloseMonthCompleted(object sender, SaveCloseMonthCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             clearFields();
             GetGridData();
         }
@@ -133,8 +138,9 @@ namespace RENVAREX.Silverlight.Pr
             try
             {
                 // A null result leaves an empty list rather than null, so later code that loops
-                // over or indexes into _List_prCloseMonths still has a collection.
-                if (e.Result == null)
+                // over or indexes into _List_prCloseMonths still has a collection. A failed load
+                // is treated the same way.
+                if (e.Error != null || e.Result == null)
                 {
                     if (_List_prCloseMonths == null)
                     {
@@ -280,7 +286,7 @@ namespace RENVAREX.Silverlight.Pr
         private void DeleteCloseMonthCompleted(object sender, DeleteCloseMonthCompletedEventArgs e)
         {
             // On a failed delete, the grid and fields are left as they were.
-            if (e.Result == false) return;
+            if (e.Error != null || e.Result == false) return;
             GetGridData();
             clearFields();
         }
