@@ -561,6 +561,8 @@ namespace RENVAREX.Silverlight.Pr
                     _listPrOtherAddDeduct = new ObservableCollection<PrOtherAddDeducts_O>();
                 }
 
+                if (_VacationWeek == null)
+                {
                 txtPointPriceNormal.Text = "";
                 txtPointPriceVac.Text = "";
 
@@ -580,6 +582,7 @@ namespace RENVAREX.Silverlight.Pr
                     {
                         txtPointPriceVac.Text = ToolsShare.Nvl(item.Point_Price, "");
                     }
+                }
                 }
 
                 DgOrderBy();
@@ -890,7 +893,7 @@ namespace RENVAREX.Silverlight.Pr
         private void btnAddRow_Click(object sender, RoutedEventArgs e)
         {
             #region Validation
-            if (dtpOadDate.SelectedDate.HasValue == false)
+            if (dtpOadDate.SelectedDate.HasValue == false || dtpOadDate2.SelectedDate.HasValue == false)
             {
                 MessageBoxPopUp.Show(RENVAREXMessages.DataError);
                 return;
