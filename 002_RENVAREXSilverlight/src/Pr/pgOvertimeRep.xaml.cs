@@ -710,6 +710,12 @@ namespace RENVAREX.Silverlight.Pr
 
         private void calculatesalaryOT_Completed(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             MessageBoxPopUp.Show("تم الاحتساب");
              GetDataOfGrid();
         }
@@ -742,6 +748,10 @@ namespace RENVAREX.Silverlight.Pr
             {
                 serviceClient.calculatesalaryOTCompleted += new EventHandler<AsyncCompletedEventArgs>(calculatesalaryOT_Completed);
                 serviceClient.calculatesalaryOTAsync(xMonth, xYear);
+            }
+            else
+            {
+                GetDataOfGrid();
             }
         }
 
