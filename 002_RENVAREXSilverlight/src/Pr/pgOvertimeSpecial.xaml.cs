@@ -846,6 +846,8 @@ namespace RENVAREX.Silverlight.Pr
             this.dtpDateTo.SelectedDate = this.dtpDateFrom.SelectedDate;
             this.dtpDateTo.SelectedDate = this.dtpDateTo.SelectedDate.Value.AddMonths(1);
             this.dtpDateTo.SelectedDate = this.dtpDateTo.SelectedDate.Value.AddDays(-1);
+            this.xDateFrom = this.dtpDateFrom.SelectedDate.Value.ToString("yyyyMMdd");
+            this.xDateTo = this.dtpDateTo.SelectedDate.Value.ToString("yyyyMMdd");
         }
 
         private void cmbMonth_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -1094,7 +1096,7 @@ namespace RENVAREX.Silverlight.Pr
             int vTimeInMinutes = 0;
             foreach (RENVAREX.Entities.OtherEntities.HrVacations_O item in this._ListHrVacations)
             {
-                vTimeInMinutes = (ToolsShare.Nvl(this.txtHours.Text, 0) * 60 * ToolsShare.Nvl(this.txtFactor.Text, 0) * ToolsShare.Nvl(item.Vac_Days, 0)) + (ToolsShare.Nvl(this.txtMinuts.Text, 0) * ToolsShare.Nvl(this.txtFactor.Text, 0) * ToolsShare.Nvl(item.Vac_Days, 0));
+                vTimeInMinutes = (int)((ToolsShare.Nvl(this.txtHours.Text, 0) * 60 * ToolsShare.Nvl(this.txtFactor.Text, decimal.Zero) * ToolsShare.Nvl(item.Vac_Days, decimal.Zero)) + (ToolsShare.Nvl(this.txtMinuts.Text, 0) * ToolsShare.Nvl(this.txtFactor.Text, decimal.Zero) * ToolsShare.Nvl(item.Vac_Days, decimal.Zero)));
                 item.Vac_Hour = ToolsShare.Nvl(vTimeInMinutes / 60, "");
                 item.Vac_Minute = ToolsShare.Nvl(vTimeInMinutes % 60, "");
             }
