@@ -334,15 +334,15 @@ namespace RENVAREX.Silverlight.Pr
                     this.txtPaymentCostCenterNum.Text = "";
                     this.txtPaymentCostCenterName.Text = "";
                 }
-                // Setting SelectedValue here raises cmbVoucherType_SelectionChanged, which saves
-                // the settings again. That happens before _PaymentId and the account id below are
-                // assigned.
-                this.cmbVoucherType.SelectedValue = e.Result.Vchr_Type_Id;
                 _PaymentId = e.Result.Id;
                 // A null account id becomes 0. The voucher checks reject 0, so a voucher cannot be
                 // created until a payment account is chosen.
                 _PaymentAccId = ToolsShare.Nvl(e.Result.Acc_Id , 0);
                 this._PaymentCostCenterId = ToolsShare.Nvl(e.Result.Cost_Center_Id, 0); 
+                // Setting SelectedValue here raises cmbVoucherType_SelectionChanged, which saves
+                // the settings again. That happens after _PaymentId and the account id above are
+                // assigned.
+                this.cmbVoucherType.SelectedValue = e.Result.Vchr_Type_Id;
 
             }
         }
@@ -550,8 +550,8 @@ namespace RENVAREX.Silverlight.Pr
         }
 
         /// <summary>
-        /// A closed search with no choice always resets the debit cost center to "none" and 0,
-        /// whatever _AccFlag is.
+        /// A closed debit cost center search with no choice resets the debit cost center to "none"
+        /// and 0.
         /// </summary>
         private void frmCostCenterNameSearch_Closed(object sender, EventArgs e)
         {
@@ -579,7 +579,7 @@ namespace RENVAREX.Silverlight.Pr
                     txtPaymentCostCenterNum.Text = ToolsShare.Nvl(search.ReValueDic["COST_CENTER_NUM"], "");
                 }
             }
-            else
+            else if (_AccFlag.Equals("Debit"))
             {
                 sp1txtCostCenterDebitName.Text = RENVAREXMessages.None;
                 sp1txtCostCenterDebitNum.Text = "";
@@ -824,6 +824,8 @@ namespace RENVAREX.Silverlight.Pr
             _SalaryCodeId = 0;
             _AccDebitId = 0;
             _AccCreditId = 0;
+            _CostCenterDebitId = 0;
+            _CostCenterCreditId = 0;
             _AccDebitNum = ""; 
             sp1txtSalaryNameA.Text = "";
             sp1txtSalaryNum.Text = "";
@@ -1262,12 +1264,12 @@ namespace RENVAREX.Silverlight.Pr
         }
         private void createVoucherCompReq()
         {
-            // This check matches the voucher checks but does not clear the busy indicator before
-            // returning. It also has no voucher-type restriction.
+            // This check matches the voucher checks and clears the busy indicator before
+            // returning. It has no voucher-type restriction.
             if (ToolsShare.Nvl(cmbVoucherType.SelectedValue, 0m) == 0 || ToolsShare.Nvl(txtPaymentAccNum.Text, "").Trim().Length == 0 ||
        _PaymentAccId == 0 || ToolsShare.Nvl(cmbMonth.SelectedValue, 0m) == 0 || ToolsShare.Nvl(txtYear.Text, 0m) == 0)
             {
-
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show("بعض المعلومات لم تسجل");
                 return;
             }
