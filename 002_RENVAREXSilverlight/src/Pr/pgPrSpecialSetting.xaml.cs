@@ -156,8 +156,8 @@ namespace RENVAREX.Silverlight.Pr
             }
         }
         /// <summary>
-        /// This is the only place the busy indicator is cleared. Any request path that sets it must
-        /// end here.
+        /// Apart from a settings reply with no salary code selected, this is the only place the busy
+        /// indicator is cleared. Any request path that sets it must end here.
         /// </summary>
         private void ListSalaryCodeTypes_Completed(object sender, ListSalaryCodeTypesCompletedEventArgs e)
         {
@@ -192,8 +192,9 @@ namespace RENVAREX.Silverlight.Pr
             }
         }
         /// <summary>
-        /// A null result leaves every control at its XAML default. The grid load in finally still
-        /// runs, which keeps the busy indicator from staying on.
+        /// A null result leaves every control at its XAML default. The grid load in finally runs
+        /// only when a salary code is already selected; otherwise the later selection loads it,
+        /// and the busy indicator is cleared here.
         /// </summary>
         private void FindPrSpecialSetting_Completed(object sender, FindPrSpecialSettingCompletedEventArgs e)
         {
@@ -257,7 +258,14 @@ namespace RENVAREX.Silverlight.Pr
             }
             finally
             {
-                loadDg1Data();
+                if (this.cmbSalaryCode.SelectedValue != null)
+                {
+                    loadDg1Data();
+                }
+                else
+                {
+                    this.MybusyIndicator.IsBusy = false;
+                }
             }
         }
 
@@ -378,18 +386,19 @@ namespace RENVAREX.Silverlight.Pr
         }
 
         /// <summary>
-        /// The row to delete is taken from the grid's selected index when the dialog closes, not
-        /// from the clicked button.
+        /// The row to delete is taken from the clicked button's row, not from the grid's selected
+        /// index.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            PrSalaryCodeTypes clickedRow = ((FrameworkElement)sender).DataContext as PrSalaryCodeTypes;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += ((s, ee) =>
             {
                 if (xMsg.DialogResult == true)
                 {
-                    _ListSalaryCodeTypes.RemoveAt(dg1.SelectedIndex);
+                    _ListSalaryCodeTypes.Remove(clickedRow);
                 }
             });
         }
