@@ -285,6 +285,10 @@ namespace RENVAREX.Silverlight.Pr
       }
       catch
       {
+        this.MybusyIndicator.IsBusy = false;
+        if (this._ListSalaryMonths == null)
+          this._ListSalaryMonths = new ObservableCollection<PrSalaryMonth_O>();
+        MessageBoxPopUp.Show(RENVAREXMessages.ProcessFail);
       }
       // This runs even if the block above threw, so the totals always match what _ListSalaryMonths
       // holds at this point.
@@ -726,14 +730,13 @@ namespace RENVAREX.Silverlight.Pr
 
     /// <summary>
     /// The returned list is assumed to be ordered, so its first and last entries become the From
-    /// and To employees of the range. An empty list makes FirstOrDefault null, and the member
-    /// access then throws.
+    /// and To employees of the range. An empty list leaves the range empty.
     /// </summary>
     private void GetMinMaxEmpNum_Completed(object sender, GetMinMaxEmpNumCompletedEventArgs e)
     {
       try
       {
-        if (e.Result == null)
+        if (e.Result == null || e.Result.Count == 0)
           return;
         ObservableCollection<HrEmployees_O> listEmps = e.Result;
         this._EmpId1 = ToolsShare.Nvl(listEmps.FirstOrDefault<HrEmployees_O>().Emp_Id, 0M);
@@ -843,12 +846,12 @@ namespace RENVAREX.Silverlight.Pr
 
     /// <summary>
     /// The delete flow follows calculate: a local closed-month check, a confirmation, then a server
-    /// closed-month check before DeleteFromSalaryMonth. Unlike calculate, single mode here checks
-    /// only the typed number and not the resolved id.
+    /// closed-month check before DeleteFromSalaryMonth. As in calculate, single mode here checks
+    /// both the typed number and the resolved id.
     /// </summary>
     private void btnDelete_Click(object sender, RoutedEventArgs e)
     {
-      if (this.cmbAllEmp.SelectedIndex == 0 && ToolsShare.Nvl((object) this.txtEmpNum1.Text, 0) == 0)
+      if (this.cmbAllEmp.SelectedIndex == 0 && (ToolsShare.Nvl((object) this.txtEmpNum1.Text, 0) == 0 || ToolsShare.Nvl((object) this._EmpId1, 0) == 0))
       {
         MessageBox.Show(RENVAREXMessages.DataError);
       }
@@ -1075,6 +1078,11 @@ namespace RENVAREX.Silverlight.Pr
     /// </summary>
     private void btnCalculate2_Click(object sender, RoutedEventArgs e)
     {
+      if (this._ListAllCloseMonths != null && Tools.MonthIsClosed(this._DateFrom.ToString("yyyyMMdd"), this._DateTo.ToString("yyyyMMdd"), this._ListAllCloseMonths.ToList<PrCloseMonth>()))
+      {
+        MessageBoxPopUp.Show(RENVAREXMessages.Month_Is_Closed);
+        return;
+      }
       this.MybusyIndicator.IsBusy = true;
       svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
       salaryTransactionClient.Endpoint.Binding.SendTimeout = new TimeSpan(2, 20, 0);
@@ -1291,6 +1299,7 @@ namespace RENVAREX.Silverlight.Pr
 
     private void dg3btnDelDGRow_Click(object sender, RoutedEventArgs e)
     {
+      PrSalaryMonthPayed clickedRow = ((FrameworkElement) sender).DataContext as PrSalaryMonthPayed;
       MessageBoxPopUp xMsg = new MessageBoxPopUp();
       xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
       xMsg.Closed += (EventHandler) ((s, ee) =>
@@ -1301,9 +1310,8 @@ namespace RENVAREX.Silverlight.Pr
           return;
         this.rowIndex3 = ToolsShare.Nvl((object) this.dg3.SelectedIndex, 0);
         PrSalaryMonthPayed vEntity = new PrSalaryMonthPayed();
-        // The selected row is copied before sending, so the bound item is not changed. This
-        // assumes a row is selected, or the cast source is null.
-        Tools.CopyEntity<PrSalaryMonthPayed>(vEntity, (PrSalaryMonthPayed) this.dg3.SelectedItem);
+        // The clicked row is copied before sending, so the bound item is not changed.
+        Tools.CopyEntity<PrSalaryMonthPayed>(vEntity, clickedRow);
         svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
         salaryTransactionClient.DeletePrSalaryMonthPayedCompleted += new EventHandler<DeletePrSalaryMonthPayedCompletedEventArgs>(this.DeletePrSalaryMonthPayed_Completed);
         salaryTransactionClient.DeletePrSalaryMonthPayedAsync(vEntity);
