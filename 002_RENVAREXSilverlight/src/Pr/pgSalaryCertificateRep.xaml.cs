@@ -187,7 +187,7 @@ namespace RENVAREX.Silverlight.Pr
                 + "/ReportPage.aspx?r=" + DateTime.Now.Ticks + "&");
             strUrl.AppendFormat("{0}={1}&", "RepScreen", "pgSlipReport");
             strUrl.AppendFormat("{0}={1}&", "FromYear", cmbFromYear.SelectedValue.Nvl(0));
-            strUrl.AppendFormat("{0}={1}&", "FromMonth", cmbToYear.SelectedValue.Nvl(0));
+            strUrl.AppendFormat("{0}={1}&", "ToYear", cmbToYear.SelectedValue.Nvl(0));
             strUrl.AppendFormat("{0}={1}&", "EmpId", _EmpId);
             strUrl.AppendFormat("{0}={1}&", "IsToExcel", 0);
             strUrl.AppendFormat("{0}={1}&", "RepType", "SLIP_REPORT");
