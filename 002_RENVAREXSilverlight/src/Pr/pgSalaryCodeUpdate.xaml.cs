@@ -317,9 +317,9 @@ namespace RENVAREX.Silverlight.Pr
             {
                 if (xMsg.DialogResult == true)
                 {
-                    // The row to delete is identified by the Sc_Id of the currently selected row
-                    // in dg1.
-                    decimal? _ScIdDel = ((PrSalaryCodeUpdateSettings)(dg1.SelectedItem)).Sc_Id;
+                    // The row to delete is identified by the Sc_Id of the row whose delete button
+                    // was clicked.
+                    decimal? _ScIdDel = ((PrSalaryCodeUpdateSettings)(((FrameworkElement)sender).DataContext)).Sc_Id;
                     RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransactionClient Client = RenvarexWcfFactory.Create<RENVAREX.Silverlight.PrSalaryTransactionService.svcSalaryTransactionClient>();
                     Client.DeletePrSalaryCodeUpdateSettingCompleted += new EventHandler<RENVAREX.Silverlight.PrSalaryTransactionService.DeletePrSalaryCodeUpdateSettingCompletedEventArgs>(DeletePrSalaryCodeUpdateSetting_Completed);
                     Client.DeletePrSalaryCodeUpdateSettingAsync(_ScIdDel);
@@ -422,8 +422,11 @@ namespace RENVAREX.Silverlight.Pr
                 dg2.ItemsSource = _ListPrSalariesTransactions;
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _ListPrSalariesTransactions = null;
+                dg2.ItemsSource = null;
+                MessageBoxPopUp.Show(ex.Message);
             }
             finally
             {
@@ -459,6 +462,10 @@ namespace RENVAREX.Silverlight.Pr
           /// </summary>
           private void btnSave_Click(object sender, RoutedEventArgs e)
           {
+              if (_ListPrSalariesTransactions == null)
+              {
+                  return;
+              }
               this.MybusyIndicator.IsBusy = true;
               this.MybusyIndicator.BusyContent = RENVAREXMessages.SaveingInProcess;
 
@@ -680,7 +687,7 @@ namespace RENVAREX.Silverlight.Pr
               {
                   // The message shows the cells of the row that failed, followed by the exception
                   // text.
-                  MessageBoxPopUp.Show(_xxx["A"] + " " + _xxx["B"] + " " + _xxx["C"] + " " + ex.Message);
+                  MessageBoxPopUp.Show((_xxx.ContainsKey("A") ? _xxx["A"] : "") + " " + (_xxx.ContainsKey("B") ? _xxx["B"] : "") + " " + (_xxx.ContainsKey("C") ? _xxx["C"] : "") + " " + ex.Message);
               }
               finally
               {
