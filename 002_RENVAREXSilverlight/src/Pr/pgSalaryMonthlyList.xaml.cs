@@ -46,6 +46,7 @@ namespace RENVAREX.Silverlight.Pr
         Boolean dg2IsChange = false;
         Boolean dg4IsChange = false;
         Boolean dg5IsChange = false;
+        Boolean xCalculatePending = false;
         #endregion DECLARATION
         #region CONSTRUCTORS
         public pgSalaryMonthlyList()
@@ -236,7 +237,7 @@ namespace RENVAREX.Silverlight.Pr
             // column name, so a duplicate saved name is ignored.
             foreach (RepReportsSettingD _RepSettingD in _ListRepSettingD)
             {
-                foreach (RepReportsSettingD _RepSettingDinDb in vListRepSetting)
+                foreach (RepReportsSettingD _RepSettingDinDb in vListRepSetting ?? new ObservableCollection<RepReportsSettingD>())
                 {
                     if (ToolsShare.Nvl(_RepSettingD.Repd_Set_Col_In_Db_A, "").Trim().Equals(ToolsShare.Nvl(_RepSettingDinDb.Repd_Set_Col_In_Db_A, "").Trim()))
                     {
@@ -472,6 +473,7 @@ namespace RENVAREX.Silverlight.Pr
                     GetRepSettingD();
                 }
                 else { MybusyIndicator.IsBusy = false; }
+                if (xCalculatePending) { xCalculatePending = false; PrepareGridFields(); GetDataOfGrid(); }
             }
         }
         /// <summary>
@@ -515,8 +517,8 @@ namespace RENVAREX.Silverlight.Pr
                 //---- ADD FIELDS-------------------
                 AddColumn(xSearchConverter, "رقم الموظف", "الرقم");
                 AddColumn(xSearchConverter, "اسم الموظف", "الاسم");
-                // Throws when _ListFieldsFormatList is still null, as it is if Execute is pressed
-                // before any month codes have loaded.
+                // No salary field columns are added while _ListFieldsFormatList is still null.
+                if (_ListFieldsFormatList != null)
                 foreach (KeyValuePair<int, string> kv in _ListFieldsFormatList)
                 {
                     // This one field gets a fixed Arabic header instead of its name from the
@@ -636,16 +638,14 @@ namespace RENVAREX.Silverlight.Pr
             }
         }
         /// <summary>
-        /// The three calls start without waiting on each other. PrepareGridFields builds columns
-        /// from whatever field list has already loaded, not the one GetFieldsOfGrid is now
-        /// fetching.
+        /// The columns and data are loaded once the field list that GetFieldsOfGrid is fetching
+        /// has returned.
         /// </summary>
         private void btnCalculate_Click(object sender, RoutedEventArgs e)
         {
             MybusyIndicator.IsBusy = true;
+            xCalculatePending = true;
             GetFieldsOfGrid();
-            PrepareGridFields();
-            GetDataOfGrid();
         }
         /// <summary>
         /// SelectionChanged fires once when the constructor sets the default year. The flag skips
