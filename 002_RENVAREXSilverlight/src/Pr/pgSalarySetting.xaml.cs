@@ -748,9 +748,8 @@ namespace RENVAREX.Silverlight.Pr
                         continue;
                     // Dates are compared as "yyyyMMdd" strings, so ordinal order equals date
                     // order. This branch covers a new range that starts on or before the end of an
-                    // existing one; an open existing range uses its own Date_From as the end. The
-                    // method returns on the first same-code row that reaches this test, so later
-                    // rows of that code are never checked.
+                    // existing one; an open existing range uses its own Date_From as the end. A
+                    // same-code row that does not overlap moves the scan on to the next row.
                     if (SalaryTransaction.Date_From.CompareTo(ToolsShare.Nvl(item.Date_To, item.Date_From)) <= 0)
                     {
                         // An open new range takes the existing Date_To as its end. Example: an
@@ -760,7 +759,7 @@ namespace RENVAREX.Silverlight.Pr
                         {
                             return true;
                         }
-                        return false;
+                        continue;
                     }
                 }
             }
@@ -1174,7 +1173,9 @@ namespace RENVAREX.Silverlight.Pr
             } 
 
             // emp is null until GetEmployeeByIdCompleted sets it. A save before the employee has
-            // loaded throws here.
+            // loaded does nothing.
+            if (emp == null)
+                return;
             emp.Subject_To_Ss = ToolsShare.NvlBoolToInt(chkSubjectToSS.IsChecked, 0);
             emp.Emp_Overtime = ToolsShare.NvlBoolToInt(chkEmpOvertime.IsChecked, 0);
             emp.Not_Calc_Absent_In_Salry = ToolsShare.NvlBoolToInt(chbNotCalcAbsentInSalry.IsChecked, 0);
