@@ -455,13 +455,23 @@ namespace RENVAREX.Silverlight.Pr
                     PrSalaryStair _myOne = FillPrSalaryStair();
                     _myOne.Stair_Id = null;
                     // The new entry is added to the list with a null Stair_Id before the server
-                    // answers. SaveSalaryStairCompleted does not reload the list, so this entry
-                    // keeps a null id on the client.
+                    // answers. The save answers no id, so after it the list is read again and the
+                    // entry takes the id of its class, degree and year from there.
                     prSalaryStairs.Add(_myOne);
                     MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
                     MybusyIndicator.IsBusy = true;
                     PrSalaryTransactionService.svcSalaryTransactionClient svcSalaryTrans = HitWcfFactory.Create<PrSalaryTransactionService.svcSalaryTransactionClient>();
                     svcSalaryTrans.SaveSalaryStairCompleted += new EventHandler<SaveSalaryStairCompletedEventArgs>(SaveSalaryStairCompleted);
+                    svcSalaryTrans.SaveSalaryStairCompleted += (s, args) =>
+                    {
+                        PrSalaryTransactionService.svcSalaryTransactionClient svcReload = HitWcfFactory.Create<PrSalaryTransactionService.svcSalaryTransactionClient>();
+                        svcReload.GetAllSalaryStairCompleted += (s2, args2) =>
+                        {
+                            PrSalaryStair saved = (args2.Error == null && args2.Result != null) ? args2.Result.FirstOrDefault(x => x.Stair_Class_Id == _myOne.Stair_Class_Id && x.Stair_Degree_Id == _myOne.Stair_Degree_Id && x.Stair_Year_Id == _myOne.Stair_Year_Id) : null;
+                            if (saved != null) _myOne.Stair_Id = saved.Stair_Id;
+                        };
+                        svcReload.GetAllSalaryStairAsync();
+                    };
                     svcSalaryTrans.SaveSalaryStairAsync(_myOne);
                     btnAddRow.Content = "اضافة";
                     if (dg1.ItemsSource == null)
@@ -653,8 +663,9 @@ namespace RENVAREX.Silverlight.Pr
             if (ToolsShare.Nvl(sp1cmbStairClass.SelectedValue, (decimal)0) > 0)
             {
                 PrSalaryTransactionService.svcSalaryTransactionClient svcSalaryTrans = HitWcfFactory.Create<PrSalaryTransactionService.svcSalaryTransactionClient>();
-                // The completion handler CreateNewStairDDCompleted is never attached to this
-                // client, so the reload and the confirmation message do not run after this call.
+                // The completion handler CreateNewStairDDCompleted reloads the list and shows the
+                // confirmation message after this call.
+                svcSalaryTrans.CreateNewStairDDCompleted += new EventHandler<CreateNewStairDDCompletedEventArgs>(CreateNewStairDDCompleted);
                 svcSalaryTrans.CreateNewStairDDAsync(ToolsShare.Nvl(sp1cmbStairClass.SelectedValue, (decimal)0));
             }
         }
