@@ -466,10 +466,10 @@ namespace RENVAREX.Silverlight.Pr
         {
             try
             {
-                // With no result the list becomes null and the grid is emptied.
+                // With no result the list becomes empty and the grid is emptied.
                 if (e.Result == null)
                 {
-                    _ListSocialSecurities = null;
+                    _ListSocialSecurities = new ObservableCollection<PrSocialSecurity_O>();
                     dg1.ItemsSource = null;
                 }
                 else
@@ -529,7 +529,12 @@ namespace RENVAREX.Silverlight.Pr
                 {
                     // The id is read from the selected row, which is the row whose X button was
                     // clicked once the grid has moved its selection there.
-                    decimal _Id = ToolsShare.Nvl((dg1.SelectedItem as PrSocialSecurity_O).Social_Id, 0);
+                    PrSocialSecurity_O _Selected = dg1.SelectedItem as PrSocialSecurity_O;
+                    if (_Selected == null)
+                    {
+                        return;
+                    }
+                    decimal _Id = ToolsShare.Nvl(_Selected.Social_Id, 0);
 
                     
                     // Only rows with a positive Social_Id already exist in storage. They are
