@@ -144,6 +144,11 @@ namespace RENVAREX.Silverlight.Pr
         }
         void SaveTaxSalaryAmountCompleted(object sender, PrSalaryTransactionService.SaveTaxSalaryAmountCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Clearing first resets id to 0, so the next click after a save adds a new row instead
             // of updating the same one again.
             ClearFields();
@@ -264,6 +269,7 @@ namespace RENVAREX.Silverlight.Pr
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            if (dg1.SelectedIndex == -1) return;
             decimal _itemSelectedId = ToolsShare.Nvl(_ListTaxSalaryAmounts[dg1.SelectedIndex].Id, 0m);
             if (MessageBox.Show(HITMessages.DeleteSure, "Warning", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
             {
