@@ -288,6 +288,11 @@ namespace RENVAREX.Silverlight.Pr
         }
         void SaveTaxSettingCompleted(object sender, PrSalaryTransactionService.SaveTaxSettingCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Clearing resets taxId to 0 before the reload, so the next click adds a new bracket.
             ClearFields();
 
