@@ -88,8 +88,8 @@ namespace RENVAREX.Silverlight.Qu
             try
             {
                 // The first result item is checked for a server error entity; anything other than
-                // "CONTINUE" is shown and stops loading. A null result throws here and only clears
-                // the busy indicator, so the code below still runs.
+                // "CONTINUE" is shown and stops loading. A null result throws here, which clears
+                // the busy indicator and also stops loading.
                 string message = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (message != "CONTINUE")
                 {
@@ -98,7 +98,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
             #endregion
 
             _LstCombo = e.Result;
