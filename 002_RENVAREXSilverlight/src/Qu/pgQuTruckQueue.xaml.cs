@@ -214,6 +214,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             _LstCombo = e.Result;
 
@@ -399,9 +400,9 @@ namespace RENVAREX.Silverlight.Qu
             }
             if (ToolsShare.Nvl(this.cmbComIdTrckQuStatus.SelectedValue, 0m) == 242)
             {
-                string xDate = DateTime.Now.ToString("yyyyMMdd");
+                string xDate = DateTime.Now.AddDays(-7).ToString("yyyyMMdd");
                 string xTime = DateTime.Now.ToString("HHmmss");
-                xOhterCondition += string.Format(" AND (" + xDate + " - TRCK_QU_DATE > 7) AND (COM_ID_TRCK_QU_STATUS = 225) OR (" + xDate + " - TRCK_QU_DATE = 7) AND (COM_ID_TRCK_QU_STATUS = 225) AND (" + xTime + " - REPLACE(TRCK_QU_TIME, ':', '') > 0)");
+                xOhterCondition += string.Format(" AND ((" + xDate + " - TRCK_QU_DATE > 0) AND (COM_ID_TRCK_QU_STATUS = 225) OR (" + xDate + " - TRCK_QU_DATE = 0) AND (COM_ID_TRCK_QU_STATUS = 225) AND (" + xTime + " - REPLACE(TRCK_QU_TIME, ':', '') > 0))");
                 btnDeleteRunOutTimeQu.Visibility = Visibility.Visible;
             }
             else if (ToolsShare.Nvl(this.cmbComIdTrckQuStatus.SelectedValue, 0m) > 0)
