@@ -110,7 +110,7 @@ namespace RENVAREX.Silverlight.Qu
             try
             {
                 //In Case Error The Sp return -999
-                if (e.Result.Nvl(0) != -999)
+                if (e.Result.Nvl(0) < 0)
                 {
                     string reFrmCode = Tools.IsErrorEntity(e.Result);
                     if (reFrmCode != "CONTINUE")
@@ -121,9 +121,11 @@ namespace RENVAREX.Silverlight.Qu
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
              // The report is opened only for a positive result; the dialog closes and
