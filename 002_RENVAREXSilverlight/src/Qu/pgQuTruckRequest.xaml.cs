@@ -641,6 +641,7 @@ namespace RENVAREX.Silverlight.Qu
             txtTrckReqEnterUser.Text = ToolsShare.Nvl(vTrckReq_Clr_Clrd.Trck_Req_Enter_User, "");
             txtClrNum.Text = ToolsShare.Nvl(vTrckReq_Clr_Clrd.Clr_Num, "");
             txtClrNameA.Text = ToolsShare.Nvl(vTrckReq_Clr_Clrd.Clr_Name_A, "");
+            _ClrId = ToolsShare.Nvl(vTrckReq_Clr_Clrd.Clr_Id, 0m);
             txtTrckReqPhon1.Text = ToolsShare.Nvl(vTrckReq_Clr_Clrd.Trck_Req_Phon1, "");
 
             dg1.ItemsSource = _ObsQuTruckRequestD;
@@ -707,9 +708,9 @@ namespace RENVAREX.Silverlight.Qu
             foreach (QuTruckRequestD quTruckRequestDPar in _ObsQuTruckRequestD)
             {
                 // A release number may appear only once in the grid. The row being edited is
-                // excluded by its detail id. New rows all have id 0, so two new rows with the same
-                // number are still rejected.
-                if (ToolsShare.Nvl(quTruckRequestDPar.Trck_Req_D_Rls_Num, "") == ToolsShare.Nvl(sp1txtTrckReqDRlsNum.Text, "") && ToolsShare.Nvl(_sp1TrckReqDId, 0m) != ToolsShare.Nvl(quTruckRequestDPar.Trck_Req_D_Id, 0m))
+                // excluded by its grid position, so two new rows with the same number are still
+                // rejected.
+                if (ToolsShare.Nvl(quTruckRequestDPar.Trck_Req_D_Rls_Num, "") == ToolsShare.Nvl(sp1txtTrckReqDRlsNum.Text, "") && (_sp1RowIndex.Length == 0 || _ObsQuTruckRequestD.IndexOf(quTruckRequestDPar) != ToolsShare.Nvl(_sp1RowIndex, 0)))
                 {
                     MessageBoxPopUp messageBox = new MessageBoxPopUp();
                     messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DuplicateTrckReqDRlsNum, Buttons.Ok);
@@ -1441,6 +1442,7 @@ namespace RENVAREX.Silverlight.Qu
         {
             if (_EnableBtnFields)
             {
+                dg1.SelectedItem = (sender as FrameworkElement).DataContext;
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 messageBox.Closed += new EventHandler(messageBoxD_Closed);
                 messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
@@ -1449,7 +1451,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void messageBoxD_Closed(object sender, EventArgs e)
         {
-            if ((sender as MessageBoxPopUp).DialogResult == true)
+            if ((sender as MessageBoxPopUp).DialogResult == true && dg1.SelectedIndex >= 0)
             {
                 // The selected row is removed from the list in any case. It is recorded for server
                 // deletion only if it already has a stored id, because unsaved rows (id 0) exist
@@ -1588,13 +1590,11 @@ namespace RENVAREX.Silverlight.Qu
                 MybusyIndicator.IsBusy = false;
             }
 
-            // After release the loaded record is replaced by an empty one with queue id 0. This
-            // disables Completed and makes later saves treat the request as not queued. The
-            // request id is dropped from _OneTrckReq_Qu_Clr_Clrd but stays in _TrckReqId.
+            // After release the loaded record keeps its request id and gets queue id 0. This
+            // disables Completed and makes later saves treat the request as not queued.
             if (    ToolsShare.Nvl(e.UserState,"").ToUpper()=="BreakUp".ToUpper()     )
             {
                 _OldTrckId = 0;
-                _OneTrckReq_Qu_Clr_Clrd = new TrckReq_Qu_Clr_Clrd();
                 _OneTrckReq_Qu_Clr_Clrd.Trck_Qu_Id=0;
                 txtTrckNum.Text = "";
                 txtDriverNameA.Text = "";
