@@ -49,9 +49,11 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
                 this.MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
             _LstCombo = e.Result;
             var lstComIdTruckReqClass = _LstCombo.Where(p => p.EntityName == "lstComIdTruckReqClass").ToList();
