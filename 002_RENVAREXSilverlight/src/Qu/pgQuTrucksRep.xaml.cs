@@ -404,6 +404,7 @@ namespace RENVAREX.Silverlight.Qu
 
                 lblTrckQuEdition.Visibility = Visibility.Collapsed;
                 txtTrckQuEdition.Visibility = Visibility.Collapsed;
+                txtTrckQuEdition.Text = "";
 
                 lblMaxTrckQuDateTo.Content = "الى اخر تاريخ حركة";
                 lblMaxTrckQuDateTo.Visibility = Visibility.Visible;
