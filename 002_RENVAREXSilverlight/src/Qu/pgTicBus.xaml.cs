@@ -125,16 +125,21 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false; 
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
-            // If the service returns no rows, _TicBusEntity stays unset and FillData below will
-            // fail on it.
+            // If the service returns no rows, the form starts as a new bus.
             if (e.Result != null && e.Result.Count > 0)
             {
                 _TicBusEntity = e.Result[0];
+            }
+            else
+            {
+                CreatNewTicBusEntity();
             }
 
             FillData();
@@ -480,9 +485,9 @@ namespace RENVAREX.Silverlight.Qu
             }
             else
             {
-                // A cancelled search clears the company id and puts "0" in the company box.
+                // A cancelled search clears the company id and the company box.
                 _TicBusEntity.Cmp_Id = 0;
-                txtCmpName.Text = "0";
+                txtCmpName.Text = "";
             }
         }
 
