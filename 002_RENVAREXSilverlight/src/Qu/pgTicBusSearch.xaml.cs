@@ -158,6 +158,12 @@ namespace RENVAREX.Silverlight.Qu
         private void DeleteTicBus_Completed(object sender, RENVAREX.Silverlight.QuTicService.DeleteTicBusCompletedEventArgs e)
         {
             string s;
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             s = Tools.IsErrorEntity(e.Result);
             // Any value other than "CONTINUE" is shown to the user as an error, and the grid is
             // left as it was.
@@ -180,7 +186,7 @@ namespace RENVAREX.Silverlight.Qu
             RowDic selectedRow = this.dg1.SelectedItem as RowDic; 
             // Id 0 is used to open an empty form for a new bus, so only a positive id opens the
             // editor. A null or missing id is treated as 0 and does nothing.
-            if (ToolsShare.Nvl(selectedRow["TIC_BUS_ID"], 0m) > 0m)
+            if (selectedRow != null && ToolsShare.Nvl(selectedRow["TIC_BUS_ID"], 0m) > 0m)
             {
                 this.MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 this.MybusyIndicator.IsBusy = true;
