@@ -120,8 +120,8 @@ namespace RENVAREX.Silverlight.Qu
             try
             {
                 // The first result item may be an error entity from the service. If the check
-                // itself throws, for example on a null result, the busy indicator is cleared and
-                // the grid is still filled below.
+                // itself throws, the busy indicator is cleared; the grid is still filled below
+                // unless the call failed or returned no result.
                 string strTester = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (strTester != "CONTINUE")
                 {
@@ -134,6 +134,8 @@ namespace RENVAREX.Silverlight.Qu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null || e.Result == null)
+                    return;
             }
             // An empty result clears the existing collection rather than replacing it, so the grid
             // keeps the same ItemsSource instance.
@@ -143,6 +145,7 @@ namespace RENVAREX.Silverlight.Qu
                 _ObsCompanies_Acc = new ObservableCollection<Companies_Acc>();
             else
                 _ObsCompanies_Acc.Clear();
+            _ObsDeletedEntitiesInfo.Clear();
             dg1.ItemsSource = _ObsCompanies_Acc;
 
             MybusyIndicator.IsBusy = false;
@@ -232,6 +235,12 @@ namespace RENVAREX.Silverlight.Qu
             // A result of -999 has its own message, NumFoundReadd. Any other result goes through
             // the usual error-entity check, and a reload follows only when that check says
             // "CONTINUE".
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             if ((e.Result).Nvl(0) != -999)
             {
                 string strTester = Tools.IsErrorEntity(e.Result);
@@ -560,7 +569,7 @@ namespace RENVAREX.Silverlight.Qu
         {
             // The selected index is kept as text, and an empty string means no edit is in
             // progress. That state decides between add and replace in btnAddRow_Click.
-            _sp1RowIndex = dg1.SelectedIndex.ToString().Nvl("");
+            _sp1RowIndex = dg1.SelectedIndex < 0 ? "" : dg1.SelectedIndex.ToString().Nvl("");
             if (_sp1RowIndex == "")
                 return;
             int _selIndex = _sp1RowIndex.Nvl(0);
