@@ -59,7 +59,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             _LstCombo = e.Result;
             _LstRounds = _LstCombo.Where(p => p.EntityName == "lstRounds").ToList();
