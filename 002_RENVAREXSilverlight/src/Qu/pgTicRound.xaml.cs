@@ -117,7 +117,11 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
             _LstCombo = e.Result;
             var lstCmp = _LstCombo.Where(p => p.EntityName == "lstCompanies").ToList();
             if (lstCmp.Count == 0) { MessageBox.Show(RENVAREXMessages.MustDirect); return; }
@@ -142,7 +146,7 @@ namespace RENVAREX.Silverlight.Qu
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             _sp1RowIndex = Convert.ToString(dg1.SelectedIndex);
-            if (_sp1RowIndex == "") { return; }
+            if (dg1.SelectedIndex < 0) { _sp1RowIndex = ""; return; }
             var RowIndex = Convert.ToInt32(_sp1RowIndex);
             _sp1RndId = ToolsShare.Nvl(_ObsRound_Cmp[RowIndex].Rnd_Id, 0);
             _sp1TicBusId = ToolsShare.Nvl(_ObsRound_Cmp[RowIndex].Tic_Bus_Id, 0);
@@ -172,7 +176,14 @@ namespace RENVAREX.Silverlight.Qu
                         oDelMeas_Mas.ColumnData = ToolsShare.Nvl(_ObsRound_Cmp[dg1.SelectedIndex].Rnd_Id, 0);
                         _ObsDeletedEntitiesInfo.Add(oDelMeas_Mas);
                     }
-                    _ObsRound_Cmp.RemoveAt(dg1.SelectedIndex);
+                    var delIndex = dg1.SelectedIndex;
+                    _ObsRound_Cmp.RemoveAt(delIndex);
+                    if (_sp1RowIndex != "")
+                    {
+                        var editIndex = Convert.ToInt32(_sp1RowIndex);
+                        if (editIndex == delIndex) { ClearSp1(); txbAddRow.Text = RENVAREXMessages.btnAddRow; }
+                        else if (editIndex > delIndex) { _sp1RowIndex = Convert.ToString(editIndex - 1); }
+                    }
                     MybusyIndicator.IsBusy = false;
 
                 }
@@ -191,6 +202,7 @@ namespace RENVAREX.Silverlight.Qu
         {
             _sp1RowIndex = "";
             _sp1RndId = 0;
+            _sp1TicBusId = 0;
             sp1ckbRndEnableFlag.IsChecked = false;
             sp1txtRndNameA.Text = "";
             sp1txtTicBusName.Text = "";
@@ -214,6 +226,7 @@ namespace RENVAREX.Silverlight.Qu
             Round_Cmp_Row.Cmp_Id = ToolsShare.Nvl(cmbCmpId.SelectedValue, 0);
             Round_Cmp_Row.Tic_Bus_Id = ToolsShare.Nvl(_sp1TicBusId, 0);
             Round_Cmp_Row.Rnd_Id = ToolsShare.Nvl(_sp1RndId, 0);
+            if (sp1tmpRndTime.Value == null) { sp1tmpRndTime.Focus(); return; }
             var dt = sp1tmpRndTime.Value.Value;
             Round_Cmp_Row.Rnd_Time = dt.ToString("HH:mm");
             if (ToolsShare.Nvl(_sp1RowIndex, "").Length == 0)
@@ -323,7 +336,11 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
+            }
 
             if (e.Result.Count > 0)
             {
@@ -338,6 +355,7 @@ namespace RENVAREX.Silverlight.Qu
                 _ObsRound_Cmp.Clear();
             }
             ClearSp1();
+            _ObsDeletedEntitiesInfo.Clear();
             dg1.ItemsSource = _ObsRound_Cmp;
             MybusyIndicator.IsBusy = false;
         }
