@@ -118,8 +118,8 @@ namespace RENVAREX.Silverlight.Qu
             try
             {
                 // Only the first item is checked; an error is sent back as a single error entity
-                // at the head of the list. A null or empty result throws here, and the catch just
-                // hides the busy indicator before going on.
+                // at the head of the list. A null or empty result throws here, and the catch
+                // hides the busy indicator and stops.
                 string rt = Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault());
                 if (rt != "CONTINUE")
                 {
@@ -131,6 +131,7 @@ namespace RENVAREX.Silverlight.Qu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             List<ListOfCombo> lst1, lst5;
@@ -210,12 +211,10 @@ namespace RENVAREX.Silverlight.Qu
             {
                 if (ToolsShare.Nvl(item.Com_Id_Prc_Type, 0m) == ToolsShare.Nvl(sp1cmbComIdPrcType.SelectedValue, 0m))
                 {
-                    // The matching row is accepted only when it is the very row being edited: same
-                    // saved Rnd_Prc_Id and that id above zero. Any other row with this price type
-                    // blocks the add, including an unsaved row (id 0) being edited, which then
-                    // clashes with itself.
-                    if (!(ToolsShare.Nvl(item.Rnd_Prc_Id, 0m) == ToolsShare.Nvl(_sp1RndPrcId, 0m)
-                        && ToolsShare.Nvl(item.Rnd_Prc_Id, 0m) > 0))
+                    // The matching row is accepted only when it is the very row being edited, the
+                    // one at _sp1RowIndex. Any other row with this price type blocks the add.
+                    if (!(ToolsShare.Nvl(_sp1RowIndex, "").Length > 0
+                        && ReferenceEquals(item, _ObsRoundPrice_Com[ToolsShare.Nvl(_sp1RowIndex, 0)])))
                     {
                         MessageBoxPopUp messageBox = new MessageBoxPopUp();
                         messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.CanNotAddedExistType, Buttons.Ok);
@@ -374,7 +373,7 @@ namespace RENVAREX.Silverlight.Qu
             svcTicClient client = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcTicClient>();
             client.SaveRoundPriceCompleted += new EventHandler<SaveRoundPriceCompletedEventArgs>(SaveRoundPrice_Completed);
             // One call sends the whole current list, new and edited rows alike, together with
-            // every deletion queued since the page opened.
+            // every deletion queued since the last successful save or cancel.
             client.SaveRoundPriceAsync(lstTicRndPrices, _ObsDeletedEntitiesInfo);
         }
 
@@ -398,6 +397,7 @@ namespace RENVAREX.Silverlight.Qu
                 MessageBoxPopUp.Show(RENVAREXMessages.NumFoundReadd);
                 return;
             }
+            _ObsDeletedEntitiesInfo.Clear();
 
             // A positive result is taken as a round id to select. Changing the selection fires
             // cmbRndId_SelectionChanged, which starts its own reload on top of the one started
@@ -430,6 +430,7 @@ namespace RENVAREX.Silverlight.Qu
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             #endregion Check Result Error
 
@@ -453,9 +454,10 @@ namespace RENVAREX.Silverlight.Qu
         private void btnCancel_Click(object sender, RoutedEventArgs e)
         {
             // Cancel throws away local edits by reloading the selected round from the server; with
-            // no round selected it does nothing, and queued deletions stay in place.
+            // no round selected it does nothing.
             if (ToolsShare.Nvl(this.cmbRndId.SelectedValue, 0m) > 0)
             {
+                _ObsDeletedEntitiesInfo.Clear();
                 MybusyIndicator.BusyContent = RENVAREXMessages.Process;
                 MybusyIndicator.IsBusy = true;
 
@@ -525,6 +527,9 @@ namespace RENVAREX.Silverlight.Qu
 
             // Round id 0 is the "None" entry; the grid is cleared locally and no service call is
             // made.
+            _sp1RowIndex = "";
+            _sp1RndPrcId = 0;
+            txbAddRow.Text = RENVAREXMessages.btnAddRow;
             if (ToolsShare.Nvl(cmbRndId.SelectedValue, 0m) == 0)
             {
                 _ObsRoundPrice_Com.Clear();
