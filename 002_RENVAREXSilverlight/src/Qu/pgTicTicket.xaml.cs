@@ -231,7 +231,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             _LstCombo = e.Result;
 
@@ -649,7 +649,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             MybusyIndicator.BusyContent = HITMessages.Process;
             MybusyIndicator.IsBusy = true;
@@ -848,6 +848,7 @@ namespace RENVAREX.Silverlight.Qu
                 _RndPrcId = 0;
                 txtRndPrcPrice.Text = 0.ToString(CommonValues.DigitFormat);
                 CalculateTotalePrice();
+                MybusyIndicator.IsBusy = false;
             }
         }
 
