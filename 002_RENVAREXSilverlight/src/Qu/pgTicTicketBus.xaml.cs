@@ -272,6 +272,7 @@ namespace RENVAREX.Silverlight.Qu
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             
             _LstCombo = e.Result;
@@ -677,6 +678,10 @@ namespace RENVAREX.Silverlight.Qu
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    return;
+                }
             }
             if (e.Result == null)
             {
@@ -988,6 +993,9 @@ namespace RENVAREX.Silverlight.Qu
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                _RndPrcId = decimal.Zero;
+                _RndPrcPrice = 0.0;
+                return;
             }
 
             if (e.Result == null || e.Result.Count == 0)
@@ -1163,6 +1171,7 @@ namespace RENVAREX.Silverlight.Qu
             {
                 btnRefresh_Click(null, null);
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             StringBuilder vStrIdParameter = new StringBuilder();
@@ -1503,6 +1512,7 @@ namespace RENVAREX.Silverlight.Qu
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             _TicTrvlEndFlag = ToolsShare.Nvl(e.Result, 0);
             EnablebtnTicTrvlEndFlag(_TicTrvlEndFlag);
