@@ -170,7 +170,15 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
+            }
             if (e.Result.Count > 0)
             {
 
@@ -199,6 +207,10 @@ namespace RENVAREX.Silverlight.Qu
                 FloatingWinHst.Add(fw);
                 fw.Show();
                 
+            }
+            else
+            {
+                MybusyIndicator.IsBusy = false;
             }
         }
 
@@ -334,7 +346,15 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
+            }
 
             if (e.Result != null && e.Result.Count > 0)
             {
