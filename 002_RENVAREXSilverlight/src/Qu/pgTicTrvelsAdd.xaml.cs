@@ -198,7 +198,7 @@ namespace RENVAREX.Silverlight.Qu
 
             // A null or empty result becomes an empty collection, so the grid always binds to a
             // non-null list and the click handler can index it.
-            if (e.Result != null && e.Result.Count > 0)
+            if (e.Error == null && !e.Cancelled && e.Result != null && e.Result.Count > 0)
             {
                 _obsReVal = e.Result;
 
