@@ -74,8 +74,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         }
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            // btnDelete_Click sets this flag and only Save_Completed clears it, so after a delete
-            // request OK sends no save.
+            // btnDelete_Click sets this flag and Save_Completed or Delete_Completed clears it, so
+            // while a delete request is pending OK sends no save.
             if (_DeleteFlag==false)
             {
                 TrmDrivers theTrmDrivers=new TrmDrivers();
@@ -156,6 +156,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         }
@@ -164,6 +169,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
             // A positive count means the row was deleted. Otherwise the dialog stays open with the
             // fields unchanged.
             if (e.Result > 0)
@@ -196,6 +202,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         /// </summary>
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+           if (string.IsNullOrEmpty(txtDriverId.Text)) return;
            _DeleteFlag = true;
            MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
