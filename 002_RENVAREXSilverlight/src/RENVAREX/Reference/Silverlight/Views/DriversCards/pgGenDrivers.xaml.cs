@@ -1613,11 +1613,13 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
 
 
-            // "NEW" builds the row from the entry panel. Any other type copies the row at
-            // _sp1RowIndex, including its voucher.
+            // "NEW" builds the row from the entry panel and clears _sp1RowIndex, so it is
+            // appended. Any other type copies the row at _sp1RowIndex, including its voucher.
             if (type.Nvl("").ToUpper() == "NEW".ToUpper())
 
             {
+
+                _sp1RowIndex = "";
 
                 _DriversPayment_Vchr.Driver_Id = _DrvId.Nvl((decimal)0);
 
@@ -1881,6 +1883,12 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
                 return;
 
             }
+
+
+
+            if (_ObsDriversPayment_Vchr.Count == 0)
+
+                return;
 
 
 
