@@ -79,7 +79,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
             List<SearchColumnInfo> SrchColumns = new List<SearchColumnInfo>();
             // DRIVER_ID and RowNo get zero width, so they are hidden but still in each row; the
-            // edit button reads DRIVER_ID from the selected row.
+            // edit button reads DRIVER_ID from its own row.
             SrchColumns.Add(new SearchColumnInfo { ColNameA = "DRIVER_ID", ColWidth = 0 });
             SrchColumns.Add(new SearchColumnInfo { ColNameA = "RowNo", ColWidth = 0 });
             // Column widths come from the filter text boxes (120 and 250 in XAML), so grid columns
@@ -154,7 +154,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
             FloatingWindow1 cw = new FloatingWindow1();
-            // Id 0 opens the driver form for a new driver. Edit passes the selected row's
+            // Id 0 opens the driver form for a new driver. Edit passes the clicked row's
             // DRIVER_ID instead.
             pgGenDrivers childWindow = new pgGenDrivers(0);
             cw.rootGrid.Children.Add(childWindow);
@@ -178,7 +178,7 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic dr = (RowDic)(dg1.SelectedItem);
+            RowDic dr = (RowDic)(((FrameworkElement)sender).DataContext);
             // A missing DRIVER_ID counts as 0, and no form is opened for ids of 0 or less.
             if (ToolsShare.Nvl(dr["DRIVER_ID"], 0m) > 0)
             {
