@@ -1,5 +1,6 @@
 #region References
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
@@ -140,8 +141,13 @@ private   void TabOrder()
         }
         private void GetRowOfExtraService_Completed(object sender, GetRowOfExtraServiceCompletedEventArgs e)
         {
-            // Only the first row of the result is read, so the service is expected to return at
-            // least one row for the requested id.
+            // Only the first row of the result is read; a failed call or an empty result only
+            // clears the busy indicator.
+            if (e.Error != null || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtExtraServiceId.Text = ToolsShare.Nvl(e.Result[0].Extra_Service_Id, 0m).ToString();
             txtExtraServiceNum.Text = ToolsShare.Nvl(e.Result[0].Extra_Service_Num, 0).ToString();
             txtExtraServiceNameA.Text = ToolsShare.Nvl(e.Result[0].Extra_Service_Name_A, "");
@@ -173,6 +179,11 @@ private   void TabOrder()
             MybusyIndicator.IsBusy = false;
             // The delete flag is reset here so that a later OK click saves again.
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // The list page subscribes before calling Show, so the handler is present when a save
             // completes from either Add or Edit.
             SubmitClicked.Invoke(this, new EventArgs());
@@ -183,7 +194,7 @@ private   void TabOrder()
             MybusyIndicator.IsBusy = false;
             // A result of 0 or less is treated as a failed delete: the dialog stays open and the
             // fields keep their values.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtExtraServiceId.Text = "";
                 txtExtraServiceNum.Text = "";
