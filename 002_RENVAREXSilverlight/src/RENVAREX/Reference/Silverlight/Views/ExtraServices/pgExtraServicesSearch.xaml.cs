@@ -68,11 +68,13 @@ namespace RENVAREX.Reference.Silverlight.Views.ExtraServices
         }
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The id is read from the rendered text of the first column in the selected row, so
+            // The id is read from the rendered text of the first column in the clicked row, so
             // that column must stay first and remain a text column.
-            if (decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text) > 0)
+            object item = ((FrameworkElement)sender).DataContext ?? dataGrid1.SelectedItem;
+            TextBlock cell = item == null ? null : dataGrid1.Columns[0].GetCellContent(item) as TextBlock;
+            if (cell != null && decimal.Parse(cell.Text) > 0)
             {
-                cw = new pgExtraServices(decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text));
+                cw = new pgExtraServices(decimal.Parse(cell.Text));
                 cw.SubmitClicked += (cw_SubmitClicked);
                 cw.Show();
             }
