@@ -84,6 +84,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// </summary>
         void GetRowOfHotels_Completed(object sender, GetRowOfHotelsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             String Result = Tools.IsErrorEntity(e.Result);
             // IsErrorEntity returns "CONTINUE" when there is no error; any other value is the
             // message to show.
@@ -220,6 +226,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// </summary>
         void Save_Completed(object sender, SaveHotelsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             String Result = Tools.IsErrorEntity(e.Result);
             if (Result != "CONTINUE")
             {
