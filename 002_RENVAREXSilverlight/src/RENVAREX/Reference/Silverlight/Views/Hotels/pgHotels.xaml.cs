@@ -440,6 +440,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 if (item.Com_Id == ToolsShare.Nvl(sp1cmbComIdHotelRoom.SelectedValue, 0))
                 {
                     ClearField1();
+                    sp1txtRowIndex.Text = "";
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.btlAddRow.Text = "اضافة";
@@ -506,8 +507,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                     this.btlAddRow.Text = "Add";
                 }
             }
-            // The totals are refreshed after both add and edit. Deleting a row does not call this,
-            // so the totals are left as they were.
+            // The totals are refreshed after add and edit. Deleting a row refreshes them as well.
             CalcHotelFiled();
         }
 
@@ -523,6 +523,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
                 if (item.Com_Id == ToolsShare.Nvl(sp2cmbComIdHotelView.SelectedValue, 0m))
                 {
                     ClearField2();
+                    sp2txtRowIndex.Text = "";
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.btlAddRow2.Text = "اضافة";
@@ -652,34 +653,37 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         /// <summary>
         /// Rows that already exist in the database, meaning a nonzero id, are queued in
         /// DeletedEntitiesInfo so that Save removes them on the server. New rows are only dropped
-        /// from the list. The action works on the grid's SelectedIndex, not on the row whose button
-        /// was clicked.
+        /// from the list. The action works on the row whose button was clicked.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            TrmHotelRooms tmpRow = (TrmHotelRooms)((FrameworkElement)sender).DataContext;
 
-            if (ToolsShare.Nvl(TrmHotelRoom[dg1.SelectedIndex].Hotel_Room_Id, 0m) != 0)
+            if (ToolsShare.Nvl(tmpRow.Hotel_Room_Id, 0m) != 0)
             {
                 DeletedEntityInfo tmpDeletedEntityInfo = new DeletedEntityInfo();
                 tmpDeletedEntityInfo.EntityName = "TrmHotelRooms";
                 tmpDeletedEntityInfo.ColumnName = "Hotel_Room_Id";
-                tmpDeletedEntityInfo.ColumnData = ToolsShare.Nvl(TrmHotelRoom[dg1.SelectedIndex].Hotel_Room_Id, 0m);
+                tmpDeletedEntityInfo.ColumnData = ToolsShare.Nvl(tmpRow.Hotel_Room_Id, 0m);
                 DeletedEntitiesInfo.Add(tmpDeletedEntityInfo);
             }            
-            this.TrmHotelRoom.Remove(TrmHotelRoom[dg1.SelectedIndex]);
+            this.TrmHotelRoom.Remove(tmpRow);
+            CalcHotelFiled();
         }
 
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            if (ToolsShare.Nvl(TrmHotelView[dg2.SelectedIndex].Hotel_View_Id, 0m) != 0)
+            TrmHotelViews tmpRow = (TrmHotelViews)((FrameworkElement)sender).DataContext;
+
+            if (ToolsShare.Nvl(tmpRow.Hotel_View_Id, 0m) != 0)
             {
                 DeletedEntityInfo tmpDeletedEntityInfo = new DeletedEntityInfo();
                 tmpDeletedEntityInfo.EntityName = "TrmHotelViews";
                 tmpDeletedEntityInfo.ColumnName = "Hotel_View_Id";
-                tmpDeletedEntityInfo.ColumnData = ToolsShare.Nvl(TrmHotelView[dg2.SelectedIndex].Hotel_View_Id, 0m);
+                tmpDeletedEntityInfo.ColumnData = ToolsShare.Nvl(tmpRow.Hotel_View_Id, 0m);
                 DeletedEntitiesInfo.Add(tmpDeletedEntityInfo);
             }            
-            this.TrmHotelView.Remove(TrmHotelView[dg2.SelectedIndex]);
+            this.TrmHotelView.Remove(tmpRow);
         }
                
         private void ChildWindow_Loaded(object sender, RoutedEventArgs e)
