@@ -127,9 +127,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic drv = (RowDic)dg1.SelectedItem;
-            // A missing or zero id gives 0 through Nvl, and then no form opens. A null
-            // SelectedItem throws here.
+            RowDic drv = (RowDic)((FrameworkElement)sender).DataContext;
+            // A missing or zero id gives 0 through Nvl, and then no form opens. The row is the
+            // one whose button was clicked, whatever row is selected.
             if (ToolsShare.Nvl(drv["HOTEL_ID"], (decimal)0) > decimal.Zero)
             {
                 pgHotels cw = new pgHotels(ToolsShare.Nvl(drv["HOTEL_ID"], (decimal)0));
