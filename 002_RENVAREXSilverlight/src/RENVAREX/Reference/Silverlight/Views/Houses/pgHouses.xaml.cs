@@ -422,6 +422,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         {
             this.MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.SubmitClicked(this,
                 new System.EventArgs());
 
@@ -529,11 +534,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
 
             // A type already in the list is never added twice. Selecting an existing type clears
             // the entry fields and leaves the list unchanged, even in edit mode, where it also
-            // keeps the stored row index.
+            // clears the stored row index.
             foreach (var item in TrmHouseRoom)
             {
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp1cmbComIdHouseRoom.SelectedValue, 0))
                 {
+                    sp1txtRowIndex.Text = "";
                     ClearField1();
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
