@@ -117,6 +117,11 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             catch
             {
                 this.MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // An empty result means there are no drivers yet, so numbering starts at 1.
