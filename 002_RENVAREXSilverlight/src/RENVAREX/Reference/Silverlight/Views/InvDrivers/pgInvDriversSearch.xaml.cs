@@ -100,9 +100,9 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The row comes from SelectedItem, so the clicked button's row is expected to be the
-            // selected one; an id of zero or less opens nothing.
-            RowDic Rw = (RowDic)this.dg1.SelectedItem;
+            // The row is the one whose button was clicked, whatever row is selected; an id of
+            // zero or less opens nothing.
+            RowDic Rw = (RowDic)((FrameworkElement)sender).DataContext;
             if (ToolsShare.Nvl(Rw["INV_DRIVER_ID"], 0m) > 0)
             {
                 pgInvDrivers CW = new pgInvDrivers(ToolsShare.Nvl(Rw["INV_DRIVER_ID"], 0m));
