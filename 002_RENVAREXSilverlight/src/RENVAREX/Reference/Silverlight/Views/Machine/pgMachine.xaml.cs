@@ -56,8 +56,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
         {
             try
             {
-                // Any exception while checking the result, such as a null list, only clears the
-                // busy state; execution then falls through to the checks below.
+                // A failed call shows its error and stops; any other exception while checking the
+                // result, such as a null list, only clears the busy state and falls through below.
                 string returnedError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (returnedError != "CONTINUE")
                 {
@@ -69,6 +69,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // The service result is treated as a number; when it is empty, numbering starts at 1.
@@ -103,6 +108,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             
             // With no row, the dialog stays open with empty fields and an empty id.
@@ -182,9 +192,14 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
         private void Save_Completed(object sender, RENVAREX.Silverlight.RefMachineService.SaveCompletedEventArgs e)
         {
 
-            // The save result is not checked here; the caller is always told to refresh and the
-            // dialog closes as accepted.
+            // A failed call shows its error and keeps the dialog open; otherwise the caller is
+            // told to refresh and the dialog closes as accepted.
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             this._DeleteFlag = false;
             // Every caller in this module subscribes before Show; without a handler this call
             // would throw.
