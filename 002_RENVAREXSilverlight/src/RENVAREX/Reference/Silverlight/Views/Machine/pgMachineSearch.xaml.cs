@@ -113,7 +113,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
 
         private void dgbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic rowDic = (RowDic)dg1.SelectedItem;
+            RowDic rowDic = ((FrameworkElement)sender).DataContext as RowDic;
+            if (rowDic == null)
+            {
+                return;
+            }
             // Only rows with a positive id open for editing; the dialog would otherwise start in
             // add mode.
             if ((ToolsShare.Nvl(rowDic["MCHN_ID"], 0m) > 0))
