@@ -889,7 +889,7 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
                 // When the screen is opened for one main area, a main area is accepted only if its
                 // order key starts with that screen's key, which limits the choice to that
                 // subtree. Otherwise the main-area fields are cleared.
-                if (ToolsShare.Nvl(vMyArea.My_Area_Orderkey, "").Substring(0, _MyAreaOrderkeyScreen.Length) == _MyAreaOrderkeyScreen)
+                if (ToolsShare.Nvl(vMyArea.My_Area_Orderkey, "").StartsWith(_MyAreaOrderkeyScreen, StringComparison.Ordinal))
                 {
                     _MyAreaMainId = ToolsShare.Nvl(vMyArea.My_Area_Id, 0);
                     _OldMyAreaMainId = _MyAreaMainId;
