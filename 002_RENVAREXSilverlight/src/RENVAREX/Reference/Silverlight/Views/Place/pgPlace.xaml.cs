@@ -63,6 +63,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
         private void GetRowOfPlace_Completed(object sender, GetRowOfPlaceCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // "CONTINUE" means no error. Any other string is shown to the user as the message.
             var vstrResult = Tools.IsErrorEntity<Entities.Reference.Place>(e.Result);
             if (vstrResult != "CONTINUE")
@@ -157,6 +163,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
 
         private void SavePlace_Completed(object sender, SavePlaceCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vstrResult = Tools.IsErrorEntity(e.Result);
             if (vstrResult != "CONTINUE")
             {
