@@ -138,6 +138,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         }
         private void DeletePlace_Completed(object sender, DeletePlaceCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string resultMessage = RENVAREX.Silverlight.Tools.IsErrorEntity(e.Result);
             // Any answer other than "CONTINUE" is shown to the user, and the row stays in the
             // results.
@@ -157,7 +163,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic oneDicStringObj = (RowDic)dg1.SelectedItem;
+            RowDic oneDicStringObj = ((FrameworkElement)sender).DataContext as RowDic;
+            if (oneDicStringObj == null)
+            {
+                return;
+            }
             decimal id = ToolsShare.Nvl(oneDicStringObj["PLACE_ID"], 0m);
             // Rows with no id, or an id of 0 or less, open no editor.
             if (ToolsShare.Nvl(oneDicStringObj["PLACE_ID"], 0m) > 0)
