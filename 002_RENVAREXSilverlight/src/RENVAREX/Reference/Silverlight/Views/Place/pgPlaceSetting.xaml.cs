@@ -106,6 +106,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         private void FillComboesChangeTerminal_Completed(object sender, FillComboesChangeTerminalCompletedEventArgs e)
         {
             string s;
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Only the first element is inspected. Any result other than "CONTINUE" is treated as
             // an error message to show.
             s = Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault());
@@ -197,7 +203,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         private void GetAllDPlaceSetting_Completed(object sender, GetAllDPlaceSettingCompletedEventArgs e)
         {
             string s;
-            s = Tools.IsErrorEntity<PlaceSetting_Place>(e.Result.FirstOrDefault());
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+            s = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<PlaceSetting_Place>(e.Result.FirstOrDefault());
 
             if (s != "CONTINUE")
             {
@@ -279,9 +291,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The handler runs after the dialog closes, so it reads whichever row is
-                    // selected at that moment.
-                    _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                    // The handler runs after the dialog closes, so it takes the row that owns
+                    // the clicked button.
+                    _RowIndex = _obsPlaceSetting_Place.IndexOf(((FrameworkElement)sender).DataContext as PlaceSetting_Place);
 
                     if (_RowIndex == -1)
                         return;
@@ -342,6 +354,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
         private void SaveObsPlaceSetting_Completed(object sender, SaveObsPlaceSettingCompletedEventArgs e)
         {
             string s;
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             s = Tools.IsErrorEntity<PlaceSetting>(e.Result.FirstOrDefault());
 
             if (s != "CONTINUE")
@@ -362,7 +380,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Place
                     _PlaceSetting_Place.PlaceSetting = item;
 
                     // Combos
-                    _PlaceSetting_Place.Place_E_Name = ToolsShare.Nvl(_lstPlaces.Where(P => P.Id == item.Place_Id).FirstOrDefault().NameE, "");
+                    _PlaceSetting_Place.Place_E_Name = ToolsShare.Nvl(_lstPlaces == null ? null : _lstPlaces.Where(P => P.Id == item.Place_Id).Select(P => P.NameE).FirstOrDefault(), "");
 
                     _obsPlaceSetting_Place.Add(_PlaceSetting_Place);
                 }
