@@ -75,6 +75,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
         /// </summary>
         private void GetRowOfPorts_Completed(object sender, GetRowOfPortsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vstrResult = Tools.IsErrorEntity<Entities.Reference.Ports>(e.Result);
             // "CONTINUE" is the marker from Tools.IsErrorEntity meaning no error. Any other string
             // is the message shown to the user.
@@ -157,6 +163,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
 
         private void SavePorts_Completed(object sender, SavePortsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vstrResult = Tools.IsErrorEntity(e.Result);
             if (vstrResult != "CONTINUE")
             {
