@@ -168,6 +168,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
         private void DeletePorts_Completed(object sender, DeletePortsCompletedEventArgs e)
         {
 
+            if (e.Error != null)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                RENVAREX.Silverlight.MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vstrResult = Tools.IsErrorEntity(e.Result);
             if (vstrResult != "CONTINUE")
             {
@@ -192,7 +198,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Ports
            
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic vSelectedDic = (RowDic)dg1.SelectedItem;
+            RowDic vSelectedDic = ((FrameworkElement)sender).DataContext as RowDic;
+            if (vSelectedDic == null)
+                return;
             
             // Rows with no id, or a non-positive id, open nothing.
             if (vSelectedDic["PRT_ID"].Nvl(0m) > 0)
