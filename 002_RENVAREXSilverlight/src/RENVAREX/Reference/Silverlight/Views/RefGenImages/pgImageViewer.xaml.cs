@@ -500,6 +500,12 @@ namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
             bool? result = dialog.ShowDialog();
             if (result.HasValue && result == true)
             {
+                if ((vIndex == -1 ? dialog.Files : dialog.Files.Take(1)).Any(f => f.Length > _Company_Doc_Max_Size))
+                {
+                    MessageBox.Show(HITMessages.Image_Size_Exceed + " " + _Company_Doc_Max_Size);
+                    this.ButtonsState(true);
+                    return;
+                }
                 foreach (FileInfo file in dialog.Files)
                 {
                     if (_ListGenImages == null)
@@ -534,8 +540,8 @@ namespace RENVAREX.Reference.Silverlight.Views.RefGenImages
                     xItem.Img_Length = (decimal)Tools.Nvl(UploadingDic[j].File.Length, 0);
 
                     // The limit is in bytes and the check ends the whole selection with a message.
-                    // No upload has started yet, but files read earlier in this round are already
-                    // in the list.
+                    // The selection is checked as a whole before the loop, so no row of this
+                    // round is changed when a file is too large.
                     if (xItem.Img_Length > _Company_Doc_Max_Size)       // 2mb مقدار حجم الملف الذي سيتم تحميله للشركة , اكبر من هذا الملف لا يتم تحميله
                     {
                         MessageBox.Show(HITMessages.Image_Size_Exceed + " " + _Company_Doc_Max_Size);
