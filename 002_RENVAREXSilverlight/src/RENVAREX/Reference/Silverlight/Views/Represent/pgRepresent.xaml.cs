@@ -59,7 +59,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
                 string x = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (x != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(x); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
             // A non-empty result is treated as the current highest number, so "41" proposes 42; an
             // empty result starts at 1.
             if (e.Result != "") txtRsntNum.Text = (ToolsShare.Nvl(e.Result, 0) + 1).ToString();
@@ -70,8 +70,12 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
 
         private void GetGenRepresentFromRsntId_Completed(object sender, GetGenRepresentFromRsntIdCompletedEventArgs e)
         {
-
-            // Assumes the server returns at least one row for the requested id.
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
+            // Only the first row for the requested id is read.
             txtRsntId.Text = ToolsShare.Nvl(e.Result[0].Rsnt_Id, "");
             txtRsntNum.Text = ToolsShare.Nvl(e.Result[0].Rsnt_Num, "");
             txtRsntNameA.Text = ToolsShare.Nvl(e.Result[0].Rsnt_Name_A, "");
@@ -188,7 +192,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
             MybusyIndicator.IsBusy = false;
             // A positive result counts as a delete; the fields are cleared and the caller is told
             // to refresh, as after a save.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtRsntId.Text = "";
                 txtRsntNum.Text = "";
