@@ -167,11 +167,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Represent
         }
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The cast assumes the Edit button's row is already the grid's SelectedItem.
-            RowDic _row = (RowDic)dg1.SelectedItem;
+            // The row is taken from the Edit button's own DataContext, not the grid's SelectedItem.
+            RowDic _row = ((FrameworkElement)sender).DataContext as RowDic;
 
             // A missing or null id reads as 0, and then no form opens.
-            if (ToolsShare.Nvl(_row["RSNT_ID"], 0m) > 0m)
+            if (_row != null && ToolsShare.Nvl(_row["RSNT_ID"], 0m) > 0m)
             {
                 pgRepresent frm = new pgRepresent(ToolsShare.Nvl(_row["RSNT_ID"], 0m));
                 frm.SubmitClicked += cw_SubmitClicked;
