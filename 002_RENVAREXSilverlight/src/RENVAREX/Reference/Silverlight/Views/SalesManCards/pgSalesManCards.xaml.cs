@@ -22,8 +22,8 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
     public partial class pgSalesManCards : ChildWindow
     {
         /// <summary>
-        /// Set by Delete and read by OK, so OK does nothing once a delete has been requested. Only
-        /// a successful save clears it again.
+        /// Set by Delete and read by OK, so OK does nothing while a delete is pending. The save and
+        /// the delete replies clear it again.
         /// </summary>
         private bool _DeleteFlag = false;
         private string _ScreenPerm = "mnuSalesManCards";
@@ -207,6 +207,12 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         /// </summary>
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             ObservableCollection<ListOfCombo> lstResult = e.Result;
 
             //------------- lstStorIds -------------------
@@ -270,6 +276,11 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         /// </summary>
         private void GetRowOfSalesMan_Completed(object sender, GetRowOfSalesManCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtSalesManId.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Sales_Man_Id,(decimal)0),"");
             txtSalesManNum.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Sales_Man_Num, 0), "");
             txtSalesManNameA.Text = ToolsShare.Nvl(e.Result[0].Sales_Man_Name_A, "");
@@ -620,6 +631,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
 
@@ -641,9 +653,10 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         {
 
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
             // A positive result means the record was deleted. The fields are reset to their empty
             // defaults before the window closes.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 this.txtSalesManId.Text = "";
                 this.txtSalesManNum.Text = "";
@@ -760,11 +773,12 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         }
 
         /// <summary>
-        /// Asks for confirmation, then removes the selected commission row. Only a true result from
-        /// the message box removes it.
+        /// Asks for confirmation, then removes the commission row whose button was clicked. Only a
+        /// true result from the message box removes it.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            this.dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += delegate(object sender1, EventArgs e1)
             {
@@ -789,11 +803,12 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
         }
 
         /// <summary>
-        /// Loads the selected row into the entry panel and switches the button caption to Edit.
-        /// btnAddRow1 then replaces that row instead of adding a new one.
+        /// Selects the clicked row, loads it into the entry panel and switches the button caption
+        /// to Edit. btnAddRow1 then replaces that row instead of adding a new one.
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            this.dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             _sp1RowIndex = ToolsShare.Nvl(this.dg1.SelectedIndex, "");
             _sp1SalesManCmsnId = ToolsShare.Nvl(_ObsInvSalesManCommissions[ToolsShare.Nvl(_sp1RowIndex, 0)].Sales_Man_Cmsn_Id, (decimal)0);
             sp1dtpSalesManCmsnDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(_ObsInvSalesManCommissions[ToolsShare.Nvl(_sp1RowIndex, 0)].Sales_Man_Cmsn_Date, ""));
