@@ -60,7 +60,7 @@ namespace RENVAREX.Reference.Silverlight.Views.SalesManCards
 
             // The filter box Name is the column it searches on; it is set in code so the name
             // column follows the current language.
-            dspColumn1ToSearch.Name = "STOR_NUM";
+            dspColumn1ToSearch.Name = "SALES_MAN_NUM";
             // Arabic filters on SALES_MAN_NAME_A and Latin on SALES_MAN_NAME_E; any other language
             // leaves the XAML name in place.
             if (_Lng == RENVAREXLaneguage.Arabic) dspColumn2ToSearch.Name = "SALES_MAN_NAME_A";
@@ -123,10 +123,10 @@ _SrchBsic.mySearchOneColumn("INV_REF", "SALES_MAN", "SALES_MAN_ID",searchOneColu
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic row = (RowDic)dg1.SelectedItem;
+            RowDic row = ((FrameworkElement)sender).DataContext as RowDic;
             // A missing or non-positive id opens nothing, so a row without a key cannot start an
             // edit.
-            if (ToolsShare.Nvl(row["SALES_MAN_ID"], 0m) > 0)
+            if (row != null && ToolsShare.Nvl(row["SALES_MAN_ID"], 0m) > 0)
             {
                 pgSalesManCards addR = new pgSalesManCards(ToolsShare.Nvl(row["SALES_MAN_ID"], 0m));
                 addR.FloatingWinHst = FloatingWinHst;
