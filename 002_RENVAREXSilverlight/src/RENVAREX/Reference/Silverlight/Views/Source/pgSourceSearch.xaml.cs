@@ -133,8 +133,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         {
             // Opens the dialog only for a row with a positive SRC_ID. A missing or zero id does
             // nothing.
-            RowDic xRow = (RowDic)dg1.SelectedItem;
-            if (xRow["SRC_ID"].Nvl(0m) > 0)
+            RowDic xRow = ((FrameworkElement)sender).DataContext as RowDic;
+            if (xRow != null && xRow["SRC_ID"].Nvl(0m) > 0)
             {
                 RENVAREX.Reference.Silverlight.Views.Source.pgSource cw = new pgSource(xRow["SRC_ID"].Nvl(0m));
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
