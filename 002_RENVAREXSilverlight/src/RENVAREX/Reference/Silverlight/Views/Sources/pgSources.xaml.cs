@@ -17,7 +17,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         #region --   Varbiles   --
         
         /// <summary>
-        /// Set by the Delete button and cleared only in Save_Completed; while it is true,
+        /// Set by the Delete button and cleared in Save_Completed and Delete_Completed; while it is true,
         /// OKButton_Click builds nothing and sends no save.
         /// </summary>
         bool _DeleteFlag = false;
@@ -129,8 +129,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         #region --   Get origin entities  --
         void GetSourceFromId_Completed(object sender, GetSourceFromIdCompletedEventArgs e)
         {
-            // Only the first record of the result is read, and an empty result is not checked
-            // here.
+            // Only the first record of the result is read. A failed call or an empty result
+            // clears the busy indicator and leaves the form as it is.
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtSourceId.Text = e.Result[0].Source_Id.ToString();
             txtSourceNum.Text = e.Result[0].Source_Num.ToString();
             txtSourceNameA.Text = e.Result[0].Source_Name_A;
@@ -167,11 +172,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         void GetSourceAttachFromSourceIdNoZero_Completed(object sender, GetSourceAttachFromSourceIdNoZeroCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result.Count > 0)
+            if (e.Error == null && e.Result.Count > 0)
             {
                 // The collection is replaced rather than filled in place, so ItemsSource has to be
-                // set again below. An empty result still gets a fresh collection that later rows
-                // can be added to.
+                // set again below. An empty result or a failed call still gets a fresh collection
+                // that later rows can be added to.
                 TrmSourceAttach = e.Result;
             }
             else
@@ -248,6 +253,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // The caller is notified before the dialog closes so it can refresh its list. The
             // event is raised directly, so it expects a subscriber.
             SubmitClicked(this, new EventArgs());
@@ -257,9 +267,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
             // A positive result means the record was deleted. Otherwise an error message is shown
             // and the dialog stays open.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtSourceId.Text = "";
                 txtSourceNum.Text = "";
@@ -346,6 +357,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         #region --   Buttons Row DataGrv   --
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             // Rows with a nonzero id already exist on the server, so they are recorded for
             // deletion at save time. Rows added here and never saved have id 0 and are only
             // removed from the list.
@@ -353,7 +365,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
             {
                DeletedEntityInfo _DeletedRecord = new DeletedEntityInfo();
                _DeletedRecord.EntityName = "TrmSourceAttaches";
-               _DeletedRecord.ColumnName = "Source_Id";
+               _DeletedRecord.ColumnName = "Source_Attach_Id";
                // The row's attach id is stored as the key value of the deleted entry.
                _DeletedRecord.ColumnData = ToolsShare.Nvl(TrmSourceAttach[dg1.SelectedIndex].Source_Attach_Id, (decimal)0);
                DeletedEntitiesInfo.Add(_DeletedRecord);
@@ -362,6 +374,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             // The selected index is kept in the hidden row-index box. Its being non-empty is what
             // makes the Add button replace this row instead of appending a new one.
             sp1txtRowIndex.Text = dg1.SelectedIndex.ToString();
