@@ -101,9 +101,9 @@ namespace RENVAREX.Reference.Silverlight.Views.Sources
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic row = (RowDic)dg1.SelectedItem;
+            RowDic row = ((FrameworkElement)sender).DataContext as RowDic;
             // A null or non-positive id opens nothing, so blank rows cannot reach the edit dialog.
-            if (ToolsShare.Nvl(row["SOURCE_ID"], 0M) > 0)
+            if (row != null && ToolsShare.Nvl(row["SOURCE_ID"], 0M) > 0)
             {
                 // This local shadows the field; only the add dialog is kept in cw.
                 pgSources cw = new pgSources(ToolsShare.Nvl(row["SOURCE_ID"], 0M));
