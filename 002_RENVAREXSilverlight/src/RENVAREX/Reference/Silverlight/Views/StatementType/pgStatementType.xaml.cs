@@ -63,6 +63,11 @@ namespace RENVAREX.Reference.Silverlight.Views.StatementType
         }
         void GetStatementTypeFromStatId_Completed(object sender, RENVAREX.Silverlight.RefStatementTypeService.GetStatementTypeFromStatIdCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             // Only the first record of the result is used.
             this.txtStatId.Text = e.Result[0].Stat_Id.Nvl("");
             this.txtStatNum.Text = e.Result[0].Stat_Num.Nvl("");
@@ -89,6 +94,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StatementType
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             
             // The next number is the current maximum plus one, e.g. "41" gives "42"; an empty
@@ -236,7 +242,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StatementType
 
             // A positive result counts as deleted; the fields are cleared, the parent is told and
             // the window closes.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 this.txtStatId.Text = "";
                 this.txtStatNum.Text = "";
