@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight;
@@ -118,6 +119,15 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
         
         private void GetRowOfUnits_Completed(object sender, RENVAREX.Silverlight.RefUnitsService.GetRowOfUnitsCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.Message);
+                }
+                return;
+            }
             // Only the first row of the result is read. The id and number fall back to zero before
             // being shown.
             this.txtUnitId.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Unit_Id, 0m), "");
@@ -151,9 +161,8 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            // Once Delete has been pressed, _DeleteFlag stays true and OK does nothing. Only
-            // Save_Completed resets it, so after a failed delete OK stays inactive until the
-            // dialog is reopened.
+            // While a delete is pending, _DeleteFlag is true and OK does nothing. Save_Completed
+            // and Delete_Completed reset it.
             if (_DeleteFlag == false)
             {
                 // Validation is raised explicitly so fields the user never touched are checked
@@ -215,6 +224,11 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
 		{
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
 
             // Listeners are told before the dialog closes. The search page uses this to rebind its
             // grid.
@@ -231,10 +245,11 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
         private void Delete_Completed(object sender, RENVAREX.Silverlight.RefUnitsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
             // A positive result counts as a successful delete: the fields are cleared, listeners
             // are notified and the dialog closes. Zero or less shows an error in the current
             // language and keeps the dialog open.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 this.txtUnitId.Text = "";
                 this.txtUnitNum.Text = "";
