@@ -782,17 +782,17 @@ namespace RENVAREX
             bool bValidate = false;
             try
             {
-                // Expects yyyy?MM?dd with a separator at index 4 and index 7. The month test
-                // accepts every month, so any day from 1 to 31 passes.
+                // Expects yyyy?MM?dd with a separator at index 4 and index 7. The day limit
+                // follows the month, with 29 days in February when the year divides by four.
                 if (int.Parse(vVal.Substring(0, 4)) >= 1000)
-                    if (int.Parse(vVal.Substring(5, 2)) == 1 ||
-                        int.Parse(vVal.Substring(5, 2)) >= 3 ||
-                        int.Parse(vVal.Substring(5, 2)) <= 5 ||
-                        int.Parse(vVal.Substring(5, 2)) <= 7 ||
-                        int.Parse(vVal.Substring(5, 2)) <= 8 ||
-                        int.Parse(vVal.Substring(5, 2)) <= 10 ||
-                        int.Parse(vVal.Substring(5, 2)) <= 12)
-                        if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 31)
+                    if ((int.Parse(vVal.Substring(5, 2)) == 1 ||
+                        int.Parse(vVal.Substring(5, 2)) == 3 ||
+                        int.Parse(vVal.Substring(5, 2)) == 5 ||
+                        int.Parse(vVal.Substring(5, 2)) == 7 ||
+                        int.Parse(vVal.Substring(5, 2)) == 8 ||
+                        int.Parse(vVal.Substring(5, 2)) == 10 ||
+                        int.Parse(vVal.Substring(5, 2)) == 12)
+                        && int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 31)
                             bValidate = true;
                         else if (int.Parse(vVal.Substring(5, 2)) == 4 ||
                             int.Parse(vVal.Substring(5, 2)) == 6 || int.Parse(vVal.Substring(5, 2)) == 9 ||
@@ -806,7 +806,7 @@ namespace RENVAREX
                             if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 29)
                                 bValidate = true;
                         }
-                        else if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 28)
+                        else if (int.Parse(vVal.Substring(5, 2)) == 2 && int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 28)
                             bValidate = true;
             }
             catch { throw; }
@@ -872,9 +872,9 @@ namespace RENVAREX
                     if (sDay.Length == 1)
                         sDay = "0" + sDay;
                 }
-                // The parts are joined as year, day, month. For example, "15/03/2024" gives
-                // "20241503".
-                ret = sYear + sDay + sMonth;
+                // The parts are joined as year, month, day. For example, "15/03/2024" gives
+                // "20240315".
+                ret = sYear + sMonth + sDay;
             }
             catch
             {
@@ -1583,12 +1583,12 @@ namespace RENVAREX
             string ron = (100 + nU).ToString().Substring(1, 2);
             dTime = hou + sp + ron;
             // With an AM/PM format, a PM time adds 12 hours. Noon becomes 24, which is written
-            // with hour "00" and the minute left unpadded.
+            // with hour "12" and a two-digit minute.
             if (sAMorPM.Equals("AM") && vDate.IndexOf("PM") >= 0)
             {
                 nH = nH + 12;
                 if (nH == 24)
-                    dTime = "00:" + nU;
+                    dTime = "12:" + (100 + nU).ToString().Substring(1, 2);
                 else
                 {
                     string IhourV = (100 + nH).ToString().Substring(1, 2);
@@ -1872,6 +1872,7 @@ namespace RENVAREX
                             if (ToolsShare.Nvl(subData["STATUS"], "").Equals("DELETED"))
                             {
                                 vDell = true;
+                                vAdd = false;
                                 break;
                             }
                             else
