@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
@@ -134,11 +135,16 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
         }
 
         /// <summary>
-        /// Assumes the service returns at least one row; only the first is shown. A missing
+        /// Only the first returned row is shown; a failed or empty load leaves the fields as they are. A missing
         /// creation date is filled with today's date in yyyyMMdd form, for example 20240115.
         /// </summary>
         void GetRowOfInvAdditionalAmount_Completed(object sender, GetRowOfInvAdditionalAmountCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             // The inner Nvl turns a null id into zero and the outer one makes it text, so a null
             // id shows as "0" instead of an empty box.
             this.txtInvAddAmntId.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Inv_Add_Amnt_Id, decimal.Zero), "");
@@ -211,7 +217,7 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
         }
 
         /// <summary>
-        /// Closes the card whatever the service returned; the search page refreshes its grid from
+        /// Closes the card once the save succeeds; the search page refreshes its grid from
         /// the window's Closed event.
         /// </summary>
         void SaveAdditionalAmount_Completed(object sender, SaveAdditionalAmountCompletedEventArgs e)
@@ -219,6 +225,11 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             _DialogResult = true;
             FloatingWindowHosted.Close();
         }
@@ -236,7 +247,7 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
         void DeleteAdditionalAmount_Completed(object sender, RENVAREX.Silverlight.RefReferenceService.DeleteAdditionalAmountCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 this.txtInvAddAmntId.Text = "";
                 this.txtInvAddAmntNum.Text = "";
