@@ -177,9 +177,9 @@ namespace RENVAREX.Silverlight.Reference.AdditionalAmount
         /// </summary>
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic selectedRecord = (RowDic)this.dg1.SelectedItem;
+            RowDic selectedRecord = ((FrameworkElement)sender).DataContext as RowDic;
 
-            if (ToolsShare.Nvl(selectedRecord["INV_ADD_AMNT_ID"], decimal.Zero) > 0)
+            if (selectedRecord != null && ToolsShare.Nvl(selectedRecord["INV_ADD_AMNT_ID"], decimal.Zero) > 0)
             {
                 MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                 MybusyIndicator.IsBusy = true;
