@@ -228,6 +228,15 @@ namespace RENVAREX.Silverlight.Reference.Agents
                 Tools.ClearFields(_TrmAgent);
             }//else
 
+            if (e.Result.Count == 0)
+            {
+                TrmAgentAttach = new ObservableCollection<TrmAgentAttaches>();
+                dg1.ItemsSource = TrmAgentAttach;
+                MybusyIndicator.IsBusy = false;
+                cmbComIdAgent.Focus();
+                return;
+            }
+
                         
             _ComIdAgent = e.Result[0].Com_Id_Agent.Nvl(decimal.Zero);
 
@@ -441,27 +450,28 @@ namespace RENVAREX.Silverlight.Reference.Agents
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             
-            if (TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Id.Nvl(decimal.Zero)!=0)
+            TrmAgentAttaches row = ((FrameworkElement)sender).DataContext as TrmAgentAttaches;
+            if (row.Agent_Attach_Id.Nvl(decimal.Zero)!=0)
             {
                 DeletedEntityInfo DelEnt = new DeletedEntityInfo();
                 DelEnt.EntityName = "TrmAgentAttaches";
-                DelEnt.ColumnName = "Agent_Id";
-                DelEnt.ColumnData = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Id.Nvl(decimal.Zero);
+                DelEnt.ColumnName = "Agent_Attach_Id";
+                DelEnt.ColumnData = row.Agent_Attach_Id.Nvl(decimal.Zero);
                 DeletedEntitiesInfo.Add(DelEnt);
             }
-            TrmAgentAttach.Remove(TrmAgentAttach[dg1.SelectedIndex]);
+            TrmAgentAttach.Remove(row);
         }
 
         /// <summary>
-        /// Copies the selected row into the entry strip. The row index goes into the hidden
+        /// Selects the clicked row and copies it into the entry strip. The row index goes into the hidden
         /// sp1txtRowIndex, which makes the add button replace that row instead of adding a new one.
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             this.sp1txtRowIndex.Text = dg1.SelectedIndex.ToString();
             this.sp1txtAgentAttachId.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Id.Nvl(decimal.Zero).ToString();
-            this.sp1txtAgentId.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Id.Nvl(decimal.Zero).ToString();
+            this.sp1txtAgentId.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Id.Nvl(decimal.Zero).ToString();
             this.sp1txtAgentAttachNum.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Num.Nvl(0).ToString();
             this.sp1txtAgentAttachNameA.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Name_A.Nvl("");
             this.sp1txtAgentAttachNameE.Text = TrmAgentAttach[dg1.SelectedIndex].Agent_Attach_Name_E.Nvl("");
