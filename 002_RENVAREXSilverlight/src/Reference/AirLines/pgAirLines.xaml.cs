@@ -167,6 +167,11 @@ namespace RENVAREX.Silverlight.Reference.AirLines
               
                 MybusyIndicator.IsBusy = false;
                 _DeleteFlag = false;
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.Message);
+                    return;
+                }
                 // The owner is told first so it can refresh its list, then the dialog closes with
                 // a true result.
                 SubmitClicked(this, new EventArgs());
@@ -208,12 +213,14 @@ namespace RENVAREX.Silverlight.Reference.AirLines
 
             private void btnDelete_Click(object sender, RoutedEventArgs e)
             {
+                decimal vAirLineId;
+                if (!decimal.TryParse(txtAirLineId.Text, out vAirLineId))
+                    return;
                 _DeleteFlag = true;
                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                 MybusyIndicator.IsBusy = true;
-                // The id text is parsed with decimal.Parse, which throws on an empty or
-                // non-numeric value.
-                svcAirLines.DeleteAsync(decimal.Parse(txtAirLineId.Text));
+                // The id text was parsed above; an empty or non-numeric value starts no delete.
+                svcAirLines.DeleteAsync(vAirLineId);
             }
 
         #endregion
