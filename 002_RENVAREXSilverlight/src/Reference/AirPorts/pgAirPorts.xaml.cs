@@ -165,6 +165,11 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                System.Windows.MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Listeners are notified before the dialog closes so they can re-query.
             SubmitClicked(this, new EventArgs());
             DialogResult = true;
@@ -201,6 +206,8 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+            if (ToolsShare.Nvl(txtAirPortId.Text, "") == "")
+                return;
             _DeleteFlag = true;
             MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
