@@ -171,6 +171,11 @@ namespace RENVAREX.Silverlight.Reference.Areas
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // SubmitClicked must have a handler here, and the same holds in Delete_Completed.
             SubmitClicked.Invoke(this, new EventArgs());
             this.DialogResult = true;
@@ -242,11 +247,14 @@ namespace RENVAREX.Silverlight.Reference.Areas
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+            // The id field is empty for a new area or after a delete, so there is nothing to delete.
+            if (Tools.Nvl(txtAreaId.Text, "") == "")
+            {
+                return;
+            }
             _DeleteFlag = true;
             MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            // Decimal.Parse throws if the id field is empty, as it is for a new area or after a
-            // delete.
             svcArea.DeleteAsync(Decimal.Parse(txtAreaId.Text));
         }
    
