@@ -151,7 +151,7 @@ namespace RENVAREX.Silverlight.Reference.Areas
             {
                _SrchBsic.SearchWhereOtherCondition = string.Format("CTY_ID = {0}", ToolsShare.Nvl(cmbCtyId.SelectedValue, 0M));
             }
-            else
+            else if (ToolsShare.Nvl(cmbCountryId.SelectedValue, 0M) == 0M)
             {
                 _SrchBsic.SearchWhereOtherCondition = "";
             }
@@ -160,13 +160,13 @@ namespace RENVAREX.Silverlight.Reference.Areas
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic rw = (RowDic)(dg1.SelectedItem);
+            RowDic rw = ((FrameworkElement)sender).DataContext as RowDic;
             // A row whose AREA_ID is null or zero is treated as having no record, and no editor
             // opens.
-            if (ToolsShare.Nvl(rw["AREA_ID"], 0M) > 0)
+            if (rw != null && ToolsShare.Nvl(rw["AREA_ID"], 0M) > 0)
             {
                  // The editor gets the current city id (0 when no city is selected) and the area
-                 // id of the selected row.
+                 // id of the clicked row.
                  pgAreas cwEdit =  new  pgAreas(ToolsShare.Nvl(cmbCtyId.SelectedValue,0M),ToolsShare.Nvl(rw["AREA_ID"], 0M));
                  cwEdit.SubmitClicked += new EventHandler(cw_SubmitClicked);
                  cwEdit.Show();
