@@ -74,8 +74,8 @@ namespace RENVAREX.Silverlight.Off
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             // The row is read when the button is clicked, before the confirmation opens, so the
-            // record deleted is the one selected at that moment.
-            OffProcedures xOffProcedures = (OffProcedures)dg1.SelectedItem;
+            // record deleted is the one whose button was clicked.
+            OffProcedures xOffProcedures = (OffProcedures)((FrameworkElement)sender).DataContext;
 
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Off
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            OffProcedures xOffProcedures = (OffProcedures)dg1.SelectedItem;
+            OffProcedures xOffProcedures = (OffProcedures)((FrameworkElement)sender).DataContext;
             if (xOffProcedures.Off_Procedure_Id.Nvl(0) > 0)
             {
                 StartPage(xOffProcedures.Off_Procedure_Id.Nvl(0));
