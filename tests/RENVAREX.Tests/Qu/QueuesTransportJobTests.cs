@@ -349,6 +349,19 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void AFillUpsAverageFollowsACounterCorrectedAfterTheVolume()
+        {
+            var page = Open<RENVAREX.Silverlight.Mov.pgMovFuel>("Vehicle movement", "Fuel");
+            Type(page, "txtMovCarInfoNum", "1200", "txtMovFuelCounter");
+            Type(page, "txtMovFuelCounter", "15400", "txtMovFuelVolume");
+            Type(page, "txtMovFuelVolume", "40", "txtMovFuelCounter");
+            Assert.Equal(10.ToString(), Text(page, "txtMovFuelAvg"));
+
+            Type(page, "txtMovFuelCounter", "15500", "txtMovFuelVolume");
+            Assert.Equal(new[] { "500", 12.5.ToString() }, new[] { Text(page, "txtMovFuelDistance"), Text(page, "txtMovFuelAvg") });
+        }
+
+        [Fact]
         public void ATruckAddedToTheQueueNeedsItsTruckDriverAndReceiptThenSavesAndOffersItsPrint()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckQueue>("Truck queues", "Truck queue");

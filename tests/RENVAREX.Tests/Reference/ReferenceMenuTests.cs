@@ -243,6 +243,44 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void AnAgentsContactEditedKeepsItsAgentAndOneDeletedIsSentByItsOwnId()
+        {
+            FloatingWindow1 window = Open("Agents search", "pgAgentsSearch");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource is AsyncVirtualizingCollection, 30), TreeText.Screen());
+            User.Click(UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().Single().GetCellContent(rows[0]);
+            }));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgAgents");
+            DataGrid contacts = User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single();
+            Func<int, int, Button> rowButton = (row, column) => UiThread.Run(() =>
+            {
+                object contact = ((System.Collections.IList)contacts.ItemsSource)[row];
+                contacts.SelectedItem = contact;
+                return (Button)contacts.Columns.OfType<DataGridTemplateColumn>().ElementAt(column).GetCellContent(contact);
+            });
+
+            // Contact 11 is edited and put back, contact 12 is deleted, then the agent is saved.
+            User.Click(rowButton(0, 1));
+            User.Click(User.FindAll<Button>(card, b => b.Name == "sp1btnAddRow").Single());
+            User.Click(rowButton(1, 0));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("http://tempuri.org/svcAgents/Save", () =>
+            {
+                User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+
+            System.Xml.Linq.XElement kept = sent.Descendants().Single(x => x.Element("Agent_Attach_Id") != null);
+            Assert.Equal(new[] { "11", "5" }, new[] { kept.Element("Agent_Attach_Id").Value, kept.Element("Agent_Id").Value });
+            System.Xml.Linq.XElement deleted = sent.Descendants().Single(x => x.Element("ColumnName") != null);
+            Assert.Equal(new[] { "Agent_Attach_Id", "12" }, new[] { deleted.Element("ColumnName").Value, deleted.Element("ColumnData").Value });
+        }
+
+        [Fact]
         public void AMainCostCenterSavesWithoutAPercentOfAMainAndJoinsTheTree()
         {
             FloatingWindow1 window = Open("Cost centers search", "pgCostCenters");
