@@ -81,7 +81,7 @@ namespace RENVAREX.Silverlight.Off
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            OffFirms CurrentRow = (OffFirms)dg1.SelectedItem;
+            OffFirms CurrentRow = (OffFirms)((FrameworkElement)sender).DataContext;
 
 
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
@@ -134,7 +134,7 @@ namespace RENVAREX.Silverlight.Off
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RENVAREX.Entities.OFF.OffFirms CurrentRow = (OffFirms)dg1.SelectedItem;
+            RENVAREX.Entities.OFF.OffFirms CurrentRow = (OffFirms)((FrameworkElement)sender).DataContext;
             // Only rows with a positive id are opened for editing.
             if (ToolsShare.Nvl(CurrentRow.Off_Firm_Id, 0M) > 0M)
             {
