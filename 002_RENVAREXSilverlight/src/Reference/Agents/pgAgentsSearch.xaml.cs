@@ -152,8 +152,8 @@ namespace RENVAREX.Silverlight.Reference.Agents
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic row = (RowDic)this.dg1.SelectedItem;
-            // Editing only opens when the selected row has a positive AGENT_ID; a missing or zero
+            RowDic row = (RowDic)((FrameworkElement)sender).DataContext;
+            // Editing only opens when the clicked row has a positive AGENT_ID; a missing or zero
             // key does nothing.
             if (ToolsShare.Nvl(row["AGENT_ID"], 0m) > 0m)
             {
