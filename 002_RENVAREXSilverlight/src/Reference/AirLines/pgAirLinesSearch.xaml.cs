@@ -98,7 +98,7 @@ namespace RENVAREX.Silverlight.Reference.AirLines
         }
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic _SelectedItem = ((RowDic)dg1.SelectedItem);
+            RowDic _SelectedItem = ((RowDic)((FrameworkElement)sender).DataContext);
             // A missing or zero id opens nothing, so an empty or new row cannot be edited.
             if (ToolsShare.Nvl(_SelectedItem["AIR_LINE_ID"], 0m) > 0m)
             {
