@@ -137,8 +137,8 @@ namespace RENVAREX.Silverlight.Reference.AirPorts
             }
             private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
             {
-                RowDic SelectedRow = (RowDic)dg1.SelectedItem;
-                // A null or non-positive id on the selected row opens no editor.
+                RowDic SelectedRow = (RowDic)((FrameworkElement)sender).DataContext;
+                // A null or non-positive id on the clicked row opens no editor.
                 if (ToolsShare.Nvl(SelectedRow["AIR_PORT_ID"], 0m) > 0m)
                 {
                     pgAirPorts cw = new pgAirPorts(ToolsShare.Nvl(SelectedRow["AIR_PORT_ID"], 0m));
