@@ -616,6 +616,7 @@ namespace RENVAREX.Silverlight.Pr
         {
             // Only the detail delete asks for confirmation. The scale entry delete in
             // dg1btnDelDGRow_Click runs immediately.
+            if (dg2.SelectedIndex == -1) return;
             if (MessageBox.Show("U_SUR_U_WANT_TO_DELETE", "Warrining", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
             {
                 decimal StairD_Id = ToolsShare.Nvl(prSalaryStairDs[dg2.SelectedIndex].Stair_D_Id, (decimal)0);
@@ -639,8 +640,8 @@ namespace RENVAREX.Silverlight.Pr
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            // SelectedIndex is used directly here. When nothing is selected it is -1, and the
-            // indexer throws.
+            // When nothing is selected SelectedIndex is -1, and nothing is deleted.
+            if (dg1.SelectedIndex == -1) return;
             decimal Stair_Id = ToolsShare.Nvl(prSalaryStairs[dg1.SelectedIndex].Stair_Id, (decimal)0);
             PrSalaryTransactionService.svcSalaryTransactionClient svcSalaryTrans = HitWcfFactory.Create<PrSalaryTransactionService.svcSalaryTransactionClient>();
             svcSalaryTrans.DeleteSalaryStairCompleted += new EventHandler<DeleteSalaryStairCompletedEventArgs>(DeleteSalaryStairCompleted);
