@@ -626,7 +626,8 @@ namespace RENVAREX.Silverlight.Pr
             int OverTimeRate125 = 0;
 
             double OverTimeEquivalentFlag = 0;
-            var lstResult = _ListHrVacations.Where(x => ToolsShare.Nvl(txtEmpNumFilter.Text.Trim(), "").Length == 0 || x.Emp_Num.Trim().Equals(txtEmpNumFilter.Text.Trim()));
+            var lstResult = _ListHrVacations.Where(x => (ToolsShare.Nvl(txtEmpNumFilter.Text.Trim(), "").Length == 0 || x.Emp_Num.Trim().Equals(txtEmpNumFilter.Text.Trim()))
+                                                        && (ToolsShare.Nvl(cmbDepSecName.SelectedValue, 0) == 0 || ((_PrSpecialSetting.Ot_Section == 1) ? x.Sec_Id : x.Dep_Id) == ToolsShare.Nvl(cmbDepSecName.SelectedValue, decimal.Zero)));
             foreach (var xx in lstResult)
             {
                 if (xx.Ot_Rate < 1.5)
@@ -696,6 +697,13 @@ namespace RENVAREX.Silverlight.Pr
             }
 
 
+            if (!sp1dtpVacDateTo.SelectedDate.HasValue)
+            {
+                MessageBoxPopUp.Show(HITMessages.InvalidDate);
+                sp1txtEmpNum.Focus();
+                return;
+            }
+
             if (sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd").CompareTo(sp1dtpVacDateTo.SelectedDate.Value.ToString("yyyyMMdd")) > 0)
             {
                 MessageBoxPopUp.Show(HITMessages.InvalidDate);
@@ -764,7 +772,7 @@ namespace RENVAREX.Silverlight.Pr
             {
                 HrEmployeesService.svcEmployeesClient wcfService = HitWcfFactory.Create<HrEmployeesService.svcEmployeesClient>();
                 wcfService.getRepeatVacationsCompleted += new EventHandler<HrEmployeesService.getRepeatVacationsCompletedEventArgs>(getRepeatVacations_Completed);
-                wcfService.getRepeatVacationsAsync(ToolsShare.Nvl(_VacId, decimal.Zero), _EmpId, sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), _VacTypeId);
+                wcfService.getRepeatVacationsAsync(ToolsShare.Nvl(_VacId, decimal.Zero), _EmpId, sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd"), sp1dtpVacDateTo.SelectedDate.Value.ToString("yyyyMMdd"), _VacTypeId);
             }
 
 
@@ -845,7 +853,7 @@ namespace RENVAREX.Silverlight.Pr
                 {
                     wHrVacations.Ot_Rate = ToolsShare.Nvl(sp1txtRate.Text, 1d);
                 }
-                wHrVacations.Holyday_Flag = OverTimeHolydayFlag(sp1dtpVacDateFrom);
+                wHrVacations.Holyday_Flag = (chbDividDate.IsChecked == true) ? ((_VacationWeek != null && (CheckIsHolyDayWeek(Vacdate.DayOfWeek.ToString()) || CheckIsHolyDay(Vacdate.ToString("yyyyMMdd")))) ? 1 : 0) : OverTimeHolydayFlag(sp1dtpVacDateFrom);
                 wHrVacations.Vac_Minute = sp1txtMinute.Text;
                 wHrVacations.Vac_Hour = sp1txtHour.Text;
                 wHrVacations.Vac_From_Hour = ToolsShare.Nvl(sp1txtFromTime.Text.Split(':').First(), 0);
@@ -889,7 +897,10 @@ namespace RENVAREX.Silverlight.Pr
 
         private void checkDate()
         {
-            sp1txtRate.Text = OverTimeFactor(sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd")).ToString();
+            if (sp1dtpVacDateFrom.SelectedDate.HasValue)
+            {
+                sp1txtRate.Text = OverTimeFactor(sp1dtpVacDateFrom.SelectedDate.Value.ToString("yyyyMMdd")).ToString();
+            }
             calculateTime();
         }
 
@@ -1081,7 +1092,7 @@ namespace RENVAREX.Silverlight.Pr
         private void dtpDateTo_LostFocus(object sender, RoutedEventArgs e)
         {
 
-            if ((dtpDateFrom == null) || (dtpDateTo == null))
+            if ((dtpDateFrom == null) || (dtpDateTo == null) || !dtpDateFrom.SelectedDate.HasValue || !dtpDateTo.SelectedDate.HasValue)
             {
                 return;
             }
