@@ -28,6 +28,10 @@ namespace RENVAREX.Silverlight.Pr
 
         ObservableCollection<ComboEntity> listCombos;
         ObservableCollection<PrBankPay> listPrBankPay;
+        int requestedYear = 0;
+        int requestedMonth = 0;
+        int loadedYear = 0;
+        int loadedMonth = 0;
 
         RENVAREX.Entities.Setting.Companies _Companies = null;
 
@@ -127,8 +131,10 @@ namespace RENVAREX.Silverlight.Pr
 
             // Empty selections are sent as zero rather than null; the bank id goes as decimal to
             // match the bank combo's key type.
-            svcSalaryTransaction.ListSalaryBanksAsync(ToolsShare.Nvl(cmbYear.SelectedValue, 0),
-                                                      ToolsShare.Nvl(cmbMonth.SelectedValue, 0),
+            requestedYear = ToolsShare.Nvl(cmbYear.SelectedValue, 0);
+            requestedMonth = ToolsShare.Nvl(cmbMonth.SelectedValue, 0);
+            svcSalaryTransaction.ListSalaryBanksAsync(requestedYear,
+                                                      requestedMonth,
                                                       ToolsShare.Nvl(cmbBank.SelectedValue, (decimal)0));
 
 
@@ -143,6 +149,8 @@ namespace RENVAREX.Silverlight.Pr
                     if (e.Result != null)
                     {
                         listPrBankPay = new ObservableCollection<PrBankPay>();
+                        loadedYear = requestedYear;
+                        loadedMonth = requestedMonth;
 
                         // Rows with zero, negative or missing NET are dropped, so only employees
                         // actually owed money appear. Sorting parses EMP_NUM as an integer so "10"
@@ -290,15 +298,14 @@ namespace RENVAREX.Silverlight.Pr
 
 
             // Every listed row is sent, paid or not, so saving also clears flags the user
-            // unticked. The year and month come from the combos at save time, not from when the
-            // grid was loaded, so changing them before saving writes the rows under the new
-            // period.
+            // unticked. The year and month are those the grid was loaded for, not the combos at
+            // save time.
             foreach (PrBankPay pgBankPay in listPrBankPay)
             {
                 RENVAREX.Entities.PR.PrSalaryMonth cls = new RENVAREX.Entities.PR.PrSalaryMonth();
 
-                cls.Salary_Year = ToolsShare.Nvl(cmbYear.SelectedValue, 0);
-                cls.Salary_Month = ToolsShare.Nvl(cmbMonth.SelectedValue, 0);
+                cls.Salary_Year = loadedYear;
+                cls.Salary_Month = loadedMonth;
                 cls.Emp_Id = pgBankPay.empId;
                 cls.Pay_Flag = ToolsShare.NvlBoolToInt(pgBankPay.payFlag,0);
                 // Null notes are sent as an empty string.
