@@ -207,6 +207,27 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheSalaryDeleteIsRefusedOnceTheEmployeeNumberTypedIsUnknown()
+        {
+            pgSalaryCalculation screen = OpenFromMenu<pgSalaryCalculation>("Payroll", "Salary calculation");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(screen, t => t.Name == name).Single();
+            User.Type(box("txtEmpNum1"), "7");
+            User.Type(box("txtNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // GetEmployeeByNumPR finds no employee 8; the To box still holds 7, so a delete would go out for 8 to 7.
+            User.Type(box("txtEmpNum1"), "8");
+            User.Type(box("txtNote"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("7", UiThread.Run(() => box("txtEmpNum2").Text));
+            ShownMessages.Clear();
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "MessageBox: " + RENVAREXMessages.DataError }, ShownMessages.Log.Where(m => m.StartsWith("MessageBox: ")));
+            Assert.Empty(PopUps());
+        }
+
+        [Fact]
         public void TheMonthlyListIsPrintedOnlyOnceTheMonthIsCalculated()
         {
             pgSalaryMonthlyList screen = OpenFromMenu<pgSalaryMonthlyList>("Payroll", "Salary monthly list");
