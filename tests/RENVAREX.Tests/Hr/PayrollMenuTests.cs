@@ -249,6 +249,18 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void TheSalaryCertificateIsPrintedForTheYearsChosen()
+        {
+            pgSalaryCertificateRep screen = OpenFromMenu<pgSalaryCertificateRep>("Payroll", "Salary certificate report");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            int year = DateTime.Today.Year;
+            UiThread.Run(() => User.FindAll<ComboBox>(screen, c => c.Name == "cmbToYear").Single().SelectedValue = (year + 1).ToString());
+            User.Click(User.FindAll<Button>(screen, b => b.Name == "btnPrint").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=") && m.Contains("&FromYear=" + year + "&ToYear=" + (year + 1) + "&"));
+        }
+
+        [Fact]
         public void LaborerCasesOpenInComplaintsModeWithItsCaseTypesOnly()
         {
             pgLaborerCases screen = OpenFromMenu<pgLaborerCases>("Laborers", "Laborer cases");
