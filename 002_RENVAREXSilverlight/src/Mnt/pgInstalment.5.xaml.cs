@@ -385,11 +385,12 @@ namespace RENVAREX.Silverlight.Mnt
             if (validationSummary.HasDisplayedErrors)
                 return;
             // The instalment value is the total minus the first payment, divided by the count. For
-            // example, (1200 - 200) / 4 gives 250.
+            // example, (1200 - 200) / 4 gives 250. It is cut, not rounded up, so the count's
+            // instalments fit the balance.
             decimal value = ToolsShare.Nvl(txtInstTotal.Text.Trim(), 0m) - ToolsShare.Nvl(txtInstFirstPayment.Text.Trim(), 0m);
-             // The division is done in double, so a count of 0 gives Infinity or NaN rather than
-             // throwing. The validation above is what stops a bad count from reaching this line.
-             txtInstValue.Text = ToolsShare.Nvl(ToolsShare.Nvl(value, 0d) / ToolsShare.Nvl(txtInstCount.Text.Trim(), 0d), 0d).ToString(CommonValues.CostDigitFormat);
+             // A count of 0 gives Infinity or NaN rather than throwing. The validation above is
+             // what stops a bad count from reaching this line.
+             txtInstValue.Text = EvenInstValue(value, txtInstCount.Text.Trim());
         }
 
         private void txtInstValue_LostFocus(object sender, RoutedEventArgs e)
