@@ -228,6 +228,7 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // The service returns the new or existing id, which the grid row must carry so it can
             // later be edited or deleted.
