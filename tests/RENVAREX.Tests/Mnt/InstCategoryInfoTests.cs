@@ -50,6 +50,30 @@ namespace RENVAREX.Tests.Mnt
         }
 
         [Fact]
+        public void ADiscountRowIsEditedInPlaceAndAStatementIsNotAddedTwice()
+        {
+            pgInstCategoryInfo card = MntMenu.Open<pgInstCategoryInfo>("Instalments category info");
+            myDataGrid discounts = MntMenu.Part<myDataGrid>(card, "dg2");
+            User.Click(MntMenu.Part<Button>(card, "btnAddRow2"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The row edited keeps its discount type and takes the new amount, in its own place.
+            User.Click(MntMenu.Cell(discounts, "dg2btnEditDGHeader"));
+            User.Type(MntMenu.Part<TextBox>(card, "sp2txtInstCtgrydAmountDiscount"), "35");
+            User.Click(MntMenu.Part<Button>(card, "btnAddRow2"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal((7m, 35.0), discounts.ItemsSource.Cast<InstCategoryInfoD>().Select(r => (r.Inst_Ref_Id.Value, r.Inst_Ctgryd_Amount.Value)).Single()));
+            Assert.Empty(User.OpenChildWindows().OfType<MessageBoxPopUp>());
+
+            // A statement already listed is refused when it is added again.
+            User.Click(MntMenu.Part<Button>(card, "btnAddRow1"));
+            User.Click(MntMenu.Part<Button>(card, "btnAddRow1"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Single(MntMenu.Part<myDataGrid>(card, "dg1").ItemsSource.Cast<InstCategoryInfoD>()));
+            Assert.Equal(RENVAREXMessages.MultipleExtraFees, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single().Message));
+        }
+
+        [Fact]
         public void AStatementRowTakesTheStatementsAmountAndOkSavesTheCategory()
         {
             pgInstCategoryInfo card = MntMenu.Open<pgInstCategoryInfo>("Instalments category info");

@@ -2,12 +2,14 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Xml.Linq;
 using RENVAREX.Entities.MNT;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using RENVAREX.Silverlight.Search;
+using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
 
@@ -59,6 +61,40 @@ namespace RENVAREX.Tests.Mnt
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             pgMntPaymentDetails payments = User.OpenChildWindows().OfType<pgMntPaymentDetails>().Single();
             UiThread.Run(() => Assert.Equal(new[] { 250.0 }, MntMenu.Part<myDataGrid>(payments, "dg1").ItemsSource.Cast<MntPayment_AccVoucher>().Select(p => p.Mnt_Pay_Payment.Value)));
+        }
+
+        [Fact]
+        public void ABalanceThatDoesNotSplitEvenlyStillGivesTheCountsInstalments()
+        {
+            pgInstalment page = MntMenu.Open<pgInstalment>("Instalment");
+            Func<string, TextBox> box = name => MntMenu.Part<TextBox>(page, name);
+            User.Click(MntMenu.Part<Button>(page, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                MntMenu.Part<DatePicker>(page, "dtpInstDate").SelectedDate = new DateTime(2024, 1, 5);
+                MntMenu.Part<DatePicker>(page, "dtpInstFirstPaymentDate").SelectedDate = new DateTime(2024, 1, 5);
+            });
+            User.Type(box("txtInvVchrNum"), "77");
+            UiThread.Run(() => box("txtInstTotal").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // 200 over 3 in the cost format's three decimals is cut to 66.666, so three instalments fit.
+            User.Type(box("txtInstFirstPayment"), "1000");
+            User.Type(box("txtInstCount"), "3");
+            UiThread.Run(() => MntMenu.Part<Button>(page, "btnCalculate").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(66.666m, decimal.Parse(box("txtInstValue").Text)));
+
+            // With the value left empty, Calculate splits the balance itself, the same way.
+            User.Type(box("txtInstValue"), "");
+            XElement sent = MainMenuApp.Sent("urn:svcMaintenance/SaveDObsInstalmentD", () =>
+            {
+                User.Click(MntMenu.Part<Button>(page, "btnCalculate"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+            Assert.Equal(new[] { 66.666m, 66.666m, 66.668m }, sent.Descendants("Inst_D_Value").Select(v => Math.Round(decimal.Parse(v.Value), 3)));
+            UiThread.Run(() => Assert.Equal("3", box("txtInstCount").Text));
         }
 
         [Fact]
