@@ -157,8 +157,8 @@ namespace RENVAREX.Silverlight.Mnt
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic dicCurrentObj = (RowDic)dg1.SelectedItem;
-            if (ToolsShare.Nvl(dicCurrentObj["INST_REF_ID"], 0m) > 0)
+            RowDic dicCurrentObj = ((FrameworkElement)sender).DataContext as RowDic;
+            if (dicCurrentObj != null && ToolsShare.Nvl(dicCurrentObj["INST_REF_ID"], 0m) > 0)
             {
                 FloatingWindow1 fwindow1 = new FloatingWindow1();
                 pgInstReference page = new pgInstReference(ToolsShare.Nvl(dicCurrentObj["INST_REF_ID"], 0m), ToolsShare.Nvl(((ListOfCombo)cmbInstRefType.SelectedItem).Other["Inst_Ref_Typ_Type"], ""));
