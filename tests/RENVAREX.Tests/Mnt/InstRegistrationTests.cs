@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Xml.Linq;
 using RENVAREX.Entities.OtherEntities;
+using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using RENVAREX.Silverlight.Search;
@@ -35,6 +36,42 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(new[] { "Saeed Khaled", "Laila Khaled" }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<InstRegistrationDRowEntity>().Select(r => r.Acc_Name_E));
                 Assert.Equal(750m, decimal.Parse(MntMenu.Part<TextBox>(page, "txtInstRegTotal").Text));
             });
+        }
+
+        [Fact]
+        public void ARegistrationSavedAndThenDeletedLeavesTheScreenClear()
+        {
+            pgInstRegistration page = MntMenu.Open<pgInstRegistration>("Instalments registration");
+            Action<string> click = name => { User.Click(MntMenu.Part<Button>(page, name)); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
+            Action<string, string, string> pick = (name, text, next) =>
+            {
+                User.Type(MntMenu.Part<TextBox>(page, name), text);
+                UiThread.Run(() => MntMenu.Part<Control>(page, next).Focus());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                SearchLargeData search = UiThread.Run(() => page.FloatingWinHst.Windows.SelectMany(w => User.FindAll<SearchLargeData>(w)).Single());
+                UiThread.Run(() => MntMenu.Part<myDataGrid>(search, "dataGrid1").SelectedIndex = 0);
+                User.Click(MntMenu.Part<Button>(search, "OKButton"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            Func<bool> idle = () => !MntMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy;
+            Assert.True(MainMenuApp.WaitFor(idle, 30));
+            click("btnNew");
+            UiThread.Run(() =>
+            {
+                MntMenu.Part<DatePicker>(page, "dtpInstRegDate").SelectedDate = new DateTime(2026, 12, 1);
+                foreach (ChildWindow alert in User.OpenChildWindows()) alert.Close();
+            });
+            pick("txtAccName", "Khaled", "txtAccPhone1");
+            click("btnSave");
+            Assert.True(MainMenuApp.WaitFor(() => idle() && MntMenu.Part<TextBox>(page, "txtInstRegNum").Text == "13", 30), TreeText.Screen());
+
+            // The registration deleted (13) is not loaded again: no other was shown before it, so the screen clears.
+            click("btnDelete");
+            MessageBoxPopUp sure = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(MainMenuApp.WaitFor(idle, 30));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(("", ""), (MntMenu.Part<TextBox>(page, "txtInstRegNum").Text, MntMenu.Part<TextBox>(page, "txtAccName").Text)));
         }
 
         [Fact]
