@@ -77,12 +77,16 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         }
 
         /// <summary>
-        /// Fills the fields from the first row of the result. An empty result would throw on
-        /// e.Result[0] before the busy overlay is cleared.
+        /// Fills the fields from the first row of the result. A failed call or an empty result
+        /// clears the busy overlay and leaves the fields as they are.
         /// </summary>
         void GetSourceFromSrcIdd_Completed(object sender, GetSourceFromSrcIddCompletedEventArgs e)
         {
-
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtSrcId.Text = e.Result[0].Src_Id.Nvl("");
             txtSrcNum.Text = e.Result[0].Src_Num.Nvl("");
             txtSrcNameA.Text = e.Result[0].Src_Name_A.Nvl("");
@@ -94,8 +98,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         }
         /// <summary>
         /// Suggests the next number for a new record. An error entity shows its message and stops.
-        /// If the check itself throws, the overlay is cleared and the code goes on to fill the
-        /// number.
+        /// If the check itself throws, the overlay is cleared and the number is left empty.
         /// </summary>
         void GetMaxSourceNum_Completed(object sender, GetMaxSourceNumCompletedEventArgs e)
         {
@@ -110,7 +113,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
                 }
             }
             catch
-            { MybusyIndicator.IsBusy = false; }
+            { MybusyIndicator.IsBusy = false; return; }
 
             // An empty result means no records exist yet, so numbering starts at 1. Otherwise the
             // result is read as a number and incremented, so "41" gives "42".
@@ -248,7 +251,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtSrcId.Text = "";
                 txtSrcNum.Text = "";
