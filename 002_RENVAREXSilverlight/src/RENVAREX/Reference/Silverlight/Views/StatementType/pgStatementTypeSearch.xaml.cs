@@ -173,9 +173,9 @@ namespace RENVAREX.Reference.Silverlight.Views.StatementType
         }
         private void dg1btnEdit_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            RENVAREX.Silverlight.Utilities.RowDic SelectedRow = (RENVAREX.Silverlight.Utilities.RowDic)this.dg1.SelectedItem;
+            RENVAREX.Silverlight.Utilities.RowDic SelectedRow = ((System.Windows.FrameworkElement)sender).DataContext as RENVAREX.Silverlight.Utilities.RowDic;
             // Rows without a positive id are ignored, so a blank or zero id never opens an editor.
-            if (SelectedRow["STAT_ID"].Nvl(decimal.Zero) > 0)
+            if (SelectedRow != null && SelectedRow["STAT_ID"].Nvl(decimal.Zero) > 0)
             {
                 pgStatementType MyWin = new pgStatementType(SelectedRow["STAT_ID"].Nvl(decimal.Zero));
                 MyWin.SubmitClicked += new System.EventHandler(cw_SubmitClicked);
