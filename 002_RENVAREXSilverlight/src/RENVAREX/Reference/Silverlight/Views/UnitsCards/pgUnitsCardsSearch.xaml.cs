@@ -128,9 +128,9 @@ namespace RENVAREX.Reference.Silverlight.Views.UnitsCards
         }
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic Item = (RowDic)dg1.SelectedItem;
+            RowDic Item = ((FrameworkElement)sender).DataContext as RowDic;
             // Only rows with a UNIT_ID open the edit dialog; otherwise the click does nothing.
-            if (ToolsShare.Nvl(Item["UNIT_ID"], 0m) > 0)
+            if (Item != null && ToolsShare.Nvl(Item["UNIT_ID"], 0m) > 0)
             {
                 Views.UnitsCards.pgUnitsCards cw = new Views.UnitsCards.pgUnitsCards(ToolsShare.Nvl(Item["UNIT_ID"], 0m));
                 cw.SubmitClicked += new EventHandler(this.cw_SubmitClicked);
