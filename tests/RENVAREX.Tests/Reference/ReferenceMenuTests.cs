@@ -281,6 +281,25 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void ThePlaceSearchsEditOpensTheCardOfItsOwnRowWithNoRowSelected()
+        {
+            FloatingWindow1 window = Open("Place search", "pgPlaceSearch");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource is AsyncVirtualizingCollection, 30), TreeText.Screen());
+            Button edit = UiThread.Run(() =>
+            {
+                AsyncVirtualizingCollection rows = (AsyncVirtualizingCollection)grid.ItemsSource;
+                grid.SelectedIndex = -1;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dataGridTemplateEdit").GetCellContent(rows[1]);
+            });
+
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Single(User.OpenChildWindows(), w => w.GetType().Name == "pgPlace");
+        }
+
+        [Fact]
         public void AMainCostCenterSavesWithoutAPercentOfAMainAndJoinsTheTree()
         {
             FloatingWindow1 window = Open("Cost centers search", "pgCostCenters");
@@ -343,6 +362,30 @@ namespace RENVAREX.Tests.Reference
                 Assert.Equal(1m, saved.PlaceSetting.Place_Sttng_Id);
                 Assert.Equal("Yard", saved.Place_E_Name);
             });
+        }
+
+        [Fact]
+        public void PlaceSettingsDeleteRemovesTheRowClickedNotTheRowSelected()
+        {
+            FloatingWindow1 window = Open("Place setting", "pgPlaceSetting");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow").Single());
+            Button delete = UiThread.Run(() =>
+            {
+                var rows = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<PlaceSetting_Place>().ToList();
+                Assert.Equal(2, rows.Count);
+                grid.SelectedIndex = 1;
+                DataGridColumn column = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader");
+                return (Button)column.GetCellContent(rows[0]);
+            });
+
+            User.Click(delete);
+            var sure = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Single();
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The stored row was clicked; the row just added, which has no id yet, stays.
+            Assert.Null(UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<PlaceSetting_Place>().Single().PlaceSetting.Place_Sttng_Id));
         }
 
         [Theory]
