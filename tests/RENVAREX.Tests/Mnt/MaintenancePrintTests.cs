@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
 using RENVAREX.Silverlight;
@@ -43,6 +44,30 @@ namespace RENVAREX.Tests.Mnt
             Assert.StartsWith("Page: submit POST /RENVAREX/ReportPage.aspx?r=", post);
             Assert.Contains("&RepScreen=pgMaintenancePrint&", post);
             Assert.Contains("&MntIds=31,32,&", post);
+        }
+
+        [Fact]
+        public void ARowsDeleteButtonDeletesThatRowWhicheverRowIsSelected()
+        {
+            pgMaintenancePrint page = MntMenu.Open<pgMaintenancePrint>("Maintenance print");
+            UiThread.Run(() =>
+            {
+                MntMenu.Part<DatePicker>(page, "dtpMntDVisitOrInstDDateFrom").SelectedDate = new DateTime(2024, 1, 1);
+                MntMenu.Part<DatePicker>(page, "dtpMntDVisitOrInstDDateTo").SelectedDate = new DateTime(2024, 1, 31);
+            });
+            User.Click(MntMenu.Part<Button>(page, "btnGetConfirmation"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The first row selected, the second row's delete button clicked and the question answered Yes.
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(grid.ItemsSource.Cast<object>().ElementAt(1));
+            }));
+            User.Click(User.FindAll<Button>(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.Equal(new[] { 32m }, grid.ItemsSource.Cast<MntMaintenance_Custom>().Select(c => c.Mnt_Id.Value)));
         }
 
         [Fact]
