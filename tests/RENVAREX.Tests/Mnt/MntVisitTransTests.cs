@@ -10,6 +10,7 @@ using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Mnt;
 using SilverlightStandIn;
 using RENVAREX.Tests.Law;
+using RENVAREX.Tests.MainMenu;
 using Xunit;
 
 namespace RENVAREX.Tests.Mnt
@@ -33,6 +34,22 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal("ذمم العملاء", ((ComboEntity)MntMenu.Part<ComboBox>(page, "cmbAccMain").SelectedItem).nameA);
                 Assert.Equal(new[] { "Al Noor Co." }, MntMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceMXc>().Select(c => c.Acc_Name_E));
             });
+        }
+
+        [Fact]
+        public void TransferAllSendsOnlyTheCardsOfTheSalesManChosen()
+        {
+            pgMntVisitTrans page = MntMenu.Open<pgMntVisitTrans>("Visit trans");
+            // The second salesman chosen: the card of the first is no longer listed, nor sent by Transfer all.
+            UiThread.Run(() => MntMenu.Part<ComboBox>(page, "cmbSalesId").SelectedIndex = 2);
+            UiThread.Run(() => Assert.Empty(MntMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceMXc>()));
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcMaintenance/UpdateMntMaintenanceMAll", () =>
+            {
+                Click(MntMenu.Part<Button>(page, "btnTransAllM"));
+                User.Click(User.FindAll<Button>(UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single()), b => (b.Content as string) == "Ok").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+            Assert.Empty(sent.Descendants("Mnt_Id"));
         }
 
         private static void Click(Button button)
