@@ -251,6 +251,8 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            // The row of the clicked button is the row the lines below read, whichever row was selected.
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             // Delete : 
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
@@ -285,6 +287,7 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
             // Binding Data :
             _MntMaintenanceDInvAccEntity.Inv_Id = ToolsShare.Nvl(_ObsMntMaintenanceDInvAccEntity[ToolsShare.Nvl(_sp1RowIndex, 0)].Inv_Id, Decimal.Zero);
