@@ -1120,6 +1120,8 @@ dg1.IsReadOnly = !val;
         {
             // Row edit and row delete do nothing while the screen is in browse mode.
             if (!_EnableBtnFields) { return; }
+            // The row of the clicked button is the row the lines below read, whichever row was selected.
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
 
             // The index is kept as text. btnAddRow uses its length to tell an edit from an add.
             _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
@@ -1177,6 +1179,7 @@ dg1.IsReadOnly = !val;
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             if (!_EnableBtnFields) { return; }
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler((sender1, e1) =>
             {
