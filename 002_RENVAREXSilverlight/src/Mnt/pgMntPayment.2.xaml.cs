@@ -116,6 +116,8 @@ namespace RENVAREX.Silverlight.Mnt {
         /// when the answer is Yes.
         /// </summary>
         private void dg2btnDeleteDGRow_Click(object sender, RoutedEventArgs e) {
+            // The row of the clicked button is the row the lines below read, whichever row was selected.
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (s1, e1) => {
 
