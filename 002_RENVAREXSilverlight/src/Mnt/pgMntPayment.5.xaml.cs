@@ -395,6 +395,8 @@ namespace RENVAREX.Silverlight.Mnt
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            // The row of the clicked button is the row the lines below read, whichever row was selected.
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
 
             messageBox.Closed += delegate
