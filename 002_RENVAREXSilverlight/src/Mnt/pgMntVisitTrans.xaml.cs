@@ -380,6 +380,8 @@ namespace RENVAREX.Silverlight.Mnt
         #region Delete Row At Grid Context
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            // The row of the clicked button is the row the lines below read, whichever row was selected.
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -459,6 +461,7 @@ namespace RENVAREX.Silverlight.Mnt
         }
         private void dg3btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg3.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -868,6 +871,7 @@ namespace RENVAREX.Silverlight.Mnt
         #region Dg2 Context Delete Row bt.Name="dg2btnDelDGRow"
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -927,6 +931,7 @@ namespace RENVAREX.Silverlight.Mnt
         #region Dg4 Context Delete Row bt.Name="dg4btnDelDGRow"
         private void dg4btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg4.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
             xMsg.Closed += (s, ee) =>
@@ -1017,6 +1022,7 @@ namespace RENVAREX.Silverlight.Mnt
         #region Mdg5 Context Delete Row bt.Name="dg5btnDelDGRow"
         private void dg5btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg5.SelectedItem = ((FrameworkElement)sender).DataContext;
 
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(HITMessages.Alert, HITMessages.DeleteSure, Buttons.OkCancel);
