@@ -1573,8 +1573,8 @@ namespace RENVAREX.Silverlight.Qu
         {
             try
             {
-                // As in Save_Completed, -999 skips the error-entity check.
-                if (ToolsShare.Nvl(e.Result, 0) != -999)
+                // The update returns -999 or another negative code when it fails.
+                if (ToolsShare.Nvl(e.Result, 0) < 0)
                 {
                     string strErrorMsg = Tools.IsErrorEntity(e.Result);
                     if (strErrorMsg != "CONTINUE")
@@ -1588,6 +1588,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // After release the loaded record keeps its request id and gets queue id 0. This
