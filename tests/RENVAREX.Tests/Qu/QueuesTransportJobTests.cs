@@ -447,6 +447,25 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void TwoNewRowsOfATruckRequestCannotTakeOneReleaseNumber()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgQuTruckRequest>("Truck queues", "Truck request");
+            Click(page, "btnNew");
+            Click(UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.Qu.pgQuTruckRequestClass>().Single()), "btnOK");
+            for (int row = 0; row < 2; row++)
+            {
+                Type(page, "sp1txtTrckReqDRlsNum", "R1", "sp1txtTrckReqDAlvNum");
+                Type(page, "sp1txtTrckReqDAlvNum", "A1", "sp1txtTrckReqDGoodDes");
+                Type(page, "sp1txtTrckReqDGoodDes", "Rice", "sp1txtTrckReqDWeight");
+                Type(page, "sp1txtTrckReqDWeight", "100", "sp1txtTrckReqDDischr");
+                Type(page, "sp1txtTrckReqDDischr", "Amman", "btnAddRow");
+                Click(page, "btnAddRow");
+            }
+            Assert.Equal(RENVAREXMessages.DuplicateTrckReqDRlsNum, HospitalMenuTests.TakeMessage());
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+        }
+
+        [Fact]
         public void TheRoundsStayWithTheirCompanyAfterSave()
         {
             var page = Open<RENVAREX.Silverlight.Qu.pgTicRound>("Truck queues", "Tickets round");
@@ -467,6 +486,21 @@ namespace RENVAREX.Tests.Qu
 
             Click(page, "btnSave");
             Assert.Equal(new[] { "Transport company" }, companies());
+        }
+
+        [Fact]
+        public void ACompanyDeletedFromTheGridAndCancelledIsNotDeletedByTheNextSave()
+        {
+            var page = Open<RENVAREX.Silverlight.Qu.pgTicCompany>("Truck queues", "Tickets company");
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return (Button)grid.Columns[0].GetCellContent(grid.SelectedItem); }));
+            User.Click(UiThread.Run(() => User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single()));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Empty(UiThread.Run(() => grid.ItemsSource.Cast<object>().ToList()));
+
+            Click(page, "btnCancel");
+            var save = MainMenuApp.Sent("urn:svcTic/SaveCompanies", () => Click(page, "btnSave")).Single();
+            Assert.Empty(save.Element("obsDeletedEntityInfo").Elements());
         }
 
         [Fact]
