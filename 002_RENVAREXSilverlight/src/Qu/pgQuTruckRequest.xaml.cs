@@ -1474,6 +1474,7 @@ namespace RENVAREX.Silverlight.Qu
         {
             if (_EnableBtnFields)
             {
+                dg1.SelectedItem = (sender as FrameworkElement).DataContext;
                 // The grid index is kept as text. An empty string means add and a number means
                 // edit, as read back in btnAddRow_Click.
                 _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
