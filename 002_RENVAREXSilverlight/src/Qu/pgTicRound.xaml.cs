@@ -163,6 +163,7 @@ namespace RENVAREX.Silverlight.Qu
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (senderM, eM) =>
             {
