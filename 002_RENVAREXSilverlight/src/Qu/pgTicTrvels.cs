@@ -418,6 +418,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void dg1btnDelDGRow_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (object sender1, EventArgs e1) =>
                 {
