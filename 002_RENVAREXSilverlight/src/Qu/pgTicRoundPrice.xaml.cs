@@ -281,6 +281,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
 
             // Rows whose price type is 2036 can be neither deleted nor edited here; the same id is
             // also removed from the price type combo, so such rows can only come from the server.
@@ -319,6 +320,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
             if (ToolsShare.Nvl(_ObsRoundPrice_Com[ToolsShare.Nvl(dg1.SelectedIndex, 0)].Com_Id_Prc_Type, 0m) == 2036)
                 return;
 
