@@ -372,6 +372,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = (sender as FrameworkElement).DataContext;
             foreach (var item in _LangPermSetting.Gp)
             {
                 if (item.PValue.Contains("READ_ONLY"))
@@ -1012,6 +1013,7 @@ namespace RENVAREX.Silverlight.Qu
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = (sender as FrameworkElement).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -1568,6 +1570,7 @@ namespace RENVAREX.Silverlight.Qu
 
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = (sender as FrameworkElement).DataContext;
             foreach (var item in _LangPermSetting.Gp)
             {
                 if (item.PValue.Contains("READ_ONLY"))
