@@ -217,8 +217,7 @@ namespace RENVAREX.Silverlight.Qu
             try
             {
                 // The first item is used to check for an error row returned by the service. If
-                // that check throws, the catch only clears the busy indicator, and processing goes
-                // on with the result.
+                // that check throws, the catch clears the busy indicator and stops.
                 string strErrorMsg = Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault());
                 if (strErrorMsg != "CONTINUE")
                 {
@@ -230,6 +229,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             _LstCombo = e.Result;
 
@@ -447,6 +447,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             svcTruckRequestClient wGetTrckReq_Clr_ClrdFromTrckReqId = RenvarexWcfFactory.Create<svcTruckRequestClient>();
@@ -489,6 +490,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // The user state is "LOAD" or "LOAD#<direction>". parm[0] is the mode and parm[1],
             // when present, is the navigation direction that produced the load.
@@ -563,6 +565,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             if (e.Result.Count > 0)
@@ -597,6 +600,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             if (e.Result != null && e.Result.Count > 0)
             {
@@ -840,6 +844,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             if (e.Result != "")
@@ -983,6 +988,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // Any positive result is used as the request id and reloaded with the "LOAD" tag, so
@@ -1112,6 +1118,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             // Only the "MAIN" delete clears the grid and moves to the previous record, which loads
@@ -1200,6 +1207,7 @@ namespace RENVAREX.Silverlight.Qu
             catch 
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
             // The company id and name are reset before the result is read, so an unknown number
             // leaves no company id from an earlier lookup.
