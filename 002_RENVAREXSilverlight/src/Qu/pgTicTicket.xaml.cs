@@ -397,7 +397,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             // The next ticket number is the current maximum plus one, or 1 when the server returns
             // nothing. The ticket count also starts at 1.
@@ -686,7 +686,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             String[] _vLoadCallSfrom = e.UserState.ToString().Split('#');
 
@@ -864,7 +864,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             // An empty result means no price is defined for this round and type. The price shows
             // as zero, so the total becomes zero too.
