@@ -1108,6 +1108,7 @@ namespace RENVAREX.Silverlight.Qu
             catch (Exception)
             {
                 MybusyIndicator.IsBusy = false;
+                return;
             }
 
             if (e.Result == null || e.Result.Count == 0)
