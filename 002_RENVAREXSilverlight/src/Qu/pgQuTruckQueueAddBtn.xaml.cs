@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             _LstCombo = e.Result;
 
@@ -312,7 +312,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
             // A new entry always takes today's date from the client clock, not from the server.
             dtpTrckQuDate.SelectedDate = DateTime.Today.Date;
 
@@ -633,7 +633,7 @@ namespace RENVAREX.Silverlight.Qu
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
             // Only a positive result counts as deleted. The form is reset, the caller is notified
             // with this window as sender and the dialog closes. Any other result just hides the
@@ -712,7 +712,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result);
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
 
             // Any match opens the truck search, with _SaveFlag set to 1 until the search closes.
@@ -974,7 +974,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result);
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
 
             // The checks run in a fixed order: stop flag first, then Valid24H equal to 1, then
@@ -1560,7 +1560,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result);
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
 
             Dictionary<string, string> UState = (Dictionary<string, string>)e.UserState;
@@ -1637,7 +1637,7 @@ namespace RENVAREX.Silverlight.Qu
                 string StrError = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (StrError != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(StrError); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; return; }
 
 
             dtpTrckQuDate.SelectedDate = DateTime.Today.Date;
