@@ -312,8 +312,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         /// </summary>
         private void GetHouseFromId_Completed(object sender, GetHouseFromIdCompletedEventArgs e)
         {
-            // Only the first row is read; an empty result throws here before any field is filled
-            // and leaves the busy indicator showing.
+            // Only the first row is read; a failed call or an empty result only clears the busy
+            // indicator.
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             TrmHouse = e.Result[0];
 
             txtHouseId.Text = ToolsShare.Nvl(e.Result[0].House_Id, (decimal)0).ToString();
@@ -377,7 +382,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             // A positive result counts as a successful delete. The form is cleared, the caller is
             // notified and the dialog closes; any other value keeps the dialog open and shows an
             // error.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtHouseId.Text = "";
                 txtHouseNum.Text = "";
@@ -626,6 +631,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             {
                 if (item.Com_Id == (decimal)ToolsShare.Nvl(sp2cmbComIdHouseView.SelectedValue, 0))
                 {
+                    sp2txtRowIndex.Text = "";
                     ClearField2();
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
@@ -768,7 +774,8 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
             // Rows with a non-zero id already exist on the server, so their ids are queued in
             // DeletedEntitiesInfo for the save call to delete. Rows added in this session have id
             // 0 and are only dropped from the list.
-            if (ToolsShare.Nvl(TrmHouseRoom[dg1.SelectedIndex].House_Room_Id, (decimal)0) != 0)
+            TrmHouseRooms _Row = (TrmHouseRooms)((FrameworkElement)sender).DataContext;
+            if (ToolsShare.Nvl(_Row.House_Room_Id, (decimal)0) != 0)
             {
                 DeletedEntityInfo _RecordToAdd
                     = new DeletedEntityInfo();
@@ -777,18 +784,18 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 _RecordToAdd.ColumnName = "House_Room_Id";
 
                 _RecordToAdd.ColumnData
-                    = ToolsShare.Nvl(TrmHouseRoom[dg1.SelectedIndex].House_Room_Id, (decimal)0);
+                    = ToolsShare.Nvl(_Row.House_Room_Id, (decimal)0);
 
                 this.DeletedEntitiesInfo.Add(_RecordToAdd);
             }
-            // The row is found by the grid's selected index, so the clicked row must also be the
-            // selected row; with nothing selected the index is -1 and the lookup throws.
-            this.TrmHouseRoom.Remove(TrmHouseRoom[dg1.SelectedIndex]);
+            // The row removed is the one whose button was clicked, whatever row is selected.
+            this.TrmHouseRoom.Remove(_Row);
         }
 
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
-            if (ToolsShare.Nvl(TrmHouseView[dg2.SelectedIndex].House_View_Id, (decimal)0) != 0)
+            TrmHouseViews _Row = (TrmHouseViews)((FrameworkElement)sender).DataContext;
+            if (ToolsShare.Nvl(_Row.House_View_Id, (decimal)0) != 0)
             {
                 DeletedEntityInfo _RecordToAdd
                     = new DeletedEntityInfo();
@@ -797,11 +804,11 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
                 _RecordToAdd.ColumnName = "House_View_Id";
 
                 _RecordToAdd.ColumnData
-                    = ToolsShare.Nvl(TrmHouseView[dg2.SelectedIndex].House_View_Id, (decimal)0);
+                    = ToolsShare.Nvl(_Row.House_View_Id, (decimal)0);
 
                 this.DeletedEntitiesInfo.Add(_RecordToAdd);
             }
-            this.TrmHouseView.Remove(TrmHouseView[dg2.SelectedIndex]);
+            this.TrmHouseView.Remove(_Row);
         }
         #endregion
 
