@@ -231,7 +231,13 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         private void GetHotelFromId_Completed(object sender, GetHotelFromIdCompletedEventArgs e)
         {
             // Only the first returned row is used. TrmHotel is kept so that the city list, which
-            // arrives after the country selection triggers it, can select this hotel's city.
+            // arrives after the country selection triggers it, can select this hotel's city. A
+            // failed call or an empty result only clears the busy indicator.
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             TrmHotel = e.Result[0];
             txtHotelId.Text = ToolsShare.Nvl(e.Result[0].Hotel_Id, 0m).ToString();
             txtHotelNum.Text = ToolsShare.Nvl(e.Result[0].Hotel_Num, 0).ToString();
@@ -292,7 +298,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
         private void Delete_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtHotelId.Text = "";
                 txtHotelNum.Text = "";
@@ -329,13 +335,18 @@ namespace RENVAREX.Reference.Silverlight.Views.Hotels
          
         }
         /// <summary>
-        /// There is no check for success. Any completion clears the busy state, raises
-        /// SubmitClicked so the caller can refresh, and closes the dialog.
+        /// A failed call shows its error and keeps the dialog open. Otherwise the busy state is
+        /// cleared, SubmitClicked lets the caller refresh, and the dialog closes.
         /// </summary>
         private void Save_Completed(object sender, RENVAREX.Silverlight.RefHotelsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
            _DeleteFlag = false; 
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
            // This throws when no handler is attached to SubmitClicked.
            this.SubmitClicked(this, new EventArgs());            
            DialogResult = true;
