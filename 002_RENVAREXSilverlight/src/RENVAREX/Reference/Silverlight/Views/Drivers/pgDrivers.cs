@@ -125,10 +125,16 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         }
 
         /// <summary>
-        /// Only the first returned row is shown. An empty result list throws here.
+        /// Only the first returned row is shown. A failed call or an empty result only clears the
+        /// busy indicator.
         /// </summary>
         private void GetRowOfDrivers_Completed(object sender, GetRowOfDriversCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtDriverId.Text = ToolsShare.Nvl(e.Result[0].Driver_Id, (decimal)0).ToString();
             txtDriverNum.Text = ToolsShare.Nvl(e.Result[0].Driver_Num, 0).ToString();
            
@@ -172,7 +178,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
             _DeleteFlag = false;
             // A positive count means the row was deleted. Otherwise the dialog stays open with the
             // fields unchanged.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtDriverId.Text = "";
                 txtDriverNum.Text = "";
