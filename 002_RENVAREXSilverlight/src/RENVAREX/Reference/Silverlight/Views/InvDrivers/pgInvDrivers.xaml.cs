@@ -193,11 +193,16 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
         }
 
         /// <summary>
-        /// Only the first row of the result is used. A flag value other than 0 or 1 leaves the
-        /// checkbox as it was.
+        /// Only the first row of the result is used; a failed call or an empty result only clears
+        /// the busy indicator. A flag value other than 0 or 1 leaves the checkbox as it was.
         /// </summary>
         private void GetRowOfDrivers_Completed(object sender, GetRowOfDriversCompletedEventArgs e)
         {
+            if (e.Error != null || e.Result == null || e.Result.Count == 0)
+            {
+                this.MybusyIndicator.IsBusy = false;
+                return;
+            }
             this.txtInvDriverId.Text = ToolsShare.Nvl(e.Result[0].Inv_Driver_Id, 0m).ToString();
             this.txtInvDriverNum.Text = ToolsShare.Nvl(e.Result[0].Inv_Driver_Num, 0).ToString();
             this.txtInvDriverNameA.Text = ToolsShare.Nvl(e.Result[0].Inv_Driver_Name_A, "");
@@ -232,6 +237,11 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
             this.MybusyIndicator.IsBusy = false;
 
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
 
             this.SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
@@ -239,14 +249,15 @@ namespace RENVAREX.Reference.Silverlight.Views.InvDrivers
 
         /// <summary>
         /// A result above zero is taken as a successful delete: the fields are cleared, the list is
-        /// told to refresh, and the dialog closes. Otherwise an error message is shown and
-        /// _DeleteFlag stays set.
+        /// told to refresh, and the dialog closes. Otherwise an error message is shown and OK
+        /// saves again.
         /// </summary>
         private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             this.MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
 
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 this.txtInvDriverId.Text = "";
                 this.txtInvDriverNum.Text = "";
