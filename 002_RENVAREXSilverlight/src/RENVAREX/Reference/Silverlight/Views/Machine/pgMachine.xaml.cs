@@ -238,7 +238,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Machine
             
             // A positive result counts as a successful delete; zero or less keeps the dialog open
             // and shows an error in the current language.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 SubmitClicked(this, new EventArgs());
                 this.DialogResult = true;
