@@ -192,6 +192,7 @@ private   void TabOrder()
         private void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            _DeleteFlag = false;
             // A result of 0 or less is treated as a failed delete: the dialog stays open and the
             // fields keep their values.
             if (e.Error == null && e.Result > 0)
@@ -228,12 +229,12 @@ private   void TabOrder()
 
         private void btnDelete_Click_1(object sender, RoutedEventArgs e)
         {
-            // While this flag is set, OKButton_Click does nothing; only Save_Completed clears it.
+            // While this flag is set, OKButton_Click does nothing; Save_Completed or
+            // Delete_Completed clears it. A new entry's id box is empty, so it sends no delete.
+            if (string.IsNullOrEmpty(txtExtraServiceId.Text)) return;
             this._DeleteFlag = true;
             MybusyIndicator.BusyContent = RENVAREX.RENVAREXMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            // The id box is empty for a new entry, and Decimal.Parse throws on empty text, so
-            // delete needs an entry that was loaded.
             svcExtraService.DeleteAsync(Decimal.Parse(txtExtraServiceId.Text));
         }
     }
