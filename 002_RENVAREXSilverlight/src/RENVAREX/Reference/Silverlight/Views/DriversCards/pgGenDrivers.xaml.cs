@@ -1826,6 +1826,8 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
 
         {
 
+            DriversPayment_Vchr vRow = (DriversPayment_Vchr)((FrameworkElement)sender).DataContext;
+
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
 
             messageBox.Closed += delegate(object sender1, EventArgs e1)
@@ -1845,11 +1847,11 @@ namespace RENVAREX.Reference.Silverlight.Views.DriversCards
                     // The deleted row's id is queued in _ObsDeletedEntityInfo, and the row is
                     // dropped from the grid at once. The server removes it on the next SaveM,
                     // which sends this list.
-                    AllInfo.ColumnData = _ObsDriversPayment_Vchr[dg1.SelectedIndex].Drv_Pay_Id.Nvl((decimal)0);
+                    AllInfo.ColumnData = vRow.Drv_Pay_Id.Nvl((decimal)0);
 
                     _ObsDeletedEntityInfo.Add(AllInfo);
 
-                    _ObsDriversPayment_Vchr.RemoveAt(dg1.SelectedIndex);
+                    _ObsDriversPayment_Vchr.Remove(vRow);
 
                 }
 
