@@ -1201,31 +1201,28 @@ namespace RENVAREX.Silverlight
             {
                 if (int.Parse(vVal.Substring(0, 4)) >= 1000)
                 {
-                    if (int.Parse(vVal.Substring(5, 2)) == 1 || int.Parse(vVal.Substring(5, 2)) >= 3 || int.Parse(vVal.Substring(5, 2)) <= 5 || int.Parse(vVal.Substring(5, 2)) <= 7 || int.Parse(vVal.Substring(5, 2)) <= 8 || int.Parse(vVal.Substring(5, 2)) <= 10 || int.Parse(vVal.Substring(5, 2)) <= 12)
+                    if ((int.Parse(vVal.Substring(5, 2)) == 1 || int.Parse(vVal.Substring(5, 2)) == 3 || int.Parse(vVal.Substring(5, 2)) == 5 || int.Parse(vVal.Substring(5, 2)) == 7 || int.Parse(vVal.Substring(5, 2)) == 8 || int.Parse(vVal.Substring(5, 2)) == 10 || int.Parse(vVal.Substring(5, 2)) == 12)
+                        && int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 31)
                     {
-                        if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 31)
+                        Valid = true;
+                    }
+                    else if (int.Parse(vVal.Substring(5, 2)) == 4 || int.Parse(vVal.Substring(5, 2)) == 6 || int.Parse(vVal.Substring(5, 2)) == 9 || int.Parse(vVal.Substring(5, 2)) == 11)
+                    {
+                        if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 30)
                         {
                             Valid = true;
                         }
-                        else if (int.Parse(vVal.Substring(5, 2)) == 4 || int.Parse(vVal.Substring(5, 2)) == 6 || int.Parse(vVal.Substring(5, 2)) == 9 || int.Parse(vVal.Substring(5, 2)) == 11)
+                    }
+                    else if (int.Parse(vVal.Substring(5, 2)) == 2 && int.Parse(vVal.Substring(0, 4)) % 4 == 0)
+                    {
+                        if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 29)
                         {
-                            if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 30)
-                            {
-                                Valid = true;
-                            }
-                            else if (int.Parse(vVal.Substring(5, 2)) == 2 && int.Parse(vVal.Substring(0, 4)) % 4 == 0)
-                            {
-                                if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 29)
-                                {
-                                    Valid = true;
-                                }
-                                else if (int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 28)
-                                {
-                                    Valid = true;
-                                }
-                            }
+                            Valid = true;
                         }
-
+                    }
+                    else if (int.Parse(vVal.Substring(5, 2)) == 2 && int.Parse(vVal.Substring(8, 2)) >= 1 && int.Parse(vVal.Substring(8, 2)) <= 28)
+                    {
+                        Valid = true;
                     }
                 }
             } catch  {
@@ -2375,7 +2372,7 @@ namespace RENVAREX.Silverlight
                 dfHour = dfHour + 12;
                 if (dfHour == 24)
                 {
-                    y5 = "00:" + dfMinute;
+                    y5 = "12:" + dfMinute1;
                 }
                 else
                 {
@@ -2708,6 +2705,7 @@ namespace RENVAREX.Silverlight
                         if (subData["STATUS"].Nvl("").Equals("DELETED"))
                         {
                             vDeleteExisting = true;
+                            vIsNewElement = false;
                             break;
                         }
                         else 
