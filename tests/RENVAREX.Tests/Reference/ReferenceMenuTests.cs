@@ -414,6 +414,34 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void AHotelsRoomTypeAddedAfterARefusedEditIsAddedBesideTheRowEdited()
+        {
+            FloatingWindow1 window = Open("Hotels search", null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgHotels");
+            ComboBox rooms = User.FindAll<ComboBox>(card, c => c.Name == "sp1cmbComIdHotelRoom").Single();
+            Button add = User.FindAll<Button>(card, b => b.Name == "sp1btnAddRow").Single();
+            DataGrid grid = User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single();
+            UiThread.Run(() => rooms.SelectedIndex = 0);
+            User.Click(add);
+
+            // The single room's row is edited keeping its type, which is refused; the double room then added.
+            User.Click(UiThread.Run(() =>
+            {
+                object row = ((System.Collections.IList)grid.ItemsSource)[0];
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(row);
+            }));
+            User.Click(add);
+            UiThread.Run(() => rooms.SelectedIndex = 1);
+            User.Click(add);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new decimal?[] { 1m, 2m }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.Reference.TrmHotelRooms>().Select(r => r.Com_Id).ToArray()));
+        }
+
+        [Fact]
         public void AnAccountsGuideOfTheFirstSymbolAddsTheAccountTyped()
         {
             FloatingWindow1 window = Open("Accounts guides", "pgAccountsGuides");
