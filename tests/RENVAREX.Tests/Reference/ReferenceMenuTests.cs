@@ -442,6 +442,26 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void AHotelsRoomsTotalFollowsARoomRowDeleted()
+        {
+            FloatingWindow1 window = Open("Hotels search", null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgHotels");
+            DataGrid grid = User.FindAll<DataGrid>(card, g => g.Name == "dg1").Single();
+            TextBox total = User.FindAll<TextBox>(card, t => t.Name == "txtHotelRoomsEnumTotal").Single();
+            UiThread.Run(() => User.FindAll<ComboBox>(card, c => c.Name == "sp1cmbComIdHotelRoom").Single().SelectedIndex = 0);
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "sp1txtHotelRoomRoomsEnum").Single(), "3");
+            User.Click(User.FindAll<Button>(card, b => b.Name == "sp1btnAddRow").Single());
+            Assert.Equal("3", UiThread.Run(() => total.Text));
+
+            User.Click(UiThread.Run(() => (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(((System.Collections.IList)grid.ItemsSource)[0])));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("0", UiThread.Run(() => total.Text));
+        }
+
+        [Fact]
         public void AnAccountsGuideOfTheFirstSymbolAddsTheAccountTyped()
         {
             FloatingWindow1 window = Open("Accounts guides", "pgAccountsGuides");
