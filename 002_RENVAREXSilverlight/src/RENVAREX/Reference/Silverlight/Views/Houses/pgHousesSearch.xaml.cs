@@ -82,10 +82,10 @@ namespace RENVAREX.Reference.Silverlight.Views.Houses
         }
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The Edit button sits inside a row, so clicking it selects that row; column 0 is
-            // bound to House_Id, so reordering the columns breaks this parse. A non-numeric or
-            // empty cell throws here.
-            decimal _id = decimal.Parse((dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem) as TextBlock).Text);
+            // The id is read from the row whose Edit button was clicked, whatever row is selected;
+            // column 0 is bound to House_Id, so reordering the columns breaks this parse. A
+            // non-numeric or empty cell throws here.
+            decimal _id = decimal.Parse((dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext) as TextBlock).Text);
             if (_id > 0)
             {
                 cw = new pgHouses(_id);
