@@ -123,7 +123,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Drivers
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
                 RowDic row;
-                row = (RowDic)dg1.SelectedItem;
+                row = (RowDic)((FrameworkElement)sender).DataContext;
                 decimal DriverId = ToolsShare.Nvl(row["DRIVER_ID"], (decimal)0);
                 if (DriverId > 0)
                 {
