@@ -516,6 +516,12 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
         }
         public void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             int vIsCompletedSuccessSubMyAreaCount = 0;
             // A positive result is the saved id. Anything else leaves the fields and tree
             // unchanged.
@@ -635,6 +641,12 @@ namespace RENVAREX.Reference.Silverlight.Views.MyArea
         public void Delete_Completed(object sender, DeleteCompletedEventArgs e)
         {
             const int IS_IN_TRANSACTION_ERROR = -1;
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             
 
             if (e.Result == 1)
