@@ -30,6 +30,16 @@ namespace System.Windows.Controls
             return _Index;
         }
 
+        /// <summary>The row holding the element (a cell's content), or null.</summary>
+        public static DataGridRow GetRowContainingElement(FrameworkElement element)
+        {
+            for (DependencyObject e = element; e != null; e = e is FrameworkElement f ? f.Parent : null)
+            {
+                if (e is DataGridRow row) return row;
+            }
+            return null;
+        }
+
         /// <summary>The grid showing this row; null once the row is unloaded.</summary>
         internal DataGrid OwningGrid { get; private set; }
 

@@ -114,14 +114,14 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
                 if (messageBox.DialogResult == true)
                 {
 
-                    // With no selected row the index is -1 and nothing is deleted.
-                    _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                    // The clicked row's index; -1 deletes nothing.
+                    _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
                     if (_RowIndex == -1)
                     {
                         return;
                     }
                     _OneDicStringObj = _SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
-                    _OneDicStringObj = (RowDic)dg1.SelectedItem;
+                    _OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
                     // Rows still loading or already deleted are skipped.
                     if ((Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)) { return; }
                     
@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Reference.ContainersType
         #region "توابع زر التعديل"
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic vOneDicStringObj = (RowDic)dg1.SelectedItem;
+            RowDic vOneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
             // Edit opens only for rows with a positive id, so empty or placeholder rows are
             // ignored.
             if (ToolsShare.Nvl(vOneDicStringObj["CNT_TYPE_ID"], 0m)>0)
