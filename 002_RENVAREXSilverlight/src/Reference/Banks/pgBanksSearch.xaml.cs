@@ -155,7 +155,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic myRw = (RowDic)dg1.SelectedItem;
+            RowDic myRw = (RowDic)((FrameworkElement)sender).DataContext;
 
             if (_Type.ToUpper() == "SUB")
             {
