@@ -132,7 +132,7 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic _DR = (RowDic)this.dg1.SelectedItem;
+            RowDic _DR = (RowDic)((FrameworkElement)sender).DataContext;
             // Rows without a positive BRND_ID are ignored, so the dialog opens only for an
             // existing brand.
             if (ToolsShare.Nvl(_DR["BRND_ID"], 0m) > 0)
