@@ -108,7 +108,7 @@ namespace RENVAREX.Silverlight.Reference.Cars
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic r = (RowDic)dg1.SelectedItem;
+            RowDic r = (RowDic)((FrameworkElement)sender).DataContext;
             // Rows without a positive CAR_ID open no edit window.
             if (ToolsShare.Nvl(r["CAR_ID"], 0m) > 0)
             {
