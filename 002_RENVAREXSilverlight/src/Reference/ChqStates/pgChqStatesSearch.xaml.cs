@@ -49,7 +49,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
 
-            RENVAREX.Silverlight.Utilities.RowDic dic = (RENVAREX.Silverlight.Utilities.RowDic)dg1.SelectedItem;
+            RENVAREX.Silverlight.Utilities.RowDic dic = (RENVAREX.Silverlight.Utilities.RowDic)((FrameworkElement)sender).DataContext;
             if (Tools.Nvl(dic["CHQ_STATES_ID"], 0m) > 0)
             {
                 pgChqStates cw = new pgChqStates(Tools.Nvl(dic["CHQ_STATES_ID"], 0m));
