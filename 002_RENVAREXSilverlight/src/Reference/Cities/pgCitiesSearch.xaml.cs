@@ -124,7 +124,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic dic = (RowDic)dg1.SelectedItem;
+            RowDic dic = (RowDic)((FrameworkElement)sender).DataContext;
             if (Tools.Nvl(dic["CTY_ID"], 0m) > 0)
             {
                 pgCities cw = new pgCities(Tools.Nvl(dic["CTY_ID"], 0m), Tools.Nvl(cmbCountryId.SelectedValue, 0m));
