@@ -128,7 +128,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         //-------------------------------------------------------
         private void dgbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic row = (RowDic)dg1.SelectedItem;
+            RowDic row = (RowDic)((FrameworkElement)sender).DataContext;
             // A missing or non-positive CLR_ID is treated as 0, and then no dialog opens.
             if (ToolsShare.Nvl(row["CLR_ID"], 0M) > 0)
             {
