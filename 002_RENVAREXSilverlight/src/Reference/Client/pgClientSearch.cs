@@ -175,7 +175,7 @@ namespace RENVAREX.Silverlight.Reference.Client
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic selrow = (RowDic)dg1.SelectedItem;
+            RowDic selrow = (RowDic)((FrameworkElement)sender).DataContext;
 
             // Rows without a positive CLN_ID are ignored, so the form is only opened in edit mode
             // for a real client.
