@@ -127,7 +127,7 @@ namespace RENVAREX.Silverlight.Reference.ClientType
         }
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic row = (RowDic)dg1.SelectedItem;
+            RowDic row = (RowDic)((FrameworkElement)sender).DataContext;
             // A missing or non-positive key opens nothing, so rows without a saved key cannot be
             // edited.
             if (row["CLN_TYPE_ID"].Nvl(decimal.Zero) > 0)
