@@ -35,11 +35,11 @@ namespace RENVAREX.Silverlight.Reference.Commons
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The id comes from the first grid column of the selected row; with no row selected or
-            // a non-numeric cell the parse throws.
-            if (decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text) > 0)
+            // The id comes from the first grid column of the clicked row; a non-numeric cell makes
+            // the parse throw.
+            if (decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text) > 0)
             {
-                cw = new pgCommonTypes(decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text));
+                cw = new pgCommonTypes(decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text));
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
                 cw.Show();
             }
