@@ -47,13 +47,12 @@ namespace RENVAREX.Silverlight.Reference.Commons
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            // The id in the selected row's first column is parsed, so pressing edit with no row
-            // selected or a non-numeric cell throws. A category must also be picked, because the
-            // dialog looks its id up by name.
-            if (decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text) > 0
+            // The id in the clicked row's first column is parsed, so a non-numeric cell throws. A
+            // category must also be picked, because the dialog looks its id up by name.
+            if (decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text) > 0
                 && cmbComTypeId.SelectedItem is RENVAREX.Entities.Reference.GenCommonTypes)
             {
-                cw = new pgCommons(decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem)).Text)
+                cw = new pgCommons(decimal.Parse(((TextBlock)dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text)
                     , ToolsShare.Nvl(((RENVAREX.Entities.Reference.GenCommonTypes)cmbComTypeId.SelectedItem).Com_Type_Name, ""));
                 cw.SubmitClicked+=new EventHandler(cw_SubmitClicked);
                 cw.Show();
