@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Reference.Countries
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
             RENVAREX.Silverlight.Utilities.RowDic myItem =
-                  (RENVAREX.Silverlight.Utilities.RowDic)dg1.SelectedItem;
+                  (RENVAREX.Silverlight.Utilities.RowDic)((FrameworkElement)sender).DataContext;
             // Opens the editor only for a row with a positive COUNTRY_ID; an empty or zero id does
             // nothing.
             if (ToolsShare.Nvl(myItem["COUNTRY_ID"], 0m) > 0)
