@@ -73,9 +73,9 @@ namespace RENVAREX.Silverlight.Reference.Currencies
             
             // Column 0 holds the currency id; a zero or negative id opens nothing, and a row whose
             // cell text is not a number makes decimal.Parse throw.
-            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text) > 0)
+            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text) > 0)
             {
-                cw = new pgCurrencies(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text));
+                cw = new pgCurrencies(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text));
                 // The handler is attached to each new form instance, so every open form refreshes
                 // this list when submitted.
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
@@ -110,12 +110,12 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         #region Adding rate Function
         private void dg1btnRatesDGRow_Click(object sender, RoutedEventArgs e)
         {
-            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text) > 0)
+            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text) > 0)
             {
                 RENVAREX.Silverlight.Controls.ChildWindow1 winChild = new RENVAREX.Silverlight.Controls.ChildWindow1();
-                // The rate page is built for the selected currency id and hosted inside a generic
-                // child window it can close through ChildWindowHosted.
-                RENVAREX.Silverlight.Reference.Currencies.pgRate pg = new pgRate(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text));
+                // The rate page is built for the clicked row's currency id and hosted inside a
+                // generic child window it can close through ChildWindowHosted.
+                RENVAREX.Silverlight.Reference.Currencies.pgRate pg = new pgRate(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text));
                 pg.ChildWindowHosted = winChild;
                 winChild.rootGrid.Children.Add(pg);
 
