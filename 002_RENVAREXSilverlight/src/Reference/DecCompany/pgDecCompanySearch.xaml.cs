@@ -125,15 +125,15 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The row is read only after the user confirms; -1 means no row is selected,
-                    // so nothing is deleted.
-                    _RowIndex = Tools.Nvl(dg1.SelectedIndex.ToString(),0);
+                    // The clicked row is read only after the user confirms; an index of -1 deletes
+                    // nothing.
+                    _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
                     if (_RowIndex == -1)
                     {
                         return;
                     }
                     _OneDicStringObj = _SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
-                    _OneDicStringObj = (RowDic)dg1.SelectedItem;
+                    _OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
                     // Rows that are still loading or already marked deleted are skipped, so no
                     // delete request goes out for them.
                     if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)
@@ -175,7 +175,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic oneDicStringObj = (RowDic)dg1.SelectedItem;
+            RowDic oneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
             // Edit opens only for rows with a positive id, so placeholder rows are ignored.
             if (Tools.Nvl(oneDicStringObj["DEC_ID"], 0m) > 0)
             {
