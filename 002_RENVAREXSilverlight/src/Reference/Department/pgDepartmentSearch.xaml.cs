@@ -129,9 +129,9 @@ namespace RENVAREX.Silverlight.Reference.Department
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic rowTemp = (RowDic)dg1.SelectedItem;
-            // The edit button lives in each row's template, so the selected row is assumed to be
-            // the one clicked; a missing or zero DEPART_ID opens nothing.
+            RowDic rowTemp = (RowDic)((FrameworkElement)sender).DataContext;
+            // The edit button lives in each row's template and takes the clicked row; a missing or
+            // zero DEPART_ID opens nothing.
             if (ToolsShare.Nvl(rowTemp["DEPART_ID"], 0m) > 0)
             {
                 FloatingWindow1 flt = new FloatingWindow1();
