@@ -129,15 +129,14 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
             {
                 if (MessageBox.DialogResult == true)
                 {
-                    // The empty dictionary is replaced at once by the selected row; an empty
-                    // selection leaves a null here.
+                    // The empty dictionary is replaced at once by the clicked row.
                     this._OneDicStringObj = this._SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
-                    this._OneDicStringObj = (RowDic)dg1.SelectedItem;
+                    this._OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
 
                     // Stops the delete while the row is still loading or has already been deleted.
                     if (Tools.IsLoadingOrDeleted(this._OneDicStringObj) != 0) { return; };
 
-                    // Cleared on every delete so only the selected row is sent.
+                    // Cleared on every delete so only the clicked row is sent.
                     this._obsDeletedEntitiesInfo.Clear();
                     DeletedEntityInfo DeleteParent = new DeletedEntityInfo();
 
@@ -178,7 +177,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic _OneDicStringObj = (RowDic)dg1.SelectedItem;
+            RowDic _OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
 
             // Rows with no id, or an id of zero, cannot be opened for editing.
             if (ToolsShare.Nvl(_OneDicStringObj["ITM_CLR_ID"], 0m) > 0)
