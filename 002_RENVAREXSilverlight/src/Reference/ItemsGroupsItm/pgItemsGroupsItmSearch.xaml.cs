@@ -121,9 +121,9 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
                 if (messageBox.DialogResult == true)
                 {
                     _OneDicStringObj = _SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
-                    // The empty dictionary is replaced at once by the selected row, so the
-                    // selection decides what gets deleted.
-                    _OneDicStringObj = (RowDic)dg1.SelectedItem;
+                    // The empty dictionary is replaced at once by the clicked row, so the row
+                    // whose button was clicked is deleted.
+                    _OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
 
                     // Rows still loading or already deleted are skipped so no request goes out for
                     // them.
@@ -169,7 +169,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
         //................................................................................
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            RowDic oneDic = (RowDic)dg1.SelectedItem;
+            RowDic oneDic = (RowDic)((FrameworkElement)sender).DataContext;
 
             // Rows with no id or an id of 0 are ignored, so add mode is never opened from the edit
             // button.
