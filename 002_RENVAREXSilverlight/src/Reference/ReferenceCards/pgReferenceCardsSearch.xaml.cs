@@ -110,7 +110,7 @@ namespace RENVAREX.Silverlight.Reference.ReferenceCards
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic _Row = (RowDic)dg1.SelectedItem;
+            RowDic _Row = (RowDic)((FrameworkElement)sender).DataContext;
             if (ToolsShare.Nvl(_Row["REF_CARD_ID"], 0m) > 0)
             {
                 FloatingWindow1 FloatingWindowHosted_ = new FloatingWindow1();
