@@ -196,7 +196,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
 
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
-            RowDic SelectedRec = (RowDic)dg1.SelectedItem;
+            RowDic SelectedRec = (RowDic)((FrameworkElement)sender).DataContext;
 
             if (ToolsShare.Nvl(SelectedRec["SHIP_REF_ID"], 0m) > 0)
             {
