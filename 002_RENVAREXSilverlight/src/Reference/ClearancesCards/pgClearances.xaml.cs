@@ -555,6 +555,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            int intRowIndex = _ObsGenClearancesD.IndexOf((GenClearancesD)((FrameworkElement)sender).DataContext);
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -562,15 +563,15 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                 {
                     // Only rows that have been stored (non-zero id) are queued for server
                     // deletion. A new row that was never saved is just removed from the list.
-                    if (ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Id, 0) != 0)
+                    if (ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Id, 0) != 0)
                     {
                         DeletedEntityInfo vDeletedEntityInfo = new DeletedEntityInfo();
                         vDeletedEntityInfo.EntityName = "GenClearancesD";
                         vDeletedEntityInfo.ColumnName = "Clrd_Id";
-                        vDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Id, 0);
+                        vDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Id, 0);
                         _ObsDeletedEntitiesInfo.Add(vDeletedEntityInfo);
                     }
-                    _ObsGenClearancesD.RemoveAt(dg1.SelectedIndex);
+                    _ObsGenClearancesD.RemoveAt(intRowIndex);
                 }
             };
             messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
@@ -582,14 +583,15 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
 
            
             
-            // The selected index is kept as text; an empty string is the marker for adding a new
-            // row.
-            _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
-            _sp1ClddId = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Id, 0);
-            sp1txtClrdNum.Text = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Num, "");
-            sp1txtClrdNameA.Text = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Name_A, "");
-            sp1txtClrdNameE.Text = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Name_E, "");
-            sp1txtClrdPhon1.Text = ToolsShare.Nvl(_ObsGenClearancesD[dg1.SelectedIndex].Clrd_Phon1, "");
+            // The clicked row's index is kept as text; an empty string is the marker for adding a
+            // new row.
+            int intRowIndex = _ObsGenClearancesD.IndexOf((GenClearancesD)((FrameworkElement)sender).DataContext);
+            _sp1RowIndex = ToolsShare.Nvl(intRowIndex, "");
+            _sp1ClddId = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Id, 0);
+            sp1txtClrdNum.Text = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Num, "");
+            sp1txtClrdNameA.Text = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Name_A, "");
+            sp1txtClrdNameE.Text = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Name_E, "");
+            sp1txtClrdPhon1.Text = ToolsShare.Nvl(_ObsGenClearancesD[intRowIndex].Clrd_Phon1, "");
             
 
             btlAddRow.Text = RENVAREXMessages.Edit;
@@ -869,6 +871,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
 
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            int intRowIndex = _ObsClearancesPayment_Vchr.IndexOf((ClearancesPayment_Vchr)((FrameworkElement)sender).DataContext);
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -879,9 +882,9 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                     DeletedEntityInfo vDeletedEntityInfo = new DeletedEntityInfo();
                     vDeletedEntityInfo.EntityName = "GenClearancesPayment";
                     vDeletedEntityInfo.ColumnName = "Clr_Pay_Id";
-                    vDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_ObsClearancesPayment_Vchr[dg2.SelectedIndex].Clr_Pay_Id, 0);
+                    vDeletedEntityInfo.ColumnData = ToolsShare.Nvl(_ObsClearancesPayment_Vchr[intRowIndex].Clr_Pay_Id, 0);
                     _ObsDeletedEntitiesInfo.Add(vDeletedEntityInfo);
-                    _ObsClearancesPayment_Vchr.RemoveAt(dg2.SelectedIndex);
+                    _ObsClearancesPayment_Vchr.RemoveAt(intRowIndex);
                 }
             };
             messageBox.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
