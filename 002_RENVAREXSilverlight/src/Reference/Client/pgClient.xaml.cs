@@ -888,9 +888,9 @@ namespace RENVAREX.Silverlight.Reference.Client
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
 
-            // Editing is tracked by grid position, not by item. The index stays valid only while
-            // rows are not added or removed before the edit is committed or cancelled.
-            _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
+            // Editing is tracked by the clicked row's position, not by item. The index stays valid
+            // only while rows are not added or removed before the edit is committed or cancelled.
+            _sp1RowIndex = ToolsShare.Nvl(_Client_Acc.ObsGenClientD.IndexOf((GenClientD)((FrameworkElement)sender).DataContext).ToString(), "");
             _sp1ClnDId = ToolsShare.Nvl(_Client_Acc.ObsGenClientD[ToolsShare.Nvl(_sp1RowIndex, 0)].Cln_D_Id, 0);
             sp1cmbComIdClient.SelectedValue = ToolsShare.Nvl(_Client_Acc.ObsGenClientD[ToolsShare.Nvl(_sp1RowIndex, 0)].Com_Id_Client, 0m);
             
@@ -900,6 +900,7 @@ namespace RENVAREX.Silverlight.Reference.Client
         }
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            int intRowIndex = _Client_Acc.ObsGenClientD.IndexOf((GenClientD)((FrameworkElement)sender).DataContext);
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += (sender1, e1) =>
             {
@@ -910,18 +911,18 @@ namespace RENVAREX.Silverlight.Reference.Client
                     _DeletedEntitiesInfo.ColumnName = "Cln_D_Id";
                     // The detail id is queued for deletion on the server but is sent only with the
                     // next Save. Closing the dialog without OK leaves the server row in place.
-                    _DeletedEntitiesInfo.ColumnData = ToolsShare.Nvl(_Client_Acc.ObsGenClientD[dg1.SelectedIndex].Cln_D_Id, 0m);
+                    _DeletedEntitiesInfo.ColumnData = ToolsShare.Nvl(_Client_Acc.ObsGenClientD[intRowIndex].Cln_D_Id, 0m);
 
 
                     //========== Visible and Collapsed Driver And License fields ========
-                    if (lblClnLicenseNum.Visibility == Visibility.Visible && ToolsShare.Nvl(_Client_Acc.ObsGenClientD[dg1.SelectedIndex].Com_Id_Client, 0) == 331)
+                    if (lblClnLicenseNum.Visibility == Visibility.Visible && ToolsShare.Nvl(_Client_Acc.ObsGenClientD[intRowIndex].Com_Id_Client, 0) == 331)
                     {
                         DriverData(Visibility.Collapsed);
                     }
 
                     // Remove the row locally first. The deleted-entity list goes to the server
                     // together with the remaining rows in btnOK_Click.
-                    _Client_Acc.ObsGenClientD.RemoveAt(dg1.SelectedIndex);
+                    _Client_Acc.ObsGenClientD.RemoveAt(intRowIndex);
                     _obsDeletedEntitiesInfo.Add(_DeletedEntitiesInfo);
                 }
 
