@@ -312,6 +312,7 @@ namespace RENVAREX.Silverlight.Reference.Currencies
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBox_Closed);
 
@@ -327,8 +328,8 @@ namespace RENVAREX.Silverlight.Reference.Currencies
             if ((sender as MessageBoxPopUp).DialogResult == true)
             {
                 DeletedEntityInfo DEI = new DeletedEntityInfo();
-                // The row is taken from the grid's SelectedIndex, which assumes grid order matches
-                // _lstRates.
+                // The row is taken from the grid's SelectedIndex, which the delete button set to its
+                // own row; it assumes grid order matches _lstRates.
                 DEI.ColumnData = ToolsShare.Nvl(_lstRates[dg1.SelectedIndex].Rate_Id, 0m);
 
                 svcRatesClient svcRates = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcRatesClient>();
@@ -372,11 +373,11 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
             // The row index and id kept here decide in Save_Completed which list slot is replaced.
-            _RowIndex  = dg1.SelectedIndex;
-            _RateId = ToolsShare.Nvl(_lstRates[dg1.SelectedIndex].Rate_Id, 0m);
-            sp1dtpRateDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(_lstRates[dg1.SelectedIndex].Rate_Date, ""));  
+            _RowIndex  = _lstRates.IndexOf((GenRates)((FrameworkElement)sender).DataContext);
+            _RateId = ToolsShare.Nvl(_lstRates[_RowIndex].Rate_Id, 0m);
+            sp1dtpRateDate.Text = Tools.Char_To_Date(ToolsShare.Nvl(_lstRates[_RowIndex].Rate_Date, ""));  
             // The amount goes back into the text box as text; a null amount shows as empty.
-            sp1txtRateAmount.Text = ToolsShare.Nvl(_lstRates[dg1.SelectedIndex].Rate_Amount,"");
+            sp1txtRateAmount.Text = ToolsShare.Nvl(_lstRates[_RowIndex].Rate_Amount,"");
             btlAddRow.Text = RENVAREXMessages.Edit;
 
             //Focus on first Control
