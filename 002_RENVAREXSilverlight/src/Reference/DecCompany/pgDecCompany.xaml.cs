@@ -626,9 +626,8 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                 {
                     if (txtSearchName.Text.Length > 0)
                     {
-                        // SelectedIndex is -1 when nothing is selected; it passes through Nvl
-                        // unchanged and ends the handler.
-                        _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                        // The clicked row's index; -1 ends the handler.
+                        _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                         //Go out if no row selected ..
                         if (_RowIndex == -1)
@@ -660,7 +659,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
                     }
                     else
                     {
-                        _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                        _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                         //Go out if no row selected ..
                         if (_RowIndex == -1)
@@ -726,7 +725,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         }//DeleteDecCompany_Completed
 
         /// <summary>
-        /// Loads the selected salesman into the form for editing. It maps a filtered selection to
+        /// Loads the clicked salesman into the form for editing. It maps a filtered selection to
         /// the full list by key, the same way as delete, and clears the filter so the index stays
         /// valid for the later save.
         /// </summary>
@@ -734,7 +733,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         {
             if (txtSearchName.Text.Length > 0)
             {
-                _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                 //Go out if no row selected ..
                 if (_RowIndex == -1)
@@ -764,7 +763,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             }
             else
             {
-                _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+                _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                 //Go out if no row selected ..
                 if (_RowIndex == -1)
@@ -835,7 +834,7 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
             {
                 if (messageBox.DialogResult == true)
                 {
-                    _RowIndex2 = ToolsShare.Nvl(dg2.SelectedIndex.ToString(), 0);
+                    _RowIndex2 = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                     //Go out if no row selected ..
                     if (_RowIndex2 == -1)
@@ -865,12 +864,12 @@ namespace RENVAREX.Silverlight.Reference.DecCompany
         }//dg2btnDelDGRow_Click
 
         /// <summary>
-        /// Loads the selected delegate into the form; the next add becomes an update of that row
+        /// Loads the clicked delegate into the form; the next add becomes an update of that row
         /// and index.
         /// </summary>
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _RowIndex2 = ToolsShare.Nvl(dg2.SelectedIndex.ToString(), 0);
+            _RowIndex2 = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
             //Go out if no row selected ..
             if (_RowIndex2 == -1)
