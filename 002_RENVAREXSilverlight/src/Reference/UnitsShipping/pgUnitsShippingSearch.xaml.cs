@@ -109,13 +109,12 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
 			{
 				if (messageBox.DialogResult == true)
 				{
-					// SelectedIndex is -1 when no row is selected; that case stops here before any
-					// service call.
-					_RowIndex = ToolsShare.Nvl(this.dg1.SelectedIndex.ToString(), 0);
+					// The clicked row's index; -1 stops here before any service call.
+					_RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 					if (_RowIndex == -1) { return; }
 
 					_OneDicStringObj = _SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
-					_OneDicStringObj = (RowDic)this.dg1.SelectedItem;
+					_OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
 					// Any nonzero result stops the delete, so a row still loading or already
 					// deleted is never sent to the service.
 					if (Tools.IsLoadingOrDeleted(_OneDicStringObj) != 0)
@@ -165,7 +164,7 @@ namespace RENVAREX.Silverlight.Reference.UnitsShipping
 		}
 		private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
 		{
-			RowDic _OneDicStringObj = (RowDic)this.dg1.SelectedItem;
+			RowDic _OneDicStringObj = (RowDic)((FrameworkElement)sender).DataContext;
 			// A missing UNT_ID becomes 0 and opens no window; the same id is passed to the edit
 			// window.
 			if (ToolsShare.Nvl(_OneDicStringObj["UNT_ID"], 0M) > 0)
