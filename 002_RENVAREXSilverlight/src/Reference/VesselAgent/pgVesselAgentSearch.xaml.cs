@@ -115,9 +115,8 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // _RowIndex is read only after the user confirms, because the selection can
-                    // change while the prompt is open.
-                    _RowIndex = dg1.SelectedIndex.ToString().Nvl(0);
+                    // _RowIndex is the clicked row's, read only after the user confirms.
+                    _RowIndex = DataGridRow.GetRowContainingElement((FrameworkElement)sender).GetIndex();
 
                     if (_RowIndex == -1)
                     {
@@ -126,14 +125,14 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
 
                     _OneDicStringObj = _SrchBsic.toolsSearch.asyncVirtualC.NewEmptyDic();
 
-                    _OneDicStringObj = dg1.SelectedItem as RowDic;
+                    _OneDicStringObj = ((FrameworkElement)sender).DataContext as RowDic;
 
                     // Rows still loading or already marked deleted are skipped so no request goes
                     // out for them.
                     if (_OneDicStringObj.IsLoadingOrDeleted() != 0) return;
 
                     // The list is cleared first so each request carries exactly one entry, the id
-                    // of the selected row.
+                    // of the clicked row.
                     _obsDeletedEntitiesInfo.Clear();
 
                     var tDeletedEntityInfo = new DeletedEntityInfo();
@@ -179,7 +178,7 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            var SelciedRow = (RowDic)dg1.SelectedItem;
+            var SelciedRow = (RowDic)((FrameworkElement)sender).DataContext;
 
             // The edit dialog opens only for a row with a positive id. A row with no id yet does
             // nothing.
