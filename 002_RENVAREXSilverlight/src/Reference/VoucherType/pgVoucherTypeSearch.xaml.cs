@@ -51,9 +51,9 @@ namespace RENVAREX.Silverlight.Reference.VoucherType
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
             //update id from grid column gtxtVchrTypeId/ Vchr_Type_Id/ Property 
-            if (decimal.Parse(((TextBlock)(dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem))).Text) > 0)
+            if (decimal.Parse(((TextBlock)(dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext))).Text) > 0)
             {
-                cw = new pgVoucherType(decimal.Parse(((TextBlock)(dataGrid1.Columns[0].GetCellContent(dataGrid1.SelectedItem))).Text));
+                cw = new pgVoucherType(decimal.Parse(((TextBlock)(dataGrid1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext))).Text));
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
                 cw.Show();
             }
