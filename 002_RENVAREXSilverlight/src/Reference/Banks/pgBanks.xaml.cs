@@ -286,8 +286,13 @@ namespace RENVAREX.Silverlight.Reference.Banks
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
-            // Any completed save notifies the parent and closes the dialog. The result of the save
-            // is not examined.
+            // A failed save keeps the dialog open with its data and shows an error. Any other
+            // completed save notifies the parent and closes the dialog.
+            if (e.Error != null || e.Cancelled)
+            {
+                MessageBox.Show(_Lng == RENVAREXLaneguage.Arabic ? "خطأ بالحفظ" : "Error in save");
+                return;
+            }
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         }
@@ -440,6 +445,11 @@ namespace RENVAREX.Silverlight.Reference.Banks
             // notified.
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null || e.Cancelled)
+            {
+                MessageBox.Show(_Lng == RENVAREXLaneguage.Arabic ? "خطأ بالحفظ" : "Error in save");
+                return;
+            }
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         }
