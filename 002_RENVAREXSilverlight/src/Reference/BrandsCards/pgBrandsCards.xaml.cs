@@ -110,6 +110,12 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
 
         private void GetRowOfBrands_Completed(object sender, Silverlight.RefBrandsService.GetRowOfBrandsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Only the first row is read, so the service is expected to return exactly one row for
             // the id; an empty result would throw here.
             txtBrndId.Text = ToolsShare.Nvl(ToolsShare.Nvl(e.Result[0].Brnd_Id, 0m), "");
@@ -184,13 +190,18 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
         }
 
         /// <summary>
-        /// The result is not checked, so the dialog always closes after a save and the caller
-        /// always rebinds its list.
+        /// A failed save shows the error and keeps the dialog open; otherwise the dialog closes
+        /// and the caller rebinds its list.
         /// </summary>
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // SubmitClicked is raised before DialogResult closes the window, so subscribers still
             // see an open dialog.
             SubmitClicked(this, new EventArgs());
@@ -207,7 +218,7 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
             MybusyIndicator.IsBusy = false;
             // A result above zero is treated as rows deleted; zero or less keeps the dialog open
             // and shows an error in the current language.
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 // The fields are cleared before the dialog closes so no stale values remain on it.
                 txtBrndId.Text = "";
