@@ -14,8 +14,8 @@ namespace RENVAREX.Silverlight.Reference.Cars
     public partial class pgCars : ChildWindow
     {
         /// <summary>
-        /// Set only by the delete button and cleared after a save; while it is true the OK button
-        /// sends nothing.
+        /// Set only by the delete button and cleared after a save or a failed delete; while it is
+        /// true the OK button sends nothing.
         /// </summary>
         private bool _DeleteFlag = false;
         svcCarsClient svcCar;
@@ -181,6 +181,11 @@ namespace RENVAREX.Silverlight.Reference.Cars
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             _DeleteFlag = false ;
             // SubmitClicked has no null check, so the window must have a subscriber before a save
             // or delete completes.
@@ -212,6 +217,7 @@ namespace RENVAREX.Silverlight.Reference.Cars
                 else if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("Erroe in delete");
 
+                _DeleteFlag = false;
             }
         }
 
