@@ -128,6 +128,11 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         }
@@ -199,7 +204,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
             _DeleteFlag = true;
             MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            svcChqStates.DeleteAsync(decimal.Parse(txtChqStatesId.Text));
+            svcChqStates.DeleteAsync(Tools.Nvl(txtChqStatesId.Text, 0m));
            
         }
 
