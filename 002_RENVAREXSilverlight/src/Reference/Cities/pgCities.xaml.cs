@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight.Controls;
@@ -177,6 +178,12 @@ namespace RENVAREX.Silverlight.Reference.Cities
         {
             // Only the first returned row is used, so the call is expected to return at least one
             // row for the requested id.
+            if (e.Error != null || e.Result == null || !e.Result.Any())
+            {
+                MybusyIndicator.IsBusy = false;
+                if (e.Error != null) MessageBox.Show(e.Error.Message);
+                return;
+            }
             txtCtyId.Text = ToolsShare.Nvl(e.Result[0].Cty_Id, 0M).ToString();
             // Overwrites the country passed to the constructor with the one stored on the city.
             _CountryId = ToolsShare.Nvl(e.Result[0].Country_Id, 0M);
@@ -209,10 +216,14 @@ namespace RENVAREX.Silverlight.Reference.Cities
         //-------------------------------------------------------
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
-            // Runs on every completion without checking the result. It notifies the caller and
-            // then closes the dialog with a true result.
+            // On success it notifies the caller and then closes the dialog with a true result.
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Invoked directly, so the caller must have subscribed to SubmitClicked before any
             // save or delete completes.
             SubmitClicked(this, new EventArgs());
@@ -298,12 +309,17 @@ namespace RENVAREX.Silverlight.Reference.Cities
         //-------------------------------------------------------
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+            // Nothing is deleted if no city is loaded and txtCtyId is empty.
+            decimal vCtyId;
+            if (!decimal.TryParse(txtCtyId.Text, out vCtyId))
+            {
+                return;
+            }
             // Set before the call so that OK is ignored while the delete is running.
             _DeleteFlag = true;
             MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            // decimal.Parse throws if no city is loaded and txtCtyId is empty.
-            svcCity.DeleteAsync(decimal.Parse(txtCtyId.Text));
+            svcCity.DeleteAsync(vCtyId);
         }
 
     }
