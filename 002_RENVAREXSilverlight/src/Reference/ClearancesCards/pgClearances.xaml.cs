@@ -145,8 +145,8 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
 
         private void GetMaxGenClearancesNum_Completed(Object sender, RefClearancesService.GetMaxGenClearancesNumCompletedEventArgs e)
         {
-            // An exception from reading the result only clears the busy indicator; execution then
-            // goes on to the code below with the same result.
+            // An exception from reading the result clears the busy indicator, shows the error and
+            // stops here.
             try
             {
                 var vErrMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -157,9 +157,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
                 if (e.Result != "")
@@ -649,10 +651,9 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
 
                 foreach (GenClearancesD _GenClearancesD_New in this._ObsGenClearancesD)
                 {
-                    // A row with an empty number, or a row already stored (non-zero id), gets its
-                    // id written into its number before saving. This changes the rows shown in the
-                    // grid as well.
-                    if (_GenClearancesD_New.Clrd_Num.ToString().Trim().Length == 0 || ToolsShare.Nvl(_GenClearancesD_New.Clrd_Id, 0) != 0)
+                    // A row with an empty number gets its id written into its number before
+                    // saving. This changes the rows shown in the grid as well.
+                    if (_GenClearancesD_New.Clrd_Num.ToString().Trim().Length == 0)
                     {
                         _GenClearancesD_New.Clrd_Num = ToolsShare.Nvl(_GenClearancesD_New.Clrd_Id, 0);
                     }
@@ -677,6 +678,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // The parent is told about the change before the dialog closes.
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
