@@ -150,9 +150,11 @@ namespace RENVAREX.Silverlight.Reference.Client
                     MessageBoxPopUp.Show(_Error);
                     return;
                 }
-            }catch
+            }catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             //========= For Manage Error ============
 
@@ -328,9 +330,11 @@ namespace RENVAREX.Silverlight.Reference.Client
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             //========= For Manage Error ============
 
