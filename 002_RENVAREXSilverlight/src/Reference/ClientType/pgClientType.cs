@@ -85,9 +85,11 @@ namespace RENVAREX.Silverlight.Reference.ClientType
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             // Only the "lstClient" entries feed the company combo; with none, a message is shown
@@ -145,9 +147,11 @@ namespace RENVAREX.Silverlight.Reference.ClientType
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
 
