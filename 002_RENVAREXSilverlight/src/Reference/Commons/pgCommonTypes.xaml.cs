@@ -111,6 +111,12 @@ namespace RENVAREX.Silverlight.Reference.Commons
       
         void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             _DeleteFlag=false;
 
             // The opener must have subscribed before this fires; otherwise the event is null and
