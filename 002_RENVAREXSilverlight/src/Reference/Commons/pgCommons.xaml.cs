@@ -126,6 +126,12 @@ namespace RENVAREX.Silverlight.Reference.Commons {
 
         void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             _DeleteFlag = false;
 
             // Raises the event before the dialog closes so the opener refreshes its grid; an
