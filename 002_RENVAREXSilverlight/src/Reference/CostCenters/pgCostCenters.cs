@@ -827,7 +827,14 @@ namespace RENVAREX.Silverlight.Reference.CostCenters {
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
                              GetItemFromTag(_CostCenterMainId.ToString());
-                        _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        if (_TreeViewItemMainItem != null)
+                        {
+                            _TreeViewItemMainItem.Items.Remove(_TreeViewItemCurrentItem);
+                        }
+                        else
+                        {
+                            treeView1.Items.Remove(_TreeViewItemCurrentItem);
+                        }
                         _TreeViewItemMainItem = null;
                         _FoundTreeItemFlag = 0;
                     }
@@ -982,12 +989,12 @@ namespace RENVAREX.Silverlight.Reference.CostCenters {
         }
         public void GetRowOfCostCenter_Completed(object sender, RENVAREX.Silverlight.RefCostCentersService.GetRowOfCostCenterCompletedEventArgs e)
         {
-            if (e.UserState.ToString() == "treeView1_SelectedItemChanged")
+            if (e.UserState.ToString() == "treeView1_SelectedItemChanged" && e.Result.Count > 0)
             {
                  GenCostCenter = e.Result[0];
                  FillData(GenCostCenter);
             }
-            if (e.UserState.ToString() == "FillMainData")
+            if (e.UserState.ToString() == "FillMainData" && e.Result.Count > 0)
             {
                  GenCostCenter = e.Result[0];
                  FillMainData(GenCostCenter);
