@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -175,6 +176,17 @@ namespace RENVAREX.Silverlight.Reference.Countries
         /// </summary>
         private void GetRowOfCountries_Completed(object sender,GetRowOfCountriesCompletedEventArgs e)
         {
+            MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            // No row for the id leaves the form as it is.
+            if (e.Result == null || !e.Result.Any())
+            {
+                return;
+            }
             txtCountryId.Text =ToolsShare.Nvl(e.Result[0].Country_Id,0m).ToString();
             txtCountryCode.Text = ToolsShare.Nvl(e.Result[0].Country_Code, "").ToString();
             txtCountryNum.Text = ToolsShare.Nvl(e.Result[0].Country_Num, 0).ToString();
@@ -204,7 +216,6 @@ namespace RENVAREX.Silverlight.Reference.Countries
             {
                 txtCreationDate.Text = Tools.Char_To_Date(e.Result[0].Creation_Date);
             }
-            MybusyIndicator.IsBusy = false;
         }
 
         /// <summary>
@@ -214,6 +225,11 @@ namespace RENVAREX.Silverlight.Reference.Countries
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         }
@@ -290,12 +306,17 @@ namespace RENVAREX.Silverlight.Reference.Countries
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+            // A new, unsaved country has an empty id box and nothing to delete.
+            decimal vCountryId;
+            if (!decimal.TryParse(txtCountryId.Text, out vCountryId))
+            {
+                return;
+            }
             // Set first so OK cannot save while the delete is in progress.
             _DeleteFlag = true;
             MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            // decimal.Parse throws if the id box is empty, as it is on a new, unsaved country.
-            svcCountry.DeleteAsync(decimal.Parse(txtCountryId.Text));
+            svcCountry.DeleteAsync(vCountryId);
         }
     }
 }
