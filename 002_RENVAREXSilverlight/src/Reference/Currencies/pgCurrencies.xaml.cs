@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
@@ -144,7 +145,17 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         }
         private void GetRowOfCurrencies_Completed(object sender, GetRowOfCurrenciesCompletedEventArgs e)
         {
-            // Only the first returned row is used; an empty result would throw here.
+            MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            // Only the first returned row is used; an empty result leaves the fields as they are.
+            if (e.Result == null || !e.Result.Any())
+            {
+                return;
+            }
             txtCurId.Text = Tools.Nvl(e.Result[0].Cur_Id, "");
             txtCurNum.Text = Tools.Nvl(e.Result[0].Cur_Num, "");
             txtCurNameA.Text = Tools.Nvl(e.Result[0].Cur_Name_A, "");
@@ -162,14 +173,17 @@ namespace RENVAREX.Silverlight.Reference.Currencies
             {
                 txtCreationDate.Text = Tools.Char_To_Date(e.Result[0].Creation_Date);
             }
-
-            MybusyIndicator.IsBusy = false;
         }
 
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // SubmitClicked is raised without a null check, so the window needs a subscriber, as
             // the search page provides.
             SubmitClicked(this, new EventArgs());
@@ -238,13 +252,17 @@ namespace RENVAREX.Silverlight.Reference.Currencies
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+            // An empty id box means no loaded record, so Delete does nothing then.
+            decimal curId;
+            if (!decimal.TryParse(txtCurId.Text, out curId))
+            {
+                return;
+            }
             _DeleteFlag = true;
 
             MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
             MybusyIndicator.IsBusy = true;
-            // decimal.Parse throws when the id box is empty, so Delete works only on a loaded
-            // record.
-            svcCurrency.DeleteAsync(decimal.Parse(txtCurId.Text));
+            svcCurrency.DeleteAsync(curId);
         }
 
 
