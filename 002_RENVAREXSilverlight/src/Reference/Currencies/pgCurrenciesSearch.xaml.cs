@@ -57,6 +57,11 @@ namespace RENVAREX.Silverlight.Reference.Currencies
         private void ListCurrencies_Completed(object sender, ListCurrenciesCompletedEventArgs e)
         {
             this.MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.dg1.ItemsSource = e.Result;
         }
         #endregion
