@@ -108,9 +108,11 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             // Suggests max + 1, e.g. "7" gives 8; an empty result starts numbering at 1.
             if (e.Result != "")
