@@ -95,12 +95,12 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
         {
             try
             {
-                // Any failure while checking the result for an error only clears the busy
-                // indicator, and the proposed number is still filled in below.
+                // Any failure while checking the result for an error clears the busy
+                // indicator, shows the error and stops here.
                 string ss = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (ss != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ss); return; };
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             // The result is a string here; a non-empty value is taken as the highest number in use
             // and one is added, so "41" proposes "42". An empty result means no records exist yet,
