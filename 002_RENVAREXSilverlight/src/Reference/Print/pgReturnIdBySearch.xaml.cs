@@ -649,12 +649,13 @@ namespace RENVAREX.Silverlight.Reference.Print
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
+            ReturnIdEntity rowEntity = ((FrameworkElement)sender).DataContext as ReturnIdEntity;
             #region messageBox.Closed 30
             messageBox.Closed += new EventHandler((EventHandler)((object sender1, EventArgs e1) =>
             {
                 if (messageBox.DialogResult == true)
                 {
-                    _obsReVal.RemoveAt(ToolsShare.Nvl(dg1.SelectedIndex, 0));
+                    _obsReVal.Remove(rowEntity);
                 }
             }));
             #endregion
