@@ -153,6 +153,11 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
 
         private void GetListInvSalesManRoundPositions_Completed(object sender, GetListInvSalesManRoundPositionsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             _ListInvSalesManRoundPositions = e.Result;
              
 
