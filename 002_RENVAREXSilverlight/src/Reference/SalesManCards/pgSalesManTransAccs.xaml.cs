@@ -136,15 +136,15 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
         {
             try
             {
-                // On an empty result, _ListInvSalesManRound keeps the rows from the previous load.
-                // btnTrans_Click still iterates those old rows, and its dg1.ItemsSource check is
-                // what blocks them.
+                // On an empty result, _ListInvSalesManRound is cleared together with dg1, so no
+                // rows from the previous load remain.
                 if (e.Result != null && e.Result.Count>0)
                     _ListInvSalesManRound = e.Result;
                 else
                 {
                     MessageBoxPopUp.Show("لا يوجد حركات انظر الزيارات السابقة");
                     dg1.ItemsSource = null;
+                    _ListInvSalesManRound = null;
                     return;
                 }
                 
@@ -393,6 +393,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
         private void ClearDg1()
         {
             dg1.ItemsSource = null;
+            _ListInvSalesManRound = null;
         }
 
 
@@ -487,8 +488,8 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
             datass.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 20, 0);
             // Only rows whose Trans_Flag is ticked in dg1 become transfer records. If no row is
             // ticked, an empty collection is still sent to the service. _ListInvSalesManRound is
-            // null until the first successful load, and the dg1.ItemsSource check above is what
-            // keeps this loop from running before that.
+            // null whenever dg1 has no loaded rows, and the dg1.ItemsSource check above is what
+            // keeps this loop from running then.
             foreach (var itr in _ListInvSalesManRound.ToList())
             {
 
