@@ -212,19 +212,18 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
         }
 
         /// <summary>
-        /// The row to delete is kept in _SalesManVisits; after a successful delete ClearFields
-        /// drops it again.
+        /// The row to delete is passed straight to the service; after a successful delete
+        /// ClearFields resets the form.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, System.Windows.RoutedEventArgs e) {
-            _SalesManVisits = new InvSalesManVisits();
-            _SalesManVisits = (InvSalesManVisits)dg1.SelectedItem;
+            InvSalesManVisits rowToDelete = (InvSalesManVisits)dg1.SelectedItem;
 
             RENVAREX.Silverlight.RefSalesManService.svcSalesManClient DuCln = RenvarexWcfFactory.Create<RENVAREX.Silverlight.RefSalesManService.svcSalesManClient>();
             // Twenty-minute send and receive timeouts on this call.
             DuCln.Endpoint.Binding.SendTimeout = new TimeSpan(0, 20, 0);
             DuCln.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 20, 0);
             DuCln.DeleteSalesManVisitsCompleted += new EventHandler<DeleteSalesManVisitsCompletedEventArgs>(DeleteSalesManVisits_Completed);
-            DuCln.DeleteSalesManVisitsAsync(_SalesManVisits);
+            DuCln.DeleteSalesManVisitsAsync(rowToDelete);
         }
 
         private void DeleteSalesManVisits_Completed(object sender, DeleteSalesManVisitsCompletedEventArgs e) {
@@ -260,7 +259,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
             entity.Sales_Man_Id = ToolsShare.Nvl(cmbSalesMan.SelectedValue, 0m);
             entity.My_Area_Id = ToolsShare.Nvl(cmbArea.SelectedValue, 0m);
 
-            // _SalesManVisits is set only by Edit or Delete and reset to null by ClearFields. When
+            // _SalesManVisits is set only by Edit and reset to null by ClearFields. When
             // it is null, the access throws and the saved entity carries no Visit_Id.
             try {
                 entity.Visit_Id = _SalesManVisits.Visit_Id;
@@ -281,6 +280,9 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
         /// are compared as their eight-digit yyyyMMdd text, the same form Save writes.
         /// </summary>
         private bool VisitRepeated() {
+            if (_ListVisits == null) {
+                return false;
+            }
             // With no row being edited, any visit with the same area and date counts as a repeat.
             if (_SalesManVisits == null) {
                 foreach (InvSalesManVisits item in _ListVisits) {
