@@ -97,6 +97,10 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards
             // and no service call is made.
             if (ToolsShare.Nvl(_SalesManId, 0) == 0)
             {
+                if (_ListInvSalesManWeeklyVisits != null)
+                {
+                    _ListInvSalesManWeeklyVisits.Clear();
+                }
                 ClearDg1();
 
                 return;
