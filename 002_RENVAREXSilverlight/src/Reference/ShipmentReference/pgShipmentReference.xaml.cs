@@ -111,7 +111,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
             {
                 // A result that is not "CONTINUE" is an error message from the service. It is
                 // shown and loading stops. If the check itself throws, the busy indicator is
-                // cleared and filling goes on.
+                // cleared, the error is shown and loading stops.
                 string s = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (!s.Equals("CONTINUE"))
                 {
@@ -120,9 +120,11 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             } 
             
             // Only rows tagged "lstShipRefType" belong to this combo. Any other entity names in
@@ -219,6 +221,17 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
 
         void GetGenShipmentReferenceFromShipRefId_Completed(object sender, GetGenShipmentReferenceFromShipRefIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+            if (e.Result == null)
+            {
+                MybusyIndicator.IsBusy = false;
+                return;
+            }
             txtShipRefId.Text = e.Result.Ship_Ref_Id.Nvl("");
             txtShipRefNum.Text = e.Result.Ship_Ref_Num.Nvl("");
             txtShipRefNameA.Text = e.Result.Ship_Ref_Name_A.Nvl("");
