@@ -72,7 +72,7 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
 
                 if (RetVal != "CONTINUE") { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(RetVal); return; }
             }
-            catch { this.MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             ObjList = e.Result.Where(p => (p.EntityName == "lstShipRefType")).ToList();
             cmbShipRefType.ItemsSource = ObjList;
