@@ -106,6 +106,7 @@ namespace RENVAREX.Silverlight.Reference.VchrApprovals
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
 
+            var oRow = ((FrameworkElement)sender).DataContext as GenApprovals;
             MessageBoxPopUp xMsg = new MessageBoxPopUp();
             xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
             // The delete request goes out only after the confirmation popup closes with an OK
@@ -114,11 +115,13 @@ namespace RENVAREX.Silverlight.Reference.VchrApprovals
             {
                 if (xMsg.DialogResult == true)
                 {
+                    _rowIndex = _obsGenApprovals.IndexOf(oRow);
+                    if (_rowIndex < 0) return;
                     var oSvc = RenvarexWcfFactory.Create<svcVchrApprovalsClient>();
                     oSvc.DeleteCompleted += new EventHandler<DeleteCompletedEventArgs>(Delete_Completed);
-                    // The id is read from the row selected when the confirmation closes; a missing
+                    // The id is read from the row whose button was clicked; a missing
                     // id is sent as 0.
-                    oSvc.DeleteAsync(ToolsShare.Nvl(_obsGenApprovals[dg1.SelectedIndex].Approv_Id, 0M));
+                    oSvc.DeleteAsync(ToolsShare.Nvl(_obsGenApprovals[_rowIndex].Approv_Id, 0M));
                     MybusyIndicator.BusyContent = RENVAREXMessages.DeletingInProcess;
                     MybusyIndicator.IsBusy = true;
                 }
@@ -142,10 +145,9 @@ namespace RENVAREX.Silverlight.Reference.VchrApprovals
             //----------------------------------------------------------------
             if (ToolsShare.Nvl(e.Result, 0) == 1)
             {
-                // Removes the row at the grid's current selection, so the selection should still
-                // point at the deleted row when the reply arrives; the service reports success
+                // Removes the row whose button was clicked; the service reports success
                 // only as a result of exactly 1.
-                _obsGenApprovals.Remove(_obsGenApprovals[dg1.SelectedIndex]);
+                _obsGenApprovals.RemoveAt(_rowIndex);
                 MybusyIndicator.IsBusy = false;
             }
             else
