@@ -66,6 +66,13 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
 
         private void GetRowOfGenVesselAgent_Completed(object sender, GetRowOfGenVesselAgentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             string vError = Tools.IsErrorEntity(e.Result);
 
             // Any result other than "CONTINUE" is shown as the error text, and the busy indicator
@@ -144,6 +151,13 @@ namespace RENVAREX.Silverlight.Reference.VesselAgent
 
         private void SaveGenVesselAgent_Completed(object sender, SaveGenVesselAgentCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
+
             string vError = Tools.IsErrorEntity(e.Result);
 
             if (vError != "CONTINUE")
