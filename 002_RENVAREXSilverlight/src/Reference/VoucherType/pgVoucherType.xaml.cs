@@ -72,8 +72,8 @@ namespace RENVAREX.Silverlight.Reference.VoucherType
                 vGVc.Vchr_Type_Cost_Order = ToolsShare.Nvl(txtVchrTypeCostOrder.Text, 0);
                 vGVc.Vchr_Type_Window = ToolsShare.Nvl(txtVchrTypeWindow.Text, "");
 
-                // The reply arrives in Save_Completed, which closes the window; the service result
-                // itself is not checked.
+                // The reply arrives in Save_Completed, which closes the window unless the call
+                // failed; the service result itself is not checked.
                 svcVchrType.SaveAsync(vGVc);
             }
         }
@@ -119,6 +119,11 @@ namespace RENVAREX.Silverlight.Reference.VoucherType
         private void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // SubmitClicked is raised without a null check, so a handler must be attached before
             // saving; the search page attaches one before Show.
             SubmitClicked(this, new EventArgs());
@@ -190,10 +195,11 @@ namespace RENVAREX.Silverlight.Reference.VoucherType
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
+                 decimal vId;
+                // Does nothing when the id box is empty, as on a new record not yet saved.
+                if (!decimal.TryParse(txtVchrTypeId.Text, out vId)) { return; }
                  _DeleteFlag = true;
-                // Throws FormatException when the id box is empty, as on a new record not yet
-                // saved; _DeleteFlag is already set by then.
-                svcVchrType.DeleteAsync(decimal.Parse(txtVchrTypeId.Text));
+                svcVchrType.DeleteAsync(vId);
            
         }
     }
