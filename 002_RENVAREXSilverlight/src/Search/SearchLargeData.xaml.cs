@@ -80,11 +80,14 @@ namespace RENVAREX.Silverlight.Search
         private event EventHandler _Dg1btnSearchDGRow_Click;
         public event EventHandler Dg1btnSearchDGRow_Click
         {
-            // Every added handler also inserts the button column at position 0.
+            // The first added handler also inserts the button column at position 0.
             add
             {
                 _Dg1btnSearchDGRow_Click += value;
-                AddDGbtnSearch();
+                if (DGbtnSearch != null && !dataGrid1.Columns.Contains(DGbtnSearch))
+                {
+                    AddDGbtnSearch();
+                }
                 dataGrid1.FrozenColumnCount = 1;
             }
             remove { _Dg1btnSearchDGRow_Click -= value; }
