@@ -726,6 +726,7 @@ namespace RENVAREX.Silverlight.Search
         }
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext;
             if (dg2.SelectedIndex < 0)
             {
                 return;
@@ -735,7 +736,11 @@ namespace RENVAREX.Silverlight.Search
         private void dg1btnSelectDGRow_Click(object sender, RoutedEventArgs e)
         {
             InvoicesD_Items objInvoicesD_Items = new InvoicesD_Items();
-            
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
+            if (dg1.SelectedIndex < 0)
+            {
+                return;
+            }
             objInvoicesD_Items.Itm_Id = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ITM_ID"], 0m);
             objInvoicesD_Items.Itm_Num = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ITM_NUM"], "");
             objInvoicesD_Items.Itm_Name_A = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC[dg1.SelectedIndex]["ITM_NAME_A"], "");
