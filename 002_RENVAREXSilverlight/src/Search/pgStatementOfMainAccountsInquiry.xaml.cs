@@ -185,14 +185,14 @@ namespace RENVAREX.Silverlight.Search
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // A failure is rethrown, so the busy indicator below is not cleared on that path.
-                throw;
+                // A failure is shown to the user, and the busy indicator below is then cleared.
+                MessageBoxPopUp.Show(ex.Message);
             }
 
-            // This is reached only when the result is handled without an exception. A null result
-            // still clears the busy indicator.
+            // This is reached whether or not the result is handled without an exception. A null
+            // result still clears the busy indicator.
             MybusyIndicator.IsBusy = false;
 
         }
@@ -205,8 +205,9 @@ namespace RENVAREX.Silverlight.Search
         private void dg1btnSOAccDGRow_Click(object sender, RoutedEventArgs e)
         {
             Dictionary<string, string> dicCompType = new Dictionary<string, string>();
-            StatementOfMainAccountsInquiry tmp = dg1.SelectedItem as StatementOfMainAccountsInquiry;
-            if (ToolsShare.Nvl(tmp.Acc_Main_Flag, 0) == 2)
+            FrameworkElement fe = sender as FrameworkElement;
+            StatementOfMainAccountsInquiry tmp = (fe != null ? fe.DataContext : null) as StatementOfMainAccountsInquiry;
+            if (tmp != null && ToolsShare.Nvl(tmp.Acc_Main_Flag, 0) == 2)
             {
                 dicCompType["AccNum"] = tmp.Acc_Num;
                 dicCompType["AccName"] = tmp.Acc_Name_A;
