@@ -35,6 +35,8 @@ namespace RENVAREX.Silverlight.Search
         private Dictionary<string, string> _DicAccOther = null;
         LangPermSetting _LangPermSetting;
         RefBool _TextChangedFlag;
+        RefBool _StorTextChangedFlag = new RefBool(false);
+        RefBool _ItmMainTextChangedFlag = new RefBool(false);
         private decimal _AccIdCards;
         int _FirstLngLoad = 0;
         private SearchBasic _SrchBsic;
@@ -225,6 +227,8 @@ namespace RENVAREX.Silverlight.Search
                     this._TextChangedFlag = new RefBool(false);
                     this._AccIdCards = 0;
                     TextChangeFlag dsptxtAccCardMedjCondtTextChngFlg = new RENVAREX.Silverlight.Utilities.TextChangeFlag(this.dsptxtAccCard, this._TextChangedFlag);
+                    TextChangeFlag txtStorNameTextChngFlg = new RENVAREX.Silverlight.Utilities.TextChangeFlag(this.txtStorName, this._StorTextChangedFlag);
+                    TextChangeFlag txtItmMainTextChngFlg = new RENVAREX.Silverlight.Utilities.TextChangeFlag(this.txtItmMain, this._ItmMainTextChangedFlag);
                     txtStorName.Visibility = Visibility.Visible;
                     lblStorName.Visibility = Visibility.Visible;
                     btnSearchStorName.Visibility = Visibility.Visible;
@@ -476,8 +480,8 @@ namespace RENVAREX.Silverlight.Search
             {
                 dspcmbCardId.SelectedValue = 0m;
             }
-            ListOfCombo objCurrentYear = lstYearsNew.First(xx => xx.NameA == CommonValues.YearDescription);
-            dspcmbYearId.SelectedValue = ToolsShare.Nvl(objCurrentYear.Id, 0m);
+            ListOfCombo objCurrentYear = lstYearsNew.FirstOrDefault(xx => xx.NameA == CommonValues.YearDescription);
+            dspcmbYearId.SelectedValue = objCurrentYear != null ? ToolsShare.Nvl(objCurrentYear.Id, 0m) : 0m;
             #endregion
             #endregion  FillComboes
 
@@ -1345,6 +1349,7 @@ namespace RENVAREX.Silverlight.Search
             {
                 pgLog = new pgInvoices("mnuInvInvPOSReturn", 51, ToolsShare.Nvl(objRowDic["INV_ID"], 0m), null, 0);
             }
+            if (pgLog == null) return;
             pgLog.FloatingWindowHosted = FloatingWin;
             FloatingWin.Width = 866;
             FloatingWin.Height = 550;
@@ -1582,6 +1587,7 @@ namespace RENVAREX.Silverlight.Search
                     else if (this.dsptxtToCardAmount.Text.Length > 0)
                     {
                         vMsgWhere += "  AND(1=2 ";
+                        vMsgWhere += string.Format(" OR {0} <= {1} ", "INV_VISA_AMOUNT", SqlNumber(dsptxtToCardAmount.Text));
                         vMsgWhere += string.Format(" OR {0} <= {1} ", "INV_MASTER_AMOUNT", SqlNumber(dsptxtToCardAmount.Text));
                         vMsgWhere += string.Format(" OR {0} <= {1} ", "INV_DELIVERY_AMOUNT", SqlNumber(dsptxtToCardAmount.Text));
                         vMsgWhere += string.Format(" OR {0} <= {1} ", "INV_OTHER_AMOUNT1", SqlNumber(dsptxtToCardAmount.Text));
@@ -1651,6 +1657,7 @@ namespace RENVAREX.Silverlight.Search
             if (this._TextChangedFlag.Value == true)
             {
                 SearchAcc(false, "Name");
+                this._TextChangedFlag.Value = false;
             }
         }
 
@@ -1741,10 +1748,10 @@ namespace RENVAREX.Silverlight.Search
         private void txtStorName_LostFocus(object sender, RoutedEventArgs e)
         {
             // to run search only once when focus move
-            if (_TextChangedFlag.Value == true)
+            if (_StorTextChangedFlag.Value == true)
             {
                 SearchStore(false, "Name", "From");
-                _TextChangedFlag.Value = false;
+                _StorTextChangedFlag.Value = false;
             }
         }
 
@@ -1756,10 +1763,10 @@ namespace RENVAREX.Silverlight.Search
         private void txtItmMain_LostFocus(object sender, RoutedEventArgs e)
         {
             // to run search only once when focus move
-            if (_TextChangedFlag.Value == true)
+            if (_ItmMainTextChangedFlag.Value == true)
             {
                 SearchItemMain(true, "Name");
-                _TextChangedFlag.Value = false;
+                _ItmMainTextChangedFlag.Value = false;
             }
         }
 
