@@ -752,7 +752,7 @@ namespace RENVAREX.Silverlight.Setting
 
         /// <summary>
         /// Deletes the supervisor link at the selected grid index after confirmation. The entity
-        /// name used here is "UserSupervisor".
+        /// name used here is "LogUserSupervisor".
         /// </summary>
         private void dg8btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
@@ -763,7 +763,7 @@ namespace RENVAREX.Silverlight.Setting
                 if ((bool)msgBox.DialogResult)
                 {
                     var deletedEntityInfo = new DeletedEntityInfo();
-                    deletedEntityInfo.EntityName = "UserSupervisor";
+                    deletedEntityInfo.EntityName = "LogUserSupervisor";
                     deletedEntityInfo.ColumnName = "Log_User_Supervisor_Id";
                     deletedEntityInfo.ColumnData = ToolsShare.Nvl(_UserSettingEntity.ObsLogUserSupervisor[dg8.SelectedIndex].Log_User_Supervisor_Id, 0);
 
