@@ -71,6 +71,12 @@ namespace RENVAREX.Silverlight.Setting
         {
             // The first entity carries any server error; anything other than "CONTINUE" is shown
             // to the user and the combos stay unfilled.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string val = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (val != "CONTINUE")
             {
@@ -115,10 +121,12 @@ namespace RENVAREX.Silverlight.Setting
         #region Buttos
         /// <summary>
         /// Sends "categoryIdName_classificationIdName", for example "A_B". If either combo has no
-        /// selection, the cast gives null and IdName throws.
+        /// selection, nothing is sent.
         /// </summary>
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
+            if (cmbSectorCategory.SelectedItem == null || cmbSectorClassification.SelectedItem == null)
+                return;
             svcAccountDefaultSettingClient svc = HitWcfFactory.Create<svcAccountDefaultSettingClient>();
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
