@@ -122,6 +122,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(HITMessages.Error_In_Deletting);
             }
 
@@ -187,6 +188,7 @@ namespace RENVAREX.Silverlight.Setting
             txtAccNum.Text = "";
             txtAccName.Text = "";
             _Id = 0;
+            _AccId = 0;
         }
         void LoadGrid()
         {
@@ -255,6 +257,8 @@ namespace RENVAREX.Silverlight.Setting
             X.Approved_Set_Id = ToolsShare.Nvl(txtApprovedSetId.Text, 0m);
             X.Acc_Num = ToolsShare.Nvl(txtAccNum.Text, "");
             X.Acc_Amount_Flag_Name_A = ToolsShare.Nvl(((ComboEntity)cmbAccAmountFlag.SelectedItem).nameA, "");
+            X.Acc_Amount_Flag = ToolsShare.Nvl(cmbAccAmountFlag.SelectedValue, 0);
+            X.Acc_Id = _AccId;
             X.Id = ToolsShare.Nvl(_Id,0);
             X.Acc_Name = ToolsShare.Nvl(txtAccName.Text, "");
 
@@ -316,6 +320,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else
             {
+                MybusyIndicator.IsBusy = false;
                 MessageBox.Show(HITMessages.Error_In_Deletting);
             }
         }
@@ -329,6 +334,7 @@ namespace RENVAREX.Silverlight.Setting
             cmbAccAmountFlag.SelectedValue = ToolsShare.Nvl(_X.Acc_Amount_Flag, 0m);
             txtAccNum.Text = ToolsShare.Nvl(_X.Acc_Num, "");  
             _Id = ToolsShare.Nvl(_X.Id, 0m);
+            _AccId = ToolsShare.Nvl(_X.Acc_Id, 0m);
 
         }
         #endregion
