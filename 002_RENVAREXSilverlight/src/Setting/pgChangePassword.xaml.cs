@@ -146,6 +146,11 @@ namespace RENVAREX.Silverlight.Setting
         private void ChangePassword_Completed(object sender, ChangePasswordCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             OperationReVal<bool> oVal = JsonConvert.DeserializeObject<OperationReVal<bool>>(e.Result);
             if (!oVal.IsSuccess)
             {
