@@ -219,6 +219,10 @@ namespace RENVAREX.Silverlight.Setting
             myDrid18.customDel = new CustomValidationHIT.CustomDel(txtFirstName_Validation);
             txtFirstName.SetValidation(myDrid18);
 
+            CustomValidationHIT myDrid20 = new CustomValidationHIT();
+            myDrid20.customDel = new CustomValidationHIT.CustomDel(txtLastName_Validation);
+            txtLastName.SetValidation(myDrid20);
+
             CustomValidationHIT myDrid22 = new CustomValidationHIT();
             myDrid22.customDel = new CustomValidationHIT.CustomDel(txtEmail_Validation);
             txtEmail.SetValidation(myDrid22);
@@ -387,6 +391,19 @@ namespace RENVAREX.Silverlight.Setting
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
+            try
+            {
+                txtFirstName_Validation(txtFirstName.Text);
+                txtLastName_Validation(txtLastName.Text);
+                txtEmail_Validation(txtEmail.Text);
+                txtEmail2_Validation(txtEmail2.Text);
+            }
+            catch (ValidationException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
             string FN = txtFirstName.Text;
 	        string LN = txtLastName.Text;
 	        string Em = txtEmail.Text;
@@ -413,8 +430,10 @@ namespace RENVAREX.Silverlight.Setting
             try
             {
                  
-                // The indicator is hidden when the reply arrives, without looking at the result.
+                // The indicator is hidden when the reply arrives, and any service error is shown.
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.Message);
 
             }
             catch (Exception)
