@@ -168,6 +168,17 @@ namespace RENVAREX.Silverlight.Setting
         //انتهاء جلب معلومات صلاحيات الشاشة
         private void GetCompanyInfo_Completed(object sender, GetCompanyInfoCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled || e.Result == null)
+            {
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                lock (this) { _MybusyIndicatorCount -= 1; }
+                if (_MybusyIndicatorCount == 0)
+                {
+                    MybusyIndicator.IsBusy = false;
+                }
+                return;
+            }
 
 
             txtCombanyNum.Text = e.Result.Company_Num.Nvl("");
@@ -366,6 +377,25 @@ namespace RENVAREX.Silverlight.Setting
         private void Async_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             UploadControl upload = sender as UploadControl;
+
+            if (e.Cancelled || e.Error != null)
+            {
+                if (e.Cancelled)
+                {
+                    upload.ProgressBarValue = 0;
+                    upload.UpdateStatus = "Upload Canceled!";
+                }
+                else
+                {
+                    upload.UpdateStatus = "Error: " + e.Error.Message;
+                }
+                lock (this) { _MybusyIndicatorCount -= 1; }
+                if (_MybusyIndicatorCount == 0)
+                {
+                    MybusyIndicator.IsBusy = false;
+                }
+                return;
+            }
 
             SettingCompanyInfoService.svcCompanyInfoClient svcCom = HitWcfFactory.Create<SettingCompanyInfoService.svcCompanyInfoClient>();
             svcCom.SaveLogoCompleted += SaveLogo_Completed;
