@@ -76,6 +76,11 @@ namespace RENVAREX.Silverlight.Setting
 
         void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             ObservableCollection< ListOfCombo> p1 = e.Result;
             
             // Only entries tagged "lstCommonUserQuestions" feed the question combo. The service
@@ -329,6 +334,11 @@ namespace RENVAREX.Silverlight.Setting
 
         private void UserNameValed_Completed(object sender, UserNameValedCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             if (e.Result == true)
             {
                 this._UserNameDeclaredBefore = true;
