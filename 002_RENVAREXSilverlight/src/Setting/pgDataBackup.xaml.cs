@@ -72,6 +72,11 @@ namespace RENVAREX.Silverlight.Setting
         {
             // Anything other than "CONTINUE" means the result dictionary holds error entries. They
             // are joined one per line and shown instead of starting a download.
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             if (Tools.IsErrorEntity(e.Result) != "CONTINUE")
             {
                 string sMessages = "";
@@ -129,8 +134,14 @@ namespace RENVAREX.Silverlight.Setting
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this._I64Offset = 0;
+                if (this._FileStream != null)
+                {
+                    this._FileStream.Close();
+                }
+                MessageBox.Show("File download failed: " + ex.Message);
             }
         }
 
@@ -145,12 +156,13 @@ namespace RENVAREX.Silverlight.Setting
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
         /// <summary>
         /// The download only starts after the user confirms the popup and picks a save location.
-        /// The file stream opened here stays open until the last chunk arrives.
+        /// The file stream opened here stays open until the last chunk arrives or a chunk fails.
         /// </summary>
         private void MsgBox_Closed(object sender, EventArgs e)
         {
