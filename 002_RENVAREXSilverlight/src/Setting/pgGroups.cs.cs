@@ -123,6 +123,8 @@ namespace RENVAREX.Silverlight.Setting
             catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             // The year list must be loaded before the combo is filled. The search-closed handler
@@ -266,11 +268,10 @@ namespace RENVAREX.Silverlight.Setting
                 proxy.SaveComCompleted += new EventHandler<SaveComCompletedEventArgs>(SaveCom_Completed);
                 proxy.SaveComAsync(logGroupsCom);
 
+                MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
+                MybusyIndicator.IsBusy = true;
             }
             //...............End Save Companies...............
-
-            MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
-            MybusyIndicator.IsBusy = true;
         }
         private void SaveCom_Completed(object sender, SaveComCompletedEventArgs e)
         {
