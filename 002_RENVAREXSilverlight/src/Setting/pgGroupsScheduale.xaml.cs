@@ -85,6 +85,12 @@ namespace RENVAREX.Silverlight.Setting
         //--------------------------------- GetAllDGroupsScheduale_Completed 
         private void GetAllDGroupsScheduale_Completed(object sender, GetAllDGroupsSchedualeCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vMsg = Tools.IsErrorEntity(e.Result);
             if (vMsg != "CONTINUE")
             {
@@ -121,6 +127,12 @@ namespace RENVAREX.Silverlight.Setting
         {
             // The result is assumed to be non-null here, because FirstOrDefault is called on it
             // directly. An empty list passes the first item, which is null, to the error check.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             var vMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (vMsg != "CONTINUE")
             {
@@ -267,8 +279,8 @@ namespace RENVAREX.Silverlight.Setting
             // save call updates instead of inserting.
             _LogGroupsScheduale_GenCommons.Group_Schdl_Id = ToolsShare.Nvl(this._GroupSchdlId, 0m);
             _LogGroupsScheduale_GenCommons.Log_Group_Com_Id = ToolsShare.Nvl(this._LogGroupComId, 0m);
-            // The day comes from the combo item, not from _ComIdDays. Edit sets _ComIdDays but
-            // does not move the combo, so the saved day is whatever the combo shows.
+            // The day comes from the combo item, not from _ComIdDays. Edit sets _ComIdDays and
+            // moves the combo to that day, so the saved day is whatever the combo shows.
             _LogGroupsScheduale_GenCommons.Com_Id_Days = ToolsShare.Nvl(((ListOfCombo)sp1cbmComIdDays.SelectedItem).Id, 0m);
             _LogGroupsScheduale_GenCommons.Com_Name_A = ToolsShare.Nvl(((ListOfCombo)sp1cbmComIdDays.SelectedItem).NameA, "");
             _LogGroupsScheduale_GenCommons.Com_Name_E = ToolsShare.Nvl(((ListOfCombo)sp1cbmComIdDays.SelectedItem).NameE, "");
@@ -404,6 +416,8 @@ namespace RENVAREX.Silverlight.Setting
             dg1.ItemsSource = this._obsLogGroupsScheduale_GenCommons;
             //-----------------------------
             _RowIndex = -1;
+            ClearStackPanelFields();
+            txbAddRow.Text = RENVAREXMessages.btnAddRow;
             //-------------- Close BusyIndicator
             MybusyIndicator.IsBusy = false;
         }
@@ -421,6 +435,8 @@ namespace RENVAREX.Silverlight.Setting
             var vRowIndex = ToolsShare.Nvl(_RowIndex, 0);
             //------------ Get Identity
             _ComIdDays = ToolsShare.Nvl(this._obsLogGroupsScheduale_GenCommons[vRowIndex].Com_Id_Days, 0m);
+            if (_lstDays != null)
+                sp1cbmComIdDays.SelectedItem = _lstDays.FirstOrDefault((p) => p.Id == _ComIdDays);
             _GroupSchdlId = ToolsShare.Nvl(this._obsLogGroupsScheduale_GenCommons[vRowIndex].Group_Schdl_Id, 0m);
             _GroupSchdlNum = ToolsShare.Nvl(this._obsLogGroupsScheduale_GenCommons[vRowIndex].Group_Schdl_Num, 0);
             //------------ Get the Desired Row In The DataGrid, Restore to the StackPanel in the Right Object Controls
