@@ -154,11 +154,12 @@ namespace RENVAREX.Silverlight.Setting
         private void GetImageUpload_Completed(object sender, RENVAREX.Silverlight.RepSettingService.GetImageUploadCompletedEventArgs e)
         {
             // IsErrorEntity returns "CONTINUE" when the result is usable. Any other text is shown
-            // to the user, and the count is left as it is.
+            // to the user, and the count is released.
             string Message = Tools.IsErrorEntity(e.Result);
             if (Message != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
+                _MybusyIndicatorCount--;
                 MessageBoxPopUp.Show(Message);
                 return;
             }
@@ -241,7 +242,16 @@ namespace RENVAREX.Silverlight.Setting
                 // The chosen file is decoded into the shared _LogoBitmap. btnSave_Click compares
                 // the image source to this instance to decide whether to upload.
                 Stream redstream = _OpenFileDialog.File.OpenRead();
-                _LogoBitmap.SetSource(redstream);
+                try
+                {
+                    _LogoBitmap.SetSource(redstream);
+                }
+                catch
+                {
+                    redstream.Close();
+                    MessageBoxPopUp.Show(HITMessages.CannotLoadImage);
+                    return;
+                }
                 imgRepImgImage.Source = _LogoBitmap;
                 
                 // The pixel size of the chosen file becomes the default print size. For example,
@@ -394,6 +404,28 @@ namespace RENVAREX.Silverlight.Setting
         {
                 RENVAREX.Silverlight.Controls.UploadControl oUploadControl = sender as Controls.UploadControl;
 
+                if (e.Cancelled || e.Error != null)
+                {
+                    if (e.Cancelled && oUploadControl != null)
+                    {
+                        oUploadControl.ProgressBarValue = 0;
+                        oUploadControl.UpdateStatus = "Upload Canceled!";
+                    }
+                    else if (e.Error != null)
+                    {
+                        MessageBoxPopUp.Show("Error: " + e.Error.Message);
+                    }
+                    lock (this)
+                    {
+                        _MybusyIndicatorCount--;
+                        if (_MybusyIndicatorCount == 0)
+                        {
+                            MybusyIndicator.IsBusy = false;
+                        }
+                    }
+                    return;
+                }
+
 
                 _RepReportsImages.Rep_Img_Id = ToolsShare.Nvl(_RepImgId, 0m);
                 _RepReportsImages.Rep_Set_Id = ToolsShare.Nvl(_RepSetId, 0m);
@@ -407,6 +439,7 @@ namespace RENVAREX.Silverlight.Setting
                     ToolsShare.Nvl(txtRepImgHeightTemp.Text, 0);
                 _RepReportsImages.Rep_Img_X = ToolsShare.Nvl(txtRepImgX.Text, 0);
                 _RepReportsImages.Rep_Img_Y = ToolsShare.Nvl(txtRepImgY.Text, 0);                
+                _RepReportsImages.Rep_Img_Reference = ToolsShare.Nvl(cmbRepImgReference.SelectedValue, "");
                 _RepReportsImages.Rep_Img_Disable_Resize = ToolsShare.NvlBoolToInt(ckbRepImgDisableResize.IsChecked, 0);
                 _RepReportsImages.Rep_Img_Is_Visiable = ToolsShare.NvlBoolToInt(ckbRepImgIsVisiable.IsChecked, 0);
 
@@ -441,6 +474,7 @@ namespace RENVAREX.Silverlight.Setting
             if (Message != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
+                _MybusyIndicatorCount--;
                 MessageBoxPopUp.Show(Message);
                 return;
             }
