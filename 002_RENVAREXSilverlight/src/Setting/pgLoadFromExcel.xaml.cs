@@ -237,14 +237,15 @@ namespace RENVAREX.Silverlight.Setting
                 bool? dlgResult = _dlg.ShowDialog();
                 if (dlgResult == true)
                 {
-                    // File names containing '&' are rejected and leave the previous path text
-                    // unchanged. Cancelling the dialog clears the path.
+                    // File names containing '&' are rejected and clear the path text.
+                    // Cancelling the dialog clears the path.
                     if (!_dlg.File.Name.Contains('&'))
                     {
                         txtdspPath.Text = _dlg.File.Name;
                     }
                     else
                     {
+                        txtdspPath.Text = "";
                         MessageBoxPopUp.Show(HITMessages.TheFileNameContainSecialCharactersPleaseRemove);
                     }
                 }
@@ -333,6 +334,12 @@ namespace RENVAREX.Silverlight.Setting
         void Async_Completed(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             (sender as RENVAREX.Silverlight.Controls.UploadControl).Dispose();
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
 
             _ReValueDic = new Dictionary<string, object>();
             _ReValueDic.Add("FileName", (sender as RENVAREX.Silverlight.Controls.UploadControl).FileName);
