@@ -57,6 +57,13 @@ namespace RENVAREX.Silverlight.Setting
         private void GetReportsNames_Completed(object sender, SettingReportsSettingOriginalService.GetReportsNamesCompletedEventArgs e)
         {
 
+            if (e.Error != null)
+            {
+                _ObsReportNameDetail = new ObservableCollection<ReportNameDetail>();
+                dg1.ItemsSource = _ObsReportNameDetail;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             _ObsReportNameDetail = e.Result;
             foreach (ReportNameDetail p in _ObsReportNameDetail)
             {
@@ -110,6 +117,12 @@ namespace RENVAREX.Silverlight.Setting
 
         private void Save_Completed(object sender, SettingReportsSettingOriginalService.SaveCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string ErrorMsg = Tools.IsErrorEntity(e.Result);
             if (ErrorMsg != "CONTINUE")
             {
@@ -124,11 +137,12 @@ namespace RENVAREX.Silverlight.Setting
         #region Checked, Unchecked
 
         /// <summary>
-        /// Clears every report row. First() throws when the list is empty or not yet loaded.
+        /// Clears every report row. An empty list (a failed load) changes nothing; before the load
+        /// ends the list is null and this throws.
         /// </summary>
         private void dg1ckbAll_Unchecked(object sender, RoutedEventArgs e)
         {
-            dg1.SelectedItem = _ObsReportNameDetail.First();
+            dg1.SelectedItem = _ObsReportNameDetail.FirstOrDefault();
             dg1.CurrentColumn = dg1.Columns.First();
             if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
             {
@@ -150,7 +164,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg1ckbAll_Checked(object sender, RoutedEventArgs e)
         {
-            dg1.SelectedItem = _ObsReportNameDetail.First();
+            dg1.SelectedItem = _ObsReportNameDetail.FirstOrDefault();
             dg1.CurrentColumn = dg1.Columns.First();
             if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
             {
