@@ -128,7 +128,7 @@ namespace RENVAREX.Silverlight.Setting
             // The service reports failure through the first item of the result instead of a fault.
             // Any answer other than "CONTINUE" is shown to the user and stops the load, so the
             // report settings request at the end is never sent.
-            strResult = ((string)(Tools.IsErrorEntity<ListOfCombo>(System.Linq.Enumerable.FirstOrDefault<ListOfCombo>(e.Result))));
+            strResult = e.Error != null ? e.Error.Message : ((string)(Tools.IsErrorEntity<ListOfCombo>(System.Linq.Enumerable.FirstOrDefault<ListOfCombo>(e.Result))));
             if (!((strResult == "CONTINUE")))
             {
                 // The counter is set to zero, not decremented, so the indicator is fully cleared
