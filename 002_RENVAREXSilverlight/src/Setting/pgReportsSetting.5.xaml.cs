@@ -337,9 +337,9 @@ namespace RENVAREX.Silverlight.Setting
             vRepReportsSettingM.Rep_Set_Paper_Orientation = ToolsShare.NvlBoolToInt(dspPrintLandscape.IsChecked, 0);
             vRepReportsSettingM.Rep_Set_Table_Name = ToolsShare.Nvl(cmbRepSetTableName.SelectedValue, "");
             // Rep_Set_Order is the only master field taken from the loaded entity instead of a
-            // control; if no layout has been loaded, _RepReportSettingM is null here and the save
-            // stops with an exception.
-            vRepReportsSettingM.Rep_Set_Order = _RepReportSettingM.Rep_Set_Order;
+            // control; if no layout has been loaded, the new entity's default order is kept.
+            if (_RepReportSettingM != null)
+                vRepReportsSettingM.Rep_Set_Order = _RepReportSettingM.Rep_Set_Order;
             vRepReportsSettingM.Rep_Set_Bottom_Page = ToolsShare.Nvl(txtRepSetBottomPage.Text, 0d);
             vRepReportsSettingM.Rep_Set_After_Table_Margin = ToolsShare.Nvl(txtRepSetAfterTableMargin.Text, 0d);
             vRepReportsSettingM.Rep_Set_Left_Page_Margin = ToolsShare.Nvl(txtRepSetLeftPageMargin.Text, 0d);
