@@ -158,14 +158,14 @@ namespace RENVAREX.Silverlight.Setting
 
         /// <summary>
         /// The row index is saved in _RowIndex1 because the popup result arrives later in
-        /// pgEditeAcc_Closed and must be written back to the same row. A null selection falls back
-        /// to row 0.
+        /// pgEditeAcc_Closed and must be written back to the same row. The row is the one whose
+        /// button was clicked, whatever row is selected.
         /// </summary>
         private void dg1btnRepdSetColInDbAWrappingDGRow_Click(object sender, RoutedEventArgs e)
         {
             if (_EnableBtnFields)
             {
-                _RowIndex1 = ToolsShare.Nvl(dg1.SelectedIndex, 0);
+                _RowIndex1 = _ObsRepReportSettingsD.IndexOf(((FrameworkElement)sender).DataContext as RENVAREX.Entities.Setting.RepReportsSettingD);
                 OpenpgTextWrapping("Repd_Set_Display_Name_A");
             }
         }
@@ -174,7 +174,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             if (_EnableBtnFields)
             {
-                _RowIndex1 = ToolsShare.Nvl(dg1.SelectedIndex, 0);
+                _RowIndex1 = _ObsRepReportSettingsD.IndexOf(((FrameworkElement)sender).DataContext as RENVAREX.Entities.Setting.RepReportsSettingD);
                 OpenpgTextWrapping("Repd_Set_Display_Name_E");
             }
         }
