@@ -310,7 +310,7 @@ namespace RENVAREX.Silverlight.Setting
                 {
                     //set all items to checked
                     MybusyIndicator.IsBusy = false;
-                    dg1.SelectedItem = toolsSearch.asyncVirtualC.First();
+                    dg1.SelectedItem = toolsSearch.asyncVirtualC.FirstOrDefault();
                     dg1.CurrentColumn = dg1.Columns.First();
                     if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
                     {
@@ -347,7 +347,7 @@ namespace RENVAREX.Silverlight.Setting
 
         private void dg1ckbAll_Unchecked(object sender, RoutedEventArgs e)
         {
-            dg1.SelectedItem = toolsSearch.asyncVirtualC.First();
+            dg1.SelectedItem = toolsSearch.asyncVirtualC.FirstOrDefault();
             dg1.CurrentColumn = dg1.Columns.First();
             if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
             {
@@ -381,7 +381,7 @@ namespace RENVAREX.Silverlight.Setting
             }
             else
             {
-                dg1.SelectedItem = toolsSearch.asyncVirtualC.First();
+                dg1.SelectedItem = toolsSearch.asyncVirtualC.FirstOrDefault();
                 dg1.CurrentColumn = dg1.Columns.First();
                 if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
                 {
