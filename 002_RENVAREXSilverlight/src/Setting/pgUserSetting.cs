@@ -112,9 +112,8 @@ namespace RENVAREX.Silverlight.Setting
                 case "CONTINUE":
                     if (rs > B.Zero)
                     {
-                        // The new id is written to the row at _sp10RowIndex (0 when that is null),
-                        // which can differ from the index that was saved.
-                        _UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value[_sp10RowIndex.Nvl(0)].Set_Def_Appr_Supervisor_Id = rs;
+                        // The new id is written to the row at the index that was saved.
+                        _UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value[index].Set_Def_Appr_Supervisor_Id = rs;
                         // Binding the collection again makes the grid show the changed id.
                         dg10.ItemsSource = _UserSettingEntity.ObsApprovalsSupervisorSettingDef_Value;
                     }
