@@ -129,7 +129,11 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void GetUsersGroups_Completed(object sender, SettingUsersGroupsService.GetUsersGroupsCompletedEventArgs e)
         {
-            if (e.Result != null && e.Result.Count > 0)
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            if (e.Error == null && e.Result != null && e.Result.Count > 0)
             {
                 // A null or empty result becomes an empty collection, so later indexing and
                 // binding never see null.
@@ -151,17 +155,18 @@ namespace RENVAREX.Silverlight.Setting
         {
             // With an empty list a single "None" group with id 0 is added, so the combo always has
             // an item for SelectedIndex 0.
-            if (e.Result == null || e.Result.Count == 0)
+            ObservableCollection<LogGroupsCom> groups = e.Result ?? new ObservableCollection<LogGroupsCom>();
+            if (groups.Count == 0)
             {
-                e.Result.Add(new LogGroupsCom { Log_Group_Com_Id = 0, Log_Group_Com_Name_A = "لايوجد", Log_Group_Com_Name_E = "None"    });
+                groups.Add(new LogGroupsCom { Log_Group_Com_Id = 0, Log_Group_Com_Name_A = "لايوجد", Log_Group_Com_Name_E = "None"    });
             }
             // The group column shows the Arabic group name for the row's group id, whatever the
             // session language.
             RowIDToNameConverter<LogGroupsCom, RENVAREX.Entities.OtherEntities.Users_Groups> myConverter = new RowIDToNameConverter<LogGroupsCom, RENVAREX.Entities.OtherEntities.Users_Groups>("Log_Group_Com_Id", "Log_Group_Com_Id", "Log_Group_Com_Name_A");
-            myConverter.ComboList = e.Result.ToList();
+            myConverter.ComboList = groups.ToList();
             dg1txtLogGroupComId = Tools.GetColFromColName(dg1, "dg1txtLogGroupComId") as DataGridTextColumn;
             dg1txtLogGroupComId.Binding = new Binding() { Converter = myConverter, Mode = BindingMode.OneWay };
-            sp1cmbLogGroupComName.ItemsSource = e.Result;
+            sp1cmbLogGroupComName.ItemsSource = groups;
             sp1cmbLogGroupComName.DisplayMemberPath = _Lng == RENVAREXLaneguage.Arabic ? "Log_Group_Com_Name_A" : "Log_Group_Com_Name_E";
             sp1cmbLogGroupComName.SelectedValuePath = "Log_Group_Com_Id";
             // Selects the first group so the editor never starts with no group.
@@ -181,14 +186,18 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _RowIndex = dg1.SelectedIndex;
-            sp1txtLogUserId.Text = _ObsUsersGroups[dg1.SelectedIndex].Log_User_Id.Nvl("");
-            sp1txtLogUserName.Text = _ObsUsersGroups[dg1.SelectedIndex].Log_User_Name.Nvl("");
-            sp1txtLDisplayNameA.Text = _ObsUsersGroups[dg1.SelectedIndex].LDisplayNameA.Nvl("");
-            sp1txtLDisplayNameE.Text = _ObsUsersGroups[dg1.SelectedIndex].LDisplayNameE.Nvl("");
+            _RowIndex = _ObsUsersGroups.IndexOf(((FrameworkElement)sender).DataContext as Users_Groups);
+            if (_RowIndex < 0)
+            {
+                return;
+            }
+            sp1txtLogUserId.Text = _ObsUsersGroups[_RowIndex].Log_User_Id.Nvl("");
+            sp1txtLogUserName.Text = _ObsUsersGroups[_RowIndex].Log_User_Name.Nvl("");
+            sp1txtLDisplayNameA.Text = _ObsUsersGroups[_RowIndex].LDisplayNameA.Nvl("");
+            sp1txtLDisplayNameE.Text = _ObsUsersGroups[_RowIndex].LDisplayNameE.Nvl("");
 
             // A row with no group selects id 0.
-            sp1cmbLogGroupComName.SelectedValue = _ObsUsersGroups[dg1.SelectedIndex].Log_Group_Com_Id.Nvl(B.Zero);
+            sp1cmbLogGroupComName.SelectedValue = _ObsUsersGroups[_RowIndex].Log_Group_Com_Id.Nvl(B.Zero);
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 txbAddRow.Text = "تعديل";
@@ -230,11 +239,17 @@ namespace RENVAREX.Silverlight.Setting
         }
 
         /// <summary>
-        /// Puts the sent entity in the edited row and resets the editor; the completion result is
-        /// not read.
+        /// Puts the sent entity in the edited row and resets the editor once the save succeeds;
+        /// the completion result is not read.
         /// </summary>
         private void Save_Completed(object sender, SettingUsersGroupsService.SaveCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // Clearing the slot first makes the grid take the replacement even if it matches the
             // old item.
             _ObsUsersGroups[_RowIndex] = null;
@@ -255,9 +270,13 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg1btnChangePass_Click(object sender, RoutedEventArgs e)
         {
-            _RowIndex = dg1.SelectedIndex;
+            _RowIndex = _ObsUsersGroups.IndexOf(((FrameworkElement)sender).DataContext as Users_Groups);
+            if (_RowIndex < 0)
+            {
+                return;
+            }
             FloatingWindow1 fw = new FloatingWindow1();
-            pgChangePassword pgc = new pgChangePassword("Reset", _ObsUsersGroups[dg1.SelectedIndex].Log_User_Name.Nvl(""));
+            pgChangePassword pgc = new pgChangePassword("Reset", _ObsUsersGroups[_RowIndex].Log_User_Name.Nvl(""));
             fw.rootGrid.Children.Add(pgc);
             fw.Width = 443;
             fw.Height = 218;
