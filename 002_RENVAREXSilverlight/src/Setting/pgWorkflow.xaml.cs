@@ -646,7 +646,9 @@ namespace RENVAREX.Silverlight.Setting
 
             validationSummary.Errors.Clear();
             Tools.ClearStackPanelFields(sp1);
-            // This resets the button text only in Arabic. The edit index is not cleared here.
+            _sp1RowIndex = "";
+            _WfdId = 0;
+            // This resets the button text only in Arabic. The edit index is cleared here.
             txbAddRow.Text = "اضافة";
         }
         #endregion Cancel Row
@@ -818,6 +820,8 @@ namespace RENVAREX.Silverlight.Setting
             _OldWfId = ToolsShare.Nvl(_OneWfWorkflow.Wf_Id, 0M);
 
             Tools.ClearStackPanelFields(sp1);
+            _sp1RowIndex = "";
+            _WfdId = 0;
             sp1txtWfdBudget.Text = 0.ToString(CommonValues.DigitFormat);
 
             if (_obsWfWorkflowD == null)
