@@ -325,6 +325,7 @@ namespace RENVAREX.Silverlight.Setting
             int RowIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
             
             _WfUserId = ToolsShare.Nvl(_WorkflowUsers[RowIndex].Wf_User_Id, decimal.Zero);
+            _LogUserId = ToolsShare.Nvl(_WorkflowUsers[RowIndex].Log_User_Id, decimal.Zero);
             
             // Only the Arabic name is copied into the field, whatever the language. SaveD1 writes
             // the same text to both names.
@@ -414,6 +415,7 @@ namespace RENVAREX.Silverlight.Setting
             int RowIndex = ToolsShare.Nvl(_sp2RowIndex, 0);
 
             _WfObjectId = ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Id, decimal.Zero);
+            _WfObjectPkId = ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Id, decimal.Zero);
             sp2txtWfObjectPkValueNum.Text = ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Num, "");
             sp2txtWfObjectPkValueName.Text = this._Lng == RENVAREXLaneguage.Arabic ? ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_A, "") : ToolsShare.Nvl(_WorkflowObjects[RowIndex].Wf_Object_Pk_Value_Name_E, "");
 
@@ -487,6 +489,7 @@ namespace RENVAREX.Silverlight.Setting
         private void btnCancelRow_Click(object sender, RoutedEventArgs e)
         {
             validationSummary.Errors.Clear();
+            _sp1RowIndex = "";
             Tools.ClearStackPanelFields(sp1);
             if (this._Lng == RENVAREXLaneguage.Arabic)
             {
@@ -500,6 +503,7 @@ namespace RENVAREX.Silverlight.Setting
 
         private void btnCancelRow2_Click(object sender, RoutedEventArgs e)
         {
+            _sp2RowIndex = "";
             Tools.ClearStackPanelFields(sp2);
             if (this._Lng == RENVAREXLaneguage.Arabic)
             {
