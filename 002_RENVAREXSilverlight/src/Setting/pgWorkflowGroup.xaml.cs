@@ -217,6 +217,7 @@ namespace RENVAREX.Silverlight.Setting {
                 btnNew.Focus();
                 return;
             }
+            MybusyIndicator.IsBusy = false;
             if (ToolsShare.Nvl(e.Result, 0) == -999) {
                 if (ToolsShare.IsNumeric(txtWfMainNum.Text)) {
                     if (_ChangeWFNum == 0) {
@@ -286,7 +287,7 @@ namespace RENVAREX.Silverlight.Setting {
         private void Save_WfMainD_Completed(object sender, Save_WfMainDCompletedEventArgs e) {
             if (ToolsShare.Nvl(e.Result, decimal.Zero) > decimal.Zero) {
                 if (_sp1RowIndex.Length == 0) {
-                    _WfMainsD_WfWorkflowsOne.Wf_Main_Id = ToolsShare.Nvl(e.Result, decimal.Zero);
+                    _WfMainsD_WfWorkflowsOne.Wf_Main_D_Id = ToolsShare.Nvl(e.Result, decimal.Zero);
                     _WfMainsD_WfWorkflows.Add(_WfMainsD_WfWorkflowsOne);
                     if (_WfMainsD_WfWorkflows.Count == 1) {
                         _CancelWithNoRows = 0;
@@ -391,6 +392,7 @@ namespace RENVAREX.Silverlight.Setting {
 
         private void btnCancelRow_Click(object sender, RoutedEventArgs e) {
             validationSummary.Errors.Clear();
+            _sp1RowIndex = "";
             Tools.ClearStackPanelFields(sp1);
             _WfId = default(decimal);
             _WfMainDId = default(decimal);
