@@ -135,7 +135,12 @@ namespace RENVAREX.Silverlight.Setting
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-            _sp1RowIndex = dg1.SelectedIndex.Nvl("");
+            int _clicked = _GenVoucherTypes.IndexOf(((FrameworkElement)sender).DataContext as GenVoucherTypes);
+            if (_clicked < 0)
+            {
+                return;
+            }
+            _sp1RowIndex = _clicked.Nvl("");
             int _ind = _sp1RowIndex.Nvl(0);
             // Remembering the type id arms SaveD. Without an Edit click, _VchrTypeId stays 0 and
             // Save does nothing.
@@ -182,6 +187,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             // A positive result means the update succeeded. Any other result leaves the form and
             // the grid as they are.
+            MybusyIndicator.IsBusy = false;
             if (e.Result.Nvl(0m) > 0)
             {
                 if (_sp1RowIndex.Length > 0)
