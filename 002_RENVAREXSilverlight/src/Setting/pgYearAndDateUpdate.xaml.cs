@@ -98,7 +98,7 @@ namespace RENVAREX.Silverlight.Setting
             try
             {
                 // Only the first returned entity is checked for an error. If that check throws,
-                // the busy flag is cleared and loading continues.
+                // the busy flag is cleared, the error is shown and loading stops.
                 string _Result = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (_Result != "CONTINUE")
                 {
@@ -107,15 +107,18 @@ namespace RENVAREX.Silverlight.Setting
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             var _GeneralComboesItems = e.Result.ToList().Where(p => p.EntityName == "lstYears").ToList();
             // With no "lstYears" rows the dialog shows a message and leaves the combo empty.
             if (_GeneralComboesItems.Count == 0)
             {
+                MybusyIndicator.IsBusy = false;
                 System.Windows.MessageBox.Show(HITMessages.MustDirect);
                 return;
             }
@@ -250,9 +253,11 @@ namespace RENVAREX.Silverlight.Setting
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             // A positive result means the update was applied. Result becomes true before
