@@ -86,6 +86,12 @@ namespace RENVAREX.Silverlight.Setting
 
         void ListYears_Completed(object sender, ListYearsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             _obsGenYears = e.Result;
             // The grid binds to the same collection that btnSave_Click sends, so month ticks
             // edited in the grid go back to the service without any copying.
@@ -105,7 +111,7 @@ namespace RENVAREX.Silverlight.Setting
 
         void SaveYears_Completed(object sender, SettingYearsService.SaveYearsCompletedEventArgs e)
         {
-            if (e.Result == true)
+            if (e.Error == null && e.Result == true)
             {
                 MessageBoxPopUp.Show(HITMessages.SaveDone);
             }
