@@ -63,6 +63,7 @@ namespace RENVAREX.Silverlight.Setting
             // TabOrder Method
             TabOrder();
             MyToolTips();
+            MyValidation();
             
             btnAddRow.IsEnabled = false;
 
@@ -182,6 +183,12 @@ namespace RENVAREX.Silverlight.Setting
             // The row removed is the one selected when the delete completes. If the selection
             // changes while the call is in flight, a different row is removed from the list than
             // the one deleted on the server.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             _obsGenYears.Remove(_obsGenYears[dg1.SelectedIndex]);
             MybusyIndicator.IsBusy = false;
         }
