@@ -141,9 +141,15 @@ namespace RENVAREX.Silverlight.Setting
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+
+                // Show the message
+                MessageBoxPopUp.Show(ex.Message);
+
+                // Exist the method
+                return;
             }
 
             //***********************************
@@ -243,6 +249,12 @@ namespace RENVAREX.Silverlight.Setting
         }
         void DeleteOutPeriodEntity_Completed(object sender, DeleteOutPeriodEntityCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // Check result has an error message
             string ErrorMsgFrmServer = Tools.IsErrorEntity(e.Result);
             if (ErrorMsgFrmServer != "CONTINUE")
