@@ -94,10 +94,12 @@ namespace RENVAREX.Silverlight.Setting
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             // The reply holds both years as "id#description@id#description", current year first.
@@ -315,9 +317,10 @@ namespace RENVAREX.Silverlight.Setting
             lock (this) // منع الاستدعاءات المتزامنة حتى تظل قيمة العداد موثوقة
             {
                 _MybusyIndicatorCount--;
-                if (_MybusyIndicatorCount == 0)
+                if (_MybusyIndicatorCount <= 0)
                 {
                     MybusyIndicator.IsBusy = false;
+                    _MybusyIndicatorCount = 0;
                 }
             }
         }
@@ -326,7 +329,12 @@ namespace RENVAREX.Silverlight.Setting
             string _Error = Tools.IsErrorEntity(e.Result);
             if (_Error != "CONTINUE")
             {
-                MybusyIndicator.IsBusy = false;
+                _MybusyIndicatorCount--;
+                if (_MybusyIndicatorCount <= 0)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                }
                 MessageBoxPopUp.Show(_Error);
                 return;
             }
@@ -342,9 +350,10 @@ namespace RENVAREX.Silverlight.Setting
                 // This decrement balances the increment made for the credit transfer whose -11
                 // result led here.
                 _MybusyIndicatorCount--;
-                if (_MybusyIndicatorCount == 0)
+                if (_MybusyIndicatorCount <= 0)
                 {
                     MybusyIndicator.IsBusy = false;
+                    _MybusyIndicatorCount = 0;
                 }
             }
         }
@@ -372,18 +381,21 @@ namespace RENVAREX.Silverlight.Setting
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return;
             }
 
             lock (this) // منع الاستدعاءات المتزامنة حتى تظل قيمة العداد موثوقة
             {
                 _MybusyIndicatorCount--;
-                if (_MybusyIndicatorCount == 0)
+                if (_MybusyIndicatorCount <= 0)
                 {
                     MybusyIndicator.IsBusy = false;
+                    _MybusyIndicatorCount = 0;
                 }
 
             }
@@ -394,7 +406,12 @@ namespace RENVAREX.Silverlight.Setting
             string _Error = Tools.IsErrorEntity(e.Result);
             if (_Error != "CONTINUE")
             {
-                MybusyIndicator.IsBusy = false;
+                _MybusyIndicatorCount--;
+                if (_MybusyIndicatorCount <= 0)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                }
                 MessageBoxPopUp.Show(_Error);
                 return;
             }
@@ -410,9 +427,10 @@ namespace RENVAREX.Silverlight.Setting
                 // This decrement balances the increment made for the inventory transfer whose -12
                 // result led here.
                 _MybusyIndicatorCount--;
-                if (_MybusyIndicatorCount == 0)
+                if (_MybusyIndicatorCount <= 0)
                 {
                     MybusyIndicator.IsBusy = false;
+                    _MybusyIndicatorCount = 0;
                 }
             }
         }
@@ -477,6 +495,10 @@ namespace RENVAREX.Silverlight.Setting
                 _AccBalanceShtMapValues = e.Result[0];
                 txtlblBlncValuesEndPeriod.Text = ToolsShare.Nvl(e.Result[0].Blnc_Values_End_Period, 0.00).ToString(CommonValues.DigitFormat);
 
+            }
+            else
+            {
+                _AccBalanceShtMapValues = null;
             }
         }
 
