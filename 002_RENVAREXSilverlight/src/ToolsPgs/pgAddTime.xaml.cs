@@ -130,6 +130,11 @@ namespace RENVAREX.Silverlight.ToolsPgs
         /// </summary>
         private void btnOK_Click(object sender, RoutedEventArgs e)
         {
+            if (!this.tmpTime.Value.HasValue)
+            {
+                tmpTime.Focus();
+                return;
+            }
             DateTime dt = this.tmpTime.Value.Value;
             string s1 = dt.ToString("HH:mm");
             _ReDic = new Dictionary<string, string>();
