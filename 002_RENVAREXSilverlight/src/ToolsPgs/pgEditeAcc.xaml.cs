@@ -36,6 +36,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         Decimal _AccId;
         private int _FirstFlag;
         string _Type;
+        private bool _SaveOk;
 
         public pgEditeAcc(decimal accId, string type, bool editFlag)
         {
@@ -192,10 +193,11 @@ namespace RENVAREX.Silverlight.ToolsPgs
             // The dictionary keys below are what the calling screen reads back, so they must keep
             // these exact names.
             await SaveAccountAsync(arg);
+            if (!_SaveOk)
+                return;
 
             // ACC_ID is read after the save, so it holds the key set by SaveAccountAsync. When the
-            // save shows an error message the method still goes on, so the key is whatever it was
-            // before.
+            // save shows an error message the method stops and the dialog stays open.
             _ReDic.Add("ACC_ID", ToolsShare.Nvl(_AccId, ""));
             _ReDic.Add("ACC_NAME", ToolsShare.Nvl(txtAccName.Text, ""));
             _ReDic.Add("ACC_PHONE1", ToolsShare.Nvl(txtAccPhone1.Text, ""));
@@ -377,6 +379,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
         private async System.Threading.Tasks.Task SaveAccountAsync(prcInstRegistration_SaveAccountArg arg)
         {
             this.MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
+            _SaveOk = false;
             this.MybusyIndicator.IsBusy = true;
 
             var com = RENVAREX.Silverlight.Utilities.HitWcfFactory.CreateChannel<svcMaintenanceClient, svcMaintenance>();
@@ -397,6 +400,7 @@ namespace RENVAREX.Silverlight.ToolsPgs
 
             // A missing key in the reply becomes 0.
             _AccId = ToolsShare.Nvl(MyIntId, 0);
+            _SaveOk = true;
 
             this.MybusyIndicator.IsBusy = false;
         }
