@@ -165,6 +165,7 @@ namespace RENVAREX.Silverlight.Trm
             if (error != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
+                MybusyIndicatorERequest.IsBusy = false;
                 MessageBoxPopUp.Show(error);
                 return;
             }
@@ -207,7 +208,8 @@ namespace RENVAREX.Silverlight.Trm
                     _tmpPsgIdList = "";
                 }
 
-                _PsgIdList = _PsgIdList.Substring(0, _PsgIdList.Length - 1);
+                if (_PsgIdList.Length > 0)
+                    _PsgIdList = _PsgIdList.Substring(0, _PsgIdList.Length - 1);
                 lstFailEOrder.Clear();
                 lstPsgWithOutImg.Clear();
                 lstSuccessEOrder.Clear();
@@ -257,7 +259,7 @@ namespace RENVAREX.Silverlight.Trm
             var error = e.Result.FirstOrDefault().IsErrorEntity();
             if (error != "CONTINUE")
             {
-                MybusyIndicator.IsBusy = false;
+                MybusyIndicatorERequest.IsBusy = false;
                 MessageBoxPopUp.Show(error);
                 return;
             }
@@ -285,6 +287,8 @@ namespace RENVAREX.Silverlight.Trm
                         _ReadyRequestIndex = i;
                         _RunningThreadsCount++;
                     }
+                    if (_RunningThreadsCount == 0)
+                        MybusyIndicatorERequest.IsBusy = false;
                     return;
                 }
                 for (int i = 0; i < _ThreadCountForAllRequest; i++)
@@ -299,16 +303,16 @@ namespace RENVAREX.Silverlight.Trm
         private void GetEOrder_Completed(object sender, GetEOrderCompletedEventArgs e)
         {
 
-            var error = e.Result.FirstOrDefault().IsErrorEntity();
+            var error = e.Error != null ? e.Error.Message : e.Result.FirstOrDefault().IsErrorEntity();
             if (error != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(error);
-                return;
             }
 
             lock (this)
             {
+                if (error == "CONTINUE")
                 foreach (EOrderItem item in e.Result)
                 {
                     if (item.Status == EOrderStatus.Success)
