@@ -231,9 +231,9 @@ namespace RENVAREX.Silverlight.Trm
 
         private void GetFlightSalesFromPlaneFlightId_Completed(object sender, TtmFlightsSalesService.GetFlightSalesFromPlaneFlightIdCompletedEventArgs e)
         {
-            // The error check reads the first element before the null test below, so the null
-            // branch is reached only if that call accepts a null result.
-            string ReStr = Tools.IsErrorEntity<Flight_Source_Acc>(e.Result.FirstOrDefault());
+            // The error check reads the first element only when a result was returned, so a null
+            // result reaches the null branch below.
+            string ReStr = e.Result == null ? "CONTINUE" : Tools.IsErrorEntity<Flight_Source_Acc>(e.Result.FirstOrDefault());
             if (ReStr != "CONTINUE")
             {
                 this.MybusyIndicator.IsBusy = false;
