@@ -248,7 +248,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             #region Handle Error
 
-            string vErrorDetails = Tools.IsErrorEntity(e.Result.FirstOrDefault());
+            string vErrorDetails = Tools.IsErrorEntity(e.Result == null ? null : e.Result.FirstOrDefault());
 
             if (vErrorDetails != "CONTINUE")
             {
@@ -803,6 +803,7 @@ namespace RENVAREX.Silverlight.Trm
         }
         private void DateCal(string vControlName)
         {
+            this.vErorrMessageState = "";
             if (sp1dtpHRsrvPerFromDate.Text.Length > 0 && sp1dtpHRsrvPerToDate.Text.Length > 0)
             {
                 int chkFromFate = 0;
@@ -835,7 +836,11 @@ namespace RENVAREX.Silverlight.Trm
                 {
                     // diff from picker one vs.picker two
                     if (ToolsShare.Nvl(ToolsShare.Date_To_Char(sp1dtpHRsrvPerFromDate.Text), 0) <= ToolsShare.Nvl(ToolsShare.Date_To_Char(sp1dtpHRsrvPerToDate.Text), 0))
+                    {
                         CalcNight();
+                        Extensions.RaiseValidationErrorDtp(sp1dtpHRsrvPerFromDate);
+                        Extensions.RaiseValidationErrorDtp(sp1dtpHRsrvPerToDate);
+                    }
                     else
                     {
                         if (vControlName == "dtpHRsrvPerFromDate")
@@ -946,6 +951,8 @@ namespace RENVAREX.Silverlight.Trm
         {
             // Clear Validtion message
             validationSummary.Errors.Clear();
+            _sp1RowIndex = -1;
+            sp1HRsrvPerId = default(decimal);
             Tools.ClearStackPanelFields(sp1);
             txbAddRow.Text = "اضافة";
         }
