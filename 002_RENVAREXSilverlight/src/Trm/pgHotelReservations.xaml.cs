@@ -353,7 +353,12 @@ namespace RENVAREX.Silverlight.Trm
                 MessageBoxPopUp.Show(errorMessage);
                 return;
             }
-            // A false result leaves the busy indicator shown by btnDelete_Click turned on.
+            // A false result turns off the busy indicator shown by btnDelete_Click and says the delete failed.
+            if (!e.Result)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(HITMessages.DeleteError);
+            }
             if (e.Result)
             {
                 EnableBtnFields(false);
@@ -839,7 +844,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             // Rates are fetched only after a reservation has been loaded once, so setting the
             // currency while filling the screen at start-up does not ask for a rate.
-            if (_FirtTime == 1)
+            if (_FirtTime == 1 && _EnableBtnFields)
             {
                 RefRatesService.svcRatesClient client = HitWcfFactory.Create<RefRatesService.svcRatesClient>();
                 client.GetRatesCompleted += new EventHandler<RefRatesService.GetRatesCompletedEventArgs>(GetRates_Completed);
@@ -883,6 +888,7 @@ namespace RENVAREX.Silverlight.Trm
                 row.H_Rsrvd_Total_Cost = ToolsShare.Nvl(sp1txtHRsrvdTotalCost.Text, 0d);
                 TrmHotelReservationD.Add(row);
                 ClearField();
+                CalcTotalCost();
                 txbAddRow.Text = HITMessages.btnAddRow;
                 try
                 {
@@ -919,8 +925,7 @@ namespace RENVAREX.Silverlight.Trm
                 // replace notification for the bound grid.
                 TrmHotelReservationD[rowIndex] = row;
                 ClearField();
-                // Only the edit branch recalculates totals here; adding a row leaves night cost
-                // and room total as they were.
+                // Totals are recalculated after the edited row is stored, as after adding a row.
                 CalcTotalCost();
                 txbAddRow.Text = HITMessages.btnAddRow;
             }
@@ -1004,7 +1009,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             // Rows can be deleted or edited only in edit mode, and the selected grid row is the
             // one acted on.
-            if (_EnableBtnFields)
+            if (_EnableBtnFields && dg1.SelectedIndex >= 0)
             {
                 // Rows that already have a stored id are queued as deletions so the save call can
                 // remove them on the server; rows that were never saved are just dropped.
