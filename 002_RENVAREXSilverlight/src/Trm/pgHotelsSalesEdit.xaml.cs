@@ -1042,6 +1042,7 @@ namespace RENVAREX.Silverlight.Trm
                         {
                             MybusyIndicator.IsBusy = true;
                         }
+                        IsLookupDataLoaded = false;
                         svcHotel.GetHotelViewsAndRoomFromCommCompleted += new EventHandler<RefHotelsService.GetHotelViewsAndRoomFromCommCompletedEventArgs>(svcHotel_GetHotelViewsAndRoomFromCommCompleted);
                         svcHotel.GetHotelViewsAndRoomFromCommAsync(ToolsShare.Nvl(cb.Hotel_Id, (decimal)0), ToolsShare.Nvl(cb.Hotel_Id, (decimal)0));
                     }
@@ -1070,13 +1071,13 @@ namespace RENVAREX.Silverlight.Trm
             }
             finally
             {
-                if (!_FirstTime & IsLookupDataLoaded)
-                {
-                    MybusyIndicator.IsBusy = false;
-                }
-                else
+                if (IsLookupDataLoaded && ToolsShare.Nvl(sp1cmbHotelId.SelectedValue, (decimal)0) != 0 && sp1dtpHotelSaleToDate.Text.Length > 0 && sp1dtpHotelSaleFromDate.Text.Length > 0)
                 {
                     GetHotelPriceInPeriod();
+                }
+                else if (!_FirstTime & IsLookupDataLoaded)
+                {
+                    MybusyIndicator.IsBusy = false;
                 }
             }
         }
@@ -1514,10 +1515,10 @@ namespace RENVAREX.Silverlight.Trm
                     MealPrice = _AvgBbMealPrice;
                     break;
                 case 20:
-                    MealPrice = _AvgBbMealPrice;
+                    MealPrice = _AvgHbMealPrice;
                     break;
                 case 21:
-                    MealPrice = _AvgBbMealPrice;
+                    MealPrice = _AvgFbMealPrice;
                     break;
                 default:
                     MealPrice = 0;
@@ -1728,7 +1729,7 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         if (sp1dtpHotelSaleFromDate.DisplayDate > HotelResrvDateFrom)
                         {
-                            HotelResrvDays = sp1dtpHotelSaleFromDate.DisplayDate - HotelResrvDateFrom;
+                            HotelResrvDays = HotelResrvDateTo - sp1dtpHotelSaleFromDate.DisplayDate;
                         }
                         else if (sp1dtpHotelSaleFromDate.DisplayDate < HotelResrvDateFrom)
                         {
@@ -1765,12 +1766,12 @@ namespace RENVAREX.Silverlight.Trm
                 }
 
                 
-                _AvgSalePrice = NightPrice / tmpListDic.Count;
-                _AvgBbMealPrice = BB_MealPrice/ tmpListDic.Count;
-                _AvgHbMealPrice = HB_MealPrice / tmpListDic.Count;
-                _AvgFbMealPrice = FB_MealPrice / tmpListDic.Count;
-                _AvgSofaPrice = SofaPrice / tmpListDic.Count;
-                _AvgExtraBedPrice = ExtraBedPrice / tmpListDic.Count;
+                _AvgSalePrice = NightPrice / DaysCountTotal;
+                _AvgBbMealPrice = BB_MealPrice/ DaysCountTotal;
+                _AvgHbMealPrice = HB_MealPrice / DaysCountTotal;
+                _AvgFbMealPrice = FB_MealPrice / DaysCountTotal;
+                _AvgSofaPrice = SofaPrice / DaysCountTotal;
+                _AvgExtraBedPrice = ExtraBedPrice / DaysCountTotal;
 
                 CalCulatePrice();
             }
