@@ -151,12 +151,13 @@ namespace RENVAREX.Silverlight.Trm
 
         public string dtpPsgPassportExpired_Validation(string vStrValue)
         {
-            // The enter date is parsed from the control's text here, while the other date checks
-            // read SelectedDate. Text that Convert.ToDateTime cannot parse throws FormatException,
-            // not ValidationException.
-            var myDate = Convert.ToDateTime(dtpPsgEnterDate.Text);
-            // A null SelectedDate converts to DateTime.MinValue, and AddDays(-210) on that throws
-            // ArgumentOutOfRangeException instead of a validation message.
+            // The enter date is read from SelectedDate, like the other date checks.
+            var myDate = Convert.ToDateTime(dtpPsgEnterDate.SelectedDate);
+            // An empty expiry picker is reported as a required field.
+            if (dtpPsgPassportExpired.SelectedDate == null)
+            {
+                throw new ValidationException(RENVAREXMessages.ThisFieldMustBeFill);
+            }
             var myDate2 = Convert.ToDateTime(dtpPsgPassportExpired.SelectedDate);
             // Moves expiry 210 days earlier, so the passport must stay valid at least 210 days
             // past the enter date. Example: enter date 1 March and expiry 1 September gives 15
