@@ -34,6 +34,8 @@ namespace RENVAREX.Silverlight.Trm
             catch(Exception Ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? Ex).Message);
+                return;
             }
             #endregion
             var all = e.Result;
@@ -238,6 +240,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
             #endregion
 
@@ -264,6 +268,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
             #endregion
             lblAttachedCount.Content = ToolsShare.Nvl(e.Result, 0);
@@ -288,6 +294,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
             #endregion
 
