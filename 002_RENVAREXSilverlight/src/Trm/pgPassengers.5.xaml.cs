@@ -188,8 +188,23 @@ namespace RENVAREX.Silverlight.Trm
                 _ObsDeletedEntitiesInfo.Add(eDeletedEntityInfo);
             }
 
+            int delInd = dg1.SelectedIndex;
+
 		//حذف البيانات
 		_ObsTrmPassengersAttach.Remove(_ObsTrmPassengersAttach[dg1.SelectedIndex]);
+
+            // Keep the pending edit index pointing at the same row after the removal.
+            if (sp1txtRowIndex.Text.Length > 0)
+            {
+                int editInd = ToolsShare.Nvl(sp1txtRowIndex.Text, 0);
+                if (delInd < editInd)
+                    sp1txtRowIndex.Text = (editInd - 1).ToString();
+                else if (delInd == editInd)
+                {
+                    sp1txtRowIndex.Text = "";
+                    btnAddRow.Content = "اضافة";
+                }
+            }
 
 #endregion
 		}
@@ -395,7 +410,7 @@ namespace RENVAREX.Silverlight.Trm
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
 
             // UserState carries the upper-cased action name sent with CheckUserAsync, so every
             // comparison below upper-cases both sides; a flag starting with "Barcode:" is passed
