@@ -405,13 +405,13 @@ namespace RENVAREX.Silverlight.Trm
             #region                                      Check Error Handel
             try
             {
-                // An error entity, if present, is the first element of the result. If the result
-                // is null, FirstOrDefault throws and the catch only clears the busy flag, then
-                // execution continues below with the same result.
+                // An error entity, if present, is the first element of the result. A failed call
+                // shows its error and stops here. If the result is null, FirstOrDefault throws and
+                // the catch only clears the busy flag, then numbering below starts at 1.
                 String Er = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (Er != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Er); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
             #endregion
             // Cleared after the error check so the indicator also stops on the success path.
             MybusyIndicator.IsBusy = false;
@@ -515,13 +515,14 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         dtpPsgPassportExpired.Text = Tools.Char_To_Date(item.Substring("Psg_Passport_Expired:".Length, item.Length - "Psg_Passport_Expired:".Length));
                         // The issue date is derived as five years before expiry plus one day. For
-                        // example, expiry 2030/03/15 gives issue 2025/03/16. It relies on
-                        // SelectedDate having been set by the Text assignment above;
-                        // Convert.ToDateTime of a null yields DateTime.MinValue, and AddYears(-5)
-                        // on that throws.
-                        DateTime Dt = Convert.ToDateTime(dtpPsgPassportExpired.SelectedDate).AddYears(-5);
-                        Dt = Dt.AddDays(1);
-                        dtpPsgPassportIssue.Text = Dt.ToString("yyyy/MM/dd");
+                        // example, expiry 2030/03/15 gives issue 2025/03/16. It is derived only
+                        // when the Text assignment above has set SelectedDate.
+                        if (dtpPsgPassportExpired.SelectedDate.HasValue)
+                        {
+                            DateTime Dt = Convert.ToDateTime(dtpPsgPassportExpired.SelectedDate).AddYears(-5);
+                            Dt = Dt.AddDays(1);
+                            dtpPsgPassportIssue.Text = Dt.ToString("yyyy/MM/dd");
+                        }
                         // Runs after both dates are set so the check sees the derived issue date,
                         // not an older one.
                         CheckExpiredDate();
@@ -564,11 +565,11 @@ namespace RENVAREX.Silverlight.Trm
             try
             {
                 // An error entity appears as the first element of the result. A thrown exception
-                // only clears the busy flag, and the result is still used below.
+                // clears the busy flag, shows the error and stops here.
                 String Er = Tools.IsErrorEntity<GP>(e.Result.FirstOrDefault());
                 if (Er != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Er); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
             #endregion
             _Gp = e.Result;
             // Applies the permission set before buttons and fields are put in browse mode.
