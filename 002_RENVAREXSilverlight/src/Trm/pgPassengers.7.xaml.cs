@@ -212,9 +212,11 @@ namespace RENVAREX.Silverlight.Trm
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             Navigation("PREVIOUS");
@@ -257,6 +259,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
 
@@ -367,9 +371,11 @@ namespace RENVAREX.Silverlight.Trm
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
 
@@ -424,7 +430,11 @@ namespace RENVAREX.Silverlight.Trm
         }
         private void CheckExpiredDate()
         {
-            DateTime Dt1 = Convert.ToDateTime(dtpPsgEnterDate.Text);
+            DateTime Dt1 = Convert.ToDateTime(dtpPsgEnterDate.SelectedDate);
+            if (dtpPsgPassportExpired.SelectedDate == null)
+            {
+                return;
+            }
             DateTime Dt2 = Convert.ToDateTime(dtpPsgPassportExpired.SelectedDate);
             Dt2 = Dt2.AddDays(-210);
            
@@ -610,6 +620,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
             if ((string)e.UserState == "ERROR")
@@ -679,6 +691,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
             
             int Count = 1;
