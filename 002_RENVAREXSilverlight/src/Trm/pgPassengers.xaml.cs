@@ -189,6 +189,7 @@ namespace RENVAREX.Silverlight.Trm
 
         void GetPassengerImage_Completed(object sender, HITWCFService.GetPassengerImageCompletedEventArgs e)
         {
+            if (e.Error != null) { AsyncCompleteCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             if (e.Result != null)
             {
                 // The error check can throw on an empty byte array (FirstOrDefault returns 0); in
@@ -206,7 +207,6 @@ namespace RENVAREX.Silverlight.Trm
                 }
                 catch
                 {
-                    AsyncCompleteCount = 0;
                     MybusyIndicator.IsBusy = false;
                 }
 
@@ -256,6 +256,8 @@ namespace RENVAREX.Silverlight.Trm
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
             var msg = new MessageBoxPopUp();
