@@ -503,6 +503,20 @@ namespace RENVAREX.Silverlight.Trm
             }
 
             UploadControl uploadControl = sender as UploadControl;
+            if (e.Cancelled || e.Error != null)
+            {
+                if (e.Cancelled)
+                {
+                    uploadControl.ProgressBarValue = 0;
+                }
+                uploadControl.UpdateStatus = e.Cancelled ? "Upload Canceled!" : "Error: " + e.Error.Message;
+                UploadingNext++;
+                if (UploadingDic.ContainsKey(UploadingNext))
+                {
+                    UploadingDic[UploadingNext].StartUpload();
+                }
+                return;
+            }
             RENVAREX.Silverlight.TrmPassengersImportsService.svcPassengersImportsClient Wcf = RenvarexWcfFactory.Create<RENVAREX.Silverlight.TrmPassengersImportsService.svcPassengersImportsClient>();
             // A long send timeout, 30 minutes, lets the server import large files before the call
             // times out.
