@@ -40,8 +40,8 @@ namespace RENVAREX.Silverlight.Trm
                                                                       "Source_Attach_Name_A");
         /// <summary>
         /// Scratch list that is cleared and rebuilt on every load. The cache stores ToList copies
-        /// of it, so a later Clear does not empty lists already cached. The grid converter,
-        /// however, reads this list itself.
+        /// of it, so a later Clear does not empty lists already cached. The grid converter
+        /// reads this list itself only until the first sub-source fetch.
         /// </summary>
         private readonly List<TrmSourceAttaches> lstSourceAttaches = new List<TrmSourceAttaches>();
         /// <summary>
@@ -361,7 +361,7 @@ namespace RENVAREX.Silverlight.Trm
                 DicSourceAttaches.Add(ToolsShare.Nvl(e.UserState, (decimal) 0), lstSourceAttaches.ToList());
             }
             //directs--------------------------------
-            ConVerSourceAttach.ComboList = lstSourceAttaches;
+            ConVerSourceAttach.ComboList = DicSourceAttaches.Values.SelectMany(l => l).ToList();
             dg1.ItemsSource = _TrmPermSources;
 
            
