@@ -929,7 +929,7 @@ namespace RENVAREX.Silverlight.Trm
                 {
                     if (_SrchBsic.toolsSearch.asyncVirtualC.IsAllPageLoaded)
                     {
-                        dg1.SelectedItem = _SrchBsic.toolsSearch.asyncVirtualC.First();
+                        dg1.SelectedItem = _SrchBsic.toolsSearch.asyncVirtualC.FirstOrDefault();
                         dg1.CurrentColumn = dg1.Columns.Where(c => c.DisplayIndex == 1).First();
                         if (dg1.SelectedItem != null && dg1.CurrentColumn != null)
                         {
