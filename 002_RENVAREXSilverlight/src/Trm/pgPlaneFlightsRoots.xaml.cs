@@ -472,7 +472,7 @@ namespace RENVAREX.Silverlight.Trm
         void GetPlaneFlightsRootsByRsrvId_Completed(object sender, GetPlaneFlightsRootsByRsrvIdCompletedEventArgs e)
         {
             // The error check runs on the first row, so an empty result gives a null entity.
-            string _Msg = Tools.IsErrorEntity<TrmPlaneFlightsRoots>(e.Result.FirstOrDefault());
+            string _Msg = Tools.IsErrorEntity<TrmPlaneFlightsRoots>(e.Result == null ? null : e.Result.FirstOrDefault());
             if (_Msg != "CONTINUE")
             {
                 MybusyIndicator.IsBusy = false;
