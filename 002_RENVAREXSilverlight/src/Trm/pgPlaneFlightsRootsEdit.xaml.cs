@@ -725,7 +725,8 @@ namespace RENVAREX.Silverlight.Trm
 
 
                     AccountAfterSaveDic["PLANE_FLIGHT_ROOT_ID"] = TrmPlaneFlightsRootsOne.Plane_Flight_Root_Id;
-                    AccountAfterSaveDic["RowNo"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["RowNo"];
+                    if (_sp1RowIndex.Length > 0)
+                        AccountAfterSaveDic["RowNo"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["RowNo"];
 
                     AccountAfterSaveDic["PLANE_RSRV_ID"] = TrmPlaneFlightsRootsOne.Plane_Rsrv_Id;
 
@@ -737,16 +738,16 @@ namespace RENVAREX.Silverlight.Trm
 
                     if (_Lng == RENVAREXLaneguage.Arabic)
                     {
-                        AccountAfterSaveDic["AIR_LINE_NAME_A"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_A"];
-                        AccountAfterSaveDic["AIR_PORT_NAME_A_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_FROM"];
-                        AccountAfterSaveDic["AIR_PORT_NAME_A_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_A_TO"];
+                        AccountAfterSaveDic["AIR_LINE_NAME_A"] = ComboName(sp1cmbAirLineId.SelectedItem);
+                        AccountAfterSaveDic["AIR_PORT_NAME_A_FROM"] = ComboName(sp1cmbAirPortIdFrom.SelectedItem);
+                        AccountAfterSaveDic["AIR_PORT_NAME_A_TO"] = ComboName(sp1cmbAirPortIdTo.SelectedItem);
 
                     }
                     else if (_Lng == RENVAREXLaneguage.English)
                     {
-                        AccountAfterSaveDic["AIR_LINE_NAME_E"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_LINE_NAME_E"];
-                        AccountAfterSaveDic["AIR_PORT_NAME_E_FROM"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_E_FROM"];
-                        AccountAfterSaveDic["AIR_PORT_NAME_E_TO"] = toolsSearch.asyncVirtualC[dg1.SelectedIndex]["AIR_PORT_NAME_E_TO"];
+                        AccountAfterSaveDic["AIR_LINE_NAME_E"] = ComboName(sp1cmbAirLineId.SelectedItem);
+                        AccountAfterSaveDic["AIR_PORT_NAME_E_FROM"] = ComboName(sp1cmbAirPortIdFrom.SelectedItem);
+                        AccountAfterSaveDic["AIR_PORT_NAME_E_TO"] = ComboName(sp1cmbAirPortIdTo.SelectedItem);
 
                     }
 
@@ -800,8 +801,13 @@ namespace RENVAREX.Silverlight.Trm
 
              
             }
-            catch 
+            catch (Exception vEx)
             {
+                _sp1RowIndex = "";
+                ClearFields();
+                txbAddRow.Text = HITMessages.btnAddRow;
+                Binding();
+                MessageBoxPopUp.Show(vEx.Message);
             }
             finally
             {
@@ -811,6 +817,14 @@ namespace RENVAREX.Silverlight.Trm
         }
 
 
+
+        private string ComboName(object vSelectedItem)
+        {
+            ListOfCombo item = vSelectedItem as ListOfCombo;
+            if (item == null)
+                return "";
+            return _Lng == RENVAREXLaneguage.English ? item.NameE : item.NameA;
+        }
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
@@ -904,6 +918,7 @@ namespace RENVAREX.Silverlight.Trm
                 DeletedInfo.ColumnName = "Plane_Flight_Root_Id";
                 DeletedInfo.ColumnData = ToolsShare.Nvl(toolsSearch.asyncVirtualC[dg1.SelectedIndex]["PLANE_FLIGHT_ROOT_ID"], 0m);
 
+                DeletedEntitiesInfo.Clear();
                 DeletedEntitiesInfo.Add(DeletedInfo);
 
                 RENVAREX.Silverlight.TrmPlaneFlightsRootsService.svcPlaneFlightsRootsClient svcPlaneFlightsRoots = HitWcfFactory.Create<RENVAREX.Silverlight.TrmPlaneFlightsRootsService.svcPlaneFlightsRootsClient>();
@@ -991,6 +1006,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             validationSummary.Errors.Clear();
             ClearFields();
+            _sp1RowIndex = "";
             txbAddRow.Text = HITMessages.btnAddRow;
         }
 
