@@ -76,6 +76,7 @@ namespace RENVAREX.Silverlight.Trm
             // The service reports failure as an error entity in the first item of the result. Any
             // reply other than "CONTINUE" shows that message, clears the busy indicator and leaves
             // the grid as it was.
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             string Err = Tools.IsErrorEntity<TrmPlaneReservations>(e.Result.FirstOrDefault());
             if (Err != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Err); return; }
             try
@@ -93,6 +94,7 @@ namespace RENVAREX.Silverlight.Trm
 
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             string Err = Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault());
             if (Err != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(Err); return; }
             try
@@ -124,6 +126,7 @@ namespace RENVAREX.Silverlight.Trm
 
         private void dg1btnEdit_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             if (ToolsShare.Nvl(trmPlaneReservations[dg1.SelectedIndex].Agent_Id, decimal.Zero) > decimal.Zero)
             {
                 // Opens the routes editor for the selected row only when its Agent_Id is above
@@ -185,6 +188,7 @@ namespace RENVAREX.Silverlight.Trm
             // Unlike the row button, this opens the routes editor without the Agent_Id check. It
             // still reads the row at dg1.SelectedIndex, which depends on the grid having been
             // loaded and a row selected.
+            if (trmPlaneReservations == null || dg1.SelectedIndex < 0 || dg1.SelectedIndex >= trmPlaneReservations.Count) { return; }
             cw = new pgPlaneFlightsRoots(ToolsShare.Nvl(trmPlaneReservations[dg1.SelectedIndex].Plane_Rsrv_Id, decimal.Zero), ToolsShare.Nvl(trmPlaneReservations[dg1.SelectedIndex].Air_Line_Id, decimal.Zero),
                    ToolsShare.Nvl(trmPlaneReservations[dg1.SelectedIndex].Plane_Rsrv_From_Date, ""),
                    ToolsShare.Nvl(trmPlaneReservations[dg1.SelectedIndex].Plane_Rsrv_To_Date, ""),
