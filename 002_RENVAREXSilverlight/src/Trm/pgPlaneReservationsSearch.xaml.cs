@@ -110,6 +110,11 @@ namespace RENVAREX.Silverlight.Trm
         {
             // Errors come back as the first row of the result, not as an exception; "CONTINUE"
             // means that row is ordinary data.
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message); return;
+            }
             string Error = Tools.IsErrorEntity<TrmPlaneReservations>(e.Result.FirstOrDefault<TrmPlaneReservations>());
             if (Error != "CONTINUE")
             {
@@ -128,9 +133,9 @@ namespace RENVAREX.Silverlight.Trm
             // Column 0 must stay the Id column, because the record key is read from its cell text.
             // An Id of 0 or less opens nothing, since 0 is what btnAdd_Click passes for a new
             // record.
-            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text) > 0)
+            if (decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text) > 0)
             {
-                cw = new pgPlaneReservations(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(dg1.SelectedItem)).Text));
+                cw = new pgPlaneReservations(decimal.Parse(((TextBlock)dg1.Columns[0].GetCellContent(((FrameworkElement)sender).DataContext)).Text));
                 cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
                 cw.Show();
             }
@@ -155,6 +160,11 @@ namespace RENVAREX.Silverlight.Trm
 
         private void FillComboes_Completed(object sender, FillComboesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message); return;
+            }
             string Error = Tools.IsErrorEntity<ListOfCombo>(e.Result.FirstOrDefault<ListOfCombo>());
             if (Error != "CONTINUE")
             {
