@@ -300,13 +300,13 @@ namespace RENVAREX.Silverlight.Trm
 
             string[] vUserState = (string[])e.UserState;
 
-            DicHouses.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
+            if (!DicHouses.ContainsKey(ToolsShare.Nvl(vUserState[0], (decimal)0))) DicHouses.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
 
             if (vUserState[1] == "sp6cmbHouseId")
             {
                 sp6cmbHouseId.ItemsSource = DicHouses[ToolsShare.Nvl(vUserState[0], (decimal)0)];
                 sp6cmbHouseId.IsEnabled = true;
-                TrmHouses vDgCellData = dg6.SelectedItem as TrmHouses;
+                TrmProgramApartments vDgCellData = dg6.SelectedItem as TrmProgramApartments;
                 sp6cmbHouseId.SelectedValue = vDgCellData!=null? ToolsShare.Nvl(vDgCellData.House_Id,(decimal)0):(decimal?)0;
             }
         }
@@ -334,7 +334,7 @@ namespace RENVAREX.Silverlight.Trm
 
             string[] vUserState = (string[])e.UserState;
 
-            DicHotelViews.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
+            if (!DicHotelViews.ContainsKey(ToolsShare.Nvl(vUserState[0], (decimal)0))) DicHotelViews.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
 
             if (vUserState[1] == "sp2cmbComIdView")
             {
@@ -358,13 +358,13 @@ namespace RENVAREX.Silverlight.Trm
 
             string[] vUserState = (string[])e.UserState;
 
-            DicHotels.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
+            if (!DicHotels.ContainsKey(ToolsShare.Nvl(vUserState[0], (decimal)0))) DicHotels.Add(ToolsShare.Nvl(vUserState[0], (decimal)0), e.Result.ToList());
 
             if (vUserState[1] == "sp2cmbHotelId")
             {
                 sp2cmbHotelId.ItemsSource = DicHotels[ToolsShare.Nvl(vUserState[0], (decimal)0)];
                 sp2cmbHotelId.IsEnabled = true;
-                TrmHotels vDgCellData = dg2.SelectedItem as TrmHotels;
+                TrmProgramHotels vDgCellData = dg2.SelectedItem as TrmProgramHotels;
                 sp2cmbHotelId.SelectedValue = vDgCellData != null ? ToolsShare.Nvl(vDgCellData.Hotel_Id, (decimal)0) : (decimal?)0;
             }
         }
@@ -410,7 +410,7 @@ namespace RENVAREX.Silverlight.Trm
             {
                 sp2cmbCtyId.ItemsSource = DicCities[ToolsShare.Nvl(vUserState[0], (decimal)0)];
                 sp2cmbCtyId.IsEnabled = true;
-                TrmHotels vDgCellData = dg2.SelectedItem as TrmHotels;
+                TrmProgramHotels vDgCellData = dg2.SelectedItem as TrmProgramHotels;
                 sp2cmbCtyId.SelectedValue = vDgCellData != null ? ToolsShare.Nvl(vDgCellData.Cty_Id, (decimal)0) : (decimal?)0;
             }
         }
@@ -442,6 +442,7 @@ namespace RENVAREX.Silverlight.Trm
             sp2cmbCountryId.ItemsSource = lstCountries;
 
             lstAirLines = vRsCBOs.Where(p => p.EntityName == "lstAirLines").ToList();
+            sp4cmbAirLineId.ItemsSource = lstAirLines;
             sp4cmbAirLineId.SelectedValuePath = "Id";
 
             lstCurrencies = vRsCBOs.Where(p => p.EntityName == "lstCurrencies").ToList();
@@ -862,7 +863,7 @@ namespace RENVAREX.Silverlight.Trm
             vTrmProgramFlightOne.Prg_Flight_Id = ToolsShare.Nvl(sp4txtPrgFlightId.Text, (decimal)0);
             vTrmProgramFlightOne.Prg_Flight_From = ToolsShare.Nvl(sp4txtPrgFlightFrom.Text, "");
             vTrmProgramFlightOne.Prg_Flight_To = ToolsShare.Nvl(sp4txtPrgFlightTo.Text, "");
-            vTrmProgramFlightOne.Prg_Flight_Date = Tools.Char_To_Date(sp4dtpPrgFlightDate.Text);
+            vTrmProgramFlightOne.Prg_Flight_Date = ToolsShare.Date_To_Char(sp4dtpPrgFlightDate.Text);
             vTrmProgramFlightOne.Air_Line_Id = ToolsShare.Nvl(sp4cmbAirLineId.SelectedValue, (decimal)0);
             vTrmProgramFlightOne.Prg_Flight_Num = ToolsShare.Nvl(sp4txtPrgFlightNum.Text, "");
             vTrmProgramFlightOne.Com_Id_Airplane_Seat = ToolsShare.Nvl(sp4cmbComIdAirplaneSeat.SelectedValue, (decimal)0);
@@ -1107,7 +1108,8 @@ namespace RENVAREX.Silverlight.Trm
             vTrmProgram.Prg_To_Date =ToolsShare.Date_To_Char(ToolsShare.Nvl(dtpPrgToDate.Text, ""));
             vTrmProgram.Prg_Days = ToolsShare.Nvl(txtPrgDays.Text, 0);
             vTrmProgram.Prg_Nights = ToolsShare.Nvl(txtPrgNights.Text, 0);
-            vTrmProgram.Prg_Name_A = ToolsShare.Nvl(txtPrgNameA.Text, "");
+            if (_Lng == RENVAREXLaneguage.Arabic) vTrmProgram.Prg_Name_A = ToolsShare.Nvl(txtPrgNameA.Text, "");
+            else vTrmProgram.Prg_Name_E = ToolsShare.Nvl(txtPrgNameA.Text, "");
 
             // The header and all five line collections are sent in one call.
             svcPrg.SaveAsync(vTrmProgram, TrmProgramApartment, TrmProgramExtraService, TrmProgramFlight, TrmProgramHotel, TrmProgramTran);
@@ -1470,7 +1472,7 @@ namespace RENVAREX.Silverlight.Trm
                 {
                     sp2cmbComIdView.ItemsSource = DicHotelViews[(decimal)vCbData.Hotel_Id];
                     TrmProgramHotels vDgCellData = dg2.SelectedItem as TrmProgramHotels;
-                    if (vDgCellData != null) this.sp2cmbComIdView.SelectedValue = ToolsShare.Nvl(vDgCellData.Hotel_Id, (decimal)0);
+                    if (vDgCellData != null) this.sp2cmbComIdView.SelectedValue = ToolsShare.Nvl(vDgCellData.Com_Id_View, (decimal)0);
                 }
 
                 if (!DicHotelRooms.ContainsKey(ToolsShare.Nvl(vCbData.Hotel_Id, (decimal)0)))
@@ -1482,7 +1484,7 @@ namespace RENVAREX.Silverlight.Trm
                 {
                     sp2cmbComIdRoom.ItemsSource = DicHotelRooms[(decimal)vCbData.Hotel_Id];
                     TrmProgramHotels vDgCellData = dg2.SelectedItem as TrmProgramHotels;
-                    if (vDgCellData != null) this.sp2cmbComIdRoom.SelectedValue = ToolsShare.Nvl(vDgCellData.Hotel_Id, (decimal)0);
+                    if (vDgCellData != null) this.sp2cmbComIdRoom.SelectedValue = ToolsShare.Nvl(vDgCellData.Com_Id_Room, (decimal)0);
                 }
             }
         }
