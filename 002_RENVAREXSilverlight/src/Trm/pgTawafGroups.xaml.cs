@@ -207,7 +207,7 @@ namespace RENVAREX.Silverlight.Trm
             group.GRP_EA_BRANCH = "0";
             group.GRP_EMB = ToolsShare.Nvl(((TrmEmbassies)cmbEmbsId.SelectedItem).Embs_Code, "");
             group.GRP_CITY = "0";
-            group.GRP_CNTRY = ToolsShare.Nvl(((GenCountries)cmbCountryId.SelectedItem).Country_Num, "");
+            group.GRP_CNTRY = cmbCountryId.SelectedItem == null ? "" : ToolsShare.Nvl(((GenCountries)cmbCountryId.SelectedItem).Country_Num, "");
             group.GRP_STATUS = "1";
             group.GRP_PACKAGE = "0";
             group.GRP_CREATE_DATE = DateTime.Now.ToString("yyyyMMdd");
@@ -314,6 +314,10 @@ namespace RENVAREX.Silverlight.Trm
             string mystrUserExist = Tools.IsErrorEntity(e.Result.FirstOrDefault());
             if (mystrUserExist != "CONTINUE")
             {
+                lock (this)
+                {
+                    _MybusyIndicatorCount -= 1;
+                }
                 MybusyIndicator.IsBusy = false;
                 MessageBoxPopUp.Show(mystrUserExist);
                 return;
