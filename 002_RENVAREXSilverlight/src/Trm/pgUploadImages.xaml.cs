@@ -149,8 +149,19 @@ namespace RENVAREX.Silverlight.Trm
         }
         void SaveImage_Completed(object sender, TrmPassengersService.SaveImageCompletedEventArgs e)
         {
-            // On a service error the method returns before advancing UploadingNext, so the
-            // remaining queued files are not started.
+            if (e.Error != null)
+            {
+                UploadControl FailedUpload = ((object[])e.UserState)[0] as UploadControl;
+                FailedUpload.UpdateStatus = "Error: " + e.Error.Message;
+                UploadingNext++;
+                if (UploadingDic.ContainsKey(UploadingNext))
+                {
+                    UploadingDic[UploadingNext].StartUpload();
+                }
+                return;
+            }
+            // When the server returns an error entity the method returns before advancing
+            // UploadingNext, so the remaining queued files are not started.
             string strError = Tools.IsErrorEntity(e.Result);
             if (strError != "CONTINUE")
             {
