@@ -381,7 +381,7 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             // The service result is the id of the saved line; it is written back so that later
             // edits of this row update the same line instead of adding a new one.
