@@ -157,6 +157,11 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                }
+                return;
             }
             #endregion
             #region Continue
