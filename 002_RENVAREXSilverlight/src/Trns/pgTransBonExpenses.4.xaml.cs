@@ -100,6 +100,11 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                }
+                return;
             }
 
             // Any count above zero blocks editing; a null result is treated as 0 and the row opens
