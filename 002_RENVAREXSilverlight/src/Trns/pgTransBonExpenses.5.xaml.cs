@@ -121,10 +121,11 @@ namespace RENVAREX.Silverlight.Trns
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
-
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             txtTrnsBonExpNum.Text = ToolsShare.Nvl(e.Result, "");
             // A non-empty UserState means this number was fetched as part of a save. The new
@@ -363,10 +364,11 @@ namespace RENVAREX.Silverlight.Trns
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
-
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             if (e.Result == _NotAvailableNum )
@@ -616,9 +618,13 @@ namespace RENVAREX.Silverlight.Trns
             }
             catch
             {
-                _MybusyIndicatorCount = 0;
-                MybusyIndicator.IsBusy = false;
-
+                if (e.Error != null)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             // A null or empty result leaves the current collection and grid source as they are.
             if (e.Result != null && e.Result.Count != 0)
