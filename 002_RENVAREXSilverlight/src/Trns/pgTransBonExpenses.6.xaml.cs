@@ -28,8 +28,8 @@ namespace RENVAREX.Silverlight.Trns
         /// </summary>
         private void GetTransPaymentAcc_Completed(object sender, TrnsTransService.GetTransPaymentAccCompletedEventArgs e)
         {
-            // If IsErrorEntity throws, the indicator is cleared but execution continues into the
-            // normal handling below.
+            // If the call failed, the indicator is cleared, its error shown and the handler stops;
+            // a null list goes on into the normal handling below.
             try
             {
                 string _Err1 = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -43,8 +43,13 @@ namespace RENVAREX.Silverlight.Trns
             }
             catch
             {
-                _MybusyIndicatorCount = 0;
-                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // An empty or null account list leaves the previous grid contents in place.
@@ -86,6 +91,11 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             if (e.Result == null)
@@ -222,6 +232,11 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             // A voucher id of zero or null means nothing was posted, so nothing is printed, but
@@ -452,6 +467,11 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             if (e.Result == null)
@@ -504,9 +524,9 @@ namespace RENVAREX.Silverlight.Trns
             // Shortfall is loaded weight minus unloaded weight. Example: 20000 - 19850 = 150.
             sp1txtTrnsBonExpDLessWt.Text = (((double)sp1txtTrnsBonExpDLdWt.Text.Nvl(0.0) - (double)sp1txtTrnsBonExpDUnldWt.Text.Nvl(0.0))).ToString(CommonValues.DigitFormat);
             // Amount is priced per ton only when the selected expense type's Num is 1 and a ton
-            // price was found. Otherwise the amount the user typed is kept as it is. The cast of
-            // SelectedItem assumes an item is selected; with none, this line throws.
-            if (((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).Num.Nvl(0) == 1 && (double)_TrnsPrcLstTonPrice.Nvl(0.0) != 0.0)
+            // price was found. Otherwise the amount the user typed is kept as it is. With no
+            // item selected, the typed amount is also kept.
+            if (cmbComIdTrnsExpType.SelectedItem != null && ((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).Num.Nvl(0) == 1 && (double)_TrnsPrcLstTonPrice.Nvl(0.0) != 0.0)
             {
                 // Loaded weight is treated as kilograms and divided by 1000 to get tons. Example:
                 // 20000 kg at a ton price of 15 gives 20 × 15 = 300.
@@ -676,6 +696,11 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
             sp1txtTrnsBonExpDMnfstNum.Text = e.Result.Nvl("");
