@@ -92,6 +92,8 @@ namespace RENVAREX.Silverlight.Trns
             catch {  
                     _MybusyIndicatorCount = 0;
                     MybusyIndicator.IsBusy = false;
+                    if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                    return;
             }
     
             // A result of exactly 1 leaves the busy indicator up with the "must direct" message
@@ -159,6 +161,8 @@ namespace RENVAREX.Silverlight.Trns
             catch{
                    _MybusyIndicatorCount = 0;
                    MybusyIndicator.IsBusy = false;
+                   if (e.Error != null) MessageBoxPopUp.Show(e.Error.Message);
+                   return;
             }
             var lstCombo = e.Result;
             _lstTrnsExpType = new System.Collections.Generic.List<RENVAREX.Entities.OtherEntities.ListOfCombo>();
