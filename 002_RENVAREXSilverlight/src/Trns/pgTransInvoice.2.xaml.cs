@@ -34,13 +34,15 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
-            // If reading the first row throws, the indicator is cleared and execution still falls
-            // through to here, so the lists below are filled from whatever Result holds.
+            // If reading the first row throws, the indicator is cleared, the error is shown and
+            // the lists below are not filled.
             ObservableCollection<ListOfCombo> lstBonTypeAll = e.Result;
 
             // One service result carries both lists; each row's EntityName says which combo it
