@@ -75,7 +75,7 @@ namespace RENVAREX.Silverlight.Trns
                 // returning. The decrement at the end of this handler is then skipped.
                 if (s != "CONTINUE") { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; }
             }
-            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; }
+            catch { if (e.Error != null) { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; } }
 
 
             if (e.Result != null)
@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Trns
                 // decrement at the end of the handler is skipped.
                 if (s != "CONTINUE") { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; }
             }
-            catch { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; }
+            catch { if (e.Error != null) { _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             if (e.Result == null)
             {
@@ -250,7 +250,7 @@ namespace RENVAREX.Silverlight.Trns
                 string s = Tools.IsErrorEntity(e.Result);
                 if (s != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             // Only a positive voucher id is printed. Zero or null closes the indicator without
             // opening anything.
@@ -317,7 +317,7 @@ namespace RENVAREX.Silverlight.Trns
                 string s = Tools.IsErrorEntity<TransBonExpensesD_LdUnld_Itm>(e.Result);
                 if (s != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(s); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
 
             if (e.Result != null)
             {
