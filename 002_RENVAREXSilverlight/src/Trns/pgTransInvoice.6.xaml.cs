@@ -139,9 +139,9 @@ namespace RENVAREX.Silverlight.Trns
                     MybusyIndicator.IsBusy = true;
                     svcTransClient client = HitWcfFactory.Create<svcTransClient>();
                     client.GetDFromCntTransInvoiceCompleted += new EventHandler<GetDFromCntTransInvoiceCompletedEventArgs>(GetDFromCntTransInvoice_Completed);
-                    // The voucher type comes from the sp1 panel combo. A null SelectedItem would
-                    // throw on the cast here before any call is sent.
-                    client.GetDFromCntTransInvoiceAsync(CntNums, ToolsShare.Nvl(_AccId, new decimal(0)), ToolsShare.Nvl(_AccIdCombined, new decimal(0)), ToolsShare.Nvl(((ListOfCombo)sp1cmbTrnsBonTypeId.SelectedItem).Id, new decimal(0)));
+                    // The voucher type comes from the sp1 panel combo. A null SelectedItem is
+                    // sent as zero.
+                    client.GetDFromCntTransInvoiceAsync(CntNums, ToolsShare.Nvl(_AccId, new decimal(0)), ToolsShare.Nvl(_AccIdCombined, new decimal(0)), sp1cmbTrnsBonTypeId.SelectedItem == null ? new decimal(0) : ToolsShare.Nvl(((ListOfCombo)sp1cmbTrnsBonTypeId.SelectedItem).Id, new decimal(0)));
                 }
             }
             else
@@ -274,8 +274,13 @@ namespace RENVAREX.Silverlight.Trns
             }
             catch 
             {
-                _MybusyIndicatorCount = 0;
-                MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    _MybusyIndicatorCount = 0;
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
 
 
