@@ -194,10 +194,13 @@ namespace RENVAREX.Silverlight.Trns
             }
             catch
             {
-                // If reading the result throws, the indicator is cleared and the count zeroed, but
-                // execution still falls through to the check below.
+                // If reading the result throws, the indicator is cleared, the count zeroed and the
+                // call's error shown, and the check below is skipped.
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                    MessageBoxPopUp.Show(e.Error.Message);
+                return;
             }
 
             // A result of 1 keeps the indicator up with the must-direct message and never
