@@ -138,6 +138,11 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                }
+                return;
             }
 
             //* Refresh Datagrid
@@ -321,6 +326,11 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                }
+                return;
             }
 
             // The state is upper-cased, so the match ignores case, and a null state becomes "" and
