@@ -50,8 +50,8 @@ namespace RENVAREX.Silverlight.Trns
 
         void GetTransItems_Completed(object sender, GetTransItemsCompletedEventArgs e)
         {
-            // If the error check throws, the busy indicator is cleared and the code carries on to
-            // fill the fields from e.Result.
+            // If the error check throws, the busy indicator is cleared, the error is shown and the
+            // fields are left empty.
             try
             {
                 string sError = Tools.IsErrorEntity(e.Result);
@@ -62,9 +62,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             if (e.Result != null)
@@ -151,9 +153,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message);
+                return;
             }
 
             MybusyIndicator.IsBusy = false;
