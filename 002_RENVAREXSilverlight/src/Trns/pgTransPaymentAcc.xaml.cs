@@ -150,13 +150,13 @@ namespace RENVAREX.Silverlight.Trns
             try
             {
                 // When the first result is an error entity, the message is shown and loading
-                // stops. If the check throws, only the busy indicator is cleared and processing
-                // continues with the result.
+                // stops. If the check throws, the busy indicator is cleared, the error is shown
+                // and loading stops.
                 string strErr = Tools.IsErrorEntity<Entities.OtherEntities.ListOfCombo>(e.Result.FirstOrDefault());
                 if (strErr != "CONTINUE")
                 { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(strErr); return; }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error != null ? e.Error.Message : ex.Message); return; }
 
             obsRes = e.Result;
 
@@ -292,8 +292,7 @@ namespace RENVAREX.Silverlight.Trns
             }
             else
             {
-                // If the row at this index was deleted while its edit was pending, the index can
-                // point past the end or at a different row.
+                // A row delete keeps this index on the edited row, or drops the edit with it.
                 _obsTransExpensesCredit_Acc_Chq[_RowIndex] = _TransExpensesCredit_Acc_Chq;
             }
 
@@ -551,12 +550,13 @@ namespace RENVAREX.Silverlight.Trns
             // SelectedIndex is -1 when no row is selected. The delete button sits inside a row, so
             // the selected row is the one acted on only when clicking the button has also selected
             // that row.
-            _RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
-            if (_RowIndex == -1) return;
-            _obsTransExpensesCredit_Acc_Chq.RemoveAt(_RowIndex);
+            int vDelIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
+            if (vDelIndex == -1) return;
+            _obsTransExpensesCredit_Acc_Chq.RemoveAt(vDelIndex);
             dg1.ItemsSource = _obsTransExpensesCredit_Acc_Chq;
-            // Reset so that a following Add appends instead of overwriting.
-            _RowIndex = -1;
+            // Keep a pending edit pointing at its row; if that row was deleted, drop the edit.
+            if (vDelIndex == _RowIndex) ClearStackPanelFields();
+            else if (_RowIndex != -1 && vDelIndex < _RowIndex) _RowIndex--;
         }
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
