@@ -125,9 +125,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             if (e.Result != null)
@@ -558,9 +560,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             MybusyIndicator.IsBusy = false;
