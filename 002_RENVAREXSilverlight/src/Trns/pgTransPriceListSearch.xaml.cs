@@ -192,9 +192,14 @@ namespace RENVAREX.Silverlight.Trns
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                }
+                return;
             }
-            // The grid row is removed whenever the remote delete returns "CONTINUE" or throws;
-            // only a non-"CONTINUE" result skips it. _RowIndex is the index captured when the user
+            // The grid row is removed only when the remote delete returns "CONTINUE"; a failed
+            // call or any other result skips it. _RowIndex is the index captured when the user
             // confirmed, so it must still match the row at that moment.
             _SrchBsic.toolsSearch.asyncVirtualC.RemoveAt(_RowIndex);
             _RowIndex = -1;
