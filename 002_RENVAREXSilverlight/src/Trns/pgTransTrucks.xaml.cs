@@ -107,10 +107,11 @@ namespace RENVAREX.Silverlight.Trns
             }
             catch (Exception ex)
             {
-                // If reading the result throws, the busy state is reset, but execution falls
-                // through and the combo is still filled from e.Result.
+                // If reading the result throws, the busy state is reset and the error is shown.
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             #region Trns_Exp_Type
             System.Collections.ObjectModel.ObservableCollection<RENVAREX.Entities.OtherEntities.ListOfCombo> objList;
@@ -164,6 +165,8 @@ namespace RENVAREX.Silverlight.Trns
             {
                 _MybusyIndicatorCount = 0;
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             // A null result leaves the form as it is; only the busy count is decremented.
             if (e.Result != null)
@@ -331,8 +334,9 @@ namespace RENVAREX.Silverlight.Trns
                 _TransTrucks.Trns_Trck_Id = ToolsShare.Nvl(_TrnsTrckId, 0);
             }
             _TransTrucks.Acc_Id = ToolsShare.Nvl(_AccId, 0);
-            // This cast fails if nothing is selected, for example when the expense-type list came
+            // Nothing may be selected, for example when the expense-type list came
             // back empty.
+            if (cmbComIdTrnsExpType.SelectedItem == null) { cmbComIdTrnsExpType.Focus(); return; }
             _TransTrucks.Com_Id_Trns_Exp_Type = ToolsShare.Nvl(((RENVAREX.Entities.OtherEntities.ListOfCombo)cmbComIdTrnsExpType.SelectedItem).Id, 0);
             _TransTrucks.Trns_Trck_Num = ToolsShare.Nvl(txtTrnsTrckNum.Text, "");
             _TransTrucks.Trns_Trck_Driver = ToolsShare.Nvl(txtTrnsTrckDriver.Text, "");
@@ -358,7 +362,7 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
             // On success the dialog closes with a true result, and then SubmitClicked is raised so
             // the caller can refresh.
             MybusyIndicator.IsBusy = false;
