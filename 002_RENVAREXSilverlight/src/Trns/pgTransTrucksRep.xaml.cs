@@ -87,13 +87,14 @@ namespace RENVAREX.Silverlight.Trns
                     MessageBoxPopUp.Show(result); return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message); return;
             }
 
-            // From here on, each list must hold at least one row with its EntityName, because [0]
-            // is read to copy that name into the "All" item.
+            // From here on, each "All" item takes the entity name its list is filtered by, so an
+            // empty list still gets one.
             ObservableCollection<ListOfCombo> _lst = e.Result;
 
             {
@@ -105,7 +106,7 @@ namespace RENVAREX.Silverlight.Trns
                 // An "All" item with Id -1 is put first, and SelectedIndex 0 below makes it the
                 // default. btnPrint_Click treats -1 as "no filter".
                 ListOfCombo itemAll = new ListOfCombo();
-                itemAll.EntityName = _lstTrnsExpType[0].EntityName;
+                itemAll.EntityName = "lstTrnsExpType";
                 itemAll.Num = 0;
                 itemAll.Id = -1;
                 itemAll.NameA = "الكل";
@@ -116,7 +117,7 @@ namespace RENVAREX.Silverlight.Trns
 
                 _lstBonType.AddRange(_lst.Where(p => p.EntityName == "lstBonType").ToList());
                 itemAll = new ListOfCombo();
-                itemAll.EntityName = _lstBonType[0].EntityName;
+                itemAll.EntityName = "lstBonType";
                 itemAll.Num = 0;
                 itemAll.Id = -1;
                 itemAll.NameA = "الكل";
@@ -410,12 +411,12 @@ namespace RENVAREX.Silverlight.Trns
             if (((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).Id.Nvl(0m) != -1)
             {
                 reportUrl.AppendFormat("{0}={1}&", "ComIdTrnsExpType", ((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).Id.Nvl(0m));
-                reportUrl.AppendFormat("{0}={1}&", "ComNameATrnsExpType", ((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).NameA.Nvl(""));
+                reportUrl.AppendFormat("{0}={1}&", "ComNameATrnsExpType", HttpUtility.UrlEncode(((ListOfCombo)cmbComIdTrnsExpType.SelectedItem).NameA.Nvl("")));
             }
             if (((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id.Nvl(0m) != -1)
             {
                 reportUrl.AppendFormat("{0}={1}&", "TrnsBonTypeId", ((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).Id.Nvl(0m));
-                reportUrl.AppendFormat("{0}={1}&", "TrnsBonTypeNameA", ((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).NameA.Nvl(""));
+                reportUrl.AppendFormat("{0}={1}&", "TrnsBonTypeNameA", HttpUtility.UrlEncode(((ListOfCombo)cmbTrnsBonTypeId.SelectedItem).NameA.Nvl("")));
             }
             reportUrl.AppendFormat("{0}={1}&", "RepType", ((ListOfCombo)cmbRepType.SelectedItem).Id.Nvl(0m));
 
@@ -423,8 +424,8 @@ namespace RENVAREX.Silverlight.Trns
             // resets it to 0. The number and name text are always sent, even when empty.
             if (_AccId.Nvl(0m) != 0)
                 reportUrl.AppendFormat("{0}={1}&", "AccId", _AccId.Nvl(0m));
-            reportUrl.AppendFormat("{0}={1}&", "AccNum", txtAccNum.Text.Nvl(""));
-            reportUrl.AppendFormat("{0}={1}&", "AccNameA", txtAccName.Text.Nvl(""));
+            reportUrl.AppendFormat("{0}={1}&", "AccNum", HttpUtility.UrlEncode(txtAccNum.Text.Nvl("")));
+            reportUrl.AppendFormat("{0}={1}&", "AccNameA", HttpUtility.UrlEncode(txtAccName.Text.Nvl("")));
 
             // This removes the "&" left by the last AppendFormat.
             reportUrl.Remove(reportUrl.Length - 1, 1);
@@ -519,10 +520,14 @@ namespace RENVAREX.Silverlight.Trns
             {
                 if (messageBox.DialogResult == true)
                 {
-                    // The row removed is the grid's selected index. The collection order matches
+                    // The row removed is the grid's selected index, or the clicked button's row
+                    // when none is selected. The collection order matches
                     // the grid because the grid is bound directly to it.
                     _RowIndex = (dg1.SelectedIndex.ToString()).Nvl(0);
-                    _ObsTransTrucks.RemoveAt(_RowIndex);
+                    if (_RowIndex < 0)
+                        _RowIndex = _ObsTransTrucks.IndexOf(((FrameworkElement)sender).DataContext as TransTrucks);
+                    if (_RowIndex >= 0)
+                        _ObsTransTrucks.RemoveAt(_RowIndex);
                     _RowIndex = -1;
                     dg1.ItemsSource = _ObsTransTrucks;
                 }
