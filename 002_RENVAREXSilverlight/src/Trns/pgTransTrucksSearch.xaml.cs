@@ -137,6 +137,12 @@ namespace RENVAREX.Silverlight.Trns
             void DeleteTransTrucks_Completed(object sender, DeleteTransTrucksCompletedEventArgs e)
             {
                 string RetValue;
+                if (e.Error != null)
+                {
+                    MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
                 RetValue = Tools.IsErrorEntity(e.Result);
                 // Any result other than "CONTINUE" is error text, so it is shown and the grid row
                 // is kept.
