@@ -262,7 +262,7 @@ namespace RENVAREX.Silverlight.Utilities
 
             lock (this)
             {
-                int numberOfPages = Count / PageSize;
+                int numberOfPages = (Count + PageSize - 1) / PageSize;
 
                 for (int i = _AllPageLoadingCount; i < numberOfPages; i++)
                 {
@@ -302,6 +302,21 @@ namespace RENVAREX.Silverlight.Utilities
             {
                 vUserStateArray = args.UserState as string[];
                 vUserState = vUserStateArray[0];
+            }
+
+            if (args.Error != null || args.Cancelled)
+            {
+                lock (this)
+                {
+                    int vFailedIndex;
+                    if (vUserState == "Binding")
+                        _pagesInLoadingProcess.Remove(-1);
+                    else if (int.TryParse(vUserState, out vFailedIndex))
+                        _pagesInLoadingProcess.Remove(vFailedIndex);
+                    if (_pagesInLoadingProcess.Count == 0)
+                        FireCollectionReset();
+                }
+                return;
             }
 
             if (vUserState == "Binding")
