@@ -264,7 +264,7 @@ namespace RENVAREX.Silverlight.Utilities
                         }
                         if (StackPanelSizing == DataGridSizing)
                         {
-                            item2.Width = item.Width.Value;
+                            item2.Width = item.ActualWidth;
                             // Only the first matching panel gets this column's width.
                             break;
                         }
