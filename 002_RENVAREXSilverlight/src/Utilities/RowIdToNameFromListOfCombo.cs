@@ -26,8 +26,8 @@ namespace RENVAREX.Silverlight.Utilities
                 // id.
                 string colDataRowTarget = (string)parameter;
                 // The property is cached from the first row and its parameter. Later calls that
-                // pass a different parameter still read the first property.
-                if (_PiT2 == null)
+                // pass a different parameter look the property up again.
+                if (_PiT2 == null || _PiT2.Name != colDataRowTarget)
                 {
                     _PiT2 = value.GetType().GetProperty(colDataRowTarget);
                 }
