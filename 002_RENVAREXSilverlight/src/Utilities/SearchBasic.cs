@@ -483,8 +483,11 @@ namespace RENVAREX.Silverlight.Utilities
                         vDatePicker.Text = _SearchValue.Nvl("");
                         vSearchControl = ColumnsToSearchLst.Where(c =>
                             c.Control.Name.EndsWith("_To$")).FirstOrDefault();
-                        vDatePicker = (myDatePicker)vSearchControl.Control;
-                        vDatePicker.Text = _SearchValue.Nvl("");
+                        if (vSearchControl != null)
+                        {
+                            vDatePicker = (myDatePicker)vSearchControl.Control;
+                            vDatePicker.Text = _SearchValue.Nvl("");
+                        }
                     }
                     else if (vDatePicker.Name.EndsWith("_To$"))
                     {
