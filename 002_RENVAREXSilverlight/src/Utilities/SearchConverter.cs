@@ -53,10 +53,10 @@ namespace RENVAREX.Silverlight.Utilities
             }
             else
             {
-                if (vRowDic[vStrColumnName].Nvl("").Remove(2, 2).Nvl(0) > 12)
+                if (vRowDic[vStrColumnName].Nvl("").Remove(2, 2).Nvl(0) >= 12)
                 {
                     vDisplayedColumn = "PM ";
-                    vDisplayedColumn += vRowDic[vStrColumnName].Nvl("").Remove(2, 2).Nvl(0) - 12;
+                    vDisplayedColumn += (vRowDic[vStrColumnName].Nvl("").Remove(2, 2).Nvl(0) + 11) % 12 + 1;
                 }
                 else
                 {
