@@ -69,7 +69,7 @@ namespace RENVAREX.Silverlight.Utilities
                         OldControlIdex = ControlNameIndexLst[CurrentFocustName];
                         TabindexToFocus--;
                         if (TabindexToFocus <= 0)
-                        { TabindexToFocus = _TabOderedCount; }
+                        { TabindexToFocus = ControlIndexLst.Keys.Max(); }
                         while (true)
                         {
                             if (ControlIndexLst[TabindexToFocus] as TextBox != null)
@@ -79,7 +79,7 @@ namespace RENVAREX.Silverlight.Utilities
                                 {
                                     TabindexToFocus--;
                                     if (TabindexToFocus <= 0)
-                                    { TabindexToFocus = _TabOderedCount; }
+                                    { TabindexToFocus = ControlIndexLst.Keys.Max(); }
                                     continue;
                                 }
                             }
@@ -91,7 +91,7 @@ namespace RENVAREX.Silverlight.Utilities
                             {
                                 TabindexToFocus--;
                                 if (TabindexToFocus <= 0)
-                                { TabindexToFocus = _TabOderedCount; }
+                                { TabindexToFocus = ControlIndexLst.Keys.Max(); }
                                 continue;
                             }
                             break;
@@ -120,7 +120,7 @@ namespace RENVAREX.Silverlight.Utilities
                         {
                             TabindexToFocus++;
 
-                            if (_TabOderedCount >= TabindexToFocus)
+                            if (ControlIndexNameLst.ContainsKey(TabindexToFocus))
                             {
                                 string[] tmpVRName = ControlIndexNameLst[TabindexToFocus].Split('#');
                                 TabindexToFocus = ControlNameIndexLst[tmpVRName[0]];
@@ -138,7 +138,7 @@ namespace RENVAREX.Silverlight.Utilities
                                     if (tmpCtrl.IsReadOnly || tmpCtrl.Visibility == Visibility.Collapsed || (!tmpCtrl.IsEnabled))
                                     {
                                         TabindexToFocus++;
-                                        if (_TabOderedCount >= TabindexToFocus)
+                                        if (ControlIndexNameLst.ContainsKey(TabindexToFocus))
                                         {
                                             string[] tmpNameVRName = ControlIndexNameLst[TabindexToFocus].Split('#');
                                             if ((tmpNameVRName.Count() > 1))
@@ -165,7 +165,7 @@ namespace RENVAREX.Silverlight.Utilities
                                 if (ControlIndexLst[TabindexToFocus].IsEnabled == false || ControlIndexLst[TabindexToFocus].Visibility == Visibility.Collapsed)
                                 {
                                     TabindexToFocus++;
-                                    if (_TabOderedCount >= TabindexToFocus)
+                                    if (ControlIndexNameLst.ContainsKey(TabindexToFocus))
                                     {
                                         string[] tmpNameVRName = ControlIndexNameLst[TabindexToFocus].Split('#');
                                         if ((tmpNameVRName.Count() > 1))
@@ -397,6 +397,20 @@ namespace RENVAREX.Silverlight.Utilities
                 _myDatePicker.CalendarClosed -= new RoutedEventHandler(_myDatePicker_CalendarClosed);
                 _myDatePicker.TextInputStart -= new TextCompositionEventHandler(_myDatePicker_TextInputStart);
                 _myDatePicker = null;
+            }
+            else if (_passBox != null)
+            {
+                _passBox.KeyDown -= new KeyEventHandler(_textBox_KeyDown);
+                _passBox.KeyUp -= new KeyEventHandler(_textBox_KeyUp);
+                _passBox.TextInputStart -= new TextCompositionEventHandler(_textBox_TextInputStart);
+                _passBox = null;
+            }
+            else if (_DatePicker != null)
+            {
+                _DatePicker.CalendarOpened -= new RoutedEventHandler(_myDatePicker_CalendarOpened);
+                _DatePicker.CalendarClosed -= new RoutedEventHandler(_myDatePicker_CalendarClosed);
+                _DatePicker.TextInputStart -= new TextCompositionEventHandler(_myDatePicker_TextInputStart);
+                _DatePicker = null;
             }
             _textChangedFlag = null;
             DateTemp = null;
