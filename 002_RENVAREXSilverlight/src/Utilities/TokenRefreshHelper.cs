@@ -14,7 +14,7 @@ namespace RENVAREX.Silverlight.Utilities
     /// </summary>
     public class TokenRefreshHelper: ITokenRefreshHelper
     {
-        private static object _AccessTokenSemaphore;
+        private readonly SemaphoreSlim _AccessTokenSemaphore;
         private readonly HttpClient _HttpClient;
         private string _RefreshTokenUrl;
         private string _RefreshToken;
@@ -38,9 +38,8 @@ namespace RENVAREX.Silverlight.Utilities
 
         public TokenRefreshHelper(string fullRefreshTokenUrl, string refreshToken)
         {
-            // The lock object is static but replaced by every constructor call, so instances share
-            // whichever object was made last.
-            _AccessTokenSemaphore = new object();
+            // Each instance has its own lock, guarding its own held token.
+            _AccessTokenSemaphore = new SemaphoreSlim(1, 1);
             _HttpClient = new HttpClient();
             
 
@@ -81,9 +80,9 @@ namespace RENVAREX.Silverlight.Utilities
 
             HttpRequestMessage httpRequestMessage=null;
             HttpResponseMessage httpResponseMessage = null;
+            await _AccessTokenSemaphore.WaitAsync();
             try
             {
-                Monitor.Enter(_AccessTokenSemaphore);
                 // A token still valid when the lock is taken is returned without contacting the
                 // server.
                 if (_AccessToken.IsExpired() == false) return _AccessToken;
@@ -113,7 +112,7 @@ namespace RENVAREX.Silverlight.Utilities
             }
             finally
             {
-                Monitor.Exit(_AccessTokenSemaphore);
+                _AccessTokenSemaphore.Release();
             }
         }
 
