@@ -25,7 +25,7 @@ namespace RENVAREX.Silverlight.Utilities
             issued = ToolsShare.ToStringDatetimeRFC1123Pattern(DateTime.MinValue)
         };
 
-        private static object _AccessTokenSemaphore;
+        private static readonly SemaphoreSlim _AccessTokenSemaphore = new SemaphoreSlim(1, 1);
 
         private readonly HttpClient _HttpClient;
 
@@ -46,10 +46,6 @@ namespace RENVAREX.Silverlight.Utilities
 
         public TokenRefreshHelperHitAuth(string fullRefreshTokenUrl, string refreshToken)
         {
-            // The lock object is static but is replaced on every construction, so two instances
-            // (or one built while another fetches) can hold different lock objects.
-            _AccessTokenSemaphore = new object();
-
             _HttpClient = new HttpClient();
 
             var uri = new Uri(fullRefreshTokenUrl);
@@ -110,11 +106,11 @@ namespace RENVAREX.Silverlight.Utilities
 
             HttpRequestMessage fetchTokenHttpRequestMessage = null;
 
+            await _AccessTokenSemaphore.WaitAsync();
             try
             {
                 // Do not use lock () {}
                 // The reason is didn't read "http://blogs.msdn.com/b/pfxteam/archive/2012/02/12/10266920.aspx"
-                Monitor.Enter(_AccessTokenSemaphore);
                 // Checked again under the lock so that a caller who waited while another fetched
                 // reuses that token instead of fetching again.
                 if (!_AccessToken.IsExpired()) //未過期
@@ -158,7 +154,7 @@ namespace RENVAREX.Silverlight.Utilities
             }
             finally
             {
-                Monitor.Exit(_AccessTokenSemaphore);
+                _AccessTokenSemaphore.Release();
             }
         }
 
