@@ -236,6 +236,7 @@ namespace RENVAREX.Silverlight.Utilities
         public void AddColumnToGrid(System.Windows.Controls.DataGrid theGrid, IEnumerable<Dictionary<string, object>> IEnumDataList)
         {
             var item = IEnumDataList.FirstOrDefault();
+            if (item == null) { return; }
 
             foreach (var itemProperty in item)
             {
