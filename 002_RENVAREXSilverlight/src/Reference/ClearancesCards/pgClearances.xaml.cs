@@ -206,9 +206,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
 
 
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             // A zero result leaves the record with no account id; the receipts window later gets
@@ -256,9 +258,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                     MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                    return;
             }
 
 
@@ -367,9 +371,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                     MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                    return;
             }
 
                 // A non-empty result takes the place of the collection the grid uses. An empty one
@@ -411,9 +417,11 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                     MybusyIndicator.IsBusy = false;
+                    MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                    return;
             }
             
 
