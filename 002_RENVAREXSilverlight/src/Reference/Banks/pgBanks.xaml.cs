@@ -279,6 +279,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
                 {
                     MessageBox.Show("Erroe in delete");
                 }
+                _DeleteFlag = false;
             }
         }
 
@@ -308,8 +309,8 @@ namespace RENVAREX.Silverlight.Reference.Banks
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
             // Saving is blocked once a delete has started. _DeleteFlag is set in btnDelete_Click
-            // and cleared only when a save completes, so while a delete is pending, OK does
-            // nothing.
+            // and cleared when a save completes or a delete fails, so while a delete is pending,
+            // OK does nothing.
             if (_DeleteFlag == false)
             {
                 if (_Type.ToUpper() == "SUB")
@@ -489,6 +490,7 @@ namespace RENVAREX.Silverlight.Reference.Banks
                 {
                     MessageBox.Show("Erroe in delete");
                 }
+                _DeleteFlag = false;
             }
 
         }
