@@ -148,8 +148,8 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            // The flag is set by Delete and cleared only after a save, so once Delete has been
-            // pressed OK does nothing while this dialog stays open.
+            // The flag is set by Delete and cleared after a save or a failed delete, so while a
+            // delete is pending OK does nothing.
             if (!_DeleteFlag)
             {
                 Entities.Reference.InvBrands _Entities = new Entities.Reference.InvBrands();
@@ -241,6 +241,7 @@ namespace RENVAREX.Silverlight.Reference.BrandsCards
                 {
                     MessageBox.Show("Erroe in delete");
                 }
+                _DeleteFlag = false;
             }
         }
 
