@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Reference.ChqStates
                 {
                     MessageBox.Show("Erroe in delete");
                 }
-
+                _DeleteFlag = false;
             }
         }
 
