@@ -262,6 +262,7 @@ namespace RENVAREX.Silverlight.Reference.Cities
                 {
                     MessageBox.Show("Erroe in delete");
                 }
+                _DeleteFlag = false;
             }
         }
         //-------------------------------------------------------
