@@ -779,7 +779,7 @@ namespace RENVAREX.Silverlight.Reference.ClearancesCards
                 {
                     MessageBox.Show("Erroe in delete");
                 }
-                
+                _DeleteFlag = false;
 
                
             }
