@@ -138,6 +138,10 @@ namespace RENVAREX.Silverlight.Reference.Commons
                 txtCreationDate.Text = "";
                 MessageBox.Show("تم الحذف");
             }
+            else
+            {
+                _DeleteFlag = false;
+            }
         }
 
         #endregion
@@ -181,8 +185,8 @@ namespace RENVAREX.Silverlight.Reference.Commons
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
             _DeleteFlag = true;
-            // An empty id box, as in a new category, makes this parse throw.
-            svcCommonTypes.DeleteAsync(decimal.Parse(txtComTypeId.Text));
+            // An empty id box, as in a new category, sends 0.
+            svcCommonTypes.DeleteAsync(ToolsShare.Nvl(txtComTypeId.Text, Convert.ToDecimal(0)));
         }
 
         private void ckbEnabledFlag_Checked(object sender, RoutedEventArgs e)
