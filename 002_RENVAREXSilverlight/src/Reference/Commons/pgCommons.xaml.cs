@@ -9,7 +9,7 @@ namespace RENVAREX.Silverlight.Reference.Commons {
 
         /// <summary>
         /// Set by the delete button so that a later OK click does not save again the entry that has
-        /// just been deleted; only a completed save clears it.
+        /// just been deleted; a completed save or a failed delete clears it.
         /// </summary>
         bool _DeleteFlag = false;
         public event EventHandler SubmitClicked;
@@ -155,6 +155,10 @@ namespace RENVAREX.Silverlight.Reference.Commons {
                 txtCreationDate.Text = "";
                 MessageBox.Show("تم الحذف");
             }
+            else
+            {
+                _DeleteFlag = false;
+            }
         }
 
         #endregion
@@ -162,9 +166,8 @@ namespace RENVAREX.Silverlight.Reference.Commons {
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
             _DeleteFlag = true;
-            // The id box must hold a number; an empty box, as on a new entry, makes the parse
-            // throw.
-            svcCommon.DeleteAsync(decimal.Parse(txtComId.Text));             
+            // An empty id box, as on a new entry, sends 0.
+            svcCommon.DeleteAsync(ToolsShare.Nvl(txtComId.Text, Convert.ToDecimal(0)));             
         }
     }
 }
