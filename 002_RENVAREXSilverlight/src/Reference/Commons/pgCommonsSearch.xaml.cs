@@ -68,9 +68,10 @@ namespace RENVAREX.Silverlight.Reference.Commons
 
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
-            // Passes the selected item itself rather than its name, unlike the edit path, so the
-            // dialog receives whatever Nvl makes of that object.
-            cw = new pgCommons(0, ToolsShare.Nvl(cmbComTypeId.SelectedItem, ""));
+            // Passes the selected category's name, as the edit path does; with none picked the
+            // dialog receives an empty name.
+            cw = new pgCommons(0, ToolsShare.Nvl(cmbComTypeId.SelectedItem is RENVAREX.Entities.Reference.GenCommonTypes
+                ? ((RENVAREX.Entities.Reference.GenCommonTypes)cmbComTypeId.SelectedItem).Com_Type_Name : null, ""));
             cw.SubmitClicked += new EventHandler(cw_SubmitClicked);
             cw.Show();
         }
