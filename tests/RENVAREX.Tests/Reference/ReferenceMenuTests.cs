@@ -195,6 +195,61 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void ANewChequeStateDeletedBeforeItIsSavedIsStillSaved()
+        {
+            FloatingWindow1 window = Open("Cheques states search", null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgChqStates");
+
+            // Nothing is stored under id 0, so the delete removes no row (Delete.0); the card stays open to be saved.
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtChqStatesNum").Single(), "12");
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+        }
+
+        [Fact]
+        public void TheCommonsSearchsAddLooksUpThePickedCategoryByItsName()
+        {
+            FloatingWindow1 window = Open("Commons search", "pgCommonsSearch");
+            UiThread.Run(() => User.FindAll<ComboBox>(window, c => c.Name == "cmbComTypeId").Single().SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            var sent = MainMenuApp.Sent("urn:svcCommons/GetCmdTypeIdFromComTypeName", () =>
+            {
+                User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            });
+
+            Assert.Equal("Sizes", sent.Single().Value);
+        }
+
+        [Fact]
+        public void AStoredClearancesSubEntryKeepsItsNumberWhenTheCardIsSaved()
+        {
+            FloatingWindow1 window = Open("Clearances search", "pgClearancesSearch");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource is AsyncVirtualizingCollection, 30), TreeText.Screen());
+            User.Click(UiThread.Run(() => (Button)grid.Columns.OfType<DataGridTemplateColumn>().Single()
+                .GetCellContent(((AsyncVirtualizingCollection)grid.ItemsSource)[0])));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgClearances");
+
+            // Sub-entry 7 of clearance 3 is stored with the number 2 (GetGenClearancesDFromClrId.3).
+            var sent = MainMenuApp.Sent("urn:svcClearances/Save", () =>
+            {
+                User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            });
+
+            Assert.Equal("2", sent.Single().Descendants("Clrd_Num").Single().Value);
+        }
+
+        [Fact]
         public void TheCurrencysRatesButtonOpensTheRatesOfTheChosenCurrency()
         {
             FloatingWindow1 window = Open("Currencies search", "pgCurrenciesSearch");
