@@ -377,6 +377,22 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void ASubCostCenterWithNoMainCenterOpensFromTheGrid()
+        {
+            FloatingWindow1 window = Open("Cost centers search", "pgCostCenters");
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dataGrid1").Single();
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource is AsyncVirtualizingCollection, 30), TreeText.Screen());
+            UiThread.Run(() => grid.SelectedItem = ((AsyncVirtualizingCollection)grid.ItemsSource)[0]);
+
+            // Center 4 is a sub-center stored with no main center (GetRowOfCostCenter.4).
+            User.Key(grid, System.Windows.Input.Key.Enter);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("Sales", UiThread.Run(() => User.FindAll<TextBox>(window, t => t.Name == "txtCostCenterNameE").Single().Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
         public void AGeneralDriverAddedWithItsAccountIsSavedAndTakesItsId()
         {
             FloatingWindow1 window = Open("General drivers search", null);
