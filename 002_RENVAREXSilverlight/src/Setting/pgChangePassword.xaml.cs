@@ -127,6 +127,11 @@ namespace RENVAREX.Silverlight.Setting
         private void ResetPasswordByToken_Completed(object sender, ResetPasswordByTokenCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             OperationReVal<bool> oVal = JsonConvert.DeserializeObject<OperationReVal<bool>>(e.Result);
             if (!oVal.IsSuccess)
             {
@@ -271,6 +276,11 @@ namespace RENVAREX.Silverlight.Setting
         private void GetUserResetToken_Completed(object sender, GetUserResetTokenCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
+            if (e.Error != null)
+            {
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             OperationReVal<Dictionary<string, string>> oVal = JsonConvert.DeserializeObject<OperationReVal<Dictionary<string, string>>>(e.Result);
             if (!oVal.IsSuccess)
             {
