@@ -85,6 +85,23 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void ChangeUserInfoSendsNothingWhileTheFirstNameIsEmpty()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgChangeUserInfo screen = Open<pgChangeUserInfo>(page, "Change user info");
+            Assert.Equal("", UiThread.Run(() => Part<TextBox>(screen, "txtFirstName").Text ?? ""));
+
+            var sent = MainMenuApp.Sent("urn:svcUsers/ChangeUserInfo", () =>
+            {
+                User.Click(Part<myButton>(screen, "btnSave"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            });
+
+            Assert.Empty(sent);
+            Assert.Contains("MessageBox: " + HITMessages.FirstNameEmpty, ShownMessages.Log);
+        }
+
+        [Fact]
         public void AccountDefaultSettingListsTheSectorsWithTheFirstChosenAndSaves()
         {
             MainPage page = MainMenuApp.Start("2", 30);
@@ -166,6 +183,26 @@ namespace RENVAREX.Tests.Setting
             Assert.Equal("Can not edit permission to group 1", PopUpMessage());
             Assert.Empty(User.OpenChildWindows().Where(w => User.FindAll<pgPermissionSetting>(w).Any()));
         }
+        [Fact]
+        public void AScheduleRowEditedKeepsItsOwnDayWhateverDayTheListShowed()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgGroupsScheduale screen = Open<pgGroupsScheduale>(page, "Groups scheduale");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            Button edit = UiThread.Run(() =>
+            {
+                Part<ComboBox>(screen, "sp1cbmComIdDays").SelectedIndex = 2;
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(((System.Collections.IList)grid.ItemsSource)[0]);
+            });
+            User.Click(edit);
+
+            User.Click(Part<Button>(screen, "btnAddRow"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("Saturday", UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource).Cast<LogGroupsScheduale_GenCommons>().Single().Com_Name_E));
+        }
+
         [Fact]
         public void ReportSettingOpensOnReportOneWithItsTableSectionAndPaperSize()
         {
