@@ -458,6 +458,31 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void AnApprovalAccountRowEditedIsSavedWithItsFlagAndAccount()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgGenApprovedSetting screen = Open<pgGenApprovedSetting>(page, "General approved setting");
+            Func<string, string, object> cell = (grid, column) =>
+            {
+                myDataGrid dg = Part<myDataGrid>(screen, grid);
+                dg.SelectedIndex = 0;
+                return dg.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == column).GetCellContent(((System.Collections.IList)dg.ItemsSource)[0]);
+            };
+            User.Click(UiThread.Run(() => (Button)((StackPanel)cell("dg1", "dg1btnEditDGHeader")).Children[1]));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(UiThread.Run(() => (Button)cell("dg2", "dg2btnEditDGHeader")));
+
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcGenApproved/SaveGenApprovedSettingD", () =>
+            {
+                User.Click(Part<Button>(screen, "btnAddRow2"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single();
+
+            Assert.Equal("1", (string)sent.Descendants("Acc_Amount_Flag").Single());
+            Assert.Equal("41", (string)sent.Descendants("Acc_Id").Single());
+        }
+
+        [Fact]
         public void AWorkflowGroupRowTakesTheWorkflowOfTheNumberTyped()
         {
             MainPage page = MainMenuApp.Start("2", 30);
