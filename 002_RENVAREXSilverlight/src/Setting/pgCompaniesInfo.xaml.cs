@@ -226,7 +226,7 @@ namespace RENVAREX.Silverlight.Setting
         //جلب معلومات صورة شعار الشركة
         private void GetCompanyLogo_Completed(object sender, GetCompanyLogoCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 try
                 {
@@ -269,9 +269,9 @@ namespace RENVAREX.Silverlight.Setting
         //جلب معلومات طول وحجم صورة شعار الشركة
         private void GetWidthAndLengthCompleted(object sender, GetWidthAndLengthCompletedEventArgs e)
         {
-            // Index 0 is the width and index 1 the height. A null result or a zero in either keeps
-            // the XAML size of 200 by 100.
-            if (e.Result != null && e.Result[0] != 0 && e.Result[1] != 0)
+            // Index 0 is the width and index 1 the height. A failed call, a null result or a zero
+            // in either keeps the XAML size of 200 by 100.
+            if (e.Error == null && e.Result != null && e.Result[0] != 0 && e.Result[1] != 0)
             {
                 imgCompanyLogoImge.Width = System.Convert.ToInt32(e.Result[0]);
                 this.brdCompanyLogoImge.Width = imgCompanyLogoImge.Width;
