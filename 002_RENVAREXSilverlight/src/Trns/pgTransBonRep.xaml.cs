@@ -89,7 +89,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 string _Result = Tools.IsErrorEntity(e.Result.FirstOrDefault()); if (_Result != "CONTINUE") { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Result); return; }
             }
-            catch { this.MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             ObservableCollection<ListOfCombo> _lst = e.Result;
             _lstTrnsBonRep = new List<ListOfCombo>();
@@ -325,7 +325,7 @@ namespace RENVAREX.Silverlight.Trns
                 svc.GetTotalSumTransBonRepAsync(ssp, ssp_trans_bon_exp, ssp_trans_inv);
             }
             
-            if (ssp_trans_bon_exp != "")
+            if (ssp_trans_bon_exp != "" || ssp_trans_inv != "")
             {
                 ssp = ssp + "//??//" + ssp_trans_bon_exp;
                 ssp = ssp + "//??//" + ssp_trans_inv;
@@ -468,7 +468,7 @@ namespace RENVAREX.Silverlight.Trns
             {
                 string _Result = Tools.IsErrorEntity(e.Result); if (_Result != "CONTINUE") { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_Result); return; }
             }
-            catch { this.MybusyIndicator.IsBusy = false; }
+            catch (Exception ex) { this.MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return; }
 
             if (e.Result != null)
             {
