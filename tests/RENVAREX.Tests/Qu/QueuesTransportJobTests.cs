@@ -201,6 +201,15 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void TheBonReportSearchTakesAnInvoiceDateGivenAlone()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonRep>("Transport", "Trans bon report");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvDateFrom").SelectedDate = new System.DateTime(2026, 1, 5));
+            var count = MainMenuApp.Sent("urn:svcSearchVirual/CountTable", () => Click(page, "btnGet")).Single();
+            Assert.Contains("TRNS_INV_D_BON_DATE >= ", count.Element("vWhereStatmen").Value);
+        }
+
+        [Fact]
         public void AStoredCarMovementEditedSavesUnderItsIdWithItsDriver()
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovCarMoving>("Vehicle movement", "Car moving");
