@@ -103,7 +103,7 @@ namespace RENVAREX.Silverlight.Trns
             _lstTrnsExpType.AddRange(_lst.Where(p => p.EntityName == "lstTrnsExpType").ToList());
 
             ListOfCombo newtype = new ListOfCombo();
-            newtype.EntityName = _lstTrnsExpType[0].EntityName;
+            newtype.EntityName = "lstTrnsExpType";
             newtype.Num = 0;
             newtype.Id = -1;
             newtype.NameA = "الكل";
@@ -117,7 +117,7 @@ namespace RENVAREX.Silverlight.Trns
             _lstBonType.AddRange(_lst.Where(p => p.EntityName == "lstBonType").ToList());
 
             ListOfCombo newtypee = new ListOfCombo();
-            newtypee.EntityName = _lstBonType[0].EntityName;
+            newtypee.EntityName = "lstBonType";
             newtypee.Num = 0;
             newtypee.Id = -1;
             newtypee.NameA = "الكل";
@@ -347,13 +347,13 @@ namespace RENVAREX.Silverlight.Trns
                 reportPath.AppendFormat("{0}={1}&", "A1", ((ListOfCombo)_lstTrnsBonRep.Where(p => ToolsShare.Nvl(p.Id, 0m) == ToolsShare.Nvl(cmbBonFilter.SelectedValue, 0m)).FirstOrDefault()).NameA);
                 reportPath.AppendFormat("{0}={1}&", "A2", txtTrckNum.Text);
                 reportPath.AppendFormat("{0}={1}&", "A3", dtpExpDateFrom.Text);
-                reportPath.AppendFormat("{0}={1}&", "A4", txtAccNum.Text);
-                reportPath.AppendFormat("{0}={1}&", "A5", txtAccName.Text);
-                reportPath.AppendFormat("{0}={1}&", "A6", ((ListOfCombo)_lstTrnsExpType.Where(p => ToolsShare.Nvl(p.Id, 0m) == ToolsShare.Nvl(cmbComIdTrnsExpType.SelectedValue, 0m)).FirstOrDefault()).NameA);
+                reportPath.AppendFormat("{0}={1}&", "A4", HttpUtility.UrlEncode(txtAccNum.Text));
+                reportPath.AppendFormat("{0}={1}&", "A5", HttpUtility.UrlEncode(txtAccName.Text));
+                reportPath.AppendFormat("{0}={1}&", "A6", HttpUtility.UrlEncode(((ListOfCombo)_lstTrnsExpType.Where(p => ToolsShare.Nvl(p.Id, 0m) == ToolsShare.Nvl(cmbComIdTrnsExpType.SelectedValue, 0m)).FirstOrDefault()).NameA));
                 reportPath.AppendFormat("{0}={1}&", "A7", txtTrckNum.Text);
                 reportPath.AppendFormat("{0}={1}&", "A8", dtpExpDateTo.Text);
                 reportPath.AppendFormat("{0}={1}&", "A9", txtTrnsBonExpDriver.Text);
-                reportPath.AppendFormat("{0}={1}&", "A10", ((ListOfCombo)_lstBonType.Where(p => ToolsShare.Nvl(p.Id, 0m) == ToolsShare.Nvl(cmbTrnsBonTypeId.SelectedValue, 0m)).FirstOrDefault()).NameA);
+                reportPath.AppendFormat("{0}={1}&", "A10", HttpUtility.UrlEncode(((ListOfCombo)_lstBonType.Where(p => ToolsShare.Nvl(p.Id, 0m) == ToolsShare.Nvl(cmbTrnsBonTypeId.SelectedValue, 0m)).FirstOrDefault()).NameA));
                 reportPath.AppendFormat("{0}={1}&", "A11", txtCntNum.Text);
                 reportPath.AppendFormat("{0}={1}&", "A12", dtpInvDateFrom.Text);
                 reportPath.AppendFormat("{0}={1}&", "A13", dtpInvDateTo.Text);
