@@ -182,9 +182,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             txtTrnsInvNum.Text = ToolsShare.Nvl(e.Result, "");
 
@@ -397,9 +399,11 @@ namespace RENVAREX.Silverlight.Trns
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             if (e.Result == (decimal)-999)
@@ -466,9 +470,11 @@ namespace RENVAREX.Silverlight.Trns
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             // DUPLICATE_KEY passes the first check so that it can show the number-unavailable
