@@ -180,6 +180,30 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void APaymentLineEditedWhileAnEarlierLineIsDeletedIsReplacedNotCopied()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<ComboBox>(page, "cmbAccIdCach").SelectedIndex = 1);
+            Click(page, "btnAccPay");
+            var payment = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Trns.pgTransPaymentAcc>()).Single());
+            foreach (string note in new[] { "a", "b" })
+            {
+                Type(payment, "sp1txtAccNum", "4101", "sp1txtTrnsExpCNote");
+                Type(payment, "sp1txtTrnsExpCNote", note, "sp1txtChqNum");
+                Click(payment, "btnAddRow");
+            }
+            DataGrid grid = Part<DataGrid>(payment, "dg1");
+            foreach (var (row, column) in new[] { (1, 1), (0, 0) })
+                User.Click(UiThread.Run(() => { grid.SelectedIndex = row; return (Button)grid.Columns[column].GetCellContent(grid.SelectedItem); }));
+            // The bank and cheque state are chosen again, as the edited line's ids do not pick them.
+            UiThread.Run(() => { Part<ComboBox>(payment, "sp1cmbBankId").SelectedIndex = 0; Part<ComboBox>(payment, "sp1cmbChqStatesId").SelectedIndex = 0; });
+            Click(payment, "btnAddRow");
+            Assert.Equal(new[] { "b" }, UiThread.Run(() => grid.ItemsSource.Cast<RENVAREX.Entities.OtherEntities.TransExpensesCredit_Acc_Chq>().Select(c => c.Trns_Exp_C_Note).ToArray()));
+        }
+
+        [Fact]
         public void TheBonReportShowsTheServiceTotalsAndTheirProfit()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransBonRep>("Transport", "Trans bon report");
