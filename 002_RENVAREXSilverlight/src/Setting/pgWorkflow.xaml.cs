@@ -991,6 +991,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             if (_EnableBtnFields == true)
             {
+                dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
                 // The selected index is stored as text. Its being non-empty is what puts SaveD
                 // into edit mode.
                 _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
