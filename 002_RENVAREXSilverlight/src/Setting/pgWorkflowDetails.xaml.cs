@@ -320,6 +320,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex,"");
 
             int RowIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
@@ -410,6 +411,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             _sp2RowIndex = ToolsShare.Nvl(dg2.SelectedIndex, "");
 
             int RowIndex = ToolsShare.Nvl(_sp2RowIndex, 0);
