@@ -330,6 +330,7 @@ namespace RENVAREX.Silverlight.Setting {
 
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e) {
             if (_EnableBtnFields) {
+                dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
                 _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
                 int rowIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
                 _WfMainDId = ToolsShare.Nvl(_WfMainsD_WfWorkflows[rowIndex].Wf_Main_D_Id, decimal.Zero);
@@ -409,6 +410,7 @@ namespace RENVAREX.Silverlight.Setting {
             EnableBtnFields(true);
             _OldWfMainsId = ToolsShare.Nvl(_WfMains.Wf_Main_Id, decimal.Zero);
             Tools.ClearStackPanelFields(sp1);
+            _sp1RowIndex = "";
             _WfId = default(decimal);
             _WfMainDId = default(decimal);
             if (_WfMainsD_WfWorkflows == null) {
