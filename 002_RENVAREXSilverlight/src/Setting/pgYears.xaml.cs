@@ -197,6 +197,7 @@ namespace RENVAREX.Silverlight.Setting
         /* Edit Years */
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             // Closed years cannot be loaded into the form for editing.
             if (ToolsShare.NvlIntToBool(_obsGenYears[dg1.SelectedIndex].Year_Closed_Flag, false) == true)
             { return; }
