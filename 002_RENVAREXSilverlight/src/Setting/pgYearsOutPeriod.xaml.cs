@@ -285,7 +285,7 @@ namespace RENVAREX.Silverlight.Setting
         // Edit row in Years Close Grid from the service
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
-          
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             // An empty Type_Flag is passed as "" when the row has no flag and its type is not 70,
             // 76 or 77.
             string Type_Flag = "";
