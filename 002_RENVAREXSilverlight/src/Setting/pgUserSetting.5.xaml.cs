@@ -23,6 +23,7 @@ namespace RENVAREX.Silverlight.Setting
         #region dgLogUserSupervisor
         private void dg8btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg8.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             _sp8RowIndex = ToolsShare.Nvl(dg8.SelectedIndex, "");
             _sp8LogUserSupervisorId = ToolsShare.Nvl(_UserSettingEntity.ObsLogUserSupervisor[dg8.SelectedIndex].Log_User_Supervisor_Id, 0M);
             sp8txtLogUserSupervisorName.Text = ToolsShare.Nvl(_UserSettingEntity.ObsLogUserSupervisor[dg8.SelectedIndex].Log_User_Supervisor_Name, "");
@@ -123,6 +124,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             // Records which row is being edited, so the next Add click updates that row instead of
             // adding one.
+            dg9.SelectedItem = ((FrameworkElement)sender).DataContext;
             _sp9RowIndex = dg9.SelectedIndex;
             // The combo is refilled before the value is selected, so the row's current supervisor
             // can be found in its items.
