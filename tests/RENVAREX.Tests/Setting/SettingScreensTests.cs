@@ -502,6 +502,33 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void WorkflowGroupRowsAddedAfterAnEditCancelledEachKeepTheDetailIdTheServerGave()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgWorkflowGroup screen = Open<pgWorkflowGroup>(page, "Workflow group");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            User.Click(Part<Button>(screen, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(Part<TextBox>(screen, "txtWfMainNameA"), "مجموعة");
+            foreach (string num in new[] { "1", "2" })
+            {
+                foreach (var field in new[] { ("sp1txtWfMainDNum", num), ("sp1txtWfNum", "1"), ("sp1txtWfMainDNum", num) })
+                {
+                    User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+                    Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                }
+                User.Click(Part<Button>(screen, "btnAddRow"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                User.Click(RENVAREX.Tests.Mnt.MntMenu.Cell(grid, "dg1btnEditDGHeader"));
+                User.Click(Part<Button>(screen, "btnCancelRow"));
+            }
+
+            var rows = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Silverlight.SettingWorkflowSittingService.WfMainsD_WfWorkflows>().ToList());
+            Assert.Equal(new[] { 1, 2 }, rows.Select(r => r.Wf_Main_D_Num ?? 0));
+            Assert.DoesNotContain(rows, r => r.Wf_Main_D_Id == 0m);
+        }
+
+        [Fact]
         public void AYearEditedWithinItsVouchersDatesIsSavedInItsRow()
         {
             MainPage page = MainMenuApp.Start("2", 30);

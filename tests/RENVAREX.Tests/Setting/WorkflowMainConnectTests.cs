@@ -21,6 +21,22 @@ namespace RENVAREX.Tests.Setting
     public class WorkflowMainConnectTests
     {
         [Fact]
+        public void ARowsEditTakesThatRowWhenNoRowIsSelected()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "System");
+            MainMenuApp.ClickMenu(page, 1, "Workflow main connect");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgWorkflowMainConnect screen = User.FindAll<pgWorkflowMainConnect>(UiThread.Run(() => host.Windows.Single())).Single();
+            myDataGrid grid = User.FindAll<myDataGrid>(screen, g => g.Name == "dg1").Single();
+
+            User.Click(User.FindAll<Button>(grid, b => (string)b.Content == "Edit").Last());
+            Assert.Equal("Sales return", UiThread.Run(() => User.FindAll<TextBox>(screen, t => t.Name == "sp1txtVchrTypeNameE").Single().Text));
+        }
+
+        [Fact]
         public void SaveJoinsTheEditedVoucherTypeToTheChosenWorkflow()
         {
             MainPage page = MainMenuApp.Start("2", 30);
