@@ -389,6 +389,31 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void AStageAddedAfterAnEditCancelledIsANewStage()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgWorkflow screen = Open<pgWorkflow>(page, "Workflow");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            User.Click(Part<Button>(screen, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(Part<TextBox>(screen, "txtWfNameA"), "اعتماد المبيعات");
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbWfTableInfoId").SelectedIndex = 0);
+            foreach (string name in new[] { "Manager", "Director" })
+            {
+                foreach (var field in new[] { ("sp1txtWfdNum", "1"), ("sp1txtWfdNameA", name), ("sp1txtWfdNameE", name) })
+                {
+                    User.Type(Part<TextBox>(screen, field.Item1), field.Item2);
+                }
+                User.Click(Part<Button>(screen, "btnAddRow"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                User.Click(RENVAREX.Tests.Mnt.MntMenu.Cell(grid, "dg1btnEditDGHeader"));
+                User.Click(Part<Button>(screen, "btnCancelRow"));
+            }
+
+            Assert.Equal(new[] { "Manager", "Director" }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<WfWorkflowsD>().Select(d => d.Wfd_Name_E).ToList()));
+        }
+
+        [Fact]
         public void UsersGroupsMovesTheEditedUserToTheGroupChosen()
         {
             MainPage page = MainMenuApp.Start("2", 30);
