@@ -658,6 +658,7 @@ namespace RENVAREX.Silverlight.Setting
         {
             if (_EnableBtnFields == true)
             {
+                dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
                 //---------
                 MessageBoxPopUp messageBoxD = new MessageBoxPopUp();
                 messageBoxD.Closed += new EventHandler(messageBoxD_Closed);
