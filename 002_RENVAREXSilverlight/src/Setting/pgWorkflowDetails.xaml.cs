@@ -347,6 +347,7 @@ namespace RENVAREX.Silverlight.Setting
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             MessageBoxPopUp messageBoxD1 = new MessageBoxPopUp();
             messageBoxD1.Closed += new EventHandler(messageBoxD1_Closed);
             if (this._Lng == RENVAREXLaneguage.Arabic)
@@ -436,6 +437,7 @@ namespace RENVAREX.Silverlight.Setting
 
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             MessageBoxPopUp messageBoxD2 = new MessageBoxPopUp();
             messageBoxD2.Closed += new EventHandler(messageBoxD2_Closed);
             if (this._Lng == RENVAREXLaneguage.Arabic)
