@@ -349,6 +349,7 @@ namespace RENVAREX.Silverlight.Setting {
         }
 
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e) {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             MessageBoxPopUp messageBox = new MessageBoxPopUp();
             messageBox.Closed += new EventHandler(messageBoxD_Closed);
             if (_Lng == RENVAREXLaneguage.Arabic) {
