@@ -161,6 +161,7 @@ namespace RENVAREX.Silverlight.Setting
         /* Delete Years */
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             MessageBoxPopUp messageBoxD = new MessageBoxPopUp();
             messageBoxD.Closed += new EventHandler(messageBoxD_Closed);
             messageBoxD.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.YesNoCancel);
