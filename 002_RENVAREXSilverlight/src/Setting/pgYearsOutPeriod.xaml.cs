@@ -185,6 +185,7 @@ namespace RENVAREX.Silverlight.Setting
         // Delete row in Years Close Grid from the service
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             int FlagDelOrEdite = 0;
             // Check if the row can be deleted
             if ((ToolsShare.Nvl(this._ObsYearsOutPeriodEntity[dg1.SelectedIndex].Vchr_Type_Id, 0) < 50 && ToolsShare.Nvl(this._ObsYearsOutPeriodEntity[dg1.SelectedIndex].Vchr_Type_Id, 0) > 0) ||
