@@ -73,6 +73,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg9btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg9.SelectedItem = ((FrameworkElement)sender).DataContext; // The row whose button was clicked, whatever row was selected.
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += (sender1, e1) =>
             {
