@@ -414,6 +414,36 @@ namespace RENVAREX.Tests.Setting
         }
 
         [Fact]
+        public void AStagesDeleteButtonDeletesItsOwnRowWhileAnotherRowIsSelected()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgWorkflow screen = Open<pgWorkflow>(page, "Workflow");
+            myDataGrid grid = Part<myDataGrid>(screen, "dg1");
+            User.Click(Part<Button>(screen, "btnNew"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(Part<TextBox>(screen, "txtWfNameA"), "اعتماد المبيعات");
+            UiThread.Run(() => Part<ComboBox>(screen, "cmbWfTableInfoId").SelectedIndex = 0);
+            foreach (string name in new[] { "Manager", "Director" })
+            {
+                User.Type(Part<TextBox>(screen, "sp1txtWfdNum"), "1");
+                User.Type(Part<TextBox>(screen, "sp1txtWfdNameA"), name);
+                User.Type(Part<TextBox>(screen, "sp1txtWfdNameE"), name);
+                User.Click(Part<Button>(screen, "btnAddRow"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(((System.Collections.IList)grid.ItemsSource)[1]);
+            }));
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { "Manager" }, UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<WfWorkflowsD>().Select(d => d.Wfd_Name_E).ToList()));
+        }
+
+        [Fact]
         public void UsersGroupsMovesTheEditedUserToTheGroupChosen()
         {
             MainPage page = MainMenuApp.Start("2", 30);
