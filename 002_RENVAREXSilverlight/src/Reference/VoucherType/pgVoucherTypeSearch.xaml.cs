@@ -45,8 +45,8 @@ namespace RENVAREX.Silverlight.Reference.VoucherType
 
 
         /// <summary>
-        /// Reads the id from the first grid column, which must stay bound to Vchr_Type_Id; the edit
-        /// button sits in the row being read only if that row is also the selected one.
+        /// Reads the id from the first grid column, which must stay bound to Vchr_Type_Id; the row
+        /// read is the one holding the clicked edit button.
         /// </summary>
         private void gbtnEdit_Click(object sender, RoutedEventArgs e)
         {
