@@ -250,6 +250,21 @@ namespace RENVAREX.Tests.Reference
         }
 
         [Fact]
+        public void TheCountryCardsDeleteOnANewCountryLeavesItsOkSaving()
+        {
+            ChildWindow card = AddCountry();
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtCountryNum").Single(), "12");
+            User.Type(User.FindAll<TextBox>(card, t => t.Name == "txtCountryNameE").Single(), "Jordan");
+
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+        }
+
+        [Fact]
         public void TheCurrencysRatesButtonOpensTheRatesOfTheChosenCurrency()
         {
             FloatingWindow1 window = Open("Currencies search", "pgCurrenciesSearch");
@@ -459,6 +474,35 @@ namespace RENVAREX.Tests.Reference
             Assert.Null(UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<PlaceSetting_Place>().Single().PlaceSetting.Place_Sttng_Id));
         }
 
+        [Fact]
+        public void AVoucherApprovalsDeleteRemovesTheRowClickedNotTheRowSelected()
+        {
+            FloatingWindow1 window = Open("Voucher approvals", "pgVchrApprovals");
+            foreach (string number in new[] { "1", "2" })
+            {
+                User.Type(User.FindAll<TextBox>(window, t => t.Name == "sp1txtApprovVchrNum").Single(), number);
+                UiThread.Run(() => User.FindAll<DatePicker>(window, d => d.Name == "sp1dtpApprovVchrDate").Single().SelectedDate = new DateTime(2026, 3, 8));
+                User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            Button delete = UiThread.Run(() =>
+            {
+                var rows = ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.Reference.GenApprovals>().ToList();
+                Assert.Equal(2, rows.Count);
+                grid.SelectedIndex = 0;
+                DataGridColumn column = grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader");
+                return (Button)column.GetCellContent(rows[1]);
+            });
+
+            User.Click(delete);
+            var sure = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Single();
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Ok").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("1", UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.Reference.GenApprovals>().Single().Approv_Vchr_Num));
+        }
+
         [Theory]
         [InlineData("Hotels search", "pgHotels", "sp1cmbComIdHotelRoom")]
         [InlineData("Houses search", "pgHouses", "sp1cmbComIdHouseRoom")]
@@ -639,6 +683,31 @@ namespace RENVAREX.Tests.Reference
             User.Click(User.FindAll<Button>(window, b => b.Name == "btnTrans").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Equal(RENVAREX.RENVAREXMessages.ProcessCompletedSuccessfully, PopUpMessage());
+        }
+
+        [Fact]
+        public void ARowTickedIsNotTransferredOnceAnotherSalesManClearedItAndTheAccountFilterRan()
+        {
+            FloatingWindow1 window = Open("Sales man trans accs", "pgSalesManTransAccs");
+            PickSalesMan(window, "txtSalesManNumFrom", "txtSalesManNameFrom", 0);
+            PickSalesMan(window, "txtSalesManNumTo", "txtSalesManNameTo", 1);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnExecute").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            var round = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.INV.InvSalesManRound>().Single());
+            User.Click(User.FindAll<CheckBox>(window, c => c.Name == "chkTransToAcc").Single());
+            User.Click(UiThread.Run(() => (CheckBox)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1chkCanceledFlag").GetCellContent(round)));
+
+            // Another "from" salesman empties the grid; the account filter then runs on what is left.
+            PickSalesMan(window, "txtSalesManNumFrom", "txtSalesManNameFrom", 1);
+            User.Type(User.FindAll<TextBox>(window, t => t.Name == "txtAccName").Single(), "x");
+            Button transfer = User.FindAll<Button>(window, b => b.Name == "btnTrans").Single();
+            UiThread.Run(() => transfer.Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            User.Click(transfer);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("لا يوجد معلومات للنقل", PopUpMessage());
         }
 
         [Fact]
