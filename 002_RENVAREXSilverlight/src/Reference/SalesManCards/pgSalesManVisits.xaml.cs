@@ -191,12 +191,12 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
         }
 
         /// <summary>
-        /// Loads the selected row into the form and keeps it in _SalesManVisits, which switches
+        /// Loads the clicked row into the form and keeps it in _SalesManVisits, which switches
         /// Save into edit mode for that row.
         /// </summary>
         private void dg1btnEditDGRow_Click(object sender, System.Windows.RoutedEventArgs e) {
             _SalesManVisits = new InvSalesManVisits();
-            _SalesManVisits = (InvSalesManVisits)dg1.SelectedItem;
+            _SalesManVisits = (InvSalesManVisits)((FrameworkElement)sender).DataContext;
             dtpVisitDate.SelectedDate = Tools.Char_To_DateTime(_SalesManVisits.Visit_Date);
             txtVisitNote.Text = ToolsShare.Nvl(_SalesManVisits.Visit_Note, "");
             cmbArea.SelectedValue = ToolsShare.Nvl(_SalesManVisits.My_Area_Id, 0m);
@@ -216,7 +216,7 @@ namespace RENVAREX.Silverlight.Reference.SalesManCards {
         /// ClearFields resets the form.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, System.Windows.RoutedEventArgs e) {
-            InvSalesManVisits rowToDelete = (InvSalesManVisits)dg1.SelectedItem;
+            InvSalesManVisits rowToDelete = (InvSalesManVisits)((FrameworkElement)sender).DataContext;
 
             RENVAREX.Silverlight.RefSalesManService.svcSalesManClient DuCln = RenvarexWcfFactory.Create<RENVAREX.Silverlight.RefSalesManService.svcSalesManClient>();
             // Twenty-minute send and receive timeouts on this call.
