@@ -343,6 +343,12 @@ namespace RENVAREX.Silverlight.Reference.ShipmentReference
 
         void SaveGenShipmentReference_Completed(object sender, SaveGenShipmentReferenceCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string s = Tools.IsErrorEntity(e.Result);
             if (!s.Equals("CONTINUE"))
             {
