@@ -131,6 +131,12 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
         //................................................................................
         private void GetInvItemsColorsFromItmClrId_Completed(object sender, GetInvItemsColorsFromItmClrIdCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string errorS = Tools.IsErrorEntity(e.Result);
             if (errorS != "CONTINUE")
             {
@@ -204,6 +210,12 @@ namespace RENVAREX.Silverlight.Reference.ItemsColors
         //..................................................................................
         private void SaveInvItemsColors_Completed(object sender, SaveInvItemsColorsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             string errorS = Tools.IsErrorEntity(e.Result);
             if (errorS != "CONTINUE")
             {
