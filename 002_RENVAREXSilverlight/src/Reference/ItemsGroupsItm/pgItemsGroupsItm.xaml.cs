@@ -120,6 +120,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
 
         void GetInvItemsGroupsItmFromItmGrpItmId_Completed(object sender, RefInvItemsGroupsItmService.GetInvItemsGroupsItmFromItmGrpItmIdCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             string ss = Tools.IsErrorEntity(e.Result);
             if (ss != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(ss); return; };
 
@@ -194,6 +195,7 @@ namespace RENVAREX.Silverlight.Reference.ItemsGroupsItm
 
         private void SaveInvItemsGroupsItm_Completed(object sender, RefInvItemsGroupsItmService.SaveInvItemsGroupsItmCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             string ss = Tools.IsErrorEntity(e.Result);
             if (ss != "CONTINUE")
             {
