@@ -15,6 +15,34 @@ namespace RENVAREX.Tests.Acc
     public class StatementOfDetailAccountsTests
     {
         [Fact]
+        public void ACostCenterRowsDeleteWithNoRowSelectedRemovesTheRowClicked()
+        {
+            pgRepStatementOfDetailAccounts report = AccountingMenu.Open<pgRepStatementOfDetailAccounts>("Statement of detail account");
+            AccountingMenu.Click(report, "btnMultiCostCenters");
+            var page = UiThread.Run(() => (RENVAREX.Silverlight.Reference.Print.pgReturnIdBySearch)report.FloatingWinHst.Windows.OfType<RENVAREX.Silverlight.Controls.FloatingWindow1>().Last().rootGrid.Children.Single());
+            for (int i = 0; i < 2; i++)
+            {
+                AccountingMenu.Click(page, "sp1btnSearch");
+                AccountingMenu.Click(page, "btnAddRow");
+            }
+            DataGrid grid = AccountingMenu.Find<DataGrid>(page, "dg1");
+            Button delete = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = -1;
+                var rows = (System.Collections.IList)grid.ItemsSource;
+                Assert.Equal(2, rows.Count);
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(rows[1]);
+            });
+
+            User.Click(delete);
+            var sure = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Single();
+            User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Yes").Single());
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+
+            Assert.Single(UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource).Cast<object>().ToList()));
+        }
+
+        [Fact]
         public void TheStatementWantsAnAccountThenPostsTheRangeItsSearchFinds()
         {
             pgRepStatementOfDetailAccounts report = AccountingMenu.Open<pgRepStatementOfDetailAccounts>("Statement of detail account");
