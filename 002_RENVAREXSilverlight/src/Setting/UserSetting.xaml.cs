@@ -339,6 +339,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg6btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg6.SelectedItem = ((FrameworkElement)sender).DataContext;
 
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += ((object sender1, EventArgs e1) =>
@@ -378,6 +379,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg6btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg6.SelectedItem = ((FrameworkElement)sender).DataContext;
             _sp6RowIndex = ToolsShare.Nvl(dg6.SelectedIndex, "");
             _sp6SalesManUserId = ToolsShare.Nvl(_UserSettingEntity.ObsSalesManUser[dg6.SelectedIndex].Sales_Man_User_Id, 0);
             _sp6SalesManId = ToolsShare.Nvl(_UserSettingEntity.ObsSalesManUser[dg6.SelectedIndex].Sales_Man_Id, 0);
@@ -662,6 +664,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg7btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg7.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += ((object sender1, EventArgs e1) =>
             {
@@ -698,6 +701,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg7btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg7.SelectedItem = ((FrameworkElement)sender).DataContext;
             _sp7RowIndex = ToolsShare.Nvl(dg7.SelectedIndex, "");
             _sp7StorUserId = ToolsShare.Nvl(_UserSettingEntity.ObsStorUser[dg7.SelectedIndex].Stor_User_Id, 0);
             _sp7StorId = ToolsShare.Nvl(_UserSettingEntity.ObsStorUser[dg7.SelectedIndex].Stor_Id, 0);
@@ -756,6 +760,7 @@ namespace RENVAREX.Silverlight.Setting
         /// </summary>
         private void dg8btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg8.SelectedItem = ((FrameworkElement)sender).DataContext;
 
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += ((object sender1, EventArgs e1) =>
