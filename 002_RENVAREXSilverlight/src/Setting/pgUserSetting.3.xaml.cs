@@ -308,6 +308,7 @@ namespace RENVAREX.Silverlight.Setting
         //===================================dgbtnDelete==================================================
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += (object sender1, EventArgs e1) =>
             {
@@ -440,6 +441,7 @@ namespace RENVAREX.Silverlight.Setting
         //===================================dgbtnEdit====================================================
         private void dg1btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg1.SelectedItem = ((FrameworkElement)sender).DataContext;
             // The row index is kept as a string, and the save handler treats empty as "not
             // editing".
             _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex, "");
@@ -562,6 +564,7 @@ namespace RENVAREX.Silverlight.Setting
         //===================================dg2btnDelete=================================================
         private void dg2btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += (object sender1, EventArgs e1) =>
             {
@@ -597,6 +600,7 @@ namespace RENVAREX.Silverlight.Setting
         //===================================dg2btnEdit====================================================
         private void dg2btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg2.SelectedItem = ((FrameworkElement)sender).DataContext;
 
             // Storing the index marks an edit in progress, so the next save replaces this row
             // instead of adding one.
