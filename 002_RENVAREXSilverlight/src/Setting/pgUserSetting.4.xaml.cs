@@ -169,6 +169,7 @@ namespace RENVAREX.Silverlight.Setting
         }
         private void dg3btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg3.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += delegate(object sender1, EventArgs e1)
             {
@@ -195,6 +196,7 @@ namespace RENVAREX.Silverlight.Setting
         }
         private void dg3btnEditDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg3.SelectedItem = ((FrameworkElement)sender).DataContext;
             // The selected grid index is saved as a string so that the save handler replaces this
             // exact slot in the collection.
             _sp3RowIndex = dg3.SelectedIndex.Nvl("");
@@ -450,6 +452,7 @@ namespace RENVAREX.Silverlight.Setting
         }
         private void dg5btnDelDGRow_Click(object sender, RoutedEventArgs e)
         {
+            dg5.SelectedItem = ((FrameworkElement)sender).DataContext;
             MessageBoxPopUp msgBox = new MessageBoxPopUp();
             msgBox.Closed += delegate(object sender1, EventArgs e1)
             {
