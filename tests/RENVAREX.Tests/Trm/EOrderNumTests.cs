@@ -24,6 +24,31 @@ namespace RENVAREX.Tests.Trm
     public class EOrderNumTests
     {
         [Fact]
+        public void WithNoPassengersChosenItAsksForNoEOrderAndFreesThePage()
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            pgEOrderNum page = UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                pgEOrderNum p = new pgEOrderNum(new List<decimal>(), "") { FloatingWinHst = host };
+                window.rootGrid.Children.Add(p);
+                host.Add(window);
+                window.Show();
+                return p;
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnEnter").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => User.FindAll<ComboBox>(page, c => c.Name == "cmbComingThrough").Single().SelectedValue = 2m);
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnGetENum").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.False(TreeText.Screen().Contains("ErrorWindow"), TreeText.Screen());
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(page, b => b.Name == "MybusyIndicatorERequest").Single().IsBusy));
+        }
+
+        [Fact]
         public void SignedInItGetsTheEOrdersOfThePassengersOnceACarrierIsChosen()
         {
             CoreApp.Start();
