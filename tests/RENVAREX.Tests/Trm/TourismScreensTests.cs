@@ -306,8 +306,8 @@ namespace RENVAREX.Tests.Trm
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() => Assert.Equal("46 966 1 1 1 1", string.Join(" ",
                 new[] { "sp1cmbComIdDebitType", "sp1cmbCountryId", "sp1cmbCtyId", "sp1cmbHotelId", "sp1cmbHotelRoomId", "sp1cmbHotelViewId" }.Select(n => Named<ComboBox>(edit, n).SelectedValue))));
-            // The price is worked out again from the hotel's period (GetHotelPriceInPeriod): 4 nights at 100, 2 rooms, as sold.
-            UiThread.Run(() => Assert.Equal("400 3200", Named<TextBox>(edit, "sp1txtHotelSalePrice").Text + " " + Named<TextBox>(edit, "sp1txtHotelSalePriceTotal").Text));
+            // The price is worked out again from the hotel's period (GetHotelPriceInPeriod): 100 a night, 4 nights, 2 rooms.
+            UiThread.Run(() => Assert.Equal("100 800", Named<TextBox>(edit, "sp1txtHotelSalePrice").Text + " " + Named<TextBox>(edit, "sp1txtHotelSalePriceTotal").Text));
             User.Click(Named<Button>(edit, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() =>
