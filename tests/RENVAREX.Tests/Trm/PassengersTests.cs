@@ -108,6 +108,19 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void ProgramOffersTheAirLinesOfItsListsForAFlight()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(page, 0, "Tourism");
+            MainMenuApp.ClickMenu(page, 1, "Program");
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "Royal Jordanian" }, UiThread.Run(() => ((System.Collections.IEnumerable)User.FindAll<ComboBox>(host.Windows.Single(),
+                c => c.Name == "sp4cmbAirLineId").Single().ItemsSource ?? new object[0]).Cast<ListOfCombo>().Select(a => a.NameE).ToArray()));
+        }
+
+        [Fact]
         public void ProgramSaysNoDataWhenTheServerHasNoFirstProgram()
         {
             MainPage page = MainMenuApp.Start("2", 30);
