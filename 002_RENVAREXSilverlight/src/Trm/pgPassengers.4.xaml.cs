@@ -34,6 +34,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             const int Male_GenderId = 13;
 
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try
             {
                 // Runs before any branch, so a service error message stops every lookup kind the
@@ -172,6 +173,7 @@ namespace RENVAREX.Silverlight.Trm
         /// </summary>
         public void GetPassengersAttachFromPsgId_Completed(object sender, GetPassengersAttachFromPsgIdCompletedEventArgs e)
         {
+            if (e.Error != null) { AsyncCompleteCount = 0; MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try
             {
                 string ResultMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -216,6 +218,7 @@ namespace RENVAREX.Silverlight.Trm
         /// </summary>
         private void GetRowOfCountries_Completed(object sender, GetRowOfCountriesCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try
             {
                 string ResultMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -245,6 +248,7 @@ namespace RENVAREX.Silverlight.Trm
         /// </summary>
         private void GetSourceAttachFromSourceId_Completed(object sender, GetSourceAttachFromSourceIdCompletedEventArgs e)
         {
+            if (e.Error != null) { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(e.Error.Message); return; }
             try
             {
                 string ResultMsg = Tools.IsErrorEntity(e.Result.FirstOrDefault());
