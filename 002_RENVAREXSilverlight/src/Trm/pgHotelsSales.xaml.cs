@@ -1200,7 +1200,7 @@ namespace RENVAREX.Silverlight.Trm
                     {
                         if (sp1dtpHotelSaleFromDate.DisplayDate > FromDateInDic)
                         {
-                            PeriodInDay = sp1dtpHotelSaleFromDate.DisplayDate - FromDateInDic;
+                            PeriodInDay = ToDateInDic - sp1dtpHotelSaleFromDate.DisplayDate;
                         }
                         else if (sp1dtpHotelSaleFromDate.DisplayDate < FromDateInDic)
                         {
@@ -1231,7 +1231,7 @@ namespace RENVAREX.Silverlight.Trm
                     }
 
                     // Only whole days count (TimeSpan.Days), so a part-day difference adds
-                    // nothing. TotalDays is summed here but not used for the averages.
+                    // nothing.
                     TotalDays = TotalDays + PeriodInDay.Days;
                     AvgSalePrice = AvgSalePrice + (PeriodInDay.Days * ToolsShare.Nvl(lstGetCustBankInPeriod[i]["H_RSRV_PER_NIGHT_PRICE"],0d));
                     AvgBbMealPrice = AvgBbMealPrice + (PeriodInDay.Days * ToolsShare.Nvl(lstGetCustBankInPeriod[i]["H_BB_MEAL_PRICE"],0d));
@@ -1242,14 +1242,13 @@ namespace RENVAREX.Silverlight.Trm
                 }
 
 
-                // Divides by the number of periods. Count is above zero inside this branch, so
-                // there is no division by zero.
-                _AvgSalePrice = AvgSalePrice / lstGetCustBankInPeriod.Count;
-                _AvgBbMealPrice = AvgBbMealPrice / lstGetCustBankInPeriod.Count;
-                _AvgHbMealPrice = AvgHbMealPrice / lstGetCustBankInPeriod.Count;
-                _AvgFbMealPrice = AvgFbMealPrice / lstGetCustBankInPeriod.Count;
-                _AvgSofaPrice = AvgSofaPrice / lstGetCustBankInPeriod.Count;
-                _AvgExtraBedPrice = AvgExtraBedPrice / lstGetCustBankInPeriod.Count;
+                // Divides by the days counted, so each average is a price per night.
+                _AvgSalePrice = AvgSalePrice / TotalDays;
+                _AvgBbMealPrice = AvgBbMealPrice / TotalDays;
+                _AvgHbMealPrice = AvgHbMealPrice / TotalDays;
+                _AvgFbMealPrice = AvgFbMealPrice / TotalDays;
+                _AvgSofaPrice = AvgSofaPrice / TotalDays;
+                _AvgExtraBedPrice = AvgExtraBedPrice / TotalDays;
 
                 CalCulatePrice();
             }
@@ -1266,13 +1265,13 @@ namespace RENVAREX.Silverlight.Trm
             double AvgMealPrice = 0;
             // Nights are the whole days between the two picker DisplayDates.
             TimeSpan PeriodInDay = sp1dtpHotelSaleToDate.DisplayDate - sp1dtpHotelSaleFromDate.DisplayDate;
-            // The meal is chosen by the ids listed below. Every listed id currently takes the BB
-            // average, and any other id adds no meal price.
+            // The meal is chosen by the ids listed below: 19 takes the BB average, 20 the HB and
+            // 21 the FB, and any other id adds no meal price.
             switch (ToolsShare.Nvl(sp1cmbComIdMeal.SelectedValue,0))
             {
                 case 19: AvgMealPrice = _AvgBbMealPrice; break;
-                case 20: AvgMealPrice = _AvgBbMealPrice; break;
-                case 21: AvgMealPrice = _AvgBbMealPrice; break;
+                case 20: AvgMealPrice = _AvgHbMealPrice; break;
+                case 21: AvgMealPrice = _AvgFbMealPrice; break;
                 default:
                     AvgMealPrice = 0;
                     break;
