@@ -441,6 +441,8 @@ namespace RENVAREX.Tests.Trm
             });
             Leave(sales, "sp1dtpHotelSaleToDate");
             Leave(sales, "sp1txtHotelSalePrice");
+            // The period's price (GetHotelPriceInPeriod) per night: 100 a night, 3 nights, 2 rooms.
+            UiThread.Run(() => Assert.Equal("100 600", Named<TextBox>(sales, "sp1txtHotelSalePrice").Text + " " + Named<TextBox>(sales, "sp1txtHotelSalePriceTotal").Text));
             User.Type(Named<TextBox>(sales, "sp1txtHotelSaleCost"), "80");
             User.Click(Named<Button>(sales, "btnAddRow"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
