@@ -443,10 +443,10 @@ namespace RENVAREX.Silverlight.Utilities
                 theProperty = theObject.GetType().GetProperty((string)parameter);
                 if (theProperty != null)
                 {
-                    if (ToolsShare.Nvl(ToolsShare.Nvl(theProperty.GetValue(theObject, null), "").Remove(2, 2), 0) > 12)
+                    if (ToolsShare.Nvl(ToolsShare.Nvl(theProperty.GetValue(theObject, null), "").Remove(2, 2), 0) >= 12)
                     {
                         strResult = "PM ";
-                        strResult += ToolsShare.Nvl(ToolsShare.Nvl(theProperty.GetValue(theObject, null), "").Remove(2, 2), 0) - 12;
+                        strResult += (ToolsShare.Nvl(ToolsShare.Nvl(theProperty.GetValue(theObject, null), "").Remove(2, 2), 0) + 11) % 12 + 1;
                     }
                     else
                     {
