@@ -103,7 +103,7 @@ namespace RENVAREX.Silverlight
                         // item must share that property. Null or blank values count as 0.
                         System.Reflection.PropertyInfo pi = vType.GetProperty(vPropertyName);
                         if (pi == null) break;
-                        if (MaxSerial <= pi.GetValue(EntityItem, null).Nvl(0))
+                        if (MaxSerial <= pi.GetValue(EntityItem, null).Nvl(0) + vIncreaseNum)
                         {
                             MaxSerial = pi.GetValue(EntityItem, null).Nvl(0);
                             MaxSerial = MaxSerial + vIncreaseNum;
@@ -1616,15 +1616,15 @@ namespace RENVAREX.Silverlight
                 {
                     DependencyObject child = VisualTreeHelper.GetChild(dep, i);
                     TextBox text = child as TextBox;
-                    if (text != null) { text.Text = ""; return; }
+                    if (text != null) { text.Text = ""; continue; }
                     ComboBox comb = child as ComboBox;
-                    if (comb != null) { comb.SelectedIndex = 0; return; }
+                    if (comb != null) { comb.SelectedIndex = 0; continue; }
                     CheckBox chk = child as CheckBox;
-                    if (chk != null) { chk.IsChecked = false; return; }
+                    if (chk != null) { chk.IsChecked = false; continue; }
                     DatePicker dat = child as DatePicker;
-                    if (dat != null) { dat.Text = null; return; }
+                    if (dat != null) { dat.Text = null; continue; }
                     TimePicker tm = child as TimePicker;
-                    if (tm != null) { tm.Value = Convert.ToDateTime("00:00"); return; }
+                    if (tm != null) { tm.Value = Convert.ToDateTime("00:00"); continue; }
                     if (child is StackPanel) { ClearStackPanelFields(child); }
                 }
             }
@@ -2323,11 +2323,11 @@ namespace RENVAREX.Silverlight
             }
             else if (y1.LastIndexOf("M") == y1.Length - 1)
             {
-                i32 = 2;
+                i26 = 2;
             }
             else
             {
-                i32 = 1;
+                i26 = 1;
             }
             if (y104 == 0)
             {
@@ -2758,7 +2758,7 @@ namespace RENVAREX.Silverlight
         {
             T vTItem = new T();
             vTItem.CopyEntity(item);
-            list1.Add(item);
+            list1.Add(vTItem);
         }
         return list1;
     }
