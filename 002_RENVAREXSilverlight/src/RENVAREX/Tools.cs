@@ -68,8 +68,8 @@ namespace RENVAREX
 
         public static int GetMaxSerial<T>(this IEnumerable<T> vEntity, string vPropertyName, int vIncreaseNum)
         {
-            // The result is at least 1. When a row's value is at least the running value, the
-            // running value becomes that value plus vIncreaseNum. For example, values 3 and 5 with
+            // The result is at least 1. When a row's value plus vIncreaseNum is at least the
+            // running value, the running value becomes that value plus vIncreaseNum. For example, values 3 and 5 with
             // increase 1 give 4, then 6.
             int vMaxNum = 1;
             if (vEntity.FirstOrDefault() != null)
@@ -85,7 +85,7 @@ namespace RENVAREX
                         // An unknown property name stops the scan and returns 1.
                         if (vColType == null)
                             break;
-                        if (vMaxNum <= ToolsShare.Nvl(vColType.GetValue(oneEntity, null), 0))
+                        if (vMaxNum <= ToolsShare.Nvl(vColType.GetValue(oneEntity, null), 0) + vIncreaseNum)
                         {
                             vMaxNum = ToolsShare.Nvl(vColType.GetValue(oneEntity, null), 0);
                             vMaxNum += vIncreaseNum;
@@ -1914,9 +1914,7 @@ namespace RENVAREX
             {
                 T tParam1 = new T();
                 tParam1.CopyEntity(items);
-                // The original item is added to list1, not a copy, so both lists share the same
-                // instances.
-                list1.Add(items);
+                list1.Add(tParam1);
             }
             return list1;
         }
