@@ -23,6 +23,25 @@ namespace RENVAREX.Tests.Acc
     public class VoucherTests
     {
         [Fact]
+        public void TheVoucherSearchSearchesWhenItsYearListLacksTheCurrentYear()
+        {
+            StartSettings.Load();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            // Searching all years, as pgInvoices may open it; the stand-in's year list (svcInv FillComboesCashierReport) is empty.
+            System.Collections.Generic.List<ListOfCombo> types = new System.Collections.Generic.List<ListOfCombo> { new ListOfCombo { Id = 3, NameA = "قبض", NameE = "Receipt" } };
+            RENVAREX.Silverlight.Search.pgVoucherSearch search = UiThread.Run(() => new RENVAREX.Silverlight.Search.pgVoucherSearch(new RENVAREX.Silverlight.Search.pgVoucherSearchArg(types, "pgVoucherSearch", 3, "", "", "", 1, true, "")));
+            UiThread.Run(() =>
+            {
+                ChildWindow1 window = new ChildWindow1();
+                search.ChildWindowHosted = window;
+                window.Content = search;
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => Assert.False(User.FindAll<BusyIndicator>(search).Single().IsBusy));
+        }
+
+        [Fact]
         public void AVoucherOpenedByItsIdShowsItsNumberAndItsDebitAndCreditLines()
         {
             StartSettings.Load();
