@@ -72,6 +72,28 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void TheTravelTimeDialogStaysOpenWhenOkIsPressedWithTheTimeCleared()
+        {
+            MainMenuApp.Start("2", 30);
+            // As pgTicTrvels opens it for a travel's time.
+            RENVAREX.Silverlight.ToolsPgs.pgAddTime dialog = null;
+            FloatingWindow1 window = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                window = new FloatingWindow1();
+                dialog = new RENVAREX.Silverlight.ToolsPgs.pgAddTime("10:30");
+                window.rootGrid.Children.Add(dialog);
+                dialog.FloatingWindowHosted = window;
+                host.Add(window);
+                window.Show();
+            });
+            UiThread.Run(() => Part<TimePicker>(dialog, "tmpTime").Value = null);
+            Click(dialog, "btnOK");
+            UiThread.Run(() => Assert.True(window.IsOpen));
+        }
+
+        [Fact]
         public void TheCarTypeSearchEditOpensTheCardOfTheChosenType()
         {
             var page = Open<RENVAREX.Silverlight.Mov.pgMovCarTypeSearch>("Vehicle movement", "Car type search");
