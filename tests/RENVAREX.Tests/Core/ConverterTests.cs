@@ -17,6 +17,12 @@ namespace RENVAREX.Tests.Core
         }
 
         [Fact]
+        public void ASearchRowsNoonTimeIsShownAsPm()
+        {
+            Assert.Equal("PM 12:30", new SearchConverterTime().Convert(new RowDic(null, new Dictionary<string, object> { { "TIME", "1230" } }), typeof(string), "TIME", null));
+        }
+
+        [Fact]
         public void EntityPropertiesAreShownAsScreenDatesAndChecks()
         {
             DateConverter<VoucherLine> date = new DateConverter<VoucherLine>();
