@@ -30,15 +30,18 @@ namespace RENVAREX.Tests.Acc
             // Searching all years, as pgInvoices may open it; the stand-in's year list (svcInv FillComboesCashierReport) is empty.
             System.Collections.Generic.List<ListOfCombo> types = new System.Collections.Generic.List<ListOfCombo> { new ListOfCombo { Id = 3, NameA = "قبض", NameE = "Receipt" } };
             RENVAREX.Silverlight.Search.pgVoucherSearch search = UiThread.Run(() => new RENVAREX.Silverlight.Search.pgVoucherSearch(new RENVAREX.Silverlight.Search.pgVoucherSearchArg(types, "pgVoucherSearch", 3, "", "", "", 1, true, "")));
+            ChildWindow1 window = null;
             UiThread.Run(() =>
             {
-                ChildWindow1 window = new ChildWindow1();
+                window = new ChildWindow1();
                 search.ChildWindowHosted = window;
                 window.Content = search;
                 window.Show();
             });
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             UiThread.Run(() => Assert.False(User.FindAll<BusyIndicator>(search).Single().IsBusy));
+            UiThread.Run(() => window.Close());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
         }
 
         [Fact]
