@@ -333,6 +333,8 @@ namespace RENVAREX.Silverlight.Utilities
             else
             {
                 _pageTouchTimes[pageIndex] = DateTime.Now;
+                if (_pages[pageIndex] == null && !_pagesInLoadingProcess.ContainsKey(pageIndex))
+                    LoadPage(pageIndex);
             }
         }
 
@@ -504,6 +506,11 @@ namespace RENVAREX.Silverlight.Utilities
 
         void LoadCount_Completed(object Sender, RENVAREX.Silverlight.SrchSearchVirualService.CountTableCompletedEventArgs args)
         {
+            if (args.Error != null || args.Cancelled)
+            {
+                IsLoading = false;
+                return;
+            }
             Count = args.Result;
             IsLoading = false;
             FireCollectionReset();
@@ -537,6 +544,15 @@ namespace RENVAREX.Silverlight.Utilities
                 return;
 
             int im_pageIndex = (int)args.UserState;
+            if (args.Error != null || args.Cancelled)
+            {
+                lock (this)
+                {
+                    IsLoading = false;
+                    _pagesInLoadingProcess.Remove(im_pageIndex);
+                }
+                return;
+            }
             IList<T> _newList = (IList<T>)args.Result.ToList();
             PopulatePage(im_pageIndex, _newList);
             
