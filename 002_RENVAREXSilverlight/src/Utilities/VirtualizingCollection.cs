@@ -242,6 +242,8 @@ namespace RENVAREX.Silverlight.Utilities
 
         public virtual void Add(RowDic item)
         {
+            if (_count == -1)
+                _count = 0;
             int numberOfPages = _count / PageSize;
             if (_count % PageSize == 0)
             {
@@ -371,7 +373,7 @@ namespace RENVAREX.Silverlight.Utilities
                         {
                             if (vIRowDicList == null)
                                 return false;
-                            else if (Tools.IsLoadingOrDeleted(vIRowDicList[0]) > 0)
+                            else if (vIRowDicList.Count > 0 && Tools.IsLoadingOrDeleted(vIRowDicList[0]) > 0)
                                 return false;
                         }
 
