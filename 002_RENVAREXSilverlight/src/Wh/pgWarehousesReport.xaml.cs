@@ -61,8 +61,8 @@ namespace RENVAREX.Silverlight.Wh
             {
                 // The first entity of the result may carry a server error; anything other than
                 // "CONTINUE" is shown and loading stops. An exception here, such as a faulted call
-                // where reading e.Result throws, only hides the busy indicator, and execution
-                // continues below.
+                // where reading e.Result throws, hides the busy indicator, shows the error and
+                // loading stops.
                 string _Erorr = Tools.IsErrorEntity(e.Result.FirstOrDefault());
                 if (_Erorr != "CONTINUE")
                 {
@@ -71,9 +71,11 @@ namespace RENVAREX.Silverlight.Wh
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
 
             _LstCombo = e.Result;
