@@ -70,6 +70,11 @@ namespace RENVAREX.Silverlight.Wh
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             // With no record, the existing instance is cleared rather than replaced, so the screen
             // shows blank fields and a later save sends a new record.
@@ -179,6 +184,12 @@ namespace RENVAREX.Silverlight.Wh
         {
 
             string _strErr;
+            if (e.Error != null)
+            {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(e.Error.Message);
+                return;
+            }
             // A result of -999 is reported with its own message, NumFoundReadd, instead of going
             // through the general error check.
             if (ToolsShare.Nvl(e.Result, 0) != -999)
