@@ -245,9 +245,11 @@ namespace RENVAREX.Silverlight.Wh
         {
             if (!_EnabledFlag)
                 return;
-            // SelectedIndex is -1 when no row is selected, which still gives a non-empty string,
-            // so this empty check does not catch that case.
+            // SelectedIndex is -1 when no row is selected; that case is cleared to an empty string
+            // so the empty check below returns.
             _sp1RowIndex = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), "");
+            if (dg1.SelectedIndex < 0)
+                _sp1RowIndex = "";
             if (_sp1RowIndex == "")
                 return;
             int RowIndex = ToolsShare.Nvl(_sp1RowIndex, 0);
@@ -317,16 +319,19 @@ namespace RENVAREX.Silverlight.Wh
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             if (e.Result.Count > 0)
             {
-                // The dictionary is keyed by the row's Whd_Id_Ref, while the request used Whd_Id
-                // when the ref was not positive; if the returned key differs, the indexer throws
-                // KeyNotFoundException.
+                // The dictionary is keyed by the id the request used: the row's Whd_Id_Ref when
+                // positive, otherwise its own Whd_Id.
                 decimal _WhRefId = ToolsShare.Nvl(_ObsWhWarehousesD_Stord_Itm_Unt[ToolsShare.Nvl(_sp1RowIndex, 0)].Whd_Id_Ref, 0M);
+                if (_WhRefId <= 0)
+                    _WhRefId = ToolsShare.Nvl(_ObsWhWarehousesD_Stord_Itm_Unt[ToolsShare.Nvl(_sp1RowIndex, 0)].Whd_Id, 0M);
 
                 // Server quantities are scaled by the package size of the line being edited, so
                 // they come out in smallest units. Example: 4 received with Whd_Package1 12 gives
