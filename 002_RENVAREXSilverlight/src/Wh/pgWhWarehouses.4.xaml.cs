@@ -88,11 +88,13 @@ namespace RENVAREX.Silverlight.Wh
 					return;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
-				// If reading the result throws, only the busy indicator is cleared, and the method
-				// goes on to the null check below.
+				// If reading the result throws, the busy indicator is cleared, the error is shown,
+				// and the method stops here.
 				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show((e.Error ?? ex).Message);
+				return;
 			}
 			if (e.Result != null)
 			{
