@@ -76,6 +76,11 @@ namespace RENVAREX.Silverlight.Wh
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null)
+                {
+                    MessageBoxPopUp.Show(e.Error.Message);
+                    return;
+                }
             }
             // UserState is "LOAD" or "<action>#NEXT" / "<action>#PREVIOUS"; element 0 is the
             // action and element 1, when present, is the direction.
@@ -153,9 +158,14 @@ namespace RENVAREX.Silverlight.Wh
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null || e.Result == null)
+                {
+                    MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                    return;
+                }
             }
             // An empty result clears the existing collection rather than replacing it, so anything
             // still holding the old instance sees the change.
