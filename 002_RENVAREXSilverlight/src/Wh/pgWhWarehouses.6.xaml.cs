@@ -34,11 +34,11 @@ namespace RENVAREX.Silverlight.Wh
 
             // Quantity2 is divided by Package1 before Quantity1 is added, so loose units count as
             // a fraction of a package. For example, Q1=3, Q2=6 and Package1=12 give 3.5 packages.
-            // If Package1 is null or 0, the double division gives Infinity, or NaN when Q2 is also
-            // 0.
+            // If Package1 is null or 0, loose units are not counted.
+            Double vPackage1 = ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d);
             Double DimsTtlPkgs = ToolsShare.Nvl(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity1, 0d) +
-                                  ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d)
-                         / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d), 0d);
+                                  (vPackage1 != 0d ? ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d)
+                         / vPackage1 : 0d), 0d);
 
             // Each dimension is divided by 100 before multiplying, and the result is then scaled
             // by the package count. For example, 50×40×30 gives 0.5×0.4×0.3 = 0.06 per package,
@@ -116,9 +116,9 @@ namespace RENVAREX.Silverlight.Wh
                 || ToolsShare.Nvl(_VcherTypeId, 0m) == 98)
             {
                 DateTime? vCalcEndDate = dtpWhCalculateDepositDate.SelectedDate;
-                // The cast throws if either date picker has no date. The span is negative when the
+                // The span is zero if either date picker has no date. The span is negative when the
                 // output date comes before the calculation deposit date.
-                TimeSpan dSpan = (TimeSpan)(dtpWhOutputDate.SelectedDate - vCalcEndDate);
+                TimeSpan dSpan = (dtpWhOutputDate.SelectedDate - vCalcEndDate) ?? TimeSpan.Zero;
                 int vCntDays = ToolsShare.Nvl(dSpan.Days, 0);
 
                 double TtlPackages = 0;
