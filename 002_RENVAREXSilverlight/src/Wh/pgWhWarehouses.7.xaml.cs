@@ -118,12 +118,12 @@ namespace RENVAREX.Silverlight.Wh
                 _WhWarehouses_Acc.Wh_Fz_Num = ToolsShare.Nvl(frm.ReValueDic["WH_FZ_NUM"], "");
                 _WhWarehouses_Acc.Vchr_Type_Id = ToolsShare.Nvl(_VcherTypeId, decimal.Zero);
                 // For voucher types 92, 93, 97 and 98, stored days come from output date minus the
-                // calculation deposit date, using whole days only. The cast to TimeSpan throws if
-                // either picker has no selected date.
+                // calculation deposit date, using whole days only. The span is zero if either
+                // picker has no selected date.
                 if (ToolsShare.Nvl(_VcherTypeId, decimal.Zero) == 93 || ToolsShare.Nvl(_VcherTypeId, decimal.Zero) == 92 || 
                     ToolsShare.Nvl(_VcherTypeId, decimal.Zero) == 97 || ToolsShare.Nvl(_VcherTypeId, decimal.Zero) == 98)
                 {
-                    TimeSpan _TimspanStoredDays = (TimeSpan)(dtpWhOutputDate.SelectedDate - dtpWhCalculateDepositDate.SelectedDate);
+                    TimeSpan _TimspanStoredDays = (dtpWhOutputDate.SelectedDate - dtpWhCalculateDepositDate.SelectedDate) ?? TimeSpan.Zero;
                     _WhWarehouses_Acc.Wh_Stored_Days = ToolsShare.Nvl(_TimspanStoredDays.Days, 0);
                 }
                 FillData(_WhWarehouses_Acc);
@@ -326,8 +326,8 @@ namespace RENVAREX.Silverlight.Wh
                     // Remaining stock in whole packages: (entered total − already issued − loose
                     // units typed in Quantity2) / Package1, truncated to an int. Example: entered
                     // 10 packages of 12 (120 units), issued 30, loose 6 gives (120 − 30 − 6) / 12
-                    // = 7. A Package1 of zero lands in the divisor here.
-                    int _Total = ToolsShare.Nvl((ToolsShare.Nvl(_WhWhd_Quantity.Whd_Quantity, 0) - ToolsShare.Nvl(_WhWhd_Quantity.Whd_Out_Q_Qty, 0) - ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0)) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0), 0);
+                    // = 7. A Package1 of zero gives no whole packages.
+                    int _Total = ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0) == 0 ? 0 : ToolsShare.Nvl((ToolsShare.Nvl(_WhWhd_Quantity.Whd_Quantity, 0) - ToolsShare.Nvl(_WhWhd_Quantity.Whd_Out_Q_Qty, 0) - ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0)) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0), 0);
                     if (ToolsShare.Nvl(sp1txtWhdQuantity1.Text, 0) > ToolsShare.Nvl(_Total, 0))
                     {
                         MessageBoxPopUp _frm = new MessageBoxPopUp();
