@@ -107,9 +107,9 @@ using System.Text;
                     MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_check); return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                MybusyIndicator.IsBusy = false;
+                MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show((e.Error ?? ex).Message); return;
             }
 
             if (e.Result != null)
