@@ -27,8 +27,8 @@ namespace RENVAREX.MenuControls
         protected virtual void OnTextChanged(string oldText, string newText)
         {
 			// Text "-" hides this wrapper; Separator shows itself on the same value, so the pair
-			// swaps roles. A null Text throws here, since Equals is called on newText.
-			if(newText.Equals("-", StringComparison.OrdinalIgnoreCase))
+			// swaps roles. A null Text leaves this wrapper visible.
+			if(string.Equals(newText, "-", StringComparison.OrdinalIgnoreCase))
 			{
 				Visibility = Visibility.Collapsed;
 			}
