@@ -342,12 +342,15 @@ namespace RENVAREX.MenuControls
         private void UpdateRootItem(object newRootItem)
         {
             ObservableCollection<Object> menuItems = new ObservableCollection<Object>();
-            // RootItem is cast to MenuItem and enumerated directly, so it must be a MenuItem that
-            // yields its children. A null or any other object throws here. Only the children are
+            // RootItem is cast to MenuItem and enumerated only when it is a MenuItem that yields
+            // its children. A null or any other object leaves level 0 empty. Only the children are
             // listed at level 0; the root itself is never shown.
-            foreach (MenuItem child in (MenuItem)newRootItem)
+            if (newRootItem is MenuItem)
             {
-                menuItems.Add(child);
+                foreach (MenuItem child in (MenuItem)newRootItem)
+                {
+                    menuItems.Add(child);
+                }
             }
             levelListBoxes[0].ItemsSource = menuItems;
         }
@@ -566,8 +569,8 @@ namespace RENVAREX.MenuControls
         public void CollapseAll()
         {
             this.secondLevelHeader.Visibility = Visibility.Collapsed;
+            this.secondLevelHeader2.Visibility = Visibility.Collapsed;
             // The loop stops before index 0, so the first level always stays visible.
-            // secondLevelHeader2 is not collapsed here.
             for (int i = levelContainers.Count() - 1; i > 0; i--)
             {
                 levelContainers[i].Visibility = Visibility.Collapsed;
@@ -843,11 +846,11 @@ namespace RENVAREX.MenuControls
                             levelContainerMargin = leftMargin + width;
                             // For Bottom docking at depth 2 or more, the bottom margin lifts the
                             // child list so that its row lines up with the chosen item, counted
-                            // from the parent's bottom. For example, with a parent 200 high, an
-                            // item at 60 and a height of 25, the result is 115. This value
-                            // includes leftMargin, and the left margin below does not add it
-                            // again.
-                            levelHeightAdjustment = bottomMargin - stackedPosition - height;
+                            // from the parent's own lifted bottom. For example, with a parent 200
+                            // high and lifted 40, an item at 60 and a height of 25, the result is
+                            // 155. This value includes leftMargin, and the left margin below does
+                            // not add it again.
+                            levelHeightAdjustment = ((Thickness)levelListBoxes[currentLevel].GetValue(FrameworkElement.MarginProperty)).Bottom + bottomMargin - stackedPosition - height;
                         }
                         else if (newLevel > 0)
                         {
