@@ -28,8 +28,8 @@ namespace RENVAREX.MenuControls
         {
 			// Visible only for exactly "-"; any other text, including null as the initial value,
 			// never reaches this callback, so a new Separator stays visible until Text is set.
-			// Null assigned later throws here.
-			if(newText.Equals("-", StringComparison.OrdinalIgnoreCase))
+			// Null assigned later collapses it.
+			if(string.Equals(newText, "-", StringComparison.OrdinalIgnoreCase))
 			{
 				Visibility = Visibility.Visible;
 			}
