@@ -43,7 +43,8 @@ namespace RENVAREX.MainMenu
 
             xRequest.Accept = "application/json";
             xRequest.ContentType = "application/json";
-            // Sets only a header named "Method"; Method itself is left at its default.
+            xRequest.Method = "POST";
+            // Also sets a header named "Method".
             xRequest.Headers["Method"] = "POST";
             xRequest.BeginGetRequestStream((requestReady) =>
             {
