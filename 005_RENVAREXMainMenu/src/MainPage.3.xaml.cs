@@ -279,7 +279,7 @@ namespace RENVAREX.MainMenu
         {
             // The warning is shown only when connection details were received but CompanyNumber
             // has no value. When the details are null the page loads without a warning.
-            if (Other.ConnectionDetails != null && Other.ConnectionDetails.Element("ViewSetting").Element("CompanyNumber").Value == null)
+            if (Other.ConnectionDetails != null && (Other.ConnectionDetails.Element("ViewSetting") == null || Other.ConnectionDetails.Element("ViewSetting").Element("CompanyNumber") == null || string.IsNullOrEmpty(Other.ConnectionDetails.Element("ViewSetting").Element("CompanyNumber").Value)))
             {
                 MessageBoxPopUp.Show("MSG.Mno:همه ی اطلاعات از سرور دریافت نشد؛ مجدد بر روی آیکن اتصال کیک کنید!!!!" + Environment.NewLine + "If da app didn't start please set url in configuration file that name is(HitServers.txt) and send to admin.", MessageBoxPopUp.MessageType.Error, 24);
                 this.DataContext = "کاربر گرامی" + Environment.NewLine + "همه ی اطلاعات از سرور دریافت نشد؛ مجدد بر روی آیکن اتصال کیک کنید!!!!";
