@@ -20,7 +20,7 @@ namespace RENVAREX.MainMenu {
         private async void MainPage_Loaded(object sender, RoutedEventArgs e) {
             try {
                 Uri uri = HtmlPage.Document.DocumentUri;
-                string demoApiServer = uri.AbsoluteUri.Replace(uri.LocalPath, "");
+                string demoApiServer = new Uri(uri, "/").AbsoluteUri;
 
                 CommonValues.ApiServer = demoApiServer.EndsWith("/") ? demoApiServer : demoApiServer + "/";
 
@@ -84,7 +84,14 @@ namespace RENVAREX.MainMenu {
 
             // Wraps the Begin/End pair as a Task so the channel call can be awaited on the UI
             // flow.
-            ObservableCollection<ListOfCombo> ListOfComboes_1 = await Task.Factory.FromAsync(svc.BeginFillComboesCostCalt, svc.EndFillComboesCostCalt, null);
+            ObservableCollection<ListOfCombo> ListOfComboes_1;
+            try {
+                ListOfComboes_1 = await Task.Factory.FromAsync(svc.BeginFillComboesCostCalt, svc.EndFillComboesCostCalt, null);
+            } catch (Exception ex) {
+                MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show(ex.Message);
+                return new List<ComboItem>();
+            }
 
             string str;
             // Any result other than "CONTINUE" is treated as an error text to show; an empty list
