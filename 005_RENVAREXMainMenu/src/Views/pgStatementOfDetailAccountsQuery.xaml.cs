@@ -43,6 +43,7 @@ namespace RENVAREX.MainMenu.Views
         string _AddItemsDetToNote;
 
         ObservableCollection<GenScreenSetting> _ScreenSetting;
+        RENVAREX.Entities.OtherEntities.StatementOfDetailAccountsQuery _SelectedRow;
 
 
 
@@ -305,6 +306,10 @@ namespace RENVAREX.MainMenu.Views
                     // The result replaces the collection created on the line above. The grid is
                     // bound to the server's collection.
                     _Obs = e.Result;
+                    // Both footer boxes start at zero, so a box the result does not fill keeps no
+                    // value from an earlier query.
+                    txtDebitBalance.Text = ToolsShare.Nvl(0, 0.0).ToString(CommonValues.DigitFormat);
+                    txtCreditBalance.Text = ToolsShare.Nvl(0, 0.0).ToString(CommonValues.DigitFormat);
                     // In item-detail mode the server returns Debit_Credit_Balance as text, with a
                     // credit written in parentheses. The footer takes the value from the last row
                     // whose type is above 0; the first row counts as well, so there is a value
@@ -354,8 +359,8 @@ namespace RENVAREX.MainMenu.Views
                         }
                     }
                     
-                    // The grid is bound after the footer is filled. dg1btnDetDGRow_Click and
-                    // GetScreenMnuSetting_Completed index into _Obs through the grid selection.
+                    // The grid is bound after the footer is filled. dg1btnDetDGRow_Click takes the
+                    // clicked row from the button's data context.
                     dg1.ItemsSource = _Obs;
                 }
             }
@@ -455,11 +460,12 @@ namespace RENVAREX.MainMenu.Views
         private void dg1btnDetDGRow_Click(object sender, RoutedEventArgs e)
         {
 
-            // This depends on the grid showing _Obs in the same order, since the row is found by
-            // its index.
-            decimal _Vchr_Type_Id = ToolsShare.Nvl(_Obs[dg1.SelectedIndex].Vchr_Type_Id, 0);
+            // The row is taken from the clicked button, so it does not depend on the selection
+            // or on the grid's sort order.
+            _SelectedRow = (sender as FrameworkElement).DataContext as RENVAREX.Entities.OtherEntities.StatementOfDetailAccountsQuery;
+            decimal _Vchr_Type_Id = ToolsShare.Nvl(_SelectedRow.Vchr_Type_Id, 0);
 
-            decimal _VchrId = ToolsShare.Nvl(_Obs[dg1.SelectedIndex].Vchr_Id, 0);
+            decimal _VchrId = ToolsShare.Nvl(_SelectedRow.Vchr_Id, 0);
 
             if (_Vchr_Type_Id == 0) return;
 
@@ -498,16 +504,16 @@ namespace RENVAREX.MainMenu.Views
         }
 
         /// <summary>
-        /// Opens the source document for the selected row in a floating window. The row is read
-        /// again through dg1.SelectedIndex, so it has to be the same row that was clicked when the
-        /// lookup started. For the mnuVouchers path, UserState holds the voucher type. For the
-        /// other paths, it holds the document id returned by GetValueFromVchrID.
+        /// Opens the source document for the clicked row in a floating window. The row is the one
+        /// stored in _SelectedRow when the button was clicked. For the mnuVouchers path, UserState
+        /// holds the voucher type. For the other paths, it holds the document id returned by
+        /// GetValueFromVchrID.
         /// </summary>
         private async void GetScreenMnuSetting_Completed(object sender, RENVAREX.Silverlight.SettingPermissionSettingService.GetScreenMnuSettingCompletedEventArgs e)
         {
-            decimal _VchrId = ToolsShare.Nvl(_Obs[dg1.SelectedIndex].Vchr_Id, 0);
+            decimal _VchrId = ToolsShare.Nvl(_SelectedRow.Vchr_Id, 0);
 
-            decimal _VouchersType = ToolsShare.Nvl(_Obs[dg1.SelectedIndex].Vchr_Type_Id, 0);
+            decimal _VouchersType = ToolsShare.Nvl(_SelectedRow.Vchr_Type_Id, 0);
 
             MybusyIndicator.IsBusy = false;
             _ScreenSetting = e.Result;
@@ -554,10 +560,10 @@ namespace RENVAREX.MainMenu.Views
 
             // The expenses screen also gets the row's Vchrd_Serial, so it can find the detail line
             // inside the expense record.
-            if (_VouchersType == 164)
+            else if (_VouchersType == 164)
             {
                 RENVAREX.Silverlight.Controls.FloatingWindow1 _Flw = new RENVAREX.Silverlight.Controls.FloatingWindow1();
-                RENVAREX.Silverlight.Acc.pgAccountsExpenses _frm = new RENVAREX.Silverlight.Acc.pgAccountsExpenses(ToolsShare.Nvl(e.UserState, 0.0M), 0, ToolsShare.Nvl(_Obs[dg1.SelectedIndex].Vchrd_Serial, 0));
+                RENVAREX.Silverlight.Acc.pgAccountsExpenses _frm = new RENVAREX.Silverlight.Acc.pgAccountsExpenses(ToolsShare.Nvl(e.UserState, 0.0M), 0, ToolsShare.Nvl(_SelectedRow.Vchrd_Serial, 0));
                 _Flw.rootGrid.Children.Add(_frm);
                 if (_Width > 0) { _Flw.Width = _Width; _Flw.Height = _Height; }
                 else { _Flw.Width = 810; _Flw.Height = 510; }
