@@ -211,7 +211,8 @@ namespace RENVAREX.Silverlight.Utilities
 
         private void CountTable_Completed(object Sender, CountTableCompletedEventArgs e)
         {
-            Count = e.Result;
+            if (e.Error == null && !e.Cancelled)
+                Count = e.Result;
 
             lock (this)
             {
