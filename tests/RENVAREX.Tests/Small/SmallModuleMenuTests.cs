@@ -223,6 +223,26 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void ASecondCsvFileReplacesTheRowsReadFromTheFirst()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue");
+            string first = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "revenue-" + Guid.NewGuid().ToString("N") + ".csv");
+            string second = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "revenue-" + Guid.NewGuid().ToString("N") + ".csv");
+            System.IO.File.WriteAllLines(first, new[] { "Orange;0599;Gaza;10;30;21;2026-12-01" });
+            System.IO.File.WriteAllLines(second, new[] { "Orange;0598;Rafah;2;0;8;2026-12-01" });
+            User.ChooseFile(first);
+            LawFamilyMenu.Click(page, "btnGetCsvFile");
+            // The grid's rows are cleared before the second file's rows are added to it.
+            User.ChooseFile(second);
+            LawFamilyMenu.Click(page, "btnGetCsvFile");
+            System.IO.File.Delete(first);
+            System.IO.File.Delete(second);
+            Assert.Empty(LawFamilyMenu.Messages());
+            RowDic[] rows = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.OfType<RowDic>().ToArray());
+            Assert.Equal(new[] { "0598 Rafah" }, rows.Select(r => r["PH_COD_DESC"] + " " + r["PH_RT_DESC_IN_EXCEL"]));
+        }
+
+        [Fact]
         public void ACommitteeMemberFoundByNumberIsSavedAndTheEntryEmptied()
         {
             pgCOSCommitteeMembers page = LawFamilyMenu.Open<pgCOSCommitteeMembers>("Societies", "Committee members");
