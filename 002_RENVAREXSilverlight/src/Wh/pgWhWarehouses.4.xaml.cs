@@ -267,6 +267,12 @@ namespace RENVAREX.Silverlight.Wh
 		private void Save_Completed(object sender, WhWarehousesService.SaveCompletedEventArgs e)
 		{
 			string error;
+			if (e.Error != null)
+			{
+				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			// The service returns -999 when the entered number already exists for this record
 			// type. It is checked before the generic error test so the user gets the specific
 			// "number found" message instead.
@@ -341,6 +347,12 @@ namespace RENVAREX.Silverlight.Wh
 		private void Delete_Completed(object sender, WhWarehousesService.DeleteCompletedEventArgs e)
 		{
 			int dontDelete = -2;
+			if (e.Error != null)
+			{
+				MybusyIndicator.IsBusy = false;
+				MessageBoxPopUp.Show(e.Error.Message);
+				return;
+			}
 			string error = Tools.IsErrorEntity(e.Result);
 			if (error != "CONTINUE")
 			{
