@@ -31,9 +31,11 @@ namespace RENVAREX.Silverlight.Wh
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             MybusyIndicator.IsBusy = true;
             var svcWW = HitWcfFactory.Create<svcWhWarehousesClient>();
