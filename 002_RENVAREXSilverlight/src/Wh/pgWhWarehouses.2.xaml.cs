@@ -35,12 +35,14 @@ namespace RENVAREX.Silverlight.Wh
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 
-                // If reading the result throws, the busy indicator is cleared and the method goes
-                // on to use e.Result.
+                // If reading the result throws, the busy indicator is cleared, the error is shown
+                // and filling stops.
                 MybusyIndicator.IsBusy = false;
+                MessageBoxPopUp.Show((e.Error ?? ex).Message);
+                return;
             }
             this._LstCombo = e.Result;
 
