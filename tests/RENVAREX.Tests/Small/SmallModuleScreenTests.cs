@@ -128,6 +128,34 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void TheWarehousesReportShowsTheErrorWhenItsListsCannotBeLoaded()
+        {
+            // The page's server is down: nothing listens on its port, so the report's list call fails.
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Plugin.Start(() => new Application(), new Uri("http://127.0.0.1:" + port + "/RENVAREX/ClientBin/RENVAREX.MainMenu.xap"),
+                new System.Collections.Generic.Dictionary<string, string> { { "un", "admin" }, { "cm", "1" }, { "yr", "1" }, { "AppFolder", "/RENVAREX" }, { "WcfToken", "" } });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ShownMessages.Clear();
+            pgWarehousesReport report = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                report = new pgWarehousesReport();
+                report.FloatingWinHst = host;
+                window.rootGrid.Children.Add(report);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Contains("127.0.0.1:" + port, Shown());
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(report).Single().IsBusy));
+        }
+
+        [Fact]
         public void ANewDepositCardTakesTheNextNumberAndTheFactorAndSavesOnlyWithLines()
         {
             pgWhWarehouses card = Show(() => new pgWhWarehouses(91), out _);
