@@ -128,8 +128,9 @@ namespace RENVAREX.Silverlight.Wh
                 foreach (WhWarehousesD_Stord_Itm_Unt it in _ObsWhWarehousesD_Stord_Itm_Unt)
                 {
                     // This uses the same package rule as the detail calculation:
-                    // Quantity2/Package1 plus Quantity1, summed over every grid row.
-                    TtlPackages = TtlPackages + ToolsShare.Nvl(ToolsShare.Nvl(it.Whd_Quantity2, 0d) / ToolsShare.Nvl(it.Whd_Package1, 0d) + ToolsShare.Nvl(it.Whd_Quantity1, 0d), 0d);
+                    // Quantity2/Package1 plus Quantity1, summed over every grid row; a Package1 of
+                    // zero counts no loose units.
+                    TtlPackages = TtlPackages + ToolsShare.Nvl((ToolsShare.Nvl(it.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(it.Whd_Quantity2, 0d) / ToolsShare.Nvl(it.Whd_Package1, 0d) : 0d) + ToolsShare.Nvl(it.Whd_Quantity1, 0d), 0d);
                     // These are the sum of the stored item fees. They are not recomputed here, so
                     // the items must already hold current fees.
                     lastFees = lastFees + ToolsShare.Nvl(it.Whd_Fees, 0d);
@@ -179,7 +180,7 @@ namespace RENVAREX.Silverlight.Wh
 
                 foreach (WhWarehousesD_Stord_Itm_Unt it in _ObsWhWarehousesD_Stord_Itm_Unt)
                 {
-                    Double DimsTtlPkgs = ToolsShare.Nvl(ToolsShare.Nvl(it.Whd_Quantity1, 0d) + ToolsShare.Nvl(it.Whd_Quantity2, 0d) / ToolsShare.Nvl(it.Whd_Package1, 0d), 0d);
+                    Double DimsTtlPkgs = ToolsShare.Nvl(ToolsShare.Nvl(it.Whd_Quantity1, 0d) + (ToolsShare.Nvl(it.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(it.Whd_Quantity2, 0d) / ToolsShare.Nvl(it.Whd_Package1, 0d) : 0d), 0d);
 
                     // Only the volume-based weights depend on the factor, so only they are
                     // rewritten here. Real and approximate real weights are used as already stored
