@@ -156,6 +156,31 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void ALineWithAPackageSizeOfZeroWeighsItsWholePackagesNotNaN()
+        {
+            pgWhWarehouses card = Show(() => new pgWhWarehouses(91), out _);
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            User.Type(box("sp1txtWhdPackage1"), "0");
+            User.Type(box("sp1txtWhdQuantity1"), "2");
+            User.Type(box("sp1txtWhdWeight"), "10");
+            User.Type(box("sp1txtWhdDescription"), "boxes");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(UiThread.Run(() => 20d.ToString(CommonValues.DigitFormat)), UiThread.Run(() => box("sp1txtWhdRealWeight").Text));
+        }
+
+        [Fact]
+        public void AnOutputVoucherWithNoOutputDateStillTotalsItsInsurance()
+        {
+            pgWhWarehouses card = Show(() => new pgWhWarehouses(93), out _);
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(card, t => t.Name == name).Single();
+            UiThread.Run(() => User.FindAll<DatePicker>(card, d => d.Name == "dtpWhOutputDate").Single().SelectedDate = null);
+            User.Type(box("txtWhMinimumInsur"), "5");
+            User.Key(box("txtWhMinimumInsur"), System.Windows.Input.Key.Tab);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal(UiThread.Run(() => 5d.ToString(CommonValues.DigitFormat)), UiThread.Run(() => box("txtWhTotalInsur").Text));
+        }
+
+        [Fact]
         public void ANewDepositCardTakesTheNextNumberAndTheFactorAndSavesOnlyWithLines()
         {
             pgWhWarehouses card = Show(() => new pgWhWarehouses(91), out _);
