@@ -69,9 +69,8 @@ namespace RENVAREX.MenuControls
                 {
                     text = value;
 					// IsSeparator is set once text becomes "-" and never cleared, even if Text
-					// later changes. Comparison is case-sensitive here, unlike the wrappers. A
-					// null value throws.
-					if(value.Equals("-"))
+					// later changes. Comparison is case-sensitive here, unlike the wrappers.
+					if(string.Equals(value, "-"))
 					{
 						IsSeparator = true;
 					}
