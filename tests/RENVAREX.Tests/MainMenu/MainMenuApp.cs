@@ -33,7 +33,7 @@ namespace RENVAREX.Tests.MainMenu
             get { return _Server.BaseAddress; }
         }
 
-        public static MainPage Start(string language, int companyEndDate)
+        public static MainPage Start(string language, int companyEndDate, string xap = "RENVAREX/ClientBin/RENVAREX.MainMenu.xap")
         {
             lock (_Lock)
             {
@@ -57,7 +57,7 @@ namespace RENVAREX.Tests.MainMenu
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             ShownMessages.Clear();
 
-            Plugin.Start(() => new App(), new Uri(_Server.BaseAddress, "RENVAREX/ClientBin/RENVAREX.MainMenu.xap"), new Dictionary<string, string>
+            Plugin.Start(() => new App(), new Uri(_Server.BaseAddress, xap), new Dictionary<string, string>
             {
                 { "un", "admin" }, { "cm", "1" }, { "yr", "1" }, { "AppFolder", "/RENVAREX" }, { "WcfToken", "token" },
                 { "HitServicesApiUrl", _Server.BaseAddress.ToString() }, { "RouteConfigPath", "mvc" }

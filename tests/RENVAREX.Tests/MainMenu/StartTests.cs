@@ -53,6 +53,16 @@ namespace RENVAREX.Tests.MainMenu
         }
 
         [Fact]
+        public void AXapAddressWithAQueryStillGivesTheServersApiAddressAndTheMenu()
+        {
+            MainPage page = MainMenuApp.Start("2", 30, "RENVAREX/ClientBin/RENVAREX.MainMenu.xap?v=2");
+
+            // The API address is the server's origin and AppFolder, as for the address without a query, and the start goes on to the menu.
+            Assert.Equal(new System.Uri(MainMenuApp.ServerAddress, "RENVAREX/").ToString(), CommonValues.ApiServer);
+            Assert.Equal(25, UiThread.Run(() => MainMenuApp.Part<SLMenu>(page, "mnu").DataSource.Count));
+        }
+
+        [Fact]
         public void AnExpiredSubscriptionShowsOnlyTheRenewalNoticeAndClosingItLogsOut()
         {
             MainPage page = MainMenuApp.Start("2", -15);
