@@ -42,6 +42,41 @@ namespace RENVAREX.Tests.Acc
             Assert.Single(UiThread.Run(() => ((System.Collections.IList)grid.ItemsSource).Cast<object>().ToList()));
         }
 
+        /// <summary>The inquiry's rows (svcReportTable's GetStatementOfDetailAccountsQuery): 0 the opening balance,
+        /// 1 voucher 9001 (type 1), 2 a clearance bill (type 70); the given row selected, row's button clicked.</summary>
+        private static System.Collections.Generic.List<object> InquiryRowButton(int selected, int row)
+        {
+            pgRepStatementOfDetailAccounts report = AccountingMenu.Open<pgRepStatementOfDetailAccounts>("Statement of detail account");
+            AccountingMenu.Click(report, "ckbStatementQuery");
+            AccountingMenu.Click(report, "btnSearchAccNumFrom");
+            AccountingMenu.Click(report, "btnPrint");
+            var windows = report.FloatingWinHst.Windows;
+            var query = UiThread.Run(() => (RENVAREX.MainMenu.Views.pgStatementOfDetailAccountsQuery)((RENVAREX.Silverlight.Controls.FloatingWindow1)windows.Last()).rootGrid.Children.Single());
+            DataGrid grid = AccountingMenu.Find<DataGrid>(query, "dg1");
+            int before = UiThread.Run(() => windows.Count);
+            Button open = UiThread.Run(() =>
+            {
+                grid.SelectedIndex = selected;
+                var rows = (System.Collections.IList)grid.ItemsSource;
+                return (Button)grid.Columns.Single(c => (string)c.GetValue(System.Windows.FrameworkElement.NameProperty) == "dg1btnDetDGHeader").GetCellContent(rows[row]);
+            });
+            User.Click(open);
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            return UiThread.Run(() => windows.OfType<RENVAREX.Silverlight.Controls.FloatingWindow1>().Skip(before).Select(w => (object)w.rootGrid.Children.Single()).ToList());
+        }
+
+        [Fact]
+        public void AnInquiryRowsButtonOpensThatRowsVoucherNotTheSelectedRows()
+        {
+            Assert.IsType<pgVouchers>(Assert.Single(InquiryRowButton(0, 1)));
+        }
+
+        [Fact]
+        public void AnInquiryClearanceBillRowOpensTheBillAlone()
+        {
+            Assert.IsType<pgClearBills>(Assert.Single(InquiryRowButton(2, 2)));
+        }
+
         [Fact]
         public void TheStatementWantsAnAccountThenPostsTheRangeItsSearchFinds()
         {
