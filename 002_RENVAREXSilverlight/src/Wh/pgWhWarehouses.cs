@@ -327,8 +327,8 @@ using System.Text;
                     sp1txtWhdWeight.Text = (ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Weight, 0d).ToString(CommonValues.DigitFormat));
                     // The real quantity is Quantity1 + Quantity2 / Package1, so Quantity2 is a
                     // count of loose pieces within packages. For example, 5 + 6 / 12 = 5.5. A
-                    // Package1 of 0 gives an infinite or NaN value here.
-                    double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity1, 0d) + ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d), 0d);
+                    // Package1 of 0 counts no loose pieces.
+                    double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity1, 0d) + (ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d) : 0d), 0d);
                     _WhWarehousesD_Stord_Itm_Unt.Whd_Real_Weight = ToolsShare.Nvl(ToolsShare.Nvl(_TempRealQuan, 0d) * ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Weight, 0d), 0d);
                     // The rounded weight always rounds up. For example, 2.75 becomes 3 and 0.0055
                     // tons becomes 1.
@@ -345,7 +345,7 @@ using System.Text;
                     if (ToolsShare.Nvl(LwItm.Whd_Weight, 0d) != 0d)
                     {
                         LwItm.Whd_Weight = LwItm.Whd_Weight / 1000;
-                        double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(LwItm.Whd_Quantity1, 0d) + ToolsShare.Nvl(LwItm.Whd_Quantity2, 0d) / ToolsShare.Nvl(LwItm.Whd_Package1, 0d), 0d);
+                        double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(LwItm.Whd_Quantity1, 0d) + (ToolsShare.Nvl(LwItm.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(LwItm.Whd_Quantity2, 0d) / ToolsShare.Nvl(LwItm.Whd_Package1, 0d) : 0d), 0d);
                         LwItm.Whd_Real_Weight = ToolsShare.Nvl(ToolsShare.Nvl(_TempRealQuan, 0d) * ToolsShare.Nvl(LwItm.Whd_Weight, 0d), 0d);
                         LwItm.Whd_Aprx_Real_Weight = Math.Ceiling(ToolsShare.Nvl(LwItm.Whd_Real_Weight, 0d));
                     }
@@ -380,7 +380,7 @@ using System.Text;
                 {
                     _WhWarehousesD_Stord_Itm_Unt.Whd_Weight = ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Weight, 0d) * 1000;
                     sp1txtWhdWeight.Text = (ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Weight, 0d).ToString(CommonValues.DigitFormat));
-                    double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity1, 0d) + ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d), 0d);
+                    double _TempRealQuan = ToolsShare.Nvl(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity1, 0d) + (ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Quantity2, 0d) / ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Package1, 0d) : 0d), 0d);
                     _WhWarehousesD_Stord_Itm_Unt.Whd_Real_Weight = ToolsShare.Nvl(ToolsShare.Nvl(_TempRealQuan, 0d) * ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Weight, 0d), 0d);
                     _WhWarehousesD_Stord_Itm_Unt.Whd_Aprx_Real_Weight = Math.Ceiling(ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Real_Weight, 0d));
                     sp1txtWhdRealWeight.Text = (ToolsShare.Nvl(_WhWarehousesD_Stord_Itm_Unt.Whd_Real_Weight, 0d).ToString(CommonValues.DigitFormat));
@@ -393,7 +393,7 @@ using System.Text;
                     // null weight. That keeps the two directions symmetric only for rows with a
                     // non-zero weight.
                     LwItm.Whd_Weight = LwItm.Whd_Weight * 1000;
-                    double _TempReal = ToolsShare.Nvl(ToolsShare.Nvl(LwItm.Whd_Quantity1, 0d) + ToolsShare.Nvl(LwItm.Whd_Quantity2, 0d) / ToolsShare.Nvl(LwItm.Whd_Package1, 0d), 0d);
+                    double _TempReal = ToolsShare.Nvl(ToolsShare.Nvl(LwItm.Whd_Quantity1, 0d) + (ToolsShare.Nvl(LwItm.Whd_Package1, 0d) != 0d ? ToolsShare.Nvl(LwItm.Whd_Quantity2, 0d) / ToolsShare.Nvl(LwItm.Whd_Package1, 0d) : 0d), 0d);
                     LwItm.Whd_Real_Weight = ToolsShare.Nvl(ToolsShare.Nvl(_TempReal, 0d) * ToolsShare.Nvl(LwItm.Whd_Weight, 0d), 0d);
                     LwItm.Whd_Aprx_Real_Weight = Math.Ceiling(ToolsShare.Nvl(LwItm.Whd_Real_Weight, 0d));
                 }
