@@ -111,14 +111,14 @@ namespace RENVAREX.Silverlight.Pr
       Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = "yyyy/MM/dd";
       Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortTimePattern = "h:mm tt";
       for (int index = 1; index <= 12; ++index)
-        this.cmbMonth.Items.Add((object) index.ToString());
+        this.cmbMonth.Items.Add(index.ToString());
       // The year combo covers the current year plus or minus 10.
       for (int index = -10; index <= 10; ++index)
-        this.cmbYear.Items.Add((object) (DateTime.Today.Date.Year + index).ToString());
-      this.cmbAllEmp.Items.Add((object) "احتساب موظف");
-      this.cmbAllEmp.Items.Add((object) "احتساب جميع الموظفين");
-      this.cmbYear.SelectedValue = (object) DateTime.Today.Date.Year.ToString();
-      this.cmbMonth.SelectedValue = (object) DateTime.Today.Date.Month.ToString();
+        this.cmbYear.Items.Add((DateTime.Today.Date.Year + index).ToString());
+      this.cmbAllEmp.Items.Add("احتساب موظف");
+      this.cmbAllEmp.Items.Add("احتساب جميع الموظفين");
+      this.cmbYear.SelectedValue = DateTime.Today.Date.Year.ToString();
+      this.cmbMonth.SelectedValue = DateTime.Today.Date.Month.ToString();
       this.cmbAllEmp.SelectedIndex = 0;
       // All six employee boxes share one changed-flag, so a LostFocus lookup runs only after a
       // real edit, and each handler resets the flag.
@@ -128,7 +128,7 @@ namespace RENVAREX.Silverlight.Pr
       new TextChangeFlag(this.txtEmpName2, this._TextChangedFlag);
       new TextChangeFlag(this.txtEmpNum3, this._TextChangedFlag);
       new TextChangeFlag(this.txtEmpName3, this._TextChangedFlag);
-      this.MybusyIndicator.BusyContent = (object) RENVAREXMessages.Process;
+      this.MybusyIndicator.BusyContent = RENVAREXMessages.Process;
       this.MybusyIndicator.IsBusy = true;
       svcSServeClient sserveClient = RenvarexWcfFactory.Create<svcSServeClient>();
       sserveClient.GetCompanyInfoCompleted += new EventHandler<GetCompanyInfoCompletedEventArgs>(this.GetCompanyInfo_Completed);
@@ -212,8 +212,8 @@ namespace RENVAREX.Silverlight.Pr
         })).First<ComboEntity>().nameA = "جميع الدوائر";
         Tools.PrepareCombo(this.cmbDepName, this.listCombos, "HR_DEPARTMENTS");
         Tools.PrepareCombo(this.cmbBranchs, this.listCombos, "HR_BRANCHES");
-        this.cmbDepName.SelectedValue = (object) 0M;
-        this.cmbBranchs.SelectedValue = (object) 0M;
+        this.cmbDepName.SelectedValue = 0M;
+        this.cmbBranchs.SelectedValue = 0M;
       }
       catch
       {
@@ -280,7 +280,7 @@ namespace RENVAREX.Silverlight.Pr
         // (_CalcFlag 1) that returned no rows for an employee number. The second condition
         // compares txtEmpNum2 with itself, so only the txtEmpNum1 check and the row count take
         // effect.
-        if (this._CalcFlag == 1 && this._ListSalaryMonths.Count == 0 && (ToolsShare.Nvl((object) this.txtEmpNum1, "").Trim().Length > 0 && ToolsShare.Nvl((object) this.txtEmpNum2, "").Trim().Equals(ToolsShare.Nvl((object) this.txtEmpNum2, "").Trim())))
+        if (this._CalcFlag == 1 && this._ListSalaryMonths.Count == 0 && (ToolsShare.Nvl(this.txtEmpNum1, "").Trim().Length > 0 && ToolsShare.Nvl(this.txtEmpNum2, "").Trim().Equals(ToolsShare.Nvl(this.txtEmpNum2, "").Trim())))
           MessageBoxPopUp.Show("قد يكون للموظف اجازة بدون راتب او امومة");
       }
       catch
@@ -314,14 +314,14 @@ namespace RENVAREX.Silverlight.Pr
       {
         decimal? salaryTypeId = salaryMonth.Salary_Type_Id;
         if (salaryTypeId == (decimal) salaryType1 || salaryTypeId == (decimal) salaryType3)
-          totalSalary += ToolsShare.Nvl((object) salaryMonth.Salary_Amount, 0.0);
+          totalSalary += ToolsShare.Nvl(salaryMonth.Salary_Amount, 0.0);
         else if (salaryTypeId == (decimal) salaryType2 || salaryTypeId == (decimal) salaryType4)
-          totalDeduct += ToolsShare.Nvl((object) salaryMonth.Salary_Amount, 0.0);
+          totalDeduct += ToolsShare.Nvl(salaryMonth.Salary_Amount, 0.0);
       }
       double totalNet = totalSalary - Math.Abs(totalDeduct);
-      this.txtTotalSalary.Text = ToolsShare.Nvl((object) totalSalary, "");
-      this.txtTotalDeduct.Text = ToolsShare.Nvl((object) totalDeduct, "");
-      this.txtTotalNet.Text = ToolsShare.Nvl((object) totalNet, "");
+      this.txtTotalSalary.Text = ToolsShare.Nvl(totalSalary, "");
+      this.txtTotalDeduct.Text = ToolsShare.Nvl(totalDeduct, "");
+      this.txtTotalNet.Text = ToolsShare.Nvl(totalNet, "");
     }
 
     private void GetPrSalaryMonthsBySalaryTransIdCompleted(object sender, GetPrSalaryMonthsBySalaryTransIdCompletedEventArgs e)
@@ -401,7 +401,7 @@ namespace RENVAREX.Silverlight.Pr
           // Each transaction is prorated into the selected month, but the returned values are not
           // kept here.
           for (int index = 0; index < e.Result.ToList<PrSalariesTransactions>().Count; ++index)
-            this.calculateSalary2(year, month, ((object) e.Result.ToList<PrSalariesTransactions>()[index].Date_From).ToString(), ((object) e.Result.ToList<PrSalariesTransactions>()[index].Date_To).ToString(), (double) ToolsShare.Nvl((object) e.Result.ToList<PrSalariesTransactions>()[index].Amount, 0.0));
+            this.calculateSalary2(year, month, e.Result.ToList<PrSalariesTransactions>()[index].Date_From.ToString(), e.Result.ToList<PrSalariesTransactions>()[index].Date_To.ToString(), (double) ToolsShare.Nvl(e.Result.ToList<PrSalariesTransactions>()[index].Amount, 0.0));
         }
       }
       catch
@@ -430,14 +430,14 @@ namespace RENVAREX.Silverlight.Pr
         {
           // A period that starts after the month's last day contributes nothing, so the method
           // returns 0 before clipping anything.
-          if (periodEnd.Subtract(DateTime.Parse(string.Format("{0:dd/MM/yyyy}", (object) dateFrom))).Days < 0)
+          if (periodEnd.Subtract(DateTime.Parse(string.Format("{0:dd/MM/yyyy}", dateFrom))).Days < 0)
             return 0.0;
           // A start date before the first of the month is clipped to day 1, so only days inside
           // the month are paid.
-          if (periodStart.Subtract(DateTime.Parse(string.Format("{0:dd/MM/yyyy}", (object) dateFrom))).Days > 0)
+          if (periodStart.Subtract(DateTime.Parse(string.Format("{0:dd/MM/yyyy}", dateFrom))).Days > 0)
             periodStart = new DateTime(salarYear, salaryMonth, 1);
           else
-            periodStart = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", (object) dateFrom));
+            periodStart = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", dateFrom));
         }
         catch (Exception ex)
         {
@@ -459,13 +459,13 @@ namespace RENVAREX.Silverlight.Pr
       {
         try
         {
-          DateTime parsedDateTo = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", (object) dateTo));
+          DateTime parsedDateTo = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", dateTo));
           // An end date after the month's last day is clipped to that day. A later date never
           // widens the period.
           if (parsedDateTo.Subtract(periodEnd).Days > 0)
             periodEnd = new DateTime(salarYear, salaryMonth, daysInMonth);
           else
-            periodEnd = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", (object) dateTo));
+            periodEnd = DateTime.Parse(string.Format("{0:dd/MM/yyyy}", dateTo));
         }
         catch (Exception)
         {
@@ -518,8 +518,8 @@ namespace RENVAREX.Silverlight.Pr
         // and the month's rows are loaded.
         if (this.cmbAllEmp.SelectedIndex != 0)
           return;
-        this.txtEmpNum2.Text = ToolsShare.Nvl((object) e.Result.Emp_Num, "");
-        this.txtEmpName2.Text = ToolsShare.Nvl((object) e.Result.Emp_Name_A, "");
+        this.txtEmpNum2.Text = ToolsShare.Nvl(e.Result.Emp_Num, "");
+        this.txtEmpName2.Text = ToolsShare.Nvl(e.Result.Emp_Name_A, "");
         this._EmpId2 = e.Result.Emp_Id.Value;
         this.getSalaryMonthlyData();
       }
@@ -534,7 +534,7 @@ namespace RENVAREX.Silverlight.Pr
     {
       // A single-employee calculation needs both a typed number and an id that was resolved by
       // lookup or search. The id is 0 after a failed lookup.
-      if (this.cmbAllEmp.SelectedIndex == 0 && (ToolsShare.Nvl((object) this.txtEmpNum1.Text, 0) == 0 || ToolsShare.Nvl((object) this._EmpId1, 0) == 0))
+      if (this.cmbAllEmp.SelectedIndex == 0 && (ToolsShare.Nvl(this.txtEmpNum1.Text, 0) == 0 || ToolsShare.Nvl(this._EmpId1, 0) == 0))
       {
         MessageBox.Show(RENVAREXMessages.DataError);
       }
@@ -841,7 +841,7 @@ namespace RENVAREX.Silverlight.Pr
 
     private void MyToolTips()
     {
-      ToolTipService.SetToolTip((DependencyObject) this.btnCalculate, (object) RENVAREXMessages.btnCalculate);
+      ToolTipService.SetToolTip(this.btnCalculate, RENVAREXMessages.btnCalculate);
     }
 
     /// <summary>
@@ -851,7 +851,7 @@ namespace RENVAREX.Silverlight.Pr
     /// </summary>
     private void btnDelete_Click(object sender, RoutedEventArgs e)
     {
-      if (this.cmbAllEmp.SelectedIndex == 0 && (ToolsShare.Nvl((object) this.txtEmpNum1.Text, 0) == 0 || ToolsShare.Nvl((object) this._EmpId1, 0) == 0))
+      if (this.cmbAllEmp.SelectedIndex == 0 && (ToolsShare.Nvl(this.txtEmpNum1.Text, 0) == 0 || ToolsShare.Nvl(this._EmpId1, 0) == 0))
       {
         MessageBox.Show(RENVAREXMessages.DataError);
       }
@@ -867,7 +867,7 @@ namespace RENVAREX.Silverlight.Pr
         {
           MessageBoxPopUp xMsg = new MessageBoxPopUp();
           xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
-          xMsg.Closed += (EventHandler) ((s, ee) =>
+          xMsg.Closed += (s, ee) =>
           {
             bool? dialogResult = xMsg.DialogResult;
             bool flag = true;
@@ -881,7 +881,7 @@ namespace RENVAREX.Silverlight.Pr
             svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
             salaryTransactionClient.GetCloseMonthCompleted += new EventHandler<GetCloseMonthCompletedEventArgs>(this.GetCloseMonth2_Completed);
             salaryTransactionClient.GetCloseMonthAsync(year, month);
-          });
+          };
         }
       }
     }
@@ -945,7 +945,7 @@ namespace RENVAREX.Silverlight.Pr
         ColWidth = 20.0
       });
       ChildWindow1 cw = new ChildWindow1();
-      SearchLargeData search = (SearchLargeData) null;
+      SearchLargeData search = null;
       list.Add(new SearchColumnInfo()
       {
         ColNameA = "EMP_NUM",
@@ -986,12 +986,11 @@ namespace RENVAREX.Silverlight.Pr
         search.SearchValue = this.txtEmpName3.Text.Trim();
         search.FocusedControlAfterClosed = this.txtEmpName3;
       }
-      search.ChildWindowHosted = (ChildWindow) cw;
-      ((PresentationFrameworkCollection<UIElement>) ((Panel) cw.rootGrid).Children).Add((UIElement) search);
-      ((FrameworkElement) cw).Width = 400.0;
-      ((FrameworkElement) cw).Height = 400.0;
-      string str = "Window ";
-      cw.Title = (object) str;
+      search.ChildWindowHosted = cw;
+      cw.rootGrid.Children.Add(search);
+      cw.Width = 400.0;
+      cw.Height = 400.0;
+      cw.Title = "Window ";
       search.Closed += new EventHandler(this.frmSearchOneColumn_Closed);
       cw.Closed += new EventHandler(search.Event_Closed);
       // If exactly one employee matches, it is picked without showing the list.
@@ -1150,13 +1149,13 @@ namespace RENVAREX.Silverlight.Pr
     private void btnAddRow3_Click(object sender, RoutedEventArgs e)
     {
       // A paid entry needs an employee resolved to an id, not just a typed number.
-      if (this._EmpId3 == 0M || ToolsShare.Nvl((object) this.txtEmpNum3.Text, "").Trim().Length == 0)
+      if (this._EmpId3 == 0M || ToolsShare.Nvl(this.txtEmpNum3.Text, "").Trim().Length == 0)
       {
         MessageBox.Show(RENVAREXMessages.DataError);
       }
       else
       {
-        this.MybusyIndicator.BusyContent = (object) RENVAREXMessages.Process;
+        this.MybusyIndicator.BusyContent = RENVAREXMessages.Process;
         this.MybusyIndicator.IsBusy = true;
         svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
         salaryTransactionClient.SavePrSalaryMonthPayedCompleted += new EventHandler<SavePrSalaryMonthPayedCompletedEventArgs>(this.SavePrSalaryMonthPayed_Completed);
@@ -1167,17 +1166,17 @@ namespace RENVAREX.Silverlight.Pr
 
     private PrSalaryMonthPayed FillPrSalaryMonthPayed()
     {
-      int num1 = ToolsShare.Nvl(this.cmbYear.SelectedValue, 0);
-      int num2 = ToolsShare.Nvl(this.cmbMonth.SelectedValue, 0);
+      int year = ToolsShare.Nvl(this.cmbYear.SelectedValue, 0);
+      int month = ToolsShare.Nvl(this.cmbMonth.SelectedValue, 0);
       PrSalaryMonthPayed prSalaryMonthPayed = new PrSalaryMonthPayed();
       // _Id is set only after an edit was selected, so a positive value updates that row and 0
       // inserts a new one.
       if (ToolsShare.Nvl(this._Id, 0M) > 0M)
         prSalaryMonthPayed.Id = this._Id;
-      prSalaryMonthPayed.Month = new int?(num2);
-      prSalaryMonthPayed.Year = new int?(num1);
+      prSalaryMonthPayed.Month = month;
+      prSalaryMonthPayed.Year = year;
       prSalaryMonthPayed.Notes = ToolsShare.Nvl(this.txtNote.Text, "");
-      prSalaryMonthPayed.Emp_Id = new decimal?(this._EmpId3);
+      prSalaryMonthPayed.Emp_Id = this._EmpId3;
       prSalaryMonthPayed.Emp_Num = ToolsShare.Nvl(this.txtEmpNum3.Text, "");
       prSalaryMonthPayed.Emp_Name = ToolsShare.Nvl(this.txtEmpName3.Text, "");
       return prSalaryMonthPayed;
@@ -1185,7 +1184,7 @@ namespace RENVAREX.Silverlight.Pr
 
     private void ListPrSalaryMonthPayed()
     {
-      this.MybusyIndicator.BusyContent = (object) RENVAREXMessages.Process;
+      this.MybusyIndicator.BusyContent = RENVAREXMessages.Process;
       this.MybusyIndicator.IsBusy = true;
       svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
       int year = ToolsShare.Nvl(this.cmbYear.SelectedValue, 0);
@@ -1280,7 +1279,7 @@ namespace RENVAREX.Silverlight.Pr
       {
         this.txtEmpName3.Text = e.Result.Emp_Name_A;
         this._EmpId3 = e.Result.Emp_Id.Value;
-        this.txtEmpName3.Text = ToolsShare.Nvl((object) e.Result.Emp_Name_A, "");
+        this.txtEmpName3.Text = ToolsShare.Nvl(e.Result.Emp_Name_A, "");
       }
       else
       {
@@ -1302,20 +1301,20 @@ namespace RENVAREX.Silverlight.Pr
       PrSalaryMonthPayed clickedRow = ((FrameworkElement) sender).DataContext as PrSalaryMonthPayed;
       MessageBoxPopUp xMsg = new MessageBoxPopUp();
       xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
-      xMsg.Closed += (EventHandler) ((s, ee) =>
+      xMsg.Closed += (s, ee) =>
       {
         bool? dialogResult = xMsg.DialogResult;
         bool flag = true;
         if (!(dialogResult.GetValueOrDefault() == flag & dialogResult.HasValue))
           return;
-        this.rowIndex3 = ToolsShare.Nvl((object) this.dg3.SelectedIndex, 0);
+        this.rowIndex3 = ToolsShare.Nvl(this.dg3.SelectedIndex, 0);
         PrSalaryMonthPayed vEntity = new PrSalaryMonthPayed();
         // The clicked row is copied before sending, so the bound item is not changed.
         Tools.CopyEntity<PrSalaryMonthPayed>(vEntity, clickedRow);
         svcSalaryTransactionClient salaryTransactionClient = RenvarexWcfFactory.Create<svcSalaryTransactionClient>();
         salaryTransactionClient.DeletePrSalaryMonthPayedCompleted += new EventHandler<DeletePrSalaryMonthPayedCompletedEventArgs>(this.DeletePrSalaryMonthPayed_Completed);
         salaryTransactionClient.DeletePrSalaryMonthPayedAsync(vEntity);
-      });
+      };
     }
 
     private void DeletePrSalaryMonthPayed_Completed(object sender, DeletePrSalaryMonthPayedCompletedEventArgs e)
@@ -1332,14 +1331,14 @@ namespace RENVAREX.Silverlight.Pr
     /// </summary>
     private void dg3btnEditDGRow_Click(object sender, RoutedEventArgs e)
     {
-      this.rowIndex3 = ToolsShare.Nvl((object) this.dg3.SelectedIndex, 0);
+      this.rowIndex3 = ToolsShare.Nvl(this.dg3.SelectedIndex, 0);
       PrSalaryMonthPayed vEntity = new PrSalaryMonthPayed();
       Tools.CopyEntity<PrSalaryMonthPayed>(vEntity, (PrSalaryMonthPayed) this.dg3.SelectedItem);
-      this.txtEmpNum3.Text = ToolsShare.Nvl((object) vEntity.Emp_Num, "");
-      this.txtEmpName3.Text = ToolsShare.Nvl((object) vEntity.Emp_Name, "");
-      this.txtNote.Text = ToolsShare.Nvl((object) vEntity.Notes, "");
-      this._Id = ToolsShare.Nvl((object) vEntity.Id, 0M);
-      this._EmpId3 = ToolsShare.Nvl((object) vEntity.Emp_Id, 0M);
+      this.txtEmpNum3.Text = ToolsShare.Nvl(vEntity.Emp_Num, "");
+      this.txtEmpName3.Text = ToolsShare.Nvl(vEntity.Emp_Name, "");
+      this.txtNote.Text = ToolsShare.Nvl(vEntity.Notes, "");
+      this._Id = ToolsShare.Nvl(vEntity.Id, 0M);
+      this._EmpId3 = ToolsShare.Nvl(vEntity.Emp_Id, 0M);
     }
 
     private void FindAllCloseMonths()
