@@ -43,7 +43,7 @@ namespace RENVAREX.Entities.INV
 				// A stored null reads back as 0, while the setter still compares against the raw
 				// field. So with the field null, assigning 0 raises both events even though the
 				// getter returned 0 before.
-				return new int?(ToolsShare.Nvl(this._PosCenterDighitLen, 0));
+				return ToolsShare.Nvl(this._PosCenterDighitLen, 0);
 			}
 			set
 			{
@@ -130,7 +130,7 @@ namespace RENVAREX.Entities.INV
 		{
 			get
 			{
-				return new int?(ToolsShare.Nvl(this._PosCenterNum, 0));
+				return ToolsShare.Nvl(this._PosCenterNum, 0);
 			}
 			set
 			{
@@ -165,7 +165,7 @@ namespace RENVAREX.Entities.INV
 			get
 			{
 				// A missing opening amount reads as 0.0, so sums over centers never meet a null.
-				return new double?(ToolsShare.Nvl(this._PosCenterOpeningAmount, 0.0d));
+				return ToolsShare.Nvl(this._PosCenterOpeningAmount, 0.0d);
 			}
 			set
 			{
@@ -184,7 +184,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// An unset type reads as 0, so 0 and null cannot be told apart through this
 				// property.
-				return new int?(ToolsShare.Nvl(this._PosCenterType, 0));
+				return ToolsShare.Nvl(this._PosCenterType, 0);
 			}
 			set
 			{

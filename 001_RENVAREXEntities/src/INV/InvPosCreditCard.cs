@@ -142,7 +142,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// A null type reads as 0, and writing 0 over a null field still fires change
 				// events because the setter compares the raw field.
-				return new int?(ToolsShare.Nvl(this._InvPosAccType, 0));
+				return ToolsShare.Nvl(this._InvPosAccType, 0);
 			}
 			set
 			{
@@ -161,7 +161,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// A missing percent reads as 0.0, so a calculation using it adds no charge rather
 				// than failing on null.
-				return new double?(ToolsShare.Nvl(this._InvPosAccPercent, 0.0d));
+				return ToolsShare.Nvl(this._InvPosAccPercent, 0.0d);
 			}
 			set
 			{

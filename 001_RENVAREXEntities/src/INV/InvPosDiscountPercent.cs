@@ -60,7 +60,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// A missing percent reads as 0.0, so applying it leaves the amount unchanged: 100
 				// less 0% stays 100.
-				return new double?(ToolsShare.Nvl(this._PosDisPerPercent, 0.0d));
+				return ToolsShare.Nvl(this._PosDisPerPercent, 0.0d);
 			}
 			set
 			{

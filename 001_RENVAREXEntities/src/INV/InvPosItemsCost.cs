@@ -43,7 +43,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// A missing cost reads as 0.0, so a line with no recorded cost adds nothing to a
 				// total instead of throwing.
-				return new double?(ToolsShare.Nvl(this._InvdCost, 0.0d));
+				return ToolsShare.Nvl(this._InvdCost, 0.0d);
 			}
 			set
 			{

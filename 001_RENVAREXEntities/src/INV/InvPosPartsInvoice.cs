@@ -66,7 +66,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// Both flags read 0 when unset, so code that tests for nonzero treats a missing
 				// flag the same as a cleared one.
-				return new int?(ToolsShare.Nvl(this._InvPosPartHaveInvFlag, 0));
+				return ToolsShare.Nvl(this._InvPosPartHaveInvFlag, 0);
 			}
 			set
 			{
@@ -101,7 +101,7 @@ namespace RENVAREX.Entities.INV
 			get
 			{
 				// The print flag follows the same rule: null reads as 0.
-				return new int?(ToolsShare.Nvl(this._InvPosPartPrintFlag, 0));
+				return ToolsShare.Nvl(this._InvPosPartPrintFlag, 0);
 			}
 			set
 			{
@@ -137,7 +137,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// A missing quantity reads as 0.0, so a part with no quantity contributes nothing.
 				// For example, 0.0 × a price of 5 gives 0.
-				return new double?(ToolsShare.Nvl(this._InvdQuantity, 0.0d));
+				return ToolsShare.Nvl(this._InvdQuantity, 0.0d);
 			}
 			set
 			{

@@ -34,7 +34,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// Null amounts read as 0.0, so a difference such as close minus open is still
 				// defined: with an unset close and an open of 50, it gives −50.
-				return new double?(ToolsShare.Nvl(this._SalesManCshBoxCloseAmount, 0.0d));
+				return ToolsShare.Nvl(this._SalesManCshBoxCloseAmount, 0.0d);
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace RENVAREX.Entities.INV
 			{
 				// The opening amount defaults the same way, so an unset box reads as opened with
 				// 0.
-				return new double?(ToolsShare.Nvl(this._SalesManCshBoxOpenAmount, 0.0d));
+				return ToolsShare.Nvl(this._SalesManCshBoxOpenAmount, 0.0d);
 			}
 			set
 			{

@@ -247,7 +247,7 @@ namespace RENVAREX.Entities.PR
         private bool? _SalaryDdCheck;
         public bool? Salary_Dd_Check
         {
-            get { return ToolsShare.Nvl((object)_SalaryDdCheck, 0) == 1; }
+            get { return ToolsShare.Nvl(_SalaryDdCheck, 0) == 1; }
             set { SetProperty(ref _SalaryDdCheck, value, "Salary_Dd_Check"); }
         }
 
@@ -508,28 +508,28 @@ namespace RENVAREX.Entities.PR
         private string _SalaryCodeOmitedSlip;
         public string Salary_Code_Omited_Slip
         {
-            get { return ToolsShare.Nvl((object)_SalaryCodeOmitedSlip, "");}
+            get { return ToolsShare.Nvl(_SalaryCodeOmitedSlip, "");}
             set { SetProperty(ref _SalaryCodeOmitedSlip, value, "Salary_Code_Omited_Slip"); }
         }
 
         private string _SalaryCodeOmitedTot;
         public string Salary_Code_Omited_Tot
         {
-            get { return ToolsShare.Nvl((object)_SalaryCodeOmitedTot, ""); }
+            get { return ToolsShare.Nvl(_SalaryCodeOmitedTot, ""); }
             set { SetProperty(ref _SalaryCodeOmitedTot, value, "Salary_Code_Omited_Tot"); }
         }
 
         private string _SalaryCodesAmountsAndSum;
         public string Salary_Codes_Amounts_And_Sum
         {
-            get { return ToolsShare.Nvl((object)_SalaryCodesAmountsAndSum, ""); }
+            get { return ToolsShare.Nvl(_SalaryCodesAmountsAndSum, ""); }
             set { SetProperty(ref _SalaryCodesAmountsAndSum, value, "Salary_Codes_Amounts_And_Sum"); }
         }
 
         private string _WorkingHoursForOT;
         public string Working_Hours_For_OT
         {
-            get { return ToolsShare.Nvl((object)_WorkingHoursForOT, ""); }
+            get { return ToolsShare.Nvl(_WorkingHoursForOT, ""); }
             set { SetProperty(ref _WorkingHoursForOT, value, "Working_Hours_For_OT"); }
         }
 

@@ -16,7 +16,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 // Skips both events when the value is unchanged, so setting the same value again
@@ -75,7 +75,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Prt_Code_2
         {
-            get { return ToolsShare.Nvl((object)_PrtCode2, 0); }
+            get { return ToolsShare.Nvl(_PrtCode2, 0); }
             set
             {
                 if (_PrtCode2 != value)

@@ -87,7 +87,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Agent_Attach_Num
         {
-            get { return ToolsShare.Nvl((object)_AgentAttachNum, 0); }
+            get { return ToolsShare.Nvl(_AgentAttachNum, 0); }
             set
             {
                 if (_AgentAttachNum != value)
@@ -177,7 +177,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 if (_EnabledFlag != value)

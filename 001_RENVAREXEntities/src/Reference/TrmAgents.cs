@@ -147,7 +147,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Agent_Num
         {
-            get { return ToolsShare.Nvl((object)_AgentNum, 0); }
+            get { return ToolsShare.Nvl(_AgentNum, 0); }
             set
             {
                 if (_AgentNum != value)
@@ -199,7 +199,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Agent_Tf_Family_Seq
         {
-            get { return ToolsShare.Nvl((object)_AgentTfFamilySeq, 0); }
+            get { return ToolsShare.Nvl(_AgentTfFamilySeq, 0); }
             set
             {
                 if (_AgentTfFamilySeq != value)
@@ -219,7 +219,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Agent_Tf_Group_Seq
         {
-            get { return ToolsShare.Nvl((object)_AgentTfGroupSeq, 0); }
+            get { return ToolsShare.Nvl(_AgentTfGroupSeq, 0); }
             set
             {
                 if (_AgentTfGroupSeq != value)
@@ -235,7 +235,7 @@ namespace RENVAREX.Entities.Reference
 
         public int? Agent_Tf_Psg_Seq
         {
-            get { return ToolsShare.Nvl((object)_AgentTfPsgSeq, 0); }
+            get { return ToolsShare.Nvl(_AgentTfPsgSeq, 0); }
             set
             {
                 if (_AgentTfPsgSeq != value)
@@ -327,7 +327,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 if (_EnabledFlag != value)

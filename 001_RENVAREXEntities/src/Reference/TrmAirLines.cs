@@ -118,7 +118,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Air_Line_Num
         {
-            get { return ToolsShare.Nvl((object)_AirLineNum, 0); }
+            get { return ToolsShare.Nvl(_AirLineNum, 0); }
             set
             {
                 if (_AirLineNum != value)
@@ -188,7 +188,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 if (_EnabledFlag != value)

@@ -67,7 +67,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Air_Port_Num
         {
-            get { return ToolsShare.Nvl((object)_AirPortNum, 0); }
+            get { return ToolsShare.Nvl(_AirPortNum, 0); }
             set
             {
                 if (_AirPortNum != value)
@@ -105,7 +105,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 if (_EnabledFlag != value)

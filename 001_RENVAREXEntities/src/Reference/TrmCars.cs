@@ -66,7 +66,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Car_Num
         {
-            get { return ToolsShare.Nvl((object)_CarNum, 0); }
+            get { return ToolsShare.Nvl(_CarNum, 0); }
             set
             {
                 if (_CarNum != value)
@@ -104,7 +104,7 @@ namespace RENVAREX.Entities.Reference
         /// </summary>
         public int? Enabled_Flag
         {
-            get { return ToolsShare.Nvl((object)_EnabledFlag, 0); }
+            get { return ToolsShare.Nvl(_EnabledFlag, 0); }
             set
             {
                 if (_EnabledFlag != value)

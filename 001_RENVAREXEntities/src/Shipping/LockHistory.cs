@@ -135,7 +135,7 @@ namespace RENVAREX.Entities.Shipping
                 // The setter still compares against the raw field, not the getter. With null
                 // stored, setting 0 raises the events even though the getter already read 0; after
                 // that, setting null raises them again.
-                return new int?(ToolsShare.Nvl(this._LockPrntLocked, 0));
+                return ToolsShare.Nvl(this._LockPrntLocked, 0);
             }
             set
             {

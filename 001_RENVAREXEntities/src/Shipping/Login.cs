@@ -62,7 +62,7 @@ namespace RENVAREX.Entities.Shipping
         {
             get
             {
-                return new int?(ToolsShare.Nvl(this._LoginNum, 0));
+                return ToolsShare.Nvl(this._LoginNum, 0);
             }
             set
             {

@@ -133,7 +133,7 @@ namespace RENVAREX.Entities.TRM
             // The getter substitutes zero for an unset price but the setter compares against the
             // raw field, so assigning 0 to an unset price is a real change and raises both events
             // even though the read value stays 0.
-            get { return ToolsShare.Nvl((object)_HBbMealPrice,(double)0); }
+            get { return ToolsShare.Nvl(_HBbMealPrice,(double)0); }
             set
             {
 			    // Comparison uses the stored nullable, not the zero-substituted value returned by
@@ -148,7 +148,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Extra_Bed_Price
         {
-            get { return ToolsShare.Nvl((object)_HExtraBedPrice,(double)0); }
+            get { return ToolsShare.Nvl(_HExtraBedPrice,(double)0); }
             set
             {
 			    if ((_HExtraBedPrice != value))
@@ -161,7 +161,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Fb_Meal_Price
         {
-            get { return ToolsShare.Nvl((object)_HFbMealPrice,(double)0); }
+            get { return ToolsShare.Nvl(_HFbMealPrice,(double)0); }
             set
             {
 			    if ((_HFbMealPrice != value))
@@ -174,7 +174,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Hb_Meal_Price
         {
-            get { return ToolsShare.Nvl((object)_HHbMealPrice,(double)0); }
+            get { return ToolsShare.Nvl(_HHbMealPrice,(double)0); }
             set
             {
 			    if ((_HHbMealPrice != value))
@@ -217,7 +217,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Rsrv_F_Total
         {
-            get { return ToolsShare.Nvl((object)_HRsrvFTotal,(double)0); }
+            get { return ToolsShare.Nvl(_HRsrvFTotal,(double)0); }
             set
             {
 			    if ((_HRsrvFTotal != value))
@@ -256,7 +256,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Rsrv_Night_Cost
         {
-            get { return ToolsShare.Nvl((object)_HRsrvNightCost,(double)0); }
+            get { return ToolsShare.Nvl(_HRsrvNightCost,(double)0); }
             set
             {
 			    if ((_HRsrvNightCost != value))
@@ -271,7 +271,7 @@ namespace RENVAREX.Entities.TRM
         {
             // The int counts default to the int 0, whereas the double amounts pass an explicit
             // double zero so the default matches their type.
-            get { return ToolsShare.Nvl((object)_HRsrvNum,0); }
+            get { return ToolsShare.Nvl(_HRsrvNum,0); }
             set
             {
 			    if ((_HRsrvNum != value))
@@ -284,7 +284,7 @@ namespace RENVAREX.Entities.TRM
         }
         public int? H_Rsrv_Room_Total
         {
-            get { return ToolsShare.Nvl((object)_HRsrvRoomTotal,0); }
+            get { return ToolsShare.Nvl(_HRsrvRoomTotal,0); }
             set
             {
 			    if ((_HRsrvRoomTotal != value))
@@ -299,7 +299,7 @@ namespace RENVAREX.Entities.TRM
         {
             // An unset rating reads as 0, which binding screens cannot distinguish from an
             // explicit zero rating.
-            get { return ToolsShare.Nvl((object)_HRsrvStar, 0); }
+            get { return ToolsShare.Nvl(_HRsrvStar, 0); }
             set
             {
 			    if ((_HRsrvStar != value))
@@ -325,7 +325,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Rsrv_Total
         {
-            get { return ToolsShare.Nvl((object)_HRsrvTotal,(double)0); }
+            get { return ToolsShare.Nvl(_HRsrvTotal,(double)0); }
             set
             {
 			    if ((_HRsrvTotal != value))
@@ -338,7 +338,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? H_Sofa_Price
         {
-            get { return ToolsShare.Nvl((object)_HSofaPrice,(double)0); }
+            get { return ToolsShare.Nvl(_HSofaPrice,(double)0); }
             set
             {
 			    if ((_HSofaPrice != value))
@@ -364,7 +364,7 @@ namespace RENVAREX.Entities.TRM
         }
         public double? Rate_Amount
         {
-            get { return ToolsShare.Nvl((object)_RateAmount, (double)0); }
+            get { return ToolsShare.Nvl(_RateAmount, (double)0); }
             set
             {
 			    if ((_RateAmount != value))

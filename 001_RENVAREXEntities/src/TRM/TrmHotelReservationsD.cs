@@ -95,7 +95,7 @@ namespace RENVAREX.Entities.TRM
         {
             // An unset cost reads as 0, but setting 0 on an unset cost still counts as a change
             // because the raw field is compared.
-            get { return ToolsShare.Nvl((object)_HRsrvdCost, (double)0); }
+            get { return ToolsShare.Nvl(_HRsrvdCost, (double)0); }
             set
             {
 			    if ((_HRsrvdCost != value))
@@ -109,7 +109,7 @@ namespace RENVAREX.Entities.TRM
         public int? H_Rsrvd_Floor
         {
             // An unset floor reads as 0, which is indistinguishable from an explicit ground floor.
-            get { return ToolsShare.Nvl((object)_HRsrvdFloor, 0); }
+            get { return ToolsShare.Nvl(_HRsrvdFloor, 0); }
             set
             {
 			    if ((_HRsrvdFloor != value))
@@ -135,7 +135,7 @@ namespace RENVAREX.Entities.TRM
         }
         public int? H_Rsrvd_Room_Num
         {
-            get { return ToolsShare.Nvl((object)_HRsrvdRoomNum,0); }
+            get { return ToolsShare.Nvl(_HRsrvdRoomNum,0); }
             set
             {
 			    if ((_HRsrvdRoomNum != value))
@@ -150,7 +150,7 @@ namespace RENVAREX.Entities.TRM
         {
             // Stored as its own value; nothing here derives it from H_Rsrvd_Cost, so the two can
             // differ until something else updates them.
-            get { return ToolsShare.Nvl((object)_HRsrvdTotalCost, (double)0); }
+            get { return ToolsShare.Nvl(_HRsrvdTotalCost, (double)0); }
             set
             {
 			    if ((_HRsrvdTotalCost != value))

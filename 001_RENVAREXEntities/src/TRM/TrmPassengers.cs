@@ -420,7 +420,7 @@ namespace RENVAREX.Entities.TRM
                  // The getter returns the result of ToolsShare.Nvl on the field with 0, not the
                  // raw field. The setter below compares against the raw field, so a write can
                  // raise events even when this getter reads the same before and after.
-                 return new int?(ToolsShare.Nvl(this._EnabledFlag, 0));
+                 return ToolsShare.Nvl(this._EnabledFlag, 0);
              }
              set
              {

@@ -346,7 +346,7 @@ namespace RENVAREX.Silverlight.Acc
                 {
                     // Ids are joined with a leading comma, e.g. 3, 7, 9 gives ",3,7,9", which
                     // becomes "3,7,9" after the trim below. An empty ItemsSource gives "".
-                    Vspids = Vspids + "," + ToolsShare.Nvl((object)vspidsRow.Id, "");
+                    Vspids = Vspids + "," + ToolsShare.Nvl(vspidsRow.Id, "");
 
                 }
                 if (Vspids.Length > 0)
@@ -364,7 +364,7 @@ namespace RENVAREX.Silverlight.Acc
 
                 foreach (RENVAREX.Entities.OtherEntities.ListOfCombo vbridsRow in cmbBrnchId.ItemsSource)
                 {
-                    Vbrids = Vbrids + "," + ToolsShare.Nvl((object)vbridsRow.Id, "");
+                    Vbrids = Vbrids + "," + ToolsShare.Nvl(vbridsRow.Id, "");
 
                 }
                 if (Vbrids.Length > 0)

@@ -26,7 +26,7 @@ namespace RENVAREX.Silverlight.Acc
                     // The inner Nvl turns a missing CLS_ID into 0m, and the outer Nvl converts the
                     // boxed result to decimal, so a cancelled or empty pick leaves the id at 0
                     // rather than null.
-                    _sp1ClsId = ToolsShare.Nvl((object)ToolsShare.Nvl(search.ReValueDic["CLS_ID"], 0m), 0m);
+                    _sp1ClsId = ToolsShare.Nvl(ToolsShare.Nvl(search.ReValueDic["CLS_ID"], 0m), 0m);
                     sp1txtClsNum.Text = string.Format("{0} - {1} - {2} - {3} - {4}",
                         ToolsShare.Nvl(search.ReValueDic["CRS_NAME_A_M"], ""),
                         ToolsShare.Nvl(search.ReValueDic["MAIN_CLS_NAME_A"], ""),
@@ -36,7 +36,7 @@ namespace RENVAREX.Silverlight.Acc
                 }
                 else if (ToolsShare.Nvl(search.UserState, "") == "2")
                 {
-                    _sp2ClsId = ToolsShare.Nvl((object)ToolsShare.Nvl(search.ReValueDic["CLS_ID"], 0m), 0m);
+                    _sp2ClsId = ToolsShare.Nvl(ToolsShare.Nvl(search.ReValueDic["CLS_ID"], 0m), 0m);
                     sp2txtClsNum.Text = string.Format("{0} - {1} - {2} - {3} - {4}",
                         ToolsShare.Nvl(search.ReValueDic["CRS_NAME_A_M"], ""),
                         ToolsShare.Nvl(search.ReValueDic["MAIN_CLS_NAME_A"], ""),
@@ -95,13 +95,13 @@ namespace RENVAREX.Silverlight.Acc
         {
             // Only a voucher whose saved flag is non-zero can be printed; a null flag counts as
             // unsaved.
-            if (ToolsShare.Nvl((object)_OneAccVoucher.Vchr_Saved_Flag, 0) == 0)
+            if (ToolsShare.Nvl(_OneAccVoucher.Vchr_Saved_Flag, 0) == 0)
             {
                 MessageBoxPopUp.Show(HITMessages.UncompletedVchr);
                 return;
             }
 
-            _VchrId_DirectPrint = ToolsShare.Nvl((object)_OneAccVoucher.Vchr_Id, 0m);
+            _VchrId_DirectPrint = ToolsShare.Nvl(_OneAccVoucher.Vchr_Id, 0m);
             Direct_Print_Command(""); 
         }
 

@@ -928,7 +928,7 @@ namespace RENVAREX.Silverlight.Acc
             _floatingWindow.Height = 400;
             FloatingWinHst.Add(_floatingWindow);
             var s = "Window ";
-            _floatingWindow.Title = (object)s;
+            _floatingWindow.Title = s;
 
 
             _frmSearch.Closed += frmSearchOneColumn_Closed;

@@ -397,7 +397,7 @@ namespace RENVAREX.Silverlight.Ast
             {
                 AstTr.Emp_Num = ToolsShare.Nvl(txtEmpNum0.Text, "");
                 AstTr.Emp_Name_A = ToolsShare.Nvl(txtEmpName0.Text, "");
-                AstTr.Ast_Place_Id = new decimal?(ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0));
+                AstTr.Ast_Place_Id = ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0);
                 AstTr.Ast_Track_Notes = ToolsShare.Nvl(txtItmNotes0.Text, "");
             }
             else
@@ -407,26 +407,26 @@ namespace RENVAREX.Silverlight.Ast
                 AstTr.Ast_Place_Id = new decimal ?(ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, (decimal)0));
                 AstTr.Ast_Track_Notes = ToolsShare.Nvl(txtItmNotes.Text, "");
             }
-            AstTr.Emp_Id = new decimal?(ToolsShare.Nvl(_EmpId, (decimal)0));
+            AstTr.Emp_Id = ToolsShare.Nvl(_EmpId, (decimal)0);
             AstTr.Ast_Track_Quantity = ToolsShare.Nvl(txtItmQuantity.Text, 0.0);
             AstTr.Ast_Itm_Num = ToolsShare.Nvl(txtAstItmNum.Text, "");
-            AstTr.Ast_Itm_Id = new decimal?(ToolsShare.Nvl(_AstItmId, (decimal)0));
-            AstTr.Ast_Itm_D_Id = new decimal?(ToolsShare.Nvl(_AstItmDId, (decimal)0));
+            AstTr.Ast_Itm_Id = ToolsShare.Nvl(_AstItmId, (decimal)0);
+            AstTr.Ast_Itm_D_Id = ToolsShare.Nvl(_AstItmDId, (decimal)0);
             AstTr.Ast_Itm_Name_A = ToolsShare.Nvl(txtAstItmNameA.Text, "");
             AstTr.Ast_Itm_D_Bar_Code = ToolsShare.Nvl(txtAstItmBarCode.Text, "");
             // The place id and name are taken from the combo of the active mode, using its
             // SelectedItem for the display name.
             if((bool)rbOrderBy1.IsChecked)
             {
-                AstTr.Ast_Place_Id = new decimal?(ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0));
+                AstTr.Ast_Place_Id = ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0);
                 AstTr.Ast_Place_Name_A = ToolsShare.Nvl((((ComboEntity)cmbAstPlaceName0.SelectedItem)).nameA, "");
             }
             else
             {
-                AstTr.Ast_Place_Id = new decimal?(ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, (decimal)0));
+                AstTr.Ast_Place_Id = ToolsShare.Nvl(cmbAstPlaceName.SelectedValue, (decimal)0);
                 AstTr.Ast_Place_Name_A = ToolsShare.Nvl((((ComboEntity)cmbAstPlaceName.SelectedItem)).nameA, "");
             }
-            AstTr.Ast_Track_Main_Id = new decimal?(ToolsShare.Nvl(_Ast_Track_Main_Id, (decimal)0));
+            AstTr.Ast_Track_Main_Id = ToolsShare.Nvl(_Ast_Track_Main_Id, (decimal)0);
             // _RowIndex is -1 after ClearData, which means a new row. A value of 0 or more is the
             // grid row being edited, and its values are copied into the existing entity instead of
             // adding a duplicate.
@@ -807,7 +807,7 @@ namespace RENVAREX.Silverlight.Ast
                 foreach (AstTracking_O Ast in _List_AstTracking)
                 {
                     Ast.Emp_Id = _EmpId;
-                    Ast.Ast_Place_Id = new decimal?(ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0));
+                    Ast.Ast_Place_Id = ToolsShare.Nvl(cmbAstPlaceName0.SelectedValue, (decimal)0);
                 }
             }
 

@@ -51,7 +51,7 @@ namespace RENVAREX.Silverlight.Hos
 				child.Width = 900.0;
 				child.Height = 500.0;
 				string title = "بحث ";
-				child.Title = (object)title;
+				child.Title = title;
 				dynSrch.Closed += frmItemsSearch_Closed;
 				child.Closed += dynSrch.Event_Closed;
 				child.Show();
@@ -175,8 +175,8 @@ namespace RENVAREX.Silverlight.Hos
 		private Dictionary<string, string> DicGetOptionToGetItemDetailsBuilder()
 		{
 			var dictionary = new Dictionary<string, string>();
-			dictionary.Add("VCHR_TYPE_ID", ToolsShare.Nvl((object)_VchrTypeWindowScreen, ""));
-			if (ToolsShare.Nvl((object)((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0) < 0)
+			dictionary.Add("VCHR_TYPE_ID", ToolsShare.Nvl(_VchrTypeWindowScreen, ""));
+			if (ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0) < 0)
 			{
 				dictionary.Add("StoreId", ToolsShare.Nvl(cmbStorId.SelectedValue, "0"));
 				if ((int)HITCommonDic.SpecialSetting["Active_Expiration_Date"] == 1)
@@ -185,7 +185,7 @@ namespace RENVAREX.Silverlight.Hos
 				}
 				dictionary.Add("Quantity", "");
 			}
-			if (ToolsShare.Nvl((object)((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0) < 0 || _VchrTypeWindowScreen == 53 || _VchrTypeWindowScreen == 83)
+			if (ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Store_Effect"], 0) < 0 || _VchrTypeWindowScreen == 53 || _VchrTypeWindowScreen == 83)
 			{
 				// Price options 115 and 116 are sent as PercentProfit, 117 to 119 as ItmUnitPrice;
 				// the value sent is the option id itself.
@@ -254,8 +254,8 @@ namespace RENVAREX.Silverlight.Hos
 				}
 				// The quantity is re-parsed and written back formatted, so invalid text becomes 0
 				// before item details are requested.
-				_OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl((object)sp1txtInvdQuantity.Text, 0.0);
-				sp1txtInvdQuantity.Text = ToolsShare.Nvl((object)_OneNotRoundedInvoicesDItems.Invd_Quantity, 0.0).ToString(CommonValues.DigitFormat);
+				_OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0.0);
+				sp1txtInvdQuantity.Text = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Invd_Quantity, 0.0).ToString(CommonValues.DigitFormat);
 				// The copy of the options travels as UserState and comes back in
 				// GetItemDetails_Completed as dicOption, separate from the dictionary sent to the
 				// service.
@@ -271,7 +271,7 @@ namespace RENVAREX.Silverlight.Hos
 				svcClient.GetItemDetailsCompleted += GetItemDetails_Completed;
 				// The send timeout is 1 hour 60 minutes, that is 2 hours.
 				svcClient.Endpoint.Binding.SendTimeout = new TimeSpan(1, 60, 0);
-				svcClient.GetItemDetailsAsync(ToolsShare.Nvl((object)_ItmId, decimal.Zero), ToolsShare.Nvl(search.ReValueDic["UNIT_ID"], decimal.Zero), dictionary1, dictionary);
+				svcClient.GetItemDetailsAsync(ToolsShare.Nvl(_ItmId, decimal.Zero), ToolsShare.Nvl(search.ReValueDic["UNIT_ID"], decimal.Zero), dictionary1, dictionary);
 			}
 		}
 
@@ -331,8 +331,8 @@ namespace RENVAREX.Silverlight.Hos
 						_OneNotRoundedInvoicesDItems.Itm_Name_E = ToolsShare.Nvl(search.ReValueDic["ITM_NAME_E"], "");
 						sp1txtItmName.Text = _OneNotRoundedInvoicesDItems.Itm_Name_E;
 					}
-					_OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl((object)sp1txtInvdQuantity.Text, 0.0);
-					sp1txtInvdQuantity.Text = ToolsShare.Nvl((object)_OneNotRoundedInvoicesDItems.Invd_Quantity, 0.0).ToString(CommonValues.DigitFormat);
+					_OneNotRoundedInvoicesDItems.Invd_Quantity = ToolsShare.Nvl(sp1txtInvdQuantity.Text, 0.0);
+					sp1txtInvdQuantity.Text = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Invd_Quantity, 0.0).ToString(CommonValues.DigitFormat);
 					Dictionary<string, string> dictionary = new Dictionary<string, string>();
 					Dictionary<string, string> dictionary1 = DicGetOptionToGetItemDetailsBuilder();
 					foreach (KeyValuePair<string, string> keyValuePair in dictionary1)
@@ -344,7 +344,7 @@ namespace RENVAREX.Silverlight.Hos
 					svcHosInvoices2Client svcClient = HitWcfFactory.Create<svcHosInvoices2Client>();
 					svcClient.GetItemDetailsCompleted += GetItemDetails_Completed;
 					svcClient.Endpoint.Binding.SendTimeout = new TimeSpan(1, 60, 0);
-					svcClient.GetItemDetailsAsync(ToolsShare.Nvl((object)_ItmId, decimal.Zero), ToolsShare.Nvl(search.ReValueDic["UNIT_ID"], decimal.Zero), dictionary1, dictionary);
+					svcClient.GetItemDetailsAsync(ToolsShare.Nvl(_ItmId, decimal.Zero), ToolsShare.Nvl(search.ReValueDic["UNIT_ID"], decimal.Zero), dictionary1, dictionary);
 				}
 			}
 			else if (!flag)

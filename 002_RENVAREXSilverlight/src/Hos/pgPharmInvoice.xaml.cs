@@ -161,7 +161,7 @@ namespace RENVAREX.Silverlight.Hos
         {
             // Saves the screen-setting choice picked in the combo. A missing selection falls back
             // to index 0.
-            this._LangPermSetting.SaveScreenSetting(ToolsShare.Nvl((object)this.cmbScreenSetting.SelectedIndex, 0));
+            this._LangPermSetting.SaveScreenSetting(ToolsShare.Nvl(this.cmbScreenSetting.SelectedIndex, 0));
             this.btnScreenSetting.Visibility = System.Windows.Visibility.Collapsed;
         }
 
@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Hos
 
         private InvInvoicesD FillInvInvoiceD2(InvItemsUnits item, InvInvoicesD vInvInvoiceD)
         {
-            vInvInvoiceD.Itm_Id = ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
+            vInvInvoiceD.Itm_Id = ToolsShare.Nvl(item.Itm_Id, (decimal)0);
             vInvInvoiceD.Invd_Price = item.Itm_Unit_Price1;
             vInvInvoiceD.Unit_Id = item.Unit_Id;
             vInvInvoiceD.Itm_Main_Id = _InvInvoiceD.Itm_Main_Id;
@@ -342,7 +342,7 @@ namespace RENVAREX.Silverlight.Hos
             // Quantity is forced to 1, so a new line's total equals the unit price. For example,
             // quantity 1 and price 12.5 give a total of 12.5. A missing quantity or price counts
             // as 0.
-            vInvInvoiceD.Invd_Price_All = ToolsShare.Nvl((object)vInvInvoiceD.Invd_Quantity, (Double)0) * ToolsShare.Nvl((object)vInvInvoiceD.Invd_Price, (Double)0);
+            vInvInvoiceD.Invd_Price_All = ToolsShare.Nvl(vInvInvoiceD.Invd_Quantity, (Double)0) * ToolsShare.Nvl(vInvInvoiceD.Invd_Price, (Double)0);
             return vInvInvoiceD;
         }
 
@@ -352,7 +352,7 @@ namespace RENVAREX.Silverlight.Hos
             {
                 _InvInvoiceD = new InvInvoicesD();
             }
-            _InvInvoiceD.Itm_Id = ToolsShare.Nvl((object)item.Itm_Id, (decimal)0);
+            _InvInvoiceD.Itm_Id = ToolsShare.Nvl(item.Itm_Id, (decimal)0);
             _InvInvoiceD.Invd_Price = item.Itm_Unit_Price1;
             _InvInvoiceD.Unit_Id = item.Unit_Id;
         }

@@ -263,7 +263,7 @@ namespace RENVAREX.Silverlight.Hos
             _ChildWindow1.Width = 400;
             _ChildWindow1.Height = 400;
             string strWindowTitle = HITMessages.DoctorsSearch;
-            _ChildWindow1.Title = (object)strWindowTitle;
+            _ChildWindow1.Title = strWindowTitle;
             frmSearch.Closed += new EventHandler(frmSearchDoctors_Closed);
             _ChildWindow1.Show();
         }
@@ -336,7 +336,7 @@ namespace RENVAREX.Silverlight.Hos
             _ChildWindow1.Width = 400;
             _ChildWindow1.Height = 400;
             string strWindowTitle = HITMessages.InvitemSearch;
-            _ChildWindow1.Title = (object)strWindowTitle;
+            _ChildWindow1.Title = strWindowTitle;
             frmSearch.Closed += new EventHandler(frmSearchInvitem_Closed);
             _ChildWindow1.Show();
         }
@@ -445,7 +445,7 @@ namespace RENVAREX.Silverlight.Hos
             _ChildWindow1.Width = 400;
             _ChildWindow1.Height = 400;
             string strWindowTitle = HITMessages.PatientSearch;
-            _ChildWindow1.Title = (object)strWindowTitle;
+            _ChildWindow1.Title = strWindowTitle;
             frmSearch.Closed += new EventHandler(frmPSearch_Closed);
             _ChildWindow1.Show();
 
@@ -1360,7 +1360,7 @@ namespace RENVAREX.Silverlight.Hos
             _ChildWindow1.Width = 400;
             _ChildWindow1.Height = 400;
             string strWindowTitle = HITMessages.ProceduresSearch;
-            _ChildWindow1.Title = (object)strWindowTitle;
+            _ChildWindow1.Title = strWindowTitle;
             frmSearch.Closed += new EventHandler(frmSearchProcedures_Closed);
             _ChildWindow1.Show();
         }

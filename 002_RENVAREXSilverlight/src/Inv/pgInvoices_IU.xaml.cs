@@ -52,7 +52,7 @@ namespace RENVAREX.Silverlight.Inv
                 {
                     // نفحص الكمية المتبقية بعد تكليل الضريب يجب ان تكون اكبر او تساوي الباقي
                     if (ToolsShare.Nvl(invItem.Invd_Quantity, decimal.Zero) >
-                        Convert.ToDecimal(ToolsShare.Nvl((object)dicReQtys[invItem.Invd_Key], 0)))
+                        Convert.ToDecimal(ToolsShare.Nvl(dicReQtys[invItem.Invd_Key], 0)))
                     {
                         lstErrorSKU.Add(invItem.Itm_Num);
                     }
@@ -130,7 +130,7 @@ namespace RENVAREX.Silverlight.Inv
                             // throws KeyNotFoundException instead of being treated as zero;
                             // m_Invd_Id_Ignore_Qty keeps this row's own saved quantity out of the
                             // open amount, and -1 is sent for a row not yet saved.
-                            if (ToolsShare.Nvl((object)invoicesD_Items.Invd_Quantity, decimal.Zero) > Convert.ToDecimal(ToolsShare.Nvl((object)dictionary[invoicesD_Items.Invd_Key], 0d)))
+                            if (ToolsShare.Nvl(invoicesD_Items.Invd_Quantity, decimal.Zero) > Convert.ToDecimal(ToolsShare.Nvl(dictionary[invoicesD_Items.Invd_Key], 0d)))
                             {
                                 error1.Errors.Add(new ValidationSummaryItem(HITMessages.NotAvailablesInBackOrder, null, ValidationSummaryItemType.ObjectError, null, null));
                                 break;

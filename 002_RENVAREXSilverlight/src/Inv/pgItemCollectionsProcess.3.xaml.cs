@@ -327,13 +327,13 @@ namespace RENVAREX.Silverlight.Inv
                     // and changing its item requires deleting it after the user confirms.
                     if (ToolsShare.Nvl(this._OneClctPrc_Itm_Unit_Stor.Clct_Prc_Id, 0m) == 0m)
                     {
-                        this.txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
+                        this.txtItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
                         this.txtItmNameA.Text= ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                         this._OneClctPrc_Itm_Unit_Stor = new RENVAREX.Entities.OtherEntities.ClctPrc_Itm_Unit_Stor();
                         this._OneClctPrc_Itm_Unit_Stor.Itm_Main_Id = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
                         this._OneClctPrc_Itm_Unit_Stor.Itm_Name_A = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                         this._OneClctPrc_Itm_Unit_Stor.Itm_Num = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
-                        this._OneClctPrc_Itm_Unit_Stor.Unit_Id = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                        this._OneClctPrc_Itm_Unit_Stor.Unit_Id = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
                         
                         RENVAREX.Silverlight.InvItemCollectionsProcessService.svcItemCollectionsProcessClient svc = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.InvItemCollectionsProcessService.svcItemCollectionsProcessClient>();
                         //(if user change item then the collect must he loaded
@@ -367,7 +367,7 @@ namespace RENVAREX.Silverlight.Inv
                                 deletedEntityInfoItemSp4.ColumnData = ToolsShare.Nvl(this._OneClctPrc_Itm_Unit_Stor.Clct_Prc_Id, 0m);
                                 this._obsDeletedEntitiesInfo.Add(deletedEntityInfoItemSp4);
 
-                                this.txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
+                                this.txtItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
                                 this.txtItmNameA.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                                 // A fresh entity replaces the old one, so its Clct_Prc_Id returns
                                 // to its default. A later item change therefore takes the
@@ -376,7 +376,7 @@ namespace RENVAREX.Silverlight.Inv
                                 this._OneClctPrc_Itm_Unit_Stor.Itm_Main_Id = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
                                 this._OneClctPrc_Itm_Unit_Stor.Itm_Name_A = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                                 this._OneClctPrc_Itm_Unit_Stor.Itm_Num = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
-                                this._OneClctPrc_Itm_Unit_Stor.Unit_Id = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                                this._OneClctPrc_Itm_Unit_Stor.Unit_Id = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
 
                                 MybusyIndicator.BusyContent = HITMessages.DeletingInProcess;
                                 MybusyIndicator.IsBusy = true;
@@ -396,24 +396,24 @@ namespace RENVAREX.Silverlight.Inv
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "") == "TXT_ITM_DAMAGE")
                 {
-                    this.txtItmNumDamage.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
+                    this.txtItmNumDamage.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
                     this.txtItmNameADamage.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                     // The unit combo is set before the packet request below, because that request
                     // reads its unit from the combo's SelectedValue.
-                    this.cmbUnitIdDamage.SelectedValue = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                    this.cmbUnitIdDamage.SelectedValue = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
                     this._OneClctPrc_Itm_Unit_Stor.Itm_Main_Id_Damage = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
                     this._OneClctPrc_Itm_Unit_Stor.Itm_Name_A_Damage = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
                     this._OneClctPrc_Itm_Unit_Stor.Itm_Num_Damage = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
-                    this._OneClctPrc_Itm_Unit_Stor.Unit_Id_Damage = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                    this._OneClctPrc_Itm_Unit_Stor.Unit_Id_Damage = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
 
                     RENVAREX.Silverlight.InvItemCollectionsService.svcItemCollectionsClient svcItemCollectionsClient = RENVAREX.Silverlight.Utilities.HitWcfFactory.Create<RENVAREX.Silverlight.InvItemCollectionsService.svcItemCollectionsClient>();
                     svcItemCollectionsClient.GetUnitPacketCompleted += new System.EventHandler<RENVAREX.Silverlight.InvItemCollectionsService.GetUnitPacketCompletedEventArgs>(this.GetUnitPacket_Completed);
-                    svcItemCollectionsClient.GetUnitPacketAsync(ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_ID"], 0m), ToolsShare.Nvl(this.cmbUnitIdDamage.SelectedValue, 0m), "TXT_ITM_DAMAGE");
+                    svcItemCollectionsClient.GetUnitPacketAsync(ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m), ToolsShare.Nvl(this.cmbUnitIdDamage.SelectedValue, 0m), "TXT_ITM_DAMAGE");
                 }
                 else if (ToolsShare.Nvl(frmSearch.UserState, "") == "SP1_ITM")
                 {
                     this._ItmOutId = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
-                    this.sp1txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
+                    this.sp1txtItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
 
                     if (this._Lng == RENVAREXLaneguage.Arabic)
                     {
@@ -423,7 +423,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         this.sp1txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_E"], "");
                     }
-                    this.sp1cmbUnitId.SelectedValue = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                    this.sp1cmbUnitId.SelectedValue = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
                     // If the picked item already appears among the collection rows, that row's
                     // unit and packet size override the values from the search. With duplicates,
                     // the last matching row wins. Matching is by trimmed item number.
@@ -444,7 +444,7 @@ namespace RENVAREX.Silverlight.Inv
                 else if (ToolsShare.Nvl(frmSearch.UserState, "") == "SP2_ITM")
                 {
                     this._ItmInId = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_ID"], 0m);
-                    this.sp2txtItmNum.Text = ToolsShare.Nvl((object)frmSearch.ReValueDic["ITM_NUM"], "");
+                    this.sp2txtItmNum.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NUM"], "");
                     if (this._Lng == RENVAREXLaneguage.Arabic)
                     {
                         this.sp2txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_A"], "");
@@ -453,7 +453,7 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         this.sp2txtItmName.Text = ToolsShare.Nvl(frmSearch.ReValueDic["ITM_NAME_E"], "");
                     }
-                    this.sp2cmbUnitId.SelectedValue = ToolsShare.Nvl((object)frmSearch.ReValueDic["UNIT_ID"], 0m);
+                    this.sp2cmbUnitId.SelectedValue = ToolsShare.Nvl(frmSearch.ReValueDic["UNIT_ID"], 0m);
                     foreach (RENVAREX.Entities.OtherEntities.ClctdPrc_Itm_Unit_Stor ci1 in this._obsClctdPrcItm_UnitStor)
                     {
                         if (ci1.Itm_Num == this.sp2txtItmNum.Text.Trim())

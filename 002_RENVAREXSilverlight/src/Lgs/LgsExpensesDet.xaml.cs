@@ -273,7 +273,7 @@ namespace RENVAREX.Silverlight.Lgs
                 }
 
 
-                CW1.Title = (object)ss;
+                CW1.Title = ss;
                 CW1.IconText = ss;
 
 
@@ -319,7 +319,7 @@ namespace RENVAREX.Silverlight.Lgs
                     ss = "Account voucher";
                 }
 
-                childWindow.Title = (object)ss;
+                childWindow.Title = ss;
 
                 // The list is reloaded whenever the voucher window closes, whether or not anything
                 // was saved.
@@ -455,7 +455,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
 
-            CW1.Title = (object)ss;
+            CW1.Title = ss;
             CW1.IconText = ss;
 
 

@@ -55,7 +55,7 @@ namespace RENVAREX.Silverlight.Lgs
             // A service type of -1 means the grid is bound to the bill's full ObsLgsBillDAccounts
             // list; any other value means it is bound to _obsLgsBillDAccountsShow. The empty check
             // must use whichever list is bound.
-            if (ToolsShare.Nvl((object)cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
+            if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
             {
                 if (_LgsBillAccountsOne.ObsLgsBillDAccounts.Count == 0)
                 { return; }
@@ -137,7 +137,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
             MybusyIndicator.IsBusy = true;
-            if (ToolsShare.Nvl((object)ckbPrintVoucher.IsChecked, false) == true)
+            if (ToolsShare.Nvl(ckbPrintVoucher.IsChecked, false) == true)
             {
                 // The call is asynchronous, so the busy indicator stays on until the completed
                 // handler clears it.
@@ -146,7 +146,7 @@ namespace RENVAREX.Silverlight.Lgs
                 vsvcLgsClient.GetVchrIdLgsBlCompleted +=
                     new EventHandler<GetVchrIdLgsBlCompletedEventArgs>(GetVchrIdLgsBl_Completed);
                 // An unsaved bill sends id 0.
-                vsvcLgsClient.GetVchrIdLgsBlAsync(ToolsShare.Nvl((object)_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
+                vsvcLgsClient.GetVchrIdLgsBlAsync(ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
             }
             else
             {
@@ -183,12 +183,12 @@ namespace RENVAREX.Silverlight.Lgs
                     if (ToolsShare.Nvl(_Type, "").ToUpper() == "OFFER") { strParams.AppendFormat("{0}={1}&", "RepScreen", "pgLgsOffer"); }
                     else if (ToolsShare.Nvl(_Type, "").ToUpper() == "BILL")
                     {
-                        if (ToolsShare.Nvl((object)ckbPrint2.IsChecked, false))
+                        if (ToolsShare.Nvl(ckbPrint2.IsChecked, false))
                         { strParams.AppendFormat("{0}={1}&", "RepScreen", "pgLgsInvTotal"); }
                         else { strParams.AppendFormat("{0}={1}&", "RepScreen", "pgLgsInv"); }
                     }
 
-                    strParams.AppendFormat("{0}={1}&", "LgsBlId", ToolsShare.Nvl((object)_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
+                    strParams.AppendFormat("{0}={1}&", "LgsBlId", ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
                     // Drops the trailing '&' left by the last AppendFormat.
                     strParams.Remove(strParams.Length - 1, 1);
                     // A temporary form posted to a _blank target opens the report in a new browser
@@ -253,12 +253,12 @@ namespace RENVAREX.Silverlight.Lgs
             }
             else if (ToolsShare.Nvl(_Type, "").ToUpper() == "BILL")
             {
-                if (ToolsShare.Nvl((object)ckbPrint2.IsChecked, false))
+                if (ToolsShare.Nvl(ckbPrint2.IsChecked, false))
                 { strParams.AppendFormat("{0}={1}&", "RepScreen", "pgLgsInvTotal"); }
                 else { strParams.AppendFormat("{0}={1}&", "RepScreen", "pgLgsInv"); }
             }
 
-            strParams.AppendFormat("{0}={1}&", "LgsBlId", ToolsShare.Nvl((object)_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
+            strParams.AppendFormat("{0}={1}&", "LgsBlId", ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, decimal.Zero));
             strParams.AppendFormat("{0}={1}&", "LgsSrvTypeId", ToolsShare.Nvl(LgsSrvTypeId, ""));
             // Drops the trailing '&'.
             strParams.Remove(strParams.Length - 1, 1);
@@ -279,7 +279,7 @@ namespace RENVAREX.Silverlight.Lgs
         /// </summary>
         private void txtLgsBlNote_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (ToolsShare.Nvl((object)cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
+            if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
             {
                 if (_LgsBillAccountsOne.ObsLgsBillDAccounts.Count > 0)
                 {
@@ -324,7 +324,7 @@ namespace RENVAREX.Silverlight.Lgs
                 // Builds ",12,15" and then strips the leading comma, giving "12,15". An empty
                 // result prints nothing and shows no message.
                 foreach (decimal vIntId in e.Result)
-                { myStr = myStr + "," + ToolsShare.Nvl((object)vIntId, decimal.Zero); }
+                { myStr = myStr + "," + ToolsShare.Nvl(vIntId, decimal.Zero); }
                 if (myStr.Length > 0)
                 {
                     PrintVoucher(myStr.Substring(1));
@@ -366,7 +366,7 @@ namespace RENVAREX.Silverlight.Lgs
         private void dg1_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (ToolsShare.Nvl((object)cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
+            if (ToolsShare.Nvl(cmbLgsSrvTypeId.SelectedValue, (decimal)0) == -1)
             {
                 if (_LgsBillAccountsOne.ObsLgsBillDAccounts.Count == 0) { return; }
                 if ((string)dg1.CurrentColumn.GetValue(FrameworkElement.NameProperty) == "dg1txtLgsBldNote" &&
@@ -448,15 +448,15 @@ namespace RENVAREX.Silverlight.Lgs
             if (_EnableBtnFields == false) { return; }
 
             RENVAREX.Entities.OtherEntities.LgsBillDAccounts vobjItmSls = (dg1.SelectedItem as RENVAREX.Entities.OtherEntities.LgsBillDAccounts);
-            if (ToolsShare.Nvl((object)_LgsBillAccountsOne.Lgs_Bl_Id, (decimal)0) > 0)
+            if (ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, (decimal)0) > 0)
             {
 
                 RENVAREX.Silverlight.Controls.FloatingWindow1 vFloatingWin = new RENVAREX.Silverlight.Controls.FloatingWindow1();
 
                 RENVAREX.Silverlight.Lgs.pgLgsExpensesDet vpgLgsExpensesDet =
-                    new RENVAREX.Silverlight.Lgs.pgLgsExpensesDet(ToolsShare.Nvl((object)_LgsBillAccountsOne.Lgs_Bl_Id, (decimal)0),
-                        txtLgsBlNum.Text, ToolsShare.Nvl((object)vobjItmSls.Acc_Id_Ex, (decimal)0),
-                        ToolsShare.Nvl((object)cmbBrnchId.SelectedValue, (decimal)0));
+                    new RENVAREX.Silverlight.Lgs.pgLgsExpensesDet(ToolsShare.Nvl(_LgsBillAccountsOne.Lgs_Bl_Id, (decimal)0),
+                        txtLgsBlNum.Text, ToolsShare.Nvl(vobjItmSls.Acc_Id_Ex, (decimal)0),
+                        ToolsShare.Nvl(cmbBrnchId.SelectedValue, (decimal)0));
 
                 vpgLgsExpensesDet.FloatingWindowHosted = vFloatingWin;
 
@@ -619,13 +619,13 @@ namespace RENVAREX.Silverlight.Lgs
         {
             if (_EnableBtnFields == false) { return; }
 
-            if (ToolsShare.Nvl((object)_LgsLdUnldId, (decimal)0) == (decimal)0) { return; }
+            if (ToolsShare.Nvl(_LgsLdUnldId, (decimal)0) == (decimal)0) { return; }
 
             RENVAREX.Entities.OtherEntities.LgsBillsLdUnld vobjNew = new RENVAREX.Entities.OtherEntities.LgsBillsLdUnld();
-            vobjNew.Lgs_Ld_Unld_Id = ToolsShare.Nvl((object)_LgsLdUnldId, (decimal)0);
-            vobjNew.Lgs_Ld_Unld_Name_A = ToolsShare.Nvl((object)txtLgsLdUnldName.Text, "");
+            vobjNew.Lgs_Ld_Unld_Id = ToolsShare.Nvl(_LgsLdUnldId, (decimal)0);
+            vobjNew.Lgs_Ld_Unld_Name_A = ToolsShare.Nvl(txtLgsLdUnldName.Text, "");
             // The same text is stored as both the Arabic and the English name.
-            vobjNew.Lgs_Ld_Unld_Name_E = ToolsShare.Nvl((object)txtLgsLdUnldName.Text, "");
+            vobjNew.Lgs_Ld_Unld_Name_E = ToolsShare.Nvl(txtLgsLdUnldName.Text, "");
             _LgsBillAccountsOne.ObsLgsBillsLdUnld.Add(vobjNew);
             // Rebinding refreshes the grid with the updated list.
             dg2.ItemsSource = _LgsBillAccountsOne.ObsLgsBillsLdUnld;
@@ -645,8 +645,8 @@ namespace RENVAREX.Silverlight.Lgs
             StringBuilder sbIds = new StringBuilder();
             foreach (RENVAREX.Entities.OtherEntities.LgsBillsLdUnld obj in _LgsBillAccountsOne.ObsLgsBillsLdUnld)
             {
-                if (sbIds.Length == 0) { sbIds.AppendFormat("{0}", ToolsShare.Nvl((object)obj.Lgs_Ld_Unld_Id, "")); }
-                else { sbIds.AppendFormat(",{0}", ToolsShare.Nvl((object)obj.Lgs_Ld_Unld_Id, "")); }
+                if (sbIds.Length == 0) { sbIds.AppendFormat("{0}", ToolsShare.Nvl(obj.Lgs_Ld_Unld_Id, "")); }
+                else { sbIds.AppendFormat(",{0}", ToolsShare.Nvl(obj.Lgs_Ld_Unld_Id, "")); }
             }
 
             if (sbIds.Length != 0)

@@ -144,7 +144,7 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             // Text that does not convert becomes 0.
-            _LgsLocation.Lgs_Lctn_Num = new int?(ToolsShare.Nvl(txtLgsLctnNum.Text, 0));
+            _LgsLocation.Lgs_Lctn_Num = ToolsShare.Nvl(txtLgsLctnNum.Text, 0);
 
             _LgsLocation.Lgs_Lctn_Name_A = ToolsShare.Nvl(txtLgsLctnNameA.Text, "");
             _LgsLocation.Lgs_Lctn_Name_E = ToolsShare.Nvl(txtLgsLctnNameE.Text, "");

@@ -105,9 +105,9 @@ namespace RENVAREX.Silverlight.Mnt
             // The id goes into txtInstRefId before FillComboes reaches past its first await, so
             // FillComboes sees it and loads the existing card. With an empty or zero id,
             // FillComboes fetches the next free number instead.
-            if (ToolsShare.Nvl((object)InstRefId, 0) > 0)
+            if (ToolsShare.Nvl(InstRefId, 0) > 0)
             {
-                txtInstRefId.Text = ToolsShare.Nvl((object)InstRefId, "");
+                txtInstRefId.Text = ToolsShare.Nvl(InstRefId, "");
             }
             #region TextBox Text Changes Flags
             // These objects are not stored in fields. They attach to the text boxes and set

@@ -56,7 +56,7 @@ namespace RENVAREX.Silverlight.Mnt
             // refers to the outstanding-grid row, so reads from that row go through _ToolsSearch1
             // at _RowIndexStart.
             _OneDicStringObj = _ToolsSearch2.asyncVirtualC.NewEmptyDic();
-            _OneDicStringObj["MNT_PAY_ID"] = ToolsShare.Nvl((object)e.Result, decimal.Zero);
+            _OneDicStringObj["MNT_PAY_ID"] = ToolsShare.Nvl(e.Result, decimal.Zero);
             _OneDicStringObj["MNT_D_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_D_ID"], "");
             _OneDicStringObj["MNT_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_ID"], "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NUM"], "");
@@ -75,7 +75,7 @@ namespace RENVAREX.Silverlight.Mnt
             _OneDicStringObj["MNT_TYPE_PERIOD"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_TYPE_PERIOD"], "");
             // The visit date comes from _MntMaintenanceD, the record that is sent to the server
             // below, and not from the grid row.
-            _OneDicStringObj["MNT_D_VISIT_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl((object)_MntMaintenanceD.Mnt_D_Visit_Date, ""));
+            _OneDicStringObj["MNT_D_VISIT_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl(_MntMaintenanceD.Mnt_D_Visit_Date, ""));
             _OneDicStringObj["MNT_D_AMOUNT"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_D_AMOUNT"], "");
             _OneDicStringObj["MNT_PAY_PAYMENT_SUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_PAY_PAYMENT_SUM"], "");
             _OneDicStringObj["MNT_PAY_PAYMENT"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_PAY_PAYMENT"], "");
@@ -84,9 +84,9 @@ namespace RENVAREX.Silverlight.Mnt
             _OneDicStringObj["MNT_D_NEXT_PAY_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["MNT_D_NEXT_PAY_DATE"], ""));
             // A zero or null result is treated as "no payment row created". In that case the
             // payment date is left blank and no history row is added further down.
-            if (ToolsShare.Nvl((object)e.Result, decimal.Zero) != decimal.Zero)
+            if (ToolsShare.Nvl(e.Result, decimal.Zero) != decimal.Zero)
             {
-                _OneDicStringObj["MNT_PAY_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl((object)_MntPayment.Mnt_Pay_Date, ""));
+                _OneDicStringObj["MNT_PAY_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl(_MntPayment.Mnt_Pay_Date, ""));
             }
             int i = 0;
             // Every history row for the same visit receives the refreshed total, dates and notes.
@@ -109,7 +109,7 @@ namespace RENVAREX.Silverlight.Mnt
                 }
                 i++;
             }
-            if (ToolsShare.Nvl((object)e.Result, decimal.Zero) != decimal.Zero)
+            if (ToolsShare.Nvl(e.Result, decimal.Zero) != decimal.Zero)
             {
                 _ToolsSearch2.asyncVirtualC.Add(_OneDicStringObj);
             }
@@ -164,7 +164,7 @@ namespace RENVAREX.Silverlight.Mnt
             // gives 9.
             var Date = Tools.Char_To_DateTime(ToolsShare.Nvl(_OneDicStringObj["MNT_D_DATE"], ""));
             var startDate = Tools.Char_To_DateTime(ToolsShare.Date_To_Char(ToolsShare.Nvl(_OneDicStringObjTempStart["MNT_D_DATE"], "")));
-            int AddDate = ToolsShare.Nvl((object)(Date.Date - startDate.Date).TotalDays, 0); ;
+            int AddDate = ToolsShare.Nvl((Date.Date - startDate.Date).TotalDays, 0); ;
             var DateV = Tools.Char_To_DateTime(ToolsShare.Nvl(_OneDicStringObj["MNT_D_VISIT_DATE"], "")); ;
             var startDateV = Tools.Char_To_DateTime(ToolsShare.Date_To_Char(ToolsShare.Nvl(_OneDicStringObjTempStart["MNT_D_VISIT_DATE"], "")));
             int AddDateV = 0;
@@ -173,11 +173,11 @@ namespace RENVAREX.Silverlight.Mnt
             // scheduled date instead. For example, scheduled 03/01 and visited 03/05 gives 4 days.
             if (ToolsShare.Nvl(_OneDicStringObjTempStart["MNT_D_VISIT_DATE"], "").Length == 0)
             {
-                AddDateV = ToolsShare.Nvl((object)(Tools.Char_To_DateTime(ToolsShare.Nvl((object)_MntMaintenanceD.Mnt_D_Visit_Date, "")).Date - startDate.Date).TotalDays, 0);
+                AddDateV = ToolsShare.Nvl((Tools.Char_To_DateTime(ToolsShare.Nvl(_MntMaintenanceD.Mnt_D_Visit_Date, "")).Date - startDate.Date).TotalDays, 0);
             }
             else
             {
-                AddDateV = ToolsShare.Nvl((object)(Tools.Char_To_DateTime(ToolsShare.Nvl((object)_MntMaintenanceD.Mnt_D_Visit_Date, "")).Date - startDateV.Date).TotalDays, 0);
+                AddDateV = ToolsShare.Nvl((Tools.Char_To_DateTime(ToolsShare.Nvl(_MntMaintenanceD.Mnt_D_Visit_Date, "")).Date - startDateV.Date).TotalDays, 0);
             }
 
             // The keys are grid indexes, so that shifted rows can be written back to the same
@@ -193,7 +193,7 @@ namespace RENVAREX.Silverlight.Mnt
                 // the text from Date_To_Char converted to a number.
                 if (Tools.IsLoadingOrDeleted(Rowtmp) == 0 &&
                 ToolsShare.Nvl(Rowtmp["MNT_ID"], decimal.Zero) == ToolsShare.Nvl(_OneDicStringObj["MNT_ID"], decimal.Zero) &&
-                ToolsShare.Nvl((object)ToolsShare.Date_To_Char(ToolsShare.Nvl(Rowtmp["MNT_D_DATE"], "")), decimal.Zero) >= ToolsShare.Nvl((object)ToolsShare.Date_To_Char(ToolsShare.Nvl(_OneDicStringObjTempStart["MNT_D_DATE"], "")), decimal.Zero) &&
+                ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(Rowtmp["MNT_D_DATE"], "")), decimal.Zero) >= ToolsShare.Nvl(ToolsShare.Date_To_Char(ToolsShare.Nvl(_OneDicStringObjTempStart["MNT_D_DATE"], "")), decimal.Zero) &&
                 ToolsShare.Nvl(Rowtmp["MNT_D_ID"], decimal.Zero) != ToolsShare.Nvl(_OneDicStringObj["MNT_D_ID"], decimal.Zero))
                 {
                     changeDates.Add(Indx, Rowtmp);
@@ -206,7 +206,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 // When this visit now has a visit date, later rows move by the visit-date shift.
                 // Otherwise they move by the change in the scheduled date.
-                if (ToolsShare.Nvl((object)_MntMaintenanceD.Mnt_D_Visit_Date, "").Trim().Length > 0)
+                if (ToolsShare.Nvl(_MntMaintenanceD.Mnt_D_Visit_Date, "").Trim().Length > 0)
                 {
                     if (AddDateV != 0)
                     {
@@ -294,7 +294,7 @@ namespace RENVAREX.Silverlight.Mnt
 
             _OneDicStringObj = _ToolsSearch2.asyncVirtualC.NewEmptyDic();
 
-            _OneDicStringObj["INST_PAY_ID"] = ToolsShare.Nvl((object)e.Result, decimal.Zero);
+            _OneDicStringObj["INST_PAY_ID"] = ToolsShare.Nvl(e.Result, decimal.Zero);
             _OneDicStringObj["INST_D_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_D_ID"], "");
             _OneDicStringObj["INST_ID"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_ID"], "");
             _OneDicStringObj["ACC_NUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["ACC_NUM"], "");
@@ -339,11 +339,11 @@ namespace RENVAREX.Silverlight.Mnt
             _OneDicStringObj["INST_D_VALUE"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_D_VALUE"], "");
             _OneDicStringObj["INST_PAY_PAYMENT_SUM"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_PAY_PAYMENT_SUM"], "");
             _OneDicStringObj["INST_PAY_PAYMENT"] = ToolsShare.Nvl(_ToolsSearch1.asyncVirtualC[_RowIndexStart]["INST_PAY_PAYMENT"], "");
-            if (ToolsShare.Nvl((object)e.Result, decimal.Zero) != decimal.Zero)
+            if (ToolsShare.Nvl(e.Result, decimal.Zero) != decimal.Zero)
             {
             _OneDicStringObj["INST_PAY_NUM"] = _InstPayNumTemp;
             _OneDicStringObj["INST_PAY_NUM_INV"] = _InstPayNumInvTemp;
-            _OneDicStringObj["INST_PAY_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl((object)_InstPayment.Inst_Pay_Date, ""));
+            _OneDicStringObj["INST_PAY_DATE"] = ToolsShare.Date_To_Char(ToolsShare.Nvl(_InstPayment.Inst_Pay_Date, ""));
             }
             int i = 0;
             foreach (RowDic rd in _ToolsSearch2.asyncVirtualC)
@@ -358,7 +358,7 @@ namespace RENVAREX.Silverlight.Mnt
                 }
                 i++;
             }
-            if (ToolsShare.Nvl((object)e.Result, decimal.Zero) != decimal.Zero)
+            if (ToolsShare.Nvl(e.Result, decimal.Zero) != decimal.Zero)
             {
                 _ToolsSearch2.asyncVirtualC.Add(_OneDicStringObj);
             }
@@ -403,7 +403,7 @@ namespace RENVAREX.Silverlight.Mnt
             {
                 if (messageBox.DialogResult == true)
                 {
-                    _RowIndexStart = ToolsShare.Nvl((object)dg1.SelectedIndex.ToString(), 0);
+                    _RowIndexStart = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
                     if (_RowIndexStart == -1) return;
                     _OneDicStringObj = _ToolsSearch1.asyncVirtualC.NewEmptyDic();
                     _OneDicStringObj = (RowDic)dg1.SelectedItem;

@@ -145,7 +145,7 @@ namespace RENVAREX.Silverlight.Ph
                 MybusyIndicator.IsBusy = false;
                 // Only a positive result closes the dialog with DialogResult true; zero or null
                 // clears the busy indicator and leaves the page open with no message.
-                if (ToolsShare.Nvl((object)e.Result, 0) > 0)
+                if (ToolsShare.Nvl(e.Result, 0) > 0)
                 {
                     this.DialogResult = true;
                     this.MethodClosed(true);

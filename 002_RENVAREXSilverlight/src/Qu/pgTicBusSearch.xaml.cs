@@ -70,7 +70,7 @@ namespace RENVAREX.Silverlight.Qu
 
             // Shows the number of rows in the virtual collection, or an empty label when that
             // count is null.
-            this.lblResultCount.Content = ToolsShare.Nvl((object)_SrchBsic.toolsSearch.asyncVirtualC.Count, "");
+            this.lblResultCount.Content = ToolsShare.Nvl(_SrchBsic.toolsSearch.asyncVirtualC.Count, "");
         }
 
 
