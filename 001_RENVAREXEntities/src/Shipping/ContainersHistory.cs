@@ -79,12 +79,9 @@ namespace RENVAREX.Entities.Shipping
             set
             {
                 // The nullable comparison treats null and a value as different even when the value
-                // is the default. Old null and new 0 give GetValueOrDefault 0 == 0, but HasValue
-                // false != true, so the change is raised. Two nulls, or two equal values, raise
-                // nothing.
-                decimal? nullable = this._BlInfHitoryId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                // is the default: old null and new 0 raise the change. Two nulls, or two equal
+                // values, raise nothing.
+                if (this._BlInfHitoryId != value)
                 {
                     this.SendPropertyChanging();
                     this._BlInfHitoryId = value;
@@ -101,9 +98,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._BlInfId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._BlInfId != value)
                 {
                     this.SendPropertyChanging();
                     this._BlInfId = value;
@@ -225,9 +220,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._CntHitoryId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CntHitoryId != value)
                 {
                     this.SendPropertyChanging();
                     this._CntHitoryId = value;
@@ -244,9 +237,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._CntId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CntId != value)
                 {
                     this.SendPropertyChanging();
                     this._CntId = value;
@@ -367,9 +358,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                double? nullable = this._CntQuantity;
-                double? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CntQuantity != value)
                 {
                     this.SendPropertyChanging();
                     this._CntQuantity = value;
@@ -420,9 +409,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                int? nullable = this._CntSerial;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CntSerial != value)
                 {
                     this.SendPropertyChanging();
                     this._CntSerial = value;
@@ -592,9 +579,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._LoginId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._LoginId != value)
                 {
                     this.SendPropertyChanging();
                     this._LoginId = value;
@@ -611,9 +596,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._PlaceId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._PlaceId != value)
                 {
                     this.SendPropertyChanging();
                     this._PlaceId = value;

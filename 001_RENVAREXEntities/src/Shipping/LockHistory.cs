@@ -62,9 +62,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._LockId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._LockId != value)
                 {
                     this.SendPropertyChanging();
                     this._LockId = value;
@@ -139,9 +137,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                int? nullable = this._LockPrntLocked;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._LockPrntLocked != value)
                 {
                     this.SendPropertyChanging();
                     this._LockPrntLocked = value;
@@ -192,9 +188,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._UserId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._UserId != value)
                 {
                     this.SendPropertyChanging();
                     this._UserId = value;

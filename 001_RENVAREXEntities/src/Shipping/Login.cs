@@ -26,9 +26,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                decimal? nullable = this._LoginId;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._LoginId != value)
                 {
                     this.SendPropertyChanging();
                     this._LoginId = value;
@@ -66,9 +64,7 @@ namespace RENVAREX.Entities.Shipping
             }
             set
             {
-                int? nullable = this._LoginNum;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._LoginNum != value)
                 {
                     this.SendPropertyChanging();
                     this._LoginNum = value;

@@ -218,11 +218,9 @@ namespace RENVAREX.Silverlight.Hos
 		private void frmItemsSearch_Closed(object sender, EventArgs e)
 		{
 			SearchBasic search = sender as SearchBasic;
-			bool? dialogResult = search.DialogResult;
-			bool flag = true;
 			// Only a confirmed result with a nonzero ReValue fills the line; a cancelled search
 			// leaves the current item untouched.
-			if ((dialogResult.GetValueOrDefault() == flag && dialogResult.HasValue) && search.ReValue != decimal.Zero)
+			if (search.DialogResult == true && search.ReValue != decimal.Zero)
 			{
 				_ItmId = ToolsShare.Nvl(search.ReValueDic["ITM_ID"], decimal.Zero);
 				_OneNotRoundedInvoicesDItems.Itm_Num = ToolsShare.Nvl(search.ReValueDic["ITM_NUM"], "");
@@ -285,9 +283,7 @@ namespace RENVAREX.Silverlight.Hos
 			{
 				search.UserState = ToolsShare.Nvl(search.UserState, "").Replace("#", "");
 			}
-			bool? dialogResult = search.DialogResult;
-			bool flag2 = true;
-			if ((dialogResult.GetValueOrDefault() == flag2 && dialogResult.HasValue))
+			if (search.DialogResult == true)
 			{
 				if (ToolsShare.Nvl(search.UserState, "") == "ACC")
 				{

@@ -869,11 +869,9 @@ namespace RENVAREX.Silverlight.Pr
           xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
           xMsg.Closed += (s, ee) =>
           {
-            bool? dialogResult = xMsg.DialogResult;
-            bool flag = true;
             // The code continues only when OK was pressed. Cancel or a null result leaves
             // everything unchanged.
-            if (!(dialogResult.GetValueOrDefault() == flag & dialogResult.HasValue))
+            if (xMsg.DialogResult != true)
               return;
             this.MybusyIndicator.IsBusy = true;
             int year = ToolsShare.Nvl(this.cmbYear.SelectedValue, 0);
@@ -1002,9 +1000,7 @@ namespace RENVAREX.Silverlight.Pr
       // ReValueDic holds the chosen row's column values. Arabic mode reads the Arabic name columns
       // and English mode reads the "_E" columns.
       SearchBasic search = sender as SearchBasic;
-      bool? dialogResult = search.DialogResult;
-      bool flag = true;
-      if (dialogResult.GetValueOrDefault() == flag && dialogResult.HasValue)
+      if (search.DialogResult == true)
       {
         if (this._SearchType.Equals("Name1"))
         {
@@ -1303,9 +1299,7 @@ namespace RENVAREX.Silverlight.Pr
       xMsg.Show(RENVAREXMessages.Alert, RENVAREXMessages.DeleteSure, Buttons.OkCancel);
       xMsg.Closed += (s, ee) =>
       {
-        bool? dialogResult = xMsg.DialogResult;
-        bool flag = true;
-        if (!(dialogResult.GetValueOrDefault() == flag & dialogResult.HasValue))
+        if (xMsg.DialogResult != true)
           return;
         this.rowIndex3 = ToolsShare.Nvl(this.dg3.SelectedIndex, 0);
         PrSalaryMonthPayed vEntity = new PrSalaryMonthPayed();

@@ -216,9 +216,7 @@ namespace RENVAREX.Silverlight.Trm
             {
                 this.MybusyIndicator.IsBusy = false;
                 this.Binding();
-                decimal? result = e.Result;
-                decimal num = value;
-                if ((result.GetValueOrDefault() == num) && result.HasValue)
+                if (e.Result == value)
                 {
                     MessageBox.Show("لا يمكن حذفه لوجود حركات له");
                 }
@@ -248,10 +246,7 @@ namespace RENVAREX.Silverlight.Trm
         {
             if (this._ScreenName == "CreateFilghts")
             {
-                bool? dialogResult;
-                dialogResult = (sender as pgCreateFlight).DialogResult;
-                bool flag = true;
-                if ((dialogResult.GetValueOrDefault() == flag) && dialogResult.HasValue)
+                if ((sender as pgCreateFlight).DialogResult == true)
                 {
                     this.Binding();
                 }
