@@ -44,7 +44,7 @@ namespace RENVAREX.Silverlight.Inv
         }
         #endregion
 
-        #region pgInvoices.28 (dg1_CellEditEnded)
+        #region pgInvoices.GridCellEdits (dg1_CellEditEnded)
         /// <summary>
         /// The row selected when the edited line's totals were recalculated; dg1_CellEditEnded puts
         /// the selection back on it and clears it.
@@ -57,7 +57,7 @@ namespace RENVAREX.Silverlight.Inv
         }
         #endregion
 
-        #region pgInvoices.35 (PageSave's messages)
+        #region pgInvoices.PageSave (PageSave's messages)
         /// <summary>
         /// After the too-high discount message: the discount box is selected for the user to
         /// correct, as the minimum-price message does with the price box.
@@ -77,8 +77,8 @@ namespace RENVAREX.Silverlight.Inv
         }
         #endregion
 
-        #region pgInvoices.5 (row details and _CtlLoadAfter)
-        // The labels, tax settings, category files and price lists pgInvoices.5 reads. No piece of
+        #region pgInvoices.RowDetails (row details and _CtlLoadAfter)
+        // The labels, tax settings, category files and price lists pgInvoices.RowDetails reads. No piece of
         // the page fills them, so each look-up finds nothing and each setting keeps its default.
         private readonly LngSys _lngSys = new LngSys();
         private readonly BusBase _BusBase = new BusBase();
