@@ -1,9 +1,0 @@
-using System.Windows.Controls;
-
-namespace RENVAREX.Silverlight.LgsLgsService
-{
-    public partial class LgsExpensesAcc
-    {
-      
-    }
-}
