@@ -17,7 +17,7 @@ using Xunit;
 namespace RENVAREX.Tests.Core
 {
     /// <summary>
-    /// A search window as the screens open it (pgAddTxtSearch's store search, as pgItmsNew shows it): SearchLargeData
+    /// A search window as the screens open it (pgAddTxtSearch's store search, as pgItems.BarcodeRowsAndPrint shows it): SearchLargeData
     /// in a FloatingWindow1 on the screen's window host, its fields built from the column list, searching through
     /// svcSearchVirual on the server stand-in (data/svcSearchVirual/INV_REF#SOTRES: three stores) before it is shown
     /// (it opens only when the search does not find exactly one row), the grid's rows paged in from the service as
