@@ -314,7 +314,7 @@ namespace RENVAREX.MenuControls
 
         public object RootItem
         {
-            get { return (object)GetValue(RootItemProperty); }
+            get { return GetValue(RootItemProperty); }
             set { SetValue(RootItemProperty, value); }
         }
 

@@ -332,7 +332,7 @@ namespace RENVAREX.Silverlight.Hos
                     // therefore a main item.
                     if (txtItmMainNum.Text.Trim() != txtItmNum.Text.Trim())
                     {
-                        MybusyIndicator.BusyContent = (object)HITMessages.LoadingInProcess;
+                        MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
                         MybusyIndicator.IsBusy = true ;
                         svcHospital4Client myService = HitWcfFactory.Create<svcHospital4Client>();
                         myService.GetItmFromItmNumCompleted += new EventHandler<GetItmFromItmNumCompletedEventArgs>(GetItmFromItmNum_Completed);

@@ -999,79 +999,79 @@ namespace RENVAREX.Silverlight.Inv {
                 }
                 if (HITCommonDic.SpecialSetting["Active_Expiration_Date"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("EXP_DATE", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Active_Cost_Expiration_Date"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("CAL_COST_TYPE", "EXP_COST");
                 }
                 if (HITCommonDic.SpecialSetting["In_OutInWord_Auto_Fill_Price62"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("In_OutInWord_Auto_Fill_Price62", 1);
                 }
                 if (HITCommonDic.SpecialSetting["ActiveContinuousStock"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("CONTINUOUS_STOCK", 1);
                 }
                 if (HITCommonDic.SpecialSetting["ActiveCollectDirect"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("COLLECT_DIRECT", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Active_Auto_Voucher"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("ACTIVE_AUTO_VOUCHER", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Cal_Bonus_In_Cost"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("Cal_Bonus_In_Cost", 1);
                 }
                 if (HITCommonDic.SpecialSetting["ActiveItemsContracts"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("ActiveItemsContracts", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Cost_Center_Just_Guid_Account_INV"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("Cost_Center_Just_Guid_Account_INV", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Cost_Center_Just_Account_INV"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("Cost_Center_Just_Account_INV", 1);
                 }
                 if (HITCommonDic.SpecialSetting["ActiveBourse"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("ActiveBourse", 1);
                 }
                 if (HITCommonDic.SpecialSetting["InvoiceVoucherAddDebitIfCash"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("InvoiceVoucherAddDebitIfCash", 1);
                 }
                 if (HITCommonDic.SpecialSetting["Do_Not_Colse_Credential_In_Purchase"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("Do_Not_Colse_Credential_In_Purchase", 1);
                 }
                 if (HITCommonDic.SpecialSetting["ActiveSalePriceInPurchase"] == 1)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("ActiveSalePriceInPurchase", 1);
                 }
                 // Screen 84 always sends the options dictionary, even when it has no in/out date
                 // to add.
                 if (_VchrTypeWindowScreen == 84)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     if (_OneInvoiceAcc.Inv_In_Out_Date != null)
                     {
                         dicOther.Add("Inv_In_Out_Date", ToolsShare.Nvl(_OneInvoiceAcc.Inv_In_Out_Date, ""));
@@ -1081,14 +1081,14 @@ namespace RENVAREX.Silverlight.Inv {
                 {
                     if (ToolsShare.Nvl(((ListOfCombo)cmbVchrTypeId.SelectedItem).Other["Vchr_Type_Upload_To_Gov_Server"], 0) == 1 && HITCommonDic.SpecialSetting["ActiveUploadToGovernmentServer_178_179"] == 1)
                     {
-                        if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                        if (dicOther == null) dicOther = new Dictionary<string, object>();
                         dicOther.Add("SecondVhcrType", 1);
                     }
                 }
                 //SaveSalePrice
                 if (ckbSaveSalePrice.IsChecked.Value)
                 {
-                    if ((object)dicOther == null) dicOther = new Dictionary<string, object>();
+                    if (dicOther == null) dicOther = new Dictionary<string, object>();
                     dicOther.Add("SaveSalePrice", 1);
                 }
                 // _DoNotSaveEveryOneRow selects flag 1 and keeps the pending quantity movements.
