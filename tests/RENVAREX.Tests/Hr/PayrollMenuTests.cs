@@ -53,6 +53,10 @@ namespace RENVAREX.Tests.Hr
         {
             pgPrSpecialSetting screen = OpenFromMenu<pgPrSpecialSetting>("Payroll", "Special setting");
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // The salary code is picked, as a user does: the screen's default code 5 is not among the server's codes.
+            ComboBox code = User.FindAll<ComboBox>(screen, c => c.Name == "cmbSalaryCode").Single();
+            UiThread.Run(() => code.SelectedValue = 1m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             User.Click(User.FindAll<Button>(screen, b => b.Name == "btnSave").Single());
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
 
