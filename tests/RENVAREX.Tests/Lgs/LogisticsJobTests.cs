@@ -184,6 +184,9 @@ namespace RENVAREX.Tests.Lgs
             LawFamilyMenu.Click(card, "btnAddRef");
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)System.Windows.Application.Current.RootVisual), "host");
             pgLgsReferences reference = UiThread.Run(() => User.FindAll<pgLgsReferences>(host.Windows.Last(w => w.IsOpen)).Single());
+            // New is clicked as a user does when the card shows locked: the permissions' reply, if it comes after the combos',
+            // locks the new reference the card started; if it came first, New is still greyed and the click does nothing.
+            LawFamilyMenu.Click(reference, "btnNew");
             UiThread.Run(() => LawFamilyMenu.Part<DatePicker>(reference, "dtpLgsRefDate").SelectedDate = new DateTime(2026, 1, 5));
             foreach (string search in new[] { "btnSearchClnNameClient", "btnSearchClnNameConsignee", "btnSearchClnNameForwarder", "btnSearchClnNameConsider",
                 "btnSearcLgsDecCls", "btnSearchLgsTrns", "btnSearchLgsLdUnldLd", "btnSearchLgsLdUnldUnld", "btnSearcLgsPac" })
