@@ -114,9 +114,9 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                // The boxed nullable is handed to Nvl and the result is cast back. The fallback
-                // literal is a double here, matching the property type.
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetBottomPage, 0.0);
+                // The nullable is handed to Nvl, and its result converts back. The fallback literal
+                // is a double here, matching the property type.
+                return ToolsShare.Nvl(this._RepSetBottomPage, 0.0);
             }
             set
             {
@@ -140,7 +140,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetLeftPageMargin, 0.0);
+                return ToolsShare.Nvl(this._RepSetLeftPageMargin, 0.0);
             }
             set
             {
@@ -157,7 +157,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetRightPageMargin, 0.0);
+                return ToolsShare.Nvl(this._RepSetRightPageMargin, 0.0);
             }
             set
             {
@@ -174,7 +174,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetTopPageMargin, 0.0);
+                return ToolsShare.Nvl(this._RepSetTopPageMargin, 0.0);
             }
             set
             {
@@ -195,7 +195,7 @@ namespace RENVAREX.Entities.Setting
             get
             {
                 // The fallback literal is an int here, matching Nullable<int>.
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetDoNotPaginated, 0);
+                return ToolsShare.Nvl(this._RepSetDoNotPaginated, 0);
             }
             set
             {
@@ -212,7 +212,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetIsShowRulerOnPaper, 0);
+                return ToolsShare.Nvl(this._RepSetIsShowRulerOnPaper, 0);
             }
             set
             {
@@ -229,7 +229,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetRulerLineWidth, 0.0);
+                return ToolsShare.Nvl(this._RepSetRulerLineWidth, 0.0);
             }
             set
             {
@@ -269,7 +269,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetFontSize, 0.0);
+                return ToolsShare.Nvl(this._RepSetFontSize, 0.0);
             }
             set
             {
@@ -430,7 +430,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetPaperOrientation, 0);
+                return ToolsShare.Nvl(this._RepSetPaperOrientation, 0);
             }
             set
             {
@@ -451,7 +451,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetShowCompanyInfo, 0);
+                return ToolsShare.Nvl(this._RepSetShowCompanyInfo, 0);
             }
             set
             {
@@ -468,7 +468,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetShowLogo, 0);
+                return ToolsShare.Nvl(this._RepSetShowLogo, 0);
             }
             set
             {
@@ -485,7 +485,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetShowPrintingDate, 0);
+                return ToolsShare.Nvl(this._RepSetShowPrintingDate, 0);
             }
             set
             {
@@ -507,7 +507,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetTableCellLeading, 0.0);
+                return ToolsShare.Nvl(this._RepSetTableCellLeading, 0.0);
             }
             set
             {
@@ -529,7 +529,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetTableCellMinimumHeight, 0.0);
+                return ToolsShare.Nvl(this._RepSetTableCellMinimumHeight, 0.0);
             }
             set
             {
@@ -546,7 +546,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetTableTotalWidth, 0.0);
+                return ToolsShare.Nvl(this._RepSetTableTotalWidth, 0.0);
             }
             set
             {
@@ -625,7 +625,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepdSetHeaderFooter, 0);
+                return ToolsShare.Nvl(this._RepdSetHeaderFooter, 0);
             }
             set
             {
@@ -642,7 +642,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetIsBottomAsReferanceToDraw, 0);
+                return ToolsShare.Nvl(this._RepSetIsBottomAsReferanceToDraw, 0);
             }
             set
             {
@@ -663,7 +663,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetPaperSizeWidth, 0.0);
+                return ToolsShare.Nvl(this._RepSetPaperSizeWidth, 0.0);
             }
             set
             {
@@ -680,7 +680,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetPaperSizeHeight, 0.0);
+                return ToolsShare.Nvl(this._RepSetPaperSizeHeight, 0.0);
             }
             set
             {
@@ -697,7 +697,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetShowUserDisplayName, 0);
+                return ToolsShare.Nvl(this._RepSetShowUserDisplayName, 0);
             }
             set
             {
@@ -718,7 +718,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<double>)ToolsShare.Nvl(this._RepSetAfterTableMargin, 0.0);
+                return ToolsShare.Nvl(this._RepSetAfterTableMargin, 0.0);
             }
             set
             {
@@ -738,7 +738,7 @@ namespace RENVAREX.Entities.Setting
         {
             get
             {
-                return (Nullable<int>)ToolsShare.Nvl(this._RepSetIsShowTableHeader, 0);
+                return ToolsShare.Nvl(this._RepSetIsShowTableHeader, 0);
             }
             set
             {
