@@ -387,7 +387,7 @@ namespace RENVAREX.Silverlight.Acc
 
 
 			// check acc num
-			if (RENVAREXCommonDic.SpecialSetting["Add_Bl_Num_In_Vouchers"] == 1 && sp1txtBlNum.Text.Trim().Length > 0)
+			if (RENVAREXCommonDic.SpecialSetting["Add_Bl_Num_In_Vouchers"] == 1 && sp2txtBlNum.Text.Trim().Length > 0)
 			{
                 RENVAREX.Silverlight.AccReceiptsService.svcReceiptsClient sv = RenvarexWcfFactory.Create<RENVAREX.Silverlight.AccReceiptsService.svcReceiptsClient>();
 				sv.GetAccIdExCountCompleted += new EventHandler<AccReceiptsService.GetAccIdExCountCompletedEventArgs>(GetAccIdExCount_Completed);
