@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.OtherEntities;
+using RENVAREX.MainMenu;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Acc;
 using RENVAREX.Silverlight.Controls;
@@ -81,6 +82,36 @@ namespace RENVAREX.Tests.Acc
                 Assert.Equal(1m, AccountingMenu.Find<ComboBox>(receipt, "cmbAccId").SelectedValue);
                 Assert.Empty(((IEnumerable)AccountingMenu.Find<myDataGrid>(receipt, "dg3").ItemsSource).Cast<object>());
             });
+        }
+
+        [Fact]
+        public void AChequeLineWithABillNumberIsCheckedAgainstTheChequesBill()
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            UiThread.Run(() => HITCommonDic.SpecialSetting["Add_Bl_Num_In_Vouchers"] = 1);
+            MainMenuApp.ClickMenu(main, 0, "Accounting");
+            MainMenuApp.ClickMenu(main, 1, "Receipts");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgReceipts receipt = UiThread.Run(() => (pgReceipts)((FloatingWindow1)MainMenuApp.Part<SilverFlow.Controls.FloatingWindowHost>(main, "host").Windows.Single()).rootGrid.Children.Single());
+            AccountingMenu.Click(receipt, "btnNew");
+            TypeThenLeave(receipt, "txtAccNum", "4101", "txtVchrNote");
+            TypeThenLeave(receipt, "sp2txtChqNum", "77", "sp2txtVchrdCredit");
+            UiThread.Run(() => AccountingMenu.Find<ComboBox>(receipt, "sp2cmbBankName").SelectedValue = 1m);
+            TypeThenLeave(receipt, "sp2txtVchrdCredit", "100", "sp2txtChqNoteDrawer");
+            // The cheque's bill is picked in the bills search (CLR_BILLS#BILL lists bill 1); the cash tab's stays empty.
+            TypeThenLeave(receipt, "sp2txtBlNum", "1", "sp2txtChqNoteDrawer");
+            RENVAREX.Silverlight.Search.SearchLargeData search = UiThread.Run(() => receipt.FloatingWinHst.Windows.Where(w => w.IsOpen).SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            myDataGrid bills = AccountingMenu.Find<myDataGrid>(search, "dataGrid1");
+            Assert.True(MainMenuApp.WaitFor(() => ((IEnumerable)bills.ItemsSource).Cast<RENVAREX.Silverlight.Utilities.RowDic>().First().IsLoadingOrDeleted() == 0, 10), TreeText.Screen());
+            UiThread.Run(() => bills.SelectedIndex = 0);
+            AccountingMenu.Click(search, "OKButton");
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(receipt, "sp2txtBlNum").Text));
+
+            // Adding the cheque asks svcReceipts whether the account is one of bill 1's; it answers none, so the line is refused.
+            System.Xml.Linq.XElement sent = MainMenuApp.Sent("urn:svcReceipts/GetAccIdExCount", () => AccountingMenu.Click(receipt, "btnAddRow2")).Single();
+            Assert.Equal("1", sent.Element("vBlId").Value);
+            Assert.Equal(new[] { RENVAREXMessages.AccNotFromBlExpAcc }, LawFamilyMenu.Messages());
+            UiThread.Run(() => HITCommonDic.SpecialSetting["Add_Bl_Num_In_Vouchers"] = 0);
         }
 
         [Fact]
