@@ -789,6 +789,10 @@ namespace RENVAREX.Silverlight.Ast
             //------------------
 
             _ItmId = ToolsShare.Nvl(vItm.Ast_Itm_Id, 0);
+            // The items under this one, which the delete check reads.
+            svcAstClient clientSubItemsCount = HitWcfFactory.Create<svcAstClient>();
+            clientSubItemsCount.SubItemsCountCompleted += new EventHandler<SubItemsCountCompletedEventArgs>(SubItemsCount_Completed);
+            clientSubItemsCount.SubItemsCountAsync(ToolsShare.Nvl(_ItmId, Convert.ToDecimal(0.00)));
             txtItmNum.Text = ToolsShare.Nvl(vItm.Ast_Itm_Num, "");
             txtAstItmBarCode.Text = ToolsShare.Nvl(vItm.Ast_Itm_Bar_Code, "");
             txtItmNameA.Text = ToolsShare.Nvl(vItm.Ast_Itm_Name_A, "");
@@ -845,6 +849,14 @@ namespace RENVAREX.Silverlight.Ast
 
        
 
+
+        /// <summary>
+        /// The count holds the item itself when it is its own main item.
+        /// </summary>
+        void SubItemsCount_Completed(object sender, SubItemsCountCompletedEventArgs e)
+        {
+            _TreeViewItemCount = ToolsShare.Nvl(e.Result, 0);
+        }
 
         //---------------------
         private void VisibilityMyFields(Visibility vValue)
