@@ -117,6 +117,25 @@ namespace RENVAREX.Tests.Ast
         }
 
         [Fact]
+        public void AMainItemOpenedFromTheTreeIsNotDeletedWhileItemsStandUnderIt()
+        {
+            UIElement page = CardMenu.Open<pgASTItems>("Assets", "Items");
+            TreeViewItem computers = UiThread.Run(() => MntMenu.Part<TreeView>(page, "treeView1").Items.Cast<TreeViewItem>().Single(i => (string)i.Header == "20.Computers"));
+            User.DoubleClick(computers);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Click(page, "btnDelete");
+            ShownMessages.Clear();
+            // svcAst SubItemsCount counts item 20 itself and item 21 under it.
+            var sent = MainMenuApp.Sent("http://RENVAREX/Data/schemas/syteminit/2015/01/svcAst/DeleteAstItemsById", () =>
+            {
+                User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Yes").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            });
+            Assert.Empty(sent);
+            Assert.Contains(ShownMessages.Log, m => m.EndsWith(HITMessages.CanNotDeletedForExistenceItems));
+        }
+
+        [Fact]
         public void TheTrackReportPrintsForTheEmployeeFoundByItsNumber()
         {
             UIElement page = CardMenu.Open<pgAstTrackRep>("Assets", "Track report");
