@@ -178,7 +178,7 @@ namespace RENVAREX.Silverlight.Cos
                 }
                 svcCos svc = HitWcfFactory.CreateChannel<svcCosClient, svcCos>();
                 CosCommitteeMembers rec = await Task.Factory.FromAsync<CosCommitteeMembers_O, CosCommitteeMembers>(svc.BeginSaveCosCommitteeMembers, svc.EndSaveCosCommitteeMembers, xrec, null);
-                if (xrec != null)
+                if (rec != null)
                 {
                     MessageBoxPopUp.Show(RENVAREXMessagesNew.OK);
                     LoadDG1();
