@@ -3365,7 +3365,7 @@ namespace RENVAREX.MainMenu
                         ShowMnuWindow(window1, vScreenName, 700, 400);
                     }
                     break;
-                case "mnuQuClearancesSearch":
+                case "mnuEduTeachersInformationsSearch":
                     {
                         var window1 = new RENVAREX.Silverlight.Controls.FloatingWindow1();
                         var pg1 = new RENVAREX.Silverlight.Edu.pgEduTeachersInformationsSearch();

@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Edu
 {
     public partial class pgEduExtraFeesSearch : Page 
     {
-        private string _ScreenPerm = "mnuQuDriversSearch";
+        private string _ScreenPerm = "mnuEduExtraFeesSearch";
         public EventHandler OpenScreenFromMainProject;
 
         private SearchBasic _SrchBsic;

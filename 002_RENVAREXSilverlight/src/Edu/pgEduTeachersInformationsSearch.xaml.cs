@@ -31,7 +31,7 @@ namespace RENVAREX.Silverlight.Edu
         /// Permission key passed to LangPermSetting; the screen's controls and permissions are
         /// looked up under this name.
         /// </summary>
-        private string _ScreenPerm = "mnuQuClearancesSearch";
+        private string _ScreenPerm = "mnuEduTeachersInformationsSearch";
         private LangPermSetting _LangPermSetting;
         pgEduStudentsInformations cw;
 
