@@ -391,16 +391,28 @@ namespace RENVAREX.Tests.Edu
         [Fact]
         public void TheSearchesListTheirRows()
         {
-            pgEduTeachersInformationsSearch teachers = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            pgEduTeachersInformationsSearch teachers = Open<pgEduTeachersInformationsSearch>("Teachers informations search");
             UiThread.Run(() => Assert.Equal(new[] { "Sami Khalil" }, Part<myDataGrid>(teachers, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["TCHR_NAME_E"])));
             pgEduExtraFeesSearch fees = Open<pgEduExtraFeesSearch>("Extra fees search");
             UiThread.Run(() => Assert.Equal(new[] { "Books" }, Part<myDataGrid>(fees, "dg1").ItemsSource.Cast<RowDic>().Select(r => (string)r["EXTRA_FEES_NAME_E"])));
         }
 
         [Fact]
+        public void TheTeachersAndExtraFeesSearchesAskForTheirOwnScreensSettings()
+        {
+            List<string> screens = MainMenuApp.Sent("urn:svcPermissionSetting/GetAllWindowSetting", () =>
+            {
+                Open<pgEduTeachersInformationsSearch>("Teachers informations search");
+                Open<pgEduExtraFeesSearch>("Extra fees search");
+            }).Select(s => s.Value).ToList();
+            Assert.Contains("mnuEduTeachersInformationsSearch", screens);
+            Assert.Contains("mnuEduExtraFeesSearch", screens);
+        }
+
+        [Fact]
         public void ANewTeacherTakesTheNumberAfterTheLastAndIsSaved()
         {
-            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Teachers informations search");
             User.Click(Part<Button>(search, "btnAdd"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             pgEduTeachersInformations card = UiThread.Run(() => User.OpenChildWindows().OfType<pgEduTeachersInformations>().Single());
@@ -415,7 +427,7 @@ namespace RENVAREX.Tests.Edu
         [Fact]
         public void ATeachersAccountsAreRefusedUnbalancedAndSavedOnceAccount4101BalancesThem()
         {
-            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Clearances search");
+            pgEduTeachersInformationsSearch search = Open<pgEduTeachersInformationsSearch>("Teachers informations search");
             myDataGrid teachers = Part<myDataGrid>(search, "dg1");
             UiThread.Run(() => teachers.SelectedIndex = 0);
             User.Click(User.FindAll<Button>(teachers, b => (string)b.Content == "Accounts").Single());
