@@ -28,10 +28,9 @@ namespace RENVAREX.Silverlight.Car
             _CarCommission = new CarCommission();
             MyValidation();
 
-            // _Lng is never assigned here, so its default value decides which branch runs, if
-            // either.
-            if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
-            else if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
+            _Lng = CommonValues.Lng;
+            if (_Lng == RENVAREXLaneguage.Arabic) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft; }
+            else if (_Lng == RENVAREXLaneguage.English) { LayoutRoot.FlowDirection = System.Windows.FlowDirection.LeftToRight; }
 
 
             ///Language && Permission
