@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Silverlight;
 using RENVAREX.Silverlight.Car;
@@ -35,6 +36,8 @@ namespace RENVAREX.Tests.Car
                 window.Show();
             });
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            // Arabic lays the screen out right to left.
+            UiThread.Run(() => Assert.Equal(FlowDirection.RightToLeft, User.FindAll<Grid>(page, g => g.Name == "LayoutRoot").Single().FlowDirection));
 
             TextBox commission = User.FindAll<TextBox>(page, t => t.Name == "txtCarCmsnCommission").Single();
             UiThread.Run(() => Assert.Equal("5", commission.Text));
