@@ -462,11 +462,11 @@ namespace RENVAREX.Silverlight.Edu
             if (dtpEduInstDDateFrom.Text.Trim().Length > 0)
             {
                 if (dtpEduInstDDateTo.Text.Trim().Length > 0)
-                { strBinding += string.Format(" AND {0} >= {1} AND {0} <= {2} ", " EDU_INST_D_DATE ", ToolsShare.Date_To_Char(dtpEduInstDDateFrom.Text).Trim(), ToolsShare.Date_To_Char(dtpEduInstDDateTo.Text).Trim()); }
-                else { strBinding += string.Format(" AND {0} >= {1} ", " EDU_INST_D_DATE ", ToolsShare.Date_To_Char(dtpEduInstDDateFrom.Text).Trim()); }
+                { strBinding += string.Format(" AND {0} >= {1} AND {0} <= {2} ", " EDU_INST_D_DATE ", Convert.ToDateTime(dtpEduInstDDateFrom.SelectedDate).ToString("yyyyMMdd"), Convert.ToDateTime(dtpEduInstDDateTo.SelectedDate).ToString("yyyyMMdd")); }
+                else { strBinding += string.Format(" AND {0} >= {1} ", " EDU_INST_D_DATE ", Convert.ToDateTime(dtpEduInstDDateFrom.SelectedDate).ToString("yyyyMMdd")); }
             }
             else if (dtpEduInstDDateTo.Text.Trim().Length > 0)
-            { strBinding += string.Format(" AND {0} <= {1} ", " EDU_INST_D_DATE ", ToolsShare.Date_To_Char(dtpEduInstDDateTo.Text).Trim()); }
+            { strBinding += string.Format(" AND {0} <= {1} ", " EDU_INST_D_DATE ", Convert.ToDateTime(dtpEduInstDDateTo.SelectedDate).ToString("yyyyMMdd")); }
             _StrBinding2 = strBinding;
 
             //*نوع التسديد
