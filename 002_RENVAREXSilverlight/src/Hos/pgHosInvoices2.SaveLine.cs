@@ -172,12 +172,13 @@ namespace RENVAREX.Silverlight.Hos
                 if (_ItmId.Nvl(0.0M) != _obsQuantityMovement[IndexOfThisRow].Itm_Id.Nvl(0.0M) || _InvdIdRef.Nvl(0.0M) != _obsQuantityMovement[IndexOfThisRow].Invd_Id_Ref.Nvl(0.0M))
                 {
                     // A movement that already has a server Invd_Id is kept in batch mode with
-                    // Cu_Qtx 0, so the batch save can still release the quantity it held.
+                    // Cu_Qtx 0, so the batch save can still release the quantity it held; it
+                    // takes a key of its own, so the row's key names only the new movement.
                     // Otherwise it is simply dropped.
                     if (_obsQuantityMovement[IndexOfThisRow].Invd_Id.Nvl(0.0M) != 0.0M && _DoNotSaveEveryOneRow == 1)
                     {
 
-                        _obsQuantityMovement[IndexOfThisRow].Row_Index = _OneInvD.Invd_Guid_Key_Temp;
+                        _obsQuantityMovement[IndexOfThisRow].Row_Index = Guid.NewGuid().ToString();
                         _obsQuantityMovement[IndexOfThisRow].Cu_Qtx = 0.0;
                     }
                     else
