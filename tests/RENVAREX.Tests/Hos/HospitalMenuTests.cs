@@ -64,9 +64,10 @@ namespace RENVAREX.Tests.Hos
             }, opened);
         }
 
-        private static T Open<T>(string caption) where T : FrameworkElement
+        private static T Open<T>(string caption, Action started = null) where T : FrameworkElement
         {
             MainPage page = MainMenuApp.Start("2", 30);
+            if (started != null) UiThread.Run(started);
             MainMenuApp.ClickMenu(page, 0, "Hospital");
             MainMenuApp.ClickMenu(page, 1, caption);
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(page, "host");
@@ -235,6 +236,48 @@ namespace RENVAREX.Tests.Hos
                 Assert.True(Named<Button>(invoice, "btnNew").IsEnabled);
                 Assert.False(box("txtPatientName").IsEnabled);
             });
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void ASavedInvoice2LineKeptOnTheCardTakesAnotherItemAndIsEditedAgain()
+        {
+            // Lines are kept on the card and sent with the invoice (Do_Not_Save_Every_One_Row).
+            pgHosInvoices2 invoice = Open<pgHosInvoices2>("Invoices 2", () => HITCommonDic.SpecialSetting["Do_Not_Save_Every_One_Row"] = 1);
+            Func<string, TextBox> box = name => Named<TextBox>(invoice, name);
+            Action<string> chooseItem = number =>
+            {
+                Type(box("sp1txtItmNum"), number);
+                UiThread.Run(() => box("sp1txtInvdQuantity").Focus());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+                Type(box("sp1txtInvdQuantity"), "2");
+                Click(invoice, "btnAddRow");
+            };
+            Action editLine = () =>
+            {
+                myDataGrid grid = Named<myDataGrid>(invoice, "dg1");
+                User.Click(UiThread.Run(() =>
+                {
+                    grid.SelectedIndex = 0;
+                    return User.FindAll<Button>(grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnEditDGHeader").GetCellContent(grid.SelectedItem)).First();
+                }));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            };
+            Click(invoice, "btnNew");
+            Type(box("txtPatientNum"), "1");
+            Type(box("txtPatientName"), "Ali");
+            chooseItem("1");
+            // The save answers the line's id (SaveM's "SRL#1"), so the line is a stored one.
+            Click(invoice, "btnSave");
+            Assert.Equal(21m, Lines<InvoicesD_Items>(invoice, "dg1").Single().Invd_Id);
+
+            // The stored line takes another item, then is opened and added once more.
+            Click(invoice, "btnEdit");
+            editLine();
+            chooseItem("2");
+            editLine();
+            Click(invoice, "btnAddRow");
+            Assert.Equal("Second item", Lines<InvoicesD_Items>(invoice, "dg1").Single().Itm_Name_E);
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
 
