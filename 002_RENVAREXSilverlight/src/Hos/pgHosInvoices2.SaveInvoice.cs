@@ -375,10 +375,13 @@ namespace RENVAREX.Silverlight.Hos
                         _ChangeInvVchrNum = 1;
                         MessageBox.Show( "الرقم المدخل موجود مسبقا و سيتم تغيره");
                     }
+                    // The save is sent again once the new number arrives, and counts itself anew.
+                    _MybusyIndicatorCount--;
                     if (RENVAREXCommonDic.SpecialSetting["Active_Salesman_Sub_Num"] == 1)
                     {
                         RENVAREX.Silverlight.HosInvoices2Service.svcHosInvoices2Client oHosInvoices2Service = RenvarexWcfFactory.Create<RENVAREX.Silverlight.HosInvoices2Service.svcHosInvoices2Client>();
                         oHosInvoices2Service.GetMaxInvVchrSubNumCompleted += new EventHandler<RENVAREX.Silverlight.HosInvoices2Service.GetMaxInvVchrSubNumCompletedEventArgs>(GetMaxInvVchrSubNum_Completed);
+                        oHosInvoices2Service.GetMaxInvVchrSubNumAsync(_OneInvoiceAcc.Sales_Man_Id, _VchrTypeWindowScreen, "ChangeNum" + "#" + ToolsShare.Nvl(e.UserState, ""));
                     }
                     else
                     {
