@@ -478,6 +478,7 @@ namespace RENVAREX.Silverlight.Hos
 			{
 				svcRatesClient Client = RenvarexWcfFactory.Create<svcRatesClient>();
 				Client.GetRatesCompleted += new EventHandler<GetRatesCompletedEventArgs>(GetRates_Completed);
+				Client.GetRatesAsync(cmbCurId.SelectedValue.Nvl(0M), ToolsShare.Date_To_Char(dtpInvVchrDate.Text), "cmbCurId");
 			}
 		}
 
