@@ -82,7 +82,7 @@ namespace RENVAREX.Silverlight.Hos
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
             // An id of 0 opens the dialog for a new disease, which fetches the next number.
-            pgDisease _pgSc = new pgDisease(0) { Title = "الامراض" };
+            pgDisease _pgSc = new pgDisease(0) { Title = "الامراض", FloatingWinHst = this.FloatingWinHst };
             _pgSc.SubmitClicked += new System.EventHandler(cw_SubmitClicked);
             _pgSc.Show();
         }
@@ -92,7 +92,7 @@ namespace RENVAREX.Silverlight.Hos
             RowDic _Row = (RowDic)dg1.SelectedItem;
             if (_Row != null && ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0) > 0)
             {
-                pgDisease _pgSc = new pgDisease(ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0)) { Title = "الامراض" };
+                pgDisease _pgSc = new pgDisease(ToolsShare.Nvl(_Row["DIS_ID"], (decimal)0)) { Title = "الامراض", FloatingWinHst = this.FloatingWinHst };
                 _pgSc.SubmitClicked += new System.EventHandler(cw_SubmitClicked);
                 _pgSc.Show();
 
