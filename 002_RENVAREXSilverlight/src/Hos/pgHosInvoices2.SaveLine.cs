@@ -83,11 +83,14 @@ namespace RENVAREX.Silverlight.Hos
             _OneInvoicesDItems.Acc_Id_Export_2 = (decimal?)_OneNotRoundedInvoicesDItems.Acc_Id_Export_2.Nvl(0.0M);
 
 
-            // A new row takes the next serial in the grid. An edited row keeps its old serial, so
-            // its position and any serial-keyed entries stay valid.
+            // A new row takes the next serial in the grid and a key of its own, which its stock
+            // movement shares. An edited row keeps its old serial and key, so its position and
+            // any serial-keyed entries stay valid.
             if (_sp1RowIndex.Nvl(0) == -1)
             {
                 _OneInvoicesDItems.Invd_Serial = _obsInvoicesDItems.GetMaxSerial<InvoicesD_Items>("Invd_Serial");
+                _OneInvoicesDItems.Invd_Guid_Key_Temp = Guid.NewGuid().ToString();
+                _OneInvD.Invd_Guid_Key_Temp = _OneInvoicesDItems.Invd_Guid_Key_Temp;
             }
             else if (_sp1RowIndex.Nvl(0) != -1)
             {
