@@ -240,7 +240,7 @@ namespace RENVAREX.Tests.Hos
         }
 
         [Fact]
-        public void ASavedInvoice2LineKeptOnTheCardTakesAnotherItemAndIsEditedAgain()
+        public void Invoice2LinesKeptOnTheCardAreEditedAgainNewOrStoredAndAfterTakingAnotherItem()
         {
             // Lines are kept on the card and sent with the invoice (Do_Not_Save_Every_One_Row).
             pgHosInvoices2 invoice = Open<pgHosInvoices2>("Invoices 2", () => HITCommonDic.SpecialSetting["Do_Not_Save_Every_One_Row"] = 1);
@@ -253,7 +253,7 @@ namespace RENVAREX.Tests.Hos
                 Type(box("sp1txtInvdQuantity"), "2");
                 Click(invoice, "btnAddRow");
             };
-            Action editLine = () =>
+            Action editFirstLine = () =>
             {
                 myDataGrid grid = Named<myDataGrid>(invoice, "dg1");
                 User.Click(UiThread.Run(() =>
@@ -266,18 +266,22 @@ namespace RENVAREX.Tests.Hos
             Click(invoice, "btnNew");
             Type(box("txtPatientNum"), "1");
             Type(box("txtPatientName"), "Ali");
+            // Two new lines; the first is opened and added back.
             chooseItem("1");
-            // The save answers the line's id (SaveM's "SRL#1"), so the line is a stored one.
-            Click(invoice, "btnSave");
-            Assert.Equal(21m, Lines<InvoicesD_Items>(invoice, "dg1").Single().Invd_Id);
-
-            // The stored line takes another item, then is opened and added once more.
-            Click(invoice, "btnEdit");
-            editLine();
-            chooseItem("2");
-            editLine();
+            chooseItem("1");
+            editFirstLine();
             Click(invoice, "btnAddRow");
-            Assert.Equal("Second item", Lines<InvoicesD_Items>(invoice, "dg1").Single().Itm_Name_E);
+            // The save answers the first line's id (SaveM's "SRL#1"), so it is a stored line.
+            Click(invoice, "btnSave");
+            Assert.Equal(new[] { 21m, 0m }, Lines<InvoicesD_Items>(invoice, "dg1").Select(l => l.Invd_Id.Value));
+
+            // The stored line takes another item, then is opened and added back once more.
+            Click(invoice, "btnEdit");
+            editFirstLine();
+            chooseItem("2");
+            editFirstLine();
+            Click(invoice, "btnAddRow");
+            Assert.Equal(new[] { "Second item", "First item" }, Lines<InvoicesD_Items>(invoice, "dg1").Select(l => l.Itm_Name_E));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
         }
 
