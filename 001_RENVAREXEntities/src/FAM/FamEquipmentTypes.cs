@@ -43,9 +43,8 @@ namespace RENVAREX.Entities.FAM
         #region INotifyPropertyChanging Members
 
         /// <summary>
-        /// These events are declared on this class itself, in addition to whatever the base class
-        /// raises; SetProperty in the setters does not use them, so handlers attached here are
-        /// never called by the code shown.
+        /// This event is declared on this class itself; SetProperty in the setters does not use
+        /// it, so handlers attached here are never called by the code shown.
         /// </summary>
         public event PropertyChangingEventHandler PropertyChanging;
 
@@ -53,7 +52,8 @@ namespace RENVAREX.Entities.FAM
 
         #region INotifyPropertyChanged Members
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        // Handlers go to the base class's event, which SetProperty raises.
+        public new event PropertyChangedEventHandler PropertyChanged { add { base.PropertyChanged += value; } remove { base.PropertyChanged -= value; } }
 
         #endregion
     }
