@@ -84,21 +84,21 @@ namespace RENVAREX.Silverlight.Fam
                 return;
             }
             int xActiveFlag = ToolsShare.NvlBoolToInt(chkActiveFlag.IsChecked, 0);
-            // Search text is split on the character '2', not on a space, so "ab2cd" gives the two
-            // terms "ab" and "cd". Each term must appear somewhere in the name, in any order.
-            char[] xSplitor = { '2' };
+            // Search text is split on spaces into at most three terms, the third holding the rest,
+            // so "ab cd" gives "ab" and "cd". Each term must appear somewhere in the name, in any order.
+            char[] xSplitor = { ' ' };
             string[] xStr1 = null;
             string[] xStr2 = null;
             // Donor name wins over contact person. When both boxes hold text, only the donor name
             // is used and the contact person box is ignored.
             if (ToolsShare.Nvl(txtDonorName.Text, "").Trim().Length > 0)
             {
-                xStr1 = ToolsShare.Nvl(txtDonorName.Text, "").Trim().Split(xSplitor);
+                xStr1 = ToolsShare.Nvl(txtDonorName.Text, "").Trim().Split(xSplitor, 3);
             }
 
             else if (ToolsShare.Nvl(txtConnectPerson.Text, "").Trim().Length > 0)
             {
-                xStr2 = ToolsShare.Nvl(txtConnectPerson.Text, "").Trim().Split(xSplitor);
+                xStr2 = ToolsShare.Nvl(txtConnectPerson.Text, "").Trim().Split(xSplitor, 3);
             }
             else
             {
@@ -111,8 +111,7 @@ namespace RENVAREX.Silverlight.Fam
                      );
             }
 
-            // Only one, two or three terms are handled. Four or more terms (three '2' characters
-            // or more) leave dg1.ItemsSource as it was, so the grid keeps its earlier result.
+            // Only one, two or three terms are handled; the split gives no more.
             if (xStr1 != null && xStr1.Count() > 0)
             {
                 if (xStr1.Count() == 1)

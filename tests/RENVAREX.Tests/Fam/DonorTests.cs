@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Controls;
 using RENVAREX;
+using RENVAREX.Entities.FAM;
 using RENVAREX.MainMenu;
 using RENVAREX.Silverlight.Controls;
 using RENVAREX.Silverlight.Fam;
@@ -16,8 +17,9 @@ namespace RENVAREX.Tests.Fam
 {
     /// <summary>
     /// Donors: the donor card (menu Donor) needs a name and saves through svcFamily saveDonor, whose answer is the
-    /// donor's id, which closes the card; the donor search's Add opens a new card on the same host; the donor
-    /// follow up and pay once screens refuse an entry with no donor or program.
+    /// donor's id, which closes the card; the donor search's Add opens a new card on the same host and its name box
+    /// finds a donor by the words of its name in any order; the donor follow up and pay once screens refuse an entry
+    /// with no donor or program.
     /// </summary>
     [Collection("MainMenu app")]
     public class DonorTests
@@ -51,6 +53,17 @@ namespace RENVAREX.Tests.Fam
             pgFAMDonor card = UiThread.Run(() => host.Windows.Cast<FloatingWindow1>().SelectMany(w => w.rootGrid.Children.OfType<pgFAMDonor>()).Single());
             Assert.Same(host, card.FloatingWinHst);
             Assert.Equal("", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(card, "txtDonorName").Text));
+        }
+
+        [Fact]
+        public void TheDonorSearchFindsADonorByTheWordsOfItsNameInAnyOrder()
+        {
+            pgFAMDonorSearch page = LawFamilyMenu.Open<pgFAMDonorSearch>("Family aid", "Donor search");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtDonorName"), "الخير جمعية");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtConnectPerson"), "");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal(new[] { "جمعية الخير" }, UiThread.Run(() => LawFamilyMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<FamDonors>().Select(d => d.Donor_Name).ToArray()));
         }
 
         [Fact]
