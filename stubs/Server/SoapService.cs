@@ -8,8 +8,8 @@
 // A few answers come from the request's arguments, as a server's do (Computed): a date's weekday, new ids as many as
 // asked or as tickets sent, the rows of a file uploaded, a truck payment sent with its new id, a hotel's periods
 // that meet the dates asked, the family lists a where clause picks (svcFamily ListGenCommons by common type name,
-// GetListFamClearances by main flag: <operation>.<value>.json), a country's car shipping prices raised by the amount
-// sent or copied to another list.
+// GetListFamClearances by main flag, ListAllFamPaymentSettings and ListAllFamilies by donor: <operation>.<value>.json),
+// a country's car shipping prices raised by the amount sent or copied to another list.
 // The search service's answers (svcSearchVirual) stand per table searched: data/svcSearchVirual/<vSearchIn>/<operation>.json,
 // the folder found whatever the case of the key; its ToExcel answers the key of the list sent, counted as a saved id is.
 using System;
@@ -320,6 +320,10 @@ namespace Server
                     return Asked(operation, request, "COM_TYPE_NAME\\) = '(\\w+)'");
                 case "svcFamily/GetListFamClearances":
                     return Asked(operation, request, "FAM_CLR_MAIN_FLAG=(\\d+)");
+                case "svcFamily/ListAllFamPaymentSettings":
+                    return Asked(operation, request, "FAM_PAYMENT_SETTINGS.DONOR_ID=(\\d+)");
+                case "svcFamily/ListAllFamilies":
+                    return Asked(operation, request, "WHERE DONOR_ID=(\\d+)");
                 case "svcCarShipping/UpdatePriceList":
                 case "svcCarShipping/CopyFormPriceList":
                     JArray prices = JArray.Parse(DataFiles.Read(operation.Contract + "/GetCShPriceList." + argument + ".json") ?? DataFiles.Read(operation.Contract + "/GetCShPriceList.json") ?? "[]");
@@ -343,7 +347,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The rows of the list its where clause asks for (a common type by name, the clearances' header or names):
+        /// The rows of the list its where clause asks for (a common type by name, the clearances' header or names, a
+        /// donor's payment settings or families):
         /// data/<contract>/<operation>.<the value the pattern finds>.json, none where no such file.
         /// </summary>
         private static JArray Asked(Operation operation, XElement request, string pattern)

@@ -468,8 +468,8 @@ namespace RENVAREX.Silverlight.Fam
                                 _count++;
                                 _child.Benefit = "منتفع";
                                 _row.Donor_Id = _child.Donor_Id;
+                                _Amount += ToolsShare.Nvl(_child.Amount, 0);
                             }
-                            _Amount += ToolsShare.Nvl(_child.Amount, 0);
                         }
 
                     }

@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Windows.Controls;
 using RENVAREX;
+using RENVAREX.Entities.FAM;
 using RENVAREX.Silverlight.Fam;
 using RENVAREX.Tests.Law;
 using SilverlightStandIn;
@@ -10,7 +12,8 @@ namespace RENVAREX.Tests.Fam
 {
     /// <summary>
     /// The family aid reports post the report page (AppFolder/ReportPage.aspx, a new window) with their filters; the
-    /// monthly report's print needs a program, its Excel export does not ask.
+    /// monthly report's print needs a program, its Excel export does not ask; the donor report's family amount sums the
+    /// donor's settings running in the month chosen.
     /// </summary>
     [Collection("MainMenu app")]
     public class FamilyReportTests
@@ -48,6 +51,25 @@ namespace RENVAREX.Tests.Fam
             User.Click(LawFamilyMenu.Part<Button>(page, "btnPrint"));
             Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
             Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&RepScreen=FamMonthlyRep&") && m.Contains("&Program_Id=1&IsToExcel=0"));
+        }
+
+        [Fact]
+        public void TheDonorReportsFamilyAmountSumsOnlyTheSettingsRunningInTheMonth()
+        {
+            pgFamDonorRep page = LawFamilyMenu.Open<pgFamDonorRep>("Family aid", "Donor report");
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbYear").SelectedValue = "2024";
+                LawFamilyMenu.Part<ComboBox>(page, "cmbMonth").SelectedValue = "6";
+                // The donor's number, as its search leaves it.
+                LawFamilyMenu.Part<TextBox>(page, "sp1txtDonorId").Text = "1";
+            });
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnExecute"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // Donor 1 paid family 21 100 a month until December 2021, and 50 a month from January 2022 on.
+            FamFamilies family = UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource.Cast<FamFamilies>().Single());
+            Assert.Equal(("سالم أحمد العلي", (int?)50), (family.Full_Name, family.Amount));
         }
     }
 }
