@@ -202,7 +202,7 @@ namespace RENVAREX.Silverlight.Fam
                 vArg = GeoDate.ToString("yyyyMMdd") + "," + ToolsShare.Nvl(cmbProgramName.SelectedValue, 0m);
                 await Task.Factory.FromAsync<string, bool>(client.BeginSaveFamWhoIsToBeCalc, client.EndSaveFamWhoIsToBeCalc, vArg, TaskCreationOptions.None);
             }
-            catch { throw; }
+            catch { MybusyIndicator.IsBusy = false; throw; }
 
             try
             {
@@ -218,6 +218,7 @@ namespace RENVAREX.Silverlight.Fam
             }
             catch (Exception)
             {
+                MybusyIndicator.IsBusy = false;
                 throw;
             }
 
@@ -238,6 +239,7 @@ namespace RENVAREX.Silverlight.Fam
             }
             catch (Exception)
             {
+                MybusyIndicator.IsBusy = false;
                 throw;
             }
 
@@ -248,7 +250,7 @@ namespace RENVAREX.Silverlight.Fam
                 if (_ListAllWhoIsOutOfMonth == null) _ListAllWhoIsOutOfMonth = new ObservableCollection<FamMonthlyPayments>();
                 dg4.ItemsSource = _ListAllWhoIsOutOfMonth;
             }
-            catch (Exception) { throw; }
+            catch (Exception) { MybusyIndicator.IsBusy = false; throw; }
 
             try
             {
@@ -257,7 +259,7 @@ namespace RENVAREX.Silverlight.Fam
                 if (_ListAllWhoIsAddToMonth == null) _ListAllWhoIsAddToMonth = new ObservableCollection<FamMonthlyPayments>();
                 dg5.ItemsSource = _ListAllWhoIsAddToMonth;
             }
-            catch (Exception) { throw; }
+            catch (Exception) { MybusyIndicator.IsBusy = false; throw; }
 
             try
             {
