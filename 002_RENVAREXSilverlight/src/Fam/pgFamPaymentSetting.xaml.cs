@@ -71,6 +71,8 @@ namespace RENVAREX.Silverlight.Fam
 
             InitializeComponent();
 
+            _Lng = CommonValues.Lng;
+            _ScreenPerm = "mnuFamPaymentSetting";
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 LayoutRoot.FlowDirection = FlowDirection.RightToLeft;
@@ -542,12 +544,10 @@ namespace RENVAREX.Silverlight.Fam
                 return;
             }
 
-            // The row counts as benefiting in the selected month in two cases: it started on or
-            // before that month and has no end (both end fields 0), or its end is on or after that
-            // month. The second test does not check the start, so a row that starts after the
-            // selected month but ends later still counts. Months compare as year*100+month, so
-            // March 2024 is 202403.
-            if (ToolsShare.Nvl(sp1txtPayFromYear.Text, 0) * 100 + ToolsShare.Nvl(sp1txtPayFromMonth.Text, 0) <= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0) && ToolsShare.Nvl(sp1txtPayToYear.Text, 0) == 0 && ToolsShare.Nvl(sp1txtPayToMonth.Text, 0) == 0 || ToolsShare.Nvl(sp1txtPayToYear.Text, 0) * 100 + ToolsShare.Nvl(sp1txtPayToMonth.Text, 0) >= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0))
+            // The row counts as benefiting in the selected month when it started on or before that
+            // month and either has no end (both end fields 0) or its end is on or after that month.
+            // Months compare as year*100+month, so March 2024 is 202403.
+            if (ToolsShare.Nvl(sp1txtPayFromYear.Text, 0) * 100 + ToolsShare.Nvl(sp1txtPayFromMonth.Text, 0) <= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0) && (ToolsShare.Nvl(sp1txtPayToYear.Text, 0) == 0 && ToolsShare.Nvl(sp1txtPayToMonth.Text, 0) == 0 || ToolsShare.Nvl(sp1txtPayToYear.Text, 0) * 100 + ToolsShare.Nvl(sp1txtPayToMonth.Text, 0) >= ToolsShare.Nvl(cmbYear.SelectedValue, 0) * 100 + ToolsShare.Nvl(cmbMonth.SelectedValue, 0)))
                 {
 
                     sp1txtBenefit.Text = "منتفع";

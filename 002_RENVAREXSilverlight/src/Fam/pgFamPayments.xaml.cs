@@ -19,7 +19,7 @@ namespace RENVAREX.Silverlight.Fam
     {
         #region "Field AND Properties"
         private RENVAREXLaneguage _Lng;
-        private string _ScreenPerm = null;
+        private string _ScreenPerm = "mnuFamPayments";
         private LangPermSetting _LangPermSetting;
         private ChildWindow _ChildWindowHosted = null;
         public SilverFlow.Controls.FloatingWindowHost FloatingWinHst;
@@ -36,6 +36,7 @@ namespace RENVAREX.Silverlight.Fam
             InitializeComponent();
             #region "Screen Language And Permission"
             //-1- Language
+            _Lng = CommonValues.Lng;
             if (_Lng == RENVAREXLaneguage.Arabic)
             {
                 this.LayoutRoot.FlowDirection = System.Windows.FlowDirection.RightToLeft;

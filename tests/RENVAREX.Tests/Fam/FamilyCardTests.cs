@@ -23,7 +23,8 @@ namespace RENVAREX.Tests.Fam
     /// The family card (menu Family, and the family search's Add, Edit and View): its lists filled at open, a new
     /// family saved through svcFamily SaveFamilyAll once a member is added (none added: its message, nothing sent),
     /// a family of the search loaded from svcFamily GetFamilyAll in EDIT and VIEW, a new one not; its lines named from
-    /// the types chosen; the photo's delete shows the placeholder picture.
+    /// the types chosen; the photo's delete shows the placeholder picture; a member's payment windows in the user's
+    /// language, a payment setting counted as benefiting only from its start.
     /// </summary>
     [Collection("MainMenu app")]
     public class FamilyCardTests
@@ -57,6 +58,16 @@ namespace RENVAREX.Tests.Fam
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
             Assert.Equal(2, UiThread.Run(() => host.Windows.Count));
             return UiThread.Run(() => User.FindAll<pgFAMFamily>(host.Windows.Last()).Single());
+        }
+
+        /// <summary>The page of the window the card's member row button (column 2 Payment, 3 Payments) opens.</summary>
+        private static T FromMemberRow<T>(pgFAMFamily card, int column) where T : UIElement
+        {
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return User.FindAll<Button>((FrameworkElement)grid.Columns[column].GetCellContent(grid.SelectedItem)).First(); }));
+            Settle();
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(UiThread.Run(() => (MainPage)Application.Current.RootVisual), "host");
+            return UiThread.Run(() => User.FindAll<T>(host.Windows.Last()).Single());
         }
 
         private static Button RowButton(pgFAMFamilySearch search, int row, int column)
@@ -214,6 +225,43 @@ namespace RENVAREX.Tests.Fam
             User.Click(LawFamilyMenu.Part<Button>(card, "btnEdit"));
             Assert.True(Enabled(card, "btnSave"));
             Assert.False(Enabled(card, "btnEdit"));
+        }
+
+        [Fact]
+        public void TheMemberRowsPaymentWindowsTakeTheUsersLanguage()
+        {
+            pgFAMFamilySearch search = LawFamilyMenu.Open<pgFAMFamilySearch>("مساعدة الأسر", "بحث الأسرة", "1");
+            User.Click(RowButton(search, 0, 0));
+            Settle();
+            pgFAMFamily card = UiThread.Run(() => User.FindAll<pgFAMFamily>(MainMenuApp.Part<FloatingWindowHost>((MainPage)Application.Current.RootVisual, "host").Windows.Last()).Single());
+
+            // The Arabic user's payment settings (Payment) and payment history (Payments) run right to left.
+            Grid settings = LawFamilyMenu.Part<Grid>(FromMemberRow<pgFamPaymentSetting>(card, 2), "LayoutRoot");
+            Grid history = LawFamilyMenu.Part<Grid>(FromMemberRow<pgFamPayments>(card, 3), "LayoutRoot");
+            Assert.Equal(new[] { FlowDirection.RightToLeft, FlowDirection.RightToLeft }, UiThread.Run(() => new[] { settings.FlowDirection, history.FlowDirection }));
+        }
+
+        [Fact]
+        public void APaymentSettingThatStartsAfterTheMonthChosenIsNotBenefiting()
+        {
+            pgFamPaymentSetting page = FromMemberRow<pgFamPaymentSetting>(FromSearch(search => RowButton(search, 0, 0)), 2);
+            UiThread.Run(() =>
+            {
+                LawFamilyMenu.Part<ComboBox>(page, "cmbYear").SelectedValue = "2024";
+                LawFamilyMenu.Part<ComboBox>(page, "cmbMonth").SelectedValue = "6";
+            });
+            // Donor 1 found by its number, paying from January 2025 to December 2026.
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtDonorId"), "1");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPayFromMonth"), "1");
+            Settle();
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPayFromYear"), "2025");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPayToMonth"), "12");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtPayToYear"), "2026");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtAmount"), "50");
+            Settle();
+
+            Assert.Equal("جمعية الخير", Text(page, "sp1txtDonorNameA"));
+            Assert.Equal("غير منتفع", Text(page, "sp1txtBenefit"));
         }
     }
 }
