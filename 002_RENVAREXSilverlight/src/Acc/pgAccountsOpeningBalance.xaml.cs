@@ -921,8 +921,8 @@ namespace RENVAREX.Silverlight.Acc
                     // The totals are reduced by the row's amounts before the row is removed, while
                     // its values can still be read.
                     SumVoucher(ToolsShare.Nvl(toolsSearch.asyncVirtualC[iRowIndex]["VCHRD_DEBIT"], 0.0), ToolsShare.Nvl(toolsSearch.asyncVirtualC[iRowIndex]["VCHRD_CREDIT"], 0.0), "DELETE");
-                    // After RemoveAt, the index points to the row that moved up, and a deleted
-                    // placeholder is written into that slot.
+                    // RemoveAt moves no row: it marks the row's own slot deleted, and the deleted
+                    // placeholder is written into that same slot.
                     toolsSearch.asyncVirtualC.RemoveAt(iRowIndex);
 
                    toolsSearch.asyncVirtualC[iRowIndex] = toolsSearch.asyncVirtualC.DeletedDic();
