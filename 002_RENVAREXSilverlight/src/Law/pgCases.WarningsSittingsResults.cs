@@ -172,19 +172,16 @@ namespace RENVAREX.Silverlight.Law
             sp7txtCasInvlvdName.RaiseValidationError();
             sp7txtJdgName.RaiseValidationError();
 
-            // This path marks the case as saved even though validation failed and nothing is
-            // saved, unlike the warning and result handlers, which set the flag only just before
-            // SaveM.
             if (validationSummary.HasDisplayedErrors)
+                return;
+
+            if (_LawCases.Case_Id.Nvl(0) == 0)
             {
                 if (!_LawCases.Case_Saved_Flag.HasValue)
                     _LawCases.Case_Saved_Flag = 1;
 
-                return;
-            }
-
-            if (_LawCases.Case_Id.Nvl(0) == 0)
                 SaveM("SaveDSitting");
+            }
             else
                 SaveDSitting();
         }
