@@ -338,6 +338,7 @@ namespace RENVAREX.Silverlight.Law
         {
             _obsDeletedEntitiesInfo.Clear();
             _LawPaymentMain = new LawPaymentMain();
+            _PayMId = 0;
             txtPayMNum.Text = "";
             dtpPayMDate.Text = ToolsShare.Nvl(DateTime.Today, "");
             txtAccNum.Text = "";
