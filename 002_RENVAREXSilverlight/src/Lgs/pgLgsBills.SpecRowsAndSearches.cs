@@ -66,7 +66,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (type.ToUpper() == "Btn".ToUpper())
             {
                 cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
-                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+                cols.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
 
                 fcSearch = new SearchLargeData("LGS", "ITEMS_SUB",
                                 "LGS_ITM_SUB_ID", cols, wh);
