@@ -232,7 +232,7 @@ namespace RENVAREX.Silverlight.Lgs
             else if (type.ToUpper() == "Btn".ToUpper())
             {
                 LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NUM", ColHeaderA = "الرقم", ColHeaderE = "Number", ColWidth = 100, SearchMode = SearchMode.Text, IsSerchable = true });
-                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_A", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
+                LgsItemsSub.Add(new SearchColumnInfo() { ColNameA = "LGS_ITM_SUB_NAME_A", ColNameE = "LGS_ITM_SUB_NAME_E", ColHeaderA = "الاسم", ColHeaderE = "Name", ColWidth = 200, SearchMode = SearchMode.Text, IsSerchable = true });
                 subSearch = new SearchLargeData("LGS", "ITEMS_SUB", "LGS_ITM_SUB_ID", LgsItemsSub, cnd);
                 subSearch.FocusedControlAfterClosed = sp6txtLgsItmSubName;
             }
