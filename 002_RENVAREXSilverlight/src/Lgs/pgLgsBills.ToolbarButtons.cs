@@ -299,6 +299,17 @@ namespace RENVAREX.Silverlight.Lgs
             }
 
             FillBillFromFields();
+            // The same expense-line check as the zero-value path above.
+            foreach (LgsBillDAccounts detail in _LgsBillAccountsOne.ObsLgsBillDAccounts)
+            {
+                if (ToolsShare.Nvl(detail.Lgs_Bld_Expenses, 0d) > 0d
+                    && (ToolsShare.Nvl(detail.Acc_Id_Ex, 0m) == 0m || ToolsShare.Nvl(detail.Lgs_Bld_Vchr_Date_Ex_Credit, "").Length == 0))
+                {
+                    MybusyIndicator.IsBusy = false;
+                    MessageBox.Show(HITMessages.MustEnterExpDateAndAcc);
+                    return;
+                }
+            }
             Save();
         }
 

@@ -70,5 +70,43 @@ namespace RENVAREX.Tests.Lgs
                 Assert.Equal("15", User.FindAll<TextBox>(bills, t => t.Name == "txtLgsBlNum").Single().Text);
             });
         }
+
+        [Fact]
+        public void AnOfferWhoseLineHasExpensesButNoExpenseAccountIsNotSaved()
+        {
+            CoreApp.Start();
+            CommonValues.Lng = RENVAREXLaneguage.Arabic;
+            foreach (string setting in new[] { "AppearRcptNumInBillClearAndReceipts", "AppearAtachedTextInBillClear", "Activate_Transfer_Flag_Bill",
+                "Activate_Debit_Credit_Clearance_Bill", "Active_Debit_Msg_Clr", "Check_Financial_Ceiling", "Active_Branch_Sub_Num",
+                "Activate_Auto_Ref_Clearance_Bill", "Divide_On_Currency_Rate", "Get_User_Acc", "Get_User_Branch", "Active_Sreach_Arabic_Eng" })
+            {
+                HITCommonDic.SpecialSetting[setting] = 0;
+            }
+            pgLgsBills bills = null;
+            UiThread.Run(() =>
+            {
+                FloatingWindowHost host = new FloatingWindowHost();
+                FloatingWindow1 window = new FloatingWindow1();
+                // Offer 10's one line has expenses (6) but neither an expense account nor a credit voucher date.
+                bills = new pgLgsBills(10, -1, "OFFER");
+                bills.FloatingWinHst = host;
+                bills.FloatingWindowHosted = window;
+                window.rootGrid.Children.Add(bills);
+                host.Add(window);
+                window.Show();
+            });
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Func<string, Button> button = name => User.FindAll<Button>(bills, b => b.Name == name).Single();
+            User.Click(button("btnEdit"));
+            ShownMessages.Clear();
+            Assert.Empty(MainMenu.MainMenuApp.Sent("urn:svcLgs/SaveLgsBill", () =>
+            {
+                User.Click(button("btnSave"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }));
+            Assert.Equal(new[] { "MessageBox: " + HITMessages.MustEnterExpDateAndAcc }, ShownMessages.Log);
+            UiThread.Run(() => Assert.True(button("btnSave").IsEnabled));
+        }
     }
 }
