@@ -151,7 +151,7 @@ namespace RENVAREX.Silverlight.Lgs
         {
             CustomValidation customValidation = new CustomValidation();
             txtLgsCnsdrNum.SetValidation(customValidation, ValidationType.NotNullOnSave);
-            // Both name boxes get the same IsArText validation.
+            // Both name boxes get the same NotNullOnSave validation.
             txtLgsCnsdrNameA.SetValidation(customValidation, ValidationType.NotNullOnSave);
             txtLgsCnsdrNameE.SetValidation(customValidation, ValidationType.NotNullOnSave);
         }
