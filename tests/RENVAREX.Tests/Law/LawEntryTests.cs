@@ -7,6 +7,7 @@ using RENVAREX.Silverlight.Law;
 using RENVAREX.Silverlight.LawLawyersService;
 using RENVAREX.Silverlight.Utilities;
 using RENVAREX.Tests.Acc;
+using RENVAREX.Tests.MainMenu;
 using SilverlightStandIn;
 using Xunit;
 
@@ -42,6 +43,24 @@ namespace RENVAREX.Tests.Law
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal("Clearance revenue", UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtAccName").Text));
             Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblPayMSavedFlag").Content));
+        }
+
+        [Fact]
+        public void ANewReceiptAfterASavedOneIsSavedAsANewReceipt()
+        {
+            pgExpensesReceipt page = LawFamilyMenu.Open<pgExpensesReceipt>("Law", "Expenses receipt");
+            Func<System.Xml.Linq.XElement> saveNew = () =>
+            {
+                LawFamilyMenu.Click(page, "btnNew");
+                User.Click(LawFamilyMenu.Part<CheckBox>(page, "ckbPayMByChequFlag"));
+                User.Type(LawFamilyMenu.Part<TextBox>(page, "txtPayMChequAmount"), "100");
+                LawFamilyMenu.Click(page, "btnAccNumSearch");
+                return MainMenuApp.Sent("urn:svcLawyers/SaveMPayment", () => LawFamilyMenu.Click(page, "btnSave")).Single();
+            };
+            saveNew();
+
+            // The second receipt goes out with no id, so the server inserts it and leaves the first as it was.
+            Assert.Equal("0", saveNew().Descendants("Pay_M_Id").Single().Value);
         }
 
         [Fact]
@@ -131,6 +150,33 @@ namespace RENVAREX.Tests.Law
 
             Assert.Empty(LawFamilyMenu.Messages());
             Assert.Equal(new[] { "0905" }, UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg7").ItemsSource.Cast<LawCaseSitting>().Select(s => s.Cas_Sttng_Time).ToArray()));
+        }
+
+        [Fact]
+        public void ANewCaseSavedByAddingItsFirstSittingIsComplete()
+        {
+            pgCases page = LawFamilyMenu.Open<pgCases>("Law", "Cases");
+            LawFamilyMenu.Click(page, "btnNew");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtAccNum"), "4101");
+            UiThread.Run(() => LawFamilyMenu.Part<TextBox>(page, "txtCaseNum").Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() =>
+            {
+                foreach (string picker in new[] { "dtpCaseAdmitionDate", "sp7dtpCasSttngDate", "sp7dtpCasSttngAlarmDate" })
+                {
+                    LawFamilyMenu.Part<DatePicker>(page, picker).SelectedDate = new DateTime(2026, 1, 5);
+                }
+                LawFamilyMenu.Part<TimePicker>(page, "sp7tmpCasSttngTime").Value = new DateTime(2026, 1, 5, 9, 5, 0);
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtCasSttngReason").Text = "Hearing";
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtCasInvlvdName").Text = "Lawyer";
+                LawFamilyMenu.Part<TextBox>(page, "sp7txtJdgName").Text = "Judge";
+            });
+            LawFamilyMenu.Click(page, "btnAddRow7");
+
+            // The case is saved first (SaveMCases) as complete, as the warning and result rows save it, then its sitting.
+            Assert.Empty(LawFamilyMenu.Messages());
+            Assert.Single(UiThread.Run(() => LawFamilyMenu.Part<DataGrid>(page, "dg7").ItemsSource.Cast<LawCaseSitting>().ToList()));
+            Assert.Equal("Compleated", UiThread.Run(() => LawFamilyMenu.Part<Label>(page, "lblCaseSavedFlag").Content));
         }
 
         [Fact]

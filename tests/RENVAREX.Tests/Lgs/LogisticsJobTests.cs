@@ -159,6 +159,14 @@ namespace RENVAREX.Tests.Lgs
         }
 
         [Fact]
+        public void TheSubItemSearchOfTheButtonAsksForTheEnglishNameInEnglish()
+        {
+            pgLgsBills card = LawFamilyMenu.Open<pgLgsBills>("Logistics", "Invoice");
+            System.Xml.Linq.XElement count = MainMenuApp.Sent("urn:svcSearchVirual/CountTable", () => LawFamilyMenu.Click(card, "sp6btnLgsItmSub")).First();
+            Assert.Contains(",LGS_ITM_SUB_NAME_E", count.Element("vSqlStatment").Value);
+        }
+
+        [Fact]
         public void ANewReferenceTakesItsPartiesPlacesAndPackingFromTheSearchesAndSavesLocked()
         {
             pgLgsReferences card = LawFamilyMenu.Open<pgLgsReferences>("Logistics", "References");
