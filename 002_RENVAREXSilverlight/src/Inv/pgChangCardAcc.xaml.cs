@@ -483,6 +483,12 @@ namespace RENVAREX.Silverlight.Inv
             txtAccToNum.RaiseValidationError();
             txtAccToName.RaiseValidationError();
 
+            txtAcc2FromNum.RaiseValidationError();
+            txtAcc2FromName.RaiseValidationError();
+
+            txtAcc2ToNum.RaiseValidationError();
+            txtAcc2ToName.RaiseValidationError();
+
             this.dtpFromDate.RaiseValidationErrorDtp();
             this.dtpToDate.RaiseValidationErrorDtp();
 

@@ -136,6 +136,26 @@ namespace RENVAREX.Tests.Inv
                 Assert.Equal("20260101 20261231", row.Itm_Cont_From_Date + " " + row.Itm_Cont_To_Date);
             });
         }
+
+        [Fact]
+        public void TheCardAccountsChangeNeedsTheSecondAccountPairToo()
+        {
+            pgChangCardAcc page = Open(() => new pgChangCardAcc());
+            UiThread.Run(() =>
+            {
+                User.FindAll<DatePicker>(page, d => d.Name == "dtpFromDate").Single().SelectedDate = new DateTime(2026, 1, 1);
+                User.FindAll<DatePicker>(page, d => d.Name == "dtpToDate").Single().SelectedDate = new DateTime(2026, 12, 31);
+                foreach (string name in new[] { "txtAccFromNum", "txtAccFromName", "txtAccToNum", "txtAccToName" })
+                {
+                    User.FindAll<TextBox>(page, t => t.Name == name).Single().Text = "4101";
+                }
+            });
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnSave").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            // The second pair's four boxes are required as the first pair's are: nothing is sent with them empty.
+            Assert.Equal(4, UiThread.Run(() => User.FindAll<ValidationSummary>(page).Single().DisplayedErrors.Count));
+        }
     }
 }
 
