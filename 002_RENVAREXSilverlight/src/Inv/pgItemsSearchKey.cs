@@ -744,7 +744,7 @@ namespace RENVAREX.Silverlight.Inv
             }
             else if (_ItmKeyMainIdScreen != 0)
             {
-                if (itmKey.Itm_Key_Orderkey.Nvl("").Substring(0, _ItmKeyOrderkeyScreen.Length) == _ItmKeyOrderkeyScreen)
+                if (itmKey.Itm_Key_Orderkey.Nvl("").StartsWith(_ItmKeyOrderkeyScreen, StringComparison.Ordinal))
                 {
                     _ItmKeyMainId = _ItemsSearchKey.Itm_Key_Id.Nvl(0m);
                     _OldItmKeyMainId = _ItmKeyMainId;

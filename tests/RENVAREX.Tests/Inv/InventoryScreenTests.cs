@@ -156,6 +156,21 @@ namespace RENVAREX.Tests.Inv
             // The second pair's four boxes are required as the first pair's are: nothing is sent with them empty.
             Assert.Equal(4, UiThread.Run(() => User.FindAll<ValidationSummary>(page).Single().DisplayedErrors.Count));
         }
+
+        [Fact]
+        public void TheSearchKeysOfOneKeyRefuseAMainKeyWithAShorterOrderKey()
+        {
+            // The screen opened for key 5 (order key 0001000005); main key 100 is the top key 0001.
+            pgItemsSearchKey page = Open(() => new pgItemsSearchKey(5));
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnNew").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(User.FindAll<TextBox>(page, t => t.Name == "txtItmKeyMainNum").Single(), "100");
+            UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == "txtItmKeyNameE").Single().Focus());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("", UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == "txtItmKeyMainNum").Single().Text));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
     }
 }
 
