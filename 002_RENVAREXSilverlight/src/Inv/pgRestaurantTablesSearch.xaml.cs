@@ -32,6 +32,7 @@ namespace RENVAREX.Silverlight.Inv
         public pgRestaurantTablesSearch()
         {
             InitializeComponent();
+            _Lng = CommonValues.Lng;
 
             // Set Langauge Settings
             switch (_Lng)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows;
 using System.Windows.Controls;
 using RENVAREX.Entities.Reference;
 using RENVAREX.Silverlight;
@@ -170,6 +171,18 @@ namespace RENVAREX.Tests.Inv
 
             Assert.Equal("", UiThread.Run(() => User.FindAll<TextBox>(page, t => t.Name == "txtItmKeyMainNum").Single().Text));
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+        }
+
+        [Fact]
+        public void TheRestaurantTablesSearchRunsRightToLeftForTheArabicUser()
+        {
+            pgRestaurantTablesSearch page = Open(() =>
+            {
+                CommonValues.Lng = RENVAREXLaneguage.Arabic;
+                return new pgRestaurantTablesSearch();
+            });
+
+            Assert.Equal(FlowDirection.RightToLeft, UiThread.Run(() => User.FindAll<Grid>(page, g => g.Name == "LayoutRoot").Single().FlowDirection));
         }
     }
 }
