@@ -235,8 +235,8 @@ namespace RENVAREX.Silverlight.Ph
             url.AppendFormat("{0}={1}&", "IsToExcel", "0");
             url.AppendFormat("{0}={1}&", "PhLocId", _PhLocId.Nvl(0m));
             url.AppendFormat("{0}={1}&", "AccId", _AccId.Nvl(0m));
-            url.AppendFormat("{0}={1}&", "PhLocNum", txtPhLocNum.Text.Nvl(""));
-            url.AppendFormat("{0}={1}&", "PhLocName", txtPhLocName.Text.Nvl(""));
+            url.AppendFormat("{0}={1}&", "PhLocNum", HttpUtility.UrlEncode(txtPhLocNum.Text.Nvl("")));
+            url.AppendFormat("{0}={1}&", "PhLocName", HttpUtility.UrlEncode(txtPhLocName.Text.Nvl("")));
             url.AppendFormat("{0}={1}&", "PhLocProfitPrc", _PhLocProfitPrc.Nvl(0d));
             url.AppendFormat("{0}={1}&", "PhLocMaxAmount", _PhLocMaxAmount.Nvl(0d));
             url.AppendFormat("{0}={1}&", "FromDate", dtpDateFrom.Text != "" ? dtpDateFrom.Text.Date_To_Char() : "");

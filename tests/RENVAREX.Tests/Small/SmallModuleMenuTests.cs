@@ -187,6 +187,17 @@ namespace RENVAREX.Tests.Small
         }
 
         [Fact]
+        public void ThePhoneRevenueReportSendsAnOutletNameWithAnAmpersandWhole()
+        {
+            Page page = LawFamilyMenu.Open<Page>("Phones", "Phone revenue on operations report");
+            LawFamilyMenu.Click(page, "btnPhLocNumSearch");
+            ShownMessages.Clear();
+            LawFamilyMenu.Click(page, "btnPrint");
+            // The outlet "Downtown & Port" stays one value, and the parameters after it keep their names.
+            Assert.Contains(ShownMessages.Log, m => m.StartsWith("Page: submit POST") && m.Contains("&PhLocName=Downtown+%26+Port&PhLocProfitPrc=5&"));
+        }
+
+        [Fact]
         public void AnOperatorCustomerChosenThroughTheAccountSearchIsSavedAndListed()
         {
             Page page = LawFamilyMenu.Open<Page>("Phones", "Phone operator");
