@@ -303,8 +303,8 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
         #region Main buttons ( Save, Delete, Cancel)
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            // After Delete is pressed, OK does nothing. This stops a save request from racing the
-            // delete request for the same store id.
+            // While a delete is pending, OK does nothing. This stops a save request from racing the
+            // delete request for the same store id; a failed delete clears the flag.
             if (!_DeleteFlag)
             {
                 InvStores_InvStoresDet StoresObj = new InvStores_InvStoresDet()
@@ -384,6 +384,7 @@ namespace RENVAREX.Reference.Silverlight.Views.StoresCards
                     MessageBox.Show("خطأ بالحذف");
                 else if (_Lng == RENVAREXLaneguage.English)
                     MessageBox.Show("Erroe in delete");
+                _DeleteFlag = false;
             }
         }
         private void btnDelete_Click(object sender, RoutedEventArgs e)
