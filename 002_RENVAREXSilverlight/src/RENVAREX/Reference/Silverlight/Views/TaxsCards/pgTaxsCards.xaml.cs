@@ -238,6 +238,7 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
                     MessageBox.Show("Erroe in delete");
 
                 }
+                _DeleteFlag = false;
             }
         } 
         /// <summary>
