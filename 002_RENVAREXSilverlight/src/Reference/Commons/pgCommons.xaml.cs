@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -16,12 +17,14 @@ namespace RENVAREX.Silverlight.Reference.Commons {
 
         svcCommonsClient svcCommon;
         decimal _ComTypeId;
+        decimal _ComId;
 
         /// <summary>
         /// A vComId of zero opens an empty dialog for a new entry; any positive id also loads an
         /// existing row. Handlers are attached before any call is made so no reply is missed.
         /// </summary>
         public pgCommons(decimal vComId, string vComTypeName) {
+            _ComId = vComId;
             svcCommon = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<svcCommonsClient>();
             this.InitializeComponent();
 
@@ -34,8 +37,7 @@ namespace RENVAREX.Silverlight.Reference.Commons {
             // send 0 as the category id.
             svcCommon.GetCmdTypeIdFromComTypeNameAsync(vComTypeName);
             if (vComId > 0) {
-                // The row is fetched by the category name, not by vComId, and only the first row
-                // of the result is shown.
+                // The rows are fetched by the category name; the reply shows the one of vComId.
                 svcCommon.GetRowOfCommonsAsync(vComTypeName);
             }
         }
@@ -84,34 +86,35 @@ namespace RENVAREX.Silverlight.Reference.Commons {
         #region Get Column From Grid
 
         /// <summary>
-        /// Reads only e.Result[0], so an empty result list throws here. This reply can also
-        /// overwrite the category id set by the name lookup.
+        /// Reads the row of the id the dialog was opened with, so a result without it throws here.
+        /// This reply can also overwrite the category id set by the name lookup.
         /// </summary>
         private void GetRowOfCommons_Completed(object sender, GetRowOfCommonsCompletedEventArgs e)
         {
-            txtComId.Text = ToolsShare.Nvl(e.Result[0].Com_Id, Convert.ToDecimal(0)).ToString();
-            _ComTypeId = ToolsShare.Nvl(e.Result[0].Com_Type_Id, Convert.ToDecimal(0));
-            txtComNum.Text = ToolsShare.Nvl(e.Result[0].Com_Num, Convert.ToInt32(0)).ToString();
-            txtComNameA.Text = ToolsShare.Nvl(e.Result[0].Com_Name_A, "").ToString();
-            txtComNameE.Text = ToolsShare.Nvl(e.Result[0].Com_Name_E, "").ToString();
+            var vRow = e.Result.First(r => r.Com_Id == _ComId);
+            txtComId.Text = ToolsShare.Nvl(vRow.Com_Id, Convert.ToDecimal(0)).ToString();
+            _ComTypeId = ToolsShare.Nvl(vRow.Com_Type_Id, Convert.ToDecimal(0));
+            txtComNum.Text = ToolsShare.Nvl(vRow.Com_Num, Convert.ToInt32(0)).ToString();
+            txtComNameA.Text = ToolsShare.Nvl(vRow.Com_Name_A, "").ToString();
+            txtComNameE.Text = ToolsShare.Nvl(vRow.Com_Name_E, "").ToString();
 
             // Flag values other than 1 or 0 leave the checkbox as it was.
-            if (e.Result[0].Enabled_Flag == 1)
+            if (vRow.Enabled_Flag == 1)
             {
                 ckbEnabledFlag.IsChecked = true ;
             }
-            else if (e.Result[0].Enabled_Flag == 0)
+            else if (vRow.Enabled_Flag == 0)
             {
                 ckbEnabledFlag.IsChecked = false ;
             }
 
-            if (ToolsShare.Nvl(e.Result[0].Creation_Date, "") == "")
+            if (ToolsShare.Nvl(vRow.Creation_Date, "") == "")
             {
                 txtCreationDate.Text = DateTime.Now.ToString("yyyyMMdd");
             }
             else
             {
-                txtCreationDate.Text = Tools.Char_To_Date(e.Result[0].Creation_Date);
+                txtCreationDate.Text = Tools.Char_To_Date(vRow.Creation_Date);
             }
         }
 
