@@ -212,6 +212,25 @@ namespace RENVAREX.Tests.Reference
             Assert.True(UiThread.Run(() => card.DialogResult) == true);
         }
 
+        [Theory]
+        [InlineData("Stores cards search", "pgStoresCards")]
+        [InlineData("Taxs cards search", "pgTaxsCards")]
+        public void ANewStoreOrTaxCardDeletedBeforeItIsSavedIsStillSaved(string caption, string page)
+        {
+            FloatingWindow1 window = Open(caption, null);
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAdd").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == page);
+
+            // Nothing is stored under id 0, so the delete removes no row (Delete.0); the card stays open to be saved.
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnDelete").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(User.FindAll<Button>(card, b => b.Name == "btnOK").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.True(UiThread.Run(() => card.DialogResult) == true);
+        }
+
         [Fact]
         public void TheCommonsSearchsAddLooksUpThePickedCategoryByItsName()
         {
@@ -226,6 +245,29 @@ namespace RENVAREX.Tests.Reference
             });
 
             Assert.Equal("Sizes", sent.Single().Value);
+        }
+
+        [Fact]
+        public void TheCommonsSearchsEditOpensTheEntryOfItsRowNotTheFirstOfTheCategory()
+        {
+            FloatingWindow1 window = Open("Commons search", "pgCommonsSearch");
+            UiThread.Run(() => User.FindAll<ComboBox>(window, c => c.Name == "cmbComTypeId").Single().SelectedIndex = 0);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dataGrid1").Single();
+            // The second entry of Sizes, Medium (id 4).
+            Button edit = UiThread.Run(() =>
+            {
+                object row = grid.ItemsSource.Cast<object>().ElementAt(1);
+                grid.SelectedIndex = 1;
+                return (Button)grid.Columns.OfType<DataGridTemplateColumn>().Single().GetCellContent(row);
+            });
+
+            User.Click(edit);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            ChildWindow card = User.OpenChildWindows().Single(w => w.GetType().Name == "pgCommons");
+            Assert.Equal("4", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtComId").Single().Text));
+            Assert.Equal("Medium", UiThread.Run(() => User.FindAll<TextBox>(card, t => t.Name == "txtComNameE").Single().Text));
         }
 
         [Fact]
