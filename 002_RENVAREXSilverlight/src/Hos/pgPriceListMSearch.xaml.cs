@@ -16,7 +16,7 @@ namespace RENVAREX.Silverlight.Hos
         /// </summary>
         public FloatingWindowHost FloatingWinHst;
         private SearchBasic _SrchBsic;
-        private RENVAREXLaneguage _Lng = RENVAREXLaneguage.Arabic;
+        private RENVAREXLaneguage _Lng = CommonValues.Lng;
         private LangPermSetting _LangPermSetting;
         private string _ScreenPerm = "mnuHosPriceListSearch";
 

@@ -17,6 +17,7 @@ namespace RENVAREX.Tests.Hos
     /// <summary>
     /// Lab invoice: the items of the test chosen, ticked in its item search, are added to the invoice with their prices.
     /// Price list search (the second item of that caption): a stored list opens its prices, and Add numbers a new list.
+    /// Price list m search: the English user's name box searches the English names the grid shows.
     /// </summary>
     [Collection("MainMenu app")]
     public class LabInvoiceAndPriceListTests
@@ -93,6 +94,20 @@ namespace RENVAREX.Tests.Hos
                 }).Single()).Single();
             Assert.Equal(new[] { "1", "1" }, deleted.Descendants("ColumnData").Select(d => d.Value));
             Assert.Equal("3", reload.Elements().First().Value);
+        }
+
+        [Fact]
+        public void TheEnglishUsersPriceListNameSearchFiltersTheEnglishNames()
+        {
+            pgPriceListMSearch search = LawFamilyMenu.Open<pgPriceListMSearch>("Hospital", "Price list m search");
+            TextBox name = LawFamilyMenu.Part<TextBox>(search, "txtLstName");
+            User.Type(name, "General");
+            XElement sent = MainMenuApp.Sent("urn:svcSearchVirual/SearchTable", () =>
+            {
+                User.Key(name, System.Windows.Input.Key.Enter);
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).First();
+            Assert.Equal(" AND LST_NAME_E like '%General%'", sent.Descendants("vWhereStatmen").Single().Value);
         }
 
         [Fact]
