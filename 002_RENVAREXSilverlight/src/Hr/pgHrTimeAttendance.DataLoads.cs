@@ -391,11 +391,15 @@ namespace RENVAREX.Silverlight.Hr
             serviceClient.Endpoint.Binding.ReceiveTimeout = new TimeSpan(0, 30, 0);
 
             serviceClient.ApplyEmpShiftByMonthCompleted += new EventHandler<ApplyEmpShiftByMonthCompletedEventArgs>(ApplyEmpShiftByMonth_Completed);
+            System.Threading.Tasks.TaskCompletionSource<bool> xApplied = null;
+            serviceClient.ApplyEmpShiftByMonthCompleted += delegate { xApplied.SetResult(true); };
             try
             {
-                for (int xx = 0; xx <= dtpToDate.SelectedDate.Value.Day; xx++)
+                for (int xx = 0; xx <= (dtpToDate.SelectedDate.Value - dtpFromDate.SelectedDate.Value).Days; xx++)
                 {
-                    serviceClient.ApplyEmpShiftByMonthAsync(dtpToDate.SelectedDate.Value.AddDays(xx).ToString("yyyyMMdd"));
+                    xApplied = new System.Threading.Tasks.TaskCompletionSource<bool>();
+                    serviceClient.ApplyEmpShiftByMonthAsync(dtpFromDate.SelectedDate.Value.AddDays(xx).ToString("yyyyMMdd"));
+                    await xApplied.Task;
                 }
             }
             catch (Exception)

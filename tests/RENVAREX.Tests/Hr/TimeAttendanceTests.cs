@@ -178,6 +178,17 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void AReloadAppliesTheShiftsToEachDayOfThePeriod()
+        {
+            pgHrTimeAttendance screen = Open();
+            Settle();
+            DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            List<System.Xml.Linq.XElement> sent = MainMenuApp.Sent("urn:svcEmployees/ApplyEmpShiftByMonth", () => Reload(screen));
+            Assert.Equal(Enumerable.Range(0, DateTime.DaysInMonth(first.Year, first.Month)).Select(d => first.AddDays(d).ToString("yyyyMMdd")),
+                sent.Select(a => (string)a.Element("vDate")));
+        }
+
+        [Fact]
         public void RepeatingARowAddsOneForEachDayToTheEndOfThePeriod()
         {
             pgHrTimeAttendance screen = Open();
