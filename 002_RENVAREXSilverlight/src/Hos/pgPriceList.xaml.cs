@@ -412,9 +412,10 @@ namespace RENVAREX.Silverlight.Hos
             if (frmSearchOneColumn.DialogResult == true)
             {
                 string strWherePart = "";
-                foreach (HosPriceLists p in _obsHosPriceLists)
+                foreach (RowDic p in _ToolsSearch.asyncVirtualC)
                 {
-                    strWherePart += string.Format(" AND (PROC_ID<>{0})", p.Proc_Id);
+                    if (ToolsShare.IsNumeric(ToolsShare.Nvl(p["PROC_ID"], "")))
+                        strWherePart += string.Format(" AND (PROC_ID<>{0})", p["PROC_ID"]);
                 }
 
                 MybusyIndicator.BusyContent = HITMessages.SaveingInProcess;
@@ -449,9 +450,10 @@ namespace RENVAREX.Silverlight.Hos
 
 
             string strWherePart = "";
-            foreach (HosPriceLists p in _obsHosPriceLists)
+            foreach (RowDic p in _ToolsSearch.asyncVirtualC)
             {
-                strWherePart += string.Format(" AND (PROC_ID<>{0})",p.Proc_Id);
+                if (ToolsShare.IsNumeric(ToolsShare.Nvl(p["PROC_ID"], "")))
+                    strWherePart += string.Format(" AND (PROC_ID<>{0})",p["PROC_ID"]);
             }
 
             svcHospital4Client client = HitWcfFactory.Create<svcHospital4Client>();

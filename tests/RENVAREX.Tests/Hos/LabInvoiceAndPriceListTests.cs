@@ -18,6 +18,7 @@ namespace RENVAREX.Tests.Hos
     /// Lab invoice: the items of the test chosen, ticked in its item search, are added to the invoice with their prices.
     /// Price list search (the second item of that caption): a stored list opens its prices, and Add numbers a new list.
     /// Price list m search: the English user's name box searches the English names the grid shows.
+    /// A price list's copy of all procedures leaves out the procedures the list holds.
     /// </summary>
     [Collection("MainMenu app")]
     public class LabInvoiceAndPriceListTests
@@ -94,6 +95,25 @@ namespace RENVAREX.Tests.Hos
                 }).Single()).Single();
             Assert.Equal(new[] { "1", "1" }, deleted.Descendants("ColumnData").Select(d => d.Value));
             Assert.Equal("3", reload.Elements().First().Value);
+        }
+
+        [Fact]
+        public void CopyingAllProceduresSkipsTheProceduresTheListHolds()
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            MainMenuApp.ClickMenu(main, 0, "Hospital");
+            MainMenuApp.ClickMenu(main, 1, "Price list search", true);
+            FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
+            Assert.True(MainMenuApp.WaitFor(() => host.Windows.Count == 1, 30), TreeText.Screen());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgPriceListSearch search = User.FindAll<pgPriceListSearch>(UiThread.Run(() => host.Windows.Single())).Single();
+            StoredRows.FirstRow(search, "dg1");
+            Assert.Contains("\"ECG\"", StoredRows.OpenFirstRow(search, "dg1", "0"));
+            pgPriceList list = UiThread.Run(() => User.OpenChildWindows().OfType<pgPriceList>().Single());
+
+            // The list holds the ECG (procedure 4): the copy leaves it out.
+            XElement sent = MainMenuApp.Sent("urn:svcHospital4/CopyAllProcedureToPriceLists", () => LawFamilyMenu.Click(list, "btnGetAllProcedures")).Single();
+            Assert.Equal(" AND (PROC_ID<>4)", sent.Element("vSQL").Value);
         }
 
         [Fact]
