@@ -140,7 +140,8 @@ namespace RENVAREX.Silverlight.Inv
                         }
 
                         // Same gross-based formula as the local branch, but based on the foreign
-                        // total. Here the percent is used without Nvl.
+                        // total, with the percent made null-safe first as there.
+                        _OneNotRoundedInvoiceAcc.Inv_Percent_Discount = ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_Percent_Discount, 0.0);
                         _OneNotRoundedInvoiceAcc.Inv_Percent_Discount = _OneNotRoundedInvoiceAcc.Inv_Percent_Discount + ToolsShare.Nvl(LastTotalPercentDiscount, 0.0) / (ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Inv_F_Total, 0.0) / ((100 - _OneNotRoundedInvoiceAcc.Inv_Percent_Discount) / 100)) * 100;
                         _OneNotRoundedInvoiceAcc.Inv_F_Total = ToolsShare.Nvl(txtInvTotal.Text, 0.0);
                         if (_Expenses > 0 || _CustomsExpenses > 0)

@@ -146,6 +146,24 @@ namespace RENVAREX.Tests.Inv
             Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow" || w is MessageBoxPopUp);
         }
 
+        [Fact]
+        public void AForeignCurrencyInvoicesTotalLoweredBeforeAnyDiscountBecomesItsPercentDiscount()
+        {
+            pgInvoices page = CardMenu.Open<pgInvoices>("Inventory and sales", "Sales invoice");
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            User.Click(Part<CheckBox>(page, "ckbInvIsWithForeignCurrencyFlag"));
+            Settle();
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Type(page, "sp1txtInvdQuantity", "3", "sp1txtInvdNote");
+            Click(page, "btnAddRow");
+            Assert.Equal("24.000", UiThread.Run(() => Part<TextBox>(page, "txtInvTotal").Text));
+
+            // The foreign total lowered from 24 to 18, with no percent discount set yet, is a 25 percent discount.
+            Type(page, "txtInvTotal", "18", "txtInvNote");
+            Assert.Equal(new[] { "18.000", "25.000" }, UiThread.Run(() => new[] { "txtInvTotal", "txtInvPercentDiscount" }.Select(n => Part<TextBox>(page, n).Text).ToArray()));
+        }
+
         [Theory]
         [InlineData("Inventory and sales", "Purchase")]
         [InlineData("Inventory and sales", "Purchase return")]
