@@ -57,29 +57,29 @@ namespace RENVAREX.Silverlight.Inv
                 && (_VchrTypeWindowScreen == 52 || _VchrTypeIdOriginal == 52)))
                 {
                     // Screens 84 and 63 take the name from the header warehouse combo rather than
-                    // the detail one. SingleOrDefault returns null when no id matches, and reading
-                    // NameA or NameE on that null throws.
+                    // the detail one. SingleOrDefault returns null when no id matches, so the name
+                    // is then left empty.
                     if (! (_VchrTypeWindowScreen == 84 || _VchrTypeWindowScreen == 63))
                     {
                         if (_Lng == RENVAREXLaneguage.Arabic)
-                        { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
+                        { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).Select(p => p.NameA).SingleOrDefault(); }
                         else
-                        { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }
+                        { storName = _lstSp1StorIds.Where(p => p.Id == ToolsShare.Nvl(sp1cmbStorIdDetails.SelectedValue, decimal.Zero)).Select(p => p.NameE).SingleOrDefault(); }
                     }
                     else
                     {
                         if (_Lng == RENVAREXLaneguage.Arabic)
-                        { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
+                        { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).Select(p => p.NameA).SingleOrDefault(); }
                         else
-                        { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }
+                        { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).Select(p => p.NameE).SingleOrDefault(); }
                     }
                 }
                 else
                 {
                     if (_Lng == RENVAREXLaneguage.Arabic)
-                    { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameA; }
+                    { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).Select(p => p.NameA).SingleOrDefault(); }
                     else
-                    { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).SingleOrDefault().NameE; }
+                    { storName = _lstStorIds.Where(p => p.Id == ToolsShare.Nvl(cmbStorId.SelectedValue, decimal.Zero)).Select(p => p.NameE).SingleOrDefault(); }
                 }
                 // Screens 61, 63 and 69 prefix the name with "From" and screens 62, 53 and 51 with
                 // "To". Any other screen shows nothing, even though the name was looked up.

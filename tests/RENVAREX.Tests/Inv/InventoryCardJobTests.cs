@@ -21,12 +21,13 @@ namespace RENVAREX.Tests.Inv
     internal static class CardMenu
     {
         /// <summary>
-        /// Opens the menu item as the user does (the English menu, a live subscription) and hands back its page once
-        /// loaded.
+        /// Opens the menu item as the user does (the English menu, a live subscription, after the settings started sets)
+        /// and hands back its page once loaded.
         /// </summary>
-        public static T Open<T>(string group, string caption) where T : UIElement
+        public static T Open<T>(string group, string caption, Action started = null) where T : UIElement
         {
             MainPage main = MainMenuApp.Start("2", 30);
+            if (started != null) UiThread.Run(started);
             MainMenuApp.ClickMenu(main, 0, group);
             MainMenuApp.ClickMenu(main, 1, caption);
             FloatingWindowHost host = MainMenuApp.Part<FloatingWindowHost>(main, "host");
@@ -162,6 +163,28 @@ namespace RENVAREX.Tests.Inv
             // The foreign total lowered from 24 to 18, with no percent discount set yet, is a 25 percent discount.
             Type(page, "txtInvTotal", "18", "txtInvNote");
             Assert.Equal(new[] { "18.000", "25.000" }, UiThread.Run(() => new[] { "txtInvTotal", "txtInvPercentDiscount" }.Select(n => Part<TextBox>(page, n).Text).ToArray()));
+        }
+
+        [Fact]
+        public void WithTheStoreMessageOnASalesLineWhoseItemHasNoStoreIsRefusedUntilItsStoreIsChosen()
+        {
+            // The store comes from the item's reference store, and item 1 has none.
+            string[] settings = { "Active_Store_Msg", "Appear_Store", "GetStoreFromItemsCardInInvoices", "ActiveStoreReferencesLinkedItemCollections" };
+            pgInvoices page = CardMenu.Open<pgInvoices>("Inventory and sales", "Sales invoice", () => { foreach (string setting in settings) HITCommonDic.SpecialSetting[setting] = 1; });
+            myDataGrid lines = Part<myDataGrid>(page, "dg1");
+            Click(page, "btnNew");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpInvVchrDate").SelectedDate = new DateTime(2026, 6, 30));
+            Type(page, "sp1txtItmNum", "1", "sp1txtInvdQuantity");
+            Type(page, "sp1txtInvdQuantity", "3", "sp1txtInvdNote");
+            Click(page, "btnAddRow");
+            Assert.Empty(UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<object>().ToArray()));
+            Assert.Equal(new[] { "sp1cmbStorIdDetails: Must fill this field" }, UiThread.Run(() => Part<ValidationSummary>(page, "validationSummary").DisplayedErrors.Select(x => x.ToString()).ToArray()));
+
+            UiThread.Run(() => Part<ComboBox>(page, "sp1cmbStorIdDetails").SelectedIndex = 0);
+            Click(page, "btnAddRow");
+            Assert.Equal(new[] { "1 3" }, UiThread.Run(() => ((IEnumerable)lines.ItemsSource).Cast<InvoicesD_Items>().Select(l => l.Itm_Num + " " + l.Invd_Quantity).ToArray()));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w.GetType().Name == "ErrorWindow");
+            UiThread.Run(() => { foreach (string setting in settings) HITCommonDic.SpecialSetting[setting] = 0; });
         }
 
         [Theory]
