@@ -89,7 +89,6 @@ namespace RENVAREX.Silverlight.Inv
         private bool _BtnFixIncldExclNotCls;
         private bool _InsertOrViewMode;
         private int STforPhone;
-        private int _DataGridDbClickedIndex;
 
         private class LngSys
         {

@@ -22,9 +22,7 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_BasicText = _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_BasicText.Replace(_lngSys.GetMsg("msg491") + ":", "");
                 _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_AllText = _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Price_AllText.Replace(_lngSys.GetMsg("msg522") + ":", "");
-                // The category is looked up by _DataGridDbClickedIndex, while every other access
-                // here uses dg1.SelectedIndex, so the two indexes can refer to different rows.
-                var _catOne = _BusBase.CatFileFind(_ObsInvoicesDItems[_DataGridDbClickedIndex].Com_Id_Item_Class);
+                var _catOne = _BusBase.CatFileFind(_ObsInvoicesDItems[dg1.SelectedIndex].Com_Id_Item_Class);
                 // A category with no tax percent, or a percent of zero, counts as having none, so
                 // the line falls back to the configured default rate and the user may type a rate.
                 if (_catOne == null || _catOne.Cat_TaxPercent == null || _catOne.Cat_TaxPercent == 0)
