@@ -383,9 +383,9 @@ namespace RENVAREX.Silverlight.Inv
                 _OneNotRoundedInvoicesDItems.Invd_F_Price_All = 0.0;
 
                 _OneNotRoundedInvoicesDItems.Invd_F_Cost = 0.0;
-                // The foreign amounts are either the local amount times the rate or the local
-                // amount divided by it, depending on this setting. In divide mode, price 150 at
-                // rate 3.75 gives 40. A null rate counts as 1.
+                // The foreign amounts are the local amount times the rate in divide mode (where
+                // local is foreign divided by the rate) and divided by it otherwise. In divide
+                // mode, a local price of 40 at rate 3.75 gives 150. A null rate counts as 1.
                 if (RENVAREXCommonDic.SpecialSetting["Divide_On_Currency_Rate"] == 1)
                 {
                     _OneNotRoundedInvoicesDItems.Invd_F_Price_All = ToolsShare.Nvl(_OneNotRoundedInvoicesDItems.Invd_Price_All, 0.0) * ToolsShare.Nvl(_OneNotRoundedInvoiceAcc.Rate_Amount, 1.00);
