@@ -508,12 +508,15 @@ namespace RENVAREX.Silverlight.Fam
 			}
 
 			// Ranges are checked in order and each match returns. Up to 25 gives index 1, above 25
-			// up to 40 gives index 2, above 50 gives index 4.
+			// up to 40 gives index 2, above 40 up to 50 gives index 3, above 50 gives index 4.
 			if (Tools.Nvl(txtAvgFurmla.Text, 0.0) <= 25.0)
 			{ cmbFamClassId.SelectedIndex = 1; return; }
 
 			if (Tools.Nvl(txtAvgFurmla.Text, 0.0) > 25.0 && Tools.Nvl(txtAvgFurmla.Text, 0.0) <= 40.0)
 			{ cmbFamClassId.SelectedIndex = 2; return; }
+
+			if (Tools.Nvl(txtAvgFurmla.Text, 0.0) > 40.0 && Tools.Nvl(txtAvgFurmla.Text, 0.0) <= 50.0)
+			{ cmbFamClassId.SelectedIndex = 3; return; }
 
 			if (Tools.Nvl(txtAvgFurmla.Text, 0.0) > 50.0)
 			{ cmbFamClassId.SelectedIndex = 4; }

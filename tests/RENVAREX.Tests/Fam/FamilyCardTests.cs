@@ -143,6 +143,23 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void AFormulaAverageAbove40AndUpTo50GetsTheThirdClass()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg8_1");
+            Assert.True(MainMenuApp.WaitFor(() => grid.ItemsSource != null && grid.ItemsSource.Cast<object>().Any(), 30));
+            // The first income formula's value typed as 45: with no member counted, the average is the net 45.
+            DataGridColumn value = UiThread.Run(() => grid.Columns.Single(c => (string)c.Header == "Formula_Value"));
+            object row = UiThread.Run(() => { grid.SelectedIndex = 0; grid.CurrentColumn = value; Assert.True(grid.BeginEdit()); return grid.SelectedItem; });
+            User.Type((TextBox)UiThread.Run(() => value.GetCellContent(row)), "45");
+            UiThread.Run(() => grid.CommitEdit());
+            Settle();
+
+            Assert.Equal("45", Text(card, "txtAvgFurmla").Split('.')[0]);
+            Assert.Equal("الفئة ج", UiThread.Run(() => ((ComboEntity)LawFamilyMenu.Part<ComboBox>(card, "cmbFamClassId").SelectedItem)?.nameA));
+        }
+
+        [Fact]
         public void DeletingThePhotoShowsThePlaceholderPicture()
         {
             pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
