@@ -85,6 +85,7 @@ namespace RENVAREX.Silverlight.Fam
             sp2txtIncomeAmount.Text = "";
             sp2cmbIncome.SelectedIndex = -1;
             sp2txtIncomeNotes.Text = "";
+            _FamFamilyIncomes = new FamFamilyIncomes_O();
         }
         private void ClearFamFamilyExpenses()
         {
@@ -92,6 +93,7 @@ namespace RENVAREX.Silverlight.Fam
             sp3txtExpenseAmount.Text = "";
             sp3cmbExpense.SelectedIndex = -1;
             sp3txtExpenseNotes.Text = "";
+            _FamFamilyExpenses = new FamFamilyExpenses_O();
         }
         private void btnAddRow3_Click(object sender, RoutedEventArgs e)
         {

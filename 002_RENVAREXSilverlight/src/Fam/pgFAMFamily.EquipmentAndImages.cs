@@ -198,6 +198,7 @@ namespace RENVAREX.Silverlight.Fam
             sp5txtEquipmentNote.Text = "";
             sp5cmbEquipmentType.SelectedIndex = -1;
             cmbEquipmentState.SelectedIndex = -1;
+            _FamFamilyEquipments = new FamFamilyEquipments_O();
         }
         #endregion
         private void btnPrint_Click(object sender, RoutedEventArgs e)

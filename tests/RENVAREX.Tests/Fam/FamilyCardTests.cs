@@ -143,6 +143,28 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void AnEquipmentAddedAfterAnEditIsANewLineAndTheEditedOneKeepsItsValues()
+        {
+            pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
+            Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<ComboBox>(card, "sp5cmbEquipmentType").Items.Count == 2, 30));
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(card, "dg5");
+            Action<string> addRow = note =>
+            {
+                UiThread.Run(() => LawFamilyMenu.Part<ComboBox>(card, "sp5cmbEquipmentType").SelectedIndex = 1);
+                User.Type(LawFamilyMenu.Part<TextBox>(card, "sp5txtEquipmentNote"), note);
+                LawFamilyMenu.Click(card, "btnAddRow5");
+            };
+            addRow("old");
+            // The line's Edit, its note changed and saved, then a second equipment added.
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return User.FindAll<Button>((FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First(); }));
+            Settle();
+            addRow("edited");
+            addRow("new");
+
+            Assert.Equal(new[] { "edited", "new" }, UiThread.Run(() => grid.ItemsSource.Cast<FamFamilyEquipments_O>().Select(q => q.Notes).ToArray()));
+        }
+
+        [Fact]
         public void AFormulaAverageAbove40AndUpTo50GetsTheThirdClass()
         {
             pgFAMFamily card = LawFamilyMenu.Open<pgFAMFamily>("Family aid", "Family");
