@@ -181,14 +181,13 @@ namespace RENVAREX.Silverlight.Fam
                 string _Message = await System.Threading.Tasks.Task.Factory.FromAsync(svc.BeginSaveFamilyAll, svc.EndSaveFamilyAll, _ArgFam, System.Threading.Tasks.TaskCreationOptions.None);
 
                 MessageBoxPopUp.Show(_Message);
-                // SavePics runs whatever message comes back, not only when it is "OK". It is async
-                // void and is not awaited, so its errors do not reach the catch here. It also
-                // clears the busy indicator itself when it finishes.
-                SavePics();
-                // Only the exact text "OK" switches the page to view mode. Any other reply is just
-                // shown and leaves the page editable.
+                // Only the exact text "OK" saves the photos and switches the page to view mode. Any
+                // other reply is just shown and leaves the page editable, its photos unsent.
                 if (_Message.Equals("OK"))
                 {
+                    // SavePics is async void and is not awaited, so its errors do not reach the
+                    // catch here. It also clears the busy indicator itself when it finishes.
+                    SavePics();
                     SetButtons("VIEW");
                 }
 
