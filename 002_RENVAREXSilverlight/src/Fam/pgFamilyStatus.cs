@@ -470,6 +470,10 @@ namespace RENVAREX.Silverlight.Fam
                 oCommons.Com_Name_A = sp1txtNameA.Text;
                 oCommons.Com_Id = ToolsShare.Nvl(_Id, 0m);
                 oCommons.Com_Num = ToolsShare.Nvl(sp1txtNum.Text, 0);
+                if (ToolsShare.Nvl(oCommons.Com_Num, 0) == 0)
+                {
+                    oCommons.Com_Num = (_ListGenCommons == null || _ListGenCommons.Count == 0) ? 1 : _ListGenCommons.Max(x => ToolsShare.Nvl(x.Com_Num, 0)) + 1;
+                }
                 GenCommons result = await Task.Factory.FromAsync<GenCommons, GenCommons>(svc.BeginSaveGenCommons, svc.EndSaveGenCommons, oCommons, TaskCreationOptions.None);
             }
             else if (_Mode.Equals("FAM_WORKS"))
@@ -518,6 +522,10 @@ namespace RENVAREX.Silverlight.Fam
                 oCommons.Com_Name_A = sp1txtNameA.Text;
                 oCommons.Com_Id = ToolsShare.Nvl(_Id, 0m);
                 oCommons.Com_Num = ToolsShare.Nvl(sp1txtNum.Text, 0);
+                if (ToolsShare.Nvl(oCommons.Com_Num, 0) == 0)
+                {
+                    oCommons.Com_Num = (_ListGenCommons == null || _ListGenCommons.Count == 0) ? 1 : _ListGenCommons.Max(x => ToolsShare.Nvl(x.Com_Num, 0)) + 1;
+                }
                 GenCommons result = await Task.Factory.FromAsync<GenCommons, GenCommons>(svc.BeginSaveGenCommons, svc.EndSaveGenCommons, oCommons, TaskCreationOptions.None);
             }
             else if (_Mode.Equals("FAM_HOME_TYPE"))
@@ -541,6 +549,10 @@ namespace RENVAREX.Silverlight.Fam
                 oCommons.Com_Name_A = sp1txtNameA.Text;
                 oCommons.Com_Id = ToolsShare.Nvl(_Id, 0m);
                 oCommons.Com_Num = ToolsShare.Nvl(sp1txtNum.Text, 0);
+                if (ToolsShare.Nvl(oCommons.Com_Num, 0) == 0)
+                {
+                    oCommons.Com_Num = (_ListGenCommons == null || _ListGenCommons.Count == 0) ? 1 : _ListGenCommons.Max(x => ToolsShare.Nvl(x.Com_Num, 0)) + 1;
+                }
                 GenCommons result = await Task.Factory.FromAsync<GenCommons, GenCommons>(svc.BeginSaveGenCommons, svc.EndSaveGenCommons, oCommons, TaskCreationOptions.None);
             }
             else if (_Mode.Equals("FAM_STUDY_STAGE"))
@@ -564,6 +576,10 @@ namespace RENVAREX.Silverlight.Fam
                 oCommons.Com_Name_A = sp1txtNameA.Text;
                 oCommons.Com_Id = ToolsShare.Nvl(_Id, 0m);
                 oCommons.Com_Num = ToolsShare.Nvl(sp1txtNum.Text, 0);
+                if (ToolsShare.Nvl(oCommons.Com_Num, 0) == 0)
+                {
+                    oCommons.Com_Num = (_ListGenCommons == null || _ListGenCommons.Count == 0) ? 1 : _ListGenCommons.Max(x => ToolsShare.Nvl(x.Com_Num, 0)) + 1;
+                }
                 GenCommons result = await Task.Factory.FromAsync<GenCommons, GenCommons>(svc.BeginSaveGenCommons, svc.EndSaveGenCommons, oCommons, TaskCreationOptions.None);
 
             }
@@ -588,6 +604,10 @@ namespace RENVAREX.Silverlight.Fam
                 oCommons.Com_Name_A = sp1txtNameA.Text;
                 oCommons.Com_Id = ToolsShare.Nvl(_Id, 0m);
                 oCommons.Com_Num = ToolsShare.Nvl(sp1txtNum.Text, 0);
+                if (ToolsShare.Nvl(oCommons.Com_Num, 0) == 0)
+                {
+                    oCommons.Com_Num = (_ListGenCommons == null || _ListGenCommons.Count == 0) ? 1 : _ListGenCommons.Max(x => ToolsShare.Nvl(x.Com_Num, 0)) + 1;
+                }
                 GenCommons result = await Task.Factory.FromAsync<GenCommons, GenCommons>(svc.BeginSaveGenCommons, svc.EndSaveGenCommons, oCommons, TaskCreationOptions.None);
             }
             else if (_Mode.Equals("FAM_RECOMENDATION_TYPES"))

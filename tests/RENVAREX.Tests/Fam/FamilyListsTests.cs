@@ -140,6 +140,22 @@ namespace RENVAREX.Tests.Fam
         }
 
         [Fact]
+        public void ACommonEntrySavedWithNoNumberTakesTheNextNumberSoItIsListed()
+        {
+            // The society statuses stored are numbered 1 and 2; the list shows only numbers above 0.
+            pgFamilyStatus page = LawFamilyMenu.Open<pgFamilyStatus>("Family aid", "Society status");
+            Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource != null, 30));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA"), "Other");
+            XElement sent = MainMenuApp.Sent("urn:svcFamily/SaveGenCommons", () =>
+            {
+                LawFamilyMenu.Click(page, "btnAddRow");
+                Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<TextBox>(page, "sp1txtNameA").Text == "", 30));
+            }).Single();
+
+            Assert.Equal("3", sent.Descendants("Com_Num").Single().Value);
+        }
+
+        [Fact]
         public void ASavedProgramGetsItsDonorAndTheEntryStartsAfresh()
         {
             Page page = LawFamilyMenu.Open<Page>("Family aid", "Programd");
