@@ -276,11 +276,27 @@ namespace RENVAREX.Silverlight.Setting
         }
 
         /// <summary>
-        /// Sends the field values to the service as they are. Nothing here re-runs or checks the
-        /// validators before the call.
+        /// Checks each field's validator first; the first that fails is shown and nothing is
+        /// sent. Otherwise sends the field values to the service as they are.
         /// </summary>
         private void btnCreate_Click(object sender, RoutedEventArgs e)
         {
+            try
+            {
+                txtUserName_Validation(txtUserName.Text);
+                txtPassword_Validation(txtPassword.Password);
+                txtPassword2_Validation(txtPassword2.Password);
+                txtEmail_Validation(txtEmail.Text);
+                txtEmail2_Validation(txtEmail2.Text);
+                txtQuestion_Validation(txtQuestion.Text);
+                txtAnswer_Validation(txtAnswer.Text);
+            }
+            catch (ValidationException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
             string pstrUserName = this.txtUserName.Text;
             string pstrPassword = this.txtPassword.Password ;
             string pstrFirstName = this.txtFirstName.Text;

@@ -137,12 +137,45 @@ namespace RENVAREX.Tests.Setting
             MainPage page = MainMenuApp.Start("2", 30);
             pgCreateUser screen = Open<pgCreateUser>(page, "Create user");
 
-            User.Type(Part<TextBox>(screen, "txtFirstName"), "Sami");
-            User.Type(Part<TextBox>(screen, "txtUserName"), "sami");
-            UiThread.Run(() => Part<PasswordBox>(screen, "txtPassword").Password = "Sami#Pass1");
+            FillCreateUser(screen, "Sami#Pass1");
             User.Click(Part<myButton>(screen, "btnCreate"));
             Assert.True(MainMenuApp.WaitFor(() => ShownMessages.Log.Contains("MessageBox: User Create"), 30), string.Join("\n", ShownMessages.Log));
             Assert.False(UiThread.Run(() => Part<BusyIndicator>(screen, "MybusyIndicator").IsBusy));
+        }
+
+        [Fact]
+        public void CreateUserSendsNothingWhileTheConfirmationDiffersFromThePassword()
+        {
+            MainPage page = MainMenuApp.Start("2", 30);
+            pgCreateUser screen = Open<pgCreateUser>(page, "Create user");
+            FillCreateUser(screen, "Sami#Pass2");
+
+            var sent = MainMenuApp.Sent("urn:svcUsers/CreateUser", () =>
+            {
+                User.Click(Part<myButton>(screen, "btnCreate"));
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            });
+
+            Assert.Empty(sent);
+            Assert.Contains("MessageBox: " + HITMessages.ThePasswordNotMatch, ShownMessages.Log);
+        }
+
+        /// <summary>Fills the create-user form as a user does, the password Sami#Pass1 and its confirmation as given.</summary>
+        private static void FillCreateUser(pgCreateUser screen, string confirmation)
+        {
+            User.Type(Part<TextBox>(screen, "txtFirstName"), "Sami");
+            User.Type(Part<TextBox>(screen, "txtUserName"), "sami");
+            UiThread.Run(() =>
+            {
+                Part<PasswordBox>(screen, "txtPassword").Focus();
+                Part<PasswordBox>(screen, "txtPassword").Password = "Sami#Pass1";
+                Part<PasswordBox>(screen, "txtPassword2").Focus();
+                Part<PasswordBox>(screen, "txtPassword2").Password = confirmation;
+            });
+            User.Type(Part<TextBox>(screen, "txtEmail"), "sami@example.com");
+            User.Type(Part<TextBox>(screen, "txtEmail2"), "sami@example.com");
+            User.Type(Part<TextBox>(screen, "txtQuestion"), "First school?");
+            User.Type(Part<TextBox>(screen, "txtAnswer"), "Central");
         }
 
         [Fact]
