@@ -68,7 +68,7 @@ namespace RENVAREX.Silverlight.Setting
             // Only the first returned item is checked for the error marker. Any result other than
             // "CONTINUE" forces the counter to zero and hides the indicator, even if the other
             // calls from the same batch are still pending.
-            string lvReturnResult = Tools.IsErrorEntity<RepReportsImages>(e.Result.FirstOrDefault());
+            string lvReturnResult = Tools.IsErrorEntity<RepReportsImages>(e.Result == null ? null : e.Result.FirstOrDefault());
             if (lvReturnResult != "CONTINUE")
             {
                 _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false;
@@ -97,7 +97,7 @@ namespace RENVAREX.Silverlight.Setting
         #region GetAllImageUpload_Completed
         private void GetAllImageUpload_Completed(object sender, GetAllImageUploadCompletedEventArgs e)
         {
-            string lvReturnResult = Tools.IsErrorEntity<RepReportsImages>(e.Result.FirstOrDefault());
+            string lvReturnResult = Tools.IsErrorEntity<RepReportsImages>(e.Result == null ? null : e.Result.FirstOrDefault());
             if (lvReturnResult != "CONTINUE")
             {
                 _MybusyIndicatorCount = 0; MybusyIndicator.IsBusy = false;
