@@ -105,6 +105,7 @@ namespace RENVAREX.Silverlight.Search
             MybusyIndicator.IsBusy = true;
             svcReportTableClient WcfRate = RenvarexWcfFactory.Create<svcReportTableClient>();
             WcfRate.GetStatementOfDetailAccountsQueryCompleted += new EventHandler<GetStatementOfDetailAccountsQueryCompletedEventArgs>(GetStatementOfDetailAccountsQuery_Completed);
+            WcfRate.GetStatementOfDetailAccountsQueryAsync(new RepStatementOfDetailAccountsArg() { AccNumFrom = ToolsShare.Nvl(txtAccNum.Text, ""), FromDate = ToolsShare.Date_To_Char(dtpVchrDateFrom.Text), ToDate = ToolsShare.Date_To_Char(dtpVchrDateTo.Text), CostCenterOrderKey = "#DET_SCREEN", CurrencyId = "0", AddItemsDetToNote = "0" });
             #endregion
         }
         #endregion
@@ -169,6 +170,7 @@ namespace RENVAREX.Silverlight.Search
             MybusyIndicator.IsBusy = true;
             svcReportTableClient WcfRate = RenvarexWcfFactory.Create<svcReportTableClient>();
             WcfRate.GetStatementOfDetailAccountsQueryCompleted += new EventHandler<GetStatementOfDetailAccountsQueryCompletedEventArgs>(GetStatementOfDetailAccountsQuery_Completed);
+            WcfRate.GetStatementOfDetailAccountsQueryAsync(new RepStatementOfDetailAccountsArg() { AccNumFrom = ToolsShare.Nvl(txtAccNum.Text, ""), FromDate = ToolsShare.Date_To_Char(dtpVchrDateFrom.Text), ToDate = ToolsShare.Date_To_Char(dtpVchrDateTo.Text), CostCenterOrderKey = "#DET_SCREEN", CurrencyId = "0", AddItemsDetToNote = "0" });
         }
 
         #region Date Checking
