@@ -253,7 +253,7 @@ namespace RENVAREX.Silverlight.Setting
         }
         /// <summary>
         /// Handles the search result. An error entity stops processing and shows its message;
-        /// otherwise only the title text is updated.
+        /// otherwise the title text is updated and the returned rows are shown in dg1.
         /// </summary>
         private void DoRefreshGridComp(object sendero, DoRefreshGridCompletedEventArgs e)
         {
@@ -282,6 +282,9 @@ namespace RENVAREX.Silverlight.Setting
                     txtTitle.Text = LNG.TransferedToM("لعرض الابلكيشن__VarName__أدخل الشارة والاسم في حقول البحث ثم اضغط ابحث (ALT+F).");
 
                 }
+                dg1.ItemsSource = e.Result.ReturnColl;
+                dg1.Visibility = Visibility.Visible;
+                SetGridVisable();
             }
             else
             {
