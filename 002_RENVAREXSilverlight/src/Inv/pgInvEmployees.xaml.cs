@@ -94,8 +94,9 @@ namespace RENVAREX.Silverlight.Inv
         
         /// <summary>
         /// Fills the number box with the highest number so far plus one. An error result shows a
-        /// message and leaves the box unchanged. If the error check itself throws, the busy
-        /// indicator is cleared and filling goes on.
+        /// message and leaves the box unchanged. A failed call shows its error and leaves the box
+        /// unchanged; if the error check throws otherwise, the busy indicator is cleared and
+        /// filling goes on.
         /// </summary>
         void GetMaxInvEmployees_Completed(object sender, GetMaxInvEmployeesCompletedEventArgs e)
         {
@@ -112,6 +113,7 @@ namespace RENVAREX.Silverlight.Inv
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
             // Example: a result of "41" suggests "42". An empty result means no employees yet, so
