@@ -228,6 +228,7 @@ namespace RENVAREX.Silverlight.Mnt
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); }
                 return;
             }
             // The service returns the new or existing id, which the grid row must carry so it can
