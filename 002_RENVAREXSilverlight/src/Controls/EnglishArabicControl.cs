@@ -48,18 +48,19 @@ namespace RENVAREX.Silverlight.Controls
                 if (ChrInLan != null && textbox.Text.Length > 0)
                 {
                     // This is where the just-typed character starts. For example, with the caret
-                    // at 5 it is 4, or 3 when the text holds a two-character lam-alef.
+                    // at 5 it is 4, or 3 when the key typed a two-character lam-alef.
                     int curPos = textbox.SelectionStart - 1;
-                    // The check looks at the whole text, so a lam-alef anywhere earlier in it also
+                    // Only a lam-alef just before the caret (the two characters the key typed)
                     // moves the index back by two and removes two characters.
-                    if (textbox.Text.Contains("لآ") || textbox.Text.Contains("لا"))
+                    bool vLamAlef = curPos > 0 && (textbox.Text.Substring(curPos - 1, 2) == "لآ" || textbox.Text.Substring(curPos - 1, 2) == "لا");
+                    if (vLamAlef)
                     {
                         curPos = textbox.SelectionStart - 2;
                     }
 
                     if (!_CapsLock)
                     {
-                        if (textbox.Text.Contains("لآ") || textbox.Text.Contains("لا"))
+                        if (vLamAlef)
                         {
                             textbox.Text = textbox.Text.Remove(curPos, 2);
                         }
@@ -81,7 +82,7 @@ namespace RENVAREX.Silverlight.Controls
                     else if (_CapsLock)
                     {
 
-                        if (textbox.Text.Contains("لآ") || textbox.Text.Contains("لا"))
+                        if (vLamAlef)
                         {
                             textbox.Text = textbox.Text.Remove(curPos, 2);
                         }
