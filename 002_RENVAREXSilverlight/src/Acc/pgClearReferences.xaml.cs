@@ -334,6 +334,11 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _ClrRefAccountsOne = e.Result[0];
             }            
+            else
+            {
+                _ClrRefAccountsOne = null;
+                ClearFields();
+            }
             if (_ClrRefAccountsOne != null)
             {
                 svcClearReferencesClient vsvcClearReferencesClient = HitWcfFactory.Create<svcClearReferencesClient>();

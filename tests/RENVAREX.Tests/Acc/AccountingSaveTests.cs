@@ -331,6 +331,28 @@ namespace RENVAREX.Tests.Acc
         }
 
         [Fact]
+        public void WithAutoNumberedReferencesACustomsCenterWithNoReferenceIsChosenAndShowsNoOtherCentersReference()
+        {
+            MainPage main = MainMenuApp.Start("2", 30);
+            UiThread.Run(() => HITCommonDic.SpecialSetting["Activate_Auto_Number_Ref_Clearance_Ref_Screen"] = 1);
+            MainMenuApp.ClickMenu(main, 0, "Accounting");
+            MainMenuApp.ClickMenu(main, 1, "Clear references");
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            pgClearReferences page = UiThread.Run(() => (pgClearReferences)((FloatingWindow1)MainMenuApp.Part<SilverFlow.Controls.FloatingWindowHost>(main, "host").Windows.Single()).rootGrid.Children.Single());
+            ComboBox centers = AccountingMenu.Find<ComboBox>(page, "cmbCustId");
+            // Aqaba customs (1), chosen again, shows its last reference (svcClearReferences GetClrReferencesMax); Amman customs (2) has none.
+            UiThread.Run(() => centers.SelectedValue = 2m);
+            UiThread.Run(() => centers.SelectedValue = 1m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Equal("1", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtClrRefNum").Text));
+            UiThread.Run(() => centers.SelectedValue = 2m);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            UiThread.Run(() => HITCommonDic.SpecialSetting["Activate_Auto_Number_Ref_Clearance_Ref_Screen"] = 0);
+            Assert.Equal(2m, UiThread.Run(() => centers.SelectedValue));
+            Assert.Equal("", UiThread.Run(() => AccountingMenu.Find<TextBox>(page, "txtClrRefNum").Text));
+        }
+
+        [Fact]
         public void AChequeTickedInTheSearchIsCollectedIntoAVoucherThatOpensAndNoneTickedIsRefused()
         {
             pgChequesSearch search = AccountingMenu.Open<pgChequesSearch>("Cheques search");
