@@ -433,6 +433,7 @@ namespace RENVAREX.Silverlight.Acc
             {
                 _MybusyIndicatorCount--;
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             ObservableCollection<ListOfCombo> vLstOfCombo = e.Result;
             _lstBranch = (from p in vLstOfCombo where (p.EntityName == "lstBranch") select p).ToList();
@@ -651,6 +652,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
             decimal vBrnchId = Tools.Nvl(((ClrCustomsCenters)cmbCustId.SelectedItem).Brnch_Id, 0m);
@@ -683,6 +685,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             if (e.Result != 0)
             {
@@ -848,6 +851,7 @@ namespace RENVAREX.Silverlight.Acc
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             MybusyIndicator.IsBusy = false;
             if (vRst != "DUPLICATE_KEY")
