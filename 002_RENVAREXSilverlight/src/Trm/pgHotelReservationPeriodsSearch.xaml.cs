@@ -374,10 +374,11 @@ namespace RENVAREX.Silverlight.Trm
 
         /// <summary>
         /// The dialog receives the hotel id and the values of the row at dg1.SelectedIndex, the
-        /// same arguments the edit button passes.
+        /// same arguments the edit button passes. With no reservation selected, nothing opens.
         /// </summary>
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
+            if (dg1.SelectedIndex < 0) return;
             cw = new pgHotelReservationPeriods(ToolsShare.Nvl(cmbHotelId.SelectedValue, 0m),
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_Id, 0m),
                 ToolsShare.Nvl(TrmHotelReservation[dg1.SelectedIndex].H_Rsrv_From_Date, ""),

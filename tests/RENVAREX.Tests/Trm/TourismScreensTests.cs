@@ -361,6 +361,17 @@ namespace RENVAREX.Tests.Trm
         }
 
         [Fact]
+        public void HotelReservationPeriodsSearchAddOpensNothingWhileNoReservationIsChosen()
+        {
+            pgHotelReservationPeriodsSearch search = Open<pgHotelReservationPeriodsSearch>("Hotel reservation periods search");
+            UiThread.Run(() => Named<myDataGrid>(search, "dg1").SelectedIndex = -1);
+            User.Click(User.FindAll<Button>(search, b => (string)b.Content == "Add").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            Assert.Empty(User.OpenChildWindows().OfType<pgHotelReservationPeriods>());
+            Assert.DoesNotContain("ErrorWindow", TreeText.Screen());
+        }
+
+        [Fact]
         public void PassengersReportPrintsTheReportChosenForThePassengersChosenOrAll()
         {
             pgPassengersReport report = PassengersTests.OpenedFromChooser<pgPassengersReport>("Passengers report");
