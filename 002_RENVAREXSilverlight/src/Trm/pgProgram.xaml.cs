@@ -1111,8 +1111,10 @@ namespace RENVAREX.Silverlight.Trm
             if (_Lng == RENVAREXLaneguage.Arabic) vTrmProgram.Prg_Name_A = ToolsShare.Nvl(txtPrgNameA.Text, "");
             else vTrmProgram.Prg_Name_E = ToolsShare.Nvl(txtPrgNameA.Text, "");
 
-            // The header and all five line collections are sent in one call.
+            // The header and all five line collections are sent in one call, and the lines deleted
+            // in edit mode go to Delete.
             svcPrg.SaveAsync(vTrmProgram, TrmProgramApartment, TrmProgramExtraService, TrmProgramFlight, TrmProgramHotel, TrmProgramTran);
+            if (DeletedEntitiesInfo.Count > 0) svcPrg.DeleteAsync(DeletedEntitiesInfo);
         }
 
         /// <summary>
