@@ -184,12 +184,13 @@ namespace RENVAREX.Silverlight.Trns
                 // Existing detail rows must be cleared before uncommitted vouchers are loaded. The
                 // user is asked first, and the delete request marks every detail row of this
                 // invoice with the "ALL_D" entry and the "GET_BONS" mode. The popup handler runs
-                // whatever button closed it, so the result of the question is not checked here.
+                // whatever button closed it, so it goes on only when the user answered Yes.
                 if (_obsTransInvoiceD_LdUnld_Itm.Count > 0)
                 {
                     MessageBoxPopUp PopUp = new MessageBoxPopUp();
                     PopUp.Closed += new EventHandler(delegate(object sender1, EventArgs e1)
                     {
+                        if (PopUp.DialogResult != true) return;
                         // The pending delete list is cleared so earlier deletions are not resent
                         // with this request.
                         _obsDeletedEntitiesInfo.Clear();

@@ -158,6 +158,29 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void AnInvoicesLinesStayWhenTheUserAnswersNoToDeletingThemBeforeTheBonsAreFetched()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransInvoice>("Transport", "Trans invoice");
+            Click(page, "btnNew");
+            Type(page, "txtAccNum", "4101", "txtAccName");
+            UiThread.Run(() => Part<DatePicker>(page, "dtpTrnsInvDate").SelectedDate = new System.DateTime(2026, 1, 5));
+            Type(page, "sp1txtTrnsInvDBonNum", "11", "sp1txtTrnsInvDMnfstNum");
+            Type(page, "sp1txtTrnsInvDAmount", "100", "sp1txtTrnsInvDBill");
+            Click(page, "btnAddRow");
+            UiThread.Run(() => Part<CheckBox>(page, "ckbGetBon").IsChecked = true);
+            Click(page, "btnGet");
+            var getBons = UiThread.Run(() => ((FloatingWindowHost)page.FloatingWinHst).Windows.OfType<FloatingWindow1>()
+                .SelectMany(w => w.rootGrid.Children.OfType<RENVAREX.Silverlight.Trns.pgTransGetBons>()).Single());
+            Click(getBons, "OKButton");
+            Assert.Empty(MainMenuApp.Sent("urn:svcTrans/DeleteTransInvoice", () =>
+            {
+                User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "No").Single());
+                Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            }));
+            Assert.Single(UiThread.Run(() => Part<DataGrid>(page, "dg1").ItemsSource.Cast<object>().ToList()));
+        }
+
+        [Fact]
         public void ABonExpenseTakesItsTruckAndPriceListLineAndItsCreditPaymentAccountSavesLockedAndPrintsItsVoucher()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
