@@ -75,11 +75,18 @@ namespace RENVAREX.Silverlight.Trns
             if (!_EnableBtnFields)
                 return;
 
-            // Unlike delete, edit loads the row with no confirmation and no check for linked
-            // invoices.
+            // Edit asks first for the invoices linked to the row's bon; GetCountOfInvForBond_Completed
+            // loads the row only when there are none.
             _RowIndex1 = ToolsShare.Nvl(dg1.SelectedIndex.ToString(), 0);
 
-            Edite();
+            if (_RowIndex1 == -1)
+                return;
+
+            MybusyIndicator.BusyContent = HITMessages.LoadingInProcess;
+            MybusyIndicator.IsBusy = true;
+            var SvcTrns = HitWcfFactory.Create<svcTransClient>();
+            SvcTrns.GetCountOfInvForBondCompleted += new EventHandler<GetCountOfInvForBondCompletedEventArgs>(GetCountOfInvForBond_Completed);
+            SvcTrns.GetCountOfInvForBondAsync(_obsTransBonExpensesD_LdUnld_Itm[_RowIndex1].TransBonExpensesD.Trns_Bon_Exp_D_Id);
            
         }
 

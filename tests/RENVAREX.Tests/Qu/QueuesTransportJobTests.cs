@@ -249,6 +249,22 @@ namespace RENVAREX.Tests.Qu
         }
 
         [Fact]
+        public void ALineOfAStoredBonWithInvoicesIsNotLoadedForEditing()
+        {
+            var page = Open<RENVAREX.Silverlight.Trns.pgTransBonExpenses>("Transport", "Trans bon expenses");
+            Click(page, "btnSearch");
+            var search = UiThread.Run(() => User.OpenChildWindows().SelectMany(w => User.FindAll<RENVAREX.Silverlight.Search.SearchLargeData>(w)).Single());
+            UiThread.Run(() => Part<DataGrid>(search, "dataGrid1").SelectedIndex = 0);
+            Click(search, "OKButton");
+            Click(page, "btnEdit");
+            DataGrid grid = Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() => { grid.SelectedIndex = 0; return (Button)grid.Columns[1].GetCellContent(grid.SelectedItem); }));
+            Assert.True(UiThread.RunUntilIdle(System.TimeSpan.FromSeconds(30)));
+            Assert.Equal(HITMessages.CantEditBonWithInv, UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Select(m => Part<TextBox>(m, "MessageTextBlock").Text).Single()));
+            Assert.Equal("", Text(page, "sp1txtTrnsBonExpDBonNum"));
+        }
+
+        [Fact]
         public void TheBonReportShowsTheServiceTotalsAndTheirProfit()
         {
             var page = Open<RENVAREX.Silverlight.Trns.pgTransBonRep>("Transport", "Trans bon report");
