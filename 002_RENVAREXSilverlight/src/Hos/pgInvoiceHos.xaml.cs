@@ -1261,7 +1261,6 @@ namespace RENVAREX.Silverlight.Hos
             {
                 lock (this)
                 {
-                    _MybusyIndicatorCount--;
                     if (_MybusyIndicatorCount == 0)
                     {
                         MybusyIndicator.IsBusy = false;
