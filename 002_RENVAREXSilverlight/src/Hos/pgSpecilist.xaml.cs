@@ -123,7 +123,8 @@ namespace RENVAREX.Silverlight.Hos
                     // specialty.
                     spltId = openedWindow.ReValueDic["SPLT_ID"].Nvl(decimal.Zero);
                     this.txtSpltNum.Text = openedWindow.ReValueDic["SPLT_NUM"].Nvl("");
-                    this.txtSpltNameA.Text = openedWindow.ReValueDic[_Lng == RENVAREXLaneguage.Arabic ? "SPLT_NAME_A" : "SPLT_NAME_E"].Nvl("");
+                    this.txtSpltNameA.Text = openedWindow.ReValueDic["SPLT_NAME_A"].Nvl("");
+                    this.txtSpltNameE.Text = openedWindow.ReValueDic["SPLT_NAME_E"].Nvl("");
                 }
                 else
                     if (openedWindow.UserState.Nvl("").ToUpper() == "To".ToUpper())
