@@ -904,8 +904,7 @@ namespace RENVAREX.Silverlight.Hr
         }
 
         /// <summary>
-        /// Removes the first row whose trimmed Emp_Num equals that of the selected row, so with
-        /// duplicate numbers the earlier row goes. A null Emp_Num throws here. The grid is rebound
+        /// Removes the selected row itself, whatever its Emp_Num. The grid is rebound
         /// afterward because a plain List raises no change notice.
         /// </summary>
         private void dg1btnDelDGRow_Click(object sender, RoutedEventArgs e)
@@ -921,7 +920,7 @@ namespace RENVAREX.Silverlight.Hr
                     // when the user confirms.
                     HrEmployees xemp2 = (HrEmployees)dg1.SelectedItem;
                     Tools.CopyEntity<HrEmployees>(xemp, xemp2);
-                    _ListHrEmployees.Remove(_ListHrEmployees.First(xx => xx.Emp_Num.Trim().Equals(xemp2.Emp_Num.Trim())));
+                    _ListHrEmployees.Remove((HrEmployees_O)xemp2);
                     MakeConvert();
                     dg1.ItemsSource = null;
                     dg1.ItemsSource = _ListHrEmployees;

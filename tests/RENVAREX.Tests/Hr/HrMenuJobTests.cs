@@ -355,8 +355,7 @@ namespace RENVAREX.Tests.Hr
             Assert.False(UiThread.Run(() => LawFamilyMenu.Part<BusyIndicator>(page, "MybusyIndicator").IsBusy));
         }
 
-        [Fact]
-        public void AnEmployeeTypedInTheExcelScreenJoinsTheRowsReadAndTheGridShowsIt()
+        private static pgHrEmployeeExcel OpenExcelAndRead()
         {
             pgHrEmployeeExcel page = LawFamilyMenu.Open<pgHrEmployeeExcel>("Human resources", "Employee excel");
             ShownMessages.Clear();
@@ -372,6 +371,13 @@ namespace RENVAREX.Tests.Hr
             Assert.True(MainMenuApp.WaitFor(() => LawFamilyMenu.Part<DataGrid>(page, "dg1").ItemsSource != null, 30), TreeText.Screen());
             Settle();
             System.IO.File.Delete(file);
+            return page;
+        }
+
+        [Fact]
+        public void AnEmployeeTypedInTheExcelScreenJoinsTheRowsReadAndTheGridShowsIt()
+        {
+            pgHrEmployeeExcel page = OpenExcelAndRead();
             DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
             Func<string[]> rows = () => UiThread.Run(() => grid.ItemsSource.Cast<HrEmployees_O>().Select(x => x.Emp_Num + " " + x.Emp_Name_A).ToArray());
             Assert.Equal(new[] { "7 سامي" }, rows());
@@ -384,6 +390,27 @@ namespace RENVAREX.Tests.Hr
             User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
             Settle();
             Assert.Equal(new[] { "7 سامي", "8 ليلى" }, rows());
+        }
+
+        [Fact]
+        public void DeletingTheSecondOfTwoExcelRowsWithOneNumberDeletesThatRow()
+        {
+            pgHrEmployeeExcel page = OpenExcelAndRead();
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "7");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNameA"), "ليلى");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 1;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[0].GetCellContent(grid.SelectedItem)).First();
+            }));
+            Settle();
+            MessageBoxPopUp ask = UiThread.Run(() => User.OpenChildWindows().OfType<MessageBoxPopUp>().Single());
+            User.Click(UiThread.Run(() => User.FindAll<Button>(ask, b => Equals(b.Content, "Ok")).Single()));
+            Settle();
+            Assert.Equal(new[] { "7 سامي" }, UiThread.Run(() => grid.ItemsSource.Cast<HrEmployees_O>().Select(x => x.Emp_Num + " " + x.Emp_Name_A).ToArray()));
         }
 
         [Fact]
