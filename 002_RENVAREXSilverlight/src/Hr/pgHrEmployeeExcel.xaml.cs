@@ -689,6 +689,7 @@ namespace RENVAREX.Silverlight.Hr
             cmbBankId.SelectedIndex = 0;
             txtAccountNum.Text = "";
             txtBankBranch.Text = "";
+            _RowIndex = -1;
             txtEmpNum.Focus();
     
         }
@@ -825,7 +826,7 @@ namespace RENVAREX.Silverlight.Hr
                     _ListHrEmployees[_RowIndex].Tax_Amount_Id = ToolsShare.Nvl(cmbTaxSalaryAmount.SelectedValue, (decimal)0);
                     _ListHrEmployees[_RowIndex].Emp_Type_Id = ToolsShare.Nvl(cmbEmpTypeId.SelectedValue, (decimal)0);
                     // Rebuilds the converters so the grid can show names for the changed ids.
-                    // _RowIndex is not reset here, so the next add writes to the same row again.
+                    // ClearFieldAll resets _RowIndex, so the next add appends a new row.
                     MakeConvert();
                     ClearFieldAll();
                 }

@@ -393,6 +393,24 @@ namespace RENVAREX.Tests.Hr
         }
 
         [Fact]
+        public void AnEmployeeAddedAfterAnExcelRowsEditIsAppendedNotWrittenOverThatRow()
+        {
+            pgHrEmployeeExcel page = OpenExcelAndRead();
+            DataGrid grid = LawFamilyMenu.Part<DataGrid>(page, "dg1");
+            User.Click(UiThread.Run(() =>
+            {
+                grid.SelectedIndex = 0;
+                return User.FindAll<Button>((System.Windows.FrameworkElement)grid.Columns[1].GetCellContent(grid.SelectedItem)).First();
+            }));
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNum"), "8");
+            User.Type(LawFamilyMenu.Part<TextBox>(page, "txtEmpNameA"), "ليلى");
+            User.Click(LawFamilyMenu.Part<Button>(page, "btnAddRow"));
+            Settle();
+            Assert.Equal(new[] { "7 سامي", "8 ليلى" }, UiThread.Run(() => grid.ItemsSource.Cast<HrEmployees_O>().Select(x => x.Emp_Num + " " + x.Emp_Name_A).ToArray()));
+        }
+
+        [Fact]
         public void DeletingTheSecondOfTwoExcelRowsWithOneNumberDeletesThatRow()
         {
             pgHrEmployeeExcel page = OpenExcelAndRead();
