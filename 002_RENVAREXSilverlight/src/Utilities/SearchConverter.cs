@@ -47,7 +47,7 @@ namespace RENVAREX.Silverlight.Utilities
             var vRowDic = value as RowDic;
             string vDisplayedColumn = null;
             var vStrColumnName = parameter as string;
-            if (Tools.IsLoadingOrDeleted(vRowDic) != 0)
+            if (Tools.IsLoadingOrDeleted(vRowDic) != 0 || vRowDic[vStrColumnName].Nvl("") == "")
             {
                 vDisplayedColumn = vRowDic[vStrColumnName].Nvl("");
             }

@@ -23,6 +23,12 @@ namespace RENVAREX.Tests.Core
         }
 
         [Fact]
+        public void ASearchRowWithoutATimeShowsItBlank()
+        {
+            Assert.Equal("", new SearchConverterTime().Convert(new RowDic(null, new Dictionary<string, object> { { "NAME", "Visit" }, { "TIME", null } }), typeof(string), "TIME", null));
+        }
+
+        [Fact]
         public void EntityPropertiesAreShownAsScreenDatesAndChecks()
         {
             DateConverter<VoucherLine> date = new DateConverter<VoucherLine>();
