@@ -653,8 +653,9 @@ namespace RENVAREX.MainMenu.Views
                     _inv = new RENVAREX.Silverlight.Inv.pgInvoices("mnuInvPackag", 83, ToolsShare.Nvl(e.UserState, 0.0M), null, 0);
                 }
 
-                // _inv is only assigned for the prefixes listed above, so this line needs the type
-                // to match one of them.
+                // _inv is only assigned for the prefixes listed above; a type matching none of them
+                // opens no window.
+                if (_inv == null) return;
                 _inv.FloatingWindowHosted = _Flw;
 
                 if (_Width > 0) { _Flw.Width = _Width; _Flw.Height = _Height; }

@@ -43,7 +43,8 @@ namespace RENVAREX.Tests.Acc
         }
 
         /// <summary>The inquiry's rows (svcReportTable's GetStatementOfDetailAccountsQuery): 0 the opening balance,
-        /// 1 voucher 9001 (type 1), 2 a clearance bill (type 70); the given row selected, row's button clicked.</summary>
+        /// 1 voucher 9001 (type 1), 2 a clearance bill (type 70), 3 an invoice of type 54 (no screen of its own); the
+        /// given row selected, row's button clicked.</summary>
         private static System.Collections.Generic.List<object> InquiryRowButton(int selected, int row)
         {
             pgRepStatementOfDetailAccounts report = AccountingMenu.Open<pgRepStatementOfDetailAccounts>("Statement of detail account");
@@ -75,6 +76,13 @@ namespace RENVAREX.Tests.Acc
         public void AnInquiryClearanceBillRowOpensTheBillAlone()
         {
             Assert.IsType<pgClearBills>(Assert.Single(InquiryRowButton(2, 2)));
+        }
+
+        [Fact]
+        public void AnInquiryInvoiceRowOfATypeWithNoScreenOpensNothingAndThrowsNot()
+        {
+            Assert.Empty(InquiryRowButton(3, 3));
+            Assert.DoesNotContain(User.OpenChildWindows(), w => w is RENVAREX.MainMenu.ErrorWindow);
         }
 
         [Fact]
