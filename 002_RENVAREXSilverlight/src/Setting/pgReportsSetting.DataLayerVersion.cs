@@ -929,7 +929,7 @@ namespace RENVAREX.Silverlight.Setting
         #region>>Start>>AddNew
         /// <summary>
         /// Starts a new REP_REPORTS_SETTING record: it clears the inputs, inserts an empty row at
-        /// the top of dg1, empties the grid and enables the name and number inputs.
+        /// the top of dg1 above the rows it holds, and enables the name and number inputs.
         /// </summary>
         private void btnNew_Click(object sender, RoutedEventArgs e)
         {
@@ -940,7 +940,6 @@ namespace RENVAREX.Silverlight.Setting
             var ret = Tools.GetTableColumns(TableName, CommonValues.UserInfo.CmpCode);
             Type t = ObjectEntity.GetEntityType(TableName);
             dg1.SetSelectedItem(AddNewRow(t, ret));
-            dg1.ItemsSource = null;
             MybusyIndicator.IsBusy = false;
             SetVisabalComp( true);
         }
