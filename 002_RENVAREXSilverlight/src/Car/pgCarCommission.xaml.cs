@@ -66,13 +66,14 @@ namespace RENVAREX.Silverlight.Car
             {
                 // Inspects the first row, if any, for a server error entity. An empty or null
                 // result throws here, which the catch swallows so the empty-result branch below
-                // can run.
+                // can run; a failed call shows its error and stops.
                 string _err = Tools.IsErrorEntity(e.Result.FirstOrDefault<CarCommission>());
                 if (_err != "CONTINUE") { MybusyIndicator.IsBusy = false; MessageBoxPopUp.Show(_err); return; }
             }
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
 
             if (e.Result == null || e.Result.Count == 0)
