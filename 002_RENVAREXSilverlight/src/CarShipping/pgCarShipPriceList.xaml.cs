@@ -99,6 +99,7 @@ namespace RENVAREX.Silverlight.CarShipping
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); }
                 return;
             }
             // Only the "lstCountryId" entries fill the country combo. Without them there is
