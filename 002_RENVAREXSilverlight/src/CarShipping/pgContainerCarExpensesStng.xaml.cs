@@ -162,6 +162,7 @@ namespace RENVAREX.Silverlight.CarShipping
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); }
                 return;
             }
 
