@@ -96,8 +96,9 @@ namespace RENVAREX.Silverlight.Lgs
         private void GetMaxLgsConsolidator_Completed(object sender, GetMaxLgsConsolidatorCompletedEventArgs e)
         {//after return From Service Check validation
             string str;
-            // If checking the result throws, the busy indicator is cleared and the code still goes
-            // on to fill the number.
+            // A failed call shows its error and leaves the number unset. If checking the result
+            // throws otherwise, the busy indicator is cleared and the code still goes on to fill
+            // the number.
             try
             {
                 str = Tools.IsErrorEntity(e.Result.FirstOrDefault());
@@ -111,6 +112,7 @@ namespace RENVAREX.Silverlight.Lgs
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; }
             }
             // bind controls 
             if (e.Result != "")
