@@ -159,12 +159,13 @@ namespace RENVAREX.Silverlight.Mnt
 
                 else
                 {
-                    // Editing an existing row is rejected only when the chosen type is already in
-                    // the list and its period is unchanged. This is why a row can be saved again
-                    // with a new period for the same type.
+                    // Editing an existing row is rejected when the chosen type belongs to another
+                    // row, or is the row's own with its period unchanged. This is why a row can be
+                    // saved again with a new period for the same type.
                     if (_obsMntTypes.Where(c => c.Mnt_Type_Ref_Id == ToolsShare.Nvl(((RENVAREX.Entities.OtherEntities.ListOfCombo)sp2cmbMntTypeRefId.SelectedItem).Id, decimal.Zero)).Count() > 0)//this type already assigned for this Maintenance 
                     {
-                        if (_obsMntTypes.Where(c => c.Mnt_Type_Ref_Id == ToolsShare.Nvl(((RENVAREX.Entities.OtherEntities.ListOfCombo)sp2cmbMntTypeRefId.SelectedItem).Id, decimal.Zero)).FirstOrDefault().Mnt_Type_Period ==
+                        if (_obsMntTypes.Where(c => c.Mnt_Type_Ref_Id == ToolsShare.Nvl(((RENVAREX.Entities.OtherEntities.ListOfCombo)sp2cmbMntTypeRefId.SelectedItem).Id, decimal.Zero)).FirstOrDefault().Mnt_Type_Id != _MntTypeId ||
+                            _obsMntTypes.Where(c => c.Mnt_Type_Ref_Id == ToolsShare.Nvl(((RENVAREX.Entities.OtherEntities.ListOfCombo)sp2cmbMntTypeRefId.SelectedItem).Id, decimal.Zero)).FirstOrDefault().Mnt_Type_Period ==
                             ToolsShare.Nvl(sp2txtMntTypePeriod.Text, decimal.Zero))
                         {
                             MessageBoxPopUp.Show(RENVAREXMessages.CantAddSameType);

@@ -62,5 +62,34 @@ namespace RENVAREX.Tests.Mnt
                 Assert.Equal(new[] { "20261220" }, MntMenu.Part<myDataGrid>(page, "dg1").ItemsSource.Cast<MntMaintenanceD>().Select(d => d.Mnt_D_Visit_Date));
             });
         }
+
+        [Fact]
+        public void AnEditedTypeRowCannotTakeTheTypeOfAnotherRow()
+        {
+            pgMaintenance page = MntMenu.Open<pgMaintenance>("Maintenance");
+            Action<string> click = name => { User.Click(MntMenu.Part<System.Windows.Controls.Primitives.ButtonBase>(page, name)); Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30))); };
+            Action<int, string> type = (index, period) =>
+            {
+                UiThread.Run(() => MntMenu.Part<ComboBox>(page, "sp2cmbMntTypeRefId").SelectedIndex = index);
+                User.Type(MntMenu.Part<TextBox>(page, "sp2txtMntTypePeriod"), period);
+            };
+            click("btnNew");
+            User.Type(MntMenu.Part<TextBox>(page, "txtAccNum"), "120101");
+            UiThread.Run(() => MntMenu.Part<TextBox>(page, "txtAccAddress").Focus());
+            User.Type(MntMenu.Part<TextBox>(page, "txtMntAmount"), "120");
+            click("sp2ckbMntTypeMainFlag");
+            click("btnAddRow2");
+            type(1, "6");
+            click("btnAddRow2");
+
+            // The first row edited to the second row's type, with another period, is refused and not saved.
+            myDataGrid grid = MntMenu.Part<myDataGrid>(page, "dg2");
+            User.Click(MntMenu.Cell(grid, "dg2btnEditDGHeader"));
+            type(1, "12");
+            click("btnAddRow2");
+
+            Assert.Equal(new[] { RENVAREXMessages.CantAddSameType }, UiThread.Run(() => User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Select(m => m.Message).ToArray()));
+            Assert.Equal(new decimal?[] { 1, 2 }, UiThread.Run(() => grid.ItemsSource.Cast<MntTypes>().Select(t => t.Mnt_Type_Ref_Id).ToArray()));
+        }
     }
 }
