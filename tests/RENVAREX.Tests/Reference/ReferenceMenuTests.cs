@@ -545,6 +545,29 @@ namespace RENVAREX.Tests.Reference
             Assert.Equal("1", UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.Reference.GenApprovals>().Single().Approv_Vchr_Num));
         }
 
+        [Fact]
+        public void AVoucherApprovalJustSavedIsDeletedByTheIdTheSaveGave()
+        {
+            FloatingWindow1 window = Open("Voucher approvals", "pgVchrApprovals");
+            User.Type(User.FindAll<TextBox>(window, t => t.Name == "sp1txtApprovVchrNum").Single(), "5");
+            UiThread.Run(() => User.FindAll<DatePicker>(window, d => d.Name == "sp1dtpApprovVchrDate").Single().SelectedDate = new DateTime(2026, 3, 8));
+            User.Click(User.FindAll<Button>(window, b => b.Name == "btnAddRow").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            myDataGrid grid = User.FindAll<myDataGrid>(window, g => g.Name == "dg1").Single();
+            var row = UiThread.Run(() => ((System.Collections.IEnumerable)grid.ItemsSource).Cast<RENVAREX.Entities.Reference.GenApprovals>().Single());
+            Button delete = UiThread.Run(() => (Button)grid.Columns.Single(c => (string)c.GetValue(FrameworkElement.NameProperty) == "dg1btnDelDGHeader").GetCellContent(row));
+
+            string sent = MainMenuApp.Sent("urn:svcVchrApprovals/Delete", () =>
+            {
+                User.Click(delete);
+                var sure = User.OpenChildWindows().OfType<RENVAREX.Silverlight.MessageBoxPopUp>().Single();
+                User.Click(User.FindAll<Button>(sure, b => (b.Content as string) == "Ok").Single());
+                Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            }).Single().Value;
+            Assert.NotEqual("0", sent);
+            Assert.Equal(UiThread.Run(() => row.Approv_Id.ToString()), sent);
+        }
+
         [Theory]
         [InlineData("Hotels search", "pgHotels", "sp1cmbComIdHotelRoom")]
         [InlineData("Houses search", "pgHouses", "sp1cmbComIdHouseRoom")]

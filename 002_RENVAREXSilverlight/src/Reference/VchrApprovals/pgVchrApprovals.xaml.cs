@@ -208,10 +208,11 @@ namespace RENVAREX.Silverlight.Reference.VchrApprovals
             if (_IsErr == "CONTINUE")
             {
                 // Only a positive result from the service counts as a stored row; the local object
-                // is then added to the grid and dropped, so the next add starts from a fresh
-                // instance.
+                // takes that id (so its delete sends it), is added to the grid and dropped, so the
+                // next add starts from a fresh instance.
                 if (ToolsShare.Nvl(e.Result, 0M) > 0M)
                 {
+                    _OneGenApprovals.Approv_Id = e.Result;
                     _obsGenApprovals.Add(_OneGenApprovals);
                     _OneGenApprovals = null;
 
