@@ -568,6 +568,14 @@ namespace RENVAREX.Tests.Reference
             Assert.Equal(UiThread.Run(() => row.Approv_Id.ToString()), sent);
         }
 
+        [Fact]
+        public void TheSourceSearchAsksForItsOwnScreensSettings()
+        {
+            var screens = MainMenuApp.Sent("urn:svcPermissionSetting/GetAllWindowSetting", () => Open("Source search", "pgSourceSearch")).Select(s => s.Value).ToList();
+            Assert.Contains("mnuSourceSearch", screens);
+            Assert.DoesNotContain("mnuStatementTypeSearch", screens);
+        }
+
         [Theory]
         [InlineData("Hotels search", "pgHotels", "sp1cmbComIdHotelRoom")]
         [InlineData("Houses search", "pgHouses", "sp1cmbComIdHouseRoom")]

@@ -42,7 +42,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         
         private RENVAREXLaneguage _Lng;
         private LangPermSetting _LangPermSetting;
-        private string _ScreenPerm = "mnuStatementTypeSearch";
+        private string _ScreenPerm = "mnuSourceSearch";
         public pgSourceSearch()
         {
             InitializeComponent();
