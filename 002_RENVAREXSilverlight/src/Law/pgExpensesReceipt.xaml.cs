@@ -847,7 +847,7 @@ namespace RENVAREX.Silverlight.Law
             MybusyIndicator.IsBusy = true;
             svcLawyersClient svcClient = RenvarexWcfFactory.Create<svcLawyersClient>();
             svcClient.SaveMPaymentCompleted += new EventHandler<SaveMPaymentCompletedEventArgs>(SaveMPayment_Completed);
-            svcClient.SaveMPaymentAsync(_LawPaymentMain, _VchrdNote, CommonValues.DigitFormat);
+            svcClient.SaveMPaymentAsync(_LawPaymentMain, _VchrdNote, CommonValues.DigitFormat, "SaveM");
         }
         #endregion
         #region SaveMPayment_Completed
