@@ -189,6 +189,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
         /// <summary>
         /// A result of -999 means the number is already in use. The number field gets focus so it
         /// can be changed. Any other result is checked as an error entity before the dialog closes.
+        /// A failed call shows its error and leaves the dialog open.
         /// </summary>
         void Save_Completed(object sender, SaveCompletedEventArgs e)
         {
@@ -215,6 +216,7 @@ namespace RENVAREX.Reference.Silverlight.Views.Source
             catch
             {
                 MybusyIndicator.IsBusy = false;
+                if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); }
                 return;
             }
             MybusyIndicator.IsBusy = false;
