@@ -193,12 +193,17 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
         }
         /// <summary>
         /// The search page's handler is raised before the dialog closes, so the list rebinds once
-        /// the save returns.
+        /// the save returns. A failed call shows its error and leaves the dialog open.
         /// </summary>
         private void Save_Completed(object sender, RENVAREX.Silverlight.RefTaxsService.SaveCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
             _DeleteFlag = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SubmitClicked(this, new EventArgs());
             this.DialogResult = true;
         } 
