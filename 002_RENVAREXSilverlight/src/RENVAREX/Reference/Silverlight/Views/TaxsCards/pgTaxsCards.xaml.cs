@@ -213,13 +213,13 @@ namespace RENVAREX.Reference.Silverlight.Views.TaxsCards
         } 
         /// <summary>
         /// A positive result means the row was deleted: the fields are cleared, the owner is told
-        /// and the dialog closes. Any other result shows an error in the current language, and the
-        /// dialog stays open.
+        /// and the dialog closes. Any other result, or a failed call, shows an error in the current
+        /// language, and the dialog stays open.
         /// </summary>
         void Delete_Completed(object sender, RENVAREX.Silverlight.RefTaxsService.DeleteCompletedEventArgs e)
         {
             MybusyIndicator.IsBusy = false;
-            if (e.Result > 0)
+            if (e.Error == null && e.Result > 0)
             {
                 txtTaxId.Text = "";
                 txtTaxNum.Text = "";
