@@ -437,10 +437,10 @@ namespace RENVAREX.Silverlight.Inv
             ChildWindow1 childWindow = new ChildWindow1();
             int xVchrTypeId = ToolsShare.Nvl(cmbVchrTypeId.SelectedValue, 0);
             // With ActiveTransferredInwardVoucher on, type 175 is looked up as 62 in the store
-            // numbering check. Any positive vchrTypeId then overrides it.
+            // numbering check. Any other positive vchrTypeId is looked up as itself.
             if(HITCommonDic.SpecialSetting["ActiveTransferredInwardVoucher"] == 1 &&  vchrTypeId== 175)
                 xVchrTypeId = 62;
-            if (ToolsShare.Nvl(vchrTypeId, 0) > 0)
+            else if (ToolsShare.Nvl(vchrTypeId, 0) > 0)
                 xVchrTypeId = vchrTypeId;
             bool YearIdFlag = ToolsShare.Nvl(ckbYearIdFlag.IsChecked, false);
             // Searches started from InvReturnFrom always use the year-id filter, whatever the
