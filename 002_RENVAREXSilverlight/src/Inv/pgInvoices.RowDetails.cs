@@ -87,15 +87,13 @@ namespace RENVAREX.Silverlight.Inv
                     {
                         foreach (var _xX1 in TaxNameVATLst)
                         {
-                            // Each rate in the list that equals the line's rate, or a missing
-                            // rate, keeps the default. The loop stops at the first list entry that
-                            // differs from a non-null line rate, so the result depends on the list
-                            // order.
-                            if (_ObsInvoicesDItems[dg1.SelectedIndex].Invd_Tax_Percent == _xX1.Cmns_Cod || _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Tax_Percent == null) _BusInvoices.ConfigurationSettingsFindgfInvdTaxPercent = (double?)_BusInvoices.ConfigurationSettingsThreeStateftInvdTaxPercent;
+                            // A line rate found in the list, or a missing rate, keeps the default
+                            // and stops the loop. A rate found in no entry is kept as the line's
+                            // own percent.
+                            if (_ObsInvoicesDItems[dg1.SelectedIndex].Invd_Tax_Percent == _xX1.Cmns_Cod || _ObsInvoicesDItems[dg1.SelectedIndex].Invd_Tax_Percent == null) { _BusInvoices.ConfigurationSettingsFindgfInvdTaxPercent = (double?)_BusInvoices.ConfigurationSettingsThreeStateftInvdTaxPercent; break; }
                             else
                             {
                                 _BusInvoices.ConfigurationSettingsFindgfInvdTaxPercent = (double?)_ObsInvoicesDItems[dg1.SelectedIndex].Invd_Tax_Percent;
-                                break;
                             }
                         }
                     }
