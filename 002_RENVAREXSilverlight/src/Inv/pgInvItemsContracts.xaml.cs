@@ -751,13 +751,14 @@ namespace RENVAREX.Silverlight.Inv
                 MessageBoxPopUp messageBox = new MessageBoxPopUp();
                 messageBox.Closed += new EventHandler((senderM, eM) =>
                 {
-                    // Cancel and No both give a DialogResult other than true, so Cancel also
-                    // reloads here and does not abort.
+                    // Cancel and No both give a DialogResult other than true, so the button pressed
+                    // tells them apart: only No reloads.
                     if (messageBox.DialogResult == true)
                     {
                         Save("BTN_GET");
                         return;
                     }
+                    if (messageBox.ButtonPressedValue != MessageBoxPopUp.ButtonPressedType.No) { return; }
                     _ObsDeletedEntitiesInfo.Clear();
                     MybusyIndicator.IsBusy = true;
                     var svcGetLookup = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsContractsService.svcInvItemsContractsClient>();
@@ -849,6 +850,7 @@ namespace RENVAREX.Silverlight.Inv
                         Save("BTN_FILL");
                         return;
                     }
+                    if (messageBox.ButtonPressedValue != MessageBoxPopUp.ButtonPressedType.No) { return; }
                     _ObsDeletedEntitiesInfo.Clear();
                     MybusyIndicator.IsBusy = true;
                     var svcGetLookup = RENVAREX.Silverlight.Utilities.RenvarexWcfFactory.Create<RENVAREX.Silverlight.InvItemsContractsService.svcInvItemsContractsClient>();

@@ -599,6 +599,26 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void CancelOnTheSaveBeforeGetQuestionKeepsTheContractsPriceTypedInTheGrid()
+        {
+            pgInvItemsContracts page = CardMenu.Open<pgInvItemsContracts>("Inventory and sales", "Items contracts");
+            Func<string> row = () => UiThread.Run(() => ((IEnumerable)Part<myDataGrid>(page, "dg1").ItemsSource).Cast<Contracts_Itm_Acc>().Select(r => r.Itm_Num + " " + r.Itm_Cont_Price).Single());
+            UiThread.Run(() =>
+            {
+                Part<DatePicker>(page, "dtpItmContFromDateG").SelectedDate = new DateTime(2026, 1, 1);
+                Part<DatePicker>(page, "dtpItmContToDateG").SelectedDate = new DateTime(2026, 12, 31);
+            });
+            Click(page, "btnGet");
+            RENVAREX.Tests.Acc.AccountingMenu.EditCell(Part<myDataGrid>(page, "dg1"), 0, "dg1txtItmContPrice", "12");
+
+            // Get again asks whether to save first; Cancel leaves the grid as typed.
+            Click(page, "btnGet");
+            User.Click(User.FindAll<Button>(User.OpenChildWindows().OfType<MessageBoxPopUp>().Single(), b => (b.Content as string) == "Cancel").Single());
+            Settle();
+            Assert.Equal("1 12", row());
+        }
+
+        [Fact]
         public void APaymentNeedsItsAccountThenSpreadsAChosenReceiptOverTheAccountsInvoiceAndSaves()
         {
             pgInvPayBillsByReceipt page = CardMenu.Open<pgInvPayBillsByReceipt>("Inventory and sales", "Pay bills by receipt");
