@@ -494,8 +494,8 @@ namespace RENVAREX.Silverlight.Inv
 
         #region GetTreeViewItemMainItem
         /// <summary>
-        /// Locates the tree node of the current main key and, under it, the node of the current
-        /// key. If the main node is found, it starts the SubItmKeyCount chain. The shared search
+        /// Locates the tree node of the current main key and, under it (or, for a root key, as it),
+        /// the node of the current key. If the main node is found, it starts the SubItmKeyCount chain. The shared search
         /// state is reset on exit so later searches start clean.
         /// </summary>
         private void GetTreeViewItemMainItem()
@@ -506,6 +506,11 @@ namespace RENVAREX.Silverlight.Inv
 
             if (_TreeViewItemMainItem != null)
             {
+                // A root key is its own main key, so its node is the main node itself.
+                if (_ItmKeyId == _ItmKeyMainId)
+                {
+                    _TreeViewItemCurrentItem = _TreeViewItemMainItem;
+                }
                 foreach (TreeViewItem ti in _TreeViewItemMainItem.Items)
                 {
                     if (ti.Tag.ToString() == _ItmKeyId.ToString())

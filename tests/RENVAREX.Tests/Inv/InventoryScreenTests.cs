@@ -174,6 +174,29 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void ARootKeyLoadedByNumberAfterAnotherNodeWasOpenedRenamesItsOwnNode()
+        {
+            pgItemsSearchKey page = Open(() => new pgItemsSearchKey(0));
+            Func<string, TextBox> box = name => User.FindAll<TextBox>(page, t => t.Name == name).Single();
+            Func<string, Button> button = name => User.FindAll<Button>(page, b => b.Name == name).Single();
+            TreeView tree = User.FindAll<TreeView>(page, t => t.Name == "treeView1").Single();
+            Func<string> headers = () => UiThread.Run(() => string.Join(" ", tree.Items.Cast<TreeViewItem>().Select(r => r.Header + "[" + string.Join(" ", r.Items.Cast<TreeViewItem>().Select(c => c.Header)) + "]")));
+
+            // Node 105 under root 100 is opened, then root 200 is loaded by its number and renamed.
+            User.DoubleClick(UiThread.Run(() => tree.Items.Cast<TreeViewItem>().First().Items.Cast<TreeViewItem>().Single()));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Type(box("txtItmKeyNum"), "200");
+            User.Key(box("txtItmKeyNum"), System.Windows.Input.Key.Enter);
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+            User.Click(button("btnEdit"));
+            User.Type(box("txtItmKeyNameE"), "Hand tools");
+            User.Click(button("btnSave"));
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.Equal("100.Items[105.Devices] 200.Hand tools[]", headers());
+        }
+
+        [Fact]
         public void TheRestaurantTablesSearchRunsRightToLeftForTheArabicUser()
         {
             pgRestaurantTablesSearch page = Open(() =>
