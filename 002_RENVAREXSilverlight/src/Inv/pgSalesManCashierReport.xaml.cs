@@ -656,8 +656,8 @@ namespace RENVAREX.Silverlight.Inv
         }
 
         /// <summary>
-        /// Both dates are required. The request is only sent for the SALESMAN type, so for POS this
-        /// turns the busy indicator on and nothing clears it.
+        /// Both dates are required. The request is only sent for the SALESMAN type; for POS nothing
+        /// is sent and the busy indicator is cleared at once.
         /// </summary>
         private void btnGetDg_Click(object sender, RoutedEventArgs e)
         {
@@ -679,6 +679,10 @@ namespace RENVAREX.Silverlight.Inv
                 // "ALL_ON" asks for the full date range. The salesman defaults to 0 when nothing
                 // is selected, and the not-closed flag to 0 when unchecked.
                 _Client.GetSalesmanCashierReportEntityAsync("ALL_ON", ToolsShare.Date_To_Char(dtpFromDate.Text), ToolsShare.Date_To_Char(dtpToDate.Text), ToolsShare.Nvl(cmbSalesManId.SelectedValue, 0m), ToolsShare.Nvl(ckbNotClose.IsChecked, 0));
+            }
+            else
+            {
+                MybusyIndicator.IsBusy = false;
             }
         }
 
@@ -736,6 +740,10 @@ namespace RENVAREX.Silverlight.Inv
             {
                 _Client.GetSalesmanCashierReportEntityCompleted += new EventHandler<Silverlight.InvService.GetSalesmanCashierReportEntityCompletedEventArgs>(GetSalesmanCashierReportEntity_Completed);
                 _Client.GetSalesmanCashierReportEntityAsync("LAST_ON", ToolsShare.Date_To_Char(dtpFromDate.Text), ToolsShare.Date_To_Char(dtpToDate.Text), ToolsShare.Nvl(cmbSalesManId.SelectedValue, 0m), 0);
+            }
+            else
+            {
+                MybusyIndicator.IsBusy = false;
             }
         }
 

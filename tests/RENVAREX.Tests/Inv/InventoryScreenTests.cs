@@ -197,6 +197,21 @@ namespace RENVAREX.Tests.Inv
         }
 
         [Fact]
+        public void TheCashierReportForPosWithBothDatesLeavesTheScreenFree()
+        {
+            pgSalesManCashierReport page = Open(() => new pgSalesManCashierReport("POS"));
+            UiThread.Run(() =>
+            {
+                User.FindAll<DatePicker>(page, d => d.Name == "dtpFromDate").Single().SelectedDate = new DateTime(2026, 1, 1);
+                User.FindAll<DatePicker>(page, d => d.Name == "dtpToDate").Single().SelectedDate = new DateTime(2026, 12, 31);
+            });
+            User.Click(User.FindAll<Button>(page, b => b.Name == "btnGetDg").Single());
+            Assert.True(UiThread.RunUntilIdle(TimeSpan.FromSeconds(30)));
+
+            Assert.False(UiThread.Run(() => User.FindAll<BusyIndicator>(page, b => b.Name == "MybusyIndicator").Single().IsBusy));
+        }
+
+        [Fact]
         public void TheRestaurantTablesSearchRunsRightToLeftForTheArabicUser()
         {
             pgRestaurantTablesSearch page = Open(() =>
