@@ -331,7 +331,7 @@ namespace RENVAREX.Silverlight.Inv
                 }
 
             }
-            catch { MybusyIndicator.IsBusy = false; }
+            catch { MybusyIndicator.IsBusy = false; if (e.Error != null) { MessageBoxPopUp.Show(e.Error.Message); return; } }
             MybusyIndicator.IsBusy = false;
             // DialogResult becomes true only after a successful save, and then the window closes.
             // The caller can read it to decide whether to refresh.
